@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+
+
+namespace CGWeb
+{
+    public partial class Form1 : Form
+    {
+
+        public Form1()
+        {
+            InitializeComponent();
+            // These defaults are the only source of paths, because Main runs Gen without showing
+            // the form and args is not read.
+            this.txtVarPath.Text = @"C:\TaxRates\CG\LanbeNor.DA\Code_Generated\BC2017\FormData";
+            this.txtTargetFolder.Text = @"C:\TaxRates\CG\Output";
+            this.txtCGSettings.Text = @"C:\TaxRates\CG\LanbeNor.DA.Generator\BC2017_1\CGSettings.xml";
+        }
+
+        internal CGWeb.Properties.Settings GenSettings { get { return CGWeb.Properties.Settings.Default; } }
+
+        public void Gen(bool silent, string[] args)
+        {
+            // Every generator, including tax rates and form DA, runs only when the
+            // variables-loader box is checked. With it unchecked, Gen does nothing.
+            if (this.chkLoadVariables.Checked == true)
+            {
+
+
+                if (this.txtVarPath.Text == string.Empty)
+                {
+                    if (silent == false)
+                        MessageBox.Show("Please select source file!", "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                    return;
+                }
+
+                if (this.txtTargetFolder.Text == string.Empty)
+                {
+                    if (silent == false)
+                        MessageBox.Show("Please select target folder!", "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                string GeneratorFullPath = System.IO.Path.Combine(this.txtTargetFolder.Text, "Generator");
+
+                if (!System.IO.Directory.Exists(GeneratorFullPath))
+                {
+                    System.IO.Directory.CreateDirectory(GeneratorFullPath);
+                }
+
+                try
+                {
+
+                    TaxElements.TaxXmlDocumentManager filingSettingDoc = new TaxElements.TaxXmlDocumentManager();
+                    TaxElements.ErrorLog filingSettingLog = new TaxElements.ErrorLog(false);
+                    // The settings are loaded first, because the element type and form definition
+                    // paths for all generators come from here.
+                    filingSettingDoc.LoadXmlFile(this.txtCGSettings.Text, filingSettingLog);
+                    TaxElementsXml.CG.CGSettingDeserializer cgSettingDeserializer = new TaxElementsXml.CG.CGSettingDeserializer(filingSettingDoc, filingSettingLog);
+                    LanbeNor.Interfaces.ITaxCGSettingManager cgSettingMgr = new TaxElements.TaxCGSettingManager(filingSettingLog);
+                    cgSettingDeserializer.FillTaxCGSettingManager(cgSettingMgr);
+                    TaxElementsXml.IElementType et = TaxElementsXml.ElementTypeMgr.CreateElmentType("CG", true, cgSettingMgr.CurrentTaxRange, filingSettingLog);
+                    if (this.chkTaxRates.Checked)
+                    {
+                        string rateFile = System.IO.Path.Combine(this.txtVarPath.Text, "WorkSheetRates.xml");
+
+                        GenTaxRatesInfo.GenerateTaxRatesData(rateFile, GeneratorFullPath, et);
+                    }
+
+                    if (this.chkLoadVariables.Checked)
+                    {
+                        string varFile = System.IO.Path.Combine(this.txtVarPath.Text, "RuleVariables.xml");
+                        GenerateVariablesLoader(varFile, GeneratorFullPath, et);
+                    }
+                    if (this.chkFormGen.Checked)
+                    {
+                        String CGFormDAsFullPath = System.IO.Path.Combine(this.txtTargetFolder.Text, "CGFormDAs");
+
+                        if (!System.IO.Directory.Exists(CGFormDAsFullPath))
+                        {
+                            System.IO.Directory.CreateDirectory(CGFormDAsFullPath);
+                        }
+
+ 
+                        GenCGFormData.GenerateXmlFormDataClient(cgSettingMgr.FormXmlDefinitionPaths, CGFormDAsFullPath, cgSettingMgr.CurrentTaxRange.First, et);
+                    }
+
+                    if (this.chkAmendmentXMLGen.Checked)
+                    {
+                        String CGFormDAsFullPath = System.IO.Path.Combine(this.txtTargetFolder.Text, "CGFormDAs");
+
+                        if (!System.IO.Directory.Exists(CGFormDAsFullPath))
+                        {
+                            System.IO.Directory.CreateDirectory(CGFormDAsFullPath);
+                        }
+
+                        GenDAMerge.GenerateMergeFormData(cgSettingMgr.FormXmlDefinitionPaths, CGFormDAsFullPath);
+                    }
+
+                    if (this.chkFormXMLGen.Checked)
+                    {
+                        String FormGenDAsFullPath = System.IO.Path.Combine(this.txtTargetFolder.Text, "FormDAs");
+                        if (!System.IO.Directory.Exists(FormGenDAsFullPath))
+                        {
+                            System.IO.Directory.CreateDirectory(FormGenDAsFullPath);
+                        }
+
+                        GenFormDA.GenerateFormDAClass(cgSettingMgr.FormXmlDefinitionPaths, FormGenDAsFullPath, et);
+                    }
+
+                    // The rollforward loader is generated after the finish message. A failure in
+                    // it is still reported through the catch below.
+                    if (silent == false)
+                        MessageBox.Show("Generate finished....");
+
+                    // It writes into Generator\Rollforward, which is not created here, so the
+                    // target folder must already contain it.
+                    GenRollforwardLoader.GenerateRollforwardLoader(GeneratorFullPath, et);
+
+                }
+                catch (Exception err)
+                {
+                    if (silent == false)
+                        MessageBox.Show(err.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+
+
+        /// <summary>
+        /// Copies the root children into a list and passes them on. The items are unchanged, and
+        /// file order is kept.
+        /// </summary>
+        private  void GenerateVariablesLoader(string EnvVarResourefile, string trgFolder, TaxElementsXml.IElementType et)
+        {
+            TaxElements.TaxXmlDocumentManager taxXmlDoc = new TaxElements.TaxXmlDocumentManager();
+            TaxElements.ErrorLog taxXmlLog = new TaxElements.ErrorLog(false);
+            taxXmlDoc.LoadXmlFile(EnvVarResourefile, taxXmlLog);
+
+            List<TaxElements.ITaxXmlItem> varItems = new List<TaxElements.ITaxXmlItem>();
+            foreach (TaxElements.ITaxXmlItem item in taxXmlDoc.RootTaxItem.ChildItems)
+            {
+                varItems.Add(item);
+            }
+
+            GenEnvVariableDataClass.GenerateEnvVariableData(varItems, trgFolder, et);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using TaxElements;
+namespace TaxElementsEx
+{
+	internal sealed partial class AFR_Balances
+	{
+		public static void AFR_Balances_EDivRef_AF_Script(CurrentContextCS Context)
+		{
+			// This script always writes zero, so the auto-fill amount is zero on every run.
+			decimal EDivRef_AF = 0.0M; 
+			Context.Assign("AFR_Balances", "EDivRef_AF", Context.CurrentMultiple(), EDivRef_AF); 
+		}
+	}
+}

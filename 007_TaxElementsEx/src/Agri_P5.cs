@@ -1,0 +1,20 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    /// <summary>
+    /// Both paint methods are empty, so this page draws nothing of its own.
+    /// </summary>
+    internal sealed class Agri_P5
+    {
+        public static void Agri_P5_Paint(TaxElements.IPrint g, StringFormat sf)
+        {
+		}
+
+        public static void Agri_P5_PaintFr(TaxElements.IPrint g, StringFormat sf)
+        {
+		}
+    }
+}

@@ -1,0 +1,20 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    /// <summary>
+    /// Both paint methods are empty, so this page draws nothing of its own.
+    /// </summary>
+    internal sealed class ArtsStep
+    {
+        public static void ArtsStep_Paint(TaxElements.IPrint g, StringFormat sf)
+        {
+		}
+
+        public static void ArtsStep_PaintFr(TaxElements.IPrint g, StringFormat sf)
+        {
+		}
+    }
+}

@@ -1,0 +1,36 @@
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+    internal sealed partial class BC12
+    {
+        /// <summary>
+        /// Row 4's date is copied from HomeDate4 when opted in and chkProvHAC4 is ticked. Otherwise
+        /// it is written as zero.
+        /// </summary>
+        public static void BC12_BC12_Date4_Script(TaxElements.CurrentContextCS Context)
+        {
+            // Indicates whether the taxpayer requests to claim the home renovation expenses
+            if (Context.GetValueBool("BC12", "BCS12_Yes"))
+            {
+                // Indicates whether the taxpayer is eligible to claim the home renovation expenses
+                if (Context.GetValueBool("HomeRenovation_1", "chkProvHAC4"))
+                {
+                    // Date expenses paid for work done - Expenses 4
+                    Context.Assign("BC12", "BC12_Date4", Context.CurrentMultiple(), Context.GetValue("HomeRenovation_1", "HomeDate4"));
+                }
+                else
+                {
+                    // Row 4 is not eligible, so its date is zeroed.
+                    Context.Assign("BC12", "BC12_Date4", Context.CurrentMultiple(), new decimal(0));
+                }
+            }
+            else
+            {
+                // Opted out, so row 4's date is zeroed.
+                Context.Assign("BC12", "BC12_Date4", Context.CurrentMultiple(), new decimal(0));
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+    internal sealed partial class BC12
+    {
+        /// <summary>
+        /// Row 15's description is copied from HomeDesc15 under the opt-in and chkProvHAC15.
+        /// Otherwise it is written as an empty string.
+        /// </summary>
+        public static void BC12_BC12_Des15_Script(TaxElements.CurrentContextCS Context)
+        {
+            // Indicates whether the taxpayer requests to claim the home renovation expenses
+            if (Context.GetValueBool("BC12", "BCS12_Yes"))
+            {
+                // Indicates whether the taxpayer is eligible to claim the home renovation expenses
+                if (Context.GetValueBool("HomeRenovation_1", "chkProvHAC15"))
+                {
+                    // Description of Item  - Expenses 15
+                    Context.Assign("BC12", "BC12_Des15", Context.CurrentMultiple(), Context.GetValueStr("HomeRenovation_1", "HomeDesc15"));
+                }
+                else
+                {
+                    // Row 15 is not eligible, so its description is blanked.
+                    Context.Assign("BC12", "BC12_Des15", Context.CurrentMultiple(), "");
+                }
+            }
+            else
+            {
+                // Opted out, so row 15's description is blanked.
+                Context.Assign("BC12", "BC12_Des15", Context.CurrentMultiple(), "");
+            }
+        }
+    }
+}

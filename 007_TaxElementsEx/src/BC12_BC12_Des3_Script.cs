@@ -1,0 +1,36 @@
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+    internal sealed partial class BC12
+    {
+        /// <summary>
+        /// Row 3's description is copied from HomeDesc3 under the opt-in and chkProvHAC3. Otherwise
+        /// it is written empty.
+        /// </summary>
+        public static void BC12_BC12_Des3_Script(TaxElements.CurrentContextCS Context)
+        {
+            // Indicates whether the taxpayer requests to claim the home renovation expenses
+            if (Context.GetValueBool("BC12", "BCS12_Yes"))
+            {
+                // Indicates whether the taxpayer is eligible to claim the home renovation expenses
+                if (Context.GetValueBool("HomeRenovation_1", "chkProvHAC3"))
+                {
+                    // Description of Item  - Expenses 3
+                    Context.Assign("BC12", "BC12_Des3", Context.CurrentMultiple(), Context.GetValueStr("HomeRenovation_1", "HomeDesc3"));
+                }
+                else
+                {
+                    // Row 3 is not eligible, so its description is blanked.
+                    Context.Assign("BC12", "BC12_Des3", Context.CurrentMultiple(), "");
+                }
+            }
+            else
+            {
+                // Opted out, so row 3's description is blanked.
+                Context.Assign("BC12", "BC12_Des3", Context.CurrentMultiple(), "");
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+    internal sealed partial class BC12
+    {
+        /// <summary>
+        /// Row 6's description is copied from HomeDesc6 under the opt-in and chkProvHAC6. Otherwise
+        /// it is written empty.
+        /// </summary>
+        public static void BC12_BC12_Des6_Script(TaxElements.CurrentContextCS Context)
+        {
+            // Indicates whether the taxpayer requests to claim the home renovation expenses
+            if (Context.GetValueBool("BC12", "BCS12_Yes"))
+            {
+                // Indicates whether the taxpayer is eligible to claim the home renovation expenses
+                if (Context.GetValueBool("HomeRenovation_1", "chkProvHAC6"))
+                {
+                    // Description of Item  - Expenses 6
+                    Context.Assign("BC12", "BC12_Des6", Context.CurrentMultiple(), Context.GetValueStr("HomeRenovation_1", "HomeDesc6"));
+                }
+                else
+                {
+                    // Row 6 is not eligible, so its description is blanked.
+                    Context.Assign("BC12", "BC12_Des6", Context.CurrentMultiple(), "");
+                }
+            }
+            else
+            {
+                // Opted out, so row 6's description is blanked.
+                Context.Assign("BC12", "BC12_Des6", Context.CurrentMultiple(), "");
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+    internal sealed partial class BC12
+    {
+        /// <summary>
+        /// Row 9's name is copied from HomeName9 when opted in and chkProvHAC9 is ticked. Otherwise
+        /// it is written as an empty string.
+        /// </summary>
+        public static void BC12_BC12_Name9_Script(TaxElements.CurrentContextCS Context)
+        {
+            // Indicates whether the taxpayer requests to claim the home renovation expenses
+            if (Context.GetValueBool("BC12", "BCS12_Yes"))
+            {
+                // Indicates whether the taxpayer is eligible to claim the home renovation expenses
+                if (Context.GetValueBool("HomeRenovation_1", "chkProvHAC9"))
+                {
+                    // Name of contractor or supplier  - Expenses 9
+                    Context.Assign("BC12", "BC12_Name9", Context.CurrentMultiple(), Context.GetValueStr("HomeRenovation_1", "HomeName9"));
+                }
+                else
+                {
+                    // Row 9 is not eligible, so its name is blanked.
+                    Context.Assign("BC12", "BC12_Name9", Context.CurrentMultiple(), "");
+                }
+            }
+            else
+            {
+                // Opted out, so row 9's name is blanked.
+                Context.Assign("BC12", "BC12_Name9", Context.CurrentMultiple(), "");
+            }
+        }
+    }
+}

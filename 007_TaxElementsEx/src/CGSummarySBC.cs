@@ -1,0 +1,22 @@
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using TaxElements;
+
+
+
+namespace TaxElementsEx
+{
+	/// <summary>
+	/// Page with no content yet: both paint methods draw nothing.
+	/// </summary>
+	sealed class CGSummarySBC
+	{
+		public static void CGSummarySBC_Paint(IPrint g, StringFormat sf)
+		{
+		}
+		public static void CGSummarySBC_PaintFr(IPrint g, StringFormat sf)
+		{
+		}
+	}
+}

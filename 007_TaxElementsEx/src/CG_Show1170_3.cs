@@ -1,0 +1,34 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+using System.Drawing;
+
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	/// <summary>
+	/// Summary description for CG_Show1170_3.
+	/// </summary>
+	internal sealed class CG_Show1170_3
+	{
+		#region Paint
+
+		/// <summary>
+		/// Both methods draw nothing. This page has no painted text in either language.
+		/// </summary>
+		public static void CG_Show1170_3_Paint(IPrint g, StringFormat sf)
+		{
+			return;
+		}
+
+
+		public static void CG_Show1170_3_PaintFr(IPrint g, StringFormat sf)
+		{
+			return;
+		}
+
+
+		#endregion Paint
+	}
+}

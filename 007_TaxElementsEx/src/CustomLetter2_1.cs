@@ -1,0 +1,22 @@
+namespace TaxElementsEx
+{
+  /// <summary>
+  /// Custom letter page whose English and French paint methods both draw nothing on the page.
+  /// </summary>
+  internal sealed class CustomLetter2_1
+  {
+    // CustomLetter2_1 - @Paint - Paint
+
+    public static void CustomLetter2_1_Paint(TaxElements.IPrint g, System.Drawing.StringFormat sf)
+    {
+    }
+
+
+    // CustomLetter2_1 - @PaintFr - Paint
+
+    public static void CustomLetter2_1_PaintFr(TaxElements.IPrint g, System.Drawing.StringFormat sf)
+    {
+    }
+
+  }
+}

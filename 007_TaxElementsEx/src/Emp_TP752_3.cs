@@ -1,0 +1,26 @@
+using TaxDataCS;
+using System.Drawing;
+using TaxElements;
+using TaxDataCS.Interfaces;
+using TaxDataCS.Structures;
+
+namespace TaxElementsEx
+{
+	/// <summary>
+	/// Both paint methods are empty, so this worksheet draws no static labels or entry boxes in
+	/// either language.
+	/// </summary>
+	sealed class Emp_TP752_3
+	{
+
+        public static void Emp_TP752_3_Paint(IPrint g, StringFormat sf)
+        {
+        }
+
+        public static void Emp_TP752_3_PaintFr(IPrint g, StringFormat sf)
+        {
+        }
+
+    }
+
+}

@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using TaxElements;
+using TaxElementsEx;
+
+namespace TaxElementsEx
+{
+	public sealed partial class LinkManagerLoader
+	{
+		/// <summary>
+		/// Carries T2222_35 from the T2222 form into the link unchanged, without regard to
+		/// overrides.
+		/// </summary>
+		public static void T2222_SpT2222_35_ProcessScript(TaxElements.CurrentContextCS Context)
+		{
+			decimal SpT2222_35 = Context.GetValue("T2222", "T2222_35");
+			Context.Assign("LinkMapper", "SpT2222_35", Context.CurrentMultiple(), SpT2222_35);
+		}
+	}
+}

@@ -1,0 +1,113 @@
+using System.Windows.Forms;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    sealed partial class NSCB
+    {
+        /// <summary>
+        /// Works out the May basic amount from the May child count, with a shared-custody child
+        /// worth half a slot. The monthly income reduction is then subtracted, and the result never
+        /// goes below zero.
+        /// </summary>
+        public static void NSCB_NSCTBBasicMay_Script(CurrentContextCS Context)
+        {
+            decimal NSCTBOver6_May = 0;
+            decimal NSCTBUnder6_May = 0;
+            decimal Under6_10 = 0;
+            decimal UnderPart_10 = 0;
+            decimal BasicAmt_May_UnderPart = 0;
+            decimal NSPortion1_10 = 0;
+            decimal ValBasicAmount_May_1st = 0;
+            decimal kPNSCCTBBasic2nd_10 = 0;
+            decimal NSPortion2_10 = 0;
+            decimal ValBasicAmount_May_2nd = 0;
+            decimal kPNSCCTBBasic3rd_10 = 0;
+            decimal NSPortion3_10 = 0;
+            decimal RestCount = 0;
+            decimal ValBasic3rd = 0;
+            decimal ValBasicAmount_May_3rd = 0;
+            decimal TotalBasic = 0;
+            decimal NSFamIncRed1 = 0;
+            decimal BasicCalc = 0;
+            decimal BasicCalc1 = 0;
+            decimal NSCTBEligible = Context.GetValue("NSCB", "NSCTBEligible");
+            decimal NSCTBBasicMay = 0;
+            // Ineligible families skip the calculation entirely and are assigned 0.
+            if (NSCTBEligible > 0)
+            {
+                NSCTBOver6_May = Context.GetValue("NSCB", "NSCTBOver6_May");
+                // Totals the shared dependants whose May shared value equals 0 from both dependant
+                // lists. Half of that total becomes UnderPart_10.
+                decimal CTBDep_MayAdult0 = Context.SumAllCondionally("Dependant", "Dependant_MayShared", "", "=", 0m);
+                decimal DepOver6_MayAdult0 = Context.SumAllCondionally("Dependant", "DependantOver6_MayShared", "", "=", 0m);
+                NSCTBUnder6_May = CTBDep_MayAdult0 + DepOver6_MayAdult0;
+                bool Expr22 = NSCTBUnder6_May > 0;
+                if (Expr22)
+                {
+                    // Each shared child counts as half, so two shared children give 1.
+                    Under6_10 = 0.5m * NSCTBUnder6_May;
+                }
+                UnderPart_10 = Expr22 ? Under6_10 : 0;
+                BasicAmt_May_UnderPart = Context.GetSystemValue("kPNSCCTBBasic1st");
+                // When UnderPart_10 is in (0, 0.5], the first slot pays half of the first amount
+                // instead of the full amount.
+                bool Condition23 = UnderPart_10 > 0 && UnderPart_10 <= 0.5m;
+                if (Condition23)
+                {
+                    NSPortion1_10 = 0.5m * BasicAmt_May_UnderPart;
+                }
+                if (!Condition23)
+                {
+                    // Otherwise the first slot pays in full only when at least one child is
+                    // counted.
+                    bool Condition24 = NSCTBOver6_May >= 1;
+                    ValBasicAmount_May_1st = Condition24 ? BasicAmt_May_UnderPart : 0;
+                }
+                kPNSCCTBBasic2nd_10 = Context.GetSystemValue("kPNSCCTBBasic2nd");
+                // When UnderPart_10 is in (0.5, 1], the second slot is halved; otherwise it pays
+                // in full from two children on.
+                bool Condition25 = UnderPart_10 > 0.5m && UnderPart_10 <= 1;
+                if (Condition25)
+                {
+                    NSPortion2_10 = 0.5m * kPNSCCTBBasic2nd_10;
+                }
+                if (!Condition25)
+                {
+                    bool Expr19 = NSCTBOver6_May >= 2;
+                    ValBasicAmount_May_2nd = Expr19 ? kPNSCCTBBasic2nd_10 : 0;
+                }
+                kPNSCCTBBasic3rd_10 = Context.GetSystemValue("kPNSCCTBBasic3rd");
+                // When UnderPart_10 is in (1, 1.5], the third slot is a single half amount instead
+                // of a per-child amount.
+                bool Condition26 = UnderPart_10 > 1 && UnderPart_10 <= 1.5m;
+                if (Condition26)
+                {
+                    NSPortion3_10 = 0.5m * kPNSCCTBBasic3rd_10;
+                }
+                if (!Condition26)
+                {
+                    // From the third child on, each extra child adds the third amount. Four
+                    // children give two times kPNSCCTBBasic3rd, and the Maximum keeps this at zero
+                    // or above.
+                    RestCount = NSCTBOver6_May - 2;
+                    bool Expr31 = NSCTBOver6_May >= 3;
+                    ValBasic3rd = Expr31 ? kPNSCCTBBasic3rd_10 : 0;
+                    BasicCalc = RestCount * ValBasic3rd;
+                    ValBasicAmount_May_3rd = Context.Maximum(BasicCalc, 0);
+                }
+                // For example, three children with none shared give 1st + 2nd + 1 × 3rd.
+                TotalBasic = (Condition23 ? NSPortion1_10 : ValBasicAmount_May_1st) + (Condition25 ? NSPortion2_10 : ValBasicAmount_May_2nd) + (Condition26 ? NSPortion3_10 : ValBasicAmount_May_3rd);
+                NSFamIncRed1 = Context.GetValue("NSCB", "NSFamilyIncomeRed");
+                // The monthly reduction is subtracted, and Maximum keeps the May amount from going
+                // negative.
+                BasicCalc1 = TotalBasic - NSFamIncRed1;
+                NSCTBBasicMay = Context.Maximum(0, BasicCalc1);
+            }
+            // This repeats the eligibility test so that 0 is stored whenever the family is not
+            // eligible.
+            decimal NSBasic_May = NSCTBEligible > 0 ? NSCTBBasicMay : 0;
+            Context.Assign("NSCB", "NSCTBBasicMay", Context.CurrentMultiple(), NSBasic_May);
+        }
+    }
+}

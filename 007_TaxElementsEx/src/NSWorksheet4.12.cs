@@ -1,0 +1,15 @@
+namespace TaxElementsEx
+{
+    internal sealed partial class NSWorksheet4
+    {
+        /// <summary>
+        /// Copies line 10 from the first DisabilityTransfer record (index 0); other dependants'
+        /// records are never read.
+        /// </summary>
+        public static void NSWorksheet4_NSWS_DisabilityTranLine10_Script(TaxElements.CurrentContextCS Context)
+        {
+            decimal calculatedValue = Context.GetValue("DisabilityTransfer", 0, "Dis_PLine10");
+            Context.Assign("NSWorksheet4", "NSWS_DisabilityTranLine10", Context.CurrentMultiple(), calculatedValue);
+        }
+    }
+}

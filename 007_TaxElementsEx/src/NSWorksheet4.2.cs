@@ -1,0 +1,15 @@
+namespace TaxElementsEx
+{
+    internal sealed partial class NSWorksheet4
+    {
+        /// <summary>
+        /// Copies line 2 from the first DisabilityTransfer record (index 0); other dependants'
+        /// records are never read.
+        /// </summary>
+        public static void NSWorksheet4_NSWS_DisabilityTranLine2_Script(TaxElements.CurrentContextCS Context)
+        {
+            decimal calculatedValue = Context.GetValue("DisabilityTransfer", 0, "Dis_PLine2");
+            Context.Assign("NSWorksheet4", "NSWS_DisabilityTranLine2", Context.CurrentMultiple(), calculatedValue);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using TaxElements;
+namespace TaxElementsEx
+{
+	/// <summary>
+	/// Script methods.
+	/// </summary>
+	internal sealed partial class ONS11
+	{
+		/// <summary>
+		/// Formats the label with the province text.
+		/// </summary>
+		public static void ONS11_ashScrLabel161_ScriptFr(TaxElements.CurrentContextCS Context)
+		{
+			string POProvince = Context.GetSystemText("POProvince");
+			Context.FormatLabel(POProvince);
+		}
+	}
+}

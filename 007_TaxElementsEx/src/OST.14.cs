@@ -1,0 +1,8 @@
+namespace TaxElementsEx
+{
+    internal sealed partial class OST
+    {
+        public OST ()
+        {}
+    }
+}

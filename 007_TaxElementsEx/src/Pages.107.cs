@@ -1,0 +1,69 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using TaxElements;
+
+
+namespace TaxElementsEx
+{
+    sealed internal class Pages
+    {
+        /// <summary>
+        /// Builds the fourth page of the S130 form: a fixed layout of currency boxes, plus a
+        /// page-number field at the bottom right. Calculated boxes take a script and a source-line
+        /// reference; entry boxes take neither.
+        /// </summary>
+        public static IDocElement S130_4_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, IViewElement view)
+        {
+            TaxPageDocumentEx Func;
+            // The page is 1054 by 814, and "S130E.pdf" with page 4 ties this page to its printed
+            // form. The last two delegates draw the page in its two modes, and every box below is
+            // laid out to match those drawings.
+            Func = new TaxPageDocumentEx(document, parentDoc, true, true, new Size(1054, 814), 816, "S130_print4", "S130_4", "S130E.pdf", 4, "", 0, "", "", "", "", null, null, new PaintDelegate(S130_4.S130_4_Paint), new PaintDelegate(S130_4.S130_4_PaintFr));
+            // The two Points are the screen and print positions. Screen boxes stay at x 913 while
+            // print boxes sit at x 687, and the vertical gaps differ between the two. For example,
+            // Line2 to Line3 is 35 on screen but 44 in print. Each new box needs both coordinates
+            // taken from its own layout; one cannot be derived from the other.
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 1, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 104), new Point(687, 132), false, false, false, true, "Both", 0, "S130Part2A_Line1", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "S130_2.S130Part1_LineE", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line1_Script), DocElementType.CalculatedField), 0);
+            // Entry boxes use the opposite pattern: the fifth and eleventh flags are true, the two
+            // flags after the name are false, text sits at the near edge, CurrencyFormatter1 is
+            // used, and there is no script and no source line.
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 2, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 125), new Point(687, 152), true, false, false, true, "Both", 0, "S130Part2A_Line2", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 3, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 160), new Point(687, 196), true, false, false, true, "Both", 0, "S130Part2A_Line3", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            // Line4 has no box on this page, so the numbering jumps from Line3 to Line5 while the
+            // sequence number stays contiguous.
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 4, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 197), new Point(687, 236), false, false, false, true, "Both", 0, "S130Part2A_Line5", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "S130_5.S130Part2B_LineB", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line5_Script), DocElementType.CalculatedField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 5, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 217), new Point(687, 256), false, false, false, true, "Both", 0, "S130Part2A_Line6", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "S130_5.S130Part2C_LineA", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line6_Script), DocElementType.CalculatedField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 6, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 237), new Point(687, 280), false, false, false, true, "Both", 0, "S130Part2A_Line7", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "S130_5.S130Part2B_LineA", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line7_Script), DocElementType.CalculatedField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 7, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 300), new Point(687, 348), false, false, false, true, "Both", 0, "S130Part2A_Line8", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "S130_2.S130Part1_LineF", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line8_Script), DocElementType.CalculatedField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 8, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 320), new Point(687, 368), true, false, false, true, "Both", 0, "S130Part2A_Line9", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 9, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 340), new Point(687, 400), true, false, false, true, "Both", 0, "S130Part2A_Line10", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 10, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 389), new Point(687, 468), true, false, false, true, "Both", 0, "S130Part2A_Line11", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 11, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 409), new Point(687, 488), true, false, false, true, "Both", 0, "S130Part2A_Line12", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 12, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 440), new Point(687, 512), true, false, false, true, "Both", 0, "S130Part2A_Line13", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            // This box is linked to page S130_3, while the other linked boxes point to pages
+            // S130_2 or S130_5.
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 13, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 460), new Point(687, 536), false, false, false, true, "Both", 0, "S130Part2A_Line14", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "S130_3.S130Part1_LineI1", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line14_Script), DocElementType.CalculatedField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 14, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 481), new Point(687, 572), true, false, false, true, "Both", 0, "S130Part2A_Line15", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 15, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 512), new Point(687, 616), true, false, false, true, "Both", 0, "S130Part2A_Line16", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            // VariableA takes the place of Line17 between Line16 and Line18. Its source string is
+            // empty, so it is computed only by its script and is not linked to another page.
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 16, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 535), new Point(687, 640), false, false, false, true, "Both", 0, "S130Part2A_VariableA", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_VariableA_Script), DocElementType.CalculatedField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 17, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 596), new Point(687, 764), false, false, false, true, "Both", 0, "S130Part2A_Line18", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "S130_2.S130Part1_LineG", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line18_Script), DocElementType.CalculatedField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 18, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 620), new Point(687, 784), true, false, false, true, "Both", 0, "S130Part2A_Line19", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 19, true, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 672), new Point(687, 840), true, false, false, true, "Both", 0, "S130Part2A_Line20", false, false, 0, null, null, StringAlignment.Far, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter1), null, DocElementType.UserEntryField), 0);
+            // VariableB also has no source line and sits between Line20 and Line458.
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 20, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 697), new Point(687, 864), false, false, false, true, "Both", 0, "S130Part2A_VariableB", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_VariableB_Script), DocElementType.CalculatedField), 0);
+            // Line458 is the last box on the page and has no source line. Its print y of 888 is
+            // greater than the page-number field's y of 763, because those two values belong to
+            // different coordinate systems.
+            Func.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, Func, true, 21, false, new Size(81, 16), new Size(81, 16), TaxElements.BaseDocElement.DefaultFontCalcField, new Point(913, 731), new Point(687, 888), false, false, false, true, "Both", 0, "S130Part2A_Line458", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2), new ScriptExecuteDelegate(S130_4.S130_4_S130Part2A_Line458_Script), DocElementType.CalculatedField), 0);
+            // The page-number field is a NullDocumentEx named "S130_print4", the same name passed
+            // as the page's first print identifier. Its text comes only from the script, so
+            // renaming one without the other separates the field from its page.
+            Func.AddInnerElement(Com.Init(view, new NullDocumentEx(document, Func, new Size(27, 16), new Point(967, 763), "S130_print4", TaxFormats.DefaultFormatter1), new ScriptExecuteDelegate(S130_4.S130_4_S130_print4_Script), DocElementType.FunctionField), 0);
+            return Func;
+
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace TaxElementsEx
+{
+    internal sealed partial class QCComp5
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	internal sealed partial class S31_12
+	{
+		public static void S31_12_S31_12_47_Script( CurrentContextCS Context)
+		{
+			// Sets flag 47 to true only when text field 49 is not blank.
+			bool L1 = Context.IfBlank(Context.GetValueStr("S31_12", "S31_12_49"));
+			bool L2 = !L1;
+			Context.Assign("S31_12", "S31_12_47", Context.CurrentMultiple(), L2);
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	sealed partial class S58_2
+	{
+		/// <summary>
+		/// The row 5 eligible amount after the boundary is the lesser of the column 8 net and the
+		/// cap.
+		/// </summary>
+		public static void S58_2_S58_2_Col10_5_Script (
+		CurrentContextCS Context)
+		{
+			decimal S58_2_Col_8 = Context.GetValue (
+				"S58_2", "S58_2_Col_8_5");
+
+			decimal Col_9 = Context.GetValue (
+				"S58_2", "S58_2_Col9_5");
+
+			decimal S58_2_Col10 = Context.Minimum(S58_2_Col_8, Col_9);
+
+			Context.Assign ("S58_2", "S58_2_Col10_5",
+				Context.CurrentMultiple(), S58_2_Col10);
+
+		} // S58_2_Col10_5
+	} // S58_2
+}

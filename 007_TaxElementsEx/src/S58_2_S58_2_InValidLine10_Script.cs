@@ -1,0 +1,56 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	sealed partial class S58_2
+	{
+		/// <summary>
+		/// Flags row 10 when it has a positive salary but lacks a name or a SIN. A row with no
+		/// salary is never flagged.
+		/// </summary>
+		public static void S58_2_S58_2_InValidLine10_Script (
+		CurrentContextCS Context)
+		{
+			bool S58_2_Diag905 = false;
+
+			decimal S58_2_Sal10 = Context.GetValue (
+				"S58_2", "S58_2_Sal10");
+
+			bool S58_2_Diag945 = S58_2_Sal10 > 0;
+
+			bool T2057_94 = false;
+
+			if (S58_2_Diag945)
+			{
+				string S58_2_EmpNm10 = Context.GetValueStr (
+					"S58_2", "S58_2_EmpNm10");
+
+				decimal T2057_74 = Context.Length(S58_2_EmpNm10);
+
+				bool T2057_75 = T2057_74 > 0;
+
+				bool S58_2_Diag910 = false;
+
+				if (T2057_75)
+				{
+					string S58_2_SIN10 = Context.GetValueStr (
+						"S58_2", "S58_2_SIN10");
+
+					decimal S58_2_910b = Context.Length(S58_2_SIN10);
+
+					S58_2_Diag910 = S58_2_910b > 0;
+				}
+
+				// A missing name fails the row directly, without checking the SIN.
+				T2057_94 = T2057_75 ? S58_2_Diag910 : true;
+			}
+
+			S58_2_Diag905 = S58_2_Diag945 ? T2057_94 : true;
+			bool S58_2_Diag900 = !S58_2_Diag905;
+
+			Context.Assign ("S58_2", "S58_2_InValidLine10",
+				Context.CurrentMultiple(), S58_2_Diag900);
+
+		} // S58_2_InValidLine10
+	} // S58_2
+}

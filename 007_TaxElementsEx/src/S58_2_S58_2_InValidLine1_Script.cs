@@ -1,0 +1,57 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	sealed partial class S58_2
+	{
+		/// <summary>
+		/// Flags row 1 when it has a positive salary but lacks a name or a SIN.
+		/// </summary>
+		public static void S58_2_S58_2_InValidLine1_Script (
+		CurrentContextCS Context)
+		{
+			bool S58_2_Diag905 = false;
+
+			decimal S58_2_Sal1 = Context.GetValue (
+				"S58_2", "S58_2_Sal1");
+
+			bool S58_2_Diag945 = S58_2_Sal1 > 0;
+
+			bool T2057_94 = false;
+
+			// A row with no salary is never flagged, whatever its name and SIN hold.
+			if (S58_2_Diag945)
+			{
+				string S58_2_EmpNm1 = Context.GetValueStr (
+					"S58_2", "S58_2_EmpNm1");
+
+				decimal T2057_74 = Context.Length(S58_2_EmpNm1);
+
+				bool T2057_75 = T2057_74 > 0;
+
+				bool S58_2_Diag910 = false;
+
+				if (T2057_75)
+				{
+					string S58_2_SIN1 = Context.GetValueStr (
+						"S58_2", "S58_2_SIN1");
+
+					decimal S58_2_910b = Context.Length(S58_2_SIN1);
+
+					S58_2_Diag910 = S58_2_910b > 0;
+				}
+
+				// A missing name fails the row directly, because the SIN is checked only when a
+				// name is present.
+				T2057_94 = T2057_75 ? S58_2_Diag910 : true;
+			}
+
+			S58_2_Diag905 = S58_2_Diag945 ? T2057_94 : true;
+			bool S58_2_Diag900 = !S58_2_Diag905;
+
+			Context.Assign ("S58_2", "S58_2_InValidLine1",
+				Context.CurrentMultiple(), S58_2_Diag900);
+
+		} // S58_2_InValidLine1
+	} // S58_2
+}

@@ -1,0 +1,16 @@
+using System.Drawing;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	//Populated
+	sealed partial class S8_9Q 
+	{
+		/// <summary>
+		/// Page drawing holds no steps for this page.
+		/// </summary>
+		public static void S8_9Q_Paint(TaxElements.IPrint g, StringFormat sf)
+		{
+		}
+	}
+}

@@ -1,0 +1,22 @@
+namespace TaxElementsEx
+{
+    internal sealed partial class T1163_3
+    {
+        // Template generated code from (C#) DLL - Start
+        public static void T1163_3_T1163_3_206_Script(TaxElements.CurrentContextCS Context)    //(T1163_3 - T1163_3_206)
+        #region [Item Script]
+        {
+            // Flags a code without an amount, or an amount without a code.
+            string T1163_3_203Value = Context.GetValueStr("T1163_3", "T1163_3_203");
+            bool ActionReqVal001 = Context.IfBlank(T1163_3_203Value);
+            bool ActionReqVal002 = !ActionReqVal001;
+            bool ActionReqVal003 = 0 != Context.ToDouble(ActionReqVal002);
+            decimal T1163_3_205Value = Context.GetValue("T1163_3", "T1163_3_205");
+            bool ActionReqVal004 = 0 != T1163_3_205Value;
+            // This is true when exactly one side is filled.
+            bool ActionReqVal005 = ActionReqVal003 ^ ActionReqVal004;
+            Context.Assign("T1163_3", "T1163_3_206", Context.CurrentMultiple(), ActionReqVal005);
+        }
+        #endregion
+    }
+}

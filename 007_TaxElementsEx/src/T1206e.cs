@@ -1,0 +1,24 @@
+using System.Data;
+using ScriptInterface;
+using ScriptInterface.Saskatchewan;
+using System.Drawing;
+using TaxElements;
+
+
+namespace TaxElementsEx
+{
+    internal sealed class T1206e
+    {
+        public static void T1206e_Print1206e_Script(TaxElements.CurrentContextCS Context)
+        {
+            // The value is read from T1206a Print1206a and written to T1206_1 Print1206d. The name
+            // of the local variable does not match either of these cells.
+            decimal Print1206e = Context.GetValue("T1206a", "Print1206a");
+            Context.Assign("T1206_1", "Print1206d", Context.CurrentMultiple(), Print1206e);
+        }
+
+        public static void T1206e_Paint(TaxElements.IPrint g, StringFormat sf) { }
+
+        public static void T1206e_PaintFr(TaxElements.IPrint g, StringFormat sf) { }
+    }
+}

@@ -1,0 +1,17 @@
+namespace TaxElementsEx
+{
+    using TaxElements;
+
+    internal sealed partial class T1A_2a
+    {
+        /// <summary>
+        /// The non-capital loss that the carryover page reports as absorbable in the third year
+        /// back.
+        /// </summary>
+        public static void T1A_2a_T1AAvailableNCLPrev3_Script(CurrentContextCS Context)
+        {
+            decimal p1 = Context.GetValue("AFR_OtherCarryover", "AvailableNCLPrev3");
+            Context.Assign("T1A_2a", "T1AAvailableNCLPrev3", Context.CurrentMultiple(), p1);
+        }
+    }
+}

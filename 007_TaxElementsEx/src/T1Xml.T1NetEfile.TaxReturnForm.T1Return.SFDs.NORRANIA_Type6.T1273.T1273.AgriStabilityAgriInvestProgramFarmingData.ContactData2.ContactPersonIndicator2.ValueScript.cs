@@ -1,0 +1,17 @@
+using System.Web.Services;
+using System.Windows.Forms;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    public sealed partial class T1Xml
+    {
+		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type6_T1273_T1273_AgriStabilityAgriInvestProgramFarmingData_ContactData2_ContactPersonIndicator2_ValueScript(CurrentContextCS Context)
+		{
+			// The indicator is "1" when checked and "2" otherwise, not "0".
+			string hagricontact = Context.GetRelatedValueBool("T1273", "HCAISContactCheck")?"1":"2";
+			
+			Context.Assign("P", "E", Context.CurrentMultiple(), hagricontact);
+		}
+	}
+}

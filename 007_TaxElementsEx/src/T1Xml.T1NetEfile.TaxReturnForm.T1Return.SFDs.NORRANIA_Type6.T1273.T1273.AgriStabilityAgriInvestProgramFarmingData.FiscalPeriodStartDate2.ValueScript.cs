@@ -1,0 +1,17 @@
+using System.Web.Services;
+using System.Windows.Forms;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    public sealed partial class T1Xml
+    {
+		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type6_T1273_T1273_AgriStabilityAgriInvestProgramFarmingData_FiscalPeriodStartDate2_ValueScript(CurrentContextCS Context)
+		{
+			decimal iDate = Context.GetRelatedValue("T1273", "T1273_NORRANIAStart");
+			// The stored date number is formatted as ISO yyyy-MM-dd, for example 2023-01-01.
+			string startDate = Context.FormatDate(iDate, "yyyy-MM-dd");
+			Context.Assign("P", "E", Context.CurrentMultiple(), startDate);
+		}
+	}
+}

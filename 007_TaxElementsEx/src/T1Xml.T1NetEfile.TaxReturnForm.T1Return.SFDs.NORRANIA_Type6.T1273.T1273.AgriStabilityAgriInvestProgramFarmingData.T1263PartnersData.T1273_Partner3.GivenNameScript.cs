@@ -1,0 +1,26 @@
+using System.Web.Services;
+using System.Windows.Forms;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    public sealed partial class T1Xml
+    {
+		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type6_T1273_T1273_AgriStabilityAgriInvestProgramFarmingData_T1263PartnersData_T1273_Partner3_GivenNameScript(CurrentContextCS Context)
+		{
+			string placeholder = string.Empty;
+			string hagripname3 = Context.GetRelatedValueStr("T1273_5", "HagriPFname3");
+			// A blank given name becomes a space if the surname is present, or empty if both are
+			// blank.
+			bool v = Context.IfBlank(hagripname3);
+			if (v)
+			{
+				string hagripsurname3 = Context.GetRelatedValueStr("T1273_5", "HagriPLname3");
+				placeholder = Context.IfBlank(hagripsurname3)?"":" ";
+			}
+			string name = v?placeholder:hagripname3;
+			
+			Context.Assign("P", "E", Context.CurrentMultiple(), name);
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Web.Services;
+using System.Windows.Forms;
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    public sealed partial class T1Xml
+    {
+		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type6_T1273_T1273_AgriStabilityAgriInvestProgramFarmingData_T1263PartnersData_T1273_Partner6_PartnerBusinessOwnershipScript(CurrentContextCS Context)
+		{
+			// Reads HCAISShare5; shares of 1 or more are zeroed.
+			decimal hcaisshare5 = Context.GetRelatedValue("T1273_5", "HCAISShare5");
+			bool v = (hcaisshare5 < new decimal(1));
+			decimal ownership = hcaisshare5 * Context.ToDouble(v);
+			Context.Assign("P", "E", Context.CurrentMultiple(), ownership);
+		}
+	}
+}

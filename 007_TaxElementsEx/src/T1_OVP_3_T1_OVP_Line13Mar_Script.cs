@@ -1,0 +1,23 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+  internal sealed partial class T1_OVP_3 {
+    /// <summary>
+    /// March repeats January's line 13 under the simplified option. Otherwise March is assigned 0,
+    /// not left as entered.
+    /// </summary>
+    public static void T1_OVP_3_T1_OVP_Line13Mar_Script(TaxElements.CurrentContextCS Context) {
+        bool Web_T1_OVP_Simplified = Context.GetValueBool("T1_OVP_2", "Web_T1_OVP_Simplified");
+        decimal januaryValue = 0;
+        if (Web_T1_OVP_Simplified) {
+            januaryValue = Context.GetValue("T1_OVP_3", "T1_OVP_Line13Jan");
+        }
+        var result = Web_T1_OVP_Simplified ? januaryValue : 0;
+        Context.Assign("T1_OVP_3", "T1_OVP_Line13Mar", Context.CurrentMultiple(), result);
+    }
+  }
+}

@@ -1,0 +1,20 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+  internal sealed partial class T1_OVP_3 {
+    /// <summary>
+    /// August: page 2 line 9 minus line 13, never below 0. For example, 850 - 50 = 800.
+    /// </summary>
+    public static void T1_OVP_3_T1_OVP_Line14Aug_Script(TaxElements.CurrentContextCS Context) {
+        var minuend = Context.GetValue("T1_OVP_2", "T1_OVP_Line9Aug");
+        var subtrahend = Context.GetValue("T1_OVP_3", "T1_OVP_Line13Aug");
+        var difference = minuend - subtrahend;
+        var result = Context.Maximum(0, difference);
+        Context.Assign("T1_OVP_3", "T1_OVP_Line14Aug", Context.CurrentMultiple(), result);
+    }
+  }
+}

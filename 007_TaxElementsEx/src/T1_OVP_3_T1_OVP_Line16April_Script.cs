@@ -1,0 +1,20 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+  internal sealed partial class T1_OVP_3 {
+    /// <summary>
+    /// The smaller of April's line 12 and line 15. For example, 250 and 150 give 150. It depends on
+    /// line 15 being assigned first.
+    /// </summary>
+    public static void T1_OVP_3_T1_OVP_Line16April_Script(TaxElements.CurrentContextCS Context) {
+        var line12 = Context.GetValue("T1_OVP_3", "T1_OVP_Line12April");
+        var line15 = Context.GetValue("T1_OVP_3", "T1_OVP_Line15April");
+        var result = Context.Minimum(line12, line15);
+        Context.Assign("T1_OVP_3", "T1_OVP_Line16April", Context.CurrentMultiple(), result);
+    }
+  }
+}

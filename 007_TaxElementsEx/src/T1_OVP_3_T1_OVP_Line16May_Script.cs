@@ -1,0 +1,20 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+  internal sealed partial class T1_OVP_3 {
+    /// <summary>
+    /// Lower of May line 12 and line 15. For example, 100 and 0 give 0. Line 15 must be computed
+    /// first.
+    /// </summary>
+    public static void T1_OVP_3_T1_OVP_Line16May_Script(TaxElements.CurrentContextCS Context) {
+        var line12 = Context.GetValue("T1_OVP_3", "T1_OVP_Line12May");
+        var line15 = Context.GetValue("T1_OVP_3", "T1_OVP_Line15May");
+        var result = Context.Minimum(line12, line15);
+        Context.Assign("T1_OVP_3", "T1_OVP_Line16May", Context.CurrentMultiple(), result);
+    }
+  }
+}

@@ -1,0 +1,20 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+  internal sealed partial class T1_OVP_3 {
+    /// <summary>
+    /// Minimum of September's line 16 and line 17. For example, 0 and 600 give 0. It depends on
+    /// both.
+    /// </summary>
+    public static void T1_OVP_3_T1_OVP_Line18Sep_Script(TaxElements.CurrentContextCS Context) {
+        var line16 = Context.GetValue("T1_OVP_3", "T1_OVP_Line16Sep");
+        var line17 = Context.GetValue("T1_OVP_3", "T1_OVP_Line17Sep");
+        var result = Context.Minimum(line16, line17);
+        Context.Assign("T1_OVP_3", "T1_OVP_Line18Sep", Context.CurrentMultiple(), result);
+    }
+  }
+}

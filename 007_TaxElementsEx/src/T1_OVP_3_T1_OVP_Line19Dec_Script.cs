@@ -1,0 +1,26 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using TaxElements;
+using ScriptInterface;
+
+namespace TaxElementsEx
+{
+  internal sealed partial class T1_OVP_3 {
+    /// <summary>
+    /// December: with Part B set, the result is line 11 plus line 18; without it, line 11 alone.
+    /// For example, 999 + 0 = 999, never below 0.
+    /// </summary>
+    public static void T1_OVP_3_T1_OVP_Line19Dec_Script(TaxElements.CurrentContextCS Context) {
+        var line11 = Context.GetValue("T1_OVP_2", "T1_OVP_Line11Dec");
+        var partB = Context.GetValueBool("T1_OVP_3", "T1_OVP_PartB");
+        var combined = new decimal(0);
+        if (partB) {
+            var line18 = Context.GetValue("T1_OVP_3", "T1_OVP_Line18Dec");
+            combined = line11 + line18;
+        }
+        var amount = partB ? combined : line11;
+        var result = Context.Maximum(amount, 0);
+        Context.Assign("T1_OVP_3", "T1_OVP_Line19Dec", Context.CurrentMultiple(), result);
+    }
+  }
+}

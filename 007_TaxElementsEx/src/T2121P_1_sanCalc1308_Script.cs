@@ -1,0 +1,18 @@
+using TaxElements;
+using System.Windows.Forms;
+
+namespace TaxElementsEx
+{
+	internal sealed partial class T2121P_1
+	{
+		// T2121P_1_sanCalc1308
+		
+		public static void T2121P_1_sanCalc1308_Script(CurrentContextCS Context)
+		{
+			
+			// Copies the postal code text from the fishing entry page unchanged onto the form.
+			string LocalVariable000 = Context.GetRelatedValueStr("T2121","FishPCode");
+			Context.Assign("T2042P_1","sanCalc857",Context.CurrentMultiple(), LocalVariable000);
+		}
+	}
+}

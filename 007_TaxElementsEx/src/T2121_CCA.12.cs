@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using TaxElements;
+using TaxElements.Document.Control;
+using TaxElements.Document.T2.Forms;
+
+namespace TaxElementsEx
+{
+	internal sealed partial class T2121_CCA
+	{
+		/// <summary>
+		/// Empty constructor; this part of the partial class holds no state or setup.
+		/// </summary>
+		public T2121_CCA()
+		{
+		}
+	}
+
+}

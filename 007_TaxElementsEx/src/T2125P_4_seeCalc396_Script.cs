@@ -1,0 +1,15 @@
+using TaxElements;
+using System.Windows.Forms;
+
+namespace TaxElementsEx
+{
+	internal sealed partial class T2125P_4
+	{
+		public static void T2125P_4_seeCalc396_Script(CurrentContextCS Context)
+		{
+			// Copies the entry page's vehicle amount for this print row, in the current copy.
+			decimal LocalVariable000 = Context.GetRelatedValue("T2125_2","T2124_2_12");
+			Context.Assign("T2125P_4","seeCalc396",Context.CurrentMultiple(), LocalVariable000);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+namespace TaxElementsEx
+{
+    /// <summary>
+    /// Sealed, so no other type can derive from it.
+    /// </summary>
+    public sealed class T2CFR
+    {
+        /// <summary>
+        /// Takes no arguments and sets no state.
+        /// </summary>
+        public T2CFR()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+  internal sealed partial class T4Rs
+  {
+  }
+}

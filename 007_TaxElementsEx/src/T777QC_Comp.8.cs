@@ -1,0 +1,18 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+    internal sealed partial class T777QC_Comp
+    {
+        
+
+         /// <summary>
+         /// Copies the amount for line 9281 from the related T777QC_1 form.
+         /// </summary>
+         public static void T777QC_Comp_T777Comp9281_QC_Script(CurrentContextCS Context)
+        {
+            decimal value0 = Context.GetRelatedValue("T777QC_1","T777Auto_QC");
+            Context.Assign("T777QC_Comp", "T777Comp9281_QC", Context.CurrentMultiple(), value0);
+        }
+    }
+}

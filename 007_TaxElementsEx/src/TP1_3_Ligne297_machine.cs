@@ -1,0 +1,20 @@
+using System.Drawing.Drawing2D;
+using TaxElements;
+namespace TaxElementsEx
+{
+    internal sealed partial class TP1_3
+    {
+        /// <summary>
+        /// Encapsulates the logic of the control with the alias name: Ligne297 defined in the form: TP1_3 
+        /// </summary>
+        /// <param name="Context">TaxElements context in which the control resides.</param>
+        public static void TP1_3_Ligne297_Script(TaxElements.CurrentContextCS Context)
+        {
+
+            // The form total is copied without rounding.
+            decimal Z1 = Context.GetValue("TP1_D297", "Ligne297G");
+
+            Context.Assign("TP1_3", "Ligne297", Context.CurrentMultiple(), Z1);
+        }
+    }
+}

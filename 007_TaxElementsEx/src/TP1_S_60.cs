@@ -1,0 +1,23 @@
+namespace TaxElementsEx
+{
+	using TaxElements;
+
+	//<Summary>
+	//Class TP1_S:TP1_S_60_Script is attached to Script variable TP1_S_60
+	//</Summary>
+
+	internal sealed partial class TP1_S
+	{
+
+
+		/// <summary>
+		/// Shows the tax year as this line's label, with no amount attached.
+		/// </summary>
+		public static void TP1_S_TP1_S_60_Script(CurrentContextCS Context)
+		{
+			string str1 = Context.GetSystemText("TheYear");
+
+			Context.FormatLabel(str1);
+		}
+	}
+}

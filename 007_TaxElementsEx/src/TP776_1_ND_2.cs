@@ -1,0 +1,51 @@
+using TaxElements;
+using TaxElements.Domain;
+using TaxElements.Domain.Data;
+using TaxElements.Code;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TaxElementsEx
+{
+	internal sealed class TP776_1_ND_2
+	{
+		/// <summary>
+		/// The page is flagged for printing only when RemoteGraduate on TP776_1_ND_3 is above zero.
+		/// A zero or negative amount leaves the flag false.
+		/// </summary>
+		public static void TP776_1_ND_2_TP776_1_ND_2_Print_Script(TaxElements.CurrentContextCS Context)
+		{
+			decimal value = Context.GetValue("TP776_1_ND_3","RemoteGraduate");
+			bool value2 = (value > ((decimal)(0)));
+			Context.Assign("TP776_1_ND_2","TP776_1_ND_2_Print",Context.CurrentMultiple(),value2);
+		}
+		
+		/// <summary>
+		/// Five entry boxes, each 16 high. Their widths follow the text areas of the English
+		/// layout.
+		/// </summary>
+		public static void TP776_1_ND_2_Paint(TaxElements.IPrint g,StringFormat sf)
+		{
+			g.FillUserEntryField((decimal)33,(decimal)129,(decimal)750,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)33,(decimal)163,(decimal)638,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)33,(decimal)197,(decimal)750,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)658,(decimal)223,(decimal)128,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)722,(decimal)250,(decimal)64,(decimal)16,((bool)(true)));
+		}
+		
+		
+		/// <summary>
+		/// The French positions differ from the English ones by a point in places, so the two
+		/// methods are kept as separate copies.
+		/// </summary>
+		public static void TP776_1_ND_2_PaintFr(TaxElements.IPrint g,StringFormat sf)
+		{
+			g.FillUserEntryField((decimal)33,(decimal)129,(decimal)750,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)33,(decimal)164,(decimal)639,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)33,(decimal)197,(decimal)750,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)658,(decimal)223,(decimal)128,(decimal)16,((bool)(true)));
+			g.FillUserEntryField((decimal)722,(decimal)251,(decimal)64,(decimal)16,((bool)(true)));
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	internal sealed partial class TP80
+	{
+		/// <summary>
+		/// Apartment or suite for this instance.
+		/// </summary>
+		public static void TP80_E16c_Script(CurrentContextCS Context)
+		{
+			decimal @param = Context.GetValue("TP80", "T2125Uinst");
+			decimal num = 0M;
+			decimal num2 = 0M;
+			string text = string.Empty;
+			string text2 = string.Empty;
+			string text3 = string.Empty;
+			string text4 = string.Empty;
+			// U instances use the taxpayer's own AptNo rather than a business field.
+			var flag = @param >= 0M;
+			string text5 = string.Empty;
+			string text6 = string.Empty;
+			if (flag)
+			{
+				text5 = Context.GetSystemText("AptNo");
+			} 
+			else 
+			{
+				// Ainst is checked before Rinst. A and R reads use their zero-based index.
+				num = Context.GetValue("TP80", "T2125Ainst");
+				var flag2 = num >= 0M;
+				if (flag2)
+				{
+					text3 = Context.GetValueStr("T2125A_1", num, "T2125A_Busaptno");
+				}
+				else
+				{
+					num2 = Context.GetValue("TP80", "T2125Rinst");
+					var flag3 = num2 >= 0M;
+					if (flag3)
+					{
+						text = Context.GetValueStr("T2125R_1", num2, "T2125R_Busaptno");
+					}
+					else
+					{
+						// Plain T2125 instances read Busaptno from the related T2125_1.
+						text2 = Context.GetRelatedValueStr("T2125_1", "Busaptno");
+					}
+					
+					text4 = flag3 
+						? @text 
+						: @text2; 
+				}
+				
+				text6 = flag2 
+					? @text3 
+					: @text4; 
+			}
+			
+			string temp =  flag 
+				? @text5 
+				: @text6; 
+			
+			Context.Assign("TP80", "E16c", Context.CurrentMultiple(), temp);
+		}
+		
+	}
+}

@@ -1,0 +1,65 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	internal sealed partial class TP80
+	{
+		/// <summary>
+		/// Street line for this instance.
+		/// </summary>
+		public static void TP80_E16b_Script(CurrentContextCS Context)
+		{
+			decimal @param = Context.GetValue("TP80", "T2125Uinst");
+			decimal num = 0M;
+			decimal num2 = 0M;
+			string text = string.Empty;
+			string text2 = string.Empty;
+			string text3 = string.Empty;
+			string text4 = string.Empty;
+			var flag = @param >= 0M;
+			string text5 = string.Empty;
+			string text6 = string.Empty;
+			if (flag)
+			{
+				// U instances reuse TP80_StreetAddress, so that script must run first.
+				text5 = Context.GetValueStr("TP80", "TP80_StreetAddress");
+			} 
+			else 
+			{
+				num = Context.GetValue("TP80", "T2125Ainst");
+				var flag2 = num >= 0M;
+				if (flag2)
+				{
+					text3 = Context.GetValueStr("T2125A_1", num, "T2125A_BusAddress");
+				}
+				else
+				{
+					num2 = Context.GetValue("TP80", "T2125Rinst");
+					var flag3 = num2 >= 0M;
+					if (flag3)
+					{
+						// The R field name differs from the others, BusAddressSt rather than
+						// BusAddress.
+						text = Context.GetValueStr("T2125R_1", num2, "T2125R_BusAddressSt");
+					} else {
+						// Plain T2125 instances use BusAddress from the related T2125_1.
+						text2 = Context.GetRelatedValueStr("T2125_1", "BusAddress");
+					}
+					
+					text4 = flag3 ? text : text2;
+				}
+				
+				text6 = flag2 
+					? @text3 
+					: @text4; 
+			}
+			
+			string temp =  flag 
+				? @text5 
+				: @text6; 
+			
+			Context.Assign("TP80", "E16b", Context.CurrentMultiple(), temp);
+		}
+		
+	}
+}

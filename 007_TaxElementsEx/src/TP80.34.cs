@@ -1,0 +1,27 @@
+using TaxElements;
+
+namespace TaxElementsEx
+{
+	internal sealed partial class TP80
+	{
+		/// <summary>
+		/// Sticky flag. Once any instance has E6 set with both E130 and E264 at zero, every later
+		/// instance stays true.
+		/// </summary>
+		public static void TP80_E6Nul_Script(CurrentContextCS Context)
+		{
+			var @param = Context.GetPrevious("TP80", "E6Nul");
+			var @param2 = Context.GetRelatedValue("TP80_2", "E130");
+			var @param3 = @param2 == 0M;
+			var @param4 = Context.GetRelatedValue("TP80_3", "E264");
+			var @param5 = @param4 == 0M;
+			var @param6 = @param3 && @param5;
+			var @param7 = Context.GetValueBool("TP80", "E6");
+			var flag = @param6 && @param7;
+			// The previous value is ORed in, so the order of instances matters.
+			var flag2 = Context.ToBool(@param) || flag;
+			Context.Assign("TP80", "E6Nul", Context.CurrentMultiple(), flag2);
+		}
+		
+	}
+}

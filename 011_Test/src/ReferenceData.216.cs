@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+
+using TaxElements;
+
+
+namespace Test {
+// --------------------- Reference Data For Calcs -------------
+public sealed class ReferenceData {
+
+  public static Dictionary<string, List<Reference>> T2209WS2_References() { return new Dictionary<string, List<Reference>>()
+      { { "T2209WS2_C34", Reference.MakeList("T2209WS2", "T2209WS2_22") },
+        { "T2209WS2_Line8d", Reference.MakeList("T2209P", "T2209P_Line8d") },
+        { "Claim2012", Reference.MakeList("D2", "D2_11", null, "T2209WS2", "deduction2012", "T2209WS2_13") },
+        { "Claim2011", Reference.MakeList("T2209WS2", "T2209WS2_14", "T2209WS2_11") },
+        { "T691QCAbatement", Reference.MakeList("T2209WS2", "T2209WS2_19") },
+        { "T2209WS2_adjni", Reference.MakeList("T2209P", "T2209P_Line5b", "T2209P_Line2a", null, "T2209WS2", "T2209WS2_24", "T2209WS2_18", null, "T2209_1", "T2209_1_Line2a") },
+        { "deduction2012", Reference.MakeList("Deduction", "Section2012", null, "TP772_2", "TP772_2_6") },
+        { "T2209_2011", Reference.MakeList("Deduction", "Section2011", null, "TP772_2", "TP772_2_3") },
+        { "T2209WS2_Line6", Reference.MakeList("T2209P", "T2209P_Line6", null, "T2209WS2", "T2209WS2_Line8d") },
+        { "T2209WS2_Line10", Reference.MakeList("T2209P", "T2209P_Line10") },
+        { "T2209WS2_Line9", Reference.MakeList("T2209P", "T2209P_Line9", null, "QC_Valid", "seeCheck19") },
+        { "T2209WS2_Line8", Reference.MakeList("T2209P", "T2209P_Line8") },
+        { "T2209WS2_Line8e", Reference.MakeList("T2209P", "T2209P_Line8b") },
+        { "T2209WS2_Line7", Reference.MakeList("T2209P", "T2209P_Line7") },
+        { "T2209WS2_Line5", Reference.MakeList("T2209P", "T2209P_Line5") },
+        { "T2209WS2_nfnbi2", Reference.MakeList("T2209P", "T2209P_Line5a") },
+        { "T2209WS2_Line4", Reference.MakeList("T2209P", "T2209P_Line4") },
+        { "T2209WS2_Line3", Reference.MakeList("T2209P", "T2209P_Line3") },
+        { "T2209WS2_nfnbi", Reference.MakeList("T2209P", "T2209P_nfnbi") },
+        { "T2209WS2_Line2", Reference.MakeList("T2209P", "T2209P_Line2") },
+        { "T2209WS2_nbitp", Reference.MakeList("T2209P", "timCalc16") },
+        { "T2209WS2_16", Reference.MakeList("T2209_1", "T2209Line431", "T2209Line433", null, "T2209WS2", "T2209WS2_nfnbi", "T2209WS2_nbitp", "T2209WS2_21", "T2209WS2_13") },
+        { "T2209WS2_02", Reference.MakeList("T2209WS2", "T2209WS2_10") },
+        { "T2209WS2_33", Reference.MakeList("T2209WS2", "T2209WS2_Line10") },
+        { "T2209WS2_32", Reference.MakeList("T2209_1", "T2209_1_Line4", "T2209_1_Line5a", null, "T2209WS2", "T2209WS2_Line9", "T2209WS2_Line4", "T2209WS2_33") },
+        { "T2209WS2_31", Reference.MakeList("T2209WS2", "T2209WS2_Line8", "T2209WS2_32") },
+        { "T2209WS2_30", Reference.MakeList("T2209WS2", "T2209WS2_Line8e", "T2209WS2_31", null, "T2209_1", "T2209_1_Line8b") },
+        { "T2209WS2_29", Reference.MakeList("T2209WS2", "T2209WS2_31") },
+        { "T2209WS2_28", Reference.MakeList("T2209WS2", "T2209WS2_Line7", "T2209WS2_32") },
+        { "T2209WS2_27", Reference.MakeList("T2209WS2", "T2209WS2_Line6", "T2209WS2_29", "T2209WS2_28", null, "T2209_1", "T2209_1_Line6") },
+        { "T2209WS2_22", Reference.MakeList("T2209WS2", "T2209WS2_Line4", "T2209WS2_32", null, "T2209_1", "T2209_1_Line4") },
+        { "T2209WS2_26", Reference.MakeList("T2209WS2", "T2209WS2_Line5", "T2209WS2_28", null, "T2209_1", "T2209_1_Line5") },
+        { "T2209WS2_25", Reference.MakeList("T2209P", "T2209P_Line5c", null, "T2209WS2", "T2209WS2_Line8d", "T2209WS2_29", "T2209WS2_26") },
+        { "T2209WS2_24", Reference.MakeList("T2209WS2", "T2209WS2_26") },
+        { "T2209WS2_23", Reference.MakeList("T2209_1", "T2209_1_Line5a", null, "T2209WS1", "T2209WS1_CountryDia", null, "T2209WS2", "T2209WS2_nfnbi2", "T2209WS2_26") },
+        { "T2209WS2_21", Reference.MakeList("T2209WS2", "T2209WS2_Line3", "T2209WS2_33", "T2209WS2_30", "T2209WS2_13") },
+        { "T2209WS2_20", Reference.MakeList("T2209WS2", "T2209WS2_Line2", "T2209WS2_21", "T2209WS2_13", null, "T2209_1", "T2209_1_Line2") },
+        { "T2209WS2_15", Reference.MakeList("T2209WS2", "T2209WS2_16") },
+        { "T2209WS2_14", Reference.MakeList("TP772_2", "TP772_2_3", null, "T2209WS2", "T2209WS2_16", "T2209WS2_17") },
+        { "T2209WS2_13", Reference.MakeList("TP772_2", "TP772_2_6", null, "T2209WS2", "deduction2012", "T2209WS2_14") },
+        { "T2209WS2_12", Reference.MakeList("T2209WS2", "deduction2012", "T2209WS2_14") },
+        { "T2209WS2_11", Reference.MakeList("T2209WS2", "T2209_2011", "T2209WS2_14") },
+        { "T2209WS2_10", Reference.MakeList("T2209WS2", "T2209WS2_14") },
+        { "T2209WS2_01", Reference.MakeList("T2209WS2", "T2209WS2_16") },
+        { "T2209WS2_19", Reference.MakeList("T2209P", "T2209P_Line2b", null, "T2209WS2", "T2209WS2_20", "T2209WS2_13", null, "T2209_1", "T2209_1_Line2b") },
+        { "T2209WS2_18", Reference.MakeList("T2036_1", "T2036_Line4b", null, "T2209WS2", "T2209WS2_20") },
+        { "T2209WS2_17", Reference.MakeList("T2209_1", "T2209Line433", null, "T2209WS1", "T2209WS1_CountryDia", null, "T2209WS2", "T2209WS2_nfnbi", "T2209WS2_16", "T2209WS2_20") },
+        { "T2209WS2_C53", Reference.MakeList("T2209WS2", "T2209_Foreignnonbusinesstax", "T2209WS2_10", "T2209WS2_01", "T2209WS2_C52") },
+        { "T2209WS2_C43", Reference.MakeList("T2209WS2", "T2209_Foreignnonbusinesstax", "T2209WS2_15", "T2209WS2_13") },
+        { "T2209WS2_C33", Reference.MakeList("T2209WS2", "T2209WS2_22") },
+        { "T2209WS2_C23", Reference.MakeList("T2209WS2", "T2209_Foreignnonbusinesstax", "T2209WS2_01") },
+        { "T2209WS2_C13", Reference.MakeList("T2209WS2", "T2209_Foreignnonbusinesstax", "T2209WS2_13", "T2209WS2_01", "T2209WS2_C12") },
+        { "T2209WS2_C52", Reference.MakeList("T2209WS2", "T2209WS2_11", "T2209WS2_10") },
+        { "T2209WS2_C12", Reference.MakeList("T2209WS2", "T2209WS2_11") },
+        { "T2209WS2_C51", Reference.MakeList("T2209WS2", "T2209WS2_17", "T2209WS2_C52") },
+        { "T2209WS2_C41", Reference.MakeList("T2209WS2", "T2209_ForeignnonbusinessIncome", "T2209WS2_13", "T2209WS2_17") },
+        { "T2209WS2_C31", Reference.MakeList("T2209WS2", "T2209_ForeignnonbusinessIncome", "T2209WS2_23") },
+        { "T2209WS2_C21", Reference.MakeList("T2209WS2", "T2209_ForeignnonbusinessIncome", "T2209WS2_17") },
+        { "T2209WS2_C11", Reference.MakeList("T2209WS2", "T2209WS2_13", "T2209WS2_17", "T2209WS2_C12") },
+        { "T2209WS2_C50", Reference.MakeList("T2209WS2", "T2209_ForeignnonbusinessIncome", "T2209WS2_10") },
+        { "T2209WS2_C10", Reference.MakeList("T2209WS2", "T2209_ForeignnonbusinessIncome") },
+        { "T2209WS2_Prov", Reference.MakeList("T2209WS2", "T2209WS2_C51", "T2209WS2_C50") }
+  }; }
+}
+}

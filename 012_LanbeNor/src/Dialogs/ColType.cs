@@ -1,0 +1,4 @@
+namespace LanbeNor.Dialogs
+{
+    public enum ColType { Text, Currency, Percent };
+}

@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+using System.Net;
+
+namespace LanbeNor.Updates
+{
+    public delegate string AsyncMethodCaller(int callDuration, out int threadId);
+
+    static class LanbeNorUpdate
+    {
+        public static UpdateInfo GetUpdateInfo()
+        {
+            UpdateInfo updInfo = new UpdateInfo();
+            return updInfo;
+        }
+
+
+        public static void PerformUpdate() 
+        {
+            WebClient myWebClient = new WebClient();
+            Stream stream = myWebClient.OpenRead("http://vendor.example/updates/info");
+            StreamReader reader = new StreamReader(stream);
+            reader.ReadToEnd();
+       }
+
+        private static void CallbackMethod(IAsyncResult ar)
+        {
+            // Retrieve the delegate.
+            System.Runtime.Remoting.Messaging.AsyncResult result = (System.Runtime.Remoting.Messaging.AsyncResult)(object)ar;
+            AsyncMethodCaller caller = (AsyncMethodCaller)result.AsyncDelegate;
+
+            // Retrieve the format string that was passed as state 
+            // information.
+            string formatString = (string)ar.AsyncState;
+
+            // Define a variable to receive the value of the out parameter. 
+            int threadId;
+
+            // Call EndInvoke to retrieve the results.
+            string returnValue = caller.EndInvoke(out threadId, ar);
+        }
+
+ 
+    }
+}
