@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds every project of LanbeNor.sln, then runs the tests under Mono.
+set -eo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build LanbeNor.sln -nologo -v q -clp:ErrorsOnly
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -xml tests/bin/results.xml | tee tests/bin/results.txt
+python3 - <<'PY'
+import xml.etree.ElementTree as ET
+a = ET.parse('tests/bin/results.xml').getroot().find('assembly')
+print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors'))} failed, {a.get('skipped')} skipped")
+PY
