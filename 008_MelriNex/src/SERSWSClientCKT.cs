@@ -7,11 +7,6 @@ using System.Net.Security;
 using System.Text;
 using System.IO;
 
-using System.Web;
-using SecureBlackbox.HTTPCommon;
-using SecureBlackbox.HTTP;
-using SecureBlackbox.SSLClient;
-using SecureBlackbox.XMLSecurity;
 
 using System.Security.Cryptography;
 
@@ -78,8 +73,6 @@ namespace MelriNex
             Uri uri = new Uri(WSURL);
 
             string host = uri.Host;
-            // Only the host and the path with its query are kept; the port is fixed at 443 below,
-            // so any port in WSURL is not used.
             string path = uri.PathAndQuery;
 
             Http http = new Http();
@@ -105,8 +98,9 @@ namespace MelriNex
             // is sent.
             this.RequestString = req.GenerateRequestText();
 
-            bool bAutoReconnect = true;
-            HttpResponse resp = http.SynchronousRequest(host, 443, bAutoReconnect, req);
+            // The port and the TLS flag come from WSURL.
+            bool ssl = uri.Scheme == Uri.UriSchemeHttps;
+            HttpResponse resp = http.SynchronousRequest(host, uri.Port, ssl, req);
 
             // On a failed transport the error text takes the place of the body, so callers get a
             // string either way and must tell the two apart themselves.
@@ -168,8 +162,9 @@ namespace MelriNex
 
             this.RequestString = req.GenerateRequestText();
 
-            bool bAutoReconnect = true;
-            HttpResponse resp = http.SynchronousRequest(host, 443, bAutoReconnect, req);
+            // The port and the TLS flag come from WSURL.
+            bool ssl = uri.Scheme == Uri.UriSchemeHttps;
+            HttpResponse resp = http.SynchronousRequest(host, uri.Port, ssl, req);
 
             if (!http.LastMethodSuccess)
             {
@@ -201,9 +196,11 @@ namespace MelriNex
             switch (this.wsType)
             { 
                 case WebserviceType.T2S89:
+                case WebserviceType.T2LSS:
                     InitS89();
                     break;
                 case WebserviceType.T2054:
+                case WebserviceType.SERS:
                     InitT2054();
                     break;
                 case WebserviceType.UHT:

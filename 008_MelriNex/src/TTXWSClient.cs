@@ -201,18 +201,25 @@ namespace MelriNex
                     InitStageNOA();
                     break;
                 case WebserviceType.TDD_StageAFRT2:
+                case WebserviceType.TDDT2Request:
+                case WebserviceType._T2StageTDD:
                     InitStageAFRT2();
                     break;
                 case WebserviceType.TDD_GetTDDAccessTokenT2:
+                case WebserviceType.GetTDDAccessTokenSOAP:
+                case WebserviceType._T2TDDGetAccessToken:
                     InitGetTDDAccessTokenT2();
                     break;
                 case WebserviceType.TDD_GetDCAFRT2:
+                case WebserviceType.GetDataChoices:
                     InitGetDCAFRT2();
                     break;
                 case WebserviceType.TDD_GetAFRT2:
+                case WebserviceType.GetCorporationData:
                     InitGetAFRT2();
                     break;
                 case WebserviceType.PAD:
+                case WebserviceType.padrq:
 					InitPAD();
 					break;
                 case WebserviceType.ERC59:
@@ -220,6 +227,7 @@ namespace MelriNex
                     InitT2ERC59();
                     break;
                 case WebserviceType.T2_CFR_eDoc:
+                case WebserviceType.T2CFReDoc:
                     InitT2CFReDoc();
                     break;
 			}

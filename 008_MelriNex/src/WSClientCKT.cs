@@ -45,8 +45,6 @@ namespace MelriNex
             Uri wsURI = new Uri(WSURL);
             string hostStr, urlStr;
             hostStr = wsURI.Host;
-            // Only host and path are kept; the port is always 443 below, so a port in the
-            // configured URL is ignored.
             urlStr = wsURI.PathAndQuery;
 
             Chilkat.Http httpC = new Chilkat.Http();
@@ -70,8 +68,9 @@ namespace MelriNex
 
             RequestString = reqCKT.GenerateRequestText();
 
-            bool ssl = true;
-            Chilkat.HttpResponse respCKT = httpC.SynchronousRequest(hostStr, 443, ssl, reqCKT);
+            // The port and the TLS flag come from the configured URL.
+            bool ssl = wsURI.Scheme == Uri.UriSchemeHttps;
+            Chilkat.HttpResponse respCKT = httpC.SynchronousRequest(hostStr, wsURI.Port, ssl, reqCKT);
 
             // When the call fails, the Chilkat error text is returned in place of a body, so the
             // caller gets a string either way and cannot tell the two apart by type.
