@@ -9,8 +9,6 @@ namespace LanbeNor
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
-    using Syncfusion.Pdf;
-    using Syncfusion.Pdf.Parsing;
     using TaxElements;
     using System.Runtime.InteropServices;
     using TaxElements.GP;

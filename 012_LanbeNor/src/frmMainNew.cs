@@ -4,11 +4,6 @@ using System.Text;
 using System.Web;
 using System.Windows.Forms;
 using TaxElements;
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Canvas;
-using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Print;
-using Syncfusion.Pdf.Parsing;
 using TallComponents.PDF.Rasterizer;
 
 namespace LanbeNor 
