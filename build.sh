@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build LanbeNor.sln -nologo -v q -clp:ErrorsOnly
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -xml tests/bin/results.xml | tee tests/bin/results.txt
+xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml | tee tests/bin/results.txt
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse('tests/bin/results.xml').getroot().find('assembly')

@@ -4,9 +4,6 @@ namespace TaxElements
 	using System.Text;
 	using System.Collections.Generic;
 
-	using TaxProps;
-	using LanbeNorSettingsManager;
-	using LanbenorXml;
 
 	public class BarcodeDataDocument : IScriptDocument
 	{

@@ -1,5 +1,4 @@
 #region NameSpaces ----
-using Document = TaxElements.Mapping.Return.Document;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -7,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using TaxElements.Product.MapFiles.Source.eFile;
 using ScriptInterface;
 using TaxElements.Mapping;
 using LanbeNorSettings;

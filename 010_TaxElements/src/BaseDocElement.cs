@@ -8,9 +8,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Syncfusion.Drawing;
 using System.Xml;
-using LanbeNor.Properties;
 using ScriptInterface;
-using LanbeNor.DataTransfer;
 
 namespace TaxElements
 {
@@ -771,7 +769,7 @@ namespace TaxElements
             {
                 // In CERT mode a missing child is only reported; the lookup that follows still
                 // throws KeyNotFoundException.
-                if (LanbeNor.LanbeNorSettings.TXSettings.IsCERT && !innerElements.ContainsKey(elementName))
+                if (LanbeNorSettings.TXSettings.IsCERT && !innerElements.ContainsKey(elementName))
                 {
                     MessageBox.Show(string.Format("Your step is going to crash due a missing cell named {0} on the Page named {1}. Please report it to Dana/Robin.", elementName, pageName), "LanbeNor");
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using TaxConvert;
 using LanbeNorSettings;
 
 namespace TaxElements

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Cynevan.ServiceContainer;
 using System.Windows.Forms;
-using Cynevan.Dashboard;
 namespace TaxElements
 {
     /// <summary>

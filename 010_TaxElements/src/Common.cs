@@ -1,15 +1,11 @@
 using System;
 using System.Drawing;
-using LanbeNorSettings_2021;
 using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Data;
 using System.Collections.Generic;
-using LanbeNor.Logic;
-using Syncfusion.Grid;
 using MelriNex;
-using Syncfusion.Grid.Grouping;
 
 namespace TaxElements
 {

@@ -68,9 +68,9 @@ namespace TaxElements
 			curCompactMode = CompactionMode.TextSubModeALPHA;
 			TextCWComp.curCount = 0; 
 
-			// Only TxBASE256 is handled here; any other method leaves dataCodeWordList null
+			// Only Byte (base 256) compaction is handled here; any other method leaves dataCodeWordList null
 			// because GetSourceDataCodeWords is not called.
-			if (compactMode == CompactionMethod.TxBASE256)
+			if (compactMode == CompactionMethod.Byte)
 			{
 				Base256To900 ();
 			}

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using MelriNex;
 using LanbeNorSettings;
 using System.Web.Services;
-using TaxUI;
 
 namespace TaxElements
 {

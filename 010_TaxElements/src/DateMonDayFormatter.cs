@@ -74,9 +74,9 @@ namespace TaxElements
             return "DateMonDay";
         }
 
-        LanbeNorBaseControl.CursorPosition IFormatter.CursorPosition
+        CursorPosition IFormatter.CursorPosition
         {
-            get { return (LanbeNorBaseControl.CursorPosition.Start); }
+            get { return (CursorPosition.Start); }
         }
 
         MaskFormat IFormatter.MaskFormat

@@ -36,9 +36,9 @@ namespace TaxElements
             return "DateTime";
         }
 
-        LanbeNorBaseControl.CursorPosition IFormatter.CursorPosition
+        CursorPosition IFormatter.CursorPosition
         {
-            get { return (LanbeNorBaseControl.CursorPosition.Start); }
+            get { return (CursorPosition.Start); }
         }
 
         MaskFormat IFormatter.MaskFormat

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ScriptInterface;
-using TaxValue;
 
 namespace TaxElements
 {
@@ -46,7 +45,7 @@ namespace TaxElements
             get { return MaskFormat.IncludeLiterals; }
         }
 
-        string IFormatter.DisplayableValue(TaxValue.TaxValue taxValue,bool pdfBack)
+        string IFormatter.DisplayableValue(TaxValue taxValue,bool pdfBack)
         {
             String str=string.Empty;
             if (taxValue.IsNull)
@@ -70,7 +69,7 @@ namespace TaxElements
             return str;
         }
 
-        String IFormatter.UnFormatValue(TaxValue.TaxValue formattedValue)
+        String IFormatter.UnFormatValue(TaxValue formattedValue)
         {
             if (formattedValue.IsNull)
             {
@@ -80,12 +79,12 @@ namespace TaxElements
                 return DateConversions.YearNoOfDaysToYYYYMMDD(formattedValue.GetDoubleValue());
         }
 
-        TaxValue.TaxValue IFormatter.FormatValue(String value)
+        TaxValue IFormatter.FormatValue(String value)
         {
-            return new TaxValue.TaxValue(value);
+            return new TaxValue(value);
         }
 
-        bool IFormatter.IsNullValue(TaxValue.TaxValue strval, bool overridden)
+        bool IFormatter.IsNullValue(TaxValue strval, bool overridden)
         {
             // The empty mask "//", "1800/1/1", a null value and 0 all count as null, as do the
             // typed placeholders below.
@@ -98,13 +97,13 @@ namespace TaxElements
                 return true;
             return false;
         }
-        TaxValue.TaxValue IFormatter.FormatValueFromSaved(String value)
+        TaxValue IFormatter.FormatValueFromSaved(String value)
         {
             if (string.Compare(value, "1800.001") == 0)
             {
-                return TaxValue.TaxValue.NullValue;
+                return TaxValue.NullValue;
             }
-            return TaxValue.TaxValue.GetDoubleValue(value);
+            return TaxValue.GetDoubleValue(value);
         }
 
         int IFormatter.MaxNoOfCharacters()

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Drawing;
 using System.Reflection;
-using TaxValidation;
 
-using TaxForms;
 using System.Data.OleDb;
 
 namespace TaxElements

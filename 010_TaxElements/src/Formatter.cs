@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CCA.Util;
 using System.Collections.Generic;
 using scr = ScriptInterface;
 namespace TaxElements {

@@ -1,15 +1,10 @@
 using System.Xml;
 using Syncfusion.Windows.Forms.Grid;
 using System.Collections.Generic;
-using EncryptDecryptHelper;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using TBWebServices.AFR;
-using TBWebServices.ERC59Details;
 using TaxElements.Mapping;
-using TaxElements.Mapping.WS.T1.R2021;
-using TaxElements.Mapping.WS.T1.R2021.Request;
 using System.Media;
 
 

@@ -65,9 +65,9 @@ namespace TaxElements
             return taxValue;
         }
 
-        LanbeNorBaseControl.CursorPosition IFormatter.CursorPosition
+        CursorPosition IFormatter.CursorPosition
         {
-            get { return (LanbeNorBaseControl.CursorPosition.Start); }
+            get { return (CursorPosition.Start); }
         }
 
    

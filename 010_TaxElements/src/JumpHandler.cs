@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using MelriNex;
 using ScriptInterface;
 using Syncfusion.Drawing;
-using Syncfusion.Pdf;
 
 namespace TaxElements
 {
@@ -398,7 +397,7 @@ namespace TaxElements
                                 else
                                 {
                                     //Check if the form form has been marked applicable for the current province.If yes then only allow jumping.
-                                    SortedList<string, string> allForms = ServiceContainer.FormManagerControl.GetAllFormsForFederalAndProvince(iViewEle.Document.TaxReturnDoc.Province,iViewEle.Document.TaxReturnDoc.NonResiProvince);
+                                    Dictionary<string, IFormCatalogue> allForms = ServiceContainer.FormManagerControl.GetAllFormsForFederalAndProvince(iViewEle.Document.TaxReturnDoc.Province,iViewEle.Document.TaxReturnDoc.NonResiProvince);
                                     if (!allForms.ContainsKey(sFormName))
                                         return;
                                 }

@@ -250,10 +250,10 @@ namespace TaxElements
 					return sName.ToString();
 				case "KidFullName":
 					{
-						TaxValue fName = retDoc.Get("Dependant", lineIndex, "DepFName" + depIndex);
-						string firstname = fName.ToString();
-						TaxValue sName = retDoc.Get("Dependant", lineIndex, "DepSurname" + depIndex);
-						string lastname = sName.ToString();
+						TaxValue fullFName = retDoc.Get("Dependant", lineIndex, "DepFName" + depIndex);
+						string firstname = fullFName.ToString();
+						TaxValue fullSName = retDoc.Get("Dependant", lineIndex, "DepSurname" + depIndex);
+						string lastname = fullSName.ToString();
 						return string.Format("{0} {1}", firstname, lastname);
 					}
 				case "KidTextSIN":

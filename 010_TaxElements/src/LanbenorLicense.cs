@@ -5,7 +5,6 @@ using System.Net;
 using System.IO;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using Hasher;
 
 namespace TaxElements
 {

@@ -52,7 +52,6 @@ namespace TaxElements
         }
     }
 
-    public enum eLicenseStatus { LicenseAvailableUsePending, LicenseAvailableDoNotUse, NoLicense, RefilingTheSameReturn };
     public struct LicenseStatus
     {
         public eLicenseStatus stat;

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using LanbeNor.Framework;
-using LanbeNor.Common.Utility;
-using LanbeNor.Common.Interface;
 
 namespace TaxElements
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 
-using LanbeNor.Framework;
-using LanbeNor.Common.Utility;
-using LanbeNor.Common.Interface;
 
 namespace TaxElements
 {

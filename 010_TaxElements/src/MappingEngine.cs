@@ -1,6 +1,4 @@
 using System;
-using Cynevan.ServiceContainer;
-using Cynevan.Dashboard;
 
 namespace TaxElements
 {

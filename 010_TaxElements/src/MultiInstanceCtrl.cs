@@ -856,8 +856,8 @@ namespace TaxElements
                 {
                     if (instanceToButtonLoc[i]["Delete"].Contains(mouseClickLoc))
                     {
-                        bool dummy;
-                        TaxFormDocument doc = docElement.TaxReturnDoc.GetFormDocument(FormName, out dummy);
+                        bool dummy = false;
+                        TaxFormDocument doc = docElement.TaxReturnDoc.GetFormDocument(FormName, ref dummy);
                         // A copy that the form document will not release stays in place and a
                         // message is shown.
                         if (doc.CanRemoveInstance(i))

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TaxValue;
 
 namespace TaxElements
 {
@@ -33,7 +32,7 @@ namespace TaxElements
             get { return '_'; }
         }
 
-        bool IFormatter.Validate(TaxValue.TaxValue value)
+        bool IFormatter.Validate(TaxValue value)
         {
             // The error list is cleared first so only this call's message remains.
             errors.Clear();
@@ -57,16 +56,16 @@ namespace TaxElements
         }
 
 
-        TaxValue.TaxValue IFormatter.FormatValue(String value)
+        TaxValue IFormatter.FormatValue(String value)
         {
-            if (String.IsNullOrEmpty(value)) return TaxValue.TaxValue.NullValue;
-            return new TaxValue.TaxValue(value);
+            if (String.IsNullOrEmpty(value)) return TaxValue.NullValue;
+            return new TaxValue(value);
         }
 
-        TaxValue.TaxValue IFormatter.FormatValueFromSaved(String value)
+        TaxValue IFormatter.FormatValueFromSaved(String value)
         {
             // Saved text is trimmed before storing, so padding from the file is dropped.
-            return new TaxValue.TaxValue(value.Trim());
+            return new TaxValue(value.Trim());
         }
 
         int IFormatter.MaxNoOfCharacters()

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LanbeNorTXF;
-using TaxDescription;
-using TaxExceptions;
 using MelriNex;
 
 

@@ -44,7 +44,7 @@ namespace TaxElements
 		/// </summary>
 		private LicenseStatus Register(bool alreadyActivated)
 		{
-			LicenseUI dlg = new LicenseUI(alreadyActivated);
+			LicenseUI_New dlg = new LicenseUI_New(alreadyActivated);
 			dlg.ShowDialog();
 			
 			if (dlg.IsActivated) 

@@ -208,7 +208,7 @@ namespace TaxElements
             {
                 wsType = MelriNex.WebserviceType.T1135;
             }
-            string soapInput = Misc.StringForNode("t1rq:FileReturnRequest", netfileRequest);
+            string soapInput = XUtils.Misc.StringForNode("t1rq:FileReturnRequest", netfileRequest);
             MelriNex.TTXWSClient wsClient = new MelriNex.TTXWSClient(wsType, soapInput);
             try
             {
@@ -260,7 +260,7 @@ namespace TaxElements
 		public string PrepareXmlSOAPStringOLD()
 		{
 			InitFields();
-			taxFileString = Misc.StringForNode("t1:T1Return", taxFileString);
+			taxFileString = XUtils.Misc.StringForNode("t1:T1Return", taxFileString);
 			
 			StringBuilder sb = new StringBuilder();
 			XmlWriterSettings xmlSettings = new XmlWriterSettings();

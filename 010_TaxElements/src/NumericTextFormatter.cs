@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TaxValue;
 
 namespace TaxElements
 {
@@ -40,7 +39,7 @@ namespace TaxElements
             return HorizontalAlignment.Left;
         }
 
-        bool IFormatter.Validate(TaxValue.TaxValue value)
+        bool IFormatter.Validate(TaxValue value)
         {
             return true;
         }
@@ -62,14 +61,14 @@ namespace TaxElements
             get { return CursorPosition.Start; }
         }
 
-        TaxValue.TaxValue IFormatter.FormatValue(String value)
+        TaxValue IFormatter.FormatValue(String value)
         {
-            if (String.IsNullOrEmpty(value) || value.Trim()=="0") return TaxValue.TaxValue.NullValue;
+            if (String.IsNullOrEmpty(value) || value.Trim()=="0") return TaxValue.NullValue;
             // Spaces are removed before storing because the space is the prompt character.
-            return new TaxValue.TaxValue(value.Replace(" ", ""));
+            return new TaxValue(value.Replace(" ", ""));
         }
 
-        string IFormatter.DisplayableValue(TaxValue.TaxValue taxValue, bool pdfBack)
+        string IFormatter.DisplayableValue(TaxValue taxValue, bool pdfBack)
         {
             if (taxValue.GetStringValue().Trim() == "0" || taxValue.GetStringValue().Trim() =="0.00")
             {
@@ -78,11 +77,11 @@ namespace TaxElements
             return taxValue.GetStringValue();
         }
 
-        TaxValue.TaxValue IFormatter.FormatValueFromSaved(String value)
+        TaxValue IFormatter.FormatValueFromSaved(String value)
         {
             if (value == "0")
                 value = String.Empty;
-            return new TaxValue.TaxValue(value);
+            return new TaxValue(value);
         }
 
         bool IFormatter.IsNegativeValue(object val)
@@ -90,14 +89,14 @@ namespace TaxElements
             return false;
         }
         
-        TaxValue.TaxValue IFormatter.EnsureType(TaxValue.TaxValue obj)
+        TaxValue IFormatter.EnsureType(TaxValue obj)
         {
             if (!obj.IsString)
                     obj.EnsureTypeString();
             return obj;
         }
 
-        String IFormatter.UnFormatValue(TaxValue.TaxValue formattedValue)
+        String IFormatter.UnFormatValue(TaxValue formattedValue)
         {
             // A stored "0" is unformatted as empty, matching FormatValue and FormatValueFromSaved.
             if (formattedValue.GetStringValue().Trim() == "0")

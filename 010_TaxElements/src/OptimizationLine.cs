@@ -9,7 +9,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Web.Services.Configuration;
 using System.Web.Services.Description;
-using System.Web.Services.Diagnostics;
 using System.Web;
 
 using ScriptInterface;
@@ -22,13 +21,9 @@ using System.Diagnostics.CodeAnalysis;
 using Syncfusion.Windows.Forms.Tools;
 
 
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Parsing;
 
 
 using TaxElements.Optimization;
-using Hasher;
 
 
 namespace TaxElements

@@ -9,7 +9,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Web.Services.Configuration;
 using System.Web.Services.Description;
-using System.Web.Services.Diagnostics;
 using System.Web;
 
 using ScriptInterface;
@@ -20,12 +19,8 @@ using ceTe.DynamicBarcode.Creator;
 using System.Diagnostics.CodeAnalysis;
 using Syncfusion.Windows.Forms.Tools;
 
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Parsing;
 
 using TaxElements.Optimization;
-using Hasher;
 namespace TaxElements
 {
     /// <summary>
@@ -54,6 +49,10 @@ namespace TaxElements
 
         public decimal BalOrRefundAtFull
         {
+            get
+            {
+                return this.balOrRefundAtFull;
+            }
             set
             {
                 this.balOrRefundAtFull = value;

@@ -12,7 +12,7 @@ namespace TaxElements
             {
                 // Each call builds a new array, so callers may change the result without affecting
                 // later calls.
-                if (Options.OptionsMgr.IsEnglish)
+                if (OptionsMgr.IsEnglish)
                     return new string[] 
 					{ 
 						"Alberta", 
@@ -47,7 +47,7 @@ namespace TaxElements
         {
             get
             {
-                if (Options.OptionsMgr.IsEnglish)
+                if (OptionsMgr.IsEnglish)
                     return new string[] 
 					{
 						"Northwest Territories",
@@ -101,7 +101,7 @@ namespace TaxElements
             get
             {
                 string[] provinces = null;
-                if (Options.OptionsMgr.IsEnglish)
+                if (OptionsMgr.IsEnglish)
                     provinces = new string[] 
 					{ 
 						"Alberta", 
@@ -147,7 +147,7 @@ namespace TaxElements
                     // "Non-Resident" and "Multiple Jurisdiction", French has only "Résident à
                     // l'étranger". A position chosen in one language does not always map to the
                     // same entry in the other.
-                    if (Options.OptionsMgr.IsEnglish)
+                    if (OptionsMgr.IsEnglish)
                         return new string[] 
 					    { 
 						    "Alberta", 
@@ -194,7 +194,7 @@ namespace TaxElements
         {
             get
             {
-                if (Options.OptionsMgr.IsEnglish)
+                if (OptionsMgr.IsEnglish)
                     return new string[] 
 					{ 
 						"Alberta", 

@@ -1,4 +1,3 @@
-using TaxValue;
 
 namespace TaxElements
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ScriptInterface;
-using TaxValue;
 
 namespace TaxElements
 {
@@ -379,7 +378,7 @@ namespace TaxElements
             }
             scriptDelegate = del;
             elename = eleName;
-            TaxValue.TaxValue defaultValue = TaxValue.TaxValue.BoolFalse;
+            TaxValue defaultValue = TaxValue.BoolFalse;
             // If the script returns false, the region is hidden. If it returns true, the next
             // do-not-print marker is skipped so the region prints.
             if (!document.ExecuteScript(pageName, this, this, defaultValue, instance).GetBoolValue())
@@ -433,7 +432,7 @@ namespace TaxElements
             { return "Element"; }
         }
 
-        bool IScriptDocElement.KeepCycling(TaxValue.TaxValue currentResult, TaxValue.TaxValue prevValue)
+        bool IScriptDocElement.KeepCycling(TaxValue currentResult, TaxValue prevValue)
         {
             return currentResult.KeepCycling(prevValue);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using ScriptInterface;
-using TaxValue;
 
 namespace TaxElements
 {
@@ -69,7 +68,7 @@ namespace TaxElements
             get { return MaskFormat.IncludePromptAndLiterals; }
         }
 
-        string IFormatter.DisplayableValue(TaxValue.TaxValue taxValue,bool pdfBack)
+        string IFormatter.DisplayableValue(TaxValue taxValue,bool pdfBack)
         {
             if (!taxValue.IsNull)
             {
@@ -95,7 +94,7 @@ namespace TaxElements
             else
                 return string.Empty;
         }
-        string IFormatter.UnFormatValue(TaxValue.TaxValue formattedValue)
+        string IFormatter.UnFormatValue(TaxValue formattedValue)
         {
             double d = 0.0;
             try
@@ -166,12 +165,12 @@ namespace TaxElements
             return ret;
         }
 
-        TaxValue.TaxValue IFormatter.FormatValue(string value)
+        TaxValue IFormatter.FormatValue(string value)
         {
 
-            if (String.IsNullOrEmpty(value)) return TaxValue.TaxValue.NullValue;
+            if (String.IsNullOrEmpty(value)) return TaxValue.NullValue;
             // A lone point counts as empty input.
-            if (value.Trim() == ".") return TaxValue.TaxValue.NullValue;
+            if (value.Trim() == ".") return TaxValue.NullValue;
             decimal val = 0M;
 
             try
@@ -182,7 +181,7 @@ namespace TaxElements
                 if (val > 100M)
                     val = 100M;
                 val = Math.Round(val / 100, 2 + decPlaces);
-                return new TaxValue.TaxValue(val);
+                return new TaxValue(val);
 
             }
             catch (Exception)
@@ -190,12 +189,12 @@ namespace TaxElements
             }
 
             // Text that cannot be parsed is stored unchanged as a string value.
-            return new TaxValue.TaxValue(value);
+            return new TaxValue(value);
         }
 
-        TaxValue.TaxValue IFormatter.FormatValueFromSaved(string value)
+        TaxValue IFormatter.FormatValueFromSaved(string value)
         {
-            return TaxValue.TaxValue.GetDoubleValue(value);
+            return TaxValue.GetDoubleValue(value);
         }
 
         bool IFormatter.IsNegativeValue(object val)
@@ -203,12 +202,12 @@ namespace TaxElements
             return false;
         }
 
-        TaxValue.TaxValue IFormatter.EnsureType(TaxValue.TaxValue obj)
+        TaxValue IFormatter.EnsureType(TaxValue obj)
         {
             if (obj.IsDouble)
                 return obj;
             else
-                return new TaxValue.TaxValue(obj.GetDecimalValue());
+                return new TaxValue(obj.GetDecimalValue());
         }
 
         int IFormatter.DecimalPlaces { get { return decPlaces; } }

@@ -6,12 +6,9 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Xml.XPath;
 
-using TaxStructure;
 using ScriptInterface;
 
-using LanbeNor.TaxElements;
 
-using Controls;
 
 namespace TaxElements
 {

@@ -11,7 +11,7 @@ namespace TaxElements
 
         public override TypeConverter.StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
         {
-            PROVINCE[] lst1 = PROVINCE.ProvincesAndTerritories;
+            string[] lst1 = PROVINCE.ProvincesAndTerritories;
             // The list is exclusive, so the grid only allows these entries.
             return new TypeConverter.StandardValuesCollection(lst1);
         }

@@ -95,9 +95,9 @@ namespace TaxElements
             return "QText";
         }
 
-        LanbeNorBaseControl.CursorPosition IFormatter.CursorPosition
+        CursorPosition IFormatter.CursorPosition
         {
-            get { return (LanbeNorBaseControl.CursorPosition.Start); }
+            get { return (CursorPosition.Start); }
         }
 
         TaxValue IFormatter.FormatValue(string value)

@@ -59,9 +59,9 @@ namespace TaxElements
             return "QuebecPartnershipNumber";
         }
 
-        LanbeNorBaseControl.CursorPosition IFormatter.CursorPosition
+        CursorPosition IFormatter.CursorPosition
         {
-            get { return (LanbeNorBaseControl.CursorPosition.Start); }
+            get { return (CursorPosition.Start); }
         }
 
         string IFormatter.DisplayableValue(TaxValue taxValue, bool pdfBack)

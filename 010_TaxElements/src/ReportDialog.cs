@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ScriptInterface;
-using DBConn;
 
 namespace TaxElements
 {

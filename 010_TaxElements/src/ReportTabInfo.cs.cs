@@ -1,7 +1,6 @@
 using System;
 
 using System.Windows.Forms;
-using LanbeNorMessage.Messages.DataStructures;
 using System.Xml.Serialization;
 
 namespace TaxElements

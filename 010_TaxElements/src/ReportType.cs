@@ -1,6 +1,4 @@
-using SecureBlackbox.HTTPClient;
 using System.Security.Cryptography.X509Certificates;
-using EncryptDecryptHelper;
 
 namespace TaxElements
 {

@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using ScriptEngine;
 using System.Windows.Forms;
-using Taxware;
-using TaxWare;
 
-using ProgressBarWindow;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using System.Security.Cryptography.X509Certificates;
 
-using LanbeNor100.Taxware;
 
 
 namespace TaxElements

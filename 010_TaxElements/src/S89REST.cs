@@ -9,8 +9,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Xml.XPath;
 using System.Xml;
 using System.Xml.Serialization;
-using XUtils.CRA;
-using trolib_cs;
 using MelriNex;
 
 namespace TaxElements

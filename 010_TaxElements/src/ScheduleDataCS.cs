@@ -31,7 +31,7 @@ namespace TaxElements
         }
 
 
-        string IScheduleData.GetSchText(ScriptInterface.IScriptDocument doc, string sch, int idx)
+        string IScheduleData.GetSchText(IScriptDocument doc, string sch, int idx)
         {
             if (!data.ContainsKey(sch))
             {
@@ -58,7 +58,7 @@ namespace TaxElements
             return string.Empty;
         }
 
-        TaxValue IScheduleData.GetSchValue(ScriptInterface.IScriptDocument doc, string sch, int idx)
+        TaxValue IScheduleData.GetSchValue(IScriptDocument doc, string sch, int idx)
         {
             if (!data.ContainsKey(sch))
             {
@@ -77,7 +77,7 @@ namespace TaxElements
             return new TaxValue(0m, (string)null);
         }
 
-        string IScheduleData.GetSchDot(ScriptInterface.IScriptDocument doc, string sch, int idx)
+        string IScheduleData.GetSchDot(IScriptDocument doc, string sch, int idx)
         {
             if (!data.ContainsKey(sch))
             {
@@ -96,7 +96,7 @@ namespace TaxElements
             return string.Empty;
         }
 
-        string IScheduleData.GetSchFormat(ScriptInterface.IScriptDocument doc, string sch, int idx)
+        string IScheduleData.GetSchFormat(IScriptDocument doc, string sch, int idx)
         {
             if (!data.ContainsKey(sch))
             {
@@ -169,7 +169,7 @@ namespace TaxElements
         /// Fills vals in step with the returned rows, so the same position in both refers to one
         /// entry. String values of the Drop1 format are kept as decimals.
         /// </summary>
-        List<ScheduleData> GetResultList(ScriptInterface.IScriptDocument doc, List<ScheduleData> lst, ref List<TaxValue> vals, int instance)
+        List<ScheduleData> GetResultList(IScriptDocument doc, List<ScheduleData> lst, ref List<TaxValue> vals, int instance)
         {
             List<ScheduleData> results = new List<ScheduleData>();
             foreach (ScheduleData d in lst)

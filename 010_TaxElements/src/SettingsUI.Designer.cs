@@ -69,7 +69,7 @@ namespace TaxElements
 		private void EnableDiasableTabs()
 		{
 			this.FilePropGrid.SelectedObject = new FileSettings_Efile();
-			this.GeneralPropGrid.SelectedObject = new GeneralSettings();
+			this.GeneralPropGrid.SelectedObject = new GeneralSettings_Efile();
 			this.tabPreparer.TabVisible = OptionsMgr.IsEFile;
 			this.tabTrustee.TabVisible = false;
 			this.tabDiscounter.TabVisible = false;

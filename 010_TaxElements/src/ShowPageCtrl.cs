@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using TaxStructure;
 using ScriptInterface;
-using Controls;
 
 namespace TaxElements
 {

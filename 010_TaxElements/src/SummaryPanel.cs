@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LanbeNorControls;
 
 namespace TaxElements {
 	internal static class SlipGroups {
@@ -37,7 +36,7 @@ namespace TaxElements {
 			InitializeComponent();
 		}
 
-		private void OptionsMgr_preferencesChangeEvent(LanbeNorSettings.PreferenceChangeEventArgs e) {
+		private void OptionsMgr_preferencesChangeEvent(PreferenceChangeEventArgs e) {
 			UpdateLabels();
 			if (ServiceContainer.Documents != null && curDoc != null) {
 				this.BackColor = ServiceContainer.Documents.GetBackColorForReturn(curDoc);

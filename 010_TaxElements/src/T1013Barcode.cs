@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using ScriptInterface;
 using System.Drawing;
-using GenericOutputLib;
-using LHS.Common;
-using LanbeNorLHS;
-using LHS.Common.Parser;
 
 
 

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using ScriptInterface;
-using GenericOutputLib;
-using LHS.Common;
-using LanbeNorLHS;
-using LHS.Common.Parser;
 using System.Web;
 using System.Windows.Forms;
 

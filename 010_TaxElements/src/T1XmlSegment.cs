@@ -56,8 +56,7 @@ namespace TaxElements
             // empty elements.
             if (elementValue != null && elementValue.Length > 0)
             {
-                // Entity handling runs on the finished fragment before it joins the group.
-                elementValue = BaseSegment.HandleXmlEntities(elementValue);
+                // XSchemas escapes the entities of the values; the fragment's own tags stay.
                 xmlState.CurrentGroup.Append(elementValue);
             }
         }

@@ -7,7 +7,6 @@ using System.Net;
 using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
-using DynamicRuleEngine;
 using XUtils;
 
 namespace TaxElements

@@ -4,7 +4,6 @@ using System.Security;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using DynamicRuleEngine;
 using XUtils;
 
 

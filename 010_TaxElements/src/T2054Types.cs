@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DynamicRuleEngine;
 using XUtils;
 
 namespace TaxElements

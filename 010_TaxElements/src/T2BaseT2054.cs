@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 
 
-using DynamicRuleEngine;
 using XUtils;
 
 namespace TaxElements

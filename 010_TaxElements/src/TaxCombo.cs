@@ -815,7 +815,7 @@ namespace TaxElements
 		}
 		public static TaxCompositeUserEntryControl GetUserEntryField(ITaxControlProxy viewElement, bool multiline)
 		{
-			return GetControl((multiline == false) ? ControlType.SingleLine : ControlType.MultiLine, viewElement);			
+			return GetControl((multiline == false) ? ControlType.TextBox : ControlType.MultiLine, viewElement);			
 		}
 		public static TaxCompositeUserEntryControl GetTaxCheckBox(ITaxControlProxy viewElement)
 		{

@@ -454,7 +454,7 @@ namespace TaxElements
                         }
                         foreach (char c in valueToBePaint)
                         {
-                            g.DrawString(c.ToString(), Font, Brushes.Blue, new RectangleF(formLoc.X + startpoint, formLoc.Y, partWidth, Size.Height), sf1);
+                            g.DrawString(c.ToString(), Font, Brushes.Blue, new RectangleF(formLoc.X + startpoint, formLoc.Y, partWidth, Size.Height), sf1, false);
                             startpoint = startpoint + partWidth;
                         }
 
@@ -466,7 +466,7 @@ namespace TaxElements
         }
         else
         {
-            g.DrawString(DisplayableValue, Font, Brushes.Blue, new RectangleF(formLoc.X, formLoc.Y, Size.Width, Size.Height), sf);
+            g.DrawString(DisplayableValue, Font, Brushes.Blue, new RectangleF(formLoc.X, formLoc.Y, Size.Width, Size.Height), sf, false);
         }
 
         }

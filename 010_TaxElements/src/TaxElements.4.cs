@@ -3,37 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Web.Services;
 using System.Xml;
-using SecureBlackbox.HTTPClient;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using System.Windows.Forms.VisualStyles;
 using System.Xml.Serialization;
-using TBWebServices.FileDownload;
 using System.Security.Cryptography.X509Certificates;
-using TBWebServices.WSDefFile.T1013;
-using TBWebServices.DefFile.EOL;
-using TBWebServices.WSDefFile.EFile;
-using TBWebServices.WSDefFile.Test;
-using TBWebServices.WSDefFile.Ver;
-using TBWebServices.WSDefFile.TPReturn;
-using TBWebServices.WSDefFile.XmlAcc;
-using TBWebServices.WSDefFile.AccServer;
-using TBWebServices.SupportDocumentManager;
-using TBWebServices.ReceivedFiles;
-using TBWebServices.WSDefFile.AccBrain;
-using TBWebServices.WSDefFile.CCRA;
-using TBWebServices.AFR;
-using TBWebServices.ERC59Details;
-using TBBankTrans;
 using System.Drawing.Drawing2D;
 using ceTe.DynamicBarcode;
-using TBPdf;
-using Syncfusion.DocIO.DLS;
-using Syncfusion.DocIO;
-using Syncfusion.DocIORenderer;
-using Syncfusion.OfficeChart;
-using Syncfusion.Compression.Zip;
-using PaymentManager;
 
 namespace TaxElements
 {

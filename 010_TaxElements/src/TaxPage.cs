@@ -578,7 +578,7 @@ namespace TaxElements
             {
                 TaxPage.sf.LineAlignment = StringAlignment.Center;
                 TaxPage.sf.Alignment = StringAlignment.Near;
-                IPrint printable = new PrinterTools.Printable(this.Document.TaxReturnDoc, e.Graphics, false);
+                IPrint printable = new Printable(this.Document.TaxReturnDoc, e.Graphics, false);
                 printable.BackColor = this.BackColor;
                 printable.Instance = this.Document.InstanceID;
                 this.PageDocument.PaintDelegate(printable, TaxPage.sf);
@@ -591,7 +591,7 @@ namespace TaxElements
 
             TaxPageDocument pageDocument = this.docElement as TaxPageDocument;
 
-            IPrint g = new PrinterTools.Printable(this.Document.TaxReturnDoc, e.Graphics, false);
+            IPrint g = new Printable(this.Document.TaxReturnDoc, e.Graphics, false);
             g.BackColor = this.BackColor;
 
             // Overridden cells are outlined straight onto the screen graphics, so the red frames
@@ -873,7 +873,7 @@ namespace TaxElements
 
             foreach (IDiagnosticInfo ele in this.errors.Keys)
             {
-                IScriptDocElement diagEvalEle = new PrinterTools.DummyIScriptDocElement(ele.Name + "Diagnostic");
+                IScriptDocElement diagEvalEle = new DummyIScriptDocElement(ele.Name + "Diagnostic");
                 TaxValue value = this.PageDocument.ExecuteScript(diagEvalEle, ele, TaxValue.NullValue, false, null);
                 // Each diagnostic is shown only when its script evaluates true, and only at the
                 // first visible target on this page. Its marker sits 2 pixels right of the

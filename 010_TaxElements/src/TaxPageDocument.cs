@@ -290,7 +290,7 @@ namespace TaxElements
 			if (this.innerElements.ContainsKey(eleName))
             {
 				this.innerElements[eleName].SetProperty(propName, (object)propVal);
-				this.innerElements[eleName].SetElementDirty(propName, eleName, (List<string>)null);
+				this.innerElements[eleName].SetElementDirty(propName, eleName, (ILinkNode)null);
 				this.innerElements[eleName].View.InitializeLayout();
 			}			 
         }
@@ -378,7 +378,7 @@ namespace TaxElements
 			}
 			printtable.PageMargins = new PageMargins(0);
 			bool printHeader = !this.IsQuebecReturn;
-			bool flag = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || this.OptionsMgr.PrintFooterOption);
+			bool flag = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || OptionsMgr.PrintFooterOption);
 			Color white = Color.White;
 			Size empty = new Size();
 			bool ppflag = false;
@@ -386,7 +386,7 @@ namespace TaxElements
 			if (this.BackGroundImage == null)
 			{
 				printtable.IsTherePDFBackGroud = false;
-				printtable.PageStart(white, printHeader, flag, this.OptionsMgr.IsApproved);
+				printtable.PageStart(white, printHeader, flag, OptionsMgr.IsApproved);
 			}
 			else
 			{
@@ -395,7 +395,7 @@ namespace TaxElements
 					if (this.BackGroundImage.Image != null)
 					{
 						this.BackGroundImage.DrawImage(printtable.Graphics);
-						printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, flag, this.OptionsMgr.IsApproved, BackGroundImage.Image.Size);
+						printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, flag, OptionsMgr.IsApproved, BackGroundImage.Image.Size);
 						empty = this.BackGroundImage.Image.Size;
 					}
 				}
@@ -426,7 +426,7 @@ namespace TaxElements
 			// header or footer of its own.
 			Image newImage = new Bitmap(bitmap, new Size((int)newWidth, (int)newHeight));
 			parentPage.PageSize = new Size(818, 1058);
-			parentPage.PageStart(Color.White, false, false, this.OptionsMgr.IsApproved);
+			parentPage.PageStart(Color.White, false, false, OptionsMgr.IsApproved);
 			parentPage.PrintImage(new PointF(0f, 0f), 
 				new Size((int)newWidth, (int)newHeight), newImage);
 
@@ -496,14 +496,14 @@ namespace TaxElements
 				printtable.PageMargins = new PageMargins(0);
 				 
 				bool printHeader = !this.IsQuebecReturn;
-				bool flag = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || this.OptionsMgr.PrintFooterOption);
+				bool flag = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || OptionsMgr.PrintFooterOption);
 				Color white = Color.White;
 				Size empty = new Size();
 				bool ppflag = false;
 				if (BackGroundImage == null)
 				{
 					printtable.IsTherePDFBackGroud = false;
-					printtable.PageStart(white, printHeader, flag, this.OptionsMgr.IsApproved);
+					printtable.PageStart(white, printHeader, flag, OptionsMgr.IsApproved);
 				}
 				else
 				{
@@ -518,7 +518,7 @@ namespace TaxElements
 							GraphicsState currentstate = printtable.Graphics.Save();
 							BackGroundImage.DrawImage(printtable.Graphics);
 							printtable.Graphics.Restore(currentstate);
-							printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, flag, this.OptionsMgr.IsApproved, BackGroundImage.Image.Size);
+							printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, flag, OptionsMgr.IsApproved, BackGroundImage.Image.Size);
 							empty = this.BackGroundImage.Image.Size;
 						}
 					}
@@ -527,7 +527,7 @@ namespace TaxElements
 						// With no Graphics (such as a PDF target), the background comes from a
 						// page of the source PDF. PageStart returns that page's size, which is
 						// then passed to PaintMe the same way the bitmap size is.
-						empty = printtable.PageStart(this.BackGroundImage.GetPdfFileName(), this.BackGroundImage.ImgaeIndex(), printHeader, flag, this.OptionsMgr.IsApproved);
+						empty = printtable.PageStart(this.BackGroundImage.GetPdfFileName(), this.BackGroundImage.ImgaeIndex(), printHeader, flag, OptionsMgr.IsApproved);
 					}
 					ppflag = true;
 				}
@@ -565,7 +565,7 @@ namespace TaxElements
 					}
 					Image newImage = new Bitmap(bitmap, new Size((int)newWidth, (int)newHeight));
 					parentPage.PageSize = new Size(818, 1058);
-					parentPage.PageStart(Color.White, false, false, this.OptionsMgr.IsApproved);
+					parentPage.PageStart(Color.White, false, false, OptionsMgr.IsApproved);
 					parentPage.PrintImage(new PointF(0f, 0f), new Size((int)newWidth, (int)newHeight), newImage);
 				}
 			}
@@ -740,7 +740,7 @@ namespace TaxElements
 				{
 					if (!string.IsNullOrEmpty(bDocEle.DataGroupName))
 					{
-						FormDataGroupDef dGroup = fDoc.AddDataGroupElement(this.Name, innerElement.Name, bDocEle.DataGroupName, bDocEle.FieldIndex,
+						fDoc.AddDataGroupElement(this.Name, innerElement.Name, bDocEle.DataGroupName, bDocEle.FieldIndex,
 							bDocEle.GroupOrigin, bDocEle.RecordNumber);
 					}
 				}
@@ -874,7 +874,7 @@ namespace TaxElements
 
 		public void RaiseUpdateEvent(string page, string element)
 		{
-			TaxReturn tr = this.TaxReturnDoc;
+			Document tr = this.TaxReturnDoc;
 			EventManager.RaiseUpdateEvent(tr, page, element, InstanceID);
 		}
 

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 namespace TaxElements {
-/// <summary>
-/// Signature of handlers that receive the new checked state of a TaxRadioButton.
-/// </summary>
-public delegate void TaxRadioButtonStateChengeEventHandler(object sender, RadioButtonStateChangeEvent rbchange);
 
 public class TaxRadioButton : System.Windows.Forms.CheckBox
  {

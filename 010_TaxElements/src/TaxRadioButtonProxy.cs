@@ -2,15 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
-using Ios.LanbeNorView;
-using Ios.Print;
-using Ios.TaxTryView;
-using Ios.IosInterfaces;
-using Ios.Layout;
 using Syncfusion.Windows.Forms.Grid;
-using Ios.TaxTransforms;
 using System.Drawing.Imaging;
-using Hasher;
 
 
 namespace TaxElements

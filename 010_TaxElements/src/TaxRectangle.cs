@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Ios.IosInterfaces;
-using Ios.LanbeNorView;
-using Ios.TaxTryView;
-using Ios.Print;
 
 namespace TaxElements
 {

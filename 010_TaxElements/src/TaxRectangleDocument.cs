@@ -1,6 +1,3 @@
-using Ios.LanbeNorView;
-using Ios.IosInterfaces;
-using Ios.Print;
 
 namespace TaxElements
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Windows.Forms.PropertyGrid;
 using Syncfusion.Windows.Forms;
 using System.Reflection;
 using System.Collections;

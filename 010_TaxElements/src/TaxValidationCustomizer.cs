@@ -1,4 +1,3 @@
-using Hasher;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using Syncfusion.Windows.Forms.Tools;
-using xdoc;
-using TaxMemorizer;
 using System.Drawing;
 using System.Drawing.Imaging;
 

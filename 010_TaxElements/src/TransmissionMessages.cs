@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic; 
 using System.Xml.XPath; 
 using LanbeNorSettings; 
-using LanbeNorLibrary; 
 using System.IO; 
 
 namespace TaxElements { 

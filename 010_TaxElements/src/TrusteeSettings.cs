@@ -1,5 +1,4 @@
 using System;
-using UtilityLib;
 
 namespace TaxElements
 {

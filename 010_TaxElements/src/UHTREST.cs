@@ -1,16 +1,12 @@
-using TaxElements.TransferToCRA;
-using TaxElements.Wrappers;
 using System;
 using System.Text;
 using System.Collections.Generic;
 using TaxElements.Properties;
 using System.Windows.Forms;
-using XMS.DataObjects;
 using System.Xml;
 using System.Net;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using ChilkatDotNet2;
 
 namespace TaxElements
 {

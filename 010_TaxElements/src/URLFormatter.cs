@@ -51,9 +51,9 @@ namespace TaxElements
             return "URL";
         }
 
-        LanbeNorBaseControl.CursorPosition IFormatter.CursorPosition
+        CursorPosition IFormatter.CursorPosition
         {
-            get { return (LanbeNorBaseControl.CursorPosition.Start); }
+            get { return (CursorPosition.Start); }
         }
 
         string IFormatter.DisplayableValue(TaxValue taxValue, bool pdfBack)

@@ -1,6 +1,4 @@
 using System;
-using ScriptData;
-using TaxManager;
 
 namespace TaxElements
 {

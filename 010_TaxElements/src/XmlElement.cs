@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cynevan.ServiceContainer;
-using Cynevan.Dashboard;
-using Cynevan.TaxXButtons;
 using System.Windows.Forms;
 
 namespace TaxElements

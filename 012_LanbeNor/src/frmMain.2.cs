@@ -530,7 +530,7 @@ namespace LanbeNor
                                         return;
                                     foreach (String item in alreadyLoadedforms)
                                     {
-                                        currentActiveTaxDoc.RemoveForm(item, FormOrStepMode.FormOrStep, false);
+                                        currentActiveTaxDoc.RemoveForm(item, FormOrStepMode.Forms, false);
                                     }
                                 }
                             }

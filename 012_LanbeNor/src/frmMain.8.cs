@@ -139,12 +139,12 @@ namespace LanbeNor
 					{
 						foreach (string otherForm in otherForms)
 						{
-							CurrentActiveDocument.RemoveForm(otherForm, FormOrStepMode.Form, false);
+							CurrentActiveDocument.RemoveForm(otherForm, FormOrStepMode.Forms, false);
 						}
 					}
 				}
 			   ExecutionState.EndOperation();
-				CurrentActiveDocument.RemoveForm(CurrentActiveForm.Name, FormOrStepMode.Form, true);
+				CurrentActiveDocument.RemoveForm(CurrentActiveForm.Name, FormOrStepMode.Forms, true);
 				}
 				summaryPanel1.Init(CurrentActiveDocument);
 			}
@@ -502,14 +502,14 @@ namespace LanbeNor
 								{
 									RemoveFormFromTabControl(formName);
 									RemoveFormFromTreeView(doc.DocumentID, formName);
-									doc.RemoveForm(formName, FormOrStepMode.Form, false);
+									doc.RemoveForm(formName, FormOrStepMode.Forms, false);
 								}
 							}
 							else
 							{
 								RemoveFormFromTabControl(formName);
 								RemoveFormFromTreeView(doc.DocumentID, formName);
-								doc.RemoveForm(formName, FormOrStepMode.Form, false);
+								doc.RemoveForm(formName, FormOrStepMode.Forms, false);
 							}
 						}
 

@@ -128,7 +128,7 @@ namespace LanbeNor {
                             if (formsToDel.Contains(formInDocName)) {
                                 RemoveFormFromTabControl(formInDocName);
                                 RemoveFormFromTreeView(curDocument.DocumentID, formInDocName);
-                                curDocument.RemoveForm(formInDocName, FormOrStepMode.FormMode, false);
+                                curDocument.RemoveForm(formInDocName, FormOrStepMode.Forms, false);
                             }
                             else if (AllPossibleFormsInProv.ContainsKey(formInDocName)) {
 
@@ -166,13 +166,13 @@ namespace LanbeNor {
 
                                 RemoveFormFromTabControl(formInDocName);
                                 RemoveFormFromTreeView(curDocument.DocumentID, formInDocName);
-                                curDocument.RemoveForm(formInDocName, FormOrStepMode.FormMode, false);
+                                curDocument.RemoveForm(formInDocName, FormOrStepMode.Forms, false);
                             }
                             else {
                                 // This form is not needed, remove it
                                 RemoveFormFromTabControl(formInDocName);
                                 RemoveFormFromTreeView(curDocument.DocumentID, formInDocName);
-                                curDocument.RemoveForm(formInDocName, FormOrStepMode.FormMode, false);
+                                curDocument.RemoveForm(formInDocName, FormOrStepMode.Forms, false);
                             }
                         }
 

@@ -1,10 +1,12 @@
 // Stand-in for the Syncfusion Essential PDF writer used by the slips summary export (Syncfusion.Pdf:
 // PDFDocument, IPDFPage, IPDFFont, IPDFGraphicState; Syncfusion.Pdf.Shared.PDFColor): writes a PDF with
-// the standard Helvetica and Times-Roman fonts. Coordinates are in points from the page's top left.
+// the standard Helvetica and Times-Roman fonts, and images as JPEG. Coordinates are in points from the page's
+// top left.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -79,6 +81,8 @@ namespace Syncfusion.Pdf
         void DrawText(PointF location, string text, IPDFFont font);
         void DrawText(PointF location, string text, IPDFFont font, IPDFGraphicState state);
         void DrawRectangle(RectangleF rectangle, IPDFGraphicState state);
+        /// <summary>The image stretched over the rectangle.</summary>
+        void DrawImage(Image image, RectangleF bounds);
         SizeF MeasureString(string text, IPDFFont font);
     }
 
@@ -186,8 +190,11 @@ namespace Syncfusion.Pdf
 
         public void Save(Stream stream)
         {
-            // Objects: 1 catalog, 2 page tree, 3 Helvetica, 4 Times-Roman, then a page and its content per page.
+            // Objects: 1 catalog, 2 page tree, 3 Helvetica, 4 Times-Roman, then a page and its content per page,
+            // then the images of all pages.
             List<string> objects = new List<string>();
+            int firstImage = 5 + 2 * pageList.Count;
+            List<PDFImage> images = new List<PDFImage>();
             StringBuilder kids = new StringBuilder();
             for (int i = 0; i < pageList.Count; i++)
                 kids.Append(5 + 2 * i).Append(" 0 R ");
@@ -199,12 +206,25 @@ namespace Syncfusion.Pdf
             for (int i = 0; i < pageList.Count; i++)
             {
                 PDFPage page = pageList[i];
+                StringBuilder xObjects = new StringBuilder();
+                foreach (PDFImage image in page.PdfGraphics.Images)
+                {
+                    xObjects.AppendFormat("/{0} {1} 0 R ", image.Name, firstImage + images.Count);
+                    images.Add(image);
+                }
+                string xObjectResource = xObjects.Length > 0 ? " /XObject << " + xObjects + ">>" : "";
                 objects.Add(string.Format(CultureInfo.InvariantCulture,
-                    "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {0:0.##} {1:0.##}] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents {2} 0 R >>",
-                    page.Size.Width, page.Size.Height, 6 + 2 * i));
+                    "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {0:0.##} {1:0.##}] /Resources << /Font << /F1 3 0 R /F2 4 0 R >>{3} >> /Contents {2} 0 R >>",
+                    page.Size.Width, page.Size.Height, 6 + 2 * i, xObjectResource));
                 objects.Add(null);
                 contents.Add(PDFGraphics.Latin1.GetBytes(page.PdfGraphics.Content(page.Size.Height)));
             }
+            foreach (PDFImage image in images)
+            {
+                objects.Add(null);
+                contents.Add(image.Jpeg);
+            }
+            int pageContents = pageList.Count;
 
             MemoryStream ms = new MemoryStream();
             Action<string> write = s => { byte[] b = PDFGraphics.Latin1.GetBytes(s); ms.Write(b, 0, b.Length); };
@@ -219,8 +239,17 @@ namespace Syncfusion.Pdf
                     write(objects[i]);
                 else
                 {
-                    byte[] data = contents[content++];
-                    write("<< /Length " + data.Length + " >>\nstream\n");
+                    byte[] data = contents[content];
+                    if (content < pageContents)
+                        write("<< /Length " + data.Length + " >>\nstream\n");
+                    else
+                    {
+                        PDFImage image = images[content - pageContents];
+                        write(string.Format(CultureInfo.InvariantCulture,
+                            "<< /Type /XObject /Subtype /Image /Width {0} /Height {1} /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length {2} >>\nstream\n",
+                            image.Width, image.Height, data.Length));
+                    }
+                    content++;
                     ms.Write(data, 0, data.Length);
                     write("\nendstream");
                 }
@@ -345,6 +374,15 @@ namespace Syncfusion.Pdf
         }
     }
 
+    /// <summary>An image drawn on a page, kept as JPEG.</summary>
+    internal class PDFImage
+    {
+        public string Name;
+        public int Width;
+        public int Height;
+        public byte[] Jpeg;
+    }
+
     /// <summary>Collects a page's drawing as PDF operators, in top-left coordinates until written out.</summary>
     internal class PDFGraphics : IPDFShortGraphics
     {
@@ -352,6 +390,43 @@ namespace Syncfusion.Pdf
         private static readonly Encoding WinAnsi = Encoding.GetEncoding(1252);
 
         private readonly List<Func<float, string>> operations = new List<Func<float, string>>();
+        private readonly List<PDFImage> images = new List<PDFImage>();
+
+        internal List<PDFImage> Images
+        {
+            get { return images; }
+        }
+
+        public void DrawImage(Image image, RectangleF bounds)
+        {
+            PDFImage pdfImage = new PDFImage();
+            pdfImage.Name = "Im" + images.Count;
+            pdfImage.Width = image.Width;
+            pdfImage.Height = image.Height;
+            using (MemoryStream ms = new MemoryStream())
+            using (Bitmap rgb = new Bitmap(image.Width, image.Height, PixelFormat.Format24bppRgb))
+            {
+                using (Graphics g = Graphics.FromImage(rgb))
+                {
+                    g.Clear(Color.White);
+                    g.DrawImage(image, 0, 0, image.Width, image.Height);
+                }
+                ImageCodecInfo jpegCodec = null;
+                foreach (ImageCodecInfo codec in ImageCodecInfo.GetImageEncoders())
+                {
+                    if (codec.FormatID == ImageFormat.Jpeg.Guid)
+                        jpegCodec = codec;
+                }
+                EncoderParameters parameters = new EncoderParameters(1);
+                parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 90L);
+                rgb.Save(ms, jpegCodec, parameters);
+                pdfImage.Jpeg = ms.ToArray();
+            }
+            images.Add(pdfImage);
+            string name = pdfImage.Name;
+            operations.Add(h => string.Format(CultureInfo.InvariantCulture, "q {0:0.##} 0 0 {1:0.##} {2:0.##} {3:0.##} cm /{4} Do Q\n",
+                bounds.Width, bounds.Height, bounds.Left, h - bounds.Bottom, name));
+        }
 
         public void DrawText(PointF location, string text, IPDFFont font)
         {

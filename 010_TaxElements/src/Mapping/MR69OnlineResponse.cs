@@ -12,14 +12,14 @@ namespace TaxElements.Mapping
     /// Holds the English and French message descriptions of a response node. Any language code
     /// other than "en" counts as French.
     /// </summary>
-    class MR69OnlineResponseDescriptionType
+    class MR69OnlineResponseMessageType
     {
         private XmlNode dataNode;
         private bool isFRA;
         private MR69OnlineResponseMessageDescriptionType enMessageDescType;
         private MR69OnlineResponseMessageDescriptionType frMessageDescType;
 
-        public MR69OnlineResponseDescriptionType(XmlNode xn, bool fra)
+        public MR69OnlineResponseMessageType(XmlNode xn, bool fra)
         {
             dataNode = xn;
             isFRA = fra;

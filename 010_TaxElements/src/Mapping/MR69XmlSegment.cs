@@ -43,10 +43,9 @@ namespace TaxElements.Mapping {
                     segVal = GetBasicVal(elementName, taxVal, props, valFormat);
                 } // if (elementType != null && elementType.Length > 0)...else...
             }
-            // Empty results write nothing, so optional elements drop out. Entities are escaped
-            // before appending.
+            // Empty results write nothing, so optional elements drop out. XSchemas has already
+            // escaped the entities of the values.
             if (segVal!=null && segVal.Length>0) {
-                segVal = BaseSegment.HandleXmlEntities(segVal);
                 
                     xmlState.CurrentGroup.Append(segVal);
                  

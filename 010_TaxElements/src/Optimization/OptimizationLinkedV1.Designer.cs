@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ScriptInterface;
-using TaxElements.Common;
 
 namespace TaxElements.Optimization
 {

@@ -4,11 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Tools;
-using LanbeNor.Applications.WinForms;
-using TaxElements.Common;
 using TaxElements.Optimization;
 using MelriNex;
-using Application = LanbeNor.Forms.Application;
 
 namespace TaxElements.Optimization
 {

@@ -7,13 +7,11 @@ using System.Xml;
 using System.Xml.XPath;
 
 #region Reference
-using LanbeNorCommon;
-using LanbeNorRulesEngine;
 using XUtils;
 #endregion
 
 
-namespace QuanoRo
+namespace TaxElements
 {
     /// <summary>
     /// Sends a return's CIF text as a multipart SOAP request. Credentials are upper-cased in every

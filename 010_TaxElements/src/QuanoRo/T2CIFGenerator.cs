@@ -4,12 +4,10 @@ using System.Text;
 
 #region Reference
 using ScriptInterface;
-using QuanoRo;
-using LanbeNorCommon;
 using XUtils;
 #endregion
 
-namespace QuanoRo
+namespace TaxElements
 {
     public static class CIFSegment
     {

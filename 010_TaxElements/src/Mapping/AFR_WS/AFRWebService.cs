@@ -1,4 +1,3 @@
-using SecureBlackbox.HTTPClient;
 using TaxElements.Mapping.AFR_WS.T1;
 using System.Security.Cryptography.X509Certificates;
 using ICSharpCode.SharpZipLib.Zip;

@@ -247,7 +247,7 @@ namespace TaxElements.Mapping.CFR
 				status = string.Format("{0} : {1}{2}", status, this.status, nL);
 				// The transmission number line is shown only for an OK response; other responses
 				// omit it.
-				if (nefileRes.ResponseElementName == WS.MelriNexResponseElementName.OK)
+				if (nefileRes.ResponseElementName == WS.T1.ResponseType.Confirmation)
 				{
 					tn = string.Format("{0} : {1}{2}", tn, this.transmissionNumber, nL);
 				}

@@ -6,7 +6,6 @@ using MelriNex;
 using LanbeNorSettings;
 
 using ScriptInterface;
-using TaxElements.Extensions;
 namespace TaxElements.Mapping.CFR
 {
 	/// <summary>

@@ -11,7 +11,6 @@ using System.Linq;
 using MelriNex;
 using LanbeNorSettings;
 using TaxElements.Mapping.AFR_WS.Utils;
-using TaxElements.Mapping.Common.Util;
 
 namespace TaxElements.Mapping.CFReDoc
 {
@@ -50,7 +49,7 @@ namespace TaxElements.Mapping.CFReDoc
         /// dictionary is never cleared.
         /// </summary>
         private Dictionary<string, byte[]> fileContentsBytesDict = new Dictionary<string, byte[]>();
-        private ScriptInterface.IScriptDocument taxDoc;
+        private IScriptDocument taxDoc;
         private List<EDocFile> edocFileList;
         private MelriNex.WebserviceType WSType;
         private string BoundaryID = "";
@@ -64,7 +63,7 @@ namespace TaxElements.Mapping.CFReDoc
 
         #region Init, SendRequest, Response
         #region Constructors
-        public CFReDocSOAP(ScriptInterface.IScriptDocument _taxDoc, List<EDocFile> dgc)
+        public CFReDocSOAP(IScriptDocument _taxDoc, List<EDocFile> dgc)
         {
             taxDoc = _taxDoc;
             edocFileList = dgc;

@@ -6,7 +6,6 @@ using LanbeNorSettings;
 using MelriNex;
 using TaxElements.Mapping.AFR_WS.Utils;
 using TaxElements.Mapping.Common;
-using TaxElements.Mapping.Common.Util;
 
 namespace TaxElements.Mapping.CFReDoc
 {
@@ -40,7 +39,7 @@ namespace TaxElements.Mapping.CFReDoc
         public string WSURL;
 
         // temporary
-        private ScriptInterface.IScriptDocument taxDoc;
+        private IScriptDocument taxDoc;
         private string msgFileId;
         private string inst;
         private List<EDocFile> edocFileList;
@@ -49,7 +48,7 @@ namespace TaxElements.Mapping.CFReDoc
         private string traceString;
         private string NEWLINE = Environment.NewLine;
 
-        public CFReDocSOAPChilkat(ScriptInterface.IScriptDocument _taxDoc, List<EDocFile> dgc)
+        public CFReDocSOAPChilkat(IScriptDocument _taxDoc, List<EDocFile> dgc)
         {
             taxDoc = _taxDoc;
             edocFileList = dgc;

@@ -5,7 +5,7 @@ namespace TaxElements.Mapping.ERC59
     /// </summary>
     public enum ERC59Context
     {
-        ERC59Context_Grant,
-        ERC59Context_Cancel,
+        ERC59,
+        ERC59X,
     }
 }

@@ -51,9 +51,9 @@ namespace TaxElements.Mapping.ERC59
 
         private void InitValues()
         {
-            // Any context other than TC is treated as the cancellation (RC59X). The ERC59Context
+            // Any context other than ERC59 is treated as the cancellation (RC59X). The ERC59Context
             // system value is stored as 1 for a request and 2 for a cancellation.
-            if(erc59Context == ERC59Context.TC)
+            if(erc59Context == ERC59Context.ERC59)
             {
                 tpDoc.SetSystemValue("ERC59Context", 1);
                 wsType = WebserviceType.ERC59;
@@ -151,7 +151,7 @@ namespace TaxElements.Mapping.ERC59
 
             // Only the content of the service-type node is handed to the client. The client
             // receives the credentials separately instead of taking them from the envelope.
-            rootNodeValue = Misc.StringForNode(serviceNameString, x);
+            rootNodeValue = XUtils.Misc.StringForNode(serviceNameString, x);
 
             wsClient = new TTXWSClient(wsType, rootNodeValue, userName, password, softwareID, softwareReleaseDate);
             try

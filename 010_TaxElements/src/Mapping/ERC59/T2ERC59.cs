@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Xml.Serialization;
-using TaxElements.Framework;
 
 namespace TaxElements.Mapping.ERC59
 {

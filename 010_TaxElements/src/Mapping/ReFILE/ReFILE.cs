@@ -186,7 +186,7 @@ namespace TaxElements.Mapping.ReFILE
         public decimal value;
         public bool dontShow;
 
-        public ReturnLine(Document doc, ScheduleData schData)
+        public ReturnLine(IScriptDocument doc, ScheduleData schData)
         {
             pageName = schData.page;
             elementName = schData.element;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Xml;
-using TBWebServices.AFR;
-using TBWebServices.IxmlCommon;
 
 namespace TaxElements.Mapping.AFR.Common
 {

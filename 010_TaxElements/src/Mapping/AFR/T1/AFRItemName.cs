@@ -1,5 +1,3 @@
-using TBWebServices.AFR;
-using TBWebServices.IxmlCommon;
 using TaxElements.Mapping.AFR.Common;
 using TaxElements.Mapping.AFR.T1;
 

@@ -5,7 +5,6 @@ using System.Security.Cryptography.X509Certificates;
 
 using TaxElements;
 
-using DataElement = XUtils.StringUtils.DataElement;
 using System.Security.Permissions;
 using System.ServiceModel.Syndication;
 using System.Xml.Serialization;

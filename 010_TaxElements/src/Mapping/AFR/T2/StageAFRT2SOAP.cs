@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using TaxElements;
-using DataElement = XUtils.StringUtils.DataElement;
 using System.Security.Permissions;
 using System.ServiceModel.Syndication;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using XUtils;
 using ScriptInterface;
-using TaxElements.Mapping.ReFILE.ScheduleStates;
 
 namespace TaxElements.Mapping.ReFILE.Base
 {

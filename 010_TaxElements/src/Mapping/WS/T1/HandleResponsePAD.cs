@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Xml.Serialization;
 using System.IO;
 using MelriNex;
+using TaxElements.Mapping.WS.T1.R2022;
 
 namespace TaxElements.Mapping.WS.T1
 {

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using TaxElements.Mapping.WS.T1.R2022;
 
 namespace TaxElements.Mapping.WS.T1
 {

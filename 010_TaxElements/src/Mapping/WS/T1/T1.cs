@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using TaxElements.Mapping.WS.T1.R2022;
 
 namespace TaxElements.Mapping.WS.T1
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using TaxElements.Mapping.WS.T1;
 using TaxElements.Mapping.WS.T1.R2022;
-using TaxElements.Mapping.WS.T1.R2022.Request;
 
 namespace TaxElements.Mapping.WS.T1
 {

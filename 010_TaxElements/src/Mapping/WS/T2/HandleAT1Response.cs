@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using LanbeNorSchema.T2;
 using Syncfusion.Windows.Forms.Grid;
 using TaxElements.Mapping.Common;
 

@@ -34,6 +34,6 @@ namespace TaxElements.Mapping.WS.T2
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("FileReturnResponse", Namespace = "http://www.cra-arc.gc.ca/xmlns/t1rsp/response/1-0-0")]
-    public FileReturnResponse EXFileReturnResponse;
+    public TaxElements.Mapping.WS.T1.FileReturnResponse EXFileReturnResponse;
   }
 }

@@ -8,16 +8,13 @@ using System.Windows.Forms;
 
 #region Reference
 using ScriptInterface;
-using QuanoRo.Mapping.AFR_WS.Utils;
-using QuanoRo;
-using LanbeNorCommon;
-using LanbeNorRulesEngine;
+using TaxElements.Mapping.AFR_WS.Utils;
 using LanbeNorSettings;
 using MelriNex;
 using XUtils;
 #endregion
 
-namespace QuanoRo.Mapping.CFReDoc
+namespace TaxElements.Mapping.CFReDoc
 {
     /// <summary>
     /// Builds one multipart request for the electronic document service: a SOAP part carrying

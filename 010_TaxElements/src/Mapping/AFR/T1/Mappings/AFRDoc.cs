@@ -1,4 +1,3 @@
-using TaxElements.Framework;
 using System.Collections.Generic;
 using System;
 namespace TaxElements.Mapping.AFR.T1.Mappings
@@ -147,6 +146,11 @@ namespace TaxElements.Mapping.AFR.T1.Mappings
         public TaxValue Get(string pageName, int nFormInstanceID, string elementName)
         {
             throw new Exception("The method or operation is not implemented.");
+        }
+
+        public object GetPrevious(string pageName, int nFormInstanceID, string elementName)
+        {
+            throw new System.Exception("The method or operation is not implemented.");
         }
         /// <summary>
         /// Get String From System Table

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TaxElements.Framework;
 
 namespace TaxElements.Mapping.AFR.T1.Mappings
 {

@@ -2,7 +2,6 @@ namespace TaxElements.Mapping.AFR.T2.CIF
 {
     using ScriptInterface;
     using System.Collections.Generic;
-    using Syntax;
 
     // AFR Mapping Document
     // A CorMap consolidation of CIF Schedule values

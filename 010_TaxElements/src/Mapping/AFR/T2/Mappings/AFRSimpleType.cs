@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TaxElements.Framework;
 using System.Xml;
 using TaxElements.Mapping.AFR.Common;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TaxElements.Framework;
 
 namespace TaxElements.Mapping.AFR.T2.Mappings
 {
@@ -89,6 +88,11 @@ namespace TaxElements.Mapping.AFR.T2.Mappings
         public TaxValue Get(string pageName, int nFormInstanceID, string elementName)
         {
             throw new Exception("The method or operation is not implemented.");
+        }
+
+        public object GetPrevious(string pageName, int nFormInstanceID, string elementName)
+        {
+            throw new System.Exception("The method or operation is not implemented.");
         }
         public string GetSystemText(string id)
         {

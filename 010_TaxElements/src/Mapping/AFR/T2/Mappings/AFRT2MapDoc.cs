@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TaxElements.Mapping.AFR.T2.Mappings.AFR_T2_Mapping;
 using XUtils;
 
 

@@ -56,7 +56,7 @@ namespace TaxElements.Mapping.AFR_WS.TP1.Response
 				XmlDocument xmlDocument2 = new XmlDocument();
 				xmlDocument2.XmlResolver = null;
 				xmlDocument2.LoadXml(text4);
-				XmlElement documentElement = xmlDocument2.DocumentElement;
+				System.Xml.XmlElement documentElement = xmlDocument2.DocumentElement;
 				if (documentElement != null)
 				{
 					XmlNode xmlNode5 = documentElement.SelectSingleNode(string.Format("/{0}/ListeMessages/Message/CodeMessage", txpNamespaceNodeName));

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using TaxElements.Mapping.WS.T2.S89;
 
 namespace TaxElements.Mapping.WS.T1.DACUHT
 {

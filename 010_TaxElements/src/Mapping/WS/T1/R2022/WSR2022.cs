@@ -3,11 +3,8 @@ using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
 
-using TBWebServices.AFR;
-using TBWebServices.FileDownload;
 using TaxElements.Mapping.WS.T1;
 using TaxElements.Mapping.AFR_WS.T1;
-using TaxElements.Mapping.WS.T1.R2022.Request;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace TaxElements.Mapping.WS.T1.R2022

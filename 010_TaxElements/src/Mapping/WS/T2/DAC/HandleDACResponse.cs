@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 using TaxElements.Mapping.Common;
+using TaxElements.Mapping.WS.T2.S89;
 
 namespace TaxElements.Mapping.WS.T2.DAC
 {

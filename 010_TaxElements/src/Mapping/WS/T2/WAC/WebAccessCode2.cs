@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Web;
-using SecureBlackbox.HTTPCommon;
 using System.Xml.Serialization;
 using TaxElements;
 

@@ -7,7 +7,6 @@ using TaxElements.Mapping.AFR.Utils;
 using TaxElements.Mapping.AFR.Common;
 using System.Globalization;
 using ScriptInterface;
-using ScriptInterface.UI;
 
 namespace TaxElements.Mapping.AFR.T2.Mappings.CIF
 {

@@ -2,7 +2,6 @@ namespace TaxElements.Mapping.AFR.T2.Mappings.CIF
 {
     using System;
     using System.Collections.Generic;
-    using TaxElements.Mapping.AFR.T2.Mappings.AFR_T2_Mapping;
     using TaxElements.Mapping.AFR.T2.Mappings;
 
     /// <summary>
@@ -59,6 +58,11 @@ namespace TaxElements.Mapping.AFR.T2.Mappings.CIF
         public TaxValue Get(string pageName, int nFormInstanceID, string elementName)
         {
             throw new Exception("The method or operation is not implemented.");
+        }
+
+        public object GetPrevious(string pageName, int nFormInstanceID, string elementName)
+        {
+            throw new System.Exception("The method or operation is not implemented.");
         }
 
         public string GetSystemText(string id)

@@ -1,0 +1,6 @@
+namespace TaxElements
+{
+    public interface IStepDocFactory : IDocFactory
+    {
+    }
+}

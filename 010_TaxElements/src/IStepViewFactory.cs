@@ -1,0 +1,6 @@
+namespace TaxElements
+{
+    public interface IStepViewFactory : IViewFactory
+    {
+    }
+}

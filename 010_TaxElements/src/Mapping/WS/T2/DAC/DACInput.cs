@@ -1,0 +1,69 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TaxElements.Mapping.WS.T2.DAC
+{
+    /// <summary>
+    /// Asks for the digital access code that stands in for the transmitter number when a return
+    /// is sent in NetFile mode. OK is enabled once a code is typed; the code is then in
+    /// digitalAccessCode.
+    /// </summary>
+    public class DACInput : Form
+    {
+        public string digitalAccessCode = "";
+
+        private TextBox txtCode;
+        private Button btnOK;
+
+        public DACInput(Document doc)
+            : this(OptionsMgr.IsEnglish ? "Digital Access Code" : "Code d'accès numérique")
+        {
+        }
+
+        protected DACInput(string caption)
+        {
+            Label lblCode = new Label();
+            lblCode.Text = caption;
+            lblCode.AutoSize = true;
+            lblCode.Location = new Point(12, 15);
+
+            txtCode = new TextBox();
+            txtCode.Location = new Point(12, 35);
+            txtCode.Size = new Size(260, 20);
+            txtCode.TextChanged += new EventHandler(txtCode_TextChanged);
+
+            btnOK = new Button();
+            btnOK.Text = "OK";
+            btnOK.Location = new Point(116, 70);
+            btnOK.DialogResult = DialogResult.OK;
+            btnOK.Enabled = false;
+            btnOK.Click += new EventHandler(btnOK_Click);
+
+            Button btnCancel = new Button();
+            btnCancel.Text = OptionsMgr.IsEnglish ? "Cancel" : "Annuler";
+            btnCancel.Location = new Point(197, 70);
+            btnCancel.DialogResult = DialogResult.Cancel;
+
+            Text = caption;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new Size(284, 105);
+            AcceptButton = btnOK;
+            CancelButton = btnCancel;
+            Controls.AddRange(new Control[] { lblCode, txtCode, btnOK, btnCancel });
+        }
+
+        private void txtCode_TextChanged(object sender, EventArgs e)
+        {
+            btnOK.Enabled = txtCode.Text.Trim().Length > 0;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            digitalAccessCode = txtCode.Text.Trim();
+        }
+    }
+}
