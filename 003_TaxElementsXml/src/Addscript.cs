@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Syncfusion.Windows.Edit;
 namespace TaxElementsXml
 {
     /// <summary>

@@ -89,11 +89,11 @@ namespace TaxElementsXml
             }
             if (DocElementType.Line == docEleType)
             {
-                return new TaxLineDocument(document, parentDoc, LineType.HorizontalLine);
+                return new TaxLineDocument(document, parentDoc, LineType.Horizontal);
             }
             if (DocElementType.VerticleLine == docEleType)
             {
-                return new TaxLineDocument(document, parentDoc, LineType.VerticalLine);
+                return new TaxLineDocument(document, parentDoc, LineType.Vertical);
             }
             if (DocElementType.CalculatedField == docEleType)
             {
@@ -111,7 +111,7 @@ namespace TaxElementsXml
             // A user entry mesh is represented as a horizontal line document.
             if (DocElementType.FlexUserEntryMesh == docEleType)
             {
-                return new TaxLineDocument(document, parentDoc, LineType.HorizontalLine);
+                return new TaxLineDocument(document, parentDoc, LineType.Horizontal);
             }
             // Comment labels and meshes return null instead of a NullDocument, so callers must
             // allow a null element.

@@ -9,7 +9,6 @@ namespace TaxElementsXml
   using Microsoft.Scripting;
   using Microsoft.Scripting.Hosting;
   using TaxElements;
-  using TaxElements.Global;
 
   public class ScrollPanel : Panel
 {

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Syncfusion.Windows.Forms.Edit.Implementation;
-using Syncfusion.Windows.Forms.Edit.Enums;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Windows.Forms.Edit;
 using TaxElements;
 namespace TaxElementsXml
 {

@@ -127,6 +127,14 @@ namespace TaxElements
         #endregion
         #region Methods
         /// <summary>
+        /// Adds a child of instance 0, as the pages built with one argument do.
+        /// </summary>
+        public void AddInnerElement(IDocElement innerElement)
+        {
+            AddInnerElement(innerElement, 0);
+        }
+
+        /// <summary>
         /// The instance id passed here overwrites this container's own id on every call, so the
         /// last child added decides it. Adding a second child with the same Name replaces the first
         /// one.
@@ -184,7 +192,7 @@ namespace TaxElements
             }
         }
 
-        private string name;
+        protected string name;
 
         public virtual string Name
         {

@@ -529,7 +529,7 @@ namespace TaxElements
         /// list is then cleared, so a second call marks nothing until the next cycle loads it
         /// again.
         /// </summary>
-        internal void SetElementsDirty(DocElementWrap de)
+        public void SetElementsDirty(DocElementWrap de)
         {
             List<Reference> refs = de.GetRefToList();
             if (refs != null)

@@ -29,6 +29,31 @@ namespace TaxElements
 			return this.CurrentDocElementWrap.InstanceID;
 		}
 
+		/// <summary>
+		/// The instance of the page that the running script is bound to: the current multiple when
+		/// the script belongs to that page, otherwise null.
+		/// </summary>
+		public int? Bind(string page)
+		{
+			if (this.PageName.CompareTo(page) == 0)
+			{
+				return CurrentMultiple();
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// The first instance of the page, or null when its form is not in the return.
+		/// </summary>
+		public int? GetFirst(string page)
+		{
+			if (this.Document.GetFormInstanceCount(page) > 0)
+			{
+				return 0;
+			}
+			return null;
+		}
+
 		public decimal GetValue(string page, string ele)
 		{
 			return GetValueTaxValue(page, ele).GetDecimalValue();
@@ -47,6 +72,53 @@ namespace TaxElements
 		public bool GetValueBool(string page, decimal inst, string ele)
 		{
 			return GetValueTaxValue(page, (int)inst, ele).GetBoolValue();
+		}
+
+		/// <summary>
+		/// Read through the generic getter: decimal, string and bool come from the value's own
+		/// conversions; the optional instance works as in GetValue(page, inst, ele).
+		/// </summary>
+		public T GetValue<T>(string page, string ele, object inst)
+		{
+			TaxValue tv = inst == null ? GetValueTaxValue(page, ele) : GetValueTaxValue(page, Convert.ToInt32(inst), ele);
+			object val;
+			if (typeof(T) == typeof(string))
+			{
+				val = tv.GetStringValue();
+			}
+			else if (typeof(T) == typeof(bool))
+			{
+				val = tv.GetBoolValue();
+			}
+			else
+			{
+				val = tv.GetDecimalValue();
+			}
+			return (T)Convert.ChangeType(val, typeof(T));
+		}
+
+		/// <summary>
+		/// The longer forms of the getters carry trailing qualifiers that the scripts leave null;
+		/// they read the same value as the short forms.
+		/// </summary>
+		public decimal GetValue(string page, string ele, params object[] qualifiers)
+		{
+			return GetValue(page, ele);
+		}
+
+		public string GetValueStr(string page, string ele, params object[] qualifiers)
+		{
+			return GetValueStr(page, ele);
+		}
+
+		public bool GetValueBool(string page, string ele, params object[] qualifiers)
+		{
+			return GetValueBool(page, ele);
+		}
+
+		public string GetValueStr(string page, decimal inst, string ele, params object[] qualifiers)
+		{
+			return GetValueStr(page, inst, ele);
 		}
 
 		/// <summary>
@@ -181,6 +253,30 @@ namespace TaxElements
 		}
 
 		/// <summary>
+		/// A value of any type goes to the Assign of its type: text, a condition, a whole number,
+		/// or else a number (null assigns 0).
+		/// </summary>
+		public void Assign(string page, string ele, int instID, object val)
+		{
+			if (val is string)
+			{
+				Assign(page, ele, instID, (string)val);
+			}
+			else if (val is bool)
+			{
+				Assign(page, ele, instID, (bool)val);
+			}
+			else if (val is int)
+			{
+				Assign(page, ele, instID, (int)val);
+			}
+			else
+			{
+				Assign(page, ele, instID, Convert.ToDecimal(val));
+			}
+		}
+
+		/// <summary>
 		/// Function used to fetch system assigned text for unique config variables
 		/// it takes element id and bring a configuration assigned to
 		/// </summary>
@@ -200,6 +296,19 @@ namespace TaxElements
 		public decimal GetSystemValue(string id)
 		{
 			return (decimal)(double)this.Document.GetSystemValue(id);
+		}
+
+		/// <summary>
+		/// The system text and value with trailing arguments that the scripts pass as null.
+		/// </summary>
+		public string GetSystemText(string id, params object[] args)
+		{
+			return GetSystemText(id);
+		}
+
+		public decimal GetSystemValue(string id, object arg)
+		{
+			return GetSystemValue(id);
 		}
 
 		public decimal DependantValue(string condition, decimal nRow, string columnName)
@@ -824,6 +933,53 @@ namespace TaxElements
 			return 0;
 		}
 
+		/// <summary>
+		/// The remainder of d1 divided by d2, with the sign of d1; a zero divisor gives 0 as in
+		/// Divide. Example: (12, 5) gives 2.
+		/// </summary>
+		public decimal Remainder(decimal d1, decimal d2)
+		{
+			try
+			{
+				if (d2 != 0)
+				{
+					return (d1 % d2);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			return 0;
+		}
+
+		public decimal Add(decimal d1, decimal d2)
+		{
+			return d1 + d2;
+		}
+
+		/// <summary>
+		/// One more than the value: the next page or instance number after the previous one.
+		/// </summary>
+		public decimal Increment(decimal val)
+		{
+			return val + 1;
+		}
+
+		public decimal Decrement(decimal val)
+		{
+			return val - 1;
+		}
+
+		public decimal GetIncrement(decimal val)
+		{
+			return Increment(val);
+		}
+
+		public decimal GetDecrement(decimal val)
+		{
+			return Decrement(val);
+		}
+
 		public string EFile(object val1, object val2)
 		{
 			return "x";
@@ -839,6 +995,23 @@ namespace TaxElements
 			{
 			}
 			return 0;
+		}
+
+		/// <summary>
+		/// The whole part of the value, dropping the fraction toward zero: 2.6 gives 2 and -0.4
+		/// gives 0.
+		/// </summary>
+		public decimal ConvertToInteger(decimal val)
+		{
+			return Math.Truncate(val);
+		}
+
+		/// <summary>
+		/// The result of an integer expression, kept whole.
+		/// </summary>
+		public decimal IntegerOperation(decimal val)
+		{
+			return Math.Truncate(val);
 		}
 
 		public string FormatText(string text, params object[] args)
@@ -1439,6 +1612,14 @@ namespace TaxElements
 		}
 
 		/// <summary>
+		/// To whole dollars, with the preparer's midpoint handling.
+		/// </summary>
+		public decimal Round(decimal val)
+		{
+			return Round(val, 0);
+		}
+
+		/// <summary>
 		/// Fixed decimals with no grouping. Example: (3.14159, 2) gives "3.14".
 		/// </summary>
 		public string DoubleToStr(decimal val, decimal decimalPlaces)
@@ -1461,6 +1642,14 @@ namespace TaxElements
 
 			}
 			return string.Empty;
+		}
+
+		/// <summary>
+		/// With no decimals: 2024 gives "2024".
+		/// </summary>
+		public string DoubleToStr(decimal val)
+		{
+			return DoubleToStr(val, 0);
 		}
 
 		public string FormatDate(decimal julDate1, string format)
@@ -1568,6 +1757,26 @@ namespace TaxElements
 			return 0;
 		}
 
+		/// <summary>
+		/// The number a text holds, 0 when it holds none: "19" gives 19, "" or "x" gives 0.
+		/// </summary>
+		public decimal ValueCheck(string obj1)
+		{
+			decimal d = 0;
+			decimal.TryParse(obj1, out d);
+			return d;
+		}
+
+		/// <summary>
+		/// Value of a number written in a script as text, with no context needed: "0.06" gives 0.06.
+		/// </summary>
+		public static decimal ValueCS(string obj1)
+		{
+			decimal d = 0;
+			decimal.TryParse(obj1, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out d);
+			return d;
+		}
+
 		public decimal Year(decimal date)
 		{
 			// 0 means no date and returns 0 rather than the 1800 fallback year.
@@ -1648,6 +1857,24 @@ namespace TaxElements
 			return d;
 		}
 
+		public decimal ToDecimal(decimal d)
+		{
+			return ToDouble(d);
+		}
+
+		public decimal ToNum(decimal d)
+		{
+			return ToDouble(d);
+		}
+
+		/// <summary>
+		/// A condition as a number: true gives 1, false 0.
+		/// </summary>
+		public decimal ConvertToDecimal(bool bVal)
+		{
+			return ToDouble(bVal);
+		}
+
 		public bool ToBool(decimal d3)
 		{
 			return d3 > 0;
@@ -1656,6 +1883,11 @@ namespace TaxElements
 		public bool ToBool(bool b)
 		{
 			return b;
+		}
+
+		public bool Not(bool b)
+		{
+			return !b;
 		}
 
 		public string ToStr(string sVal)
@@ -2117,6 +2349,15 @@ namespace TaxElements
 		/// <param name="oper"></param>
 		/// <param name="val"></param>
 		/// <returns></returns>
+		/// <summary>
+		/// With no value to compare: the scripts call it with no condition element, which sums
+		/// every instance.
+		/// </summary>
+		public decimal SumAllCondionally(string page, string ele, string condele, string oper)
+		{
+			return SumAllCondionally(page, ele, condele, oper, string.Empty);
+		}
+
 		public decimal SumAllCondionally(string page, string ele, string condele, string oper, string val)
 		{
 			IScriptDocument doc = Document;

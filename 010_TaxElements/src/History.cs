@@ -526,6 +526,10 @@ namespace TaxElements
     /// </summary>
     public static class FormProperties
     {
+        // the page XML property names the form designer's (013) package importer reads and writes
+        public const string Script = "Script", ScriptFrench = "ScriptFrench", Location = "Location", FrLocation = "FrLocation", FrSize = "FrSize";
+        public const string TextAlign = "TextAlign", Underlined = "Underlined", StepVisible = "StepVisible", FieldIndex = "FieldIndex";
+        public const string Format = "Format", DataEntry = "DataEntry", AllowsMultipleInstances = "AllowsMultipleInstances";
         public const string Federal = "Federal";
         public const string Province = "Province";
         public const string Provincial = "Provincial";

@@ -45,7 +45,11 @@ namespace TaxElements
 		void PrintRectangle(PointF location, SizeF rectSize, Pen pen, float width);
 		void DrawLine(Pen p, int x1, int y1, int x2, int y2);
 		void DrawRectangle(Pen p, int x, int y, int w, int h);
-		void DrawString(string text, Font f, Brush b, RectangleF r, StringFormat sf, bool underLine);
+		/// <summary>
+		/// The older generated pages leave out underLine (no underline), drawBorder (a bordered field)
+		/// and lineWidth (1).
+		/// </summary>
+		void DrawString(string text, Font f, Brush b, RectangleF r, StringFormat sf, bool underLine = false);
 		void FillRectangle(Brush b, RectangleF r);
 		void FillPolygon(Brush brush, Point[] DropDownPoints);
 		SizeF MeasureString(string p, Font Font);
@@ -62,11 +66,11 @@ namespace TaxElements
 		/// </summary>
 		void DrawRectangle(int x, int y, int w, int h, int recttype, 
 			int arcradius, string caption, Font capfont, Color capcolor, 
-			Color capFillcolor, Color bodyFillColor, int lineWidth);
+			Color capFillcolor, Color bodyFillColor, int lineWidth = 1);
 
 	
 		void DrawImage(Image img, Point location, Size sz);
-		void FillUserEntryField(int x, int y, int width, int height, bool drawBorder);
+		void FillUserEntryField(int x, int y, int width, int height, bool drawBorder = true);
 		void DrawJumpControl(Point loc, int height);
 		/// <summary>
 		/// This overload also carries page, element and a script delegate, so the condition is

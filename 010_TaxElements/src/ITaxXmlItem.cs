@@ -18,6 +18,10 @@ namespace TaxElements
             /// Both GetProperty and GetAttribute fall back to defaultValue when nothing is found.
             /// </summary>
             String GetProperty(String propName,string defaultValue);
+            /// <summary>
+            /// Null when the property is not set.
+            /// </summary>
+            String GetProperty(String propName);
             void SetProperty(string propName, string propValue);
             System.Collections.Generic.ICollection<ITaxXmlItem> ChildItems { get; }
             /// <summary>

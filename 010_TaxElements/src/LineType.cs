@@ -11,6 +11,7 @@ namespace TaxElements
 		Horizontal,
 		Vertical,
 		DiagonalDown,
-		DiagonalUp
+		DiagonalUp,
+		Invisible
 	}
 }

@@ -52,6 +52,14 @@ namespace TaxElements
             this.format = format;
         }
 
+        /// <summary>
+        /// A schedule line with no value format of its own: its values are assigned as they are.
+        /// </summary>
+        public ScheduleData(string idx, string page, string ele, string et, string ft, string showdot, string eDesc, string fDesc, string dontShowRf)
+            : this(idx, page, ele, et, ft, showdot, eDesc, fDesc, dontShowRf, null)
+        {
+        }
+
         // parameterized - New parameter added showRefile
         public ScheduleData(string idx, string page, string ele, string et, string ft, string showdot, string eDesc, string fDesc, string dontShowRf, string format)
         {

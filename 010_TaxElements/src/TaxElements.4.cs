@@ -478,6 +478,8 @@ namespace TaxElements
         DisplayAndPrint,
         DisplayOnly,
         PrintOnly,
+        // the names the form designer (013) gives its elements' defaults
+        Inherited, Completely_Normal, OnAllFramsets, All, ShowAlways, Visible,
     }
 
     public enum eElementTextType
@@ -485,6 +487,8 @@ namespace TaxElements
         NormalText,
         DisplayOnlyText,
         PdfText,
+        // the names the form designer (013) gives its elements' defaults
+        None, Regular,
     }
 
     public enum eLicenseStatus

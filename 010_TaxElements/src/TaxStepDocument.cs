@@ -18,7 +18,13 @@ namespace TaxElements
         public event JumpToInstance JumpToInstanceEvent;
 
         private bool isDirty = false;
-        private string pageAssociated;
+        protected string pageAssociated;
+
+        /// <summary>
+        /// Which of the step's scripts Execute runs: the main one, or the one of its help, short
+        /// description or title text.
+        /// </summary>
+        protected eExecuteScripttype screxectype = eExecuteScripttype.MAIN;
         private ITaxStep multiInstanceParent;
 
         public TaxStepDocument(Document document, IDocElement parentDoc)
@@ -96,6 +102,16 @@ namespace TaxElements
             isDirty = false;
         }
 
+        /// <summary>
+        /// A text property of the step (TitleText, ContextHelpText, ShortDescText) as stored; the
+        /// generated steps work it out in their language and run its script.
+        /// </summary>
+        public virtual string GetTextProp(string propName, string scriptName)
+        {
+            object prop = GetProperty(propName);
+            return prop == null ? String.Empty : prop.ToString();
+        }
+
         public void OnJumpToInstance(int instance)
         {
             if (JumpToInstanceEvent != null)
@@ -162,6 +178,17 @@ namespace TaxElements
             }
             return views;
         }
+    }
+
+    /// <summary>
+    /// The scripts of a step: its main script and those of its help, short description and title.
+    /// </summary>
+    public enum eExecuteScripttype
+    {
+        MAIN,
+        HELP,
+        SHORT_TEXT,
+        TITLE
     }
 
     /// <summary>

@@ -201,6 +201,11 @@ namespace TaxElements
 				return defaultValue;
 		}
 
+		string ITaxXmlItem.GetProperty(string propName)
+		{
+			return ((ITaxXmlItem)this).GetProperty(propName, null);
+		}
+
 		System.Collections.Generic.ICollection<ITaxXmlItem> ITaxXmlItem.ChildItems
 		{
 			get { return innerItems.Values; }

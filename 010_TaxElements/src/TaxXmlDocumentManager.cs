@@ -50,6 +50,7 @@ namespace TaxElements
         /// </summary>
         public bool LoadXmlFile(string fileName, ErrorLog errors)
         {
+            loadedFileName = fileName;
             if (!File.Exists(fileName))
             {
                 LogError(errors, string.Format("File not found: {0}", fileName));
@@ -185,6 +186,19 @@ namespace TaxElements
         /// <summary>
         /// Writes the tree to a file, with the XML declaration first when bDeclaration.
         /// </summary>
+        // the file LoadXmlFile read: SaveXml() writes the tree back to it (the designer, 013)
+        private string loadedFileName;
+
+        public void SaveXml()
+        {
+            SaveXml(loadedFileName, false);
+        }
+
+        public ITaxSaverDelegate TaxXmlDocumentSaver
+        {
+            get { return rootTaxItem; }
+        }
+
         public void SaveXml(string fileName, bool bDeclaration)
         {
             XmlWriterSettings settings = new XmlWriterSettings();

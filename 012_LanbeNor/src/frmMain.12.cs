@@ -1,4 +1,3 @@
-using Syncfusion.Tools.Windows;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

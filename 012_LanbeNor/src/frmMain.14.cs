@@ -9,7 +9,6 @@ using Syncfusion.Windows.Forms.Tools;
 
 using ExtendedOpenFileDialog;
 using TaxElements;
-using TallComponents.PDF.Rasterizer;
 using TaxElements.Mapping.WS.Common;
 using LanbeNor.Settings;
 

@@ -13,7 +13,6 @@ using LanbeNor.ReFile;
 using FileD = ExtendedTaxFileDialog;
 using LanbeNorSettings;
 using System.Web;
-using TallComponents.PDF.Rasterizer;
 using ProtoElements;
 using TaxElements.MandatoryValidation;
 

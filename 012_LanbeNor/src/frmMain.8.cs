@@ -9,7 +9,6 @@ using TaxElements.Common;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 using LanbeNor.UserInterface;
 using LanbeNor.UserInterface.Windows;
 using TaxToolsControl;

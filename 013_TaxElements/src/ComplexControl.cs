@@ -104,7 +104,7 @@ namespace TaxElements
             this.context = context;
             if (context == TaxElementsXml.eContext.Designer)
             {
-                if (parent == typeof(TaxPage))
+                if (parent == typeof(FlexTaxPage))
                 {
                     _toolProperties.AddProperties(GetTaxPageProperties());
                 }

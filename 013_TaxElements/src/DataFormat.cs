@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
-using TaxTypes;
 using TaxElementsXml;
 using Syncfusion.Windows.Forms;
 
@@ -203,7 +202,7 @@ namespace TaxElements
                 }
 
                 Control ctrl = tp.Owner as Control;
-                TaxPage tt = ctrl.Parent as TaxPage;
+                FlexTaxPage tt = ctrl.Parent as FlexTaxPage;
                 return new StandardValuesCollection(tt.GetDataSourceNames());
             }
             catch (Exception)
@@ -236,7 +235,7 @@ namespace TaxElements
                 }
 
                 Control ctrl = tp.Owner as Control;
-                TaxPage tt = ctrl.Parent as TaxPage;
+                FlexTaxPage tt = ctrl.Parent as FlexTaxPage;
                 return new StandardValuesCollection(tt.GetMeshNames());
             }
             catch (Exception)

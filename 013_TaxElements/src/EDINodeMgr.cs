@@ -76,7 +76,7 @@ namespace TaxElements
             if (st == SearchType.LineNumber)
                 node.LineSearch(text, ref nl);
 
-            if (st == SearchType.ElementName)
+            if (st == SearchType.Name)
                 node.NameSearch(text, ref nl);
 
             return nl;

@@ -506,7 +506,7 @@ namespace TaxElements
 					return;
 				// A step cell with PageName and ElementName set is a copy of a page cell; its
 				// script can only be changed on that page, so the new value is dropped.
-				if ((this.Parent is TaxStep) && pageName != null && elemName != null)
+				if ((this.Parent is FlexTaxStep) && pageName != null && elemName != null)
 				{
 					
 						MessageBox.Show("Script can not be changed for a copied cell on a step. Make changes on Page.", "Property Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -662,7 +662,7 @@ namespace TaxElements
 			{
 				if (contextHelp != null && contextHelp.IsDummy)
 					contextHelp.UpdateText(Utility.GetPageName(this), this.Site.Name, "ContextHelp");
-				if (parent == typeof(TaxPage))
+				if (parent == typeof(FlexTaxPage))
 				{
 					_toolProperties.AddProperties("CompType", "Size", "ElementHeight", "Location", "CalculatedFieldName", "TabIndex",
 						"TextAlign", "Font", "FormatCollection", "Script", "ZSuppress", "Displayability", "Language", "DataEntry", "JumpPageName", "MultiLine"

@@ -213,7 +213,7 @@ namespace TaxElements {
                 // A cell copied onto a step has pageName and elemName filled in from its page, and
                 // the script belongs to that page element, so the edit is refused and the old
                 // value kept.
-                if (Parent is TaxStep && pageName != null && elemName != null) {
+                if (Parent is FlexTaxStep && pageName != null && elemName != null) {
                     MessageBox.Show("Script can not be changed for a copied cell on a step. Make changes on Page.", "Property Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
@@ -276,7 +276,7 @@ namespace TaxElements {
         /// </summary>
         string ElementNameForMlg {
             get {
-                if (Parent is TaxStep && elemName != null)
+                if (Parent is FlexTaxStep && elemName != null)
                     return elemName;
 
                 if (Site != null) {
@@ -349,7 +349,7 @@ namespace TaxElements {
         public string CheckboxName {
             get {
                 // Reading the name on a page also keeps elemName in step with the site name.
-                if (Parent is TaxPage) {
+                if (Parent is FlexTaxPage) {
                     elemName = Site.Name;
                 }
 
@@ -543,7 +543,7 @@ namespace TaxElements {
 
                 // A page element shows Script and SpousalLinker; a step copy instead shows
                 // PageName, ElementName, ContextHelp and SetDirty.
-                if (parent == typeof(TaxPage)) {
+                if (parent == typeof(FlexTaxPage)) {
                     _toolProperties.AddProperties(new string[] { "Visible", "CompType", "Size",
                         "Location", "CheckboxName", "TabIndex", "TextAlign", "Text",
                         "ForeColor", "Font", "BorderStyle", "BackColor", "Script", 

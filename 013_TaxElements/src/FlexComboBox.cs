@@ -235,7 +235,7 @@ namespace TaxElements
             // A step holds a copy of a page cell, recognised by a set pageName and elemName; its
             // script belongs to the page and is refused here. Setting the same value is accepted
             // first, so re-applying an unchanged script never throws.
-            if ( Parent is TaxStep && pageName != null && elemName != null )
+            if ( Parent is FlexTaxStep && pageName != null && elemName != null )
             {
               throw new ArgumentException("Script can not be changed for a copied cell on a step. Make changes on Page.");
             }
@@ -287,7 +287,7 @@ namespace TaxElements
           // multilingual lookups follow a rename.
           get
           {
-              if ( Parent is TaxPage )
+              if ( Parent is FlexTaxPage )
               {
                   elemName = Site.Name;
               }
@@ -348,7 +348,7 @@ namespace TaxElements
         {
           get
           {
-            if ( Parent is TaxStep && elemName != null )
+            if ( Parent is FlexTaxStep && elemName != null )
             {
               return elemName;
             }
@@ -567,7 +567,7 @@ namespace TaxElements
 
             if ( context == eContext.Normal )
             {
-              if ( parent == typeof(TaxPage) )
+              if ( parent == typeof(FlexTaxPage) )
               {
                 _toolProperties.AddProperties("Visible", "CompType", "Size", "Location", "ComboName", "TabIndex", "Font","ComboItems", "TextAlign",   
                   "FormatCollection", "Displayability", "ElementHeight", "DisplayIndex", "ValueIndex", "Mandatory", "ComboScript", "ShowComboScript", "JumpText","DataGroupName","FieldIndex","GroupOrigin");

@@ -1052,7 +1052,7 @@ namespace TaxElements
                     MlgSupport.SetText(pageName, elementName, "Text", textfr, "French");
                 }
 
-                if (parent== typeof(TaxPage))
+                if (parent== typeof(FlexTaxPage))
                 {
                     _toolProperties.AddProperties(GetTaxPageProperties());
                     SetDefaultPropertiesForPage();

@@ -349,7 +349,7 @@ namespace TaxElements
         }
 
         string nameString;
-        [DoNotSave]
+        [TaxElementsXml.DoNotSave]
         public string NameString
         {
             get { return this.nameString; }

@@ -6,7 +6,6 @@ using TaxElementsXml;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using Misc;
 
 namespace TaxElements
 {

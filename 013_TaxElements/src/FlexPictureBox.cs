@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using Misc;
 using TaxElementsXml;
 using ScriptInterface;
 using System.Collections.Generic;

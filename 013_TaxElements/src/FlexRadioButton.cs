@@ -273,7 +273,7 @@ namespace TaxElements
 
                 // A step element that refers to a page element by page and element name takes its
                 // script from the page, so changing it here is refused.
-                if (this.Parent is TaxStep && pageName != null && elemName != null)
+                if (this.Parent is FlexTaxStep && pageName != null && elemName != null)
                 {
                     throw new ArgumentException("Script can not be changed for a copied cell on a step. Make changes on Page.");   
                 }
@@ -365,7 +365,7 @@ namespace TaxElements
             {
                 // Reading the name on a TaxPage also records it as the element name, so copies
                 // made from this element know which page element they came from.
-                if (Parent is TaxPage)
+                if (Parent is FlexTaxPage)
                     elemName = Site.Name;
 
                 return Site.Name;
@@ -449,7 +449,7 @@ namespace TaxElements
                 // A step element that refers to a page element reads and writes its text under
                 // that element's name; otherwise the site name is used, and an empty string when
                 // unsited.
-                if (this.Parent is TaxStep && elemName != null)
+                if (this.Parent is FlexTaxStep && elemName != null)
                 {
                     return elemName;
                 }
@@ -719,7 +719,7 @@ namespace TaxElements
 
                 // Page elements show no PageName or ElementName, because they refer to themselves;
                 // both are set from this page and name.
-                if (parent == typeof(TaxPage))
+                if (parent == typeof(FlexTaxPage))
                 {
                     _toolProperties.AddProperties("CompType", 
                         "Visible", "Size", "Location", "RadioName", "TabIndex", "TextAlign", 

@@ -365,7 +365,7 @@ namespace TaxElements
                     return;
                 
                 // A copied element in a step page should not be changed
-                if (this.Parent is TaxStep && this.pageName != null && this.elemName != null)
+                if (this.Parent is FlexTaxStep && this.pageName != null && this.elemName != null)
                     System.Windows.Forms.MessageBox.Show("Script can not be changed for a copied cell on a step. Make changes on Page.", "Property Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 else
                     _strScript = value;
@@ -498,7 +498,7 @@ namespace TaxElements
                 // On a page, every property is exposed, and the page and element names are
                 // captured so that copies of this element placed on a step can be recognised as
                 // copies.
-                if (parent == typeof(TaxPage))
+                if (parent == typeof(FlexTaxPage))
                 {
                     _toolProperties.AddProperties(
                         "CompType",
@@ -649,7 +649,7 @@ namespace TaxElements
             {
                 // On a page the element name always follows the current site name, so a rename is
                 // picked up the next time it is read.
-                if (Parent is TaxPage) // this replace the name through irregular operation afterwards
+                if (Parent is FlexTaxPage) // this replace the name through irregular operation afterwards
                     elemName = this.Site.Name;
                 return elemName;
             }

@@ -11,7 +11,7 @@ using System.Drawing;
 
 namespace TaxElements
 {
-    class FormInfo : PropertyGroup, IFlexElement, FlexEdit.IFormManagerInfo
+    class FormInfo : PropertyGroup, IFlexElement, IFormManagerInfo
     {
         private string formName;
         private List<PageInfo> lstPages = new List<PageInfo>();
@@ -326,11 +326,11 @@ namespace TaxElements
 
         void IFormManagerInfo.SearchNode(string searchIn, string toFind, List<TreeNodeAdv> foundNodes)
         {
-            foreach(FlexEdit.IFormManagerInfo itm in lstPages)
+            foreach(IFormManagerInfo itm in lstPages)
                 itm.SearchNode(searchIn, toFind, foundNodes);
         }
 
-        bool FlexEdit.IFormManagerInfo.IsCommonPagesNode
+        bool IFormManagerInfo.IsCommonPagesNode
         {
             get { return false; }
         }
@@ -341,7 +341,7 @@ namespace TaxElements
         /// The page file path is &lt;package root&gt;\&lt;set&gt;\&lt;subset&gt;\&lt;page&gt;.xml.
         /// The page is saved before the node is tagged and added to the list.
         /// </summary>
-        internal void AddPage(TaxPage page, int tabIndex, FlexEdit.IMenuService menu)
+        internal void AddPage(FlexTaxPage page, int tabIndex, IMenuService menu)
         {
             int index = FormNode.Nodes.Add(new TreeNodeAdv(page.Site.Name));
             page.SetTreeNode(FormNode.Nodes[index]);
@@ -364,7 +364,7 @@ namespace TaxElements
         /// The icon shows whether the page is a reference page. The static arrays are shared by
         /// every node that uses them.
         /// </summary>
-        internal void AddPage(string pageName, int tabIndex, FlexEdit.IMenuService menu, bool bImporting)
+        internal void AddPage(string pageName, int tabIndex, IMenuService menu, bool bImporting)
         {
             int index = FormNode.Nodes.Add(new TreeNodeAdv(pageName)); 
             PageInfo pi = new PageInfo(this, pageName, tabIndex, menu, FormNode.Nodes[index], bImporting);
@@ -593,7 +593,7 @@ namespace TaxElements
         /// Same as the importing overload, except that bImporting is always false and a new
         /// icon-index array is built for each page.
         /// </summary>
-        internal void AddPage(string pageName, FlexEdit.IMenuService menu)
+        internal void AddPage(string pageName, IMenuService menu)
         {
             int index = FormNode.Nodes.Add(new TreeNodeAdv(pageName));
             PageInfo pi = new PageInfo(this, pageName, -1, menu, FormNode.Nodes[index], false);
@@ -616,12 +616,12 @@ namespace TaxElements
 
         #region IFormManagerInfo Members
 
-        TaxElements.NodeType FlexEdit.IFormManagerInfo.Type
+        TaxElements.NodeType IFormManagerInfo.Type
         {
             get { return NodeType.Form; }
         }
 
-        void FlexEdit.IFormManagerInfo.Delete()
+        void IFormManagerInfo.Delete()
         {
             throw new Exception("The method or operation is not implemented.");
         }

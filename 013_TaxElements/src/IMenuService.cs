@@ -15,12 +15,12 @@ namespace TaxElements
         /// <summary>
         /// Adds page to Mainfot Screen.
         /// </summary>
-        TaxPage AddNewPage(string setName, string subsetName, string formName);
+        FlexTaxPage AddNewPage(string setName, string subsetName, string formName);
 
         /// <summary>
         /// Adds page to Mainfot Screen.
         /// </summary>
-        TaxStep AddNewStep(string p, string p_2);
+        FlexTaxStep AddNewStep(string p, string p_2);
 
         /// <summary>
         /// Adds Dialog
@@ -90,7 +90,7 @@ namespace TaxElements
         /// <summary>
         ///  Import Page.
         /// </summary>
-        TaxPage ImportPage(string pagefile, string setName, string subsetName, string formName);
+        FlexTaxPage ImportPage(string pagefile, string setName, string subsetName, string formName);
 
         /// <summary>
         /// Returns the index of the selected tab in the "Steps" TabControl.

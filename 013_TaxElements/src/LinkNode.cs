@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using TaxElementsXml;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Collections;
 using ScriptInterface;
 
 namespace TaxElements
@@ -12,13 +11,13 @@ namespace TaxElements
   /// This is the class. It defines an element node and contains an instance of the element node information.  
   /// </summary>
 
-  public class LinkNode : NodeInfo
+  public class FlexLinkNode : NodeInfo
   {
     /// <summary>
     /// Used for the root node, which has no parent; it sets no tool properties, name or tree image
     /// here.
     /// </summary>
-    public LinkNode(GlobalValues gv)
+    public FlexLinkNode(GlobalValues gv)
       : base(gv)
     {
 
@@ -28,7 +27,7 @@ namespace TaxElements
     /// </summary>
     /// <param name="ni"> instance of an element node </param>
     /// 
-    public LinkNode(NodeInfo ni, GlobalValues gv) : base(ni, gv)
+    public FlexLinkNode(NodeInfo ni, GlobalValues gv) : base(ni, gv)
     {
       // Only these property names are exposed through the tool properties wrapper; other stored
       // properties stay hidden from it.
@@ -42,7 +41,7 @@ namespace TaxElements
 
     }
 
-    public LinkNode(NodeInfo ni, bool isLeaf, GlobalValues gv) : this(ni, gv)
+    public FlexLinkNode(NodeInfo ni, bool isLeaf, GlobalValues gv) : this(ni, gv)
     {
       IsLeafNode = isLeaf;
       // Runs again because the leaf flag changes the image and the help text.
@@ -238,17 +237,17 @@ namespace TaxElements
       public override void Load(ITaxXmlItem ti)
       {
         string type = ti.Type;
-          LinkNode newNode;
+          FlexLinkNode newNode;
           switch (type)
           {
             case "Element":
               // An "Element" item becomes a leaf; every other type is built as a group node under
               // this one.
-              newNode = new LinkNode(this, true, constants);
+              newNode = new FlexLinkNode(this, true, constants);
               break;
             default:
 
-              newNode = new LinkNode(this, constants);
+              newNode = new FlexLinkNode(this, constants);
              
               break;
           }

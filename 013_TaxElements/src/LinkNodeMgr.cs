@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using TaxElementsXml;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Collections;
 using ScriptInterface;
 
 namespace TaxElements
@@ -43,12 +42,12 @@ namespace TaxElements
     {
       // The constructor adds the node under CurrentNode, so callers keep only the returned
       // reference.
-      return new LinkNode(CurrentNode, constants); // default constructor will set isLeafNode to false;
+      return new FlexLinkNode(CurrentNode, constants); // default constructor will set isLeafNode to false;
     }
 
     public override NodeInfo GetLeafNode()
     {
-      LinkNode newNode = new LinkNode(CurrentNode, constants);
+      FlexLinkNode newNode = new FlexLinkNode(CurrentNode, constants);
       newNode.IsLeafNode = true;
       return newNode;
     }

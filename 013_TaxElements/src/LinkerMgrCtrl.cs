@@ -40,7 +40,7 @@ namespace TaxElements
                 NodeMgr.CurrentNode.PreScript = updateScript(NodeMgr.CurrentNode.PreScript, SWProcessPro.Script);
             else
             {
-                LinkNode ln = NodeMgr.CurrentNode as LinkNode;
+                FlexLinkNode ln = NodeMgr.CurrentNode as FlexLinkNode;
                 if (ln != null)
                 {
                     ln.Script = "";
@@ -77,7 +77,7 @@ namespace TaxElements
             if(NodeMgr.CurrentNode.Type.CompareTo("Element") == 0)
             {
                 SWProcessPro.SetupWrapper(NodeMgr.rootNode.Text, NodeMgr.CurrentNode.Name, String.Format("Element.LinkMapper.{0}",NodeMgr.CurrentNode.Name));
-                LinkNode ln = NodeMgr.CurrentNode as LinkNode;
+                FlexLinkNode ln = NodeMgr.CurrentNode as FlexLinkNode;
                 if(ln != null)
                 {
                     if(!String.IsNullOrEmpty(ln.CircularScript))
@@ -151,7 +151,7 @@ namespace TaxElements
                 {
                     // Every page child is cast to LinkNode. A child of any other type throws
                     // InvalidCastException here.
-                    foreach (LinkNode e in p.ChildList)
+                    foreach (FlexLinkNode e in p.ChildList)
                     {
                         // && binds tighter than ||. An element counts when it has no SourcePage
                         // and sits on the page, or when its SourcePage names the page.
@@ -196,10 +196,10 @@ namespace TaxElements
             }
             return null;
         }
-        private LinkNode FormGroupNode(string srcpage)
+        private FlexLinkNode FormGroupNode(string srcpage)
         {
             NodeInfo ni = NodeMgr.rootNode.Tag as NodeInfo;
-            foreach (LinkNode frm in ni.ChildList)
+            foreach (FlexLinkNode frm in ni.ChildList)
             {
                 if (frm.Name.CompareTo(srcpage) == 0)
                     return frm;
@@ -256,7 +256,7 @@ namespace TaxElements
             // group, so no second page node is created.
             if (IsPageAdded(targetPage, formName))
             {
-                LinkNode frmNode = FormGroupNode(formName);
+                FlexLinkNode frmNode = FormGroupNode(formName);
                 NodeInfo pNode = PageGroupNode(frmNode, targetPage);
                 AddLinkNode(srcElement, targetElement, srcPage, targetPage, pNode);
             }
@@ -267,14 +267,14 @@ namespace TaxElements
         {
             NodeInfo ni = NodeMgr.rootNode.Tag as NodeInfo;
             // An existing form group is reused, so two pages of one form share a single Form node.
-            LinkNode frm = FormGroupNode(formName);
+            FlexLinkNode frm = FormGroupNode(formName);
             if (frm == null)
             {
-                frm = new LinkNode(ni, ni.constants);
+                frm = new FlexLinkNode(ni, ni.constants);
                 frm.Name = formName;
                 frm.Type = "Form";
             }
-            LinkNode pg = new LinkNode(frm, ni.constants);
+            FlexLinkNode pg = new FlexLinkNode(frm, ni.constants);
             pg.Name = targetPage;
             pg.Type = "Page";
             AddLinkNode(srcElement, targetElement, srcPage, targetPage, pg);
@@ -286,7 +286,7 @@ namespace TaxElements
         /// </summary>
         private void AddLinkNode(String srcElement, String targetElement, String srcPage, String targetPage, NodeInfo parent)
         {
-            LinkNode ln = new LinkNode(parent, true, parent.constants);
+            FlexLinkNode ln = new FlexLinkNode(parent, true, parent.constants);
             string toolTip = "";
             ln.Name = targetElement;
             ln.Type = "Element";

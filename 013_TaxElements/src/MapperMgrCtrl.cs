@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
-using Syncfusion.Collections;
 using Syncfusion.Drawing;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms;
-using Syncfusion.Windows.Forms.TreeNavigator;
 using TaxElementsXml;
 using System.Drawing;
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 
-using TaxTypes;
 using TaxElementsXml;
 using Syncfusion.Windows.Forms;
 

@@ -756,7 +756,7 @@ namespace TaxElements
             
             XmlDocument mlg = new XmlDocument();
             mlg.Load(mlgDiagnosticFile);
-            XmlElement mlgElement = mlg.DocumentElement;
+            System.Xml.XmlElement mlgElement = mlg.DocumentElement;
 
             ITaxXmlItem tiin = tdmin.RootTaxItem;
             // Only a root of type "Diagnostics" is imported. Otherwise nothing is stored, but

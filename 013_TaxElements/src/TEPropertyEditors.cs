@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms.Design.Behavior;
-using Syncfusion.Windows.Forms.Tools.Grid;
 using TaxElementsXml;
 
 

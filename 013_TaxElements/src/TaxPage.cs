@@ -14,7 +14,7 @@ using TallComponents.PDF.Rasterizer;
 
 namespace TaxElements
 {
-    public class TaxPage : UserControl, IFlexElement
+    public class FlexTaxPage : UserControl, IFlexElement
     {
         private ToolProperties _toolProperties = null;
         private bool bInitDone = false;
@@ -23,7 +23,7 @@ namespace TaxElements
         public string subset;
         private FlexText contextHelp;
 
-        public TaxPage()
+        public FlexTaxPage()
         {
             InitializeComponent();
             this.DoubleBuffered = true;
@@ -761,7 +761,7 @@ namespace TaxElements
             fe.Set = set;
             fe.SubSet = subset;
             base.OnControlAdded(e);
-            fe.UpdateProperties(typeof(TaxPage), eContext.InNormalContext);
+            fe.UpdateProperties(typeof(FlexTaxPage), eContext.InNormalContext);
         }
 
         protected override void OnControlRemoved(ControlEventArgs e)

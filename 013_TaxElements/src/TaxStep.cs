@@ -30,7 +30,7 @@ namespace TaxElements
 
 		#endregion
 	}
-	public class TaxStep : UserControl, IFlexElement, IScriptable
+	public class FlexTaxStep : UserControl, IFlexElement, IScriptable
 	{
 		#region Members
 		private ToolProperties _toolProperties;
@@ -46,7 +46,7 @@ namespace TaxElements
 		#endregion //Members		
 
 		#region Constructor
-		public TaxStep()
+		public FlexTaxStep()
 		{
 			_strScript = "";
 			InitializeComponent();
@@ -248,7 +248,7 @@ namespace TaxElements
 				{
 					if (c is IFlexElement)
 					{
-						(c as IFlexElement).UpdateProperties(typeof(TaxStep), eContext.eRuntime);
+						(c as IFlexElement).UpdateProperties(typeof(FlexTaxStep), eContext.eRuntime);
 					}
 				}
 			}
@@ -332,7 +332,7 @@ namespace TaxElements
 			// in design context.
 			fe.Set = @set;
 			fe.SubSet = subset;
-			fe.UpdateProperties(typeof(TaxStep), eContext.eDesign);
+			fe.UpdateProperties(typeof(FlexTaxStep), eContext.eDesign);
 			base.OnControlAdded(e);
 		}
 
@@ -409,7 +409,7 @@ namespace TaxElements
 				{
 					// A selected step is skipped, so the result falls through to the step's
 					// contextHelp.
-					if (c is TaxStep)
+					if (c is FlexTaxStep)
 						continue;
 					Attribute[] attrs = new Attribute[] { FlexTextAttribute.Attr };
 					PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(c, attrs);

@@ -134,7 +134,7 @@ namespace TaxElements
         /// <summary>
         /// Appends only names not yet listed, so repeated calls add no duplicates.
         /// </summary>
-        internal void AddProperties(string[] p)
+        internal void AddProperties(params string[] p)
         {
             foreach (string s in p)
             {

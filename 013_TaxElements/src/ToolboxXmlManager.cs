@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using System.Drawing.Design;
+using FlexEdit;
 
 namespace TaxElements
 {

@@ -20,7 +20,7 @@ namespace TaxElements
                return null;
            }
 
-           if (ctrl.Parent is TaxPage || ctrl.Parent is TaxStep)
+           if (ctrl.Parent is FlexTaxPage || ctrl.Parent is FlexTaxStep)
                return ctrl.Parent.Site.Name;
            else
                return GetPageName(ctrl.Parent);
@@ -42,7 +42,7 @@ namespace TaxElements
                return false;
            }
 
-           if (ctrl.Parent is TaxPage)
+           if (ctrl.Parent is FlexTaxPage)
                return true;
            else
                return IsParentTaxPage(ctrl.Parent);

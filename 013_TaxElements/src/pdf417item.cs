@@ -101,7 +101,7 @@ namespace TaxElements
         {
             get
             {
-                if (Parent is TaxPage)
+                if (Parent is FlexTaxPage)
                 {
                     // On a TaxPage the cached field is resynced from the designer site on every
                     // read, so a page element always reports its site name.
@@ -110,7 +110,7 @@ namespace TaxElements
 
                 // Inside a TaxStep a stored name wins over the site name; if none was stored, the
                 // site name is used.
-                if ((Parent is TaxStep) && (elementName != null))
+                if ((Parent is FlexTaxStep) && (elementName != null))
                 {
                     return elementName;
                 }
@@ -215,7 +215,7 @@ namespace TaxElements
             get
             {
                 // If the element is in a Step, use the field.
-                if ((Parent is TaxStep) && (elementName != null))
+                if ((Parent is FlexTaxStep) && (elementName != null))
                 {
                     return elementName;
                 }
@@ -270,7 +270,7 @@ namespace TaxElements
         {
             if (context == eContext.FormDesigner)
             {
-                if (parent == typeof(TaxPage))
+                if (parent == typeof(FlexTaxPage))
                 {
                     // These strings must match the public property names exactly; renaming a
                     // property without updating them hides it from the designer grid. Contexts

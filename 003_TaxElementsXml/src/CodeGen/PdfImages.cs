@@ -1,5 +1,7 @@
 namespace TaxElementsXml.CodeGen
 {
+    using TaxElements;
+
     public static class PdfImages
     {
         /// <summary>

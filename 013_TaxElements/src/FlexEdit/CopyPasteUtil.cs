@@ -21,7 +21,7 @@ namespace FlexEdit
             List<Component> validatedComponents = new List<Component>();
             foreach (Component component in SelectionService.GetSelectedComponents())
             {
-                if ((component is TaxElements.TaxPage) || (component is TaxElements.TaxStep))
+                if ((component is TaxElements.FlexTaxPage) || (component is TaxElements.FlexTaxStep))
                 {
                     validatedComponents.Add(component);
                 }
@@ -37,7 +37,7 @@ namespace FlexEdit
         {
             foreach (Component component in SelectionService.GetSelectedComponents())
             {
-                if (!(component is TaxElements.TaxPage) && !(component is TaxElements.TaxStep) && component is Control)
+                if (!(component is TaxElements.FlexTaxPage) && !(component is TaxElements.FlexTaxStep) && component is Control)
                 {
                     Control Ctrl = component as Control;
                     PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(Ctrl);
@@ -74,7 +74,7 @@ namespace FlexEdit
             previousLocations = new Dictionary<string, Point>();
             foreach (Component component in SelectionService.GetSelectedComponents())
             {
-                if (!(component is TaxElements.TaxPage) && !(component is TaxElements.TaxStep) && component is Control)
+                if (!(component is TaxElements.FlexTaxPage) && !(component is TaxElements.FlexTaxStep) && component is Control)
                 {
                     Control Ctrl = component as Control;
                     if (minX == -10000)

@@ -7,7 +7,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TaxElements.Controls;
-using Utilities;
 using TaxElementsXml;
 
 namespace FlexEdit

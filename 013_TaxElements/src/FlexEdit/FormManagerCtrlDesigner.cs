@@ -690,7 +690,7 @@ namespace FlexEdit
                     // still import.
                     try
                     {
-                        TaxPage taxPg = this.menuInterface.ImportPage(sFileName, formInfo.SubSet.Set.Name,
+                        FlexTaxPage taxPg = this.menuInterface.ImportPage(sFileName, formInfo.SubSet.Set.Name,
                             formInfo.SubSet.Name, formInfo.Name);
                         if (taxPg != null)
                         {
@@ -2606,7 +2606,7 @@ namespace FlexEdit
             Cursor currCursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
 
-            SubSetInfo subSet = this.treeViewAdv1.SelectedNode.Tag as SubSetInfo;
+            TaxSubSet subSet = this.treeViewAdv1.SelectedNode.Tag as TaxSubSet;
             Cursor.Current = currCursor;
             this.ValidateAndSave(false);
         }
@@ -2623,7 +2623,7 @@ namespace FlexEdit
 
                        
             FormInfo selectedForm =  this.GetCurrentFormInfo();
-            TaxPage taxPg = this.MenuService.AddNewPage(selectedForm.SubSet.Set.Name,
+            FlexTaxPage taxPg = this.MenuService.AddNewPage(selectedForm.SubSet.Set.Name,
                 selectedForm.SubSet.Name, selectedForm.Name);          
                 
             selectedForm.AddPage(taxPg,this.MenuService.GetSelectedTabIndexPage(),this.MenuService);
@@ -3321,7 +3321,7 @@ namespace FlexEdit
 
 
             TaxSubStepInfo subStepInfo = this.GetCurrentSubStepInfo();
-            TaxStep step = this.MenuService.AddNewStep(subStepInfo.Step.Name, subStepInfo.Name);
+            FlexTaxStep step = this.MenuService.AddNewStep(subStepInfo.Step.Name, subStepInfo.Name);
 
             subStepInfo.AddStep(step, this.MenuService.GetSelectedStepTabIndex(), this.MenuService);
 

@@ -10,7 +10,6 @@ using TaxElements.Controls;
 using System.Collections;
 using System.Drawing;
 using TaxElementsXml;
-using Utilities;
 
 namespace FlexEdit
 {
@@ -81,7 +80,7 @@ namespace FlexEdit
 
             foreach (IComponent component in SelectionService.GetSelectedComponents())
             {
-                if (component is TaxPage || component is TaxStep)
+                if (component is FlexTaxPage || component is FlexTaxStep)
                 return;
             }
             
@@ -99,7 +98,7 @@ namespace FlexEdit
                 return;
             foreach (IComponent component in SelectionService.GetSelectedComponents())
             {
-                if (component is TaxPage || component is TaxStep)
+                if (component is FlexTaxPage || component is FlexTaxStep)
                     return;
             }
 

@@ -128,12 +128,12 @@ namespace FlexEdit
             }
 
             public UndoEngineImpl UndoEngineImpl { get { return engine; } }
-            private TaxPage CurrentPage
+            private FlexTaxPage CurrentPage
             {
                 get
                 {
                     IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
-                    TaxPage page = host.RootComponent as TaxPage;
+                    FlexTaxPage page = host.RootComponent as FlexTaxPage;
                     return page;
                 }
             }
@@ -147,13 +147,13 @@ namespace FlexEdit
                     return page;
                 }
             }
-            private TaxStep CurrentStep
+            private FlexTaxStep CurrentStep
             {
                 get
                 {
                     IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
 
-                    TaxStep page = host.RootComponent as TaxStep;
+                    FlexTaxStep page = host.RootComponent as FlexTaxStep;
                     return page;
                 }
             }
@@ -256,16 +256,16 @@ namespace FlexEdit
                 base.ComponentRename(e);
                 // Pages, steps and dialogs all record RenamePage. Only plain elements update
                 // references at this point, while root renames update their tree node information.
-                if (e.Component is TaxPage)
+                if (e.Component is FlexTaxPage)
                 {
-                    TaxPage page = e.Component as TaxPage;
+                    FlexTaxPage page = e.Component as FlexTaxPage;
                     PageInfo info = page.GetTreeNode().Tag as PageInfo;
                     info.SetPageName(e.NewName);
                     Action = UnitUndoAction.RenamePage;
                 }
-                else if (e.Component is TaxStep)
+                else if (e.Component is FlexTaxStep)
                 {
-                    TaxStep step = (TaxStep)e.Component;
+                    FlexTaxStep step = (FlexTaxStep)e.Component;
                     TaxStepInfo info = step.GetTreeNode().Tag as TaxStepInfo;
                     info.SetStepName(e.NewName);
                     Action = UnitUndoAction.RenamePage;
@@ -453,19 +453,19 @@ namespace FlexEdit
                 return HostSurface.GetService(typeof(IDesignerHost)) as IDesignerHost;
             }
         }
-        private TaxPage CurrentPage
+        private FlexTaxPage CurrentPage
         {
             get
             {
-                TaxPage page = DesignerHost.RootComponent as TaxPage;
+                FlexTaxPage page = DesignerHost.RootComponent as FlexTaxPage;
                 return page;
             }
         }
-        private TaxStep CurrentStep
+        private FlexTaxStep CurrentStep
         {
             get
             {
-                TaxStep page = DesignerHost.RootComponent as TaxStep;
+                FlexTaxStep page = DesignerHost.RootComponent as FlexTaxStep;
                 return page;
             }
         }
@@ -595,7 +595,7 @@ namespace FlexEdit
                 //update tag in tree node
                 if (CurrentPage != null)
                 {
-                    TaxPage page = CurrentPage;
+                    FlexTaxPage page = CurrentPage;
                     PageInfo info = page.GetTreeNode().Tag as PageInfo;
                     info.Name = impl.Elements[0];
                 }
