@@ -94,7 +94,7 @@ namespace CodeGenObectiveC
             writer.WriteLine();
         }
         
-        internal static List<CodeSnippetStatement> Format(string code, string tabs)
+        internal static List<CodeSnippetStatement> Format(string code, string tabs = "")
         {
             // Blank lines are dropped, so "a\r\n\r\nb" on Windows gives two statements.
             string[] lines = code.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);

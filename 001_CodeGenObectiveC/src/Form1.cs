@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using TallComponents.PDF.Rasterizer;
-using TallComponents.PDF.Rasterizer.Units;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO;

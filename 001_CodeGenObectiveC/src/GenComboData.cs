@@ -30,9 +30,8 @@ namespace CodeGenObectiveC
             ErrorLog errorLog = new ErrorLog(false);
 
 
-            // Path.Combine does not collapse "..", so the first ".." steps off the executable's
-            // file name and the next two climb out of its folder before entering BuildShelf\Forms.
-            String CombosAllDir = Path.Combine(Application.ExecutablePath, @"..\..\..\BuildShelf\Forms");
+            // The suites stand under the form files path (BuildShelf\Forms beside the program).
+            String CombosAllDir = OptionsMgr.FormFilesPath;
             string CombosAllClientDir = Path.Combine(CombosAllDir, OptionsMgr.SuiteName);
 
             // The format string has no placeholder, so the file name is always CombosAll.xml

@@ -14,8 +14,6 @@ using TaxElements;
 
 using TallComponents.PDF.Rasterizer;
 
-using Tax.Utilities;
-using TaxExplorer;
 using LanbeNorSettings;
 
 namespace CodeGenObectiveC

@@ -349,7 +349,7 @@ namespace CodeGenObectiveC
             // its style.
             switch (lt)
             {
-                case LineType.HORIZONTAL:
+                case LineType.Horizontal:
                     // A horizontal line runs through the vertical middle of its box. With Y = 50
                     // and a height of 10, it is drawn at Y = 55 from Left to Left + Width.
                     engBottomY = engTopY = engTopY + size.Height / 2;
@@ -357,7 +357,7 @@ namespace CodeGenObectiveC
                     engRightX = engLeftX + size.Width ;
                     frRightX = frLeftX + size.Width ;
                     break;
-                case LineType.VERTICAL:
+                case LineType.Vertical:
                     // A vertical line runs through the horizontal middle of its box and spans the
                     // full height.
                     engRightX = engLeftX = engLeftX + size.Width / 2;
@@ -366,13 +366,13 @@ namespace CodeGenObectiveC
                     frBottomY = frTopY + size.Height;
                     break;
                 // Goes from the top-left corner of the box to the bottom-right.
-                case LineType.DIAGONALDOWN:
+                case LineType.DiagonalDown:
                     engRightX = engLeftX + size.Width;
                     frRightX = frLeftX + size.Width;
                     engBottomY = engTopY + size.Height;
                     frBottomY = frTopY + size.Height;
                     break;
-                case LineType.DIAGONALUP:
+                case LineType.DiagonalUp:
                     // The start and end Y values are swapped so that the line goes from the
                     // bottom-left corner to the top-right. The bottom value takes the original top
                     // before the top is moved down; reversing these two steps would put both ends
@@ -401,7 +401,7 @@ namespace CodeGenObectiveC
         }
         /// <summary>
         /// Maps the LineStyle text to a LineType. The match is exact and case-sensitive. A missing
-        /// key or unrecognized text gives HORIZONTAL.
+        /// key or unrecognized text gives Horizontal.
         /// </summary>
         static LineType GetLineType(Dictionary<string, string> props)
         {
@@ -411,18 +411,18 @@ namespace CodeGenObectiveC
                 switch (strVal)
                 {
                     case "Horizontal":
-                        return LineType.HORIZONTAL;
+                        return LineType.Horizontal;
                     case "Vertical":
-                        return LineType.VERTICAL;
+                        return LineType.Vertical;
                     case "DiagonalDown":
-                        return LineType.DIAGONALDOWN;
+                        return LineType.DiagonalDown;
                     case "DiagonalUp":
-                        return LineType.DIAGONALUP;
+                        return LineType.DiagonalUp;
                     default:
                         break;
                 }
             }
-            return LineType.HORIZONTAL;
+            return LineType.Horizontal;
         }
         /// <summary>
         /// Emits an initRadioButton statement and, when the item has a script that translates, a

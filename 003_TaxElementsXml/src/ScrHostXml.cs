@@ -13,7 +13,7 @@ namespace TaxElementsXml
     /// script the first time it asks for it; a field's script is repeated while it reports a cycle
     /// and its value keeps changing, as ScrHostCS does.
     /// </summary>
-    internal class ScrHostXml : IScrHost, IDisposable
+    public class ScrHostXml : IScrHost, IDisposable
     {
         CurrentContextXml currentContext;
         ExecutionCycleID ecid = new ExecutionCycleID();

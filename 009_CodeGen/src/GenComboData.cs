@@ -23,9 +23,8 @@ namespace CodeGen
 
             tdm = new TaxXmlDocumentManager(true);
             ErrorLog log = new ErrorLog(false);
-            // Application.ExecutablePath ends in the exe file name, so the first ".." only cancels
-            // that name. The path is left unnormalized and is resolved when the file is opened.
-            string forms = Path.Combine(Application.ExecutablePath, @"..\..\..\BuildShelf\Forms");
+            // The combos are read from the same suite as Package.xml and the pages.
+            string forms = OptionsMgr.FormFilesPath;
             string target = Path.Combine(forms, OptionsMgr.SuiteName);
             string pkg = String.Format("CombosAll.xml");
             string file = Path.Combine(target, pkg);

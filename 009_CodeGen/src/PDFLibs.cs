@@ -6,6 +6,7 @@ using System.Threading;
 
 using TallComponents.PDF.Rasterizer;
 using TaxElements;
+using Document = TallComponents.PDF.Rasterizer.Document;
 
 namespace CodeGen
 {

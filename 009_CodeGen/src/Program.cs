@@ -7,6 +7,7 @@ using System.IO;
 using System.Windows.Forms;
 using TaxElements;
 using TaxElementsXml;
+using TaxElementsXml.CodeGen;
 using LanbeNorSettings;
 
 namespace CodeGen

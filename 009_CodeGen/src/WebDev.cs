@@ -728,10 +728,10 @@ namespace CodeGen
                 case LineType.Vertical:
                     prnt.DrawLine(Pens.Black, x + size.Width / 2, y, x + size.Width / 2, y + size.Height);
                     break;
-                case LineType.BackSlash:
+                case LineType.DiagonalDown:
                     prnt.DrawLine(Pens.Black, x, y, x + size.Width, y + size.Height);
                     break;
-                case LineType.ForwardSlash:
+                case LineType.DiagonalUp:
                     // A forward slash runs from the bottom-left to the top-right corner, and a
                     // back slash from the top-left to the bottom-right.
                     prnt.DrawLine(Pens.Black, x, size.Height + y, x + size.Width, y);

@@ -277,6 +277,14 @@ namespace TaxElements
 		}
 
 		/// <summary>
+		/// With the instance held as a number, as the scripts that count their multiples keep it.
+		/// </summary>
+		public void Assign(string page, string ele, decimal instID, object val)
+		{
+			Assign(page, ele, (int)instID, val);
+		}
+
+		/// <summary>
 		/// Function used to fetch system assigned text for unique config variables
 		/// it takes element id and bring a configuration assigned to
 		/// </summary>
@@ -542,6 +550,11 @@ namespace TaxElements
 						return false;
                     return Hasher.FedBusinessNumberValidation.ValidateBusinessNumber(strSIN);
 			}
+		}
+
+		public bool ValidateSIN(string strSIN, decimal option)
+		{
+			return ValidateSIN(strSIN, (int)option);
 		}
 
         /// <summary>
@@ -1617,6 +1630,11 @@ namespace TaxElements
 		public decimal Round(decimal val)
 		{
 			return Round(val, 0);
+		}
+
+		public decimal Round(decimal val, decimal decimalPlaces)
+		{
+			return Round(val, (int)decimalPlaces);
 		}
 
 		/// <summary>

@@ -56,6 +56,14 @@ namespace TaxElements
         #endregion
 
         #region Constructors
+        /// <summary>
+        /// A return with no main window (the code generators' documents).
+        /// </summary>
+        public Document()
+            : this((IMainUI)null)
+        {
+        }
+
         public Document(IMainUI mainui)
         {
             this.mainUI = mainui;
@@ -1027,7 +1035,7 @@ namespace TaxElements
             scriptHost.SetInstances(instances);
         }
 
-        public void SetReferencesDirty(string pageName, string element, List<string> dirtyPages)
+        public virtual void SetReferencesDirty(string pageName, string element, List<string> dirtyPages)
         {
             ForceExecution();
             if (dirtyPages != null && pageName != null && !dirtyPages.Contains(pageName))

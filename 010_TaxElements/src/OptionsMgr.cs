@@ -914,7 +914,7 @@ namespace TaxElements
 
         /// <summary>
         /// The suites of forms: FormFilesPath\SuiteName holds Package.xml, FormGroups.xml, the
-        /// pages, MapInfo, References and Mlg.
+        /// pages, References and Mlg; the maps are in MapFilesPath.
         /// </summary>
         public static string FormFilesPath
         {
@@ -933,13 +933,16 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// Ends with a separator: some callers append the file name without Path.Combine.
+        /// The suite's maps, BuildShelf\MapInfo\SuiteName beside BuildShelf\Forms (where the
+        /// reference update reads them too). Ends with a separator: some callers append the file
+        /// name without Path.Combine.
         /// </summary>
         public static string MapFilesPath
         {
             get
             {
-                string path = GetString(OptionStrings.MapFilesPath, Path.Combine(SuiteFolder, "MapInfo"));
+                string buildShelf = Path.GetDirectoryName(FormFilesPath.TrimEnd(Path.DirectorySeparatorChar, '\\'));
+                string path = GetString(OptionStrings.MapFilesPath, Path.Combine(Path.Combine(buildShelf, "MapInfo"), SuiteName));
                 if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()) && !path.EndsWith("\\"))
                 {
                     path += Path.DirectorySeparatorChar;

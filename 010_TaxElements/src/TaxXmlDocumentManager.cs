@@ -30,6 +30,16 @@ namespace TaxElements
             this.bHandleRepeatedProps = bHandleRepeatedProps;
         }
 
+        /// <summary>
+        /// A tree rooted at an item of another tree (the generators write one combo of CombosAll.xml
+        /// as XML this way).
+        /// </summary>
+        public TaxXmlDocumentManager(ITaxXmlItem rootItem)
+            : this(false)
+        {
+            rootTaxItem = (TaxXmlDocument)rootItem;
+        }
+
         public ITaxXmlItem RootTaxItem
         {
             get { return rootTaxItem; }

@@ -624,8 +624,9 @@ namespace TaxElementsXml
         }
 
         /// <summary>
-        /// The program's file for a page: an item per element of the page that scripts use, its
-        /// "References" the comma separated reference strings of those scripts.
+        /// The program's file for a page (a Page item, the type the generators read): an item per
+        /// element of the page that scripts use, its "References" the comma separated reference
+        /// strings of those scripts.
         /// </summary>
         private static void SaveTaxPilotPage(string taxPilotReferencesPath, string page)
         {
@@ -634,7 +635,7 @@ namespace TaxElementsXml
                 return;
             }
             TaxXmlDocumentManager doc = new TaxXmlDocumentManager();
-            ITaxXmlItem root = doc.GetNewRootTaxItem("References", page);
+            ITaxXmlItem root = doc.GetNewRootTaxItem("Page", page);
             foreach (string el in GetPageElements(page))
             {
                 List<string> refs = GetAllElementReference(el);

@@ -104,6 +104,102 @@ namespace TaxElementsXml.CodeGen
         }
 
         /// <summary>
+        /// A public, final property with the given name and type object; the caller adds the get
+        /// and set statements (and makes it an override where a base class has it).
+        /// </summary>
+        public static CodeMemberProperty GetCodeMemberPropertyStatic(string name)
+        {
+            CodeMemberProperty property = new CodeMemberProperty();
+            property.Name = name;
+            property.Type = new CodeTypeReference(typeof(object));
+            property.Attributes = MemberAttributes.Final | MemberAttributes.Public;
+            return property;
+        }
+
+        /// <summary>
+        /// A public, final method, as GetCodeMemberMethod.
+        /// </summary>
+        public static CodeMemberMethod GetCodeMemberMethodStatic(string name)
+        {
+            return GetCodeMemberMethod(name);
+        }
+
+        /// <summary>
+        /// A method with the access and static flags of the reflection attributes (Private,
+        /// Family, Assembly or Public; Static) and the given return type.
+        /// </summary>
+        public static CodeMemberMethod GetCodeMemberMethodStatic(string name, System.Reflection.MethodAttributes attributes, Type returnType)
+        {
+            CodeMemberMethod method = new CodeMemberMethod();
+            method.Name = name;
+            MemberAttributes access;
+            switch (attributes & System.Reflection.MethodAttributes.MemberAccessMask)
+            {
+                case System.Reflection.MethodAttributes.Private:
+                    access = MemberAttributes.Private;
+                    break;
+                case System.Reflection.MethodAttributes.Family:
+                    access = MemberAttributes.Family;
+                    break;
+                case System.Reflection.MethodAttributes.Assembly:
+                    access = MemberAttributes.Assembly;
+                    break;
+                default:
+                    access = MemberAttributes.Public;
+                    break;
+            }
+            method.Attributes = access | MemberAttributes.Final;
+            if ((attributes & System.Reflection.MethodAttributes.Static) != 0)
+            {
+                method.Attributes |= MemberAttributes.Static;
+            }
+            method.ReturnType = new CodeTypeReference(returnType);
+            return method;
+        }
+
+        /// <summary>
+        /// A public class named className deriving from baseClassName (when given) and from
+        /// formType, the type every generated tax form class implements.
+        /// </summary>
+        public static CodeTypeDeclaration GetForTaxFormTypeDeclaration(string className, string formType, string baseClassName)
+        {
+            CodeTypeDeclaration type = new CodeTypeDeclaration(className);
+            type.IsClass = true;
+            type.TypeAttributes = System.Reflection.TypeAttributes.Public;
+            if (!string.IsNullOrEmpty(baseClassName))
+            {
+                type.BaseTypes.Add(new CodeTypeReference(baseClassName));
+            }
+            type.BaseTypes.Add(new CodeTypeReference(formType));
+            return type;
+        }
+
+        /// <summary>
+        /// A public override of a formula hook of the tax form classes: returns returnType (void
+        /// when null) and takes one parameter of each given type, named after the type with a
+        /// lower-case first letter (TaxData taxData); a repeated type gets a number after the name.
+        /// </summary>
+        public static CodeMemberMethod GetCodeMemberMethodForCoolFormula(string name, Type returnType, params string[] parameterTypes)
+        {
+            CodeMemberMethod method = new CodeMemberMethod();
+            method.Name = name;
+            method.Attributes = MemberAttributes.Override | MemberAttributes.Public;
+            method.ReturnType = new CodeTypeReference(returnType ?? typeof(void));
+            List<string> names = new List<string>();
+            foreach (string parameterType in parameterTypes)
+            {
+                string parameterName = char.ToLowerInvariant(parameterType[0]) + parameterType.Substring(1);
+                if (names.Contains(parameterName))
+                {
+                    parameterName += names.Count;
+                }
+                names.Add(parameterName);
+                method.Parameters.Add(new CodeParameterDeclarationExpression(parameterType, parameterName));
+            }
+            return method;
+        }
+
+        /// <summary>
         /// Each namespace string is emitted verbatim as a snippet compile unit, so callers pass
         /// complete using lines.
         /// </summary>

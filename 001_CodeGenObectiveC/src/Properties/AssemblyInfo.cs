@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The generators are internal classes; the tests call them directly.
+[assembly: InternalsVisibleTo("Tests")]
