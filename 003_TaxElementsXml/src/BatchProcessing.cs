@@ -70,6 +70,14 @@ namespace TaxElementsXml
         /// </summary>
         private static List<Document> OpenReturns(string fileName, bool rollForward)
         {
+            return OpenReturns(fileName, rollForward, false);
+        }
+
+        /// <summary>
+        /// As above; withViews gives the forms their views too, as printing needs.
+        /// </summary>
+        private static List<Document> OpenReturns(string fileName, bool rollForward, bool withViews)
+        {
             Initialize();
             ILoadable loadable = FileStructure.Open(fileName, !rollForward);
             if (loadable == null)
@@ -90,6 +98,8 @@ namespace TaxElementsXml
                 {
                     doc.SetAppSystemValue(key, envValues[key]);
                 }
+                // The province is the one saved with the return, as when the program opens a file.
+                doc.Province = envValues[ReturnElements.ProvinceText];
                 List<IFormCatalogue> forms = formManager.GetRequiredFormIDsForProvince(doc.Province, doc.NonResiProvince);
                 List<string> formNames = new List<string>();
                 foreach (IFormCatalogue form in forms)
@@ -104,7 +114,8 @@ namespace TaxElementsXml
                         forms.Add(form);
                     }
                 }
-                foreach (IDocElement form in doc.LoadElementsFromXmlNoView(forms, ServiceContainer.DocumentFactory))
+                List<IDocElement> loaded = withViews ? doc.LoadElementsFromXml(forms, ServiceContainer.DocumentFactory, ServiceContainer.ViewFactory) : doc.LoadElementsFromXmlNoView(forms, ServiceContainer.DocumentFactory);
+                foreach (IDocElement form in loaded)
                 {
                     // A form that fails to load is skipped, as when the program opens a return.
                     try
@@ -160,6 +171,79 @@ namespace TaxElementsXml
         }
 
         #endregion
+
+        #region Print
+
+        /// <summary>
+        /// Prints each return of each file with every format given, to the default printer or, for
+        /// the PDF formats, into outputDir as FILE.pdf (FILE_2.pdf for a second return in the
+        /// file), in English or French. False when a file could not be printed.
+        /// </summary>
+        public bool ProcessPrint(List<string> files, string outputDir, List<InfoRaletedWithPrintFormat> formats, bool english)
+        {
+            OptionsMgr.Language = english ? "English" : "French";
+            bool ok = true;
+            foreach (string file in files)
+            {
+                ok &= Print(file, outputDir, formats);
+            }
+            return ok;
+        }
+
+        /// <summary>
+        /// Prints the Quebec 999 test file as ProcessPrint does, with the 999 pages showing their
+        /// fields' test patterns.
+        /// </summary>
+        public bool ProcessPrint999(string file, string outputDir, List<InfoRaletedWithPrintFormat> formats)
+        {
+            ServiceContainer.AddService(typeof(IPrint999), new Print999Forms());
+            return Print(file, outputDir, formats);
+        }
+
+        private static bool Print(string file, string outputDir, List<InfoRaletedWithPrintFormat> formats)
+        {
+            try
+            {
+                List<Document> docs = OpenReturns(file, false, true);
+                if (docs == null)
+                {
+                    return false;
+                }
+                for (int i = 0; i < docs.Count; i++)
+                {
+                    Dictionary<string, PrinterHandler> handlers = new Dictionary<string, PrinterHandler>();
+                    int pageCount = 1;
+                    foreach (InfoRaletedWithPrintFormat format in formats)
+                    {
+                        pageCount = docs[i].InitPrint(handlers, format, true, pageCount);
+                    }
+                    foreach (PrinterHandler ph in handlers.Values)
+                    {
+                        ph.PDFFileName = Path.Combine(outputDir, Path.GetFileNameWithoutExtension(file) + (i == 0 ? "" : "_" + (i + 1)) + ".pdf");
+                        ph.Print(true);
+                    }
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Clearing the licence-usage marks of return files is not done: the licence check stays in
+        /// force. Each file is left as it is, with a line saying its licence usage was not reset.
+        /// </summary>
+        public void ResetLicenseUsed(List<string> files, ref StringBuilder sbResult)
+        {
+            foreach (string file in files)
+            {
+                sbResult.AppendLine(string.Format("ERROR: {0}: the licence usage was not reset", file));
+            }
+        }
 
         #region Roll forward
 

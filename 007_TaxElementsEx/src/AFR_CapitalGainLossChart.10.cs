@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class AFR_CapitalGainLossChart
+	internal sealed partial class AFR_CapitalGainLossChart
 	{
 		/// <summary>
 		/// Works out how much 2006 loss can still be applied to later years: the later-year applied

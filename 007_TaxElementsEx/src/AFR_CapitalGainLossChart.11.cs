@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// writes a single field for the current multiple. Values flow between scripts through those
     /// fields, so a script sees whatever its inputs held when it ran.
     /// </summary>
-    internal sealed class AFR_CapitalGainLossChart
+    internal sealed partial class AFR_CapitalGainLossChart
     {
         /// <summary>
         /// Computes the 2004 future applied loss. Start from the sum of AppliedNetLoss for 2004

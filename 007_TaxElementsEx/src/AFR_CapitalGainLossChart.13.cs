@@ -4,7 +4,7 @@ using TaxElements;
 using ScriptInterface;
 namespace TaxElementsEx
 {
-    internal sealed class AFR_CapitalGainLossChart
+    internal sealed partial class AFR_CapitalGainLossChart
     {
         /// <summary>
         /// Returns the loss amount available against gains from the earliest bucket onward. It adds

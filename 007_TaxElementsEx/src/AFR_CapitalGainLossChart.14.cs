@@ -5,7 +5,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Erstellung der zusätzlichen Calculation für Element AFR_CapitalGainLossChart
 	/// </summary>
-	internal sealed class AFR_CapitalGainLossChart
+	internal sealed partial class AFR_CapitalGainLossChart
 	{
 
 		#region Calculations

@@ -6,7 +6,7 @@ using TaxElementsEx;
 
 namespace TaxElementsEx
 {
-    internal sealed class AFR_CapitalGainLossChart
+    internal sealed partial class AFR_CapitalGainLossChart
     {
         /// <summary>
         /// Computes how much applied loss is still available from 1995 onward. It adds every

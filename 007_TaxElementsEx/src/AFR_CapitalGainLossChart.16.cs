@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// reads Prev3, Prev1 reads both, and Used sums all three. The later-year Prev3 and Prev2
     /// fields also read earlier years' Prev1 and Prev2, so those must be settled first.
     /// </summary>
-    internal sealed class AFR_CapitalGainLossChart
+    internal sealed partial class AFR_CapitalGainLossChart
     {
         /// <summary>
         /// AFR_CapitalGainLossChart.Prev3_92 Script.

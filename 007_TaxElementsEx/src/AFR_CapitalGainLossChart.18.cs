@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// Each script reads its inputs and writes one value through Context for the current multiple.
     /// Their order matters because later scripts read what earlier ones assign.
     /// </summary>
-    sealed class AFR_CapitalGainLossChart
+    sealed partial class AFR_CapitalGainLossChart
     {
         //PROCEDURE_ANCHOR
         public static void AFR_CapitalGainLossChart_Prev1_85_Script(TaxElements.CurrentContextCS Context)

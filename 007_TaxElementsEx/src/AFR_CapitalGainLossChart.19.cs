@@ -8,7 +8,7 @@ namespace TaxElementsEx
     //SCH / FORM = { AFR - Capital
     //gains and losses }
  
-    sealed class AFR_CapitalGainLossChart
+    sealed partial class AFR_CapitalGainLossChart
     {
         /// <summary>
         /// Paints the whole chart in one pass onto the given surface: title, column headings, year

@@ -3,7 +3,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Summary description for AFR_CapitalGainLossChart.
     /// </summary>
-    internal sealed class AFR_CapitalGainLossChart {
+    internal sealed partial class AFR_CapitalGainLossChart {
         /// <summary>
         /// Draws the static French page of the capital gains and losses chart: title, column
         /// headers, one row per tax year from 2025 down to "Avant 23/05/1985", then a Total label.

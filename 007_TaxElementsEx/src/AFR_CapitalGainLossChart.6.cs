@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class AFR_CapitalGainLossChart
+    internal sealed partial class AFR_CapitalGainLossChart
     {
         /// <summary>
         /// Fills the first-prior-year draw for 2014 with the leftover of that year's unapplied

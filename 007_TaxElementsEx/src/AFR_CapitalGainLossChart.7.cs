@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class AFR_CapitalGainLossChart
+    internal sealed partial class AFR_CapitalGainLossChart
     {
         /// <summary>
         /// This computes the part of the 2012 loss that later years can still absorb. It is the sum

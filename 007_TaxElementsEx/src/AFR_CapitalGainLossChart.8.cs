@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using TaxElements;
-using ScriptFunctions;
 using System.Security.AccessControl;
 
 namespace TaxElementsEx

@@ -5,7 +5,7 @@ namespace TaxElementsEx
    /// <summary>
    /// Holds no state and no members beyond an empty constructor.
    /// </summary>
-   sealed class AGRIAuto
+   sealed partial class AGRIAuto
   {
       #region "summary"
       public AGRIAuto()

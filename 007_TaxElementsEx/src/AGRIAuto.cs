@@ -2,7 +2,7 @@ using TaxElements;
 using System.Linq;
 namespace TaxElementsEx
 {
-    sealed internal class AGRIAuto
+    sealed internal partial class AGRIAuto
     {
         public static void AGRIAuto_CAISMVEPage_Script(CurrentContextCS Context)
         {

@@ -1,4 +1,3 @@
-using TaxDLL;
 
 namespace TaxElementsEx
 {

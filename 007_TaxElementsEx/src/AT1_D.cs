@@ -1,4 +1,4 @@
-using System; using System.IO; using Sgml; using System.Text; using System.Xml.Serialization; using System.Xml.Schema; using System.CodeDom.Compiler; using System.Drawing; using System.Collections; using System.Windows.Forms; using System.ComponentModel; using System.Xml; using System.Drawing.Printing; using TaxElements;
+using System; using System.IO; using System.Text; using System.Xml.Serialization; using System.Xml.Schema; using System.CodeDom.Compiler; using System.Drawing; using System.Collections; using System.Windows.Forms; using System.ComponentModel; using System.Xml; using System.Drawing.Printing; using TaxElements;
 using System.Data;
 namespace TaxElementsEx {	
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using TaxElements;
-using TBTVentities;
 using Microsoft.VisualBasic;
 namespace TaxElementsEx
 {

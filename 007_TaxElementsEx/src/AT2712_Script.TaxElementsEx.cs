@@ -8,7 +8,7 @@ using ScriptInterface;
 namespace TaxElementsEx
 {
 	#region Pages	
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{				
 		public static IDocElement AT271_2_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

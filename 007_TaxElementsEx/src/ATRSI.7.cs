@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using ElementSupport;
-using ScriptingSupport;
 using TaxElements;
 namespace TaxElementsEx
 {
@@ -13,7 +11,7 @@ namespace TaxElementsEx
 	/// field. Every script writes into the entry given by Context.CurrentMultiple(), so it only
 	/// ever touches the entry being processed.
 	/// </summary>
-	public sealed class ATRSI
+	public sealed partial class ATRSI
 	{
 		
 		public static void AT_ELDENIA_AT_S13_AT13_AT13_CCA_AT13_CCA1_AT13_26_ProcessScript(TaxElements.CurrentContextCS Context)

@@ -1,20 +1,5 @@
 using System.Windows.Forms;
 using TaxElements;
-using TaxElements.TaxElementExtensions.CaseStatement;
-using TaxElements.TaxElementExtensions.CreateVariable;
-using TaxElements.TaxElementExtensions.DoULoop;
-using TaxElements.TaxElementExtensions.DoWhileLoop;
-using TaxElements.TaxElementExtensions.Exit;
-using TaxElements.TaxElementExtensions.ForNextLoop;
-using TaxElements.TaxElementExtensions.FunctionCall;
-using TaxElements.TaxElementExtensions.IfThenElse;
-using TaxElements.TaxElementExtensions.InsertProperty;
-using TaxElements.TaxElementExtensions.RegularExpression;
-using TaxElements.TaxElementExtensions.Return;
-using TaxElements.TaxElementExtensions.SetProperty;
-using TaxElements.TaxElementExtensions.SetVariable;
-using TaxElements.TaxElementExtensions.Slab;
-using TaxElements.TaxElementExtensions.WhileLoop;
 
 namespace TaxElementsEx
 {

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TaxElements;
-using TaxLibraryFunctions;
-using TaxLibraryProcedures;
 
 namespace TaxElementsEx
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Collections.Generic;
 using TaxElements;
-using TaxColors = TaxElements.TaxColors;
-using TaxFonts = TaxElements.TaxFonts;
 
 
 namespace TaxElementsEx

@@ -2,12 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TaxElements;
-using TaxLibraryFunctions;
-using TaxLibraryProcedures;
-using TaxLibraryField;
-using TaxLibraryFieldFunctions;
-using TaxLibraryLabel;
-using TaxLibraryCheckOff;
 
 namespace TaxElementsEx
 {

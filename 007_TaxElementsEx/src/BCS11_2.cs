@@ -132,14 +132,14 @@ namespace TaxElementsEx
 
 		public static void BCS11_2_Paint(IPrint g, StringFormat sf)  
 		{
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 215, 752, 215);
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 235, 752, 235);
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 255, 752, 255);
-			g.DrawLine(TaxElements.TaxPens.Regular, 528, 319, 609, 319);
-			g.DrawLine(TaxElements.TaxPens.Regular, 528, 339, 609, 339);
-			g.DrawLine(TaxElements.TaxPens.Regular, 528, 375, 609, 375);
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 475, 752, 475);
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 439, 752, 439);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 215, 752, 215);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 235, 752, 235);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 255, 752, 255);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 528, 319, 609, 319);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 528, 339, 609, 339);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 528, 375, 609, 375);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 475, 752, 475);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 439, 752, 439);
 		}
 		/// <summary>
 		/// The French layout uses different coordinates from the English one, usually 20 units
@@ -147,14 +147,14 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void BCS11_2_PaintFr(IPrint g, StringFormat sf)  
 		{
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 235, 752, 235);
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 255, 752, 255);
-			g.DrawLine(TaxElements.TaxPens.Regular, 671, 275, 752, 275);
-			g.DrawLine(TaxElements.TaxPens.Regular, 528, 339, 609, 339);
-			g.DrawLine(TaxElements.TaxPens.Regular, 528, 359, 609, 359);
-			g.DrawLine(TaxElements.TaxPens.Regular, 528, 395, 609, 395);
-			g.DrawLine(TaxElements.TaxPens.Regular, 672, 511, 753, 511);
-			g.DrawLine(TaxElements.TaxPens.Regular, 672, 475, 753, 475);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 235, 752, 235);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 255, 752, 255);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 671, 275, 752, 275);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 528, 339, 609, 339);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 528, 359, 609, 359);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 528, 395, 609, 395);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 672, 511, 753, 511);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 672, 475, 753, 475);
 		}
 	}
 }

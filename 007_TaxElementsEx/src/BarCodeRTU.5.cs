@@ -15,7 +15,7 @@ namespace TaxElementsEx
     /// then assign by sheet and field name. The sheet and field names are plain strings, so a
     /// misspelled name is not caught at compile time.
     /// </summary>
-    public sealed class BarcodeRTU
+    public sealed partial class BarcodeRTU
     {
         /// <summary>
         /// This is a yes/no flag, so it is read with GetValueBool and passed to Assign as a bool

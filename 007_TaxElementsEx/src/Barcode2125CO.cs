@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using TaxElements;
-using TaxFonts = TaxElements.BaseFonts;
 
 namespace TaxElementsEx {
 	/// <summary>

@@ -11,7 +11,7 @@ namespace TaxElementsEx {
     /// to about y=791, is the invoice. The part from y=821 to y=2667 is the per-return charge
     /// sheet.
     /// </summary>
-    internal sealed class Bill {
+    internal sealed partial class Bill {
         /// <summary>
         /// Draws every label, entry field and rule in one pass; nothing is read from or written to
         /// the fields here. The caller's StringFormat is changed in place and is never restored. On

@@ -2,7 +2,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-    internal sealed class CDs
+    internal sealed partial class CDs
     {
         /// <summary>
         /// Draws the whole donations worksheet in fixed page units. Each section's y values are

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class CDs
+    internal sealed partial class CDs
     {
         /// <summary>
         /// Paints the French page as fixed coordinates. Rows sit on a 24-unit pitch, and each entry

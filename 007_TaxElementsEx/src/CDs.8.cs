@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Internal and sealed, so only code in this assembly can reference it.
     /// </summary>
-    internal sealed class CDs
+    internal sealed partial class CDs
     {
         // Methods
         public CDs()

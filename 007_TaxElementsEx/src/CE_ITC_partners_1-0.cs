@@ -1,4 +1,4 @@
-using System;using System.Collections;using System.Collections.Generic;using System.Drawing;using System.Globalization;using System.Text.RegularExpressions;using System.Linq;using TaxElements;using ScriptUtilities;
+using System;using System.Collections;using System.Collections.Generic;using System.Drawing;using System.Globalization;using System.Text.RegularExpressions;using System.Linq;using TaxElements;
 namespace TaxElementsEx{internal sealed class CE_ITC_partners_1{public static void CE_ITC_partners_1_seeScrLabel142_Script(CurrentContextCS Context){string company_name_text=Context.GetSystemText("CompanyName");Context.FormatLabel(company_name_text);}
 /// <summary>
 /// Decides which supporting schedules go with this form and records whether any did. Each amount

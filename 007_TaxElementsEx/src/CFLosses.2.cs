@@ -1,5 +1,4 @@
 using System.Linq;
-using Drake.Tax.Script;
 using TaxElements;
 using System.Windows.Forms;
 

@@ -1,11 +1,5 @@
 using System.Windows.Forms;
 
-using TaxCalculator;
-using TaxCalculator.PluginProject;
-using TaxCalculator.PluginInterfaces;
-using TaxCalculator.PluginInterfaces.WebPluginInterface;
-using TaxCalculator.PluginInterfaces.PluginSpecialText;
-using TaxCalculator.PluginInterfaces.PluginGlobals;
 
 namespace TaxElementsEx
 {

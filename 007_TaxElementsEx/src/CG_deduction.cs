@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TaxElements;
-using TaxCalc;
 
 namespace TaxElementsEx
 {

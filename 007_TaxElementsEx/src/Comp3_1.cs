@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// and stores whether the total is nonzero. Every method reads only from Comp3_1 and writes
 	/// only to Comp3_1.
 	/// </summary>
-	internal sealed class Comp3_1 {
+	internal sealed partial class Comp3_1 {
 		/// <summary>
 		/// The flag is true when the summed columns are nonzero and false when they total zero.
 		/// </summary>

@@ -1,7 +1,4 @@
 using System.Drawing;
-using TaxScript;
-using TaxCom;
-using TaxPubTrans;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using TaxElements;

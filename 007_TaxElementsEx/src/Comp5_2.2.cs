@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using TaxElements;
-using CSScriptLibrary;
 using ScriptInterface;
 
 namespace TaxElementsEx
@@ -10,7 +9,7 @@ namespace TaxElementsEx
     /// Each script copies or derives one Comp5_2 field for the current multiple copy, so every copy
     /// reads and writes its own instance.
     /// </summary>
-    internal sealed class Comp5_2 {
+    internal sealed partial class Comp5_2 {
 		public static void Comp5_2_T2_ABLine086_Script(CurrentContextCS Context) {
 			decimal num;
 			num = Context.GetValue("AT1_2","AT1_2_44");

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TaxElements;
-using ScriptInterface.Base;
 
 
 namespace TaxElementsEx {

@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// the current copy of the form. Text and value for one line are read in separate scripts, so
 	/// changing a schedule name or index in one of them means changing its partner too.
 	/// </summary>
-	internal sealed class CondensedPage2
+	internal sealed partial class CondensedPage2
 	{
 		/// <summary>
 		/// Shows the text of line 4 of G3139_CPLT. ashCalc259 reads the value of that same line.

@@ -10,7 +10,7 @@ namespace TaxElementsEx {
 	/// the result back through Context. No method here reads a field that another method here
 	/// writes, so the scripts do not depend on each other's run order.
 	/// </summary>
-	internal sealed class CondensedPage3
+	internal sealed partial class CondensedPage3
 	{
 		/// <summary>
 		/// Every amount script has the same shape. It fetches a decimal from a schedule group at a

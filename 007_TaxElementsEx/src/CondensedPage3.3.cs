@@ -5,7 +5,7 @@ namespace TaxElementsEx
     /// text into its label or copies that row's amount into a field on the page. Rows are
     /// zero-based and taken from named schedules.
     /// </summary>
-    internal sealed class CondensedPage3
+    internal sealed partial class CondensedPage3
     {
         #region schCalc394-MacroJava_0
         /// <summary>

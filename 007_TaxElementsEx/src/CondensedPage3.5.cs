@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// and the same row index, or the text and the amount on the page will describe different
     /// lines.
     /// </summary>
-    internal sealed class CondensedPage3
+    internal sealed partial class CondensedPage3
     {
         /// <summary>
         /// Row 0 of G9367_2_G3 is shown by ashScrLabel504, and its amount goes to ashCalc512. In

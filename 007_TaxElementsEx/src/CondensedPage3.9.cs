@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using TaxElements;
-using TaxElements.Components;
-using ScriptInterface.CSharp;
  namespace TaxElementsEx 
 {
  internal sealed partial class CondensedPage3 

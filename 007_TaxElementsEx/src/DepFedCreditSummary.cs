@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using ScriptPlanCS;
 using ScriptInterface;
 using Microsoft.Win32;
 using System.Resources;

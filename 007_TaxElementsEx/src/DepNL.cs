@@ -49,8 +49,8 @@ internal sealed class DepNL
 		// from elsewhere.
 		sf.Alignment = System.Drawing.StringAlignment.Near;
 		sf.LineAlignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Adoption expenses (Provincial claim)", TaxElements.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 77, 412, 20), sf, false);
-		g.DrawString("Your claim", TaxElements.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 158, 441, 20), sf, false);
+		g.DrawString("Adoption expenses (Provincial claim)", TaxElementsEx.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 77, 412, 20), sf, false);
+		g.DrawString("Your claim", TaxElementsEx.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 158, 441, 20), sf, false);
 		
 	}
 	
@@ -62,8 +62,8 @@ internal sealed class DepNL
 		
 		sf.Alignment = System.Drawing.StringAlignment.Near;
 		sf.LineAlignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Frais d'adoption (Réclamation provinciale)", TaxElements.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 77, 412, 20), sf, false);
-		g.DrawString("Votre réclamation", TaxElements.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 158, 441, 20), sf, false);
+		g.DrawString("Frais d'adoption (Réclamation provinciale)", TaxElementsEx.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 77, 412, 20), sf, false);
+		g.DrawString("Votre réclamation", TaxElementsEx.TaxFonts.Font42, Brushes.Black, new RectangleF(72, 158, 441, 20), sf, false);
 		
 	}
 }

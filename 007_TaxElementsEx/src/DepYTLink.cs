@@ -49,28 +49,28 @@ internal sealed class DepYTLink
 		
 		sf.Alignment = System.Drawing.StringAlignment.Near;
 		sf.LineAlignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Eligible adoption expenses paid", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 123, 435, 18), sf, false);
+		g.DrawString("Eligible adoption expenses paid", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 123, 435, 18), sf, false);
 		// Outlined gray boxes show amounts the user cannot type; only the field at y 333 is filled
 		// as an entry field.
 		g.DrawRectangle(Pens.Gray, 583, 123, 93, 16);
 		sf.Alignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Federal", TaxElements.TaxFonts.Font89, Brushes.Navy, new RectangleF(442, 160, 100, 18), sf, false);
-		g.DrawString("Provincial", TaxElements.TaxFonts.Font89, Brushes.Navy, new RectangleF(583, 160, 93, 18), sf, false);
+		g.DrawString("Federal", TaxElementsEx.TaxFonts.Font89, Brushes.Navy, new RectangleF(442, 160, 100, 18), sf, false);
+		g.DrawString("Provincial", TaxElementsEx.TaxFonts.Font89, Brushes.Navy, new RectangleF(583, 160, 93, 18), sf, false);
 		sf.Alignment = System.Drawing.StringAlignment.Near;
-		g.DrawString("Maximum claim", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 186, 375, 18), sf, false);
+		g.DrawString("Maximum claim", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 186, 375, 18), sf, false);
 		g.DrawRectangle(Pens.Gray, 442, 188, 89, 16);
 		g.DrawRectangle(Pens.Gray, 583, 188, 93, 16);
-		g.DrawString("If you want to claim only the provincial amount, enter the amount below:", TaxElements.TaxFonts.Font91, Brushes.Navy, new RectangleF(72, 237, 504, 18), sf, false);
-		g.DrawString("Eligible expenses paid", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 279, 435, 18), sf, false);
+		g.DrawString("If you want to claim only the provincial amount, enter the amount below:", TaxElementsEx.TaxFonts.Font91, Brushes.Navy, new RectangleF(72, 237, 504, 18), sf, false);
+		g.DrawString("Eligible expenses paid", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 279, 435, 18), sf, false);
 		
 		g.DrawRectangle(Pens.Gray, 513, 283, 93, 16);
-		g.DrawString("Maximum federal claim", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 305, 435, 18), sf, false);
+		g.DrawString("Maximum federal claim", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 305, 435, 18), sf, false);
 		g.DrawRectangle(Pens.Gray, 513, 307, 93, 16);
 		
 		// The only user entry on this page: the amount the user chooses to claim, between "Maximum
 		// federal claim" and "Your provincial claim".
 		g.FillUserEntryField(513, 333, 93, 16, true);
-		g.DrawString("Your provincial claim", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 357, 435, 18), sf, false);
+		g.DrawString("Your provincial claim", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(72, 357, 435, 18), sf, false);
 		
 		g.DrawRectangle(Pens.Gray, 513, 359, 93, 16);
 		
@@ -84,25 +84,25 @@ internal sealed class DepYTLink
 		
 		sf.Alignment = System.Drawing.StringAlignment.Near;
 		sf.LineAlignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Frais d'adoption admissibles payés", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 134, 435, 18), sf, false);
+		g.DrawString("Frais d'adoption admissibles payés", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 134, 435, 18), sf, false);
 		g.DrawRectangle(Pens.Gray, 583, 123, 93, 16);
 		sf.Alignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Fédéral", TaxElements.TaxFonts.Font89, Brushes.Navy, new RectangleF(440, 175, 100, 18), sf, false);
-		g.DrawString("Provincial", TaxElements.TaxFonts.Font89, Brushes.Navy, new RectangleF(574, 175, 93, 18), sf, false);
+		g.DrawString("Fédéral", TaxElementsEx.TaxFonts.Font89, Brushes.Navy, new RectangleF(440, 175, 100, 18), sf, false);
+		g.DrawString("Provincial", TaxElementsEx.TaxFonts.Font89, Brushes.Navy, new RectangleF(574, 175, 93, 18), sf, false);
 		sf.Alignment = System.Drawing.StringAlignment.Near;
-		g.DrawString("Réclamation maximale", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 201, 370, 18), sf, false);
+		g.DrawString("Réclamation maximale", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 201, 370, 18), sf, false);
 		g.DrawRectangle(Pens.Gray, 442, 188, 89, 16);
 		g.DrawRectangle(Pens.Gray, 583, 188, 93, 16);
-		g.DrawString("Si vous voulez réclamer uniquement le montant provincial, inscrivez le montant ci-dessous:", TaxElements.TaxFonts.Font91, Brushes.Navy, new RectangleF(71, 240, 537, 38), sf, false);
-		g.DrawString("Frais d'adoption admissibles payés", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 296, 435, 18), sf, false);
+		g.DrawString("Si vous voulez réclamer uniquement le montant provincial, inscrivez le montant ci-dessous:", TaxElementsEx.TaxFonts.Font91, Brushes.Navy, new RectangleF(71, 240, 537, 38), sf, false);
+		g.DrawString("Frais d'adoption admissibles payés", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 296, 435, 18), sf, false);
 		
 		g.DrawRectangle(Pens.Gray, 513, 283, 93, 16);
-		g.DrawString("Réclamation maximale", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 326, 435, 18), sf, false);
+		g.DrawString("Réclamation maximale", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 326, 435, 18), sf, false);
 		
 		g.DrawRectangle(Pens.Gray, 513, 307, 93, 16);
 		
 		g.FillUserEntryField(513, 333, 93, 16, true);
-		g.DrawString("Votre réclamation provinciale", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 386, 435, 18), sf, false);
+		g.DrawString("Votre réclamation provinciale", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(71, 386, 435, 18), sf, false);
 		
 		g.DrawRectangle(Pens.Gray, 513, 359, 93, 16);
 		

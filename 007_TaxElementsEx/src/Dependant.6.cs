@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// TaxElementsEx - Dependant Class
     /// PLEASE DO NOT MODIFY THIS FILE 
     /// </summary>
-    internal sealed class Dependant
+    internal sealed partial class Dependant
     {
         /// <summary>
         /// Dependant_Dependant_Nov_Script - Nov

@@ -11,7 +11,7 @@ namespace TaxElementsEx
 	// Dependant
 	//==========================================================================
 
-	internal sealed class Dependant
+	internal sealed partial class Dependant
 	{
 		/// <summary>
 		/// Dependant_DependantOver6_March_Script

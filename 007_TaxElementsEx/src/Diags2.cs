@@ -1,7 +1,6 @@
 using System.Drawing;
 
 using TaxElements;
-using field=TaxElements.CurrentContextCS.MultivalueField;
 
 namespace TaxElementsEx {
 internal sealed class Diags2 {

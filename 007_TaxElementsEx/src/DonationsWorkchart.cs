@@ -1,7 +1,6 @@
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ScriptInterface.ScriptForm.Objects;
 
 namespace TaxElementsEx
 {

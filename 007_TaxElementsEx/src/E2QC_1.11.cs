@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// and writing the result with Context.Assign. The *_PreCond methods set the flags that decide
     /// whether the S, T, U and V sections apply.
     /// </summary>
-    sealed class E2QC_1
+    sealed partial class E2QC_1
     {
         public static void E2QC_1_E2QC_RF45100_Script(CurrentContextCS Context)
         {

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Static holder for one painter. It has no state, so every call draws the same fixed page from
 	/// literal coordinates.
 	/// </summary>
-	sealed class E2QC_1
+	sealed partial class E2QC_1
 	{
 		/// <summary>
 		/// Paints the spouse's Quebec electronic filing field page onto g. Every position is an

@@ -5,7 +5,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Holds no members; the class is sealed and declares nothing to inherit or call.
 	/// </summary>
-	sealed class E2QC_1
+	sealed partial class E2QC_1
 	{
     }
 }

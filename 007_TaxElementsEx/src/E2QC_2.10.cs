@@ -5,7 +5,7 @@ namespace TaxElementsEx
 	/// from another form and writing it with Context.Assign. Methods are independent of one
 	/// another, so their order in this class carries no meaning.
 	/// </summary>
-	internal sealed class E2QC_2 {
+	internal sealed partial class E2QC_2 {
 
 		/// <summary>
 		/// Amounts copied from worksheets are rounded to two decimals before assignment, so

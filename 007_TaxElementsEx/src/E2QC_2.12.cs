@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// entry rather than once for the whole return. The methods read other schedules but never each
     /// other's results, so their run order does not change any value.
     /// </summary>
-    sealed class E2QC_2
+    sealed partial class E2QC_2
     {
 
         

@@ -4,7 +4,7 @@ using TaxElements;
 namespace TaxElementsEx
 {
     // V1.0.2025.9
-    internal sealed class E2QC_2
+    internal sealed partial class E2QC_2
     {
         /// <summary>
         /// Writes the flag that gates the TP78_4 mirror lines on this page. It is true only when

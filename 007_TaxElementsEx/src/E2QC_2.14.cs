@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// it to the current multiple of E2QC_2. Text fields are padded to at least two characters.
 	/// Names, relationships and amounts show only when the amount behind them is positive.
 	/// </summary>
-	internal sealed class E2QC_2
+	internal sealed partial class E2QC_2
 	{
 		//E2QC_2,TPS_AUT_4
 		public static void E2QC_2_TPS_AUT_4_Script(CurrentContextCS Context)

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
   /// the value into the copy of the page that is current when the script runs, which is what
   /// Context.CurrentMultiple() returns.
   /// </summary>
-  sealed class E2QC_2 {
+  sealed partial class E2QC_2 {
     public static void E2QC_2_E2QC_AE420_1_Script(CurrentContextCS Context)
     {
       // The name entry has two parts, read from the "a1" and "a2" fields of TP1029_AE_3 at index

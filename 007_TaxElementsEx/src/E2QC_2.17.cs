@@ -14,7 +14,7 @@ namespace TaxElementsEx
 	/// "a", 4 reads "d", 10 reads "j". The first digits of the target name match the source line
 	/// number, so E2QC_AE321_4 is fed from TP1029AE_32d1 and TP1029AE_32d2.
 	/// </summary>
-	internal sealed class E2QC_2
+	internal sealed partial class E2QC_2
 	{
 		/// <summary>
 		/// Reads instance 1 of the source page and writes to the instance currently being

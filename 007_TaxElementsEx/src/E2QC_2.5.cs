@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Amount fields are rounded to two decimals, and the PreCond scripts decide whether each
 	/// section applies.
 	/// </summary>
-	internal sealed class E2QC_2
+	internal sealed partial class E2QC_2
 	{
 		public static void E2QC_2_E2QC_HA1_Script(CurrentContextCS Context)
 		{

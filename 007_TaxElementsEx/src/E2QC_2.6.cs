@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// SchJ_Validity flag of schedule J themselves. The amount methods read no flag and always copy
     /// their source value.
     /// </summary>
-    sealed class E2QC_2
+    sealed partial class E2QC_2
     {
 
         // --- E2QC_MDR702 ---

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class E2QC_2
+	internal sealed partial class E2QC_2
 		{
 			/// <summary>
 			/// Copies the self medical transport amount from TP1029_61_MD_2 rounded to cents. All

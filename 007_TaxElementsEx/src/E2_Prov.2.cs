@@ -8,7 +8,7 @@ namespace TaxElementsEx
 /// "Province" system value to pick which worksheet field feeds it; a province code with no branch
 /// leaves the line at zero.
 /// </summary>
-internal sealed class E2_Prov
+internal sealed partial class E2_Prov
 {
     public static void E2_Prov_E2_Line58305_Script(TaxElements.CurrentContextCS Context)
     {

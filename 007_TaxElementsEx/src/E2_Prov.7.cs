@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Text;
 namespace TaxElementsEx
 {   
-	internal sealed class E2_Prov
+	internal sealed partial class E2_Prov
 	{
 		/// <summary>
 		/// Paints one fixed page of line-number labels, each with an underline and, for some, a

@@ -5,7 +5,7 @@ using TaxElements;
 using System.Windows.Forms;
 namespace TaxElementsEx
 {
-	sealed class E2_Prov
+	sealed partial class E2_Prov
 	{
 		/// <summary>
 ///          Variables () => 

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// This class only holds the paint routine for this page. It has no state of its own, so it can
 	/// be called again for every redraw or print pass.
 	/// </summary>
-	internal sealed class E2_T2125_1 
+	internal sealed partial class E2_T2125_1 
 	{
 		/// <summary>
 		/// Draws only the fixed parts of page 1: labels, black line-code boxes and field codes. No

@@ -1,9 +1,6 @@
-using TaxDataCS;
 using System.Drawing;
 using TaxElements;
 using System.Windows.Forms;
-using TaxDataCS.Interfaces;
-using TaxDataCS.Structures;
 
 namespace TaxElementsEx
 {

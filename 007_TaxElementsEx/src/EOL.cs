@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxBusinessServices;
 using TaxElements;
-using TaxCodeLib;
 
 namespace TaxElementsEx
 {

@@ -1,8 +1,5 @@
-using TaxDataCS;
 using System.Drawing;
 using TaxElements;
-using TaxDataCS.Interfaces;
-using TaxDataCS.Structures;
 
 namespace TaxElementsEx
 {

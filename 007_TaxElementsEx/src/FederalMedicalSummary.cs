@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Data;
 using System.Windows.Forms;
-using TaxCommon;
-using TaxAssistDataType;
 using TaxElements;
 
 namespace TaxElementsEx

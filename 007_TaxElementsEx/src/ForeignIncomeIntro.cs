@@ -18,7 +18,7 @@ namespace TaxElementsEx
             sf.Alignment = System.Drawing.StringAlignment.Near;
             sf.LineAlignment = System.Drawing.StringAlignment.Center;
             // The label starts at x 100, leaving room for a control placed to its left.
-            g.DrawString("I received foreign income", TaxElements.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(100f, 133f, 196f, 18), sf, false);
+            g.DrawString("I received foreign income", TaxElementsEx.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(100f, 133f, 196f, 18), sf, false);
 
         }
        
@@ -26,7 +26,7 @@ namespace TaxElementsEx
         {
             sf.Alignment = System.Drawing.StringAlignment.Near;
             sf.LineAlignment = System.Drawing.StringAlignment.Center;
-            g.DrawString("J'ai reçu un revenu étranger", TaxElements.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(100f, 133f, 196f, 18), sf, false);
+            g.DrawString("J'ai reçu un revenu étranger", TaxElementsEx.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(100f, 133f, 196f, 18), sf, false);
 
         }
     }

@@ -1,6 +1,4 @@
 using TaxElements;
-using TaxElements.Tax;
-using TaxElements.Schema;
 using System.Data;
 
 namespace TaxElementsEx

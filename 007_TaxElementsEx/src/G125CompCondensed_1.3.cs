@@ -13,7 +13,7 @@ namespace TaxElementsEx
     /// names together: the current field, its Prior_ twin and the flag key. The keys are plain
     /// strings, so a mismatch still compiles.
     /// </summary>
-    internal sealed class G125CompCondensed_1
+    internal sealed partial class G125CompCondensed_1
     {
         #region Line 1132
 

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// of them is non-zero, so a line is marked whenever either column carries a figure. The
     /// methods are static and share no fields, so none depends on another having run first.
     /// </summary>
-    internal sealed class G125CompCondensed_1
+    internal sealed partial class G125CompCondensed_1
     {
         /// <summary>
         /// Worked example: current 0 and prior 1,250.00 gives true. Current -300 and prior 0 gives

@@ -1,22 +1,15 @@
 using System.Data;
 using System.Drawing;
 using System.Drawing.Text;
-using System.IO.Packaging;
 using System.Resources;
 using System.Runtime.InteropServices.ComTypes;
 using System.ServiceModel;
-using System.Windows.Threading;
 using System.Windows;
-using AvaEdgeCS2IL;
 using System.Web;
 using System.ComponentModel;
 using System;
 
 using TaxElements;
-using TaxElements.ScriptHandler;
-using TaxElements.CorporationCode;
-using TaxElements.FiduciaryCode;
-using TEScriptExecutionContext = TaxElements.ScriptHandler.TEScriptExecutionContext;
 using TaxElementsEx;
 using System.Drawing.Drawing2D;
 

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using TaxCalcUtilities;
-using TaxCalcInterface;
 using System.Windows.Forms.VisualStyles;
 namespace TaxElementsEx
 {

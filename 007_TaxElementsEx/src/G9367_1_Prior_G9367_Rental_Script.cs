@@ -3,9 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using TaxElements;
-using Telerik.WinControls.UI;
-using Telerik.WinControls.Data;
-using Telerik.WinControls;
 
 namespace TaxElementsEx
 {

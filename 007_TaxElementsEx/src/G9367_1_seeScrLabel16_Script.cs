@@ -2,9 +2,6 @@ using ScriptInterface;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using TaxElements;
-using Telerik.WinControls.UI;
-using Telerik.WinControls.Data;
-using Telerik.WinControls;
 
 namespace TaxElementsEx
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using TaxElements;
-using TaxForms;
-using TaxForms.Base;
-using TaxProgram;
 
 
 namespace TaxElementsEx

@@ -246,83 +246,83 @@ namespace TaxElementsEx
             sf.LineAlignment = StringAlignment.Center;
             // The header row is at y 38. The columns are the description at x 47, the code box at
             // 439–475, the current year at 516–632 and the prior year at 651–767.
-            g.DrawString("Description", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(47, 38, 332, 16), sf);
-            g.DrawString("GIFI", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(439, 38, 36, 16), sf);
+            g.DrawString("Description", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(47, 38, 332, 16), sf);
+            g.DrawString("GIFI", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(439, 38, 36, 16), sf);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Current year", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(516, 38, 116, 16), sf);
-            g.DrawString("Prior year", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(651, 38, 116, 16), sf);
+            g.DrawString("Current year", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(516, 38, 116, 16), sf);
+            g.DrawString("Prior year", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(651, 38, 116, 16), sf);
 
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Total – Other comprehensive income", TaxElements.TaxFonts.Font1, Brushes.Navy, new RectangleF(47, 80, 332, 16), sf);
+            g.DrawString("Total – Other comprehensive income", TaxElementsEx.TaxFonts.Font1, Brushes.Navy, new RectangleF(47, 80, 332, 16), sf);
             // Description rows start at x 58 and are 381 wide, so each one ends at 439, where the
             // code box begins. The dot leaders fill the gap up to the box.
-            g.DrawString("Revaluation surplus . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 102, 381, 16), sf);
+            g.DrawString("Revaluation surplus . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 102, 381, 16), sf);
 
             sf.Alignment = StringAlignment.Center;
             // Each line code is drawn as white text on a filled black box that is 36 by 16. The
             // fill must come before the text, or the box would cover it.
             g.FillRectangle(Brushes.Black, new RectangleF(439, 102, 36, 16));
-            g.DrawString("7000", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 102, 36, 16), sf);
+            g.DrawString("7000", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 102, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
             // The "+" sign sits in the gap at x 485, between the code box and the current-year
             // field.
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 102, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 102, 15, 16), sf);
             // The entry fields match the column widths of 116. The last argument is false on every
             // row.
             g.FillUserEntryField(516, 102, 116, 16, false);
             g.FillUserEntryField(651, 102, 116, 16, false);
 
-            g.DrawString("Defined benefit gains/losses . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 121, 381, 16), sf);
+            g.DrawString("Defined benefit gains/losses . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 121, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 121, 36, 16));
-            g.DrawString("7002", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 121, 36, 16), sf);
+            g.DrawString("7002", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 121, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 121, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 121, 15, 16), sf);
             g.FillUserEntryField(516, 121, 116, 16, false);
             g.FillUserEntryField(651, 121, 116, 16, false);
 
-            g.DrawString("Foreign operation translation gains/losses . . . . . . . . . . . . . . . . . . . . .", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 139, 381, 16), sf);
+            g.DrawString("Foreign operation translation gains/losses . . . . . . . . . . . . . . . . . . . . .", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 139, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 139, 36, 16));
-            g.DrawString("7004", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 139, 36, 16), sf);
+            g.DrawString("7004", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 139, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 139, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 139, 15, 16), sf);
             g.FillUserEntryField(516, 139, 116, 16, false);
             g.FillUserEntryField(651, 139, 116, 16, false);
 
-            g.DrawString("Equity instruments gains/losses . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 156, 381, 16), sf);
+            g.DrawString("Equity instruments gains/losses . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 156, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 156, 36, 16));
-            g.DrawString("7006", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 156, 36, 16), sf);
+            g.DrawString("7006", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 156, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 156, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 156, 15, 16), sf);
             g.FillUserEntryField(516, 156, 116, 16, false);
             g.FillUserEntryField(651, 156, 116, 16, false);
 
-            g.DrawString("Cash flow hedge effective portion gains/losses . . . . . . . . . . . . . . . . .", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 174, 381, 16), sf);
+            g.DrawString("Cash flow hedge effective portion gains/losses . . . . . . . . . . . . . . . . .", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 174, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 174, 36, 16));
-            g.DrawString("7008", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 174, 36, 16), sf);
+            g.DrawString("7008", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 174, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 174, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 174, 15, 16), sf);
             g.FillUserEntryField(516, 174, 116, 16, false);
             g.FillUserEntryField(651, 174, 116, 16, false);
 
-            g.DrawString("Income tax relating to components of other comprehensive income .", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 192, 381, 16), sf);
+            g.DrawString("Income tax relating to components of other comprehensive income .", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 192, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 192, 36, 16));
-            g.DrawString("7010", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 192, 36, 16), sf);
+            g.DrawString("7010", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 192, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 192, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 192, 15, 16), sf);
             g.FillUserEntryField(516, 192, 116, 16, false);
             g.FillUserEntryField(651, 192, 116, 16, false);
 
-            g.DrawString("Miscellaneous other comprehensive income . . . . . . . . . . . . . . . . . . .", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 209, 381, 16), sf);
+            g.DrawString("Miscellaneous other comprehensive income . . . . . . . . . . . . . . . . . . .", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 209, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 209, 36, 16));
-            g.DrawString("7020", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 209, 36, 16), sf);
+            g.DrawString("7020", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 209, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 209, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 209, 15, 16), sf);
             g.FillUserEntryField(516, 209, 116, 16, false);
             g.FillUserEntryField(651, 209, 116, 16, false);
 
@@ -330,9 +330,9 @@ namespace TaxElementsEx
             // on this page.
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 228, 36, 16));
-            g.DrawString("9998", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 228, 36, 16), sf);
+            g.DrawString("9998", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 228, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("=", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 228, 15, 16), sf);
+            g.DrawString("=", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 228, 15, 16), sf);
 
             // There are eight rules per column, one under each of the seven item rows and one
             // under the total row. For example, 243 is 228 + 15, which places the rule just inside
@@ -368,84 +368,84 @@ namespace TaxElementsEx
             // Near alignment.
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(47, 38, 332, 16), sf);
-            g.DrawString("", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(439, 38, 36, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(47, 38, 332, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(439, 38, 36, 16), sf);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(516, 38, 116, 16), sf);
-            g.DrawString("", TaxElements.TaxFonts.Font3, Brushes.Navy, new RectangleF(651, 38, 116, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(516, 38, 116, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font3, Brushes.Navy, new RectangleF(651, 38, 116, 16), sf);
 
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("", TaxElements.TaxFonts.Font1, Brushes.Navy, new RectangleF(47, 80, 332, 16), sf);
-            g.DrawString("", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 102, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font1, Brushes.Navy, new RectangleF(47, 80, 332, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 102, 381, 16), sf);
 
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 102, 36, 16));
-            g.DrawString("7000", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 102, 36, 16), sf);
+            g.DrawString("7000", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 102, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 102, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 102, 15, 16), sf);
             g.FillUserEntryField(516, 102, 116, 16, false);
             g.FillUserEntryField(651, 102, 116, 16, false);
 
-            g.DrawString("", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 121, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 121, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 121, 36, 16));
-            g.DrawString("7002", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 121, 36, 16), sf);
+            g.DrawString("7002", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 121, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 121, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 121, 15, 16), sf);
             g.FillUserEntryField(516, 121, 116, 16, false);
             g.FillUserEntryField(651, 121, 116, 16, false);
 
-            g.DrawString("", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 139, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 139, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 139, 36, 16));
-            g.DrawString("7004", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 139, 36, 16), sf);
+            g.DrawString("7004", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 139, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 139, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 139, 15, 16), sf);
             g.FillUserEntryField(516, 139, 116, 16, false);
             g.FillUserEntryField(651, 139, 116, 16, false);
 
-            g.DrawString("", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 156, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 156, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 156, 36, 16));
-            g.DrawString("7006", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 156, 36, 16), sf);
+            g.DrawString("7006", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 156, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 156, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 156, 15, 16), sf);
             g.FillUserEntryField(516, 156, 116, 16, false);
             g.FillUserEntryField(651, 156, 116, 16, false);
 
-            g.DrawString("", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 174, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 174, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 174, 36, 16));
-            g.DrawString("7008", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 174, 36, 16), sf);
+            g.DrawString("7008", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 174, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 174, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 174, 15, 16), sf);
             g.FillUserEntryField(516, 174, 116, 16, false);
             g.FillUserEntryField(651, 174, 116, 16, false);
 
-            g.DrawString("", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 192, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 192, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 192, 36, 16));
-            g.DrawString("7010", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 192, 36, 16), sf);
+            g.DrawString("7010", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 192, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 192, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 192, 15, 16), sf);
             g.FillUserEntryField(516, 192, 116, 16, false);
             g.FillUserEntryField(651, 192, 116, 16, false);
 
-            g.DrawString("", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 209, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(58, 209, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 209, 36, 16));
-            g.DrawString("7020", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 209, 36, 16), sf);
+            g.DrawString("7020", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 209, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("+", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 209, 15, 16), sf);
+            g.DrawString("+", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 209, 15, 16), sf);
             g.FillUserEntryField(516, 209, 116, 16, false);
             g.FillUserEntryField(651, 209, 116, 16, false);
 
-            g.DrawString("", TaxElements.TaxFonts.Font1, Brushes.Black, new RectangleF(58, 228, 381, 16), sf);
+            g.DrawString("", TaxElementsEx.TaxFonts.Font1, Brushes.Black, new RectangleF(58, 228, 381, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(439, 228, 36, 16));
-            g.DrawString("9998", TaxElements.TaxFonts.Font2, Brushes.White, new RectangleF(439, 228, 36, 16), sf);
+            g.DrawString("9998", TaxElementsEx.TaxFonts.Font2, Brushes.White, new RectangleF(439, 228, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("=", TaxElements.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 228, 15, 16), sf);
+            g.DrawString("=", TaxElementsEx.TaxFonts.Font2, Brushes.Black, new RectangleF(485, 228, 15, 16), sf);
 
             g.DrawLine(TaxPens.Regular, 516, 117, 632, 117);
             g.DrawLine(TaxPens.Regular, 516, 136, 632, 136);

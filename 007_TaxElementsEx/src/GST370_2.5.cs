@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Context.Assign. Every read of worksheet data is routed by the Province system value: 13
 	/// selects the T777QC_* worksheets, and any other value selects T777WS or T777_1.
 	/// </summary>
-	sealed class GST370_2
+	sealed partial class GST370_2
 	{
 		 
 		public static void  GST370_2_GST370_Lease_12_Script(TaxElements.CurrentContextCS Context)

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// under the current multiple. Every method reads its figures from the Quebec statement
     /// (T777QC_1) when the Province system value is 13, and from T777WS otherwise.
     /// </summary>
-    internal sealed class GST370_2
+    internal sealed partial class GST370_2
     {
         /// <summary>
         /// This copies the statement's selected GST rate into this form, so the per-rate cells

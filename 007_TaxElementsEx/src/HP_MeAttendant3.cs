@@ -14,8 +14,8 @@ internal sealed class HP_MeAttendant3
 		
 		sf.Alignment = System.Drawing.StringAlignment.Near;
 		sf.LineAlignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Enter the number of full weeks in the year that you attended the institution or school", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 77, 586, 18), sf, false);
-		g.DrawString("Number of full weeks", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 103, 234, 18), sf, false);
+		g.DrawString("Enter the number of full weeks in the year that you attended the institution or school", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 77, 586, 18), sf, false);
+		g.DrawString("Number of full weeks", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 103, 234, 18), sf, false);
 		g.FillUserEntryField(314, 103, 47, 18, true);
 		
 	}
@@ -29,8 +29,8 @@ internal sealed class HP_MeAttendant3
 		
 		sf.Alignment = System.Drawing.StringAlignment.Near;
 		sf.LineAlignment = System.Drawing.StringAlignment.Center;
-		g.DrawString("Inscrivez le nombre de semaines complètes dans l'année où vous avez été  à l'établissement d'enseignement ou à l'école", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 77, 539, 40), sf, false);
-		g.DrawString("Nombre de semaines complètes", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 137, 234, 18), sf, false);
+		g.DrawString("Inscrivez le nombre de semaines complètes dans l'année où vous avez été  à l'établissement d'enseignement ou à l'école", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 77, 539, 40), sf, false);
+		g.DrawString("Nombre de semaines complètes", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(74, 137, 234, 18), sf, false);
 		g.FillUserEntryField(314, 137, 47, 18, true);
 		
 	}

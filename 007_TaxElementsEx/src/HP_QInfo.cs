@@ -73,21 +73,21 @@ namespace TaxElementsEx
 			sf.LineAlignment = StringAlignment.Center;		
 				
 			// Text starts at x=196, just right of the 175-wide image drawn from x=10.
-			g.DrawString("Select patient for whom these expenses are claimed.", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(196,75,460,18), sf);	
+			g.DrawString("Select patient for whom these expenses are claimed.", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(196,75,460,18), sf);	
 				
-			g.DrawString("Name of dependant:", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(197,149,123,38), sf);
+			g.DrawString("Name of dependant:", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(197,149,123,38), sf);
 						
-			g.DrawString("Select the type of medical expenses that you wish to claim.", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(196,204,410,18), sf);
+			g.DrawString("Select the type of medical expenses that you wish to claim.", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(196,204,410,18), sf);
 				
-			g.DrawString("Medical Expenses", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(222,240,217,18), sf);
+			g.DrawString("Medical Expenses", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(222,240,217,18), sf);
 						
-			g.DrawString("Travel expenses for services not available in your area", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(222,264,384,18), sf);
+			g.DrawString("Travel expenses for services not available in your area", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(222,264,384,18), sf);
 						
-			g.DrawString("Moving expenses for services not available in your area", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(222,290,384,18), sf);
+			g.DrawString("Moving expenses for services not available in your area", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(222,290,384,18), sf);
 
-			g.DrawString("Infertility treatment", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(222,316,384,18), sf);
+			g.DrawString("Infertility treatment", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(222,316,384,18), sf);
 
-			g.DrawString("Insurance premiums to private plans", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(222,342,384,18), sf);
+			g.DrawString("Insurance premiums to private plans", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(222,342,384,18), sf);
 		}
 		//--------------------------------------------------------------------------
 		public static void HP_QInfo_PaintFr(IPrint g, StringFormat sf)
@@ -98,21 +98,21 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;	
 			sf.LineAlignment = StringAlignment.Center;		
 				
-			g.DrawString("Sélectionnez le patient pour lequel ces dépenses sont réclamées.", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(196,75,460,16), sf);
+			g.DrawString("Sélectionnez le patient pour lequel ces dépenses sont réclamées.", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(196,75,460,16), sf);
 
-			g.DrawString("Nom de la personne à charge", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(197,149,220,18), sf);
+			g.DrawString("Nom de la personne à charge", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(197,149,220,18), sf);
 				
-			g.DrawString("Sélectionnez le type de frais médicaux que vous désirez réclamer", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(196,204,482,18), sf);
+			g.DrawString("Sélectionnez le type de frais médicaux que vous désirez réclamer", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(196,204,482,18), sf);
 				
-			g.DrawString("Les frais médicaux", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(222,240,217,18), sf);
+			g.DrawString("Les frais médicaux", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(222,240,217,18), sf);
 						
-			g.DrawString("Frais de déplacement pour des services non disponibles dans votre région", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(222,264,384,41), sf);
+			g.DrawString("Frais de déplacement pour des services non disponibles dans votre région", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(222,264,384,41), sf);
 						
-			g.DrawString("Frais de déménagement pour des services non disponibles dans votre région", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(222,313,384,42), sf);
+			g.DrawString("Frais de déménagement pour des services non disponibles dans votre région", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(222,313,384,42), sf);
 
-			g.DrawString("Traitement d'infertilité", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(222,363,384,18), sf);
+			g.DrawString("Traitement d'infertilité", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(222,363,384,18), sf);
 
-			g.DrawString("Primes d'assurance aux régimes privés", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(223,395,384,18), sf);
+			g.DrawString("Primes d'assurance aux régimes privés", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(223,395,384,18), sf);
 		}
 	}
 }

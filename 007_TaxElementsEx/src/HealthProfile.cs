@@ -77,9 +77,9 @@ namespace TaxElementsEx
             g.DrawImage(HealthProfile, new Point(10, 75), new Size(175, 175));
             sf.Alignment = System.Drawing.StringAlignment.Near;
             sf.LineAlignment = System.Drawing.StringAlignment.Center;
-            g.DrawString("Select the type of medical expenses that you wish to claim.", TaxElements.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(197.0f, 77f, 410f, 18f), sf, false);
-            g.DrawString("Medical Expenses", TaxElements.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 113f, 217f, 18f), sf, false);
-            g.DrawString("Attendant care expenses", TaxElements.TaxFonts.Font91, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 137f, 173f, 18f), sf, false);
+            g.DrawString("Select the type of medical expenses that you wish to claim.", TaxElementsEx.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(197.0f, 77f, 410f, 18f), sf, false);
+            g.DrawString("Medical Expenses", TaxElementsEx.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 113f, 217f, 18f), sf, false);
+            g.DrawString("Attendant care expenses", TaxElementsEx.TaxFonts.Font91, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 137f, 173f, 18f), sf, false);
 
         }
 
@@ -90,9 +90,9 @@ namespace TaxElementsEx
             sf.Alignment = System.Drawing.StringAlignment.Near;
             sf.LineAlignment = System.Drawing.StringAlignment.Center;
             // This box is 482 wide instead of 410, to fit the longer French sentence.
-            g.DrawString("Sélectionnez le type de frais médicaux que vous désirez réclamer", TaxElements.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(197.0f, 77f, 482f, 18f), sf, false);
-            g.DrawString("Les frais médicaux", TaxElements.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 113f, 217f, 18f), sf, false);
-            g.DrawString("Frais de préposé aux soins ", TaxElements.TaxFonts.Font91, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 136f, 233f, 18f), sf, false);
+            g.DrawString("Sélectionnez le type de frais médicaux que vous désirez réclamer", TaxElementsEx.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(197.0f, 77f, 482f, 18f), sf, false);
+            g.DrawString("Les frais médicaux", TaxElementsEx.TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 113f, 217f, 18f), sf, false);
+            g.DrawString("Frais de préposé aux soins ", TaxElementsEx.TaxFonts.Font91, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(223f, 136f, 233f, 18f), sf, false);
         }
     }
 }

@@ -21,16 +21,16 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center;
 
-			g.DrawString("Percentage held by (%)", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(529, 88, 180, 18), sf);
+			g.DrawString("Percentage held by (%)", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(529, 88, 180, 18), sf);
 
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Description", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(33, 116, 245, 18), sf);
+			g.DrawString("Description", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(33, 116, 245, 18), sf);
 
 			sf.Alignment = StringAlignment.Center;
-			g.DrawString("Total", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(326, 116, 81, 18), sf);
-			g.DrawString("Foreign currency", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(420, 116, 125, 18), sf);
-			g.DrawString("Taxpayer", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(553, 116, 68, 18), sf);
-			g.DrawString("Spouse", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(632, 116, 60, 18), sf);
+			g.DrawString("Total", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(326, 116, 81, 18), sf);
+			g.DrawString("Foreign currency", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(420, 116, 125, 18), sf);
+			g.DrawString("Taxpayer", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(553, 116, 68, 18), sf);
+			g.DrawString("Spouse", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(632, 116, 60, 18), sf);
 
 			// Each table row holds a description, a total, the taxpayer's percentage as an entry
 			// field, and the spouse's percentage as a gray outline only. No box is drawn under the
@@ -49,13 +49,13 @@ namespace TaxElementsEx
 			// at 558, just before the boxes at 566.
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Legal fees you paid relating to support payments", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(33, 217, 525, 18), sf);
+			g.DrawString("Legal fees you paid relating to support payments", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(33, 217, 525, 18), sf);
 			g.FillUserEntryField(566,217,90,18,true);
 
-			g.DrawString("Carrying charges on films or video tape  ", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(33, 243, 525, 18), sf);
+			g.DrawString("Carrying charges on films or video tape  ", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(33, 243, 525, 18), sf);
 			g.FillUserEntryField(566,243,90,18,true);
 
-			g.DrawString("Carrying charges on resource properties  ", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(33, 269, 525, 18), sf);
+			g.DrawString("Carrying charges on resource properties  ", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(33, 269, 525, 18), sf);
 			g.FillUserEntryField(566,269,90,18,true);
 		}
 
@@ -68,16 +68,16 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center;
 
-			g.DrawString("Pourcentage détenu par (%)", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(512, 88, 190, 16), sf);
+			g.DrawString("Pourcentage détenu par (%)", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(512, 88, 190, 16), sf);
 
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Description", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(20, 116, 245, 18), sf);
+			g.DrawString("Description", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(20, 116, 245, 18), sf);
 
 			sf.Alignment = StringAlignment.Center;
-			g.DrawString("Total", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(301, 116, 81, 18), sf);
-			g.DrawString("Devise étrangère", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(396, 116, 118, 18), sf);
-			g.DrawString("Contribuable", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(527, 116, 95, 18), sf);
-			g.DrawString("Conjoint", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(632, 116, 65, 18), sf);
+			g.DrawString("Total", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(301, 116, 81, 18), sf);
+			g.DrawString("Devise étrangère", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(396, 116, 118, 18), sf);
+			g.DrawString("Contribuable", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(527, 116, 95, 18), sf);
+			g.DrawString("Conjoint", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(632, 116, 65, 18), sf);
 
 			g.FillUserEntryField(20,147,260,18,true);
 			g.FillUserEntryField(297,147,90,18,true);
@@ -91,13 +91,13 @@ namespace TaxElementsEx
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Frais juridiques payés pour pensions alimentaires", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(20, 217, 525, 18), sf);
+			g.DrawString("Frais juridiques payés pour pensions alimentaires", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(20, 217, 525, 18), sf);
 			g.FillUserEntryField(594,217,90,18,true);
 
-			g.DrawString("Frais financiers à l'égard de films ou bandes magnétoscopiques  ", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(20, 243, 525, 18), sf);
+			g.DrawString("Frais financiers à l'égard de films ou bandes magnétoscopiques  ", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(20, 243, 525, 18), sf);
 			g.FillUserEntryField(594,243,90,18,true);
 
-			g.DrawString("Frais relatifs à des ressources  ", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(20, 269, 525, 18), sf);
+			g.DrawString("Frais relatifs à des ressources  ", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(20, 269, 525, 18), sf);
 			g.FillUserEntryField(594,269,90,18,true);
 		}
 	}

@@ -15,16 +15,16 @@ namespace TaxElementsEx {
 			// changed.
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center;
-			g.DrawString("CEE", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(360, 83, 80, 18), sf);
-			g.DrawString("CDE", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(455, 83, 80, 18), sf);
-			g.DrawString("COPGE", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(550, 83, 80, 18), sf);
+			g.DrawString("CEE", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(360, 83, 80, 18), sf);
+			g.DrawString("CDE", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(455, 83, 80, 18), sf);
+			g.DrawString("COPGE", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(550, 83, 80, 18), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Maximum exploration and development expenses available for deduction", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(72, 102, 282, 38), sf);
+			g.DrawString("Maximum exploration and development expenses available for deduction", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(72, 102, 282, 38), sf);
 			g.DrawRectangle(Pens.Gray, 359, 124, 81, 18);
 			g.DrawRectangle(Pens.Gray, 455, 124, 81, 18);
 			g.DrawRectangle(Pens.Gray, 550, 124, 81, 18);
 			// RectangleF keeps the 41-high box, which lets this sentence wrap onto a second line.
-			g.DrawString("You can claim above amount or check and enter lesser amount to claim", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(94, 162, 259, 41), sf);
+			g.DrawString("You can claim above amount or check and enter lesser amount to claim", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(94, 162, 259, 41), sf);
 			g.FillUserEntryField(360, 187, 81, 18);
 			g.FillUserEntryField(455, 187, 81, 18);
 			g.FillUserEntryField(550, 187, 81, 18);
@@ -39,19 +39,19 @@ namespace TaxElementsEx {
 			sf.LineAlignment = StringAlignment.Center;
 			// The heading cells are narrowed to fit each abbreviation and are offset so their
 			// centres match the columns below.
-			g.DrawString("FEC", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(377, 94, 41, 18), sf);
-			g.DrawString("FAC", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(473, 94, 40, 18), sf);
-			g.DrawString("COGPE", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(565, 94, 57, 18), sf);
+			g.DrawString("FEC", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(377, 94, 41, 18), sf);
+			g.DrawString("FAC", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(473, 94, 40, 18), sf);
+			g.DrawString("COGPE", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(565, 94, 57, 18), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Frais maximum d'exploration et d'aménagement disponible pour déduction", TaxElements.TaxFonts.Font91, Brushes.Black, new Rectangle(56, 124, 298, 38), sf);
+			g.DrawString("Frais maximum d'exploration et d'aménagement disponible pour déduction", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new Rectangle(56, 124, 298, 38), sf);
 			g.DrawRectangle(Pens.Gray, 360, 144, 81, 18);
 			g.DrawRectangle(Pens.Gray, 455, 144, 81, 18);
 			g.DrawRectangle(Pens.Gray, 550, 144, 81, 18);
-			g.DrawString("Vous pouvez réclamer les montant ci-dessus et  inscrivez un montant moindre pour la réclamation", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(82, 185, 259, 62), sf);
+			g.DrawString("Vous pouvez réclamer les montant ci-dessus et  inscrivez un montant moindre pour la réclamation", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(82, 185, 259, 62), sf);
 			g.FillUserEntryField(361, 229, 81, 18);
 			g.FillUserEntryField(456, 229, 81, 18);
 			g.FillUserEntryField(551, 229, 81, 18);
-			g.DrawString("", TaxElements.TaxFonts.Font91, Brushes.Black, new RectangleF(73, 273, 268, 18), sf);
+			g.DrawString("", TaxElementsEx.TaxFonts.Font91, Brushes.Black, new RectangleF(73, 273, 268, 18), sf);
 		}
 	}
 }

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using BasicFunctions;
-using PrintEngine;
 using ScriptInterface;
-using XSDX;
 using TaxElements;
-using GraphicDesign;
 using System.Drawing;
 using s = System;
 using n = System.Net;

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 
 using System.Windows.Forms;
 using TaxElements;
-using FieldType = TaxElements.FieldElement.FieldType;
 using ScriptInterface;
 
 namespace TaxElementsEx

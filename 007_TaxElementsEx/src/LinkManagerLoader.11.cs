@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// only in the number inside the field names, so a rule change has to be copied to all eighteen
     /// methods.
     /// </summary>
-    public sealed class LinkManagerLoader
+    public sealed partial class LinkManagerLoader
     {
         /// <summary>
         /// Computes LinkMapper's Line30500TpClaim9 for the current instance. Context.If(c, a, b)

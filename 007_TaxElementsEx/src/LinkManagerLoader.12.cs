@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    public sealed class LinkManagerLoader
+    public sealed partial class LinkManagerLoader
     {
         /// <summary>
         /// Decides, for dependant row 18, whether the filer (TP) claims that dependant's credit.

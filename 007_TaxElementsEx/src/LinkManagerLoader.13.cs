@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// mirrored formula applies, so the taxpayer and spouse returns each get their half of one
 	/// shared rule.
 	/// </summary>
-	public sealed class LinkManagerLoader
+	public sealed partial class LinkManagerLoader
 	{
 		/// <summary>
 		/// Copies the Manitoba Yes6089 flag to LinkMapper unchanged, for the current multiple.

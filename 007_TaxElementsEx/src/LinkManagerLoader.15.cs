@@ -7,7 +7,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-    public sealed class LinkManagerLoader
+    public sealed partial class LinkManagerLoader
     {
         //<Script type="ConditionScript 1.3.1">T2125_5.T2125SpAutoShare2+T2125_5.T2125AutoShare2</Script><TargetNodeName>LinkMapper.autouccopening2</TargetNodeName>
 

@@ -1,6 +1,6 @@
 namespace TaxElementsEx
 {
-    public sealed class LinkManagerLoader
+    public sealed partial class LinkManagerLoader
     {
         //auto_FISH_cond_transfer_QC_block1_mobile_auto_split1 (77); T2121Auto_FishMVOtherInterestQc1
         public static void T2121Auto_FishMVOtherInterestQc1_ConditionScript(TaxElements.CurrentContextCS Context)

@@ -8,7 +8,7 @@ namespace TaxElementsEx {
   /// then "_ConditionScript". The T1163 method at the end uses a different name pattern and a
   /// different read call.
   /// </summary>
-  public sealed class LinkManagerLoader {
+  public sealed partial class LinkManagerLoader {
     /// <summary>
     /// Rows T2042_4_18 through T2042_4_24 all follow the same FarmHOShare answer, so the seven rows
     /// are always shown or hidden together. Adding a row to this group means adding another method

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// "LinkMapper" form under a named key, for the current multiple, so that the linked form on
     /// the other spouse's return can pick it up.
     /// </summary>
-    public sealed class LinkManagerLoader
+    public sealed partial class LinkManagerLoader
     {
         public static void T1163_4_NISAShare_ProcessScript(CurrentContextCS Context)
         {

@@ -1,4 +1,4 @@
-using System; using System.Collections; using System.Collections.Generic; using System.Data; using System.Diagnostics; using System.IO; using System.Linq; using System.Reflection; using System.Security.Cryptography; using System.Text; using System.Xml; using System.Xml.Serialization;  using System.Windows.Forms; using System.Web; using System.Drawing;  using TaxElements; using TPFormControl;
+using System; using System.Collections; using System.Collections.Generic; using System.Data; using System.Diagnostics; using System.IO; using System.Linq; using System.Reflection; using System.Security.Cryptography; using System.Text; using System.Xml; using System.Xml.Serialization;  using System.Windows.Forms; using System.Web; using System.Drawing;  using TaxElements;
 namespace TaxElementsEx
 {
     public sealed partial class LinkManagerLoader

@@ -17,7 +17,7 @@ namespace TaxElementsEx
 	/// with different meanings, so check what each one holds in its own method before copying lines
 	/// across.
 	/// </summary>
-	public sealed class LinkManagerLoader
+	public sealed partial class LinkManagerLoader
 	{
 		/// <summary>
 		/// Resolves row 9's date. Dates are handled as decimals, so the empty value on any fallback

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// on form HomeRenovation_1. Row numbers 14 to 20 pair one to one across the two forms. The
     /// methods share no state, so each one can be edited or called on its own.
     /// </summary>
-    public sealed class LinkManagerLoader
+    public sealed partial class LinkManagerLoader
     {
 
 

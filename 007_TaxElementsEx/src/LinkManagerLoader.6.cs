@@ -1,5 +1,4 @@
 using System;
-using TaxManager;
 using System.Windows.Forms;
 using TaxElements;
 

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// method repeats the same override rules, so a change to those rules has to be made in all of
 	/// them.
 	/// </summary>
-	public sealed class LinkManagerLoader
+	public sealed partial class LinkManagerLoader
 	{
 		/// <summary>
 		/// Fills the row 8 description. The result is built in three layers: the worksheet value,

@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// should be made in all of them, or fields on the same line will resolve overrides
 	/// differently.
 	/// </summary>
-	public sealed class LinkManagerLoader
+	public sealed partial class LinkManagerLoader
 	{
 		#region Script 1
 

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using System.Drawing;
 using TaxElements;
-using TaxElements.Document.Control;
-using TaxElements.Document.T2.Forms;
 
 namespace TaxElementsEx
 {

@@ -1,7 +1,5 @@
 using System.Drawing;
 using TaxElements;
-using TaxElements.BaseClasses;
-using TaxElements.Usage;
 // WARNING - This source code is auto-generated.
 // Any changes to this code may be lost.
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.ComponentModel.Design;
 
 using TaxElements;
-using TaxElements.Resources;
 
 namespace TaxElementsEx
 {

@@ -4,7 +4,7 @@ namespace TaxElementsEx {
     /// schedule. The source field, target form and target field are fixed per method, and the value
     /// passes through unchanged.
     /// </summary>
-    public sealed class MRQXml {
+    public sealed partial class MRQXml {
         /// <summary>
         /// Reads E2QC_HA12 as a string, so the target keeps the text as entered, with no numeric
         /// parsing.

@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// the same target field. Because of that, the order in which they run does not change the
     /// result.
     /// </summary>
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
         /// <summary>
         /// Every script here follows one rule: the number after MDR in the method name is the

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// method name follows the input path and ends with the target line. None of them calculates
     /// anything: a value is read from an E2QC_ table and assigned unchanged.
     /// </summary>
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
         /// <summary>
         /// The (decimal) cast unboxes whatever GetValue returns. A null result throws

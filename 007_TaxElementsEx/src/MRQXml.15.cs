@@ -3,8 +3,6 @@ using System.Collections.Specialized;
 using System.Net.Mail;
 using StringsDict = System.Collections.Generic.Dictionary<string, string>;
 using OrderedStringsDict = System.Collections.Specialized.OrderedDictionary;
-using FormulaLocal = TaxElements.FormulaLocalCS;
-using ScriptLocal = TaxElements.ScriptLocalCS;
 using CurrentContext = TaxElements.CurrentContextCS;
 
 
@@ -16,7 +14,7 @@ namespace TaxElementsEx
 	/// worksheet cell it reads. Each method reads exactly one cell and writes exactly one field,
 	/// with no arithmetic, so the filed figure is the worksheet figure as it stands.
 	/// </summary>
-	public sealed class MRQXml
+	public sealed partial class MRQXml
 	{
 		/// <summary>
 		/// This is the first method that reads a slip figure as a decimal. Amount fields are read

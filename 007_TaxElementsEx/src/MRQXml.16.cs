@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// run once per occurrence, and Context.CurrentMultiple() is the zero-based occurrence index
 	/// used for both the lookup and the target row.
 	/// </summary>
-	public sealed class MRQXml
+	public sealed partial class MRQXml
 	{
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_ExConjoint_TFS_XCO_1_QE5_63_ProcessScript(CurrentContextCS Context)
 		{

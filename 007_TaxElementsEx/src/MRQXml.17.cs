@@ -4,7 +4,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
 		/// <summary>
 		/// Each dependant handler copies one E2QC_2 field into one QE5 field on the current

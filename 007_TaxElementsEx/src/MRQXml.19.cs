@@ -1,13 +1,6 @@
 using System.Windows.Forms;
 using TaxElements;
-using TaxElements.Common;
-using TaxElementsQC.Common;
-using TaxElements.TaiCommonCOM;
-using TaxElements.TaiCommonLiens;
-using TaxElements.TaiCommonForms;
-using TaxElementsQC.TaiCommonForms;
 
-using Newtonsoft.Json.Linq;
 
 
 namespace TaxElementsEx

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// repeated record instance the script is running for. Changing that argument would move values
     /// between instances.
     /// </summary>
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
         /// <summary>
         /// Numeric entries are read with GetRelatedValue as decimal, and text entries with

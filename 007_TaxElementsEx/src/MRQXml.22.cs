@@ -17,7 +17,7 @@ namespace TaxElementsEx
     /// GetRelatedValue for amounts, GetRelatedValueStr for text and GetRelatedValueBool for
     /// condition flags.
     /// </summary>
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
 
         /// <summary>

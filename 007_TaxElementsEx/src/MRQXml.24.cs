@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// form QE8 or QE9. The methods share no state and none reads what another writes, so each can
 	/// run on its own.
 	/// </summary>
-	public sealed class MRQXml
+	public sealed partial class MRQXml
 	{
 		#region Extract Sections informations
 		/// <summary>

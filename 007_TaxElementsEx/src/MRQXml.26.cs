@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Context.CurrentMultiple(). No script keeps any state between calls, so the scripts can run
     /// in any order and can be repeated.
     /// </summary>
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
         #region "EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_21_4_39_Section_Gains_Pertes_1A_TP_21_4_39_PartB_CRY50C9_ProcessScript"
         /// <summary>

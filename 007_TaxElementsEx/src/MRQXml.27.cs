@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// from the related T1135 entry into a field of TP_1079_8_BE_Informations_detaillees_1A. Every
     /// write uses Context.CurrentMultiple() as its index, so each instance keeps its own row.
     /// </summary>
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1079_8_BE_Informations_detaillees_1A_TP_1079_8_BE_PartG_PostScript(CurrentContextCS Context)
         {

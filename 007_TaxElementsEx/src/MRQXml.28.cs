@@ -5,7 +5,7 @@ namespace TaxElementsEx {
     /// <summary>
     /// Script class
     /// </summary>
-    public sealed class MRQXml {
+    public sealed partial class MRQXml {
 
 
 		/// <summary>

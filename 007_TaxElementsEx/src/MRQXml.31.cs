@@ -15,7 +15,7 @@ namespace TaxElementsEx
 	/// methods write only boolean flags onto TP_1079_8_BE_PartA to PartG, based on how many
 	/// instances of the matching T1135 part exist.
 	/// </summary>
-	public sealed class MRQXml
+	public sealed partial class MRQXml
 	{
 
 		/// <summary>

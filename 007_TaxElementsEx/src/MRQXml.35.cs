@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// target field at Context.CurrentMultiple(). Each Pre or Post script writes a boolean that
     /// decides whether a section, or its next repeated instance, is shown.
     /// </summary>
-    public sealed class MRQXml
+    public sealed partial class MRQXml
     {
 	      // TP-80 - TP-80
     public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_AP_Tableau2_Form_1_Fish_TP_80_AP_Tableau2_Form_1_FishD_APFish200C3_ProcessScript( TaxElements.CurrentContextCS Context )

@@ -7,18 +7,11 @@ namespace TaxElementsEx
     using System.Drawing.Imaging;
     using System.Windows.Forms;
 
-	using TaxCaseModule;
-	using ScriptUtils;
-	using TaxUtils;
-	using DataGate;
-	using UtilApp;
-	using PersCabUtils;
-	using TaxPoint;
     
     /// <summary>
     /// Sealed with no members, so instances carry no state and no subclass can add any.
     /// </summary>
-    public sealed class MRQXml {
+    public sealed partial class MRQXml {
         /// <summary>
         /// Only constructor, public and empty, so callers can always create an instance without
         /// arguments.

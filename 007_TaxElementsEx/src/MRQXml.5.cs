@@ -1,21 +1,14 @@
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using TaxElements;
-using StrKeys = TaxElements.CalcKeys.Strings;
-using DecKeys = TaxElements.CalcKeys.Decimals;
-using BoolKeys = TaxElements.CalcKeys.Booleans;
-using DateKeys = TaxElements.CalcKeys.DateTimes;
-using NumKeys = TaxElements.CalcKeys.Numerics;
-using PersonInfoKeys = TaxElements.CalcKeys.PersoInfo;
 
 namespace TaxElementsEx
 {
     ///<summary>
     ///ScriptClass
     ///</summary>
-    public sealed class MRQXml     {
+    public sealed partial class MRQXml     {
 		/// <summary>
 		/// Copies line MD192 from index 1 of TP1029MD5 into the matching declaration field of the
 		/// current multiple. The method names with the suffix 2 all read index 1.

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using ScriptInterface;
 using TaxElements;
-using static ScriptInterface.ScriptValue;
 using Microsoft.CSharp.RuntimeBinder;
 namespace TaxElementsEx
 {

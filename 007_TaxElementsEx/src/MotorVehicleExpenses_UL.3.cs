@@ -11,7 +11,7 @@ namespace TaxElementsEx
 	/// refer to that same copy. Several scripts read fields that other scripts in this class write,
 	/// so each source field must be assigned before the script that reads it runs.
 	/// </summary>
-	internal sealed class MotorVehicleExpenses_UL
+	internal sealed partial class MotorVehicleExpenses_UL
 	{
 		//UF Code Generation Identifier 0
 		public static void MotorVehicleExpenses_UL_IE_UL_1_Script (CurrentContextCS Context)

@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// AdditionsAdj comes before CCABase; CCABase comes before CCA, CCAMax and autocca; and autocca
 	/// comes before CCAPortion, TotalProratedCCA, UCCEnd and the recapture.
 	/// </summary>
-	internal sealed class MotorVehicleExpenses_UL
+	internal sealed partial class MotorVehicleExpenses_UL
 	{
 		/// <summary>
 		/// Delegates the additions adjustment to the T1G column-18 function. IECost is passed in

@@ -1,6 +1,5 @@
 using TaxElements;
 using System.Drawing;
-using TaxElements.Efile;
 
 namespace TaxElementsEx {
    /// <summary>

@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 
 using TaxElements;
-using TaxFunctions;
-using DigitalForm;
 using ScriptInterface;
 
 namespace TaxElementsEx

@@ -3,8 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using ScriptInterface;
 using TaxElements;
-using TaxFonts = ScriptInterface.TaxFonts;
-using TaxPens = ScriptInterface.TaxPens;
 
 namespace TaxElementsEx
 {

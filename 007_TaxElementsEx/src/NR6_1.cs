@@ -352,7 +352,7 @@ namespace TaxElementsEx
 			// single-line ones.
 			sf.LineAlignment = StringAlignment.Center;
 			
-			g.DrawString("Undertaking to File an Income Tax Return by a Non-Resident Receiving Rent from Real or Immovable Property or Receiving a Timber Royalty\n\nfor tax year", TaxElements.TaxFonts.Font8, Brushes.Navy, new RectangleF(48F, 24F, 717F, 65F), sf, false);
+			g.DrawString("Undertaking to File an Income Tax Return by a Non-Resident Receiving Rent from Real or Immovable Property or Receiving a Timber Royalty\n\nfor tax year", TaxElementsEx.TaxFonts.Font8, Brushes.Navy, new RectangleF(48F, 24F, 717F, 65F), sf, false);
 
 			// The entry box for the tax year sits under the last line of the title block. Its
 			// position depends on how the title wraps in this language.
@@ -362,65 +362,65 @@ namespace TaxElementsEx
 			// made before it, so moving a label across a switch changes how it lines up.
 			sf.Alignment = StringAlignment.Near;
 
-            g.DrawString("Section 1: Non-resident identification", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 97F, 292F, 16F), sf, false);
-            g.DrawString("Last name or, if applicable, complete name of the corporation, trust, or estate", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 116F, 255F, 32F), sf, false);
-            g.DrawString("First Name", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(341F, 116F, 180F, 16F), sf, false);
+            g.DrawString("Section 1: Non-resident identification", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 97F, 292F, 16F), sf, false);
+            g.DrawString("Last name or, if applicable, complete name of the corporation, trust, or estate", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 116F, 255F, 32F), sf, false);
+            g.DrawString("First Name", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(341F, 116F, 180F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Social insurance number or Canadian individual tax number", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(556F, 116F, 200F, 32F), sf, false);
+			g.DrawString("Social insurance number or Canadian individual tax number", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(556F, 116F, 200F, 32F), sf, false);
 
             sf.Alignment = StringAlignment.Near;
 
-            g.DrawString("Address (street number and name)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 175F, 350F, 16F), sf, false);
+            g.DrawString("Address (street number and name)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 175F, 350F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Date of birth (YYY/MM/DD)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(567F, 196F, 185F, 16F), sf, false);
+			g.DrawString("Date of birth (YYY/MM/DD)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(567F, 196F, 185F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("City", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 225F, 50F, 16F), sf, false);
-            g.DrawString("Country", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(207F, 225F, 50F, 16F), sf, false);
-            g.DrawString("Postal or ZIP code", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(361F, 225F, 120F, 16F), sf, false);
+			g.DrawString("City", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 225F, 50F, 16F), sf, false);
+            g.DrawString("Country", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(207F, 225F, 50F, 16F), sf, false);
+            g.DrawString("Postal or ZIP code", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(361F, 225F, 120F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Canadian corporation, trust, or estate tax account number", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(531F, 247F, 250F, 32F), sf, false);
+			g.DrawString("Canadian corporation, trust, or estate tax account number", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(531F, 247F, 250F, 32F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Telephone number", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 274F, 150F, 16F), sf, false);
+			g.DrawString("Telephone number", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 274F, 150F, 16F), sf, false);
             g.FillUserEntryField(49, 298, 200, 16, true);
 
-            g.DrawString("Mailing address if different than above", TaxElements.TaxFonts.Font6, Brushes.Navy, new RectangleF(48F, 329F, 292F, 16F), sf, false);
+            g.DrawString("Mailing address if different than above", TaxElementsEx.TaxFonts.Font6, Brushes.Navy, new RectangleF(48F, 329F, 292F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Fiscal year end for corporation, trust, or estate (YYYY/MM/DD)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(553F, 331F, 209F, 32F), sf, false);
+			g.DrawString("Fiscal year end for corporation, trust, or estate (YYYY/MM/DD)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(553F, 331F, 209F, 32F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("C/O", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 350F, 150F, 16F), sf, false);
+			g.DrawString("C/O", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 350F, 150F, 16F), sf, false);
 			g.FillUserEntryField(49, 373, 400, 16, true);
 
-			g.DrawString("Street number and name", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 395F, 150F, 16F), sf, false);
+			g.DrawString("Street number and name", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 395F, 150F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Date the first rental payment is due (YYYYMM)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(523F, 411F, 270F, 16F), sf, false);
+			g.DrawString("Date the first rental payment is due (YYYYMM)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(523F, 411F, 270F, 16F), sf, false);
 
 			g.FillUserEntryField(48, 418, 400, 16, true);
 			g.FillUserEntryField(567, 435, 185, 16, true);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("City", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 441F, 101F, 16F), sf, false);
+			g.DrawString("City", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 441F, 101F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Country", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(178F, 441F, 100F, 16F), sf, false);
-			g.DrawString("Postal or ZIP code", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(311F, 441F, 111F, 16F), sf, false);
+			g.DrawString("Country", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(178F, 441F, 100F, 16F), sf, false);
+			g.DrawString("Postal or ZIP code", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(311F, 441F, 111F, 16F), sf, false);
 
 			g.FillUserEntryField(49, 462, 100, 16, true);
 			g.FillUserEntryField(178, 462, 100, 16, true);
@@ -428,74 +428,74 @@ namespace TaxElementsEx
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Section 2 – Rental property information", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 511F, 292F, 16F), sf, false);
-			g.DrawString("Addresses of all rental properties", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 535F, 350F, 16F), sf, false);
+			g.DrawString("Section 2 – Rental property information", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 511F, 292F, 16F), sf, false);
+			g.DrawString("Addresses of all rental properties", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 535F, 350F, 16F), sf, false);
 
 			// Each of the three property boxes is 720 wide and 120 high. They start at y 570, 729
 			// and 889, and the amount lines further down are placed to match each box.
-			g.DrawRectangle(47, 570, 720, 120, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+			g.DrawRectangle(47, 570, 720, 120, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
 			// Only the first box has the Gross rents, Total expenses and Net Income headings. The
 			// second and third boxes rely on these column headings.
-			g.DrawString("Address", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 581F, 350F, 16F), sf, false);
+			g.DrawString("Address", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 581F, 350F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Gross rents", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(467F, 581F, 80F, 16F), sf, false);
+			g.DrawString("Gross rents", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(467F, 581F, 80F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Total expenses", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(574F, 581F, 90F, 16F), sf, false);
+			g.DrawString("Total expenses", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(574F, 581F, 90F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Net Income", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(683F, 581F, 80F, 16F), sf, false);
+			g.DrawString("Net Income", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(683F, 581F, 80F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("City", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 635F, 120F, 16F), sf, false);
-			g.DrawString("Province", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 635F, 120F, 16F), sf, false);
-			g.DrawString("Postal code", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 635F, 100F, 16F), sf, false);
+			g.DrawString("City", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 635F, 120F, 16F), sf, false);
+			g.DrawString("Province", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 635F, 120F, 16F), sf, false);
+			g.DrawString("Postal code", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 635F, 100F, 16F), sf, false);
 
-			g.DrawRectangle(47, 729, 720, 120, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+			g.DrawRectangle(47, 729, 720, 120, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
 			
-			g.DrawString("Address", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 741F, 350F, 16F), sf, false);
-			g.DrawString("City", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 793F, 120F, 16F), sf, false);
-			g.DrawString("Province", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 793F, 120F, 16F), sf, false);
-			g.DrawString("Postal code", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 793F, 100F, 16F), sf, false);
+			g.DrawString("Address", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 741F, 350F, 16F), sf, false);
+			g.DrawString("City", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 793F, 120F, 16F), sf, false);
+			g.DrawString("Province", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 793F, 120F, 16F), sf, false);
+			g.DrawString("Postal code", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 793F, 100F, 16F), sf, false);
 
-			g.DrawRectangle(47, 889, 720, 120, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+			g.DrawRectangle(47, 889, 720, 120, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
 			
-			g.DrawString("Address", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(49F, 897F, 350F, 16F), sf, false);
-			g.DrawString("City", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 956F, 120F, 16F), sf, false);
-			g.DrawString("Province", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(173F, 956F, 120F, 16F), sf, false);
-			g.DrawString("Postal code", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(310F, 956F, 100F, 16F), sf, false);
+			g.DrawString("Address", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(49F, 897F, 350F, 16F), sf, false);
+			g.DrawString("City", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 956F, 120F, 16F), sf, false);
+			g.DrawString("Province", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(173F, 956F, 120F, 16F), sf, false);
+			g.DrawString("Postal code", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(310F, 956F, 100F, 16F), sf, false);
 
 			// Each amount field gets a horizontal line 81 units long with a short vertical tick 63
 			// units from its left end. For example, the line from 464 to 545 has its tick at 527,
 			// 16 units tall, rising from just below the line.
-			g.DrawLine(TaxElements.TaxPens.Regular, 464, 620, 545, 620);
-			g.DrawLine(TaxElements.TaxPens.Regular, 527, 605, 527, 621);
-			g.DrawLine(TaxElements.TaxPens.Regular, 576, 620, 657, 620);
-			g.DrawLine(TaxElements.TaxPens.Regular, 639, 605, 639, 621);
-			g.DrawLine(TaxElements.TaxPens.Regular, 681, 620, 762, 620);
-			g.DrawLine(TaxElements.TaxPens.Regular, 744, 605, 744, 621);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 464, 620, 545, 620);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 527, 605, 527, 621);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 576, 620, 657, 620);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 639, 605, 639, 621);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 681, 620, 762, 620);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 744, 605, 744, 621);
 
 			// These are the same three amount fields for the second box, 158 units lower.
-			g.DrawLine(TaxElements.TaxPens.Regular, 464, 778, 545, 778);
-			g.DrawLine(TaxElements.TaxPens.Regular, 527, 763, 527, 779);
-			g.DrawLine(TaxElements.TaxPens.Regular, 576, 778, 657, 778);
-			g.DrawLine(TaxElements.TaxPens.Regular, 639, 763, 639, 779);
-			g.DrawLine(TaxElements.TaxPens.Regular, 681, 778, 762, 778);
-			g.DrawLine(TaxElements.TaxPens.Regular, 744, 763, 744, 779);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 464, 778, 545, 778);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 527, 763, 527, 779);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 576, 778, 657, 778);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 639, 763, 639, 779);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 681, 778, 762, 778);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 744, 763, 744, 779);
 
 			// For the third box the first and last fields are shifted 2 to 3 units to the right.
 			// The ticks stay 63 units from the left end of each line.
-			g.DrawLine(TaxElements.TaxPens.Regular, 466, 936, 547, 936);
-			g.DrawLine(TaxElements.TaxPens.Regular, 529, 921, 529, 937);
-			g.DrawLine(TaxElements.TaxPens.Regular, 576, 936, 657, 936);
-			g.DrawLine(TaxElements.TaxPens.Regular, 639, 921, 639, 937);
-			g.DrawLine(TaxElements.TaxPens.Regular, 684, 936, 765, 936);
-			g.DrawLine(TaxElements.TaxPens.Regular, 747, 921, 747, 937);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 466, 936, 547, 936);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 529, 921, 529, 937);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 576, 936, 657, 936);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 639, 921, 639, 937);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 684, 936, 765, 936);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 747, 921, 747, 937);
 		}
 
 		/// <summary>
@@ -507,7 +507,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center;
 
-			g.DrawString("Engagement à produire une déclaration de revenus par un non-résident touchant\nun loyer de biens immeubles ou réels ou une redevance forestière\npour l'année d'imposition", TaxElements.TaxFonts.Font8, Brushes.Navy, new RectangleF(48F, 24F, 717F, 65F), sf, false);
+			g.DrawString("Engagement à produire une déclaration de revenus par un non-résident touchant\nun loyer de biens immeubles ou réels ou une redevance forestière\npour l'année d'imposition", TaxElementsEx.TaxFonts.Font8, Brushes.Navy, new RectangleF(48F, 24F, 717F, 65F), sf, false);
 
 			// The year box is placed higher and further right than on the English page, because
 			// the French title breaks into three lines at fixed points.
@@ -515,68 +515,68 @@ namespace TaxElementsEx
 
 			sf.Alignment = StringAlignment.Near;
 
-            g.DrawString("Section 1 – Renseignements sur le non-résident", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 97F, 298F, 16F), sf, false);
-            g.DrawString("Nom de famille ou nom complet de la société, fiducie ou succession", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 121F, 255F, 32F), sf, false);
-            g.DrawString("Prénom", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(341F, 121F, 100F, 16F), sf, false);
+            g.DrawString("Section 1 – Renseignements sur le non-résident", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 97F, 298F, 16F), sf, false);
+            g.DrawString("Nom de famille ou nom complet de la société, fiducie ou succession", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 121F, 255F, 32F), sf, false);
+            g.DrawString("Prénom", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(341F, 121F, 100F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
 			// This label is wider than the English one so the longer French text fits in two
 			// lines.
-			g.DrawString("Numéro d'assurance social ou numéro d'identification-impôt au Canada", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(531F, 121F, 230F, 32F), sf, false);
+			g.DrawString("Numéro d'assurance social ou numéro d'identification-impôt au Canada", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(531F, 121F, 230F, 32F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-            g.DrawString("Adresse (numéro et rue)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 180F, 200F, 16F), sf, false);
+            g.DrawString("Adresse (numéro et rue)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 180F, 200F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Date de naissance (AAAA/MM/JJ)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(536F, 204F, 200F, 16F), sf, false);
+			g.DrawString("Date de naissance (AAAA/MM/JJ)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(536F, 204F, 200F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Ville", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 232F, 100F, 16F), sf, false);
-            g.DrawString("Pays", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(197F, 232F, 100F, 16F), sf, false);
-            g.DrawString("Code postal ou ZIP", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(311F, 232F, 120F, 16F), sf, false);
+			g.DrawString("Ville", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 232F, 100F, 16F), sf, false);
+            g.DrawString("Pays", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(197F, 232F, 100F, 16F), sf, false);
+            g.DrawString("Code postal ou ZIP", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(311F, 232F, 120F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
 			// This label is drawn twice with identical text and the same rectangle.
-			g.DrawString("Fin de l'exercice (société, fiducie ou succession)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(536F, 294F, 200F, 32F), sf, false);
+			g.DrawString("Fin de l'exercice (société, fiducie ou succession)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(536F, 294F, 200F, 32F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Numéro de téléphone", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 286F, 200F, 16F), sf, false);
+			g.DrawString("Numéro de téléphone", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 286F, 200F, 16F), sf, false);
 			g.FillUserEntryField(48, 310, 200, 16, true);
 
-			g.DrawString("Adresse postale si elle diffère de l'adresse indiquée ci-dessus", TaxElements.TaxFonts.Font6, Brushes.Navy, new RectangleF(48F, 338F, 355F, 16F), sf, false);
+			g.DrawString("Adresse postale si elle diffère de l'adresse indiquée ci-dessus", TaxElementsEx.TaxFonts.Font6, Brushes.Navy, new RectangleF(48F, 338F, 355F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Fin de l'exercice (société, fiducie ou succession)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(536F, 294F, 200F, 32F), sf, false);
+			g.DrawString("Fin de l'exercice (société, fiducie ou succession)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(536F, 294F, 200F, 32F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("A/S", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 359F, 200F, 16F), sf, false);
+			g.DrawString("A/S", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 359F, 200F, 16F), sf, false);
 			g.FillUserEntryField(49, 381, 400, 16, true);
 
-			g.DrawString("Numéro et rue", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 407F, 200F, 16F), sf, false);
+			g.DrawString("Numéro et rue", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 407F, 200F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Date d’échéance du premier loyer (AAAAMM)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(520F, 407F, 260F, 16F), sf, false);
+			g.DrawString("Date d’échéance du premier loyer (AAAAMM)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(520F, 407F, 260F, 16F), sf, false);
 
 			g.FillUserEntryField(48, 430, 400, 16, true);
 			g.FillUserEntryField(562, 435, 150, 16, true);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Ville", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 453F, 101F, 16F), sf, false);
+			g.DrawString("Ville", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 453F, 101F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Pays", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(178F, 453F, 100F, 16F), sf, false);
-			g.DrawString("Postal or ZIP code", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(311F, 453F, 111F, 16F), sf, false);
+			g.DrawString("Pays", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(178F, 453F, 100F, 16F), sf, false);
+			g.DrawString("Postal or ZIP code", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(311F, 453F, 111F, 16F), sf, false);
 
 			g.FillUserEntryField(49, 474, 100, 16, true);
 			g.FillUserEntryField(178, 474, 100, 16, true);
@@ -584,68 +584,68 @@ namespace TaxElementsEx
 
 			sf.Alignment = StringAlignment.Near;
 
-            g.DrawString("Section 2 – Renseignements sur les biens de location", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 511F, 350F, 16F), sf, false);
+            g.DrawString("Section 2 – Renseignements sur les biens de location", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(48F, 511F, 350F, 16F), sf, false);
 			// This label gets a 32-unit-high rectangle so the longer French text can wrap onto a
 			// second line above the first box.
-			g.DrawString("Adresses de tous les biens de location (au besoin, joignez une feuille supplémentaire)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 535F, 400F, 32F), sf, false);
+			g.DrawString("Adresses de tous les biens de location (au besoin, joignez une feuille supplémentaire)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 535F, 400F, 32F), sf, false);
 
-			g.DrawRectangle(47, 570, 720, 120, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
-			g.DrawString("Adresse", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 581F, 350F, 16F), sf, false);
-
-			sf.Alignment = StringAlignment.Center;
-
-			g.DrawString("Loyers bruts", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(467F, 581F, 85F, 16F), sf, false);
-
-			sf.Alignment = StringAlignment.Near;
-
-			g.DrawString("Dépenses totales", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(574F, 581F, 100F, 16F), sf, false);
+			g.DrawRectangle(47, 570, 720, 120, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
+			g.DrawString("Adresse", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 581F, 350F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Center;
 
-			g.DrawString("Revenu net", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(683F, 581F, 78F, 16F), sf, false);
+			g.DrawString("Loyers bruts", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(467F, 581F, 85F, 16F), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
-			g.DrawString("Ville", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 635F, 100F, 16F), sf, false);
-			g.DrawString("Province", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 635F, 120F, 16F), sf, false);
-			g.DrawString("Code postal", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 635F, 100F, 16F), sf, false);
+			g.DrawString("Dépenses totales", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(574F, 581F, 100F, 16F), sf, false);
 
-			g.DrawRectangle(47, 729, 720, 120, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
-			
-			g.DrawString("Adresse", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 741F, 350F, 16F), sf, false);
-			g.DrawString("Ville", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 793F, 100F, 16F), sf, false);
-			g.DrawString("Province", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 793F, 120F, 16F), sf, false);
-			g.DrawString("Code postal", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 793F, 100F, 16F), sf, false);
+			sf.Alignment = StringAlignment.Center;
 
-			g.DrawRectangle(47, 889, 720, 120, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+			g.DrawString("Revenu net", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(683F, 581F, 78F, 16F), sf, false);
+
+			sf.Alignment = StringAlignment.Near;
+
+			g.DrawString("Ville", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 635F, 100F, 16F), sf, false);
+			g.DrawString("Province", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 635F, 120F, 16F), sf, false);
+			g.DrawString("Code postal", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 635F, 100F, 16F), sf, false);
+
+			g.DrawRectangle(47, 729, 720, 120, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
 			
-			g.DrawString("Adresse", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(49F, 897F, 350F, 16F), sf, false);
-			g.DrawString("Ville", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 956F, 100F, 16F), sf, false);
-			g.DrawString("Province", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(173F, 956F, 120F, 16F), sf, false);
-			g.DrawString("Code postal", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(310F, 956F, 100F, 16F), sf, false);
+			g.DrawString("Adresse", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 741F, 350F, 16F), sf, false);
+			g.DrawString("Ville", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 793F, 100F, 16F), sf, false);
+			g.DrawString("Province", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(196F, 793F, 120F, 16F), sf, false);
+			g.DrawString("Code postal", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(322F, 793F, 100F, 16F), sf, false);
+
+			g.DrawRectangle(47, 889, 720, 120, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
+			
+			g.DrawString("Adresse", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(49F, 897F, 350F, 16F), sf, false);
+			g.DrawString("Ville", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50F, 956F, 100F, 16F), sf, false);
+			g.DrawString("Province", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(173F, 956F, 120F, 16F), sf, false);
+			g.DrawString("Code postal", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(310F, 956F, 100F, 16F), sf, false);
 
 			// These amount lines match the English page exactly, so any change to a box position
 			// has to be made in both methods.
-			g.DrawLine(TaxElements.TaxPens.Regular, 464, 620, 545, 620);
-			g.DrawLine(TaxElements.TaxPens.Regular, 527, 605, 527, 621);
-			g.DrawLine(TaxElements.TaxPens.Regular, 576, 620, 657, 620);
-			g.DrawLine(TaxElements.TaxPens.Regular, 639, 605, 639, 621);
-			g.DrawLine(TaxElements.TaxPens.Regular, 681, 620, 762, 620);
-			g.DrawLine(TaxElements.TaxPens.Regular, 744, 605, 744, 621);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 464, 620, 545, 620);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 527, 605, 527, 621);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 576, 620, 657, 620);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 639, 605, 639, 621);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 681, 620, 762, 620);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 744, 605, 744, 621);
 
-			g.DrawLine(TaxElements.TaxPens.Regular, 464, 778, 545, 778);
-			g.DrawLine(TaxElements.TaxPens.Regular, 527, 763, 527, 779);
-			g.DrawLine(TaxElements.TaxPens.Regular, 576, 778, 657, 778);
-			g.DrawLine(TaxElements.TaxPens.Regular, 639, 763, 639, 779);
-			g.DrawLine(TaxElements.TaxPens.Regular, 681, 778, 762, 778);
-			g.DrawLine(TaxElements.TaxPens.Regular, 744, 763, 744, 779);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 464, 778, 545, 778);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 527, 763, 527, 779);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 576, 778, 657, 778);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 639, 763, 639, 779);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 681, 778, 762, 778);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 744, 763, 744, 779);
 
-			g.DrawLine(TaxElements.TaxPens.Regular, 466, 936, 547, 936);
-			g.DrawLine(TaxElements.TaxPens.Regular, 529, 921, 529, 937);
-			g.DrawLine(TaxElements.TaxPens.Regular, 576, 936, 657, 936);
-			g.DrawLine(TaxElements.TaxPens.Regular, 639, 921, 639, 937);
-			g.DrawLine(TaxElements.TaxPens.Regular, 684, 936, 765, 936);
-			g.DrawLine(TaxElements.TaxPens.Regular, 747, 921, 747, 937);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 466, 936, 547, 936);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 529, 921, 529, 937);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 576, 936, 657, 936);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 639, 921, 639, 937);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 684, 936, 765, 936);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 747, 921, 747, 937);
 		}
     }
 }

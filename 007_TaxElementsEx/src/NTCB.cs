@@ -1,8 +1,5 @@
 using System.Drawing;
 using TaxElements;
-using TaxFonts = TaxElements.TaxFonts;
-using TaxColors = TaxElements.TaxColors;
-using TaxPens = TaxElements.TaxPens;
 
 namespace TaxElementsEx 
 {

@@ -4,8 +4,6 @@ using System.Data;
 using ScriptInterface;
 using TaxElements;
 using System.Drawing;
-using Route = TaxElements.MessageRoute;
-using MsgUtils = TaxElements.MsgUtils;
 
 namespace TaxElementsEx {
 	/// <summary>

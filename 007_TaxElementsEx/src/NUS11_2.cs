@@ -1,10 +1,5 @@
 using System;
 
-using TaxBase;
-using TaxProduct;
-using TaxServ;
-using TaxWebProduct;
-using TaxServ.Localization;
 using ScriptInterface;
 using System.Windows.Forms;
 

@@ -52,6 +52,16 @@ namespace TaxElementsEx
 			return de;
 		}
 
+		public static TaxElements.IDocElement Init(TaxElements.IViewElement view, StepValidatorEx de, TaxElements.ScriptExecuteDelegate sd, string vt)
+		{
+			de.ScriptExecuteDelegate = sd;
+			if (Com.bWithView)
+			{
+				TaxElements.ServiceContainer.ViewFactory.UpdateView(de, view, vt);
+			}
+			return de;
+		}
+
 		public static TaxElements.IDocElement Init(TaxElements.IViewElement view, TaxLabelDocumentEx de, TaxElements.ScriptExecuteDelegate sd, TaxElements.ScriptExecuteDelegate fsd, string vt)
 		{
 			de.ScriptExecuteDelegate = sd;
@@ -87,6 +97,15 @@ namespace TaxElementsEx
 		/// These overloads attach no handler; they only refresh the view.
 		/// </summary>
 		public static TaxElements.IDocElement Init(TaxElements.IViewElement view, NullDocumentEx de, string vt)
+		{
+			if (Com.bWithView)
+			{
+				TaxElements.ServiceContainer.ViewFactory.UpdateView(de, view, vt);
+			}
+			return de;
+		}
+
+		public static TaxElements.IDocElement Init(TaxElements.IViewElement view, WrapDocElementEx de, string vt)
 		{
 			if (Com.bWithView)
 			{

@@ -2,8 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using TaxElements;
-using TaxElements.Events;
-using TaxElements.Reports;
 
 namespace TaxElementsEx {
 /// <summary>

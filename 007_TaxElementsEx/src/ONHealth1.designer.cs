@@ -4,7 +4,6 @@ namespace TaxElementsEx
     using System.Drawing;
     using System.Windows.Forms;
     using TaxElements;
-    using Win32;
 
     internal sealed class ONHealth1
     {

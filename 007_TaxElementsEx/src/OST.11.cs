@@ -14,7 +14,7 @@ namespace TaxElementsEx
     /// household base, and Northernenergy and MonthlyNorthernenergy the payment. Each step reads
     /// stored values, so an element must be assigned before any element that reads it.
     /// </summary>
-    internal sealed class OST
+    internal sealed partial class OST
     {
         /// <summary>
         ///   Element Id: OST.OEPTS_Northern_Line2_6

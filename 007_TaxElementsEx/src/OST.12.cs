@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Static holder for the paint routine of this worksheet. It keeps no state, and every
     /// coordinate is a literal in one shared coordinate space running down past 4000 units.
     /// </summary>
-    internal sealed class OST
+    internal sealed partial class OST
     {
         /// <summary>
         /// Draws the whole worksheet in a single pass: first all text, then all underlines and

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class OST
+    internal sealed partial class OST
     {
 		/// <summary>
 		/// Draws the whole page at fixed absolute coordinates, from the title at the top to the

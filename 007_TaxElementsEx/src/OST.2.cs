@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class OST
+	internal sealed partial class OST
 	{
 		public static void OST_OSTEligibleTP_Dec_Script(TaxElements.CurrentContextCS Context)
 		{

@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// through Context, so the base-threshold, excess, reduction, total and per-month steps must
     /// run in that order for each month.
     /// </summary>
-    internal sealed class OST
+    internal sealed partial class OST
     {
         #region Calculation OST_OSTBaseIncome9_Script
         public static void OST_OSTBaseIncome9_Script(CurrentContextCS Context)				

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// context and writes one value back with Assign at the current multiple, so a script's inputs
     /// must be calculated before it runs.
     /// </summary>
-    internal sealed class OST
+    internal sealed partial class OST
     {
         /// <summary>
         /// Sets the September eligibility flag. It is true only when the taxpayer was not already

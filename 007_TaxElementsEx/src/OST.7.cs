@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// computes one value and stores it for Context.CurrentMultiple(), so every period's row is
     /// computed on its own.
     /// </summary>
-    sealed class OST
+    sealed partial class OST
 {
         public static void OST_OEPTS_Energy4_Script(TaxElements.CurrentContextCS Context)  
         { 

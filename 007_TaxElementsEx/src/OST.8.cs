@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// so the order is Rent/Property/Student, Occupancy, Line5, Line9, Line10, Line11, Energy.
 	/// Running them out of order picks up stale values.
 	/// </summary>
-	internal sealed class OST
+	internal sealed partial class OST
 	{
 		/// <summary>
 		/// Rent share for column 7 is 20% of ON6110, rounded to cents, and only when the month's

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// context, derives one value and writes it back to the current multiple. A method that reads a
     /// field another method writes must run after that method, or it reads the previous value.
     /// </summary>
-    internal sealed class OST
+    internal sealed partial class OST
     {
         /// <summary>
         /// The property component is 10% of the month's occupancy cost, rounded to 2 places. For

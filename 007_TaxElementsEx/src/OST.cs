@@ -1,4 +1,3 @@
-using ScriptColumns;
 using TaxElements;
 
 namespace TaxElementsEx

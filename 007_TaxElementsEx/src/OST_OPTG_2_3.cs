@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 
 
-using BaseToTaxRules;
 
 using TaxElements;
 

@@ -1,6 +1,4 @@
 using System.Drawing;	// StringFormat, Rectangle, PointF, etc.
-using TaxFonts = TaxElements.Config.Fonts.FontDefinitions;
-using TaxPens = TaxElements.Config.Colors.PenColors;
 using TaxElements;
 
 namespace TaxElementsEx

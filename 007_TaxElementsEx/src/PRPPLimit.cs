@@ -9,7 +9,6 @@ namespace TaxElementsEx
 	/// Paints the PRPP earned-income rows using plain gray outlined boxes (DrawRectangle) rather
 	/// than FillUserEntryField.
 	/// </summary>
-	[Script("2CF05527-EB47-4D85-8417-8185752DB779")]
 	sealed class PRPPLimit
 	{
 		public static void PRPPLimit_Paint(TaxElements.IPrint g, StringFormat sf)

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 
 using TaxElements;
-using TaxFormats = TaxElements.TaxFormats;
-using TaxFonts = TaxElements.TaxFonts;
 
 namespace TaxElementsEx
 {

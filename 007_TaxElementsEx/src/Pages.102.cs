@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		#region S130-W-Initial:S130Workchart_1
 		public static IDocElement S130Workchart_1_Func(Document document, IDocElement parentDoc, IViewElement view)

@@ -12,7 +12,7 @@ namespace TaxElementsEx
     /// Holds the static builders that lay out each page of the schedule; it is never instantiated
     /// for state, and every builder works only through its parameters.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement S130_3_Func( Document document, IDocElement parentDoc, IViewElement view )
         {

@@ -6,7 +6,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    sealed internal class Pages
+    sealed internal partial class Pages
     {
         /// <summary>
         /// Builds the fourth page of the S130 form: a fixed layout of currency boxes, plus a

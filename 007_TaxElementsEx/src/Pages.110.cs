@@ -6,7 +6,7 @@ namespace TaxElementsEx
 {
 	// This class can be used to create a Taxes page.
 	
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
         // This static method creates a Taxes PageDocument for page 7.
         // the page constant name is S130_7, and the version year is 2026.

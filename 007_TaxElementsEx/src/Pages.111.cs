@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// same pattern, so a change to one page's layout or naming rules usually needs the same change
     /// in the other.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement S130_8_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

@@ -6,7 +6,7 @@ using static TaxElementsEx.Com;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds one page of the S14 payments schedule and returns it as the page element.

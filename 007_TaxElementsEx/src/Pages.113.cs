@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// fixed here, so a field's position or tab order can only be changed by editing it in this
 	/// class.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// S141_Func

@@ -14,7 +14,7 @@ namespace TaxElementsEx
     /// index; reordering these calls can change how the page lists, tabs through or evaluates its
     /// fields.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace TaxElementsEx
 	using TaxElements;
 	using System.Windows.Forms;
 	
-	sealed class Pages
+	sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the third page of schedule S16 and returns it with all its inner elements

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-  internal sealed class Pages
+  internal sealed partial class Pages
   {
     /// <summary>
     /// Builds page 2 of schedule S18 and returns it with all of its fields attached. Fields are

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the schedule page and returns it with its fields already attached. Fields are

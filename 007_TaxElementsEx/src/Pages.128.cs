@@ -7,7 +7,7 @@ using static TaxElementsEx.Com;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the whole page in one pass and returns it. The page is the parent of every

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Static holder for the page builder of schedule page S21_2. It keeps no state, and every
     /// value shown on the page comes from the S21_2 script and paint methods wired up below.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the page and every element on it in one pass, then returns the page as the

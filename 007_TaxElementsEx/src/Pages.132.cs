@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// Static page factories. The shown member is static and keeps no state, so any number of pages
 	/// can be built from it independently.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the S27A page. The page holds one function field, a 23-row grid with eight fields

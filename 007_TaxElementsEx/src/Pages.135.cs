@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Contains functions to create document elements using sub-functions
     /// </summary>
-    sealed internal class Pages
+    sealed internal partial class Pages
     {
         /// <summary>
         /// Page Function

@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// Builds the pages of Schedule 27 parts 7 to 9. Each factory creates the page, adds its fields
 	/// one at a time and returns the page to the caller, which owns it from then on.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		//Type:PAGE		Description:Schedule 27:Part 7	Identifier:S27_7
 		public static IDocElement S27_7_Func(Document document, IDocElement parentDoc, IViewElement view)

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Holds the page factories for the schedule. The builder below wires each element to a script
     /// in S29 by its field name.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the S29 page, fills it with elements and returns it. The document may be null;

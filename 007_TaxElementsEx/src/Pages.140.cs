@@ -5,7 +5,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         #region Page 2.2
         /// <summary>

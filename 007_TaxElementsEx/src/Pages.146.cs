@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// This factory builds the second page of the S304 schedule. It places every field at a

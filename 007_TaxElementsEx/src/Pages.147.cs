@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement S307_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Builds the child care schedule pages. Each page is a TaxPageDocumentEx whose fields are
     /// added one at a time, and each field gets its script through Com.Init.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the child care page. It passes the same document and view to every field and

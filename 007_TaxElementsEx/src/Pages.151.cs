@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// Holds the factory for one page of the schedule; each field is registered with its screen
     /// position, print position and the script that computes it.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the page and every field on it and returns the finished page. It takes the

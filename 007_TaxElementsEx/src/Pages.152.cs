@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
 	{
         /// <summary>
         /// Builds the page and registers every field in draw order. The page is 814 x 1054 on

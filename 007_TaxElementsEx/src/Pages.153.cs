@@ -1,12 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using ScriptInterfaces;
 using TaxElements;
 
 
 namespace TaxElementsEx {
-    internal sealed class Pages {
+    internal sealed partial class Pages {
         #region Class; Method: S31_8_Func
         /// <summary>
         /// Create the S31_8_Func object in the Document section.

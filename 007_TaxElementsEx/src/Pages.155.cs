@@ -1,12 +1,11 @@
 using System.Drawing;
-using ST = ScriptInterface.ScriptTaxElementData;
 using TaxElements;
 using ScriptInterface;
 using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 
 		/// <summary>

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Static factory for two tax pages. Each method builds one page object, attaches its fields
 	/// and returns it, so nothing is shared between calls.
 	/// </summary>
-	sealed class Pages
+	sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the prorated tax schedule page. Every field except the last is a calculated field

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 
 

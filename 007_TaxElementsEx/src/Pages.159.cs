@@ -4,7 +4,7 @@ namespace TaxElementsEx
 	using System.Drawing.Printing;
 	using TaxElements;
 	
-	internal sealed class Pages
+	internal sealed partial class Pages
     {
 	    public static IDocElement S341_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

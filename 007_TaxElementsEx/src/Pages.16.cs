@@ -1,6 +1,5 @@
 using System.Drawing;
 using TaxElements;
-using ScriptDLLStandard;
 
 namespace TaxElementsEx
 {

@@ -4,7 +4,7 @@ namespace TaxElementsEx {
 	///<summary>
 	/// Inner elements are defined here.
 	///</summary>
-	sealed class Pages {
+	sealed partial class Pages {
 
 		public static IDocElement S361_Func (Document document, IDocElement parentDoc, IViewElement view) {
 

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the S381 page and returns it to the caller as an IDocElement. The order of the

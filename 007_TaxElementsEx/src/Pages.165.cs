@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using TaxCalcUtilityCore;
-using TaxCalcUtilityWin;
 using TaxElements;
-using TaxFieldValidator;
 using ScriptInterface;
 
 namespace TaxElementsEx

@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Builds a single schedule page. Every field is attached to the one page object created in
     /// S391_Func, so the page and its fields form one tree that the caller receives.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         #region Method S391_Func
 

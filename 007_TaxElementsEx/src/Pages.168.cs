@@ -5,7 +5,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement S3A_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the page element for schedule page S403_4 under parentDoc and fills it with every

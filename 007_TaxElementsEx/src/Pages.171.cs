@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx;
 
-internal sealed class Pages
+internal sealed partial class Pages
 {
 	/// <summary>
 	/// This method builds the S411 page and returns it to the caller, which attaches it under

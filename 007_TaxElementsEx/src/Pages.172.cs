@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// Holds only factory methods and is never instantiated; each method builds one complete
 	/// schedule page.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		//Returns PageDocument of T2S440 form.
 		public static IDocElement S440_Func(Document document, IDocElement parentDoc, IViewElement view)

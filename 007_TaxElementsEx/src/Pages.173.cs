@@ -13,7 +13,7 @@ namespace TaxElementsEx {
 /// it can be registered as a page factory, and each returns a fully populated page as an
 /// IDocElement.
 /// </summary>
-internal sealed class Pages{
+internal sealed partial class Pages{
         /// <summary>
         /// Builds the scanned S444_2 page. It adds no inner elements, so nothing on this page is
         /// editable or calculated. The page shows only what its two paint delegates draw.

@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// Static factory holder for tax form pages; holds no state, so every page builder is a static
 	/// method that returns a freshly built element tree.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the S49 page and returns it as the parent of all its fields. Each child is made

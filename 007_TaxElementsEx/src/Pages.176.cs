@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.CodeDom.Compiler;
 
 using Tax = TaxElements;
-using TaxFunct = BaseTaxFunctions;
 using TaxElements;
 
 namespace TaxElementsEx
@@ -16,7 +15,7 @@ namespace TaxElementsEx
   /// Static holder for the S4N page builder. It keeps no state, so every call to S4N_Func builds a
   /// new, independent page tree.
   /// </summary>
-  internal sealed class Pages
+  internal sealed partial class Pages
   {
     /// <summary>
     /// Builds the S4N page for one document. Each element gets the same document and uses the new

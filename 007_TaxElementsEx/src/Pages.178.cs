@@ -6,7 +6,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-  sealed class Pages
+  sealed partial class Pages
   {
     static public TaxElements.IDocElement S4_3P_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, TaxElements.IViewElement view)
     {

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Holds the factory for this page. It is sealed and has only a static member, so it is never
     /// instantiated or extended, and internal keeps it visible only inside this assembly.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
 
         public static IDocElement S4_5P_Func(Document document, IDocElement parentDoc, IViewElement view)

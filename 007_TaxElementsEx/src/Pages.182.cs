@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Static container for the page factory. Nothing here holds state, so it can be called for any
 	/// number of documents.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds page S4_6P under parentDoc and returns it as the page element. Every field below

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// You may freely add, delete, or modify any functions to suit your 
 	/// newly designed layout's needs
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Create S50_220

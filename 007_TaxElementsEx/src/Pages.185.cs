@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// format and optional script, and the page's error checks are registered when a document is
     /// present.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         // ReSharper disable once UnusedMember.Global
         public static IDocElement S506_2_Func(Document document, IDocElement parentDoc, IViewElement view)

@@ -8,7 +8,7 @@ namespace TaxElementsEx {
     /// This class holds page builders for the schedule. Each builder ties fixed layout data to the
     /// scripts that compute the field values.
     /// </summary>
-    internal sealed class Pages {
+    internal sealed partial class Pages {
 
         /// <summary>
         /// This method builds page 6 of the S506 schedule. It creates the page, adds each field

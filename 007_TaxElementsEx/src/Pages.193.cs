@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the page builders for this form. The only member shown is static and the class keeps
     /// no state.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement S508_4_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Static builders for tax pages. Each builder creates one page element, attaches its fields,
 	/// and returns it to the caller.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement S510_6_Func( TaxElements.Document document, IDocElement parentDoc, IViewElement view )
 		{

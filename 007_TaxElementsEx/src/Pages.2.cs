@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Container for static page builders. The method below reads no instance state, so its result
     /// depends only on its three arguments.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         #region Page : Public Charity Worksheet  1200
 

@@ -1,11 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
-using TaxFormats = TaxElements.Formatters;
-using TaxFonts = TaxElements.Fonts;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds page 3 of schedule S53 as a TaxPageDocumentEx. It adds each field in turn with

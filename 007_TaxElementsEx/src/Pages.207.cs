@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement S54_5_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

@@ -1,6 +1,6 @@
 using System.Drawing;
 using TaxElements;
-using Dx = TaxDiagnostics;
+using Dx = TaxElementsEx.TaxDiagnostics;
 
 namespace TaxElementsEx
 {

@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement S550_3_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

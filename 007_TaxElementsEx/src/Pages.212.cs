@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// Builds the full element tree for page 2 of schedule S564. It does this in one static
 	/// factory, so adding, removing or reordering fields only happens in S564_2_Func.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// The method creates the page, attaches every field to it as a child in a fixed order, and
@@ -47,7 +47,7 @@ namespace TaxElementsEx
             // the script they are given. They are FunctionField elements, not entry or calculated
             // boxes on the form.
             taxPageDocumentEx.AddInnerElement(
-	                Com.Init<NullDocumentEx>(view, new NullDocumentEx(
+	                Com.Init(view, new NullDocumentEx(
 	                                           document, taxPageDocumentEx,
 	                                           new Size(30, 16), new Point(1, 5),
 	                                           "S564LineJK", TaxFormats.DefaultFormatter2
@@ -58,7 +58,7 @@ namespace TaxElementsEx
             // The two function fields are stacked 17 pixels apart (y 5 and y 22). Each is 16
             // pixels tall, so they do not overlap.
             taxPageDocumentEx.AddInnerElement(
-	                Com.Init<NullDocumentEx>(view, new NullDocumentEx(
+	                Com.Init(view, new NullDocumentEx(
 	                                           document, taxPageDocumentEx,
 	                                           new Size(30, 16), new Point(1, 22),
 	                                           "S564_2_34", TaxFormats.NumericFormatter2
@@ -71,7 +71,7 @@ namespace TaxElementsEx
 			// coordinates, or the two layouts will drift apart. Fields at x 679 and x 292 use the
 			// same point in both slots.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 3, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -88,7 +88,7 @@ namespace TaxElementsEx
 			// right-hand totals column. Each row is 16 pixels below the previous one, for example
 			// 103, 119 and 135.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 4, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -102,7 +102,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 5, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -116,7 +116,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 6, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -130,7 +130,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 7, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -146,7 +146,7 @@ namespace TaxElementsEx
 			// This is the first calculated field, sitting in the inner column. Its script supplies
 			// the value, so nothing the filer types is kept here.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 8, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -164,7 +164,7 @@ namespace TaxElementsEx
 			// This total at x 679 shares y 191 with the field above, placing it on the same
 			// printed line in the right-hand column.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 9, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -178,7 +178,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 10, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -195,7 +195,7 @@ namespace TaxElementsEx
 			// fields, rather than the "S564_2_N" style. Scripts that refer to it by name depend on
 			// that exact spelling.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 11, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -210,7 +210,7 @@ namespace TaxElementsEx
 											);
 
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 12, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -227,7 +227,7 @@ namespace TaxElementsEx
 			// column, and shares its row with the calculated field below. In the second point both
 			// move from y 328 to y 335 together.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 13, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -241,7 +241,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 14, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -257,7 +257,7 @@ namespace TaxElementsEx
 			// From this row down to S564Line500, the second point is 7 pixels lower than the
 			// first. Keep that offset when adjusting any of these rows so they stay aligned.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 15, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -271,7 +271,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 16, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -285,7 +285,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 17, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -299,7 +299,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 18, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -313,7 +313,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 19, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -328,7 +328,7 @@ namespace TaxElementsEx
 											);
 
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 20, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -342,7 +342,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 21, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -356,7 +356,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 22, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -370,7 +370,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 23, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -384,7 +384,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 24, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -402,7 +402,7 @@ namespace TaxElementsEx
 			// this page's id "S564_2". If either that field name or the page id is renamed, this
 			// string must be changed too, because the compiler cannot check it.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 25, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -416,7 +416,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 26, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -430,7 +430,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 27, true,
 															   new Size(80, 16), new Size(80, 16),
@@ -444,7 +444,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 28, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -458,7 +458,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 29, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -472,7 +472,7 @@ namespace TaxElementsEx
 											)
 											);
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 30, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -488,7 +488,7 @@ namespace TaxElementsEx
 			// This calculated amount sits far left at x 111 (92 in the second point). It shares
 			// its row with the percentage and the total that follow.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 31, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -505,7 +505,7 @@ namespace TaxElementsEx
 			// PercentFormatter4, not a currency formatter, so its script has to produce a value
 			// that formatter accepts.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 32, false,
 															   new Size(53, 16), new Size(53, 16),
@@ -521,7 +521,7 @@ namespace TaxElementsEx
 			// This is the right-hand result on the same row (y 864) as the amount and percentage
 			// before it.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 33, false,
 															   new Size(80, 16), new Size(80, 16),
@@ -539,7 +539,7 @@ namespace TaxElementsEx
 			// also sets the fourth flag to false, where every other field here has true. At y 1031
 			// with height 16 it ends at 1047, inside the 1056 page height.
 			taxPageDocumentEx.AddInnerElement(
-					Com.Init<UserEntryFieldDocumentEx>(view, new UserEntryFieldDocumentEx(
+					Com.Init(view, new UserEntryFieldDocumentEx(
 															   document, taxPageDocumentEx,
 															   true, 34, false,
 															   new Size(200, 16), new Size(53, 16),

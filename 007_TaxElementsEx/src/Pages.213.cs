@@ -13,7 +13,7 @@ namespace TaxElementsEx
     /// and returns the page. Every field is added through Com.Init with the same view, so each one
     /// is bound to this page before it is returned.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// This method contains the calculation and formatting for Form S566_4.

@@ -9,7 +9,7 @@ using TaxElements;
 
 namespace TaxElementsEx
   {
-  internal sealed class Pages
+  internal sealed partial class Pages
     {
     /// <summary>
     /// Builds page 6 of schedule S566 and returns it as the document element for that page. Each

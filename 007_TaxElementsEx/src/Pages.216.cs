@@ -5,7 +5,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Provides functionality related to schedule pages.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the S568 page and adds each field to it; this method only places fields, while

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
     public static IDocElement S569_Func(Document document, IDocElement parentDoc, IViewElement view)
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement AT196_2_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

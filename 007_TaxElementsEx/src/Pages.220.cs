@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Holds static factory methods that assemble tax pages from document elements.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds schedule page S570_1 as a TaxPageDocumentEx with every field attached and returns

@@ -14,7 +14,7 @@ namespace TaxElementsEx
 	/// Builds the second page of schedule 572 by placing every field at a fixed pixel position, so
 	/// the layout has to be kept in line with the printed form by hand.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Returns the finished page with all of its fields attached. Each field is built, passed

@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// Holds the factory for one schedule page. It has no state of its own, and everything it
 	/// builds is handed back to the caller.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds page S58_2 and registers its elements in a fixed order: header function fields,

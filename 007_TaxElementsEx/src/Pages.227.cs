@@ -6,7 +6,7 @@ namespace TaxElementsEx
 {
 	/// <summary>Page 
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement S58_3_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

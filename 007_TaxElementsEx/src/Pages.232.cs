@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the page and its fields; the result is returned to the caller. Each field is

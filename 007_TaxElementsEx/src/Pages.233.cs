@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		#region Functions
 

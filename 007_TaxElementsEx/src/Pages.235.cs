@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Holds static factory methods that build tax schedule pages. Each method returns a fully
     /// populated page element ready to be attached to its parent document.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement S63_4_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

@@ -3,7 +3,7 @@ using System.Drawing.Printing;
 using ScriptInterface;
 namespace TaxElementsEx
 {
-   internal sealed class Pages
+   internal sealed partial class Pages
    {
       /// <summary>
       /// This builds the page and adds each field in order before returning it. The order runs

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the page builders for this schedule. The class is never instantiated; each builder is
     /// a static method that returns a finished page element.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds page 7 of schedule 63. It places 52 calculated fields and one page-number field

@@ -4,7 +4,7 @@ namespace TaxElementsEx
 	using TaxElements;
 	using PropertyList = System.Collections.Generic.Dictionary<string, int>;
 
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the printable page: seven user-entry amount fields between three

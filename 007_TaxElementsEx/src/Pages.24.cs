@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the AT1_EDI page and its fields, wires each field to its script, and returns the

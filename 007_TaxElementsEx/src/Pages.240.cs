@@ -8,7 +8,7 @@ namespace TaxElementsEx
   /// Static factory for the S6W2 worksheet page. Holds no state; every call builds a new element
   /// tree.
   /// </summary>
-  internal sealed class Pages
+  internal sealed partial class Pages
   {
     /// <summary>
     /// Builds the page and attaches every field in a fixed sequence. Fields go in by rising

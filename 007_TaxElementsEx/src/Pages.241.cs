@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// taxPageDocumentEx as its parent and then added to that same page, so the parent passed in
 	/// and the container it lands in are the same object.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the whole page in one pass and returns it. Each element is wrapped by

@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Document specifying the content of one or more pages.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 	    /// <summary>
 		/// Creates a Document S74_6 together with all its contained doc elements.

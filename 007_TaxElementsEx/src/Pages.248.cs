@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Holds the factory for this form's page. The class is static in use: it has no state, and
 	/// each call builds a fresh element tree.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Each call returns a new page tree whose fields are bound to the given view through

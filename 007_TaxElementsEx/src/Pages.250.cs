@@ -2,15 +2,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 
 using TaxElements;
-using TaxCalc;
-using TaxPack;
-using TaxContent;
-using TaxEnums;
-using TaxCalcTypes;
-using TaxToPDF;
-using TaxDialogs;
-using TaxData;
-using TaxUIFunctions;
 using System.Xml.XPath;
         
 using System.Windows.Forms;
@@ -18,7 +9,7 @@ using Microsoft.Win32;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement S76_2_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds page 5 of schedule S77. Part 6 is a five-row table with a column total, Part 7 is

@@ -11,7 +11,7 @@ namespace TaxElementsEx
 	/// Holds only the static builder for this page. The builder is named after the page id S7_1a,
 	/// and its scripts and paint routines live in a class of that same name.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
         /// <summary>
         /// Builds the S7_1a page and returns it with all of its fields attached. Pages keeps

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// field is created first and then passed through Com.Init with its calculation script and
 	/// field type before being added to the page.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Returns the page element. Every field on it is owned by this page, because each one is

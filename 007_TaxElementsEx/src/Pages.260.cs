@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Holds the static factory that builds this work chart page. The class is sealed and internal,
     /// and it has no state of its own, so the method can be called without creating an instance.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the work chart page and every element on it, then returns it for the caller to

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// Holds this page's factory. Its only member is static, so the class is used only through
 	/// S89_1_Func.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the third page of the S89 schedule and returns it with all 166 inner elements

@@ -8,7 +8,7 @@ namespace TaxElementsEx {
     /// Holds static page builders. Each builder turns a document, a parent element and a view into
     /// one tax page with its fields attached.
     /// </summary>
-    internal sealed class Pages {
+    internal sealed partial class Pages {
 
         /// <summary>
         /// Builds page 2 of the S89 form. The layout is twelve entry rows, a totals line, report

@@ -4,7 +4,7 @@ namespace TaxElementsEx
     /// Holds static factory methods that build page element trees. There are no instance members,
     /// so the factory needs no instance to run.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the second page of schedule S8. It creates the page, adds every field with its

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Builds the two pages of the S97 non-resident schedule. Every field is placed at fixed pixel
 	/// coordinates, so a change to the printed form means a change to these numbers.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds page 1. Field names passed here must match the names the S97 scripts look up, so

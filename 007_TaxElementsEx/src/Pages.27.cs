@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         #region -------AT201-------
         /// <summary>

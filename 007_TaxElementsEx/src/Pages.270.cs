@@ -6,7 +6,7 @@ namespace TaxElementsEx {
   /// Builds one printable page of the schedule. Each field is added to the page in the order
   /// listed, so reordering the calls changes the order of the page's inner elements.
   /// </summary>
-  internal sealed class Pages {
+  internal sealed partial class Pages {
     // Pages: SCH12_5_Func
     public static IDocElement SCH12_5_Func(Document document, IDocElement parentDoc, IViewElement view) {
 

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the static builder for this schedule page. The class has no fields, so it keeps no
     /// state between calls.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds page 6 of schedule 12 as a single TaxPageDocumentEx and fills it with every

@@ -4,7 +4,7 @@ namespace TaxElementsEx
 
 	using TaxElements;
 
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Creates one page of schedule 12 and returns it with all of its fields already attached.

@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// Holds the static page builders; each one returns a fully populated page element for the
 	/// document tree.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 
 		/// <summary>

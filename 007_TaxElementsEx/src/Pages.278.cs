@@ -3,7 +3,7 @@ namespace TaxElementsEx
     using System.Drawing;
     using TaxElements;
 
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement SCH4_3_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, TaxElements.IViewElement view)
         {

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// This builds the schedule page and adds every field to it in a fixed sequence, then

@@ -4,15 +4,13 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 
 using TaxElements;
-using ScriptInterface.Actions;
-using ScriptInterface.References;
 
 namespace TaxElementsEx
 {
 	/// <summary>
 	/// S7 Table 1 Workchart
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static TaxElements.IDocElement SpecifiedPartnerIncome_workchart_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, TaxElements.IViewElement view)
 		{

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Holds the builder for the worksheet page. The shown member is static and keeps no state
 	/// between calls, so each call returns a new page tree.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the worksheet page and every field on it, and returns the page so the caller can

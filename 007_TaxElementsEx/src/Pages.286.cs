@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// Builds the second page of this summary from its PDF template, page number 2, and hands the
     /// finished page back to the caller.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// The returned page already holds all of its child fields, so callers must not add them

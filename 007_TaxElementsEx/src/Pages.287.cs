@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         public static IDocElement T106_2_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

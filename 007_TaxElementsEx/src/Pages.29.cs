@@ -12,7 +12,7 @@ namespace TaxElementsEx
 	/// Holds the static page builders; each builder constructs one tax page and registers every
 	/// field on it, and returns the page element to its caller.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		#region AT237
 		#region AT237_Func

@@ -15,7 +15,7 @@ namespace TaxElementsEx
 #region Pages
 	#region Pages Class
 	/// <summary>Used to instantiate new pages for this tax program module.</summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 	#region Page Functions
 		#region T1135_Part3_Func - DocumentEx

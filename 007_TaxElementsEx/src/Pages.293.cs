@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Holds only the static factory for this page and keeps no state. Each call builds a new page
 	/// with new field objects, so calling it more than once never shares fields between pages.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement T1135_Part5_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

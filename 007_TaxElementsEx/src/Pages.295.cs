@@ -2,18 +2,14 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ProSystem.Client.Forms;
 using TaxElements;
-using TaxCodelib;
-using TaxResources;
-using clib;
 
 namespace TaxElementsEx
 {
 	/// <summary>
 	/// Defines a wrapper class for all tax document elements.
 	/// </summary>
-	sealed internal class Pages
+	sealed internal partial class Pages
 	{
 		//////////////////////////////////////////////////////////////////////////////////////
 		// Page 'T1135_Part7'

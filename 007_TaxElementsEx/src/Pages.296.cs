@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// Factory methods that build one on-screen page each. Every method takes the owning document,
 	/// the parent element and the view, and returns the page as an IDocElement.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 
 		/// <summary>

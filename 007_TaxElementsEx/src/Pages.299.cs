@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// screen box, its print box, its name and its formatter. The paint handlers and the row and
 	/// total scripts live in T2054_3.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Returns the finished page. The only work here is element construction, in a fixed order.

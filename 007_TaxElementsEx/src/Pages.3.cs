@@ -5,7 +5,7 @@ namespace TaxElementsEx {
     /// <summary>
     /// Defines the tax page.
     /// </summary>
-    internal sealed class Pages {
+    internal sealed partial class Pages {
         /// <summary>
         /// Defines the function that creates the tax page 'ABInstallments_1'.
         /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using TaxElements;
 
 namespace TaxElementsEx {
-    internal sealed class Pages {
+    internal sealed partial class Pages {
 
 	public static IDocElement T2_1_Func(Document document, IDocElement parentDoc, IViewElement view) {
 		// Builds the T2 identification page: a page of 816 by 1054 carrying hidden function

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Holds the factory method for this form page; the paint and field script routines it wires up
     /// live in T3010_10.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         
         /// <summary>

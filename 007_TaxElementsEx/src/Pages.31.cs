@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Page builders for the schedule; each static method constructs one page and returns it as an
     /// IDocElement for the caller to attach under its parent document.
     /// </summary>
-    sealed class Pages
+    sealed partial class Pages
     {
         ////////////////////////////////////////////////////////////////////////////////////////////////////////
         public static IDocElement AT237_3_Func(Document document, IDocElement parentDoc, IViewElement view)

@@ -2,7 +2,7 @@ using System.Drawing;
 using TaxElements;
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement T3010_5_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Pages class.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Creates an instance of the document T3010_6.

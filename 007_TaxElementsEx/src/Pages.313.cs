@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Holds the builder for this form page as a static method, so it needs no instance state.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds page 8 of the T3010 return: it creates the page, adds its 47 child elements in

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using TaxElements;
 namespace TaxElementsEx
 {
-	internal sealed class Pages 
+	internal sealed partial class Pages 
 	{
         public static TaxElements.IDocElement T3_1_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, TaxElements.IViewElement view)
         {var taxPageDocumentEx1 = new TaxPageDocumentEx(document, parentDoc, true, true, new System.Drawing.Size(814, 1054), 1056, "T3Print", "T3_1", "", 0, "", 0, "T3", "T3", "T3", "T3", null, null, new TaxElements.PaintDelegate(T3_1.T3_1_Paint), new TaxElements.PaintDelegate(T3_1.T3_1_PaintFr));

@@ -5,7 +5,7 @@ using TaxElements;
 namespace TaxElementsEx
 {
 	/// <summary> Container for all page creation methods </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 
 	/// <summary>

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// Holds the factory for page 4 of the T661 form. It has no state, and its one method is
     /// static.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
 		public static TaxElements.IDocElement T661_4_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, TaxElements.IViewElement view)
 		{

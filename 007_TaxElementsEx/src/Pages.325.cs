@@ -1,11 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using TaxElements;
-using TaxFonts = TaxElements.TaxFonts;
-using TaxPens = TaxElements.TaxPens;
-using TaxBrushes = TaxElements.TaxBrushes;
-using TaxStringFormats = TaxElements.TaxStringFormats;
-using TaxFormats = TaxElements.TaxFormats;
 
 namespace TaxElementsEx
 {
@@ -13,7 +8,7 @@ namespace TaxElementsEx
 	/// Holds the static factory for the capital expenditure page. No instance is needed to build a
 	/// page, because the member here is static.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		// -------------------------------------------------------------------------------
 		// T661_6b_Func Defn

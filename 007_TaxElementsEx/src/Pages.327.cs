@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using TaxElements;
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement T661_7_Func( Document document, IDocElement parentDoc, IViewElement view )
 		{	

@@ -1,8 +1,6 @@
 using System.Drawing;
 
-using TaxCalcUtilities;
 
-using TaxPreparer;
 
 using TaxElements;
 
@@ -13,7 +11,7 @@ namespace TaxElementsEx
   /// Holds the page factories for the AT237 resource schedule. Each factory builds one page and all
   /// its fields in a single call, and keeps no state between calls.
   /// </summary>
-  sealed class Pages
+  sealed partial class Pages
     {
             /// <summary>
             /// Builds page 5. The page is created first and then gets every field, in the order

@@ -4,7 +4,7 @@ using TaxElements;
 //BCD - BCD
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		public static IDocElement BCD_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

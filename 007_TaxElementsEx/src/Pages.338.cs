@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the page and attaches every field in the order listed. The second argument of

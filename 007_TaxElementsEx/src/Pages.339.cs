@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Holds only the static builder below; it keeps no state, so each call builds a separate page
 	/// object.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the Comp5_1 page and attaches every element to it. The order is fixed: the name

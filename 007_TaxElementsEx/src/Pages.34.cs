@@ -8,7 +8,7 @@ namespace TaxElementsEx
 {
 // Pages class
 
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds one schedule page and all 185 of its elements, then returns the page. Each

@@ -2,7 +2,6 @@ using TaxElements;
 using System.Drawing;
 using static System.Drawing.FontStyle;
 using static System.Drawing.StringAlignment;
-using static TaxElements.TaxResources;
 using static TaxElements.Document;
 namespace TaxElementsEx
 {

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Builds the two pages of form T183. Each method creates the page and then adds its fields in
 	/// a fixed order.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds page 1, which is bilingual. It registers both the English and French PDFs and

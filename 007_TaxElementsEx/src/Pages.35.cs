@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the schedule page and returns it with every field already attached. The page is

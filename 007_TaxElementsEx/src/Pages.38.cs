@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Static holder for the factory that builds the third page of the AT29 schedule. It keeps no
 	/// state, so every call returns a new page.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the page and its 114 calculated fields plus one print-control field, then returns

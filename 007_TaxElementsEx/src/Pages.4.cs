@@ -1,12 +1,10 @@
 using TaxElements;
 using System.Drawing.Printing;
-using ScriptMethod1;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Resources;
-using Parameters;
 
 namespace TaxElementsEx
 {

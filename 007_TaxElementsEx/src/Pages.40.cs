@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Holds the page builders for this form; each builder is a static factory that returns a fully
 	/// populated page element, so it keeps no state of its own.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the AT3 page under parentDoc and returns it with every field already attached;

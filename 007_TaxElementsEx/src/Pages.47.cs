@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Static factory holder for the page. The class is sealed and its only member is static, so it
     /// is never instantiated or extended.
     /// </summary>
-    sealed class Pages
+    sealed partial class Pages
     {
         /// <summary>
         /// Builds the worksheet page and its elements. Each element gets an English and a French

@@ -6,7 +6,7 @@ namespace TaxElementsEx
   /// <summary>
   /// Holds static page-builder methods only; each builder returns a fully populated page element.
   /// </summary>
-  internal sealed class Pages
+  internal sealed partial class Pages
   {
     #region Diags - Doc
     /// <summary>

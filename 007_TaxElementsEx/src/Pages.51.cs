@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Holds the factory that lays out the donations and gifts carry-forward worksheet page. The
     /// class has no state, and each call builds a new element tree.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the worksheet page and all of its fields, then returns the page as the root

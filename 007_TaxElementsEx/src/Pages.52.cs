@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Holds static page factory methods and keeps no state. This part contains the factory for the
     /// DonationsWorkchart_2 page.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the DonationsWorkchart_2 page and returns it with every field already attached.

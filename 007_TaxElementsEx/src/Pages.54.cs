@@ -2,7 +2,7 @@ using TaxElements;
 using System.Drawing;
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		
 		/// <summary>

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// farm losses schedule as a grid of twenty rows, then a totals row, a function field and a
     /// footer line.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ using System.Drawing.Printing;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 
 	/// <summary>

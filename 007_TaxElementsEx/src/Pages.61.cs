@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds static page builders. It is internal, so only this assembly calls it. The scripts and
     /// paint handlers it binds come from FTC_NB.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the page and returns it. It creates the TaxPageDocumentEx first, then creates

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the page factory methods for this form set. The class is sealed and internal, and its
     /// members are static.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the G125 condensed print page with its fields, labels and functions.

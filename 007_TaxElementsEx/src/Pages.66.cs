@@ -5,7 +5,7 @@ namespace TaxElementsEx
 	
 	
 
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		
 		/// <summary>

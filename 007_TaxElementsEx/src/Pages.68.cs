@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the static factory for this page; it is sealed, keeps no state, and every call builds
     /// a fresh element tree.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
 		/// <summary>
 		/// Builds the G2008_1 page under parentDoc and returns it with every child already

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// Holds the page builders for this schedule. Each builder creates a page, attaches every field
     /// at a fixed form position, and returns the page to the caller.
     /// </summary>
-    sealed internal class Pages
+    sealed internal partial class Pages
     {
         /// <summary>
         /// Builds the liabilities page of the G3139 schedule as a child of parentDoc. Every field

@@ -2,7 +2,7 @@ using System.Drawing;
 namespace TaxElementsEx {
     using TaxElements;
 
-    internal sealed class Pages { 
+    internal sealed partial class Pages { 
          public static IDocElement G8299_Func(Document document, IDocElement parentDoc, IViewElement view) {
             // Builds page 2 of the G125 schedule as a flat list of child elements. The name
             // "PrintG8299" passed here is the same name as the function field registered near the

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the builders for the printable, editable pages of this schedule. Each builder is a
     /// static method, so the class is never instantiated and keeps no state between calls.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the page and returns it; this page lists other revenue for the current and prior

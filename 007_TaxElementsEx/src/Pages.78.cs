@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Page factory.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 				/// <summary>
 				/// This builds the whole page in one pass: it creates the page, attaches every

@@ -7,7 +7,7 @@ namespace TaxElementsEx {
 	/// <summary>
 	/// G9367 -> Pages
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// This method builds one schedule page and returns it as an IDocElement. Each call creates

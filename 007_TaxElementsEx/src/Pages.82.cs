@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds only the builder for this one page; it keeps no state, so each call returns a new page
     /// element.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the page and every field on it. Each child goes through Com.Init with the same

@@ -6,7 +6,7 @@ namespace TaxElementsEx
    /// <summary>
    /// This class holds only the static factory below; the Methods region is empty.
    /// </summary>
-   internal sealed class Pages
+   internal sealed partial class Pages
    {
 
       #region Constructors

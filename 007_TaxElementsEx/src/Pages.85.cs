@@ -6,7 +6,7 @@ namespace TaxElementsEx {
 	/// Static builder for the single page of G9898_1. It keeps no state of its own: each call makes
 	/// a new page object and new child elements, so two calls never share an element instance.
 	/// </summary>
-	internal sealed class Pages {
+	internal sealed partial class Pages {
 		/// <summary>
 		/// Document level 1 for G9898_1
 		/// Form(Page) 1

@@ -7,7 +7,7 @@ namespace TaxElementsEx
   /// Builds the Alberta CCA form page. The class has only the static factory below; all calculation
   /// and painting logic is in the AT13 scripts that the factory wires to each field.
   /// </summary>
-  internal sealed class Pages
+  internal sealed partial class Pages
   {
     /// <summary>
     /// AT13_Func: AT13

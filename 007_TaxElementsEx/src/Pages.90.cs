@@ -8,7 +8,7 @@ namespace TaxElementsEx
   /// Holds the page-building functions for this letter. It has only static members, and this page
   /// is built by Letter_ClientN_1_Func.
   /// </summary>
-  internal sealed class Pages
+  internal sealed partial class Pages
   {
     #region Doc Func: Letter_ClientN_1
 

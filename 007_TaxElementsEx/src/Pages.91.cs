@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Factory for the engagement-letter page. Each call builds a new page tree for the given

@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Allows retrieval of pages.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the Restricted Farm Losses page and every cell on it, then returns the page. The

@@ -13,7 +13,7 @@ namespace TaxElementsEx
 	/// Builds one tax form page as a flat list of positioned fields. The class holds no state, so
 	/// every call builds a fresh element tree owned by the document passed in.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		#region Public Methods
 

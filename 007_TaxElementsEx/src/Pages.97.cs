@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the factory for one schedule page. Every field is created and added to the page in a
     /// single call, and the page is returned fully populated.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         #region s12
         /// <summary>

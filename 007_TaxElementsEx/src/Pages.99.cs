@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// Holds only the factory for the third page of schedule 12. The page layout, field order and
     /// the scripts that fill each field are all fixed here.
     /// </summary>
-    internal sealed class Pages
+    internal sealed partial class Pages
     {
         /// <summary>
         /// Builds the page, attaches every field to it and returns it. The same parent and view are

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// is wired up in the one method below, so a field moved or renamed here has to match the
 	/// scripts and paint handlers in T661_6.
 	/// </summary>
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the page element with all its inner fields and returns it. Fields are added in a

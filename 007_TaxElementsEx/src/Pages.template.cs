@@ -1,7 +1,7 @@
 using TaxElements;
 
 namespace TaxElementsEx {
-	internal sealed class Pages {
+	internal sealed partial class Pages {
 		public static IDocElement S63_3_Func(Document document, IDocElement parentDoc, IViewElement view) {
 			// The page is named "PrintS63_3", the same name as the helper field added last. Keep
 			// the two names matched if either is renamed. The two paint routines are handed over

@@ -8,7 +8,6 @@ namespace TaxElementsEx
     /// <summary>
     /// Paints the rows of information needed to calculate the principal residence reduction.
     /// </summary>
-    [Script("E2907F65-A128-463A-84B3-9A9CC870F467")]
     sealed class PrinResidence5
     {
         public static void PrinResidence5_Paint(TaxElements.IPrint g, StringFormat sf)

@@ -8,7 +8,6 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Draws the print-and-file page image, scaled to 718×490 at (16, 80).
 	/// </summary>
-	[Script("F58A8D94-2E3C-44C1-B6B6-A06B144A0872")]
 	sealed class PrintPage
 	{
 		public static void PrintPage_Paint(TaxElements.IPrint g, StringFormat sf)

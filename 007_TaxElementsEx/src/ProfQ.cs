@@ -1,4 +1,4 @@
-using TaxElements; using System.Drawing; using System.Collections; using ScriptingGlobals;
+using TaxElements; using System.Drawing; using System.Collections;
 namespace TaxElementsEx {
 internal sealed class ProfQ {
 /// <summary>

@@ -9,7 +9,6 @@ namespace TaxElementsEx
 	/// Paints the spouse's eligible work income rows. The English page starts at x 30 and the
 	/// French page at x 16 with wider labels.
 	/// </summary>
-	[Script("73A4B083-0B78-44F7-A81E-6AFB4F9DB668")]
 	sealed class QCCPTaxShield2
 	{
 		public static void QCCPTaxShield2_Paint(TaxElements.IPrint g, StringFormat sf)

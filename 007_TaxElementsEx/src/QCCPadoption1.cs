@@ -9,7 +9,6 @@ namespace TaxElementsEx
 	/// Paints the four child-name labels and entry boxes in two columns, left at x 73 and right at
 	/// x 370.
 	/// </summary>
-	[Script("B36F44EC-91DA-4B4A-A8A9-CC7C3E4E9F04")]
 	sealed class QCCPadoption1
 	{
 		public static void QCCPadoption1_Paint(TaxElements.IPrint g, StringFormat sf)

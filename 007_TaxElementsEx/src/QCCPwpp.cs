@@ -8,7 +8,6 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Paints the eligibility notes and conditions for the adapted work premium.
 	/// </summary>
-	[Script("7BF3DD1D-B5D4-431E-9397-A0DA061F5520")]
 	sealed class QCCPwpp
 	{
 		public static void QCCPwpp_Paint(TaxElements.IPrint g, StringFormat sf)

@@ -9,7 +9,6 @@ namespace TaxElementsEx
 	/// Paint routines for the work income and work premium page. The English and French layouts
 	/// share most coordinates but not all, so a change to one needs checking against the other.
 	/// </summary>
-	[Script("E7AA6C13-BB52-43C5-8E63-4B9C2623C9B3")]
 	sealed class QCCPwpp1
 	{
 		/// <summary>

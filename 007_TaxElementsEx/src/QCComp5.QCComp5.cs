@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using TaxElements;
-using TaxElements.DeclarationObjects;
-using TaxElements.DBI;
 using ScriptInterface;
 
 namespace TaxElementsEx

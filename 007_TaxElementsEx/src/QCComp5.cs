@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-    internal sealed class QCComp5
+    internal sealed partial class QCComp5
     {
         /// <summary>
         /// Draws the whole five-year comparison page onto g in one pass, with fixed coordinates.

@@ -74,13 +74,13 @@ namespace TaxElementsEx
             // Near/Center alignment applies to the intro text and the section title.
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Enter the unused portion of deductions carried forword from previous years and we will calculate the deductions accordingly.", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(72, 80, 579, 38), sf);
+            g.DrawString("Enter the unused portion of deductions carried forword from previous years and we will calculate the deductions accordingly.", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(72, 80, 579, 38), sf);
 
-            g.DrawString("Deduction for the CIP", TaxElements.TaxFonts.Font89, Brushes.Navy, new RectangleF(72, 126, 200, 18), sf);
+            g.DrawString("Deduction for the CIP", TaxElementsEx.TaxFonts.Font89, Brushes.Navy, new RectangleF(72, 126, 200, 18), sf);
 
             // From here on, text is centred, including the "N/A" cell below.
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Unused portion of deductions carried to 2026", TaxElements.TaxFonts.Font12, Brushes.Black, new RectangleF(515, 164, 187, 67), sf);
+            g.DrawString("Unused portion of deductions carried to 2026", TaxElementsEx.TaxFonts.Font12, Brushes.Black, new RectangleF(515, 164, 187, 67), sf);
 
             // Six rows with a box in each of two columns, at 332 and 556. Row spacing is 26,
             // except the first gap, 239 to 267, which is 28.
@@ -123,11 +123,11 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Inscrivez la partie inutilisée des déductions reportées des années précédentes et nous allons calculer les déductions en conséquence.", TaxElements.TaxFonts.Font90, Brushes.Navy, new RectangleF(72, 80, 579, 38), sf);
-            g.DrawString("Déductions relatives au RIC", TaxElements.TaxFonts.Font89, Brushes.Navy, new RectangleF(72, 126, 200, 18), sf);
+            g.DrawString("Inscrivez la partie inutilisée des déductions reportées des années précédentes et nous allons calculer les déductions en conséquence.", TaxElementsEx.TaxFonts.Font90, Brushes.Navy, new RectangleF(72, 80, 579, 38), sf);
+            g.DrawString("Déductions relatives au RIC", TaxElementsEx.TaxFonts.Font89, Brushes.Navy, new RectangleF(72, 126, 200, 18), sf);
 
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Partie inutilisée des déductions reportée à 2026 ", TaxElements.TaxFonts.Font12, Brushes.Black, new RectangleF(515, 164, 187, 67), sf);
+            g.DrawString("Partie inutilisée des déductions reportée à 2026 ", TaxElementsEx.TaxFonts.Font12, Brushes.Black, new RectangleF(515, 164, 187, 67), sf);
 
             g.FillUserEntryField(332, 239, 95, 16);
             g.FillUserEntryField(556, 239, 95, 16);

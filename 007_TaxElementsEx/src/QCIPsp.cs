@@ -2,11 +2,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using TaxElements;
-using TaxEngine;
-using TaxFormsD;
-using TaxFormsN;
-using TaxText;
-using TaxWorksheet;
 namespace TaxElementsEx
 {
 	internal sealed class QCIPsp

@@ -1,14 +1,6 @@
 using System.Drawing;
 using TaxElements;
-using TaxFonts = TaxElements.TaxFonts;
-using TaxColors = TaxElements.TaxColors;
-using Evaluator = TaxElements.Evaluator;
 using CurrentContextCS = TaxElements.CurrentContextCS;
-using _TXA = TaxElements._TXA;
-using Copy = TaxElements.Copy;
-using Parm = TaxElements.Parm;
-using Print = TaxElements.Print;
-using TXADate = TaxElements.TXADate;
 using System.ComponentModel.Design;
 namespace TaxElementsEx
 {

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Holds the cross-reference tables for the condensed statement. The class is sealed and its
     /// only member is static, so callers reach the data through the type, not through an instance.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region G9367/1       
 

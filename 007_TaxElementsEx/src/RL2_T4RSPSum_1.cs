@@ -1,5 +1,4 @@
 using TaxElements;
-using TaxPrintNSP;
 using System.Drawing;
 namespace TaxElementsEx
 {

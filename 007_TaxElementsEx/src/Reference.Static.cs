@@ -10,7 +10,7 @@ namespace TaxElementsEx
   /// G125, the condensed pages and the print field. Anything that walks these lists must follow
   /// those links to carry a change to the end of the chain.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds a fresh dictionary on every call, so each caller gets its own instance and can change

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// refresh when that field changes. Each method builds its table on every call and keeps no
 	/// state.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds the table for the AT173_3 carried-forward loss schedule. Keys are source field

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Lookup tables mapping each changed field to the fields that depend on it, one method per
     /// page of the schedule; each call builds a new dictionary.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string,List<Reference>> S20_2_References()
         {

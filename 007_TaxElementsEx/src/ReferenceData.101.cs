@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Holds static dependency tables for tax form sections; this type has no instance state.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each S20_4 line to the line it feeds, so a change to the key means the target must

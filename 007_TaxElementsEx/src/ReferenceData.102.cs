@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// list of fields, pages, totals and diagnostics linked to that field, built by
     /// Reference.MakeList from a page name and the names that follow it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a new dictionary on every call, so each caller owns its copy and can change it

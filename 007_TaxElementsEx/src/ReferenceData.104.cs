@@ -3,8 +3,6 @@ using System.Dynamic;
 using TaxElements;
 
 
-//NOTE: Update date each time this Dll is changed
-[assembly: System.Reflection.AssemblyVersion("1.2026.2.1")]
 
 namespace TaxElementsEx
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for schedule S24. Each key is a field or check on S24. Its

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Builds a new dictionary on every call. Each key is a field; its list names the fields to
         /// recheck when that key changes. The first argument of each MakeList is the form the

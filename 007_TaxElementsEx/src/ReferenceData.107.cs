@@ -5,7 +5,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on each call, so callers can change the result without affecting

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the fixed dependency map for schedule S27A. Each key is a line or total, and its list
     /// names what that line feeds.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so callers can change the result without

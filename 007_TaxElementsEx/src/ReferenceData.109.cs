@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// builds a new dictionary on every call, so callers can change what they get back without
 	/// affecting later calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		//-------------------------------------------------------------
 		/// <summary>

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// Holds the dependency table for this schedule only; nothing here computes a value, it only
     /// declares which fields and mappings each computed field is based on.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so each caller gets its own instance and changes

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using ScriptInterface;
 
 namespace TaxElementsEx {
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds the dependency table for worksheet section S27_5. Each key is a line whose change
 		/// must be followed by recalculating the listed lines. The indexer is used, so a repeated

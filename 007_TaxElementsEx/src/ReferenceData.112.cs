@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
   {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
     {
     /// <summary>
     /// Builds a new table on every call, so callers can change the returned dictionary without

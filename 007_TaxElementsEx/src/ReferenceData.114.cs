@@ -8,7 +8,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
 
     /// <summary>

@@ -9,7 +9,7 @@ namespace TaxElementsEx {
     /// separated by null. For example, CYCharities names five groups: AT20 (AT20_10), S2
     /// (S2Line210), DonationsWorkchart (CDUnusedCurrent), S2_S (S2_S_141) and T2_2 (PGIDonations).
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Every call builds a new dictionary, so changes a caller makes to the result never reach
         /// other callers. Keys are added through Dictionary.Add, so a duplicate key throws

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the reference tables for the surtax return and the tax-credit account schedule. Each
     /// method maps a field name to the fields on other sheets that it is linked to.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each list here is written as a sheet name followed by its field names. A null is

@@ -5,7 +5,7 @@ using TaxElements;
 namespace TaxElementsEx
 {
     // Declare the ReferenceData class.
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {      
         // Build the data dictionary.
         public static Dictionary<string, List<Reference>> S304_2_References()

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx 
 {
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds a fresh dictionary on every call, so a caller may change its copy without
 		/// affecting other callers. Each key is a field whose change should trigger recalculation,

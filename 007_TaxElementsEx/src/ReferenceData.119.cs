@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// and name is a string, so a misspelt name compiles and only fails when a lookup finds
     /// nothing.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each key is a field name; its list names the forms and fields that refer to it. A null

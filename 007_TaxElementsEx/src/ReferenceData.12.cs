@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// AT_ELDENIA_Map lookup map and a named Process step. Each call builds a new dictionary, so
     /// callers may modify their copy.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // For 1.21(5) the AT173_5 AbstractAggregationElements reference the following
         // Process() methods of the corresponding Calc... elements.

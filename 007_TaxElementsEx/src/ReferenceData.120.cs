@@ -6,7 +6,7 @@ namespace TaxElementsEx {
     /// Dependency tables for the investment tax credit schedule, keyed by the field that changes.
     /// The tables are split by the page that owns the key field.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without
         /// affecting later calls. Every key here lies on page S31_4b.

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using ScriptInterface;
 using TaxElements;
-using TaxElements.Forms;
 using System.IO.Compression;
-using TaxElements.Forms.Engines;
 
 namespace TaxElementsEx
 {
@@ -15,7 +13,7 @@ namespace TaxElementsEx
   /// Holds the Form 31 cross-reference tables. Each method builds a fresh dictionary on every call,
   /// so callers can change what they get back without affecting later calls.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     #region Form 31
 

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// result without affecting later calls. Each key is a source field. Its value lists the fields
     /// that depend on it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Within one MakeList call, the first name and every name after a null have the same shape

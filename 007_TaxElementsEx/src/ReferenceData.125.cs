@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Many targets are keys in the other table, so a chain only resolves fully when both tables
     /// are consulted together.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller can change its copy without affecting

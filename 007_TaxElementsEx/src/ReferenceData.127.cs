@@ -4,7 +4,7 @@ namespace TaxElementsEx {
 	/// Each method builds a new table on every call, so callers may change the result without
 	/// touching other callers' copies.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Each key maps to a list whose first entry is the form name ("S367_2") and whose
 		/// remaining entries are the fields to recalculate when the key changes.

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// one table can name lines owned by another form, so the tables are linked through shared line
 	/// names.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// A new dictionary is built on every call, so a caller can change its copy without

@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// a new dictionary on every call, so callers may change the result without affecting later
     /// calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// The keys are fields on S390_2 and S390. In each argument list, the first string names a

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Builds a fresh map on every call, from a field name to the fields that depend on it, so
         /// a caller can change its copy without affecting later calls. Keys use the default

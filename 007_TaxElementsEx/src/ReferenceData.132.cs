@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// reprint when it changes. Keys and targets must match the form and line names exactly, so a
     /// renamed line has to be changed here as well.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> S403_4_References()
         {

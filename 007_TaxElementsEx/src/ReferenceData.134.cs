@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
-using ObjCalc;
 using TaxElements;
 
 namespace TaxElementsEx
@@ -9,7 +8,7 @@ namespace TaxElementsEx
   /// Holds the field dependency map for schedule S44. Each key is a field that can change. Its list
   /// names the fields that must be recalculated or rechecked when that key changes.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds a new dictionary on every call, so a caller that edits the result does not affect

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Each method builds a new dictionary on every call, so callers can change the result without
     /// affecting other callers.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each S440 field or calculation to the fields that depend on it. The chains run down

@@ -16,7 +16,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Provides reference data for forms.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns references for Form 444 (S444).

@@ -5,7 +5,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// General class that contains data needed by many applications.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so a caller that changes the result does not

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// that schedule, and its value lists the forms and fields that must be recalculated or
     /// refreshed when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so each caller gets its own map and can change it

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Reference map initializers.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency map for the S4_1P page. Each key is a field, and its list names

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the dependency lookup for the schedule that splits taxable income among provinces and
     /// territories. The class only exposes a static factory, so no instance state is involved.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each field on the schedule to the fields on other forms, and on the schedule

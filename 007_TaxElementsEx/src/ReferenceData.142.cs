@@ -7,7 +7,7 @@ namespace TaxElementsEx {
     /// Static holder for the dependency map of the shareholder-information schedule (S50). It has
     /// no state; each call builds a fresh dictionary.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         //
         // Public methods

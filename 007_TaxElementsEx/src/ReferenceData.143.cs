@@ -8,7 +8,7 @@ namespace TaxElementsEx
   /// recalculated when that field changes. The key fields in a table need not all live on one form:
   /// S502_3_References keys S502_5H, whose dependant sits on form S502.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// A new dictionary is built on every call, so callers may change the result without affecting

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // ----- Reference and EligibilityAddbackReference Data -----
         public static Dictionary<string, List<Reference>> S508_References()

@@ -6,7 +6,7 @@ namespace TaxElementsEx
   /// <summary>
   /// Holds the cross-page link table for the S508_4 page, keyed by form line id.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds a new dictionary on every call, so a caller that changes the returned table does not

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Class used to establish cross reference relation between 
     /// data entry objects
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency map for page S510_3. Each key is a field whose change triggers

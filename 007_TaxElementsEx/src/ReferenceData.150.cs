@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the recalculation table for schedule S511. Each key is a field; its list names the
     /// form and the fields to recompute when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so a caller may change the result without

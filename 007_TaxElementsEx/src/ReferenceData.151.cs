@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Static holder for per-schedule dependency tables; each key is a changed element and its
     /// value lists the schedule elements that must then be recalculated.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TaxCalculator;
 using TaxElements;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns the dependency table for the S52_1 form's fields. A new dictionary is built on

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// field that changed. Each value lists the fields to recalculate, grouped under the name of
     /// the form that holds them.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // Reference lists for S53_2
         public static Dictionary<string, List<Reference>> S53_2_References()

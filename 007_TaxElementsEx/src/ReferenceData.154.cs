@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each source field on this page to the fields that must be recalculated when it

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// - Key: Specific line/element within the worksheet
     /// - Value: List of Reference objects pointing to related lines
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Dictionary tracking worksheet lines and their cross-references to other forms and lines.

@@ -6,7 +6,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<String, List<Reference>> S54_5_References ()
         {

@@ -6,7 +6,7 @@ namespace TaxElementsEx
   /// <summary>
   /// This may be changed by a developer and distributed as new versions. It may also be dynamically generated.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     #region S550 References
 

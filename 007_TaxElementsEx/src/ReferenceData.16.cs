@@ -10,7 +10,7 @@ namespace TaxElementsEx
  /// <summary>
  /// A class to store the references between elements and attributes in the schema
  /// </summary>
- public sealed class ReferenceData 
+ public sealed partial class ReferenceData 
  {
     /// <summary>
     /// Builds a new dictionary on every call, so callers can change the result without affecting

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{ 
         /// <summary>
         /// A new dictionary is built on every call, so changes a caller makes to the result do not

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Cross-reference tables for the S566_6 and S568 forms. Each method returns a newly built
     /// dictionary, so a caller can change its copy without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Build this on demand to avoid an error from being called before the corresponding elements exist.

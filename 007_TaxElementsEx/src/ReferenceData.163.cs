@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the field dependency tables, one static method per schedule page. Each method builds a
     /// new dictionary on every call, so a caller may change its copy without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each field on page 2 of S568 to the fields whose values depend on it. Throughout

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Manages the maps of references forms.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region Form 570.2
 

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// lists the fields to refresh when it changes. A null argument in a MakeList call always comes
     /// right before a form name, which opens the next group of fields.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh table on every call, so callers can change the result without affecting

@@ -5,7 +5,7 @@ using TaxElements;
 namespace TaxElementsEx
 {
     /// <summary>Reference list for S58_2.</summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>Return all references from S58_2 method.</summary>
         public static Dictionary<String, List<Reference>> S58_2_References()

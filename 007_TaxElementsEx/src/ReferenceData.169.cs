@@ -6,7 +6,7 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
 

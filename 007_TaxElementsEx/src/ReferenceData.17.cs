@@ -3,7 +3,7 @@ namespace TaxElementsEx
     using System.Collections.Generic;
     using TaxElements;
     
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Holds fixed dependency tables: each key is a field whose change requires the listed fields
 	/// to be recalculated.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a fresh table on every call, so callers may change the returned dictionary

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Static lookup table mapping each territorial-tax field to the forms and fields that depend
     /// on it, so a change can drive recalculation and diagnostic refresh.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

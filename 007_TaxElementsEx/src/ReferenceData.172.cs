@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Each method returns the dependency table for one schedule. Every key is a field that
     /// changes, and its list gives the forms and fields that must be updated after it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each call builds a new dictionary, so a caller that changes the result does not affect

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the dependency maps for the S63 pages. Each map is keyed by a field name, and each
     /// value lists the fields, calculations and print settings to revisit when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without touching

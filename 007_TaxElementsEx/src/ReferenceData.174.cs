@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Dependency tables keyed by the changed input or line; each value lists the lines (section,
     /// line) to recalculate. Each method builds a fresh dictionary on every call.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> S63_7_References()
         {

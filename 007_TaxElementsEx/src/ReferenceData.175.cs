@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// The links must connect back to a core screen item or calculation output.
     /// The code is formatted to allow adding other collections of references if desired.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> S6W1_References()
         {

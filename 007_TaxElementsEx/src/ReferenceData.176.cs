@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Static reference dependency definitions for TaxElements.
     /// Defines the Y-to-X mappings that tell the engine which values feed into each calculated field.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region Method - S6W2_References
 

@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// lists. Each call builds a fresh table, so callers can change what they get back without
     /// affecting other callers.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Supplies important cell and custom field references in the S6 W-3

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 /// "S6W4"). Each key is a field that has changed. Its value lists the fields to recalculate
 /// afterwards, so that row, subtotal and total figures stay consistent.
 /// </summary>
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
 /// <summary>
 /// Builds a new dictionary on every call, so callers can change the result without affecting other

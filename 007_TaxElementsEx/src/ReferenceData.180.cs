@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// that schedule or one it reaches, and each value lists the other forms and lines the field
     /// feeds into.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change their copy without

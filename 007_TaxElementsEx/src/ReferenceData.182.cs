@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the dependency maps for two parts of schedule 74. Each key is a field that was edited,
     /// and its list names the fields to recalculate when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new map on every call, so callers may change the result without affecting later

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Dependency tables for sections S74_5 and S74_6. Each key is a field name, and its list holds
     /// what must be recalculated or revalidated when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that changes the result does not

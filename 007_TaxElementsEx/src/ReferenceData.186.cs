@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// be recalculated or checked again. In every list a page id comes first, followed by field
     /// names on that page, and a null starts the next page's group.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on each call, so a caller that edits the result does not affect

@@ -5,7 +5,7 @@ using TaxElements;
 namespace TaxElementsEx
 {
     //all manually typed reference data goes here
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         //in between our checking code chart data and naming our controls
         //I think we need to manually keep these equal to each other

@@ -6,7 +6,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-   public sealed class ReferenceData
+   public sealed partial class ReferenceData
    {
       /// <summary>
       /// Builds a new map from a changed field to the forms, fields and processing steps that

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds static tables keyed by field name. Each call builds a new dictionary, so a caller may
     /// change the result without affecting other callers.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// The indexer replaces any earlier value, so if a key is assigned twice the later list

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the dependency tables for two pages of the S78 schedule. Each key is an entry, and its
     /// list names the entries to recheck when that key changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns references to other Taxes Online assertions.

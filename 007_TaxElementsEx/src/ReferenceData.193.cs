@@ -4,7 +4,7 @@ using ScriptInterface;
 using TaxElements;
 
 namespace TaxElementsEx {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Builds a fresh map on each call, keyed by field name, listing what must be recalculated
         /// or checked when that field changes. Keys are assigned with the indexer, so a repeated

@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// is the field that changed, and the list holds what must be refreshed or checked after that
     /// change.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each call builds a new dictionary, so a caller can change its copy without affecting

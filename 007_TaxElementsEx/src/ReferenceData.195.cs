@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// References
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <returns>
 		/// The references.

@@ -6,7 +6,7 @@ using TaxElements; //Added
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 
         /// <summary>

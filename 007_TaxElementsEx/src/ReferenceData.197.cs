@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         /// <summary>
         /// Builds the reference table for the S7_3 part of the schedule. Each key is a field name,

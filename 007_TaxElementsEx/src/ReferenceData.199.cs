@@ -1,5 +1,5 @@
 namespace TaxElementsEx {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh table on every call, so a caller can change the returned dictionary

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// Static tables that say which fields must be recalculated when a given field changes. Each
     /// key is a source field, and its list names the dependent fields, grouped by form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Every call builds a new dictionary, so a caller can change the result without affecting

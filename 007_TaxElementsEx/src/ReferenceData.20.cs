@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for the main schedule. Each key is a field on this return.

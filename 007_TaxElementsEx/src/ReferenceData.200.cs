@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for the S89Part1Workchart worksheet. Each key is a

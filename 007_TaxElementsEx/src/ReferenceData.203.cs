@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Holds the dependency table for page S89_2. Each key is a field on this page, and its value
 	/// lists the fields to revisit when that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so a caller that edits the result does not affect

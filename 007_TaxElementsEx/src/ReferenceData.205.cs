@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the dependency table for schedule S89_3a. Each key is a field name and its value lists
     /// the fields that depend on it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers never share or mutate one common

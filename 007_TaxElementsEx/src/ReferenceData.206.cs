@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// Static holder for the field-dependency tables. Each method builds the table for one
 	/// schedule, keyed by the field whose change triggers work.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Returns a new dictionary on every call, so callers own their copy and changes to it do

@@ -8,7 +8,7 @@ namespace TaxElementsEx {
     /// fresh dictionary is built on every call, so callers that change the result never affect
     /// later callers.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Each list is passed to Reference.MakeList as a flat sequence: a form name, then that
         /// form's field names, then null, then the next form name and its fields. A null therefore

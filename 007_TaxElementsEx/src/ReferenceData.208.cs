@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a fresh table on every call, so a caller can change its copy without touching any

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the dependency tables for the AT2 schedule. Each key is a field that changed, and its
     /// value lists the forms and fields to refresh when it does.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Build a new <see cref="Dictionary{TKey,TValue}"/> of all References for <see cref="AutoTax.Forms.AT2"/>.

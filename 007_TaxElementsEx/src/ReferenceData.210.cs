@@ -6,7 +6,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so a caller can change the result without

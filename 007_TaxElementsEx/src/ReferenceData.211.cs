@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Static lookup tables, one method per schedule. Each method returns a new dictionary on every
     /// call, so callers may modify the result without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are source field names; each value lists the fields that must be revisited when the

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     /// <summary>
     /// Builds a fresh dictionary on every call, so a caller that edits the result does not affect
     /// other callers. Keys are field names on the schedule, and each value lists the places that

@@ -9,7 +9,6 @@ using string_localized = System.String;
 using string_localizedForm = System.String;
 using string_localizedPreviousYear = System.String;
 using string_localizedPreviousYearForm = System.String;
-using GL = TaxElements.GenLanguages;
 using System.Windows.Forms;
 using ScriptInterface;
 
@@ -19,7 +18,7 @@ namespace TaxElementsEx
     /// Static holder for cross-reference tables; each table maps a field key to the fields related
     /// to it on other forms and schedules.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string_invar, List<Reference>> SCH12_6_References() =>
             new Dictionary<string_invar, List<Reference>>()

@@ -5,7 +5,7 @@ namespace TaxElementsEx {
     /// <summary>
     /// A class for managing embedded data used by this TMPa.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Constructs a dictionary containing the Schedule 12 lane references.
         /// </summary>

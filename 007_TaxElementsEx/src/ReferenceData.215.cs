@@ -10,7 +10,7 @@ namespace TaxElementsEx {
 	/// from a schedule line or intermediate element to the form lines, worksheets and calculations
 	/// that feed it.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 
 		/// <summary>
 		/// Returns a new dictionary on every call, so callers may change their copy without

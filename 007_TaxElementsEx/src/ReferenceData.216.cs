@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Pre-computed cross-form reference dictionaries for forms 33 and 12.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // ------------------------------------------------------------------
         // Form 12 Schedule 12 references (S12*)

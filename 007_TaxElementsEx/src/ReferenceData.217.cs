@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using ScriptInterface;
-using System.Numeric;
-using System.DayCountAddIn;
 using TaxElements;
 using System.Windows.Forms;
 
@@ -12,7 +10,7 @@ namespace TaxElementsEx {
 	/// Static lookup tables of cross-references for the foreign-affiliate schedules; each call
 	/// builds a fresh dictionary, so callers may change the result without affecting later calls.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Keys are the line being shown and values are the links listed beneath it. Assigning by
 		/// indexer means a repeated key would quietly replace the earlier entry, so each line must

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Static table of field dependencies for the loss-carryforward section of SCH4_2; an instance
     /// of this class holds no state.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the dependency maps for schedules; this map covers the schedule for donations and
     /// gifts to charities.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so callers may change the result without

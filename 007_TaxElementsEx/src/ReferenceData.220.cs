@@ -12,7 +12,7 @@ namespace TaxElementsEx
 	/// Keys are field names; each value lists what must be recalculated, diagnosed or printed when
 	/// that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 
 		/// <summary>

@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so a caller can change its copy without affecting

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
     /// Keys are assigned with the indexer, so if a key is written twice the later list silently
     /// replaces the earlier one and no error is raised.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         public static Dictionary<string, List<Reference>> Sch4_7_References() {
             var references = new Dictionary<string, List<Reference>>();
             // S4Line780 only feeds a calculation and no other Sch4_7 field, so the S4Line7xx

@@ -11,7 +11,7 @@ namespace TaxElementsEx
 	/// Holds static builders of dependency tables. Each table maps a changed field's name to the
 	/// forms, fields and checks that must then be recalculated or re-validated.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Dependencies for the partnership income worksheet. Every call builds a new dictionary,

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// static method. The class keeps no state and is sealed, so new tables are added as further
     /// static methods here rather than through subclasses.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds and returns a new dictionary on every call, so a caller that changes the returned

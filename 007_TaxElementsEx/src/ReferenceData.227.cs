@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Class ReferenceData.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Produce the reference for the T106 slip box fields in order.

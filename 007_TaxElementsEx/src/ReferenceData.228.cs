@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// source field or page key to the dependents the calculation engine must refresh when that key
 	/// changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers can modify the result without

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// 12 and 14 can take a comment, so every rule about the table's entries is stated here or on
     /// the next two lines.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change the result without

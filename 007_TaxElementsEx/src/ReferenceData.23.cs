@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds the AT201 dependency table: each key is a field or page, and its list names what

@@ -7,7 +7,7 @@ namespace TaxElementsEx {
     /// that can change, and its list names what must be recalculated or rechecked when that field
     /// changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds a new dictionary on every call, so a caller that edits the returned map does not

@@ -9,7 +9,7 @@ namespace TaxElementsEx
      * that depend on the property.
      */
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each field in this section to the fields that must be recalculated when it changes.

@@ -4,7 +4,7 @@ namespace TaxElementsEx
     /// Holds the field dependency table for the foreign-funds section. The class is sealed and has
     /// only a static member, so it is never meant to carry state.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each source field name to the fields that must be recalculated when it changes.

@@ -8,7 +8,7 @@ namespace TaxElementsEx {
     /// layout, where the first argument is a form name and the names after it are fields on that
     /// form, until a null is passed.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// A new dictionary is built on every call, so a caller can change the result without
         /// affecting later calls. Keys are assigned by indexer, so a repeated key would silently

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
 	/// Static lookup tables of recalculation references. Each table maps a field name to the list
 	/// of fields to refresh when that field changes.
 	/// </summary>
-	public sealed class ReferenceData	{
+	public sealed partial class ReferenceData	{
 		 
 		/// <summary>
 		/// Builds the table for the Part 6 rows (1 to 20) and their totals. Each string in a list

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// public constructor is never needed, because the one member is static and is called through
 	/// the type name.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Returns the recalculation map for the foreign-funds section, the T1135_Part7 grid of

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Each method returns a map from a changed field's name to the fields that depend on it. The
     /// map is rebuilt on every call, so callers get their own copy.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each argument list names a form and then its fields. An empty string comes before each

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// Static holder for the reference tables of form T2054_2. Every key in a table links an
     /// element id to the list of references that own it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on each call, so callers may change the result without touching

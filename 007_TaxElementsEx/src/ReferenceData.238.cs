@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace TaxElementsEx
 {
     //このFormTypeのレポート間の参照線を処理するデータを提供する
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh map on each call from a source field name to the fields it feeds, all on

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// each entry. The first argument to MakeList is that row's FieldName, and the remaining
     /// strings are the Ref UniqueName values in the same order as the comment.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Rows whose FieldName is T2054_4 or T2054_5. The T2054 rows form chains that cross into

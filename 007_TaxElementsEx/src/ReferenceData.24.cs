@@ -2,7 +2,7 @@ namespace TaxElementsEx {
 	using System.Collections.Generic;
 	using TaxElements;
 
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds the dependency map for the AT20_2 page. Each key is a field that can change; its
 		/// value lists what must be refreshed. In every call the first argument names a page, the

@@ -7,7 +7,7 @@ namespace TaxElementsEx;
 /// <summary>
 /// Holds static reference tables only and is not meant to be instantiated for state.
 /// </summary>
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
   /// <summary>
   /// Maps a field name on this schedule to the references Reference.MakeList builds from a form

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Each value lists the other pages and fields that use the key's value, so the application can
     /// show where a value is carried to.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
       /// <summary>
       /// Builds a new dictionary and new lists on every call, so a caller that edits the result

@@ -3,7 +3,7 @@ namespace TaxElementsEx
     using TaxElements;
     using System.Collections.Generic;
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for form T2_5. Each key is a field name, and its list holds

@@ -5,7 +5,7 @@ namespace TaxElementsEx {
     /// <summary>
     /// Every member is static, so nothing ever needs an instance of this class.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Use this one for T2 Schedule 7
         /// </summary>

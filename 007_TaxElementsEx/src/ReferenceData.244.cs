@@ -12,7 +12,7 @@ namespace TaxElementsEx
     /// Every method builds a fresh dictionary on each call, so callers may change the result
     /// without touching other callers.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region T2_8_References
         /// <summary>

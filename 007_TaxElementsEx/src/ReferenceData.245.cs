@@ -7,7 +7,7 @@ namespace TaxElementsEx {
   /// that field links to. Every call builds new dictionaries, so callers may modify the result
   /// without affecting later calls.
   /// </summary>
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     #region Get_References
     /// <summary>
     /// Maps page-4 fields to the totals they feed. Chains are allowed: the Schedule 6 Yes answers

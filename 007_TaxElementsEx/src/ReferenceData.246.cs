@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// and the entries that follow are fields on that form. Adding a field without first naming its
     /// form puts it in whatever group comes before it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on each call, so changes a caller makes to the result stay with

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the dependency tables for the investment income slip and the research credit claim.
     /// Each table maps a source field name to the fields that must be revisited when it changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh dictionary on every call, so a caller can change the result without

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// "T661_6Sup_ProjectCost&lt;n&gt;", "T661_6_Project&lt;n&gt;C" or "ValidProjectCost&lt;n&gt;"
     /// pattern, and every per-project family here covers only project numbers 6 through 20.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can modify the result without

@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// builds a new dictionary on every call, so a caller that edits the result does not change
     /// what later callers receive.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// When a "changed" etc. event happens, the script that makes changes is run.  We need to know

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace TaxElementsEx
 {
     // Stores reference data in dictionaries
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each call builds a new dictionary, so a caller that edits the result does not change

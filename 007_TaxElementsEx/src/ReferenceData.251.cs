@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         /// <summary>
         /// Builds a fresh map on every call, from a field name on this schedule to the fields that

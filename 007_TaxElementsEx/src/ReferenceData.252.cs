@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the dependency tables that map an edited field key to the fields that must be
     /// recalculated after it changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh dictionary on every call, so callers may modify the result without

@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// field name to the list of fields it depends on, as built by Reference.MakeList from a form
     /// name followed by that form's field names.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Keys are field names on T666 section 4. Each value lists the fields that depend on that

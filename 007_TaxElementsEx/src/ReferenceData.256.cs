@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Static lookup table for the TwoD element group. Each key maps to a list built from the group
     /// name "TwoD" and two element names.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 		            /// <summary>
 		            /// A new dictionary is built on every call, so a caller can change its copy

@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Every key is a box on the return and its list is what must be refreshed when that box
     /// changes, so a box missing from these tables leaves its dependent checks stale.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> UHT2900_1_References()
         {

@@ -3,7 +3,7 @@ namespace TaxElementsEx
     using System.Collections.Generic;
     using TaxElements;
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a new dictionary on every call, so callers may change it without affecting later

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Static lookup for schedule AT237_5. Each key is a field name. Each value lists the form that
 	/// holds the dependent items, then those items: fields, summary keys or process steps.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Every call builds and returns a new dictionary, so callers can change the result without

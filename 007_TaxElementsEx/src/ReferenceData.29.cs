@@ -4,7 +4,7 @@ namespace TaxElementsEx
 {
     #pragma warning disable 1591 //no xml doc
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// 参照元(参照される変数) と 参照先(参照する変数) および それを利用するプロセス名 の組合せ

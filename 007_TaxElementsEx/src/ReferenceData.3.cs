@@ -7,7 +7,7 @@ namespace TaxElementsEx
   /// <summary>
   /// Contains all cross-references for the Software Elements.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds a fresh table on every call, so callers may change the returned dictionary and its

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
     /// Holds dependency tables for schedules AT238 and AT271. Each key is a field whose change must
     /// trigger updates to the fields and calculation steps listed against it.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// A new dictionary is built on every call, so a caller can change the result without
         /// affecting other callers. A duplicate key in the initializer throws ArgumentException at

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Provides static methods for assigning references.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Construct a dictionary of 271.2 references.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers may change the result without

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds a new dictionary on every call, so a caller that edits the result does not affect
 		/// other callers. Each key is a calculated line. Its list follows one layout: a form name

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
     /// Each method builds a new dictionary keyed by a source field. Each value lists the fields on
     /// this and other forms that depend on that source and must be recalculated when it changes.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         /// <summary>
         /// Keys are assigned with the indexer, so a repeated key silently replaces the earlier list

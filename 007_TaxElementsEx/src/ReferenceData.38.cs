@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// Static tables that map a field key to the fields, pages and worksheets that must be rebuilt
     /// or recalculated when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for AT4970 and the AT29 entry points that read from it. A

@@ -5,7 +5,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Atomatically generated helper code for specifying cross-form field references
     /// </summary>
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
 	/// <summary>
 	/// Builds the table for AuthPaperData: each key is a field whose change makes the listed fields

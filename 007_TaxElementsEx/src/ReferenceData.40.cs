@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Container holding References for Income Tax Comparison Worksheets.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh map on every call, so callers can change the result without affecting

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// <summary>
     /// 静的参照データ（依存関係マップ）
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// ConnectedDividends_1の依存関係マップを構築

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Only a holder for the static map below; it keeps no state, and each call to
     /// COOP_WS_References builds a fresh dictionary.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a dictionary of COOP_WS schema references.

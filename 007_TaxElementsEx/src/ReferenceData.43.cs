@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// each call builds a fresh dictionary, so callers may modify the result without affecting
 	/// later calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Indexer assignment replaces any earlier entry, so a repeated key keeps only its last

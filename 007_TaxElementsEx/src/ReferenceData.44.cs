@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds the worksheet's cross-reference table. Each key is a worksheet field. Its value

@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// field on this worksheet. Its value lists the fields the key draws from or feeds, grouped by
     /// form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a new dictionary on every call, so callers can change their copy without

@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		//
 		// E2_1

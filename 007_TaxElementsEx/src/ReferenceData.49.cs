@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that edits the result does not affect

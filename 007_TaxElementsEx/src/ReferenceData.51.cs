@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// Static holder for the dependency map of the business foreign tax credit form. It has no
     /// state of its own; everything lives in the dictionary that FTC_Bus_References builds.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that adds or removes entries does not

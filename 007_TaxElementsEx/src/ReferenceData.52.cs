@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Holds the dependency tables for the provincial foreign tax credit form. Each method builds a
     /// map from a source field name to the fields that must be recalculated or shown alongside it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so each caller owns its copy and can change it

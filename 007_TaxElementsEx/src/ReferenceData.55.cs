@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds the dependency tables: each key is a field name, and its list names what has to be
     /// recalculated or refreshed when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that changes the result never affects

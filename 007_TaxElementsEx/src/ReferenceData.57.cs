@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using ScriptInterface.IElement;
-using ScriptInterface.ILocal;
 
 using TaxElements;
-using Element;
 
 namespace TaxElementsEx
 {
@@ -13,7 +10,7 @@ namespace TaxElementsEx
     /// The class has no instance members. Its single member is the static method below, called on
     /// the type.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the full reference table for the G1599 diagnostics and returns it. It takes no

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Builds a new dictionary on every call, so each caller owns its copy and can change it
         /// without affecting other callers. Keys are source fields. Each value names the form/field

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Sealed and stateless, with one static factory. Each call builds and returns a new
     /// dictionary, so a caller that edits its copy doesn't change what any other caller gets.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Creates a list of references that provides a way to quickly access the reference information in the form class.

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
   /// Dependency table for the G2178 schedule. Each key is a field name, and its list names the
   /// forms and fields that depend on it, so that changing the key field refreshes them.
   /// </summary>
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     /// <summary>
     /// Builds a new dictionary on every call, so a caller that adds or removes entries changes only
     /// its own copy. Keys use the default comparer, so lookups are case-sensitive and must match

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Holds only a static builder and no instance state. Nothing is kept between calls through
     /// this class.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns the dependency map for the G2589 schedule. Each key is a schedule field, written

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Reference data for cross-form calculations.
     /// Each entry maps an input key to the list of references that depend on it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new map on every call, so callers may change the result without touching other

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using ScriptInterface;
 using TaxElements;
-using TaxElementsEx.Properties;
 using System.Windows.Forms;
-using ScriptInterface.Implementation;
 
 namespace TaxElementsEx
 {
@@ -13,7 +11,7 @@ namespace TaxElementsEx
     /// names are plain strings. The dictionary uses the default ordinal, case-sensitive comparer,
     /// so a key must match the caller's field name exactly or the dependency is silently not found.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Refefence-Data
 	/// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change the result without

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// Each method returns a Dictionary of Key (calling field ID) → List&lt;Reference&gt;,
     /// built from a source page ID and a list of field IDs and pages.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can modify the result without

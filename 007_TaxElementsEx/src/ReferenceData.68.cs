@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// Holds reference tables keyed by line name. Each value lists the pages and fields that depend
     /// on that line, so they can be refreshed when the line changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         //BEGIN 04/21/2020 Task# 20200421_2 - Connect G8299 and G-125
         public static Dictionary<String, List<Reference>> G8299_References()

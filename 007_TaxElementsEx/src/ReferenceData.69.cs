@@ -9,7 +9,7 @@ namespace TaxElementsEx {
 	/// Static lookup tables for the G8299 schedule. Each key is a field on that schedule, and its
 	/// value lists the pages and fields to recalculate or redisplay when that field changes.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers can change the result without

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// source field name and the value lists the forms and fields that read it. Anything left out
     /// of a list will not be refreshed when its source changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change the result without

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Holds the table built by G9367_2_References. It has no fields, so nothing is kept between
 	/// calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Returns a new dictionary on every call, keyed by field name. Each value lists, page by

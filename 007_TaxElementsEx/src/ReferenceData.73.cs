@@ -7,7 +7,7 @@ namespace TaxElementsEx {
     /// list names what depends on it, grouped by form or page. A keyed field never lists itself,
     /// and no chain shown here leads back to the field it starts from.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         /// <summary>
         /// Builds a fresh dictionary on every call, so callers may change the result without

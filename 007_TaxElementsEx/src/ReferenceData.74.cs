@@ -8,7 +8,7 @@ namespace TaxElementsEx {
 	/// "G9898_&lt;field&gt;" or "Prior_G9898_&lt;field&gt;", and its value lists the forms, screen
 	/// labels and calculations that refer to that field.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers may change the result without touching
 		/// other callers' copies. Keys are assigned with the indexer, so a duplicated key keeps the

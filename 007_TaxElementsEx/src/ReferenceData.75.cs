@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// A static class containing methods that build the dictionaries used to define references.
 	/// </summary>
-	public static partial class ReferenceData
+	public sealed partial class ReferenceData
 	{
 
 		/// <summary>

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 /// This is a static lookup table of recalculation dependencies. It holds no state, and its data
 /// exists only while a caller keeps the dictionary returned by ID_References.
 /// </summary>
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
 
 	/// <summary>

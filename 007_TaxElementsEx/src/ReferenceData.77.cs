@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns the invoice dependency table: each key is a field, and its list names the fields

@@ -6,7 +6,7 @@ namespace TaxElementsEx
   #region ReferenceData
 
 /// <include file='doc\ReferenceData.cs.uex' path='docs/doc[@for="ReferenceData"]/*' />
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
     {
     #region Methods (4)
 

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the AT170 cross-reference table; the class is sealed and exposes only a static
     /// builder.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region AT170_References
 

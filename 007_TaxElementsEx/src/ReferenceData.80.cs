@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// Holds the dependency table for the income-reconciliation schedule. Each key is a field whose
     /// value, when changed, requires the listed form fields to be recalculated.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller can modify the result without

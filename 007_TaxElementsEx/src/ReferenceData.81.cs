@@ -7,7 +7,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 
 		/// <summary>

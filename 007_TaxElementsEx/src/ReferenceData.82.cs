@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// Lookup tables for two pages of schedule S12. Each key is a field or calculation id. Its
     /// value lists everything that depends on that field, grouped by the form it belongs to.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for page one of the schedule. Every call returns a new

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// dictionary and new lists on every call, so a caller can change what it gets back without
     /// affecting any other caller.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Part 3 table. The key is a field that changes, and the value lists the fields that

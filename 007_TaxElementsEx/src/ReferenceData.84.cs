@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using TaxElements;
-using CRA.ABSA;
 
 namespace TaxElementsEx
 {
@@ -9,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the dependency tables for the schedule. Each key is an input field, and each value
     /// lists the fields to recalculate when that input changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// The exemption flags on the workchart each feed one field on the same form,

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Static lookup tables: each method maps a source field name to the fields that must be
 	/// recalculated when that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Keys are fields on page S130_11. Each call builds a new dictionary, so callers may

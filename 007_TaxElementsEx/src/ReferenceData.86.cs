@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// the forms and fields that depend on that field. The table for one form can name fields on
     /// another form, so the chains run from S130_13 into S130_14 and on to AT173, S1_2 and S4.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that changes the result leaves later

@@ -10,7 +10,7 @@ namespace TaxElementsEx {
     /// Holds the cross-reference tables for this schedule as static builders, so no instance is
     /// needed to read them.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Return CRA references
         /// </summary>

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Holds the dependency tables for one schedule. Each method builds a fresh dictionary on every
 	/// call, so callers can change the result without affecting later calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Maps each field on form S130_3 to the fields that must be brought up to date when it

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// Static factories of field cross-references for schedule 130, pages 6 to 8. Each call builds
     /// a new dictionary, so callers can change the result without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
         {
         /// <summary>
         /// Generates a dictionary of references for Schedule 130, page 6.

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Holds fixed dependency tables only; it has no instance state.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each AT173_2 field, plus a few AT21 and helper fields that sit on this schedule, to

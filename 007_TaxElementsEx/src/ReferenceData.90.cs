@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // section 130-9 references
         public static Dictionary<string, List<Reference>> S130_9_References()

@@ -5,7 +5,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Static lookup of field dependencies for schedule S14; holds no state of its own.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Holds the static dependency table for schedule S15. It only builds data and keeps no state
 	/// between calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// The entries form four parallel blocks whose field numbers are offset by 35. For example,

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Each method builds a fresh dictionary per call, so callers can change the result without
     /// affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are fields on the S16 form. Each value lists the fields and diagnostics to refresh

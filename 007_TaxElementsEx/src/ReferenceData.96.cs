@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds a new table on each call, keyed by a field name and listing the fields that must
 		/// be recalculated when it changes. Callers can therefore modify the result without

@@ -5,7 +5,7 @@ namespace TaxElementsEx;
 /// Maps each source field on schedule S19 to the fields and checks that depend on it. The first
 /// argument of each MakeList call names the form that holds the listed targets.
 /// </summary>
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
     /// <summary>
     /// A new dictionary is built on each call, so a caller that changes the result does not affect

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace TaxElementsEx {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Builds a fresh map on every call, so callers can change the returned dictionary without
         /// affecting later calls. Each key is a field on this schedule. Its value lists the fields

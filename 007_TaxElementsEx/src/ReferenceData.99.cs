@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// refreshed after it. There is one method per schedule, and nothing here is shared between
     /// calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<String, List<Reference>> S1_3_References() => 
             new Dictionary<String, List<Reference>>()

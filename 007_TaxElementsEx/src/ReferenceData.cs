@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// field whose change forces the listed fields to be recomputed. The recomputed fields may be
     /// on the worksheet itself or on the AT20 and AT20_2 forms.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that edits the result does not change

@@ -27,11 +27,11 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
 
-            g.DrawString("Name of bank/other entity holding the funds", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(14, 81, 344, 60), sf);
-            g.DrawString("Country code", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(360, 81, 63, 60), sf);
-            g.DrawString("Max funds held during the year", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(427, 81, 113, 60), sf);
-            g.DrawString("Funds held at year end", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(546, 81, 86, 60), sf);
-            g.DrawString("Income", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(631, 81, 60, 60), sf);
+            g.DrawString("Name of bank/other entity holding the funds", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(14, 81, 344, 60), sf);
+            g.DrawString("Country code", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(360, 81, 63, 60), sf);
+            g.DrawString("Max funds held during the year", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(427, 81, 113, 60), sf);
+            g.DrawString("Funds held at year end", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(546, 81, 86, 60), sf);
+            g.DrawString("Income", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(631, 81, 60, 60), sf);
 
             // Each row has four boxes: entity name, maximum funds, year-end funds and income.
             g.FillUserEntryField(11, 152, 344, 17);
@@ -78,7 +78,7 @@ namespace TaxElementsEx
             // Switches back to Near after the centred headers, so the footer text starts at its
             // left edge.
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Check if you need more spaces", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(36, 436, 344, 18), sf);
+            g.DrawString("Check if you need more spaces", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(36, 436, 344, 18), sf);
 
         }
         /// <summary>
@@ -91,11 +91,11 @@ namespace TaxElementsEx
             sf.LineAlignment = StringAlignment.Center;
 
             // The longer French captions need the taller header boxes to wrap onto more lines.
-            g.DrawString("Nom de la banque/autre entité qui détient les fonds", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(14, 86, 340, 76), sf);
-            g.DrawString("Code de pays", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(360, 86, 63, 76), sf);
-            g.DrawString("Montant max des fonds détenus au cours de l'année", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(426, 86, 113, 76), sf);
-            g.DrawString("Fonds détenus à la fin de l'année", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(540, 86, 95, 76), sf);
-            g.DrawString("Revenu", TaxElements.TaxFonts.Font92, Brushes.Navy, new RectangleF(637, 86, 60, 76), sf);
+            g.DrawString("Nom de la banque/autre entité qui détient les fonds", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(14, 86, 340, 76), sf);
+            g.DrawString("Code de pays", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(360, 86, 63, 76), sf);
+            g.DrawString("Montant max des fonds détenus au cours de l'année", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(426, 86, 113, 76), sf);
+            g.DrawString("Fonds détenus à la fin de l'année", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(540, 86, 95, 76), sf);
+            g.DrawString("Revenu", TaxElementsEx.TaxFonts.Font92, Brushes.Navy, new RectangleF(637, 86, 60, 76), sf);
 
             g.FillUserEntryField(11, 172, 344, 17);
             // The second column starts at 432 here, against 434 in English, and the income column
@@ -142,7 +142,7 @@ namespace TaxElementsEx
 
             // As in English, Near alignment is restored for the footer caption.
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Cochez si vous avez besoin de plus d'espace", TaxElements.TaxFonts.Font89, Brushes.Black, new RectangleF(47, 441, 360, 18), sf);
+            g.DrawString("Cochez si vous avez besoin de plus d'espace", TaxElementsEx.TaxFonts.Font89, Brushes.Black, new RectangleF(47, 441, 360, 18), sf);
 
         }
     }

@@ -6,7 +6,7 @@ namespace TaxElementsEx
 /// <summary>
 /// Collects roll forward based on certain conditions
 /// </summary>
-public sealed class RollForwardManagerLoader
+public sealed partial class RollForwardManagerLoader
 {
 
 /// <summary>

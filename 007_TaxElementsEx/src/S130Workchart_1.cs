@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 using System.Drawing;
 using TaxElements;
-using TaxElements.ApiHandler;
 
 namespace TaxElementsEx {
     internal sealed class S130Workchart_1 {

@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 
-using mth = TaxElements.Methods;
-using consts = TaxElements.Constants;
-using enums = TaxElements.PredefinedEnums;
 
 #pragma warning disable 108
 using ctx = TaxElements.CurrentContextCS;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TaxElements;
-using TaxRun;
 
 
 namespace TaxElementsEx {

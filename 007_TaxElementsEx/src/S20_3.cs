@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 
 using TaxElements;
-using TaxForms;
-using TaxFiles;
 using System.Windows.Forms;
 
 namespace TaxElementsEx

@@ -3,16 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using TaxElements;
-using TaxElements.Clases;
-using TaxElements.Clases.AdjustmentsSchedule;
-using TaxElements.Clases.ScheduleO;
-using TaxElements.Efile;
 using TaxElementsEx;
 
 
 namespace TaxElementsEx
 {
-	internal sealed class S31_ITC
+	internal sealed partial class S31_ITC
 	{
 		public static void S31_ITC_S31_ITC_299_Script(CurrentContextCS Context)
 		{

@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class S31_ITC
+    internal sealed partial class S31_ITC
     {
         /// <summary>
         /// Paints the English page of the schedule onto the given print surface, at fixed

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using TaxElements;
-using TaxElements.TaxMapping10;
 using ScriptInterface;
 using S383_Ex = TaxElementsEx.S383;
 using S5_5_Ex = TaxElementsEx.S5_5;

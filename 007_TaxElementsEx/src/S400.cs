@@ -21,21 +21,18 @@ namespace TaxElementsEx
         }
 
 
-        [Calculation(Default=1, Name="S400_2")]
         public static void S400_S400_2_Script(CurrentContextCS Context)
         {
             // Always assigns 1. The attribute also declares 1 as the default.
             Context.Assign("S400", "S400_2", Context.CurrentMultiple(), (object)1);
         }
 
-        [Calculation(Default = 1, Name = "S400_3")]
         public static void S400_S400_3_Script(CurrentContextCS Context)
         {
             // Always assigns 1, matching the declared default.
             Context.Assign("S400", "S400_3", Context.CurrentMultiple(), (object)1);
         }
 
-        [Calculation(Name="S400_52")]
         public static void S400_S400_52_Script(CurrentContextCS Context)
         {
             string CompanyName = Context.GetSystemText("CompanyName");
@@ -43,7 +40,6 @@ namespace TaxElementsEx
             Context.FormatLabel(CompanyName);
         }
 
-        [Calculation(Name="S400_53")]
         public static void S400_S400_53_Script(CurrentContextCS Context)
         {
             string BN = Context.GetSystemText("BN");
@@ -51,7 +47,6 @@ namespace TaxElementsEx
             Context.FormatLabel(BN);
         }
 
-        [Calculation(Name="S400_54")]
         public static void S400_S400_54_Script(CurrentContextCS Context)
         {
             decimal FYEnd = Context.GetSystemValue("FYEnd");
@@ -60,7 +55,6 @@ namespace TaxElementsEx
             Context.FormatLabel(FYEndFormatted);
         }
 
-        [Calculation(Name="S400_50")]
         public static void S400_S400_50_Script(CurrentContextCS Context)
         {
             decimal PrintT2 = Context.GetValue("T2_1", "PrintT2");
@@ -87,7 +81,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_50", Context.CurrentMultiple(), S400_50_TMP2);
         }
 
-        [Calculation(Name="S400_12")]
         public static void S400_S400_12_Script(CurrentContextCS Context)
         {
             decimal TaxableIncome = Context.GetValue("T2_3", "TaxableIncome");
@@ -95,7 +88,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_12", Context.CurrentMultiple(), TaxableIncome);
         }
 
-        [Calculation(Name="S400_13")]
         public static void S400_S400_13_Script(CurrentContextCS Context)
         {
             decimal NetEarnings = Context.GetValue("S1", "NetEarnings");
@@ -103,7 +95,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_13", Context.CurrentMultiple(), NetEarnings);
         }
 
-        [Calculation(Name="S400Line101")]
         public static void S400_S400Line101_Script(CurrentContextCS Context)
         {
             decimal S400_15 = Context.GetValue("S400", "S400_15");
@@ -113,7 +104,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400Line101", Context.CurrentMultiple(), S400Line101);
         }
 
-        [Calculation(Name="S400_19")]
         public static void S400_S400_19_Script(CurrentContextCS Context)
         {
             decimal S400Line101 = Context.GetValue("S400", "S400Line101");
@@ -122,7 +112,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_19", Context.CurrentMultiple(), S400Line101);
         }
 
-        [Calculation(Name="S400_20")]
         public static void S400_S400_20_Script(CurrentContextCS Context)
         {
             decimal S400Line112 = Context.GetValue("S400", "S400Line112");
@@ -133,7 +122,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_20", Context.CurrentMultiple(), S400_20);
         }
 
-        [Calculation(Name="S400_22")]
         public static void S400_S400_22_Script(CurrentContextCS Context)
         {
             decimal S400_20 = Context.GetValue("S400", "S400_20");
@@ -145,7 +133,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_22", Context.CurrentMultiple(), S400_22_TMP);
         }
 
-        [Calculation(Name="S400_24")]
         public static void S400_S400_24_Script(CurrentContextCS Context)
         {
             decimal S400_22 = Context.GetValue("S400", "S400_22");
@@ -159,7 +146,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_24", Context.CurrentMultiple(), S400_24);
         }
 
-        [Calculation(Name="S400Line123")]
         public static void S400_S400Line123_Script(CurrentContextCS Context)
         {
             decimal S400_23 = Context.GetValue("S400", "S400_23");
@@ -170,7 +156,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400Line123", Context.CurrentMultiple(), S400Line123);
         }
 
-        [Calculation(Name="SaskDAdjCF")]
         public static void S400_SaskDAdjCF_Script(CurrentContextCS Context)
         {
             decimal S400Line123 = Context.GetValue("S400", "S400Line123");
@@ -184,7 +169,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "SaskDAdjCF", Context.CurrentMultiple(), S400_138_TMP);
         }
 
-        [Calculation(Name="S400_29")]
         public static void S400_S400_29_Script(CurrentContextCS Context)
         {
             decimal S400Line101 = Context.GetValue("S400", "S400Line101");
@@ -193,7 +177,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_29", Context.CurrentMultiple(), S400Line101);
         }
 
-        [Calculation(Name="S400_30")]
         public static void S400_S400_30_Script(CurrentContextCS Context)
         {
             decimal S400_21 = Context.GetValue("S400", "S400_21");
@@ -201,7 +184,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_30", Context.CurrentMultiple(), S400_21);
         }
 
-        [Calculation(Name="S400_31")]
         public static void S400_S400_31_Script(CurrentContextCS Context)
         {
             decimal S400_29 = Context.GetValue("S400", "S400_29");
@@ -212,7 +194,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_31", Context.CurrentMultiple(), S400_31);
         }
 
-        [Calculation(Name="S400_32")]
         public static void S400_S400_32_Script(CurrentContextCS Context)
         {
             decimal S400Line123 = Context.GetValue("S400", "S400Line123");
@@ -240,7 +221,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_32", Context.CurrentMultiple(), S400_32);
         }
 
-        [Calculation(Name="AdjustedSaskRoyalty")]
         public static void S400_AdjustedSaskRoyalty_Script(CurrentContextCS Context)
         {
             decimal S400_31 = Context.GetValue("S400", "S400_31");
@@ -254,7 +234,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "AdjustedSaskRoyalty", Context.CurrentMultiple(), S400_34_TMP);
         }
 
-        [Calculation(Name="S400_34")]
         public static void S400_S400_34_Script(CurrentContextCS Context)
         {
             decimal SSKTaxableIncome = Context.GetValue("S5", "SSKTaxableIncome");
@@ -263,7 +242,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_34", Context.CurrentMultiple(), SSKTaxableIncome);
         }
 
-        [Calculation(Name="S400_35")]
         public static void S400_S400_35_Script(CurrentContextCS Context)
         {
             // S400_36 is the T2 taxable income and acts as the divisor. When it is zero or
@@ -288,7 +266,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_35", Context.CurrentMultiple(), S400_35_TMP);
         }
 
-        [Calculation(Name="S400_36")]
         public static void S400_S400_36_Script(CurrentContextCS Context)
         {
             decimal TaxableIncome = Context.GetValue("T2_3", "TaxableIncome");
@@ -297,7 +274,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_36", Context.CurrentMultiple(), TaxableIncome);
         }
 
-        [Calculation(Name="S400_37")]
         public static void S400_S400_37_Script(CurrentContextCS Context)
         {
             decimal S400_43 = Context.GetValue("S400", "S400_43");
@@ -306,7 +282,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_37", Context.CurrentMultiple(), S400_43);
         }
 
-        [Calculation(Name="S400_38")]
         public static void S400_S400_38_Script(CurrentContextCS Context)
         {
             // S400_39 is Saskatchewan taxable income from S5 and is the divisor here. When it is
@@ -327,7 +302,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_38", Context.CurrentMultiple(), S400_38_TMP);
         }
 
-        [Calculation(Name="S400_39")]
         public static void S400_S400_39_Script(CurrentContextCS Context)
         {
             decimal SSKTaxableIncome = Context.GetValue("S5", "SSKTaxableIncome");
@@ -336,7 +310,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_39", Context.CurrentMultiple(), SSKTaxableIncome);
         }
 
-        [Calculation(Name="S400Line167")]
         public static void S400_S400Line167_Script(CurrentContextCS Context)
         {
             decimal S400_38 = Context.GetValue("S400", "S400_38");
@@ -349,7 +322,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400Line167", Context.CurrentMultiple(), S400Line167);
         }
 
-        [Calculation(Name="S400_43")]
         public static void S400_S400_43_Script(CurrentContextCS Context)
         {
             decimal S5_236 = Context.GetValue("S5", "S5_236");
@@ -357,7 +329,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_43", Context.CurrentMultiple(), S5_236);
         }
 
-        [Calculation(Name="S400_44")]
         public static void S400_S400_44_Script(CurrentContextCS Context)
         {
             decimal S5Line624 = Context.GetValue("S5_5", "S5Line624");
@@ -371,7 +342,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_44", Context.CurrentMultiple(), S400_44);
         }
 
-        [Calculation(Name="S400_45")]
         public static void S400_S400_45_Script(CurrentContextCS Context)
         {
             decimal S400_43 = Context.GetValue("S400", "S400_43");
@@ -383,7 +353,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_45", Context.CurrentMultiple(), S400_45_TMP);
         }
 
-        [Calculation(Name="SaskRTRebate")]
         public static void S400_SaskRTRebate_Script(CurrentContextCS Context)
         {
             decimal S400Line167 = Context.GetValue("S400", "S400Line167");
@@ -395,7 +364,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "SaskRTRebate", Context.CurrentMultiple(), SaskRTRebate_TMP);
         }
 
-        [Calculation(Name="S400_47")]
         public static void S400_S400_47_Script(CurrentContextCS Context)
         {
             decimal S400_45 = Context.GetValue("S400", "S400_45");
@@ -407,7 +375,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "S400_47", Context.CurrentMultiple(), S400_47_TMP);
         }
 
-        [Calculation(Name="SaskRTRCarryForward")]
         public static void S400_SaskRTRCarryForward_Script(CurrentContextCS Context)
         {
             decimal S400Line167 = Context.GetValue("S400", "S400Line167");
@@ -418,7 +385,6 @@ namespace TaxElementsEx
             Context.Assign("S400", "SaskRTRCarryForward", Context.CurrentMultiple(), SaskRTRCarryForward);
         }
 
-        [Calculation(Name="S400_49")]
         public static void S400_S400_49_Script(CurrentContextCS Context)
         {
             string FormsVersion = Context.GetSystemText("FormsVersion");
@@ -439,7 +405,6 @@ namespace TaxElementsEx
         /// Draws the English page. StringFormat is shared and changed in place, so every alignment
         /// set here stays in effect for the calls that follow until it is reset.
         /// </summary>
-        [LayoutUpdate(Form="SCH_400", Language=CultureLanguage.English)]
         public static void S400_Paint(IPrint g, StringFormat sf)              
         {
             // Text defaults to left aligned and vertically centered. Later switches to Far or
@@ -653,7 +618,6 @@ namespace TaxElementsEx
         /// the line-number tags are aligned Far rather than Center. The shared StringFormat is
         /// mutated in the same way.
         /// </summary>
-        [LayoutUpdate(Form="SCH_400", Language=CultureLanguage.French)]
         public static void S400_PaintFr(IPrint g, StringFormat sf)
         {
             // Resets alignment because the StringFormat may arrive with whatever state the

@@ -10,7 +10,7 @@ namespace TaxElementsEx
  /// copy only, via CurrentMultiple. The list scripts read the previous copy's list, so they depend
  /// on copies being calculated in order.
  /// </summary>
- internal sealed class S50 
+ internal sealed partial class S50 
 { 
  public static void S50_DiagnosticS50DupBN_Script(CurrentContextCS Context) 
  { 

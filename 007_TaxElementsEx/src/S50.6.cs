@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// change to the grid, column borders or entry fields in one method must be repeated in the
     /// other, or the two language pages will no longer line up.
     /// </summary>
-    sealed class S50
+    sealed partial class S50
     {
 
         /// <summary>

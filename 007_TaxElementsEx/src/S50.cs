@@ -1,6 +1,4 @@
-using COTELCS50;
 using System;
-using TaxElements.PublicCommon;
 using System.Data;
 using System.Linq;
 using TaxElements;

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using TaxFonts = TaxElements.Fonts;
 using TaxElements;
 using System.Windows.Forms;
 

@@ -4,8 +4,6 @@ using System.Drawing.Drawing2D;
 namespace TaxElementsEx
 {
     using TaxElements;
-    using TaxPlan;
-    using TaxUtilities;
 
     sealed partial class S546_2
     {

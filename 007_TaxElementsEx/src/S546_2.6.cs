@@ -1,8 +1,6 @@
 namespace TaxElementsEx
 {
     using TaxElements;
-    using TaxPlan;
-    using TaxUtilities;
 
     sealed partial class S546_2
     {

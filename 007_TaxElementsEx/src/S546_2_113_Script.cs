@@ -3,8 +3,6 @@ using System;
 namespace TaxElementsEx
 {
     using TaxElements;
-    using TaxPlan;
-    using TaxUtilities;
 
     sealed partial class S546_2
     {

@@ -10,7 +10,6 @@ namespace TaxElementsEx
     /// </summary>
     internal sealed class S564
     {
-        [DllExport]
         public static void S564_S564_1_Script(CurrentContextCS Context)
         {
             decimal S564Page = Context.GetValue("S564", "S564Page");
@@ -21,7 +20,6 @@ namespace TaxElementsEx
             decimal value2 = unchecked(Context.ToDouble(value1) * ONHarmonizedT2);
             Context.Assign("S564", "S564_1", Context.CurrentMultiple(), value2);
         }
-        [DllExport]
         public static void S564_S564_2_Script(CurrentContextCS Context)
         {
             decimal S564_1 = Context.GetValue("S564", "S564_1");
@@ -30,24 +28,20 @@ namespace TaxElementsEx
             var value = (S564_1 > new decimal(0)) ? "55*1" : "";
             Context.Assign("S564", "S564_2", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_10_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("S564", "S564_1");
             Context.Assign("S564", "S564_10", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_12_Script(CurrentContextCS Context)
         {
             var value = Context.LeftString(Context.GetValueStr("S564", "S564Line100"), new decimal(60));
             Context.Assign("S564", "S564_12", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_3_Script(CurrentContextCS Context)
         {
             Context.Assign("S564", "S564_3", Context.CurrentMultiple(), "Page");
         }
-        [DllExport]
         public static void S564_S564Page_Script(CurrentContextCS Context)
         {
             // Page numbering chains from the previous occurrence; the first occurrence starts from
@@ -56,7 +50,6 @@ namespace TaxElementsEx
             decimal PageIncNumber = S564Page + 1;
             Context.Assign("S564", "S564Page", Context.CurrentMultiple(), PageIncNumber);
         }
-        [DllExport]
         public static void S564_S564_13_Script(CurrentContextCS Context)
         {
             string S564Line100 = Context.GetValueStr("S564", "S564Line100");
@@ -74,14 +67,12 @@ namespace TaxElementsEx
             var value = Context.Concatenate(new object[] { S564_13_InitialString, value2, S564_13_TrimmedString });
             Context.Assign("S564", "S564_13", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_62_Script(CurrentContextCS Context)
         {
             string fFYEnd = Context.GetSystemText("CompanyName");
             var value = Context.LeftString(fFYEnd, new decimal(70));
             Context.Assign("S564", "S564_62", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_63_Script(CurrentContextCS Context)
         {
             string BN = Context.GetSystemText("BN");
@@ -91,7 +82,6 @@ namespace TaxElementsEx
             var value = Context.Concatenate(new object[] { BN, "RC", value1 });
             Context.Assign("S564", "S564_63", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_7_Script(CurrentContextCS Context)
         {
             string fFYEnd = Context.GetSystemText("fFYEnd");
@@ -99,7 +89,6 @@ namespace TaxElementsEx
             var value = Context.StripChar(" ", fFYEnd);
             Context.Assign("S564", "S564_7", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_15_Script(CurrentContextCS Context)
         {
             string S564_16 = Context.GetValueStr("S564", "S564_16");
@@ -112,20 +101,17 @@ namespace TaxElementsEx
             var value3 = Context.Concatenate(new object[] { value, value2, S564_16 });
             Context.Assign("S564", "S564_15", Context.CurrentMultiple(), value3);
         }
-        [DllExport]
         public static void S564_S564_17_Script(CurrentContextCS Context)
         {
             string S564_16 = Context.GetValueStr("S564", "S564_16");
             var value = Context.Numeric(S564_16);
             Context.Assign("S564", "S564_17", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_19_Script(CurrentContextCS Context)
         {
             var value = Context.LeftString(Context.GetValueStr("S564", "S564Line160"), new decimal(60));
             Context.Assign("S564", "S564_19", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_20_Script(CurrentContextCS Context)
         {
             string S564Line160 = Context.GetValueStr("S564", "S564Line160");
@@ -139,25 +125,21 @@ namespace TaxElementsEx
             var value = Context.Concatenate(new object[] { S564_20_InitialString, value2, S564_20_TrimmedString });
             Context.Assign("S564", "S564_20", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_25_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("S564", "S564_1");
             Context.Assign("S564", "S564_25", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_27_Script(CurrentContextCS Context)
         {
             var value = Context.GetValueStr("S564", "S564Line200");
             Context.Assign("S564", "S564_27", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_30_Script(CurrentContextCS Context)
         {
             var value = Context.LeftString(Context.GetValueStr("S564", "S564Line220"), new decimal(60));
             Context.Assign("S564", "S564_30", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_31_Script(CurrentContextCS Context)
         {
             string S564Line220 = Context.GetValueStr("S564", "S564Line220");
@@ -170,7 +152,6 @@ namespace TaxElementsEx
             var value = Context.Concatenate(new object[] { S564_31_InitialString, value2, S564_31_TrimmedString });
             Context.Assign("S564", "S564_31", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_37_Script(CurrentContextCS Context)
         {
             decimal S564Line230 = Context.GetValue("S564", "S564Line230");
@@ -178,7 +159,6 @@ namespace TaxElementsEx
             string value = Context.DoubleToStr(result, new decimal(0));
             Context.Assign("S564", "S564_37", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_39_Script(CurrentContextCS Context)
         {
             decimal S564Line230 = Context.GetValue("S564", "S564Line230");
@@ -203,18 +183,15 @@ namespace TaxElementsEx
             var result1 = (value) ? repeatString : "";
             Context.Assign("S564", "S564_39", Context.CurrentMultiple(), result1);
         }
-        [DllExport]
         public static void S564_IncludeT2S564_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T2_1", "ONHarmonized");
             Context.Assign("S564", "IncludeT2S564", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_53_Script(CurrentContextCS Context)
         {
             Context.Assign("S564", "S564_53", Context.CurrentMultiple(), 1);
         }
-        [DllExport]
         public static void S564_S564_54_Script(CurrentContextCS Context)
         {
             decimal ONHarmonizedT2 = Context.GetValue("T2_1", "ONHarmonized");
@@ -223,7 +200,6 @@ namespace TaxElementsEx
             bool value = !(ONHarmonizedT2 > new decimal(0));
             Context.Assign("S564", "S564_54", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_55_Script(CurrentContextCS Context)
         {
             decimal S564_54 = Context.GetValue("S564", "S564_54");
@@ -250,7 +226,6 @@ namespace TaxElementsEx
             bool value = (!value1) ? false : value12;
             Context.Assign("S564", "S564_55", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_56_Script(CurrentContextCS Context)
         {
             decimal S564_54 = Context.GetValue("S564", "S564_54");
@@ -265,7 +240,6 @@ namespace TaxElementsEx
             bool value = (!value2) ? false : value4;
             Context.Assign("S564", "S564_56", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_57_Script(CurrentContextCS Context)
         {
             decimal S564_54 = Context.GetValue("S564", "S564_54");
@@ -282,7 +256,6 @@ namespace TaxElementsEx
             bool value = (!S564_57_1) ? false : value4;
             Context.Assign("S564", "S564_57", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_58_Script(CurrentContextCS Context)
         {
             decimal S564_54 = Context.GetValue("S564", "S564_54");
@@ -299,7 +272,6 @@ namespace TaxElementsEx
             bool value = (!value1) ? false : value4;
             Context.Assign("S564", "S564_58", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_59_Script(CurrentContextCS Context)
         {
             decimal S564_54 = Context.GetValue("S564", "S564_54");
@@ -310,7 +282,6 @@ namespace TaxElementsEx
             bool value = (value1) ? value2 : false;
             Context.Assign("S564", "S564_59", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_22_Script(CurrentContextCS Context)
         {
             bool S564Line150 = Context.GetValueBool("S564", "S564Line150");
@@ -318,7 +289,6 @@ namespace TaxElementsEx
             bool value = S564Line150 == Context.ToBool(new decimal(0));
             Context.Assign("S564", "S564_22", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564Line300_Script(CurrentContextCS Context)
         {
             decimal value1 = Context.GetSystemValue("Province");
@@ -326,48 +296,41 @@ namespace TaxElementsEx
             bool value = value1 == new decimal(5);
             Context.Assign("S564", "S564Line300", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_42_Script(CurrentContextCS Context)
         {
             bool S564Line300 = Context.GetValueBool("S564", "S564Line300");
             bool value = S564Line300 == Context.ToBool(new decimal(0));
             Context.Assign("S564", "S564_42", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564Line310_Script(CurrentContextCS Context)
         {
             decimal value1 = Context.GetSystemValue("Province");
             bool value = value1 == new decimal(5);
             Context.Assign("S564", "S564Line310", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_44_Script(CurrentContextCS Context)
         {
             bool S564Line310 = Context.GetValueBool("S564", "S564Line310");
             bool value = S564Line310 == Context.ToBool(new decimal(0));
             Context.Assign("S564", "S564_44", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564Line320_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("ID", "ExemptCorporation");
             Context.Assign("S564", "S564Line320", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_46_Script(CurrentContextCS Context)
         {
             bool S564Line320 = Context.GetValueBool("S564", "S564Line320");
             bool value = S564Line320 == Context.ToBool(new decimal(0));
             Context.Assign("S564", "S564_46", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_48_Script(CurrentContextCS Context)
         {
             bool S564Line330 = Context.GetValueBool("S564", "S564Line330");
             bool value = S564Line330 == Context.ToBool(new decimal(0));
             Context.Assign("S564", "S564_48", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_PrintS564_Script(CurrentContextCS Context)
         {
             decimal PrintT2 = Context.GetValue("T2_1", "PrintT2");
@@ -379,7 +342,6 @@ namespace TaxElementsEx
             bool value = (Context.ToBool(PrintT2) && Context.ToBool(IncludeT2)) && value1;
             Context.Assign("S564", "PrintS564", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_S564_51_Script(CurrentContextCS Context)
         {
             string FormsVersion = Context.GetSystemText("FormsVersion");
@@ -393,7 +355,6 @@ namespace TaxElementsEx
         /// Marks user-entry areas on the English form; coordinates are tied to that page layout and
         /// differ from the French layout in two fields.
         /// </summary>
-        [DllExport]
         public static void S564_Paint(IPrint g, StringFormat sf)
         {
             g.FillUserEntryField(73, 391, 667, 16, true);
@@ -413,7 +374,6 @@ namespace TaxElementsEx
         /// French counterpart of S564_Paint; only the two fields on the 751 row have different
         /// positions and widths.
         /// </summary>
-        [DllExport]
         public static void S564_PaintFr(IPrint g, StringFormat sf)
         {
             g.FillUserEntryField(73, 391, 667, 16, true);
@@ -437,7 +397,6 @@ namespace TaxElementsEx
     /// </summary>
     internal sealed class S564_2
     {
-        [DllExport]
         public static void S564_2_S564LineJK_Script(CurrentContextCS Context)
         {
             // Running total over rows: GetPrevious gives the previous row's total, so the last row
@@ -461,13 +420,11 @@ namespace TaxElementsEx
             decimal value = S564LineJK + resultValue;
             Context.Assign("S564_2", "S564LineJK", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_34_Script(CurrentContextCS Context)
         {
             bool value = Context.GetRelatedValueBool("S564", "PrintS564");
             Context.Assign("S564_2", "S564_2_34", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_6_Script(CurrentContextCS Context)
         {
             decimal S564Line410 = Context.GetValue("S564_2", "S564Line410");
@@ -477,13 +434,11 @@ namespace TaxElementsEx
             decimal value = S564_2_6_1 + S564Line430;
             Context.Assign("S564_2", "S564_2_6", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_7_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("S564_2", "S564_2_6");
             Context.Assign("S564_2", "S564_2_7", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564Line450_Script(CurrentContextCS Context)
         {
             decimal S564Line440 = Context.GetValue("S564_2", "S564Line440");
@@ -493,7 +448,6 @@ namespace TaxElementsEx
             decimal value = Context.Round(S564Line450_1, new decimal(0));
             Context.Assign("S564_2", "S564Line450", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564Line470_Script(CurrentContextCS Context)
         {
             decimal S564Line465 = Context.GetValue("S564_2", "S564Line465");
@@ -502,7 +456,6 @@ namespace TaxElementsEx
             decimal value = Context.Round(S564Line470_1, new decimal(0));
             Context.Assign("S564_2", "S564Line470", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_15_Script(CurrentContextCS Context)
         {
             decimal S564Line460 = Context.GetValue("S564_2", "S564Line460");
@@ -514,13 +467,11 @@ namespace TaxElementsEx
             decimal value = S564_2_15_2 + S564Line490;
             Context.Assign("S564_2", "S564_2_15", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_16_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("S564_2", "S564_2_15");
             Context.Assign("S564_2", "S564_2_16", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564Line500_Script(CurrentContextCS Context)
         {
             decimal S564Line400 = Context.GetValue("S564_2", "S564Line400");
@@ -534,7 +485,6 @@ namespace TaxElementsEx
             decimal value = S564_2_500_2 + S564_2_16;
             Context.Assign("S564_2", "S564Line500", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_20_Script(CurrentContextCS Context)
         {
             decimal S564Line510 = Context.GetValue("S564_2", "S564Line510");
@@ -542,13 +492,11 @@ namespace TaxElementsEx
             decimal value = S564Line510 + S564Line520;
             Context.Assign("S564_2", "S564_2_20", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_21_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("S564_2", "S564_2_20");
             Context.Assign("S564_2", "S564_2_21", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564Line530_Script(CurrentContextCS Context)
         {
             decimal S564Line500 = Context.GetValue("S564_2", "S564Line500");
@@ -559,13 +507,11 @@ namespace TaxElementsEx
             decimal value = Context.Maximum(new Object[] { 0, value1 });
             Context.Assign("S564_2", "S564Line530", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_23_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("S564_2", "S564Line530");
             Context.Assign("S564_2", "S564_2_23", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_24_Script(CurrentContextCS Context)
         {
             decimal S564_2_23 = Context.GetValue("S564_2", "S564_2_23");
@@ -574,7 +520,6 @@ namespace TaxElementsEx
             decimal value = Context.Round(S564_2_24_1, new decimal(0));
             Context.Assign("S564_2", "S564_2_24", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_26_Script(CurrentContextCS Context)
         {
             decimal S564Line540 = Context.GetValue("S564_2", "S564Line540");
@@ -584,13 +529,11 @@ namespace TaxElementsEx
             decimal value = Context.Maximum(new Object[] { 0, value1 });
             Context.Assign("S564_2", "S564_2_26", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_27_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("S564_2", "S564_2_26");
             Context.Assign("S564_2", "S564_2_27", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564Line550_Script(CurrentContextCS Context)
         {
             decimal S564_2_24 = Context.GetValue("S564_2", "S564_2_24");
@@ -600,7 +543,6 @@ namespace TaxElementsEx
             decimal value = Context.Minimum(new Object[] { S564_2_24, S564_2_27 });
             Context.Assign("S564_2", "S564Line550", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_29_Script(CurrentContextCS Context)
         {
             decimal S564Line550 = Context.GetValue("S564_2", "S564Line550");
@@ -609,13 +551,11 @@ namespace TaxElementsEx
             decimal value = S564Line550 * unchecked(Context.ToDouble(S564Line150));
             Context.Assign("S564_2", "S564_2_29", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_30_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetRelatedValue("S564", "S564Line170");
             Context.Assign("S564_2", "S564_2_30", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_31_Script(CurrentContextCS Context)
         {
             decimal S564_2_29 = Context.GetValue("S564_2", "S564_2_29");
@@ -626,7 +566,6 @@ namespace TaxElementsEx
             decimal value = Context.Round(S564_2_31_1, new decimal(0));
             Context.Assign("S564_2", "S564_2_31", Context.CurrentMultiple(), value);
         }
-        [DllExport]
         public static void S564_2_S564_2_33_Script(CurrentContextCS Context)
         {
             string FormsVersion = Context.GetSystemText("FormsVersion");
@@ -641,7 +580,6 @@ namespace TaxElementsEx
         /// Marks user-entry areas on the English second page; field positions must match that
         /// layout.
         /// </summary>
-        [DllExport]
         public static void S564_2_Paint(IPrint g, StringFormat sf)
         {
             g.FillUserEntryField(679, 63, 80, 16, true);
@@ -663,7 +601,6 @@ namespace TaxElementsEx
         /// French second page; the amount column sits at 505 instead of 531 and three fields move
         /// down slightly.
         /// </summary>
-        [DllExport]
         public static void S564_2_PaintFr(IPrint g, StringFormat sf)
         {
             g.FillUserEntryField(679, 63, 80, 16, true);

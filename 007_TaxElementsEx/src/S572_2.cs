@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using TaxElements;
-using TaxElements.UtilityRoutines;
 
 namespace TaxElementsEx
 {

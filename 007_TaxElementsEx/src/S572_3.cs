@@ -1017,7 +1017,7 @@ public static void S572_3_seeFunctionField2_Script(TaxElements.CurrentContextCS 
 /// </summary>
 public static void S572_3_Paint(TaxElements.IPrint g, StringFormat sf) { 
 		g.FillUserEntryField(540,632,81,16,false); 
-		g.DrawLine(TaxElements.TaxPens.Regular,540,647,621,647); 
+		g.DrawLine(TaxElementsEx.TaxPens.Regular,540,647,621,647); 
 	} 
 
 /// <summary>
@@ -1027,7 +1027,7 @@ public static void S572_3_Paint(TaxElements.IPrint g, StringFormat sf) {
 /// </summary>
 public static void S572_3_PaintFr(TaxElements.IPrint g, StringFormat sf) { 
 		g.FillUserEntryField(346,461,81,16,false); 
-		g.DrawLine(TaxElements.TaxPens.Regular,346,476,427,476); 
+		g.DrawLine(TaxElementsEx.TaxPens.Regular,346,476,427,476); 
 	} 
     }
 }

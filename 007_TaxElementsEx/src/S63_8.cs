@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using TaxElements;
-using TaxElements.TaxFunctions;
 
 namespace TaxElementsEx
 {

@@ -1,11 +1,10 @@
 using System.Windows.Forms;
 using ScriptInterface;
-using ScriptInterface.TaxDataProxyInterface;
 using TaxElements;
 
 namespace TaxElementsEx
 {
-internal sealed class S6W4
+internal sealed partial class S6W4
 {
     /// <summary>
     /// Adds the G asset lines in four groups onto the carried-forward total and assigns the result

@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using TaxElements;
 using System.Runtime.CompilerServices;
-using TaxParsingService;
 
 namespace TaxElementsEx
 {

@@ -13,7 +13,7 @@ namespace TaxElementsEx {
     /// coordinates are absolute; the page runs from about y=24 down past y=5140. The class holds no
     /// state, so each call redraws everything from scratch.
     /// </summary>
-    internal sealed class S8Workchart {
+    internal sealed partial class S8Workchart {
 
         /// <summary>
         /// The caller's StringFormat is changed in place throughout and is not restored. On return

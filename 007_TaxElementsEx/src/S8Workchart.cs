@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-    sealed class S8Workchart
+    sealed partial class S8Workchart
     {
       
        /// <summary>

@@ -1,6 +1,4 @@
 using TaxElements;
-using TaxElements.Common;
-using TaxElements.Common.Form;
 using System.Drawing;
 using System.Drawing.Printing;
 

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Schedule 9 - Related and Associated Corporations
     /// </summary>
-    internal sealed class S9
+    internal sealed partial class S9
     {
         /// <summary>
         /// S9 English - Related and Associated Corporations

@@ -1,5 +1,3 @@
-using Ports;
-using Ports.CurrentForm;
 using System;
 using System.Drawing;
 using TaxElements;

@@ -1,10 +1,8 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using TaxExpress.EditorServices;
 using TaxElements;
 using ScriptInterface;
-using TaxPages;
 
 namespace TaxElementsEx {
     /// <summary>

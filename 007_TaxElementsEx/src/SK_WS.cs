@@ -1,4 +1,3 @@
-using PrintFields;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

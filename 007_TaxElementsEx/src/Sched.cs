@@ -1,7 +1,6 @@
 using TaxElements;
 using System.Windows.Forms;
 using System.Drawing;
-using TaxElements.Dialog;
 using Microsoft.Win32;
                         
 namespace TaxElementsEx {

@@ -3,7 +3,6 @@ using System.Drawing;
 using TaxElements;
 
 namespace TaxElementsEx {
-   using TaxFonts = TaxElements.TaxFonts;
    internal sealed partial class StepTuitionQ {
       /// <summary>
       /// Paint helpers for the Quebec tuition transfer step; English and French draw at identical

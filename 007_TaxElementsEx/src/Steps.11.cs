@@ -8,7 +8,7 @@ namespace TaxElementsEx;
 /// its controls. Every screen here uses the same 814 by 448 size, so a new screen that differs in
 /// size will not line up with its neighbours.
 /// </summary>
-internal sealed class Steps
+internal sealed partial class Steps
 {
     /// <summary>
     /// Builds the OD_ITC4 investment credit screen: two radio buttons, then a grid of entry fields

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Builds the tax shelter loss or deduction screen. It is a static factory only, with no state
     /// of its own, so each call returns a fresh document.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /// <summary>
         /// Create document from Steps object.

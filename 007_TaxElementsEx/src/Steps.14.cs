@@ -1,7 +1,6 @@
 using System.Drawing;
 using TaxElements;
 using TE = TaxElements;
-using Com = TaxElements.Common;
 
 namespace TaxElementsEx
 {
@@ -10,7 +9,7 @@ namespace TaxElementsEx
     /// fields. Each field's name, form id and field id tie it to stored return data, so changing
     /// any of those strings detaches the field from its saved value.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
       
         /// <summary>

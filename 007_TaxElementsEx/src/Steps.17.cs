@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    sealed class Steps
+    sealed partial class Steps
     {
         public static IDocElement PP_ChildCare9_Func(Document document, IDocElement parentDoc, IViewElement view)
         {

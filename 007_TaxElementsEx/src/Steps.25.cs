@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// fields as inner elements and returns the step, so every element is created fresh for each
     /// call and screens share no instances.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /// <summary>
         /// Builds the disability-transferred screen. The dependant's federal non-refundable credits

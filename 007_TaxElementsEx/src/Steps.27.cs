@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// The step name passed to the constructor (for example "SpouseT1D3") matches the class that
 	/// supplies its English and French paint routines.
 	/// </summary>
-	internal sealed class Steps
+	internal sealed partial class Steps
 	{
 		/// <summary>
 		/// Spouse page of federal amounts. Every entry field binds to form "T1_D_3", so values

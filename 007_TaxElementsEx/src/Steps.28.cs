@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// returns the page to the caller. A page is laid out twice, with a first and a second Point
     /// and Size for every element, so a position change has to be made in both.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /// <summary>
         /// Creates the page with a single entry field. The page size 0x32e x 0x1c0 is 814 x 448,

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// The parent and view are passed through so every control joins the same document tree and
     /// view.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /// <summary>
         /// $HP_QMedSummary

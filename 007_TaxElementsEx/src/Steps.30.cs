@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// and the French title is the seventh. The two paint delegates draw the English and French
     /// backgrounds that the child elements sit on.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         public static TaxElements.IDocElement NFarming_6_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, TaxElements.IViewElement view)
         {

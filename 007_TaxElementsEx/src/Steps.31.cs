@@ -1,6 +1,5 @@
 using TaxElements;
 using System.Drawing;
-using IMT;
 using System.Windows.Forms;
 
 namespace TaxElementsEx
@@ -12,7 +11,7 @@ namespace TaxElementsEx
     /// Quebec rental screens. Each method creates the step with English and French titles and paint
     /// delegates, adds its controls, and returns the step.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /// <summary>
         /// The method name is spelled "RealEstae" and the step is registered under the same key.

@@ -10,7 +10,7 @@ namespace TaxElementsEx
   /// document with its size, English and French titles and its two paint delegates, adds its
   /// fields, then returns it.
   /// </summary>
-  internal sealed class Steps
+  internal sealed partial class Steps
   {
     //Rental_NonCompliantCCA
     public static IDocElement Rental_NonCompliantCCA_Func(Document document, IDocElement parentDoc, IViewElement view)

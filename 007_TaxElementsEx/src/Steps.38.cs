@@ -4,7 +4,7 @@ using TaxElements;
 namespace TaxElementsEx
 {
     #region Steps
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /// <summary>
         /// Every step method builds a 709 x 551 step, adds its child elements, and returns it as

@@ -8,7 +8,7 @@ namespace TaxElementsEx {
 	/// Factory methods, one per interview page. Each builds a step page with its English and French
 	/// titles and paint handlers, then adds the bound controls in screen order.
 	/// </summary>
-	internal sealed class Steps {
+	internal sealed partial class Steps {
 
 		/// <summary>
 		/// Page with three rows, each a year label above an entry field. The last three

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 
 namespace TaxElementsEx
 {
-	sealed class Steps
+	sealed partial class Steps
 	{
 		/// <summary>
 		/// Each factory builds one interview step, named by the string passed to its constructor.

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Holds the factory for this page. It has no state, so the method can be called for any
     /// document without setup.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /// <summary>
         /// Returns the page element with every entry field already attached. Each call creates a

@@ -12,7 +12,7 @@ namespace TaxElementsEx
 	/// with an English and a French title and paint delegate, attaches its controls, and returns
 	/// the page. The caller gets the page as an IDocElement and adds it to the document tree.
 	/// </summary>
-	internal sealed class Steps
+	internal sealed partial class Steps
 	{
 		/// <summary>
 		/// Builds the return summary page. Its only child is a ShowPage element, which is tied to

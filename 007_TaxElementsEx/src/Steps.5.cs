@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// Static holder for the page builders. Each method builds one fixed page layout and returns
 	/// it; none of them keeps state between calls.
 	/// </summary>
-	internal sealed class Steps
+	internal sealed partial class Steps
 	{
 		/// <summary>
 		/// Builds the "LP_Nclc4" page. It has one row per year from 2010 down to 2001, and each row

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// <summary>
     /// 步骤方法
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
 		public static IDocElement Review_T1135f_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx {
  
-    internal sealed class Steps {
+    internal sealed partial class Steps {
 
         /// <summary>
         /// Creates the review step with a size of 814 by 448, English and French titles, one paint

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class Steps
+	internal sealed partial class Steps
 	{
 		public static IDocElement Review_T1135Q_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

@@ -3,7 +3,7 @@ using TaxElements;
 using System.Windows.Forms;
 
 namespace TaxElementsEx {
-    internal sealed class Steps {
+    internal sealed partial class Steps {
         /// <summary>
         /// Builds the step page and its inner fields. The page is 814 by 448, and its title is
         /// given in English and in French. Painting and scripting are handed to Review_T1135R.

@@ -6,7 +6,7 @@ using ScriptInterface;
 
 namespace TaxElementsEx
 {
-	internal sealed class Steps
+	internal sealed partial class Steps
 	{
 		/// <summary>
 		/// Builds the "Review_T1135S" step: an 814 x 448 page with English and French titles, a

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// coordinates on the page, so they must stay in line with what the matching paint delegates
 	/// draw.
 	/// </summary>
-	internal sealed class Steps
+	internal sealed partial class Steps
 	{
 		/// <summary>
 		/// Builds the non-capital losses page: one row per year from 2024 down to 2005, with three

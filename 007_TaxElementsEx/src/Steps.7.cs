@@ -12,7 +12,7 @@ namespace TaxElementsEx
     /// buttons and validators that sit on that screen. Every method returns a new document tree, so
     /// callers get nothing shared between calls.
     /// </summary>
-    internal sealed class Steps
+    internal sealed partial class Steps
     {
         /*
         * This function is a default implementation of delegate Step.ME_Details1

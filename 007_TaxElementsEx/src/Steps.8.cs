@@ -8,7 +8,7 @@ namespace TaxElementsEx
   /// French titles and paint delegates, then adds that page's fields and returns it. The methods
   /// keep no state, so the same method can build a page for any document and view.
   /// </summary>
-  internal sealed class Steps
+  internal sealed partial class Steps
   {
     /// <summary>
     /// Builds a grid of six rows, numbered 7 to 12, with four fields per row: meal count, meal

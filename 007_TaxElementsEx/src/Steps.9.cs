@@ -7,7 +7,7 @@ namespace TaxElementsEx {
 	/// Holds the step builder for this page. The class only groups it, so nothing else here keeps
 	/// state between calls.
 	/// </summary>
-	internal sealed class Steps {
+	internal sealed partial class Steps {
 		/// <summary>
 		/// Builds the Physical Activity Tax Credit input page and returns it with all of its fields
 		/// attached. The page has twenty rows of five fields each, followed by one closing amount

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 /// (Document, IDocElement, IViewElement) returning IDocElement, so a new page should keep that
 /// shape.
 /// </summary>
-sealed internal class Steps
+sealed internal partial class Steps
 	{
 		public static IDocElement AbilExp_Func(Document document, IDocElement parentDoc, IViewElement view)
 		{

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// A step catalogue built from a section-to-forms map. Forms are also indexed by name, and
 	/// their pages by page name, in the inherited collections.
 	/// </summary>
-	class StepsCatalogueEx : ProvincialCatalogueEx
+	class StepsCatalogueEx : ProvincialCatalogue
 	{
 		Dictionary<string, List<IFormCatalogue>> secToFormList = new Dictionary<string, List<IFormCatalogue>>();
 

@@ -1,4 +1,4 @@
-using ScriptInterface = TaxElements.CurrentContextCS;
+using TaxElements;
 
 namespace TaxElementsEx
 {
@@ -25,7 +25,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_BCpart2salaries_Script(ScriptInterface Context)
+        public static void T1014_1W_BCpart2salaries_Script(CurrentContextCS Context)
         {
             // The running total is the value GetPrevious returns plus this copy's amount, and it
             // is stored under the current multiple. Each copy therefore carries the sum up to and
@@ -52,7 +52,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_BCpart3salaries_Script(ScriptInterface Context)
+        public static void T1014_1W_BCpart3salaries_Script(CurrentContextCS Context)
         {
             // This is the same running sum, using the Part 3 salary on T1014_1W_44.
             decimal Previous = Context.GetPrevious("T1014_1W", "BCpart3salaries");
@@ -77,7 +77,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_BCpart3salarieslevel4_Script(ScriptInterface Context)
+        public static void T1014_1W_BCpart3salarieslevel4_Script(CurrentContextCS Context)
         {
             // This is the same running sum, using the level 4 salary on T1014_1W_46.
             decimal Previous = Context.GetPrevious("T1014_1W", "BCpart3salarieslevel4");
@@ -102,7 +102,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_BCpart4salaries_Script(ScriptInterface Context)
+        public static void T1014_1W_BCpart4salaries_Script(CurrentContextCS Context)
         {
             decimal Previous = Context.GetPrevious("T1014_1W", "BCpart4salaries");
             // The amount is read from form T1014_1WF, while the total is kept on T1014_1W.
@@ -127,7 +127,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_Part2line3_Script(ScriptInterface Context)
+        public static void T1014_1W_Part2line3_Script(CurrentContextCS Context)
         {
             // This adds up the capped Part 2 credit over all copies, so T1014_1W_6 must be set for
             // this copy before this runs.
@@ -153,7 +153,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_T1014_1W_6_Script(ScriptInterface Context)
+        public static void T1014_1W_T1014_1W_6_Script(CurrentContextCS Context)
         {
 
             // The Part 2 credit is 20% of the salary on T1014_1W_42, capped at 4000. For example,
@@ -186,7 +186,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_Part3line10_Script(ScriptInterface Context)
+        public static void T1014_1W_Part3line10_Script(CurrentContextCS Context)
         {
             // This adds up the combined Part 3 credit from T1014_1W_22 over all copies.
             decimal Previous = Context.GetPrevious("T1014_1W", "Part3line10");
@@ -211,7 +211,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_T1014_1W_14_Script(ScriptInterface Context)
+        public static void T1014_1W_T1014_1W_14_Script(CurrentContextCS Context)
         {
 
             // The Part 3 credit is 15% of the salary on T1014_1W_44, capped at 2500. For example,
@@ -239,7 +239,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_T1014_1W_12_Script(ScriptInterface Context)
+        public static void T1014_1W_T1014_1W_12_Script(CurrentContextCS Context)
         {
 
             // The value is copied unchanged, so T1014_1W_14 must already be calculated for this
@@ -263,7 +263,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_T1014_1W_17_Script(ScriptInterface Context)
+        public static void T1014_1W_T1014_1W_17_Script(CurrentContextCS Context)
         {
 
             // The level 4 credit is 15% of the salary on T1014_1W_46, capped at 3000, which is
@@ -292,7 +292,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_T1014_1W_18_Script(ScriptInterface Context)
+        public static void T1014_1W_T1014_1W_18_Script(CurrentContextCS Context)
         {
 
             // The value is copied unchanged from T1014_1W_17, so that script must run first.
@@ -315,7 +315,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_T1014_1W_22_Script(ScriptInterface Context)
+        public static void T1014_1W_T1014_1W_22_Script(CurrentContextCS Context)
         {
             // This adds the two capped credits for Part 3. For example, 2500 plus 3000 gives 5500.
             // Neither credit is capped again here.
@@ -342,7 +342,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_Part4Line19_Script(ScriptInterface Context)
+        public static void T1014_1W_Part4Line19_Script(CurrentContextCS Context)
         {
             decimal Previous = Context.GetPrevious("T1014_1W", "Part4Line19");
             // The amount comes from field T1014_1W_39 on form T1014_1WF, and it is added up over
@@ -368,7 +368,7 @@ namespace TaxElementsEx
         ///  <para>This is a Calculation script function called from eforms. For bar code elements Code Interface will be generated </para>
         /// </remarks>
 
-        public static void T1014_1W_T1014_1WPrint_Script(ScriptInterface Context)
+        public static void T1014_1W_T1014_1WPrint_Script(CurrentContextCS Context)
         {
 
             // The print flag is read from form T1014_1, and the result is written back to the

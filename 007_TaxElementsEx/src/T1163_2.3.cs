@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using TaxElements;
 namespace TaxElementsEx {
 	// Вывод формы Т1163.
-	internal sealed class T1163_2 {
+	internal sealed partial class T1163_2 {
 		/// <summary>
 		/// Draws the French income page of form T1163 onto whatever surface IPrint wraps, so one
 		/// routine serves both screen and print. Every coordinate is an absolute page position.

@@ -1,16 +1,7 @@
 using System;
-using TaxCalcUtil;
-using TaxGeneralUtil;
-using TaxPrintUtil;
-using TaxInputUtil;
-using TaxExternal;
 using TaxElements;
 using TaxElementsEx;
-using Global;
-using Global.Utility;
-using Global.TaxServices;
 using ScriptInterface;
-using CalculateEngine;
 
 namespace TaxElementsEx
 {

@@ -1,7 +1,7 @@
 using System;
 using TaxElements;
 namespace TaxElementsEx {
-	internal sealed class T1163_4 {
+	internal sealed partial class T1163_4 {
 		// Assigns a value to the *Element* AgriPShare5
 		public static void T1163_4_AgriPShare5_Script(CurrentContextCS Context) {
 		   // Row numbers 1 to 9 are mapped in reverse order: row 1 takes the special partner share

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class T1163_4
+    internal sealed partial class T1163_4
     {
         /// <summary>
         /// Sets T1163_4_86 only when T1163_4_4 or Nisa9968 is nonzero. Otherwise the field is 0.

@@ -1,10 +1,6 @@
 using TaxElements;
-using ETAX_TaxOffice_BLL.Elements;
-using ETAX_TaxOffice_BLL.Rules.TaxCalc;
-using ETAX_TaxOffice_BLL.Rules.Import;
 using System.Drawing;
 using System.Drawing.Printing;
-using ETAX_TaxOffice_BLL;
 
 namespace TaxElementsEx
 {

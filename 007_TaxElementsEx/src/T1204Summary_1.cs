@@ -1,7 +1,6 @@
 using ScriptInterface;
 using System.Drawing;
 using TaxElements;
-using TaxElements.CompilerServices;
 
 namespace TaxElementsEx
 {

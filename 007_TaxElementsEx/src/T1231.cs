@@ -1,6 +1,5 @@
 using System.Data;
 using ScriptInterface;
-using ScriptInterface.Saskatchewan;
 using System.Drawing;
 using TaxElements;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using TaxElements;
-using TaxAutomation=TaxElements.TaxAutomation;
 
 namespace TaxElementsEx
 {

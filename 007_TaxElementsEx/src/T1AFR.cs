@@ -6,7 +6,7 @@ namespace TaxElementsEx
 	/// Implements IExtCalculations with no members of its own; the type exists only so the page is
 	/// recognised by the calculation host.
 	/// </summary>
-	public sealed class T1AFR : IExtCalculations
+	public sealed partial class T1AFR : IExtCalculations
 	{
 		public T1AFR()
 		{

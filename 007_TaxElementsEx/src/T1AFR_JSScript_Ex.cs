@@ -1,4 +1,5 @@
 namespace TaxElementsEx {
+    using System;
     using TaxElements;
 
     public sealed partial class T1AFR {

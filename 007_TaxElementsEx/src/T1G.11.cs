@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class T1G
+    internal sealed partial class T1G
     {
         #region [ Scripts ]
 

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using MELRILIX.Taxbase.SRC.Framework;
-using MELRILIX.Taxbase.SRC.Framework.Attributes;
 using EF=TaxElements;
 
 namespace TaxElementsEx
@@ -9,7 +7,7 @@ namespace TaxElementsEx
 	/// Holds the T1G calculation scripts. Each one reads values through the context and writes a
 	/// single T1G field for the current multiple, and keeps no state between calls.
 	/// </summary>
-	sealed class T1G
+	sealed partial class T1G
 	{
 		/// <summary>
 		/// Adds the federal non-refundable credit figures from T1_4G and S1_1 into one total and

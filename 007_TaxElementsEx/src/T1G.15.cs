@@ -12,7 +12,7 @@ namespace TaxElementsEx
 	/// covers everything above the last threshold. With ordered thresholds, at most one method per
 	/// jurisdiction returns a nonzero value for a given income.
 	/// </summary>
-	internal sealed class T1G
+	internal sealed partial class T1G
 	{
 		/// <summary>
 		/// Top bracket for PE. It has no upper bound, so any income strictly above kPPEItax4 falls

@@ -2,13 +2,11 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 using TaxElements;
-using WizardInterface;
 using ScriptInterface;
-using ScriptInterface.LicenseIO;
 
 namespace TaxElementsEx
 {
-	sealed class T1G
+	sealed partial class T1G
 	{
 
 		#region T1G_FuncCCATerminal_Script

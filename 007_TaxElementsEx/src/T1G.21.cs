@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Static layout for the internal worksheet page; holds no state, and everything it draws is
 	/// produced by T1G_Paint.
 	/// </summary>
-	internal sealed class T1G
+	internal sealed partial class T1G
 	{	
 				/// <summary>
 				/// Draws all fixed labels, rules and entry-field boxes at absolute page

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Static holder for the French print layout of this worksheet page. It keeps no state, and
     /// every position is an absolute coordinate on the print surface.
     /// </summary>
-    internal sealed class T1G
+    internal sealed partial class T1G
     {
         /// <summary>
         /// Draws the whole page in one pass, top to bottom, onto g. The caller's sf is changed as

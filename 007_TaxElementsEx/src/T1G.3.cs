@@ -7,7 +7,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class T1G
+    internal sealed partial class T1G
     {
         
         /// <summary>

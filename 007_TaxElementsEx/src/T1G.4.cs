@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class T1G
+	internal sealed partial class T1G
 	{
 		public static void T1G_L326withoutTutps2sk_Script(CurrentContextCS Context)
 		{

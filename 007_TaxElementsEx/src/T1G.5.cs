@@ -1,6 +1,6 @@
 namespace TaxElementsEx
 {
-    internal sealed class T1G
+    internal sealed partial class T1G
     {
         /// <summary>
         /// The POpt1 methods share one shape. The province's credit lines are added through

@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class T1G
+    internal sealed partial class T1G
     {
         /// <summary>
         /// Picks a single marginal rate from the five kPAB thresholds for TIWOUTRRSP and stores it

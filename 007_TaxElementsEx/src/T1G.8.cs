@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// field with Context.Assign at Context.CurrentMultiple(), so a script only sees values that
     /// earlier scripts have already assigned.
     /// </summary>
-    internal sealed class T1G
+    internal sealed partial class T1G
     {
         /// <summary>
         /// Builds the British Columbia figure: the sum of the BC428 credit amounts, plus the

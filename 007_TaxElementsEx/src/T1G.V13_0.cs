@@ -1,5 +1,4 @@
 using TaxElements;
-using MScriptInterface;
 namespace TaxElementsEx
 {
 internal sealed partial class T1G

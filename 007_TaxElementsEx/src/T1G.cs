@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// the T1G form for the current multiple. Province codes are compared as decimals, so the same
     /// number is tested differently in different methods.
     /// </summary>
-    sealed internal class T1G
+    sealed internal partial class T1G
     {
         public static void T1G_SVtpAge_Script(TaxElements.CurrentContextCS Context)
         {

@@ -2,7 +2,6 @@ using System.Linq;
 using TaxElements;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using TaxElements.Scripting;
 
 namespace TaxElementsEx {
     internal sealed partial class T1G {

@@ -7,7 +7,7 @@ namespace TaxElementsEx {
   /// return holds several T1273 instances, each run fills only the one being calculated and leaves
   /// its siblings untouched.
   /// </summary>
-  public sealed class T1Xml {
+  public sealed partial class T1Xml {
     /// <summary>
     /// Despite the 207 in its name, this amount script writes field T1273_4_209, not 207. The code
     /// script below writes 207. The two methods fill one commodity line as a pair: the code goes to

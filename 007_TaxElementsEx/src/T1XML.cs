@@ -3,7 +3,7 @@ using ScriptInterface;
 using TaxElements;
 namespace TaxElementsEx
 {
-    public sealed class T1Xml
+    public sealed partial class T1Xml
     {
         /// <summary>
         /// Builds the namespace and schemaLocation attribute text for the request root element. It

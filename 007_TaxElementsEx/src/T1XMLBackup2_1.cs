@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using TaxElements;
-using Microsoft.VisualC;
 
 namespace TaxElementsEx 
 {

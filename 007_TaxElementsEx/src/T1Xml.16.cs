@@ -1,7 +1,7 @@
 using TaxElements;
 using System;
 namespace TaxElementsEx {
-   public sealed class T1Xml {
+   public sealed partial class T1Xml {
       #region Script Rules
 
       #region RULE T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type9_HAGRI_AgriStabilityAgriInvestProgramHarmonizedData_FarmingOperationData_DeferredIncomeReceivableData_T1273_8_159_ReceivableYearEndAmountScript

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// its form. Most amounts are gated by PSFD_NORRANIAType, so a statement with a type of zero or
 	/// below leaves its elements empty or zero.
 	/// </summary>
-	public sealed class T1Xml
+	public sealed partial class T1Xml
 	{
 		// T1Xml_T1NetEfile_TaxReturnForm_T1Return_SFDs_PSFDs_PSFDData_PSFDOthSequence_BusinessNumber_ValueScript
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_PSFDs_PSFDData_PSFDOthSequence_BusinessNumber_ValueScript(CurrentContextCS Context)

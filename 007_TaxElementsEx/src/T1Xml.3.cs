@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using TaxElements;
-using TaxElements.Design;
-using TaxElements.Runtime.Framework;
 
 namespace TaxElementsEx
 {
@@ -12,7 +10,7 @@ namespace TaxElementsEx
   /// target form. Most scripts copy an E2 worksheet line unchanged. T1_3_39 applies a conditional
   /// floor, and the Field489 pre-script stores a system count.
   /// </summary>
-  public sealed class T1Xml
+  public sealed partial class T1Xml
   {
     /// <summary>
     /// Line10105 on T1_3 is set from E2_Line10105 with no rounding or sign change. A negative or

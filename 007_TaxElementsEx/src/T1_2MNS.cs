@@ -1,9 +1,5 @@
 using System.Drawing;
 using TaxElements;
-using TaxForm;
-using ITaxTable;
-using TaxCurrentContextObj;
-using ArithmeticExtensions;
 
 namespace TaxElementsEx {
    internal sealed class T1_2MNS {

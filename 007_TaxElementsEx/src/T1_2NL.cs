@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 
 using TaxElements;
-using TaxElements.Tables;
 using ScriptInterface;
 namespace TaxElementsEx
 {

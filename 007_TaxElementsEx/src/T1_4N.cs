@@ -1,10 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using TaxElements;
-using TaxForm;
-using ITaxTable;
-using TaxCurrentContextObj;
-using ArithmeticExtensions;
 
 namespace TaxElementsEx {
    /// <summary>

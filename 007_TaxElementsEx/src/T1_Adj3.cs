@@ -1,5 +1,4 @@
 using TaxElements;
-using TaxElementsExternal;
 using System.Drawing;
 using System.Windows.Forms;
 using ScriptInterface;

@@ -5,9 +5,6 @@ namespace TaxElementsEx
     using System.Windows.Forms;
     using System.Data;
     using TaxElements;
-    using TaxFonts = TaxElements.TaxFonts;
-    using TaxColors = TaxElements.TaxColors;
-    using TaxPens = TaxElements.TaxPens;
 
     internal sealed class T1_D_3
     {

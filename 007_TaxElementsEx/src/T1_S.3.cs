@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// paint method below. Every position is a literal coordinate, so moving one element means
     /// checking its neighbours by hand.
     /// </summary>
-    internal sealed class T1_S
+    internal sealed partial class T1_S
     {
         /// <summary>
         /// Draws only the fixed parts of the summary page: captions, form line numbers, section

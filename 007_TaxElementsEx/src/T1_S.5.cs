@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using TaxElements;
 namespace TaxElementsEx
 {
-	sealed class T1_S
+	sealed partial class T1_S
 	{
 		public T1_S()
 		{

@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using TaxDataLayer;
-using TC = TaxConstantsCS.TC;
 
 namespace TaxElementsEx
 {

@@ -9,7 +9,7 @@ namespace TaxElementsEx {
    /// 13, 14 and 15. A row's column 9 also reads column 9 of every earlier row. If a script runs
    /// before the cells it reads are current, it stores a stale figure.
    /// </summary>
-   internal sealed class T2042_3 {
+   internal sealed partial class T2042_3 {
       public static void T2042_3_FarmCol11_3_Script(TaxElements.CurrentContextCS Context) {
          // Column 11 always equals column 10 for this row. The value is copied rather than
          // computed again, so columns 13 to 15 read a cell that holds the same figure as column

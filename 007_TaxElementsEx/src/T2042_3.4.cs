@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// recapture and the year-end balance. Every result is written back into the same form instance
     /// it was read from.
     /// </summary>
-    internal sealed class T2042_3
+    internal sealed partial class T2042_3
     {
         /// <summary>
         /// Maximum allowed for row 1. Row 1's other inputs (T2042_3_65 and T2042_3_66) are read as

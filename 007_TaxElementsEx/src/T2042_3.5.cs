@@ -7,7 +7,7 @@ namespace TaxElementsEx
 /// writes it back with Assign. Rows 1, 2 and 3 repeat the same formulas for separate asset rows, so
 /// a change to one row's formula usually needs the same change in the other two.
 /// </summary>
-internal sealed class T2042_3
+internal sealed partial class T2042_3
 {
     /// <summary>
     /// Row 2's adjustment is computed by the shared T1G function FuncCCACol13 from row 2's column

@@ -6,7 +6,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class T2042_3
+	internal sealed partial class T2042_3
 	{
     /// <summary>
     /// This adds column 5 of each of the seven asset rows whose class number is 43.1 or 43.2 to the

@@ -2,7 +2,7 @@ using System.Drawing;
 using TaxElements;
 
 namespace TaxElementsEx {
-    internal sealed class T2042_CCA {
+    internal sealed partial class T2042_CCA {
         /// <summary>
         /// Paints the static parts of the capital cost allowance page: the headings, the Area A
         /// rulings, the Additional CCA Classes entry grid, the totals and the notes. Values are not

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Holds no members; only the constructor exists.
 	/// </summary>
-	internal sealed class T2042_CCA
+	internal sealed partial class T2042_CCA
 	{
 		public T2042_CCA() { }
 	}

@@ -3,8 +3,6 @@ using System.Data;
 using TaxElements;
 namespace TaxElementsEx
 {
-    using PortableCheck;
-    using PortableOutput;
 
     internal sealed partial class T2042_CCA
     {

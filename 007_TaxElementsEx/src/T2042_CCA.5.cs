@@ -1,4 +1,3 @@
-using BasicExceptions;
 
 namespace TaxElementsEx
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-internal sealed class T2042_CCA
+internal sealed partial class T2042_CCA
 {
 	public static void T2042_CCA_T2042_CCA_174_Script(CurrentContextCS Context)
 	{

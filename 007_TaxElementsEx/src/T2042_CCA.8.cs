@@ -1,16 +1,8 @@
 using System.Windows.Forms;
 using TaxElements;
-using ActeurModels;
-using ActeurAttributes;
-using BasePopup;
 using ScriptInterface;
-using DOMElements;
-using Microsoft.JScript.Vsa;
-using IOHelpers;
-using MiscellaneousOperations;
 using System.Xml.Serialization;
 using System.Data;
-using TrackProcedureProblem = __TaxElements.__TaxElementsCode.TrackProcedureProblem;
 namespace TaxElementsEx
 {
 	sealed partial class T2042_CCA

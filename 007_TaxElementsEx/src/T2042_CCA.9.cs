@@ -6,7 +6,7 @@ namespace TaxElementsEx {
     /// Holds the calculation scripts for the T2042_CCA schedule. Each static method reads values
     /// through the context and writes one result back for the current multiple.
     /// </summary>
-    sealed class T2042_CCA {
+    sealed partial class T2042_CCA {
 
         /*TaxElements Data Model: Function/Method for T2042_CCA - T2042CCA_Fossil_CCA*/
         public static void T2042_CCA_T2042CCA_Fossil_CCA_Script(TaxElements.CurrentContextCS Context)

@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class T2042_CCA
+	internal sealed partial class T2042_CCA
 	{
 		public static void T2042_CCA_T2042P_MaxCCA25_Script(CurrentContextCS Context)
 		{

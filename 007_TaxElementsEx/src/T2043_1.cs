@@ -3,7 +3,6 @@ namespace TaxElementsEx
     using System.Drawing;
     using System.Windows.Forms;
     using TaxElements;
-    using TaxElements.Generic;
 
     internal sealed class T2043_1
     {

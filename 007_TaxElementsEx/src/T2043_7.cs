@@ -1,6 +1,5 @@
 namespace TaxElementsEx
 {
-	using TaxElements.Extensions;
 	using System.Drawing;
 	using System.Drawing.Printing;
 	using System.Xml.Xsl;

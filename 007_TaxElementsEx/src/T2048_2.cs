@@ -1,6 +1,5 @@
 namespace TaxElementsEx
 {
-	using TaxElements.Extensions;
 	using System.Data;
 	using System.Drawing;
 	using System.Drawing.Printing;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
 using ScriptInterface;
-using ElementContext;
 using TaxElements;
 
 namespace TaxElementsEx

@@ -2,7 +2,7 @@ using System.Drawing;
 using TaxElements;
 namespace TaxElementsEx
 {
-	internal sealed class T2121Auto
+	internal sealed partial class T2121Auto
 	{
 		/// <summary>
 		/// Paints the whole worksheet in one pass onto the given IPrint surface, from the Chart A

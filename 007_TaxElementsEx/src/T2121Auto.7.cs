@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Holds no state or behaviour; only its default constructor is defined.
 	/// </summary>
-	internal sealed class T2121Auto 
+	internal sealed partial class T2121Auto 
 	{
 		public T2121Auto()
 		{

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 
 using BASE = TaxElements;
-using demoProject;
 using TaxElements;
 using EDSL = ScriptInterface;
 

@@ -1,12 +1,5 @@
 namespace TaxElementsEx {
 	using TaxElements;
-	using TaxElements.Tp1;
-	using TaxElements.BuiltinTypes.EDT;
-	using TaxElements.BuiltinTypes.CDT;
-	using TaxElements.BuiltinTypes.DT;
-	using TaxElements.BuiltinTypes.IT;
-	using TaxElements.BuiltinTypes.P;
-	using TaxElements.BuiltinTypes.BT;
 	using ScriptInterface;
 	internal sealed partial class T2121_2 {
 		public static void T2121_2_T2121_2_149_Script(TaxElements.CurrentContextCS Context) {

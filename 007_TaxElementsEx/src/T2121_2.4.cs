@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class T2121_2
+	internal sealed partial class T2121_2
 	{
 		/// <summary>
 		/// Paints one page of the form onto g in page units, top to bottom, with y running from

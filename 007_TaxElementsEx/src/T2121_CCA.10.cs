@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// entry-field backgrounds, ruled lines, row labels and notes. All coordinates are absolute
     /// page units with the origin at the top left, so moving one element never shifts any other.
     /// </summary>
-    internal sealed class T2121_CCA
+    internal sealed partial class T2121_CCA
     {
 
         /// <summary>

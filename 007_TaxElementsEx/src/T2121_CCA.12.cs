@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using TaxElements;
-using TaxElements.Document.Control;
-using TaxElements.Document.T2.Forms;
 
 namespace TaxElementsEx
 {

@@ -8,7 +8,6 @@ namespace TaxElementsEx
     internal sealed partial class T2121_CCA
     {
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_37
-        [ScriptAttribute("T2121_CCA_T2121_CCA_37")]
         public static void T2121_CCA_T2121_CCA_37_Script(TaxElements.CurrentContextCS Context)
         {
             // Row 3 occupies fields 29 to 40. Each later row repeats the same layout 14 numbers
@@ -31,7 +30,6 @@ namespace TaxElementsEx
 
         // SCRIPT_BEGIN T2121_CCA_FishCCACol9_3_Script
 
-        [ScriptAttribute("T2121_CCA_FishCCACol9_3_Script")]
         public static void T2121_CCA_FishCCACol9_3_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_31 = Context.GetValue("T2121_CCA", "T2121_CCA_31");
@@ -49,7 +47,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCACol10_3_Script
-        [ScriptAttribute("T2121_CCA_FishCCACol10_3_Script")]
         public static void T2121_CCA_FishCCACol10_3_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_34 = Context.GetValue("T2121_CCA", "T2121_CCA_34");
@@ -74,7 +71,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_CCARate21213_Script
-        [ScriptAttribute("T2121_CCA_CCARate21213_Script")]
         public static void T2121_CCA_CCARate21213_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_29 = Context.GetValue("T2121_CCA", "T2121_CCA_29");
@@ -87,7 +83,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_40_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_40_Script")]
         public static void T2121_CCA_T2121_CCA_40_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_34 = Context.GetValue("T2121_CCA", "T2121_CCA_34");
@@ -110,7 +105,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_39_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_39_Script")]
         public static void T2121_CCA_T2121_CCA_39_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_40 = Context.GetValue("T2121_CCA", "T2121_CCA_40");
@@ -126,7 +120,6 @@ namespace TaxElementsEx
 
         // SCRIPT_BEGIN T2121_CCA_UCC21213_Script
 
-        [ScriptAttribute("T2121_CCA_UCC21213_Script")]
         public static void T2121_CCA_UCC21213_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_29 = Context.GetValue("T2121_CCA", "T2121_CCA_29");
@@ -147,7 +140,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_LessCCAClaimed3_Script
-        [ScriptAttribute("T2121_CCA_T2121_LessCCAClaimed3_Script")]
         public static void T2121_CCA_T2121_LessCCAClaimed3_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_40 = Context.GetValue("T2121_CCA", "T2121_CCA_40");
@@ -171,7 +163,6 @@ namespace TaxElementsEx
         }
         // SCRIPT_END
         // SCRIPT_BEGIN T2121_CCA_FishCCATerminal4_Script
-        [ScriptAttribute("T2121_CCA_FishCCATerminal4_Script")]
         public static void T2121_CCA_FishCCATerminal4_Script(TaxElements.CurrentContextCS Context)
         {
             // Rows 4 to 6 also derive terminal loss and recapture. The terminal loss takes the
@@ -189,7 +180,6 @@ namespace TaxElementsEx
         }
         // SCRIPT_END
         // SCRIPT_BEGIN T2121_CCA_FishCCARecapture4_Script
-        [ScriptAttribute("T2121_CCA_FishCCARecapture4_Script")]
         public static void T2121_CCA_FishCCARecapture4_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_48 = Context.GetValue("T2121_CCA", "T2121_CCA_48");
@@ -204,7 +194,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCAAII4_Script
-        [ScriptAttribute("T2121_CCA_FishCCAAII4_Script")]
         public static void T2121_CCA_FishCCAAII4_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_45 = Context.GetValue("T2121_CCA", "T2121_CCA_45");
@@ -220,7 +209,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_48_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_48_Script")]
         public static void T2121_CCA_T2121_CCA_48_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_44 = Context.GetValue("T2121_CCA", "T2121_CCA_44");
@@ -237,7 +225,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_50_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_50_Script")]
         public static void T2121_CCA_T2121_CCA_50_Script(TaxElements.CurrentContextCS Context)
         {
             decimal FishCCAAII4 = Context.GetValue("T2121_CCA", "FishCCAAII4");
@@ -252,7 +239,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_51_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_51_Script")]
         public static void T2121_CCA_T2121_CCA_51_Script(TaxElements.CurrentContextCS Context)
         {
             decimal FishCCAAII4 = Context.GetValue("T2121_CCA", "FishCCAAII4");
@@ -269,7 +255,6 @@ namespace TaxElementsEx
 
         // SCRIPT_BEGIN T2121_CCA_FishCCACol9_4_Script
 
-        [ScriptAttribute("T2121_CCA_FishCCACol9_4_Script")]
         public static void T2121_CCA_FishCCACol9_4_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_45 = Context.GetValue("T2121_CCA", "T2121_CCA_45");
@@ -285,7 +270,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCACol10_4_Script
-        [ScriptAttribute("T2121_CCA_FishCCACol10_4_Script")]
         public static void T2121_CCA_FishCCACol10_4_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_48 = Context.GetValue("T2121_CCA", "T2121_CCA_48");
@@ -307,7 +291,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_CCARate21214_Script
-        [ScriptAttribute("T2121_CCA_CCARate21214_Script")]
         public static void T2121_CCA_CCARate21214_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_43 = Context.GetValue("T2121_CCA", "T2121_CCA_43");
@@ -321,7 +304,6 @@ namespace TaxElementsEx
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_54_Script
 
-        [ScriptAttribute("T2121_CCA_T2121_CCA_54_Script")]
         public static void T2121_CCA_T2121_CCA_54_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_48 = Context.GetValue("T2121_CCA", "T2121_CCA_48");
@@ -341,7 +323,6 @@ namespace TaxElementsEx
         // SCRIPT_END
         
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_53_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_53_Script")]
         public static void T2121_CCA_T2121_CCA_53_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_54 = Context.GetValue("T2121_CCA", "T2121_CCA_54");
@@ -355,7 +336,6 @@ namespace TaxElementsEx
         
         // SCRIPT_BEGIN T2121_CCA_UCC21214_Script
 
-        [ScriptAttribute("T2121_CCA_UCC21214_Script")]
         public static void T2121_CCA_UCC21214_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_43 = Context.GetValue("T2121_CCA", "T2121_CCA_43");
@@ -376,7 +356,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_LessCCAClaimed4_Script
-        [ScriptAttribute("T2121_CCA_T2121_LessCCAClaimed4_Script")]
         public static void T2121_CCA_T2121_LessCCAClaimed4_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_54 = Context.GetValue("T2121_CCA", "T2121_CCA_54");
@@ -397,7 +376,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCATerminal5_Script
-        [ScriptAttribute("T2121_CCA_FishCCATerminal5_Script")]
         public static void T2121_CCA_FishCCATerminal5_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_62 = Context.GetValue("T2121_CCA", "T2121_CCA_62");
@@ -411,7 +389,6 @@ namespace TaxElementsEx
         }
         // SCRIPT_END
         // SCRIPT_BEGIN T2121_CCA_FishCCARecapture5_Script
-        [ScriptAttribute("T2121_CCA_FishCCARecapture5_Script")]
         public static void T2121_CCA_FishCCARecapture5_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_62 = Context.GetValue("T2121_CCA", "T2121_CCA_62");
@@ -424,7 +401,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCAAII5_Script
-        [ScriptAttribute("T2121_CCA_FishCCAAII5_Script")]
         public static void T2121_CCA_FishCCAAII5_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_59 = Context.GetValue("T2121_CCA", "T2121_CCA_59");
@@ -441,7 +417,6 @@ namespace TaxElementsEx
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_62_Script
 
-        [ScriptAttribute("T2121_CCA_T2121_CCA_62_Script")]
         public static void T2121_CCA_T2121_CCA_62_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_58 = Context.GetValue("T2121_CCA", "T2121_CCA_58");
@@ -457,7 +432,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_64_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_64_Script")]
         public static void T2121_CCA_T2121_CCA_64_Script(TaxElements.CurrentContextCS Context)
         {
             decimal FishCCAAII5 = Context.GetValue("T2121_CCA", "FishCCAAII5");
@@ -472,7 +446,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_65_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_65_Script")]
         public static void T2121_CCA_T2121_CCA_65_Script(TaxElements.CurrentContextCS Context)
         {
             decimal FishCCAAII5 = Context.GetValue("T2121_CCA", "FishCCAAII5");
@@ -487,7 +460,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCACol9_5_Script
-        [ScriptAttribute("T2121_CCA_FishCCACol9_5_Script")]
         public static void T2121_CCA_FishCCACol9_5_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_59 = Context.GetValue("T2121_CCA", "T2121_CCA_59");
@@ -502,7 +474,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCACol10_5_Script
-        [ScriptAttribute("T2121_CCA_FishCCACol10_5_Script")]
         public static void T2121_CCA_FishCCACol10_5_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_62 = Context.GetValue("T2121_CCA", "T2121_CCA_62");
@@ -523,7 +494,6 @@ namespace TaxElementsEx
         // SCRIPT_END
         
         // SCRIPT_BEGIN T2121_CCA_CCARate21215_Script
-        [ScriptAttribute("T2121_CCA_CCARate21215_Script")]
         public static void T2121_CCA_CCARate21215_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_57 = Context.GetValue("T2121_CCA", "T2121_CCA_57");
@@ -535,7 +505,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_68_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_68_Script")]
         public static void T2121_CCA_T2121_CCA_68_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_62 = Context.GetValue("T2121_CCA", "T2121_CCA_62");
@@ -553,7 +522,6 @@ namespace TaxElementsEx
         }
         // SCRIPT_END
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_67_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_67_Script")]
         public static void T2121_CCA_T2121_CCA_67_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_68 = Context.GetValue("T2121_CCA", "T2121_CCA_68");
@@ -567,7 +535,6 @@ namespace TaxElementsEx
         
         // SCRIPT_BEGIN T2121_CCA_UCC21215_Script
 
-        [ScriptAttribute("T2121_CCA_UCC21215_Script")]
         public static void T2121_CCA_UCC21215_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_57 = Context.GetValue("T2121_CCA", "T2121_CCA_57");
@@ -587,7 +554,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_LessCCAClaimed5_Script
-        [ScriptAttribute("T2121_CCA_T2121_LessCCAClaimed5_Script")]
         public static void T2121_CCA_T2121_LessCCAClaimed5_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_68 = Context.GetValue("T2121_CCA", "T2121_CCA_68");
@@ -607,7 +573,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCATerminal6_Script
-        [ScriptAttribute("T2121_CCA_FishCCATerminal6_Script")]
         public static void T2121_CCA_FishCCATerminal6_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_76 = Context.GetValue("T2121_CCA", "T2121_CCA_76");
@@ -621,7 +586,6 @@ namespace TaxElementsEx
         }
         // SCRIPT_END
         // SCRIPT_BEGIN T2121_CCA_FishCCARecapture6_Script
-        [ScriptAttribute("T2121_CCA_FishCCARecapture6_Script")]
         public static void T2121_CCA_FishCCARecapture6_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_76 = Context.GetValue("T2121_CCA", "T2121_CCA_76");
@@ -634,7 +598,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_FishCCAAII6_Script
-        [ScriptAttribute("T2121_CCA_FishCCAAII6_Script")]
         public static void T2121_CCA_FishCCAAII6_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_73 = Context.GetValue("T2121_CCA", "T2121_CCA_73");
@@ -649,7 +612,6 @@ namespace TaxElementsEx
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_76_Script
 
-        [ScriptAttribute("T2121_CCA_T2121_CCA_76_Script")]
         public static void T2121_CCA_T2121_CCA_76_Script(TaxElements.CurrentContextCS Context)
         {
             decimal T2121_CCA_72 = Context.GetValue("T2121_CCA", "T2121_CCA_72");
@@ -665,7 +627,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_78_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_78_Script")]
         public static void T2121_CCA_T2121_CCA_78_Script(TaxElements.CurrentContextCS Context)
         {
             decimal FishCCAAII6 = Context.GetValue("T2121_CCA", "FishCCAAII6");
@@ -680,7 +641,6 @@ namespace TaxElementsEx
         // SCRIPT_END
 
         // SCRIPT_BEGIN T2121_CCA_T2121_CCA_79_Script
-        [ScriptAttribute("T2121_CCA_T2121_CCA_79_Script")]
         public static void T2121_CCA_T2121_CCA_79_Script(TaxElements.CurrentContextCS Context)
         {
             decimal FishCCAAII6 = Context.GetValue("T2121_CCA", "FishCCAAII6");

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// rows. A row adds its amount to the running total only when the row's class number is in that
     /// script's class list.
     /// </summary>
-    sealed class T2121_CCA
+    sealed partial class T2121_CCA
     {
 
 		/// <summary>

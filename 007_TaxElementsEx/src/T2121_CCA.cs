@@ -7,7 +7,7 @@ namespace TaxElementsEx {
   /// the related schedule T2121_2, and writes the result to the row given by
   /// Context.CurrentMultiple(), so each script only touches the row being calculated.
   /// </summary>
-  internal sealed class T2121_CCA {
+  internal sealed partial class T2121_CCA {
 
     public static void T2121_CCA_T2121_CCA_14_Script(TaxElements.CurrentContextCS Context ) {
       //# Split(T2121_CCA_1,":")(0)="45"

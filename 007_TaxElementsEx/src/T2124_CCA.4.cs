@@ -1,8 +1,5 @@
 using System;
 using TaxElements;
-using static TaxElements.CSGlobalFunctions;
-using static TaxElements.CSGlobalVariables;
-using TaxElements.Testing;
 
 namespace TaxElementsEx
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-    internal sealed class T2124_CCA
+    internal sealed partial class T2124_CCA
     {
         /// <summary>
         /// Every label here goes through the one StringFormat the caller passes in, and the

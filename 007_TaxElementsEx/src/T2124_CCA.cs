@@ -5,7 +5,7 @@ namespace TaxElementsEx
     /// assignment, so each can run in any order. None of them reads a value that another method in
     /// this class writes.
     /// </summary>
-    internal sealed class T2124_CCA
+    internal sealed partial class T2124_CCA
     {
         public static void T2124_CCA_T2124_CCA_14_Script(TaxElements.CurrentContextCS Context)
         {

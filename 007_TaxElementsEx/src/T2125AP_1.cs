@@ -1,7 +1,6 @@
 using System.Drawing;
 using TaxElements;
 using ScriptInterface;
-using ScriptInterface.TE;
  
 namespace TaxElementsEx
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using ScriptInterface;
-using ElementContext;
 using TaxElements;
 
 namespace TaxElementsEx

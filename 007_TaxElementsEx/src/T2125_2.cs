@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using ScriptInterface;
-using ScriptInterface.Events;
 using TaxElements;
 
 namespace TaxElementsEx

@@ -5,7 +5,7 @@ namespace TaxElementsEx {
     /// The scripts work in groups: one picks a net addition from a character of EquipmentString,
     /// the next floors it after a limit, and one picks the class amount from the same character.
     /// </summary>
-    internal sealed class T2125_4 {
+    internal sealed partial class T2125_4 {
         public static void T2125_4_T2124_3_128_Script(CurrentContextCS Context) {
             string EquipmentStr = Context.GetValueStr("T2125_4", "EquipmentString");
             // A string of length 1 or less fails this guard and becomes "0", which matches no

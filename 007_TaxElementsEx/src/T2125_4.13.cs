@@ -8,7 +8,7 @@ namespace TaxElementsEx {
     /// and writes one result for Context.CurrentMultiple(). Scripts that read other computed lines
     /// see only what is stored, so those lines must be evaluated first.
     /// </summary>
-    internal sealed class T2125_4 {
+    internal sealed partial class T2125_4 {
         /// <summary>
         /// Picks the class amount for the code read from EquipmentString.
         /// </summary>

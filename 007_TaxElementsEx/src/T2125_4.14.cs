@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Context. Scripts that read another script's output, such as the totals, depend on that field
 	/// already being up to date.
 	/// </summary>
-	sealed class T2125_4
+	sealed partial class T2125_4
 	{
 		/// <summary>
 		/// Picks the asset-class amount named by the character at position 1 of EquipmentString.

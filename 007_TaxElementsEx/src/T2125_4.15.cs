@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// in the page's own units, so the page lays out the same on screen and in print as long as the
     /// caller keeps the same scale.
     /// </summary>
-    internal sealed class T2125_4
+    internal sealed partial class T2125_4
     {
         /// <summary>
         /// Draws the whole page in one pass: captions first, then entry boxes, then all ruling

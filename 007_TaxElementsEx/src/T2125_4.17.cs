@@ -2,12 +2,11 @@ namespace TaxElementsEx
 {
     using System.Windows.Forms;
     using TaxElements;
-    using TaxElements.Generic;
 
     /// <summary>
     /// Holds only an empty constructor; no form logic is defined here.
     /// </summary>
-    internal sealed class T2125_4
+    internal sealed partial class T2125_4
     {
 
         #region Implementation

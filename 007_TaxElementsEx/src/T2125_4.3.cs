@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// the form through Context.CurrentMultiple(). The scripts read each other's outputs, so a
     /// field has to be calculated before any script that reads it.
     /// </summary>
-    sealed class T2125_4
+    sealed partial class T2125_4
     {
         public static void T2125_4_BusDIEP13DE_Script(TaxElements.CurrentContextCS Context)
         {

@@ -8,7 +8,7 @@ namespace TaxElementsEx {
   /// script that reads a field sees whatever the earlier one assigned. Row 14 of the per-class
   /// table is shown in full; the total scripts read every row, 1 to 14, by name.
   /// </summary>
-  internal sealed class T2125_4 {
+  internal sealed partial class T2125_4 {
 
     public static void T2125_4_BaseCCA_14_Script(CurrentContextCS Context) {
       // The value read from BusNewCol13_14 is floored at zero before it is passed on, so a

@@ -1,7 +1,7 @@
 using TaxElements;
 namespace TaxElementsEx
 {
-	sealed class T2125_4
+	sealed partial class T2125_4
 	{
 		/// <summary>
 		/// Sets Diag_POD when any of the 14 rows has a BusDIEP_POD value above its BusProceeds

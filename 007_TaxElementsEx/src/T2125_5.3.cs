@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TaxElementsEx
 {
-	internal sealed class T2125_5
+	internal sealed partial class T2125_5
 	{
 	
 		//T2125_NewAutoCol16_2 

@@ -6,7 +6,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class T2125_5
+    internal sealed partial class T2125_5
     {
         /// <summary>
         /// Lays out one fixed page in absolute page units, covering Chart A, the Quebec lines,

@@ -1,6 +1,3 @@
-using TaxBrain;
-using TaxBrain.Calcs;
-using TaxCalcObj;
 using TaxElements;
 using System.Windows.Forms;
 using System.Drawing;

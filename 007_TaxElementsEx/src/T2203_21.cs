@@ -4,7 +4,6 @@ using System.Drawing;
 using ScriptInterface;
 using TaxElements;
 
-[assembly: AssemblyVersion("1.0.2025.9")]
 namespace TaxElementsEx
 {
     sealed class T2203_21

@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using TaxPen = TaxElements.TaxPens;
+using TaxPen = TaxElementsEx.TaxPens;
 using taxint = System.Int32;
 using taxreal = System.Decimal;
 using taxnum = System.Decimal;

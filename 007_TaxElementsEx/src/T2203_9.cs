@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using TaxElements;
-using ScriptObject;
 
 namespace TaxElementsEx
 {

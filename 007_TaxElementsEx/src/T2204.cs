@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using TaxElements;
 using CustOptionsMgr = TaxElements.OptionsMgr;
 
-using FA = TaxElements.FormulaAttribute;
-using UMode=TaxElements.USER_MODE;
-using DType=TaxElements.DOC_TYPE;
 
 using ScriptInterface;
 
-using MessageBox = TaxElements.MyMessageBox;
 
 namespace TaxElementsEx
 {

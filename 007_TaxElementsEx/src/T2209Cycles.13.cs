@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// the inputs with the same suffix. Scripts chain through stored values, so each producer has
     /// to run before the scripts that read its field.
     /// </summary>
-    internal sealed class T2209Cycles
+    internal sealed partial class T2209Cycles
 
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// the same suffix; the unsuffixed method is the first pass. Each result is written to the copy
 	/// selected by Context.CurrentMultiple(), so values in other copies are not touched.
 	/// </summary>
-	internal sealed class T2209Cycles
+	internal sealed partial class T2209Cycles
 	{
 		/// <summary>
 		/// Tax before credits for pass 2. Income is first reduced by T1206_1 Line6836 and floored

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class T2209Cycles
+    internal sealed partial class T2209Cycles
     {
         /// <summary>
         /// Each script reads its inputs without the current multiple and writes its result with it,

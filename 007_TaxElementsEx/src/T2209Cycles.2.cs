@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// which PreFTCLine232x value they read and which field they write. A change to the deduction
 	/// list therefore has to be repeated in every copy, or the candidates stop being comparable.
 	/// </summary>
-	internal sealed class T2209Cycles
+	internal sealed partial class T2209Cycles
 	{
 		/// <summary>
 		/// Stores PreFTCNIQC2 from the Quebec deduction lines and the PreFTCLine2322 candidate. The

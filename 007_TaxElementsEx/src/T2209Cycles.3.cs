@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class T2209Cycles
+    internal sealed partial class T2209Cycles
     {
         public static void T2209Cycles_PreFTCNI7_Script(CurrentContextCS Context)
         {

@@ -1,7 +1,5 @@
 using System.Data;
 using TaxElements;
-using TaxElements.OutputFormManagement;
-using TaxElements.FDFManagement;
 
 namespace TaxElementsEx
 {

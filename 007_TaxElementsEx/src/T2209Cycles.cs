@@ -9,7 +9,7 @@ namespace TaxElementsEx {
     /// back with Context.Assign under the current multiple, so every result is stored per instance
     /// of the worksheet rather than once per return.
     /// </summary>
-    internal sealed class T2209Cycles {
+    internal sealed partial class T2209Cycles {
         
         /// <summary>
         /// Stores the current multiple's own index in the pg field, so other formulas can tell

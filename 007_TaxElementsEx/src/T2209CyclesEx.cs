@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ScriptInterface.Scripts;
 using TaxElements;
 
 namespace TaxElementsEx

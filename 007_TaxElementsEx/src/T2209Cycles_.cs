@@ -1,7 +1,5 @@
 using TaxElements;
 using TaxElementsEx;
-using TaxElements.Schedule;
-using TaxElements.Schedule.Sections;
 
 namespace TaxElementsEx
 {

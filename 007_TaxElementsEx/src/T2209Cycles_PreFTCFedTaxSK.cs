@@ -1,5 +1,4 @@
 using TaxElements;
-using TaxElementsTable;
 using System.Data;
 
 namespace TaxElementsEx

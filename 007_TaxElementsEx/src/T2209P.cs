@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using TaxFonts = TaxElements.TaxFonts;
-using TaxColors = TaxElements.TaxColors;
-using TaxPens = TaxElements.TaxPens;
-using TaxImages = TaxElements.TaxImages;
 using IPrint = TaxElements.IPrint;
 
    

@@ -2,8 +2,8 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using TaxElements;
-using static TaxFonts;
-using static TaxColors;
+using static TaxElementsEx.TaxFonts;
+using static TaxElementsEx.TaxColors;
 using ScriptInterface;
 
 

@@ -8,18 +8,17 @@ namespace TaxElementsEx
 	public sealed partial class T2CFR
 	{
 		/// <summary>
-		/// The ScriptClass path, not the method name, ties this routine to its return element. The
-		/// [1] in the path and the trailing 1 in the field name T1135_PT7_MaxFunds1 must change
-		/// together, or one row's value lands in another row's element.
+		/// The method name ties this routine to its return element. The 1 after
+		/// CanadianHeldForeignProperty in the name and the trailing 1 in the field name
+		/// T1135_PT7_MaxFunds1 must change together, or one row's value lands in another row's element.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[1].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty1_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			// The decimal getter passes the amount through with its scale kept, so 12500.50 on the
 			// form arrives as 12500.50. This routine does no rounding or sign change.
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_MaxFunds1");
 			// Assign gets "P", "E" and CurrentMultiple() in exactly the same form in every routine
-			// here. So the source field and the attribute path are the only things that tell the
+			// here. So the source field and the method name are the only things that tell the
 			// routines apart, and a copy-paste slip in either one still compiles.
 			Context.Assign("P","E",Context.CurrentMultiple(),tmpValue0);
 		}
@@ -28,7 +27,6 @@ namespace TaxElementsEx
 		/// The row 1 dealer or trust company name comes from T1135_PT7_Des1. The digit in the field
 		/// name picks the form row.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[1].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty1_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			// The name text is copied exactly as GetValueStr returns it. Nothing here trims it,
@@ -41,7 +39,6 @@ namespace TaxElementsEx
 		/// Row 1 year-end fair market value. It reads T1135_PT7_Funds1, the field without the Max
 		/// prefix.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[1].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty1_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Funds1");
@@ -52,7 +49,6 @@ namespace TaxElementsEx
 		/// Row 1 PreScript. It assigns the bool presence flag for this row, not an amount or a
 		/// name.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[1].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty1_PreScript(CurrentContextCS Context)
 		{
 			// PreScript reads a bool rather than an amount. It copies row 1's presence flag from
@@ -66,7 +62,6 @@ namespace TaxElementsEx
 		/// Row 2 country. Here the method name drops the brackets of the path segment [2] and ends
 		/// that part in "2_", so the two must stay in step by hand.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[2].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty2_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			// The country is copied as the string on the form. This code does no lookup or format
@@ -78,7 +73,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 2 disposition gain or loss, read from T1135_PT7_Gain2 as a decimal.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[2].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty2_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			// A loss is carried as a negative amount with no sign handling here, so -2400.00 on
@@ -91,7 +85,6 @@ namespace TaxElementsEx
 		/// Row 2 income, read from T1135_PT7_Income2. A zero on the form is assigned as zero, like
 		/// any other value.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[2].CanadianHeldForeignPropertyIncomeAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty2_CanadianHeldForeignPropertyIncomeAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Income2");
@@ -101,7 +94,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 2 maximum yearly fair market value, read from the MaxFunds2 field.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[2].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty2_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			// The maximum yearly value reads the MaxFunds field, while the year-end value reads
@@ -113,14 +105,12 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 2 dealer or trust company name, taken from the Des2 field as a string.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[2].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty2_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Des2");
 			Context.Assign("P","E",Context.CurrentMultiple(),tmpValue0);
 		}
 		
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[2].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty2_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			// The year-end value comes from Funds2, not MaxFunds2. Keep this pairing when you edit
@@ -132,7 +122,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 2 PreScript. It sets the row's presence flag from ForeignFund2.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[2].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty2_PreScript(CurrentContextCS Context)
 		{
 			bool tmpValue0 = Context.GetValueBool("T1135_Part7","T1135_PT7_ForeignFund2");
@@ -143,7 +132,6 @@ namespace TaxElementsEx
 		/// Row 3 country. From this row on, each row follows row 2's pattern: only the digit in the
 		/// path and in the field name changes.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[3].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty3_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Country3");
@@ -153,7 +141,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 3 gain or loss. The sign is passed through unchanged from Gain3.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[3].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty3_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Gain3");
@@ -163,7 +150,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 3 income, copied from Income3.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[3].CanadianHeldForeignPropertyIncomeAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty3_CanadianHeldForeignPropertyIncomeAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Income3");
@@ -173,7 +159,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 3 maximum yearly fair market value, copied from MaxFunds3.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[3].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty3_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_MaxFunds3");
@@ -183,7 +168,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 3 dealer or trust company name, copied from Des3.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[3].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty3_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Des3");
@@ -193,7 +177,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 3 year-end fair market value, copied from Funds3.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[3].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty3_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Funds3");
@@ -203,7 +186,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 3 PreScript. It sets the presence flag from ForeignFund3.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[3].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty3_PreScript(CurrentContextCS Context)
 		{
 			bool tmpValue0 = Context.GetValueBool("T1135_Part7","T1135_PT7_ForeignFund3");
@@ -213,7 +195,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 4 country, copied from Country4 as a string.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[4].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty4_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Country4");
@@ -224,7 +205,6 @@ namespace TaxElementsEx
 		/// Row 4 gain or loss, copied from Gain4. A negative value means a loss and is kept
 		/// negative.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[4].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty4_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Gain4");
@@ -234,7 +214,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 4 income, copied from Income4.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[4].CanadianHeldForeignPropertyIncomeAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty4_CanadianHeldForeignPropertyIncomeAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Income4");
@@ -244,7 +223,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 4 maximum yearly fair market value, copied from MaxFunds4.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[4].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty4_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_MaxFunds4");
@@ -254,7 +232,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 4 dealer or trust company name, copied from Des4.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[4].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty4_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Des4");
@@ -264,7 +241,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 4 year-end fair market value, copied from Funds4.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[4].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty4_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Funds4");
@@ -274,7 +250,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 4 PreScript. It sets the presence flag from ForeignFund4.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[4].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty4_PreScript(CurrentContextCS Context)
 		{
 			bool tmpValue0 = Context.GetValueBool("T1135_Part7","T1135_PT7_ForeignFund4");
@@ -284,7 +259,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 5 country, copied from Country5.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[5].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty5_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Country5");
@@ -294,7 +268,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 5 gain or loss, copied from Gain5 with its sign.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[5].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty5_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Gain5");
@@ -304,7 +277,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 5 income, copied from Income5.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[5].CanadianHeldForeignPropertyIncomeAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty5_CanadianHeldForeignPropertyIncomeAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Income5");
@@ -314,7 +286,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 5 maximum yearly fair market value, copied from MaxFunds5.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[5].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty5_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_MaxFunds5");
@@ -324,7 +295,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 5 dealer or trust company name, copied from Des5.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[5].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty5_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Des5");
@@ -334,7 +304,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 5 year-end fair market value, copied from Funds5.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[5].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty5_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Funds5");
@@ -344,7 +313,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 5 PreScript. It sets the presence flag from ForeignFund5.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[5].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty5_PreScript(CurrentContextCS Context)
 		{
 			bool tmpValue0 = Context.GetValueBool("T1135_Part7","T1135_PT7_ForeignFund5");
@@ -354,7 +322,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 6 country, copied from Country6.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[6].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty6_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Country6");
@@ -364,7 +331,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 6 gain or loss, copied from Gain6 with its sign.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[6].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty6_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Gain6");
@@ -374,7 +340,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 6 income, copied from Income6.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[6].CanadianHeldForeignPropertyIncomeAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty6_CanadianHeldForeignPropertyIncomeAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Income6");
@@ -384,7 +349,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 6 maximum yearly fair market value, copied from MaxFunds6.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[6].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty6_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_MaxFunds6");
@@ -394,7 +358,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 6 dealer or trust company name, copied from Des6.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[6].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty6_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Des6");
@@ -404,7 +367,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 6 year-end fair market value, copied from Funds6.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[6].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty6_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Funds6");
@@ -414,7 +376,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 6 PreScript. It sets the presence flag from ForeignFund6.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[6].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty6_PreScript(CurrentContextCS Context)
 		{
 			bool tmpValue0 = Context.GetValueBool("T1135_Part7","T1135_PT7_ForeignFund6");
@@ -424,7 +385,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 7 country, copied from Country7.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[7].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty7_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Country7");
@@ -434,7 +394,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 7 gain or loss, copied from Gain7 with its sign.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[7].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty7_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Gain7");
@@ -444,7 +403,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 7 income, copied from Income7.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[7].CanadianHeldForeignPropertyIncomeAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty7_CanadianHeldForeignPropertyIncomeAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Income7");
@@ -454,7 +412,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 7 maximum yearly fair market value, copied from MaxFunds7.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[7].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty7_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_MaxFunds7");
@@ -464,7 +421,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 7 dealer or trust company name, copied from Des7.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[7].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty7_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Des7");
@@ -474,7 +430,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 7 year-end fair market value, copied from Funds7.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[7].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty7_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Funds7");
@@ -484,7 +439,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 7 PreScript. It sets the presence flag from ForeignFund7.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[7].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty7_PreScript(CurrentContextCS Context)
 		{
 			bool tmpValue0 = Context.GetValueBool("T1135_Part7","T1135_PT7_ForeignFund7");
@@ -494,7 +448,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 8 country, copied from Country8.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[8].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty8_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Country8");
@@ -504,7 +457,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 8 gain or loss, copied from Gain8 with its sign.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[8].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty8_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Gain8");
@@ -514,7 +466,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 8 income, copied from Income8.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[8].CanadianHeldForeignPropertyIncomeAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty8_CanadianHeldForeignPropertyIncomeAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Income8");
@@ -524,7 +475,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 8 maximum yearly fair market value, copied from MaxFunds8.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[8].CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty8_CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_MaxFunds8");
@@ -534,7 +484,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 8 dealer or trust company name, copied from Des8.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[8].CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty8_CanadianHeldForeignPropertySecurityDealerTrustCompanyNameScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Des8");
@@ -544,7 +493,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 8 year-end fair market value, copied from Funds8.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[8].CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty8_CanadianHeldForeignPropertyYearEndFairMarketValueAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Funds8");
@@ -554,7 +502,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 8 PreScript. It sets the presence flag from ForeignFund8.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[8].PreScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty8_PreScript(CurrentContextCS Context)
 		{
 			bool tmpValue0 = Context.GetValueBool("T1135_Part7","T1135_PT7_ForeignFund8");
@@ -565,7 +512,6 @@ namespace TaxElementsEx
 		/// Row 9 country, copied from Country9. Row 9 is the last row the description gives for
 		/// Part 7.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[9].CanadianHeldForeignPropertyCountryCodeScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty9_CanadianHeldForeignPropertyCountryCodeScript(CurrentContextCS Context)
 		{
 			string tmpValue0 = Context.GetValueStr("T1135_Part7","T1135_PT7_Country9");
@@ -575,7 +521,6 @@ namespace TaxElementsEx
 		/// <summary>
 		/// Row 9 gain or loss, copied from Gain9 with its sign.
 		/// </summary>
-		[ScriptClass("T2CFRXml.T2EfileReturnRequest.TaxForm.ForeignIncomeVerificationStatement.ForeignPropertyIdentification.ForeignPropertyCategoryGroup.ForeignPropertyDetailedData.CanadianHeldForeignProperty.T1135_Part7_CanadianHeldForeignProperty[9].CanadianHeldForeignPropertyDispositionGainLossAmountScript")]
 		public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_ForeignPropertyIdentification_ForeignPropertyCategoryGroup_ForeignPropertyDetailedData_CanadianHeldForeignProperty_T1135_Part7_CanadianHeldForeignProperty9_CanadianHeldForeignPropertyDispositionGainLossAmountScript(CurrentContextCS Context)
 		{
 			decimal tmpValue0 = Context.GetValue("T1135_Part7","T1135_PT7_Gain9");

@@ -11,7 +11,7 @@ namespace TaxElementsEx
 /// field name (17 to 20) must match the holding number in the method name. Otherwise one holding's
 /// value is written under another.
 /// </summary>
-public sealed class T2CFR 
+public sealed partial class T2CFR 
 {
 
 /// <summary>

@@ -5,7 +5,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Sealed, so no other type can derive from it.
     /// </summary>
-    public sealed class T2CFR
+    public sealed partial class T2CFR
     {
         /// <summary>
         /// Takes no arguments and sets no state.

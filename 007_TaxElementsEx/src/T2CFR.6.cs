@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Timers;
 using TaxElements;
-using TaxElements.ServerRPC;
-using TaxElements.TypeNames;
 
 namespace TaxElementsEx
 {
@@ -13,7 +11,7 @@ namespace TaxElementsEx
 	/// mismatch moves a value into another trust's record without any error. Every member is static
 	/// and the class holds no fields.
 	/// </summary>
-	public sealed class T2CFR
+	public sealed partial class T2CFR
 	{
 		/// <summary>
 		/// Record 1 reads only fields whose names end in 1, for example T1135_PT4_MaxFunds1. The

@@ -7,7 +7,7 @@ namespace TaxElementsEx
    /// The class has no fields and the scripts share no state, so editing one script does not change
    /// what another reads or writes.
    /// </summary>
-   public sealed class T2CFR
+   public sealed partial class T2CFR
    {
       /// <summary>
       /// On T1135_Part5 the disposition gain or loss field is Capital{n}, while T1135_Part6 uses

@@ -1,6 +1,4 @@
 using TaxElements;
-using Ec = TaxElements.ElementsCsType;
-using Cv = TaxElements.ConvertCsType;
 using IO = System.IO;
 using System.Data.Common;
 using System.Windows.Forms;

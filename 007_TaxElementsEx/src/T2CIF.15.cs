@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// method is called with the current context and copies one related value into the row selected
     /// by CurrentMultiple.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// Copies the related S8 CCAUCC1 value into the current row's CCAUCC1. Every Assign here

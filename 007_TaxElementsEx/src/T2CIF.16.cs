@@ -11,7 +11,7 @@ namespace TaxElementsEx
    /// method names tie each method to a place on the form. Renaming a method or changing its key
    /// strings breaks that link without warning.
    /// </summary>
-   public sealed class T2CIF
+   public sealed partial class T2CIF
    {
 
       // CIFS Beginning 

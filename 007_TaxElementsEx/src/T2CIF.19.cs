@@ -1,16 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using FormCreator = Microsoft.VisualBasic.Compatibility.VB6.FormCreator;
-using TaxContracts;
-using StateContracts;
-using TaxReports;
-using TaxProForms;
-using TaxReportViewers;
-using FormControls;
-using ExplanationsM;
-using StateIT.CommonControlLib;
-using TaxPrep_PluginBase;
 using ScriptInterface;
 using System.Net.Http;
 

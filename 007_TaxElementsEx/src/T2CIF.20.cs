@@ -9,7 +9,7 @@ namespace TaxElementsEx {
     /// script here reads a value another one writes. The order in which these scripts run does not
     /// change what any of them writes.
     /// </summary>
-    public sealed class T2CIF {
+    public sealed partial class T2CIF {
         /// <summary>
         /// Reads amount 152 of SCH12_6 and assigns it to that field in the copy given by
         /// CurrentMultiple. FEDERE2 runs from 152 to 159 in this class: 159 is text and the rest

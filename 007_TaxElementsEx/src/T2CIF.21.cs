@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// hook here reads a field that another hook writes, so the class itself imposes no order
     /// between hooks.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
 
         public static void CIF_S12_SCH12_7_FRERE_FRERE1_SCH12_7_136_ProcessScript(CurrentContextCS Context)

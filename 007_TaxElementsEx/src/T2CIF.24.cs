@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// field name the same in the read and in the Assign; if they differ, the script copies the
     /// value into another field.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// This is the pattern for every ProcessScript below: read the field, then assign it

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ScriptInterfaceCS;
 
 namespace TaxElementsEx
 {
@@ -8,7 +7,7 @@ namespace TaxElementsEx
     /// the ("P", "E") slot for the current multiple. ProcessScript methods copy one schedule value
     /// into the field of the same form and name for that multiple.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// This copy belongs to page 8, whose PreScript is not in this class. Its S19_43 value is

@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 
 
-using org.w3.www.xbrl;
-using obdevio.UI;
-using obdevio.runtime;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using obdevio.USTaxTypes;
-using scr = ScriptInterface.Runtime;
 
 namespace TaxElementsEx
 {
@@ -17,7 +12,7 @@ namespace TaxElementsEx
     /// reads by form and field name, and writes its result into the current copy of that field
     /// through Context.Assign. The methods keep no state between calls.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// Copies the related S21_7 amount into this row's S21_7 for the current copy. The name

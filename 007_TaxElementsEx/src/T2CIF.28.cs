@@ -4,10 +4,7 @@ using s2 = System.Int32;
 using s6 = System.Int16;
 using s7 = System.UInt16;
 using s10 = System.UInt32;
-using Function = ScriptInterface.Function;
-using FunctionSet = TaxElements.FunctionSet;
 using CurrentContextCS = TaxElements.CurrentContextCS;
-using CodeDivider = TaxElements.CodeDivider;
 
 namespace TaxElementsEx 
 { 

@@ -4,18 +4,7 @@ using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using ScriptInterface;
-using ScriptInterface.ExceptionManagement;
-using ScriptInterface.MessageBoxReplacement;
-using ScriptInterface.ProgressBarHelper;
 using TaxElements;
-using TaxUI;
-using TaxUI.ErrorHandling;
-using TaxUI.Forms;
-using TaxUI.TaxUIReplacement;
-using TaxUI.TaxFormValidation;
-using TaxUI.ControlHandling;
-using TaxUI.GridHandling;
-using TaxUI.Properties;
 
 namespace TaxElementsEx
 {

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     /// <summary>
     /// 自定義計算以及特別顯示在主程式的Script。
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// CIFEX0 Normal

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// context and assigns to the target for the current multiple, and it keeps no state between
     /// calls.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// Copies research expenditure line 246 for the current repeating row from T661_2 into

@@ -6,7 +6,7 @@ namespace TaxElementsEx
 /// writes it back through Context.Assign for the current form copy (Context.CurrentMultiple()).
 /// Writes to the ("P", "E") pair carry a process flag, not a schedule field.
 /// </summary>
-public sealed class T2CIF
+public sealed partial class T2CIF
 {
 	/// <summary>
 	///     A determination rule which flags processing of Schedule 44 when the taxpayer has reported a name.

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// S88. Each method writes to the current multiple of its target, so repeated schedule copies
     /// are handled one copy at a time.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         public static void CIF_S54_S54_TEEDD_TEEDD2_S54_100_ProcessScript(TaxElements.CurrentContextCS Context)
         { // Begin Process Script for S54_100

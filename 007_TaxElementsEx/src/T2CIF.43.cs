@@ -1,12 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using AxTaxElements;
-using AxWorkSheets;
 using TaxElements;
-using TLCompilator;
-using TLCompilator.REPARSE;
-using TlCompilatorProject;
-using WorkSheets;
 namespace TaxElementsEx
 {
 	public sealed partial class T2CIF

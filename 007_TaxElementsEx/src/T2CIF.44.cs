@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// GetValueStr and amounts through GetValue, and each pair must stay matched to the field's
 	/// type.
 	/// </summary>
-	public sealed class T2CIF
+	public sealed partial class T2CIF
 	{
 		// 190. S91/S91/MCSRC/MCSRC9/S91_94
 		public static void CIF_S91_S91_MCSRC_MCSRC9_S91_94_ProcessScript(CurrentContextCS Context)

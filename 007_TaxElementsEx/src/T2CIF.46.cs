@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// source form and field come first, and the target element and the current multiple index come
 	/// second. Nothing is computed or rounded, so the mapped amount is exactly the stored amount.
 	/// </summary>
-	public sealed class T2CIF
+	public sealed partial class T2CIF
 	{
 		/// <summary>
 		/// Every script here keeps the same shape: read with GetValue(form, field), then write with

@@ -11,7 +11,7 @@ namespace TaxElementsEx
     /// assigns it to the electronic filing mapper. Most take the value for the current form
     /// instance, Context.CurrentMultiple(), so repeated forms map each instance separately.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// Turns the shareholder equity section on only when form G3620 is present in the return.

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// target field match in every method. The only change to a value is the sign flip for cost of
     /// sales lines 8500 to 8503.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// Revenue lines 8242 to 8250 are read from the G8299_1 group. Line 8090 further down comes

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// it reads G9571Total, not G9659_9571. Its target is still G9659_EDI_9571_Process. Leave that
 	/// source name as it is when regenerating or bulk-editing these scripts.
 	/// </summary>
-	public sealed class T2CIF
+	public sealed partial class T2CIF
 	{
         /// <summary>
         /// CIF_G125_Revenue_Farming_G9659_EDI_9377_ProcessScript

@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// export target, or to the "P"/"E" target that the pre-scripts use. Methods keep no state
     /// between calls, so they can run in any order.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// The G9898 farming-expense scripts below share one pattern. They read a line through

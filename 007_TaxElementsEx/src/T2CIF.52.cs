@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// form, section, optional row group and field, then the hook kind (PreScript, ProcessScript or
     /// PostScript), so renaming a method changes which hook it binds to.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// Writes the current value of S340_2_4 back to itself for this multiple. This pins the

@@ -9,7 +9,7 @@ namespace TaxElementsEx
 	/// writes it to one target field under the current multiple, so every copy of a repeated
 	/// section gets its own value.
 	/// </summary>
-	public sealed class T2CIF
+	public sealed partial class T2CIF
 	{
 
 		#region Customized Instructions File Functions

@@ -13,7 +13,7 @@ namespace TaxElementsEx
     /// value in between, so whatever GetValue returns, zero included, is written unchanged. No
     /// method keeps state outside Context, and no body depends on another script having run first.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         /// <summary>
         /// Each process script names its form and field twice, once in the read and once in the

@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// value back to the current multiple. Pre and post scripts set the P/E flag that turns a
 	/// section or row on or off.
 	/// </summary>
-	public sealed class T2CIF 
+	public sealed partial class T2CIF 
 	{
 
 		#region S510_S510_2.S510Line344

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// them for the current multiple. Decimal casts assume that the context returns a numeric value
     /// for these fields.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
 
         public static void CIF_S3_S3A_DRTY_DRTY5_S3A_74_ProcessScript(CurrentContextCS Context)

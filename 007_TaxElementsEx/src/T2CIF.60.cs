@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// for the copy of a repeating form or section that is currently being processed. Scripts that
 	/// derive a value read one field and write a different one. The source field is never changed.
 	/// </summary>
-	public sealed class T2CIF
+	public sealed partial class T2CIF
 	{
 		#region CIF Processing
 		#region CIF S568_S568_2_OBRITC2_OBRITC2_2

@@ -7,7 +7,7 @@ namespace TaxElementsEx
   /// copies one schedule field into the current context or sets a show/hide flag from a field
   /// value. The methods keep no state, so they can run in any order and be run again.
   /// </summary>
-  public sealed class T2CIF
+  public sealed partial class T2CIF
   {
     
     #region "Public methods"

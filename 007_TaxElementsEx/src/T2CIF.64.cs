@@ -9,7 +9,7 @@ namespace TaxElementsEx
 /// method name identifies the target field, and the two strings identify the source form part and
 /// field. A new field needs its own method that follows the same naming pattern.
 /// </summary>
-public sealed class T2CIF
+public sealed partial class T2CIF
 {
 	public static void CIF_S76_S76Part1_S76Part1_2_S76Line120_2_ProcessScript (TaxElements.CurrentContextCS Context)
 	{

@@ -3,7 +3,7 @@ namespace TaxElementsEx
 	/// <summary>
 	/// Summary description for T2CIF.
 	/// </summary>
-	public sealed class T2CIF
+	public sealed partial class T2CIF
 	{
 		#region Script Methods
 		/* You may modify the following methods */

@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-  public sealed class T2CIF
+  public sealed partial class T2CIF
   {
     /// <summary>
     /// Builds the ten-character business number written to BCD_62. Unlike every other script in

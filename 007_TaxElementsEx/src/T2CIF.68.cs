@@ -1,36 +1,6 @@
 using System.Windows.Forms;
 using TaxElements;
 using ScriptInterface;
-using ScriptInterface.Generated.Form._2013_v2_1;
-using ScriptInterface.Generated.Form._2013_v2_1.Gov.Door0.Has;
-using ScriptInterface.Generated.Form._2013_v2_1.Gov.Door0.Has.Has;
-using ScriptInterface.Generated.Form._2013_v3;
-using ScriptInterface.Generated.Form._2013_v3.Gov.Door0.Has;
-using ScriptInterface.Generated.Form._2013_v3.Gov.Door0.Has.Has;
-using ScriptInterface.Generated.Form._2016_v1;
-using ScriptInterface.Generated.Form._2016_v1.Gov.Door0.Has;
-using ScriptInterface.Generated.Form._2016_v1.Gov.Door0.Has.Has;
-using ScriptInterface.Generated.Form._2016_v2;
-using ScriptInterface.Generated.Form._2016_v2.gov.IDMS.Door0.Has;
-using ScriptInterface.Generated.Form._2016_v2.gov.IDMS.Door0.Has.Has;
-using ScriptInterface.Generated.Form._2017_v5;
-using ScriptInterface.Generated.Form._2017_v5.gov.gra.has;
-using ScriptInterface.Generated.Form._2017_v5.gov.gra.has.has;
-using ScriptInterface.Generated.Form._2018_v1;
-using ScriptInterface.Generated.Form._2018_v1.gov.ird.d0.has;
-using ScriptInterface.Generated.Form._2018_v1.gov.ird.d0.has.has;
-using ScriptInterface.Generated.Form._2019_v3;
-using ScriptInterface.Generated.Form._2019_v3.gov.ir.has;
-using ScriptInterface.Generated.Form._2019_v3.gov.ir.has.has;
-using ScriptInterface.Generated.Form._2021_v1;
-using ScriptInterface.Generated.Form._2021_v1.gov.VIC.CT.has;
-using ScriptInterface.Generated.Form._2021_v1.gov.VIC.CT.has.has;
-using ScriptInterface.Generated.Form._2022_v1;
-using ScriptInterface.Generated.Form._2022_v1.gov.vic.ct.has;
-using ScriptInterface.Generated.Form._2022_v1.gov.vic.ct.has.has;
-using ScriptInterface.Generated.Form._2024_v1;
-using ScriptInterface.Generated.Form._2024_v1.gov.ovg.ctdo.has;
-using ScriptInterface.Generated.Form._2024_v1.gov.ovg.ctdo.has.has;
 
 
 

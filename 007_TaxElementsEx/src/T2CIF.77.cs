@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// method reads only its own row; copying one method to make another means changing both the
 	/// method name and that suffix.
 	/// </summary>
-	public sealed class T2CIF
+	public sealed partial class T2CIF
 	{
 
 		/// <summary>

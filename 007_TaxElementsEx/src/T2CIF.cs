@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// Each routine reads its source values from Context and writes them back through
     /// Context.Assign for the current multiple instance.
     /// </summary>
-    public sealed class T2CIF
+    public sealed partial class T2CIF
     {
         public static void CIF_BCD_BCD_BCD_1_ProcessScript(CurrentContextCS Context)
         {

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using ScriptInterface.ScriptClasses;
 using System.Data.SqlClient;
 using TaxElements;
 /// <summary>

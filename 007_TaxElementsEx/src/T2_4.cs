@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using TaxElements;
-using TaxReports;
 using System.Drawing;
 using System.Drawing.Printing;
 

@@ -1,4 +1,3 @@
-using TaxCalc;
 using System.Drawing;
 
 namespace TaxElementsEx {

@@ -171,45 +171,45 @@ Context.Minimum(utrC25293v1, utrC25293v4);
 			 sf.LineAlignment=System.Drawing.StringAlignment.Center;
 			 
 			 
-			 g.DrawString(	"Statement Of Registered Labour-Sponsored Venture Capital Corporation Class A Shares"	, TaxElements.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(104, 23, 599f , 16f), sf, false);
+			 g.DrawString(	"Statement Of Registered Labour-Sponsored Venture Capital Corporation Class A Shares"	, TaxElementsEx.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(104, 23, 599f , 16f), sf, false);
 			 
 			 
 			 sf.Alignment=System.Drawing.StringAlignment.Far;
-			 g.DrawString(	"T5006"	, TaxElements.TaxFonts.Font3	, System.Drawing.Brushes.Black	,new RectangleF(730, 40, 41f , 15f), sf, false);
+			 g.DrawString(	"T5006"	, TaxElementsEx.TaxFonts.Font3	, System.Drawing.Brushes.Black	,new RectangleF(730, 40, 41f , 15f), sf, false);
 			 
 			 
 			 
 			 
 			 
-			 g.DrawRectangle(48,67,723f , 211f ,1,0,"",TaxElements.TaxFonts.Font5,TaxElements.TaxColors.Color1,TaxElements.TaxColors.Color2 ,TaxElements.TaxColors.Color3 , 1 );
+			 g.DrawRectangle(48,67,723f , 211f ,1,0,"",TaxElementsEx.TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2 ,TaxElementsEx.TaxColors.Color3 , 1 );
 
 			 sf.Alignment=System.Drawing.StringAlignment.Near;
-			 g.DrawString(	"LSVC Corporation Name:"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 82, 151f , 16f), sf, true);
+			 g.DrawString(	"LSVC Corporation Name:"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 82, 151f , 16f), sf, true);
 			 g.FillUserEntryField(207, 82, 400, 16,true);
 			 
 			 
 			 sf.Alignment=System.Drawing.StringAlignment.Center;
 			 
-			 g.DrawString(	"Class A shares acquired or irrevocably subscribed and paid for "	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(190, 105, 489f , 16f), sf, false);
+			 g.DrawString(	"Class A shares acquired or irrevocably subscribed and paid for "	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(190, 105, 489f , 16f), sf, false);
 			 
 			 
 			 
 			 
-			 g.DrawString(	"After the first 60 days of the last calendar year "	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(346, 134, 151f , 32f), sf, false);
-			 g.DrawString(	"Within the first 60 days after the end of the calendar year "	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(510, 134,   158f , 32f), sf, false);
-			 g.DrawString(	"Special tax (15%)"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(680, 134, 80f , 32f), sf, false);
+			 g.DrawString(	"After the first 60 days of the last calendar year "	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(346, 134, 151f , 32f), sf, false);
+			 g.DrawString(	"Within the first 60 days after the end of the calendar year "	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(510, 134,   158f , 32f), sf, false);
+			 g.DrawString(	"Special tax (15%)"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(680, 134, 80f , 32f), sf, false);
 			 
-			 g.DrawString(	"Net cost"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(377, 174, 80f , 16f), sf, false);
-			 g.DrawString(	"Net cost"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(545, 174, 80f , 16f), sf, false);
-			 g.DrawString(	"8"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(377, 196, 80f , 16f), sf, false);
-			 g.DrawString(	"10"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(545, 196, 80f , 16f), sf, false);
-			 g.DrawString(	"11"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(680, 196, 80f , 16f), sf, false);
+			 g.DrawString(	"Net cost"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(377, 174, 80f , 16f), sf, false);
+			 g.DrawString(	"Net cost"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(545, 174, 80f , 16f), sf, false);
+			 g.DrawString(	"8"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(377, 196, 80f , 16f), sf, false);
+			 g.DrawString(	"10"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(545, 196, 80f , 16f), sf, false);
+			 g.DrawString(	"11"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(680, 196, 80f , 16f), sf, false);
 			 
 			 
 			 
 			 
 			 sf.Alignment=System.Drawing.StringAlignment.Near;
-			 g.DrawString(	"Net cost of shares of a\nprovincially registered fund"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 220, 331f , 32f), sf, true);
+			 g.DrawString(	"Net cost of shares of a\nprovincially registered fund"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 220, 331f , 32f), sf, true);
 			 
 
 			 g.FillUserEntryField(387, 236, 80, 16, true);
@@ -218,27 +218,27 @@ Context.Minimum(utrC25293v1, utrC25293v4);
 			 
 			 
 			 // Draws a single non-breaking space into a 5-wide box. Nothing visible appears.
-			 g.DrawString(	"\u00A0"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(219, 250, 5f , 15f), sf, false);
+			 g.DrawString(	"\u00A0"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(219, 250, 5f , 15f), sf, false);
 			 
-			 g.DrawString(	"Provincial Labour-sponsored venture capital shares purchased in 2025"	, TaxElements.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 307, 502f , 16f), sf, false);
-			 g.DrawString(	"These amounts are claimed as a tax credit at line 41400 of schedule 1 of your return."	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 331, 502f , 16f), sf, false);
+			 g.DrawString(	"Provincial Labour-sponsored venture capital shares purchased in 2025"	, TaxElementsEx.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 307, 502f , 16f), sf, false);
+			 g.DrawString(	"These amounts are claimed as a tax credit at line 41400 of schedule 1 of your return."	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 331, 502f , 16f), sf, false);
 			 
-			 g.DrawString(	"Carry forward to 2026"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(47, 390, 620f , 16f), sf, false);
+			 g.DrawString(	"Carry forward to 2026"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(47, 390, 620f , 16f), sf, false);
 
 			 
-			 g.DrawString(	"Manitoba Labour-Sponsored Fund Credits"	, TaxElements.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 415, 420f , 16f), sf, false);
+			 g.DrawString(	"Manitoba Labour-Sponsored Fund Credits"	, TaxElementsEx.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 415, 420f , 16f), sf, false);
 			 
-			 g.DrawString(	"Total investment per T2C (MAN.)"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 440, 632f , 16f), sf, true);
+			 g.DrawString(	"Total investment per T2C (MAN.)"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 440, 632f , 16f), sf, true);
 			 g.FillUserEntryField(686, 440, 80, 16, false);
 			 
 			 
-			 g.DrawString(	"Labour-sponsored funds tax credit (from form T2C(MAN.) )"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 465, 632f , 16f), sf, true);
+			 g.DrawString(	"Labour-sponsored funds tax credit (from form T2C(MAN.) )"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 465, 632f , 16f), sf, true);
 			 
 			 // These three lines form the ruled box around the two amount fields at x 686–766. The
 			 // vertical line at x 748 splits each field.
-			 g.DrawLine(TaxElements.TaxPens.Regular, 686, 455, 766, 455);
-			 g.DrawLine(TaxElements.TaxPens.Regular, 685, 480, 766, 480);
-			 g.DrawLine(TaxElements.TaxPens.Regular, 748, 440, 748, 481);
+			 g.DrawLine(TaxElementsEx.TaxPens.Regular, 686, 455, 766, 455);
+			 g.DrawLine(TaxElementsEx.TaxPens.Regular, 685, 480, 766, 480);
+			 g.DrawLine(TaxElementsEx.TaxPens.Regular, 748, 440, 748, 481);
 		}
 
 		#endregion
@@ -254,45 +254,45 @@ Context.Minimum(utrC25293v1, utrC25293v4);
 			 sf.LineAlignment=System.Drawing.StringAlignment.Center;
 			 
 			 
-			 g.DrawString(	"État Des Actions De La Catégorie A D'une Société Agréée  À Capital De Risque De Travailleurs"	, TaxElements.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(104, 23, 599f , 16f), sf, false);
+			 g.DrawString(	"État Des Actions De La Catégorie A D'une Société Agréée  À Capital De Risque De Travailleurs"	, TaxElementsEx.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(104, 23, 599f , 16f), sf, false);
 			 
 			 
 			 sf.Alignment=System.Drawing.StringAlignment.Far;
-			 g.DrawString(	"T5006"	, TaxElements.TaxFonts.Font3	, System.Drawing.Brushes.Black	,new RectangleF(730, 40, 41f , 15f), sf, false);
+			 g.DrawString(	"T5006"	, TaxElementsEx.TaxFonts.Font3	, System.Drawing.Brushes.Black	,new RectangleF(730, 40, 41f , 15f), sf, false);
 			 
 			 
 			 
 			 
 			 
-			 g.DrawRectangle(48,67,723f , 211f ,1,0,"",TaxElements.TaxFonts.Font5,TaxElements.TaxColors.Color1,TaxElements.TaxColors.Color2 ,TaxElements.TaxColors.Color3 , 1 );
+			 g.DrawRectangle(48,67,723f , 211f ,1,0,"",TaxElementsEx.TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2 ,TaxElementsEx.TaxColors.Color3 , 1 );
 
 			 sf.Alignment=System.Drawing.StringAlignment.Near;
-			 g.DrawString(	"Nom de la société"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 82, 151f , 16f), sf, true);
+			 g.DrawString(	"Nom de la société"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 82, 151f , 16f), sf, true);
 			 g.FillUserEntryField(207, 82, 400, 16,true);
 			 
 			 
 			 sf.Alignment=System.Drawing.StringAlignment.Center;
 			 
-			 g.DrawString(	"Actions de la catégorie A acquises ou irrévocablement souscrites et payées"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(190, 105, 489f , 16f), sf, false);
+			 g.DrawString(	"Actions de la catégorie A acquises ou irrévocablement souscrites et payées"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(190, 105, 489f , 16f), sf, false);
 			 
 			 
 			 
 			 
-			 g.DrawString(	"Après les 60 premiers jours de l'année civile "	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(346, 134, 151f , 32f), sf, false);
-			 g.DrawString(	"Dans les 60 jours suivant la fin de l'année civile "	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(510, 134,   158f , 32f), sf, false);
-			 g.DrawString(	"Impôt spécial (15%)"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(680, 134, 80f , 32f), sf, false);
+			 g.DrawString(	"Après les 60 premiers jours de l'année civile "	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(346, 134, 151f , 32f), sf, false);
+			 g.DrawString(	"Dans les 60 jours suivant la fin de l'année civile "	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(510, 134,   158f , 32f), sf, false);
+			 g.DrawString(	"Impôt spécial (15%)"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Navy	,new RectangleF(680, 134, 80f , 32f), sf, false);
 			 
-			 g.DrawString(	"Montant payé"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(377, 174, 80f , 16f), sf, false);
-			 g.DrawString(	"Montant payé"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(545, 174, 80f , 16f), sf, false);
-			 g.DrawString(	"8"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(377, 196, 80f , 16f), sf, false);
-			 g.DrawString(	"10"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(545, 196, 80f , 16f), sf, false);
-			 g.DrawString(	"11"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(680, 196, 80f , 16f), sf, false);
+			 g.DrawString(	"Montant payé"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(377, 174, 80f , 16f), sf, false);
+			 g.DrawString(	"Montant payé"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(545, 174, 80f , 16f), sf, false);
+			 g.DrawString(	"8"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(377, 196, 80f , 16f), sf, false);
+			 g.DrawString(	"10"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(545, 196, 80f , 16f), sf, false);
+			 g.DrawString(	"11"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(680, 196, 80f , 16f), sf, false);
 			 
 			 
 			 
 			 
 			 sf.Alignment=System.Drawing.StringAlignment.Near;
-			 g.DrawString(	"Coût net des actions des fonds agréés selon la législation d’une province"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 220, 331f , 32f), sf, true);
+			 g.DrawString(	"Coût net des actions des fonds agréés selon la législation d’une province"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 220, 331f , 32f), sf, true);
 			 
 
 			 g.FillUserEntryField(387, 236, 80, 16, true);
@@ -300,25 +300,25 @@ Context.Minimum(utrC25293v1, utrC25293v4);
 			 g.FillUserEntryField(680, 236, 80, 16, true);
 			 
 			 
-			 g.DrawString(	"\u00A0"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(219, 250, 5f , 15f), sf, false);
+			 g.DrawString(	"\u00A0"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(219, 250, 5f , 15f), sf, false);
 			 
-			 g.DrawString(	"Province: Actions de fonds de capital-risque de travailleurs acheté en 2025"	, TaxElements.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 307, 502f , 16f), sf, false);
-			 g.DrawString(	"Ces montants sont réclamés à la ligne 414 de l'annexe 1 de votre déclaraton."	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 331, 502f , 16f), sf, false);
+			 g.DrawString(	"Province: Actions de fonds de capital-risque de travailleurs acheté en 2025"	, TaxElementsEx.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 307, 502f , 16f), sf, false);
+			 g.DrawString(	"Ces montants sont réclamés à la ligne 414 de l'annexe 1 de votre déclaraton."	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 331, 502f , 16f), sf, false);
 			 
-			 g.DrawString(	"Montant reporté à l'année prochaine, en 2026"	, TaxElements.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(47, 390, 620f , 16f), sf, false);
+			 g.DrawString(	"Montant reporté à l'année prochaine, en 2026"	, TaxElementsEx.TaxFonts.Font6	, System.Drawing.Brushes.Black	,new RectangleF(47, 390, 620f , 16f), sf, false);
 
 			 
-			 g.DrawString(	"Crédit d'impôt pour les fonds de travailleurs du Manitoba"	, TaxElements.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 415, 420f , 16f), sf, false);
+			 g.DrawString(	"Crédit d'impôt pour les fonds de travailleurs du Manitoba"	, TaxElementsEx.TaxFonts.Font5	, System.Drawing.Brushes.Navy	,new RectangleF(47, 415, 420f , 16f), sf, false);
 			 
-			 g.DrawString(	"Total des investissements selon T2C (MAN.)"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 440, 632f , 16f), sf, true);
+			 g.DrawString(	"Total des investissements selon T2C (MAN.)"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 440, 632f , 16f), sf, true);
 			 g.FillUserEntryField(686, 440, 80, 16, false);
 			 
 			 
-			 g.DrawString(	"Crédit d'impôt pour fonds de travailleurs (selon T2C(MAN.)"	, TaxElements.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 465, 632f , 16f), sf, true);
+			 g.DrawString(	"Crédit d'impôt pour fonds de travailleurs (selon T2C(MAN.)"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(47, 465, 632f , 16f), sf, true);
 			 
-			 g.DrawLine(TaxElements.TaxPens.Regular, 686, 455, 766, 455);
-			 g.DrawLine(TaxElements.TaxPens.Regular, 685, 480, 766, 480);
-			 g.DrawLine(TaxElements.TaxPens.Regular, 748, 440, 748, 481);
+			 g.DrawLine(TaxElementsEx.TaxPens.Regular, 686, 455, 766, 455);
+			 g.DrawLine(TaxElementsEx.TaxPens.Regular, 685, 480, 766, 480);
+			 g.DrawLine(TaxElementsEx.TaxPens.Regular, 748, 440, 748, 481);
 		}
 
 		#endregion

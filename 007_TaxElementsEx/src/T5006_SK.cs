@@ -150,42 +150,42 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Far;
 			sf.LineAlignment = StringAlignment.Center;
 			// RecPaint 233::729,23,41,15
-			g.DrawString("T5006", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(729f, 23f, 41f, 15f), sf, false);
+			g.DrawString("T5006", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(729f, 23f, 41f, 15f), sf, false);
 			// Near alignment is used from here on, until the column headings switch it to Center.
 			sf.Alignment = StringAlignment.Near;
 			// RecPaint 234::49,24,450,43
-			g.DrawString("Statement of Registered Labour-Sponsored Venture Capital Corporation Class A Shares", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(49f, 24f, 450f, 43f), sf, false);
+			g.DrawString("Statement of Registered Labour-Sponsored Venture Capital Corporation Class A Shares", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(49f, 24f, 450f, 43f), sf, false);
 			// Field RectangleObj 235::48,84,723,285
-			g.DrawRectangle(48, 84, 723, 285, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+			g.DrawRectangle(48, 84, 723, 285, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
 			// RecPaint 236::51,98,154,16
-			g.DrawString("LSVC Corporation Name:", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 98f, 154f, 16f), sf, false);
+			g.DrawString("LSVC Corporation Name:", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 98f, 154f, 16f), sf, false);
 			// FillField 237, 218, 98, 400, 16 Bold=False
 			g.FillUserEntryField(218, 98, 400, 16, true);
 			// The column headings and box numbers 8, 10 and 11 are centred over the matching entry
 			// fields below.
 			sf.Alignment = StringAlignment.Center;
 			// RecPaint 238::61,128,700,32
-			g.DrawString("Class A shares acquired or irrevocably subscribed and paid for \nActions de la catégorie A acquises ou irrévocablement souscrites et payées", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(61f, 128f, 700f, 32f), sf, false);
+			g.DrawString("Class A shares acquired or irrevocably subscribed and paid for \nActions de la catégorie A acquises ou irrévocablement souscrites et payées", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(61f, 128f, 700f, 32f), sf, false);
 			// RecPaint 239::290,184,151,48
-			g.DrawString("After the first 60 days of the last calendar year ", TaxElements.TaxFonts.Font4, Brushes.Navy, new RectangleF(290f, 184f, 151f, 48f), sf, false);
+			g.DrawString("After the first 60 days of the last calendar year ", TaxElementsEx.TaxFonts.Font4, Brushes.Navy, new RectangleF(290f, 184f, 151f, 48f), sf, false);
 			// RecPaint 240::447,184,151,48
-			g.DrawString("Within the first 60 days after the end of the calendar year ", TaxElements.TaxFonts.Font4, Brushes.Navy, new RectangleF(447f, 184f, 151f, 48f), sf, false);
+			g.DrawString("Within the first 60 days after the end of the calendar year ", TaxElementsEx.TaxFonts.Font4, Brushes.Navy, new RectangleF(447f, 184f, 151f, 48f), sf, false);
 			// RecPaint 241::614,184,80,32
-			g.DrawString("Special tax (15%)", TaxElements.TaxFonts.Font4, Brushes.Navy, new RectangleF(614f, 184f, 80f, 32f), sf, false);
+			g.DrawString("Special tax (15%)", TaxElementsEx.TaxFonts.Font4, Brushes.Navy, new RectangleF(614f, 184f, 80f, 32f), sf, false);
 			// RecPaint 242::320,249,80,16
-			g.DrawString("8", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(320f, 249f, 80f, 16f), sf, false);
+			g.DrawString("8", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(320f, 249f, 80f, 16f), sf, false);
 			// RecPaint 243::482,249,80,16
-			g.DrawString("10", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(482f, 249f, 80f, 16f), sf, false);
+			g.DrawString("10", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(482f, 249f, 80f, 16f), sf, false);
 			// RecPaint 244::614,249,80,16
-			g.DrawString("11", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(614f, 249f, 80f, 16f), sf, false);
+			g.DrawString("11", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(614f, 249f, 80f, 16f), sf, false);
 			// Alignment goes back to Near for the row labels and the lower section.
 			sf.Alignment = StringAlignment.Near;
 			// RecPaint 245::73,279,5,15
-			g.DrawString("\u00A0", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 279f, 5f, 15f), sf, false);
+			g.DrawString("\u00A0", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 279f, 5f, 15f), sf, false);
 			// RecPaint 246::73,282,5,15
-			g.DrawString("\u00A0", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 282f, 5f, 15f), sf, false);
+			g.DrawString("\u00A0", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 282f, 5f, 15f), sf, false);
 			// RecPaint 247::51,288,263,32
-			g.DrawString("Net cost of shares of a provincially registered fund", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 288f, 263f, 32f), sf, true);
+			g.DrawString("Net cost of shares of a provincially registered fund", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 288f, 263f, 32f), sf, true);
 			// Field EditBox 249::320,304,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(320, 304, 80, 16, true);
 			// Field EditBox 250::482,304,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
@@ -193,39 +193,39 @@ namespace TaxElementsEx
 			// Field EditBox 251::614,304,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(614, 304, 80, 16, true);
 			// RecPaint 252::47,402,454,16
-			g.DrawString("Provincial Labour-sponsored venture capital shares purchased in 2025", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 402f, 454f, 16f), sf, false);
+			g.DrawString("Provincial Labour-sponsored venture capital shares purchased in 2025", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 402f, 454f, 16f), sf, false);
 			// RecPaint 253::47,428,468,16
-			g.DrawString("These amounts are claimed as a tax credit at line 41400 of schedule 1 of your return.", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 428f, 468f, 16f), sf, false);
+			g.DrawString("These amounts are claimed as a tax credit at line 41400 of schedule 1 of your return.", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 428f, 468f, 16f), sf, false);
 			// RecPaint 254::47,485,622,16
-			g.DrawString("Carry forward to 2026", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 485f, 622f, 16f), sf, false);
+			g.DrawString("Carry forward to 2026", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 485f, 622f, 16f), sf, false);
 			// RecPaint 255::47,509,622,16
-			g.DrawString("Saskatchewan labour-sponsored venture capital tax credit", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(47f, 509f, 622f, 16f), sf, false);
+			g.DrawString("Saskatchewan labour-sponsored venture capital tax credit", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(47f, 509f, 622f, 16f), sf, false);
 			// RecPaint 256::47,538,622,16
-			g.DrawString("Total investments for funds registered in Saskatchewan (T2C(SASK.))", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 538f, 622f, 16f), sf, true);
+			g.DrawString("Total investments for funds registered in Saskatchewan (T2C(SASK.))", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 538f, 622f, 16f), sf, true);
 			// Field EditBox 258::673,538,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(673, 538, 80, 16, false);
 			// RecPaint 259::47,562,622,16
-			g.DrawString("Labour-sponsored funds tax credit  (from form T2C(SASK.))", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 562f, 622f, 16f), sf, true);
+			g.DrawString("Labour-sponsored funds tax credit  (from form T2C(SASK.))", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 562f, 622f, 16f), sf, true);
 			// Field EditBox 261::673,562,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(673, 562, 80, 16, false);
 			// RecPaint 262::47,586,622,16
-			g.DrawString("Total investments for funds registered federally only (from form T2C(SASK.))", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 586f, 622f, 16f), sf, true);
+			g.DrawString("Total investments for funds registered federally only (from form T2C(SASK.))", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 586f, 622f, 16f), sf, true);
 			// Field EditBox 264::673,586,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(673, 586, 80, 16, false);
 			// RecPaint 265::47,610,622,16
-			g.DrawString("Labour-sponsored funds tax credit (from form T2C(SASK.)) (15% credit (max. $ 1,000)", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 610f, 622f, 16f), sf, true);
+			g.DrawString("Labour-sponsored funds tax credit (from form T2C(SASK.)) (15% credit (max. $ 1,000)", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 610f, 622f, 16f), sf, true);
 			// Line 266::672,469,753,469
-			g.DrawLine(TaxElements.TaxPens.Regular, 672, 469, 753, 469);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 672, 469, 753, 469);
 			// Line 267::673,553,753,553
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 553, 753, 553);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 553, 753, 553);
 			// Line 268::673,577,753,577
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 577, 753, 577);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 577, 753, 577);
 			// Line 269::673,601,753,601
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 601, 753, 601);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 601, 753, 601);
 			// Line 270::673,625,753,625
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 625, 753, 625);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 625, 753, 625);
 			// Line 271::735,538,735,626
-			g.DrawLine(TaxElements.TaxPens.Regular, 735, 538, 735, 626);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 735, 538, 735, 626);
 		}
 
 		// Field PaintFr
@@ -237,40 +237,40 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Far;
 			sf.LineAlignment = StringAlignment.Center;
 			// RecPaint 233::729,23,41,15
-			g.DrawString("T5006", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(729f, 23f, 41f, 15f), sf, false);
+			g.DrawString("T5006", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(729f, 23f, 41f, 15f), sf, false);
 			sf.Alignment = StringAlignment.Near;
 			// RecPaint 234::49,24,450,43
-			g.DrawString("ÉTAT DES  ACTIONS DE LA \"CATÉGORIE A\" D'UNE SOCIÉTÉ AGRÉÉE  À CAPITAL DE RISQUE DE TRAVAILLEURS ", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(49f, 24f, 450f, 43f), sf, false);
+			g.DrawString("ÉTAT DES  ACTIONS DE LA \"CATÉGORIE A\" D'UNE SOCIÉTÉ AGRÉÉE  À CAPITAL DE RISQUE DE TRAVAILLEURS ", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(49f, 24f, 450f, 43f), sf, false);
 			// Field RectangleObj 235::48,84,723,285
-			g.DrawRectangle(48, 84, 723, 285, 1, 0, "", TaxElements.TaxFonts.Font5, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+			g.DrawRectangle(48, 84, 723, 285, 1, 0, "", TaxElementsEx.TaxFonts.Font5, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
 			// RecPaint 236::51,98,154,16
-			g.DrawString("Nom de la société", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 98f, 154f, 16f), sf, false);
+			g.DrawString("Nom de la société", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 98f, 154f, 16f), sf, false);
 			// FillField 237, 218, 98, 400, 16 Bold=False
 			g.FillUserEntryField(218, 98, 400, 16, true);
 			// Centered, as in the English layout.
 			sf.Alignment = StringAlignment.Center;
 			// RecPaint 238::61,128,700,32
-			g.DrawString("Actions de la catégorie A acquises ou irrévocablement souscrites et payées", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(61f, 128f, 700f, 32f), sf, false);
+			g.DrawString("Actions de la catégorie A acquises ou irrévocablement souscrites et payées", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(61f, 128f, 700f, 32f), sf, false);
 			// RecPaint 239::290,184,151,48
-			g.DrawString("Après les 60 premiers jours de l'année civile ", TaxElements.TaxFonts.Font4, Brushes.Navy, new RectangleF(290f, 184f, 151f, 48f), sf, false);
+			g.DrawString("Après les 60 premiers jours de l'année civile ", TaxElementsEx.TaxFonts.Font4, Brushes.Navy, new RectangleF(290f, 184f, 151f, 48f), sf, false);
 			// RecPaint 240::447,184,151,48
-			g.DrawString("Dans les 60 jours suivant la fin de l'année civile ", TaxElements.TaxFonts.Font4, Brushes.Navy, new RectangleF(447f, 184f, 151f, 48f), sf, false);
+			g.DrawString("Dans les 60 jours suivant la fin de l'année civile ", TaxElementsEx.TaxFonts.Font4, Brushes.Navy, new RectangleF(447f, 184f, 151f, 48f), sf, false);
 			// RecPaint 241::614,184,80,32
-			g.DrawString("Impôt spécial (15%)", TaxElements.TaxFonts.Font4, Brushes.Navy, new RectangleF(614f, 184f, 80f, 32f), sf, false);
+			g.DrawString("Impôt spécial (15%)", TaxElementsEx.TaxFonts.Font4, Brushes.Navy, new RectangleF(614f, 184f, 80f, 32f), sf, false);
 			// RecPaint 242::320,249,80,16
-			g.DrawString("8", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(320f, 249f, 80f, 16f), sf, false);
+			g.DrawString("8", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(320f, 249f, 80f, 16f), sf, false);
 			// RecPaint 243::482,249,80,16
-			g.DrawString("10", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(482f, 249f, 80f, 16f), sf, false);
+			g.DrawString("10", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(482f, 249f, 80f, 16f), sf, false);
 			// RecPaint 244::614,249,80,16
-			g.DrawString("11", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(614f, 249f, 80f, 16f), sf, false);
+			g.DrawString("11", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(614f, 249f, 80f, 16f), sf, false);
 			// Returns to Near alignment, as in the English layout.
 			sf.Alignment = StringAlignment.Near;
 			// RecPaint 245::73,279,5,15
-			g.DrawString("\u00A0", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 279f, 5f, 15f), sf, false);
+			g.DrawString("\u00A0", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 279f, 5f, 15f), sf, false);
 			// RecPaint 246::73,282,5,15
-			g.DrawString("\u00A0", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 282f, 5f, 15f), sf, false);
+			g.DrawString("\u00A0", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(73f, 282f, 5f, 15f), sf, false);
 			// RecPaint 247::51,288,263,32
-			g.DrawString("Coût net des actions des fonds agréés selon la législation d’une province", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 288f, 263f, 32f), sf, true);
+			g.DrawString("Coût net des actions des fonds agréés selon la législation d’une province", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 288f, 263f, 32f), sf, true);
 			// Field EditBox 249::320,304,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(320, 304, 80, 16, true);
 			// Field EditBox 250::482,304,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
@@ -278,39 +278,39 @@ namespace TaxElementsEx
 			// Field EditBox 251::614,304,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(614, 304, 80, 16, true);
 			// RecPaint 252::47,402,454,16
-			g.DrawString("province: Actions de fonds de capital-risque de travailleurs acheté en 2025", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 402f, 454f, 16f), sf, false);
+			g.DrawString("province: Actions de fonds de capital-risque de travailleurs acheté en 2025", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 402f, 454f, 16f), sf, false);
 			// RecPaint 253::47,428,454,16
-			g.DrawString("Ces montants sont réclamés à la ligne 41400 de l'annexe 1 de votre déclaraton.", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 428f, 454f, 16f), sf, false);
+			g.DrawString("Ces montants sont réclamés à la ligne 41400 de l'annexe 1 de votre déclaraton.", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 428f, 454f, 16f), sf, false);
 			// RecPaint 254::47,485,622,16
-			g.DrawString("Montant reporté à l'année prochaine, en 2026 ", TaxElements.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 485f, 622f, 16f), sf, false);
+			g.DrawString("Montant reporté à l'année prochaine, en 2026 ", TaxElementsEx.TaxFonts.Font6, Brushes.Black, new RectangleF(47f, 485f, 622f, 16f), sf, false);
 			// RecPaint 255::47,509,622,16
-			g.DrawString("Crédit d'impôt fédéral pour les fonds de travailleurs en capital de risque pour la Saskatchewan", TaxElements.TaxFonts.Font5, Brushes.Navy, new RectangleF(47f, 509f, 622f, 16f), sf, false);
+			g.DrawString("Crédit d'impôt fédéral pour les fonds de travailleurs en capital de risque pour la Saskatchewan", TaxElementsEx.TaxFonts.Font5, Brushes.Navy, new RectangleF(47f, 509f, 622f, 16f), sf, false);
 			// RecPaint 256::47,538,622,16
-			g.DrawString("Total des investissements enrégistrés en Saskatchewan (selon T2C(SASK.))", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 538f, 622f, 16f), sf, true);
+			g.DrawString("Total des investissements enrégistrés en Saskatchewan (selon T2C(SASK.))", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 538f, 622f, 16f), sf, true);
 			// Field EditBox 258::673,538,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(673, 538, 80, 16, false);
 			// RecPaint 259::47,562,622,16
-			g.DrawString("Crédit d'impôt pour les fonds (formulaire T2C(SASK.))", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 562f, 622f, 16f), sf, true);
+			g.DrawString("Crédit d'impôt pour les fonds (formulaire T2C(SASK.))", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 562f, 622f, 16f), sf, true);
 			// Field EditBox 261::673,562,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(673, 562, 80, 16, false);
 			// RecPaint 262::47,586,622,16
-			g.DrawString("Total des investissements les fonds enrégistrés au fédéral seulement (selon T2C(SASK.))", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 586f, 622f, 16f), sf, true);
+			g.DrawString("Total des investissements les fonds enrégistrés au fédéral seulement (selon T2C(SASK.))", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 586f, 622f, 16f), sf, true);
 			// Field EditBox 264::673,586,80,16 Bold=False Align=DataAlignLeft MaxLength=10 LineType=0 DownText=""
 			g.FillUserEntryField(673, 586, 80, 16, false);
 			// RecPaint 265::47,610,622,16
-			g.DrawString("Crédit d'impôt fédéral pour les fonds de travailleurs (selon T2C(SASK.)( 15% crédit (max 1 000 $) )", TaxElements.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 610f, 622f, 16f), sf, true);
+			g.DrawString("Crédit d'impôt fédéral pour les fonds de travailleurs (selon T2C(SASK.)( 15% crédit (max 1 000 $) )", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 610f, 622f, 16f), sf, true);
 			// Line 266::672,469,753,469
-			g.DrawLine(TaxElements.TaxPens.Regular, 672, 469, 753, 469);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 672, 469, 753, 469);
 			// Line 267::673,553,753,553
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 553, 753, 553);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 553, 753, 553);
 			// Line 268::673,577,753,577
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 577, 753, 577);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 577, 753, 577);
 			// Line 269::673,601,753,601
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 601, 753, 601);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 601, 753, 601);
 			// Line 270::673,625,753,625
-			g.DrawLine(TaxElements.TaxPens.Regular, 673, 625, 753, 625);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 673, 625, 753, 625);
 			// Line 271::735,538,735,626
-			g.DrawLine(TaxElements.TaxPens.Regular, 735, 538, 735, 626);
+			g.DrawLine(TaxElementsEx.TaxPens.Regular, 735, 538, 735, 626);
 		}
 	}
 }

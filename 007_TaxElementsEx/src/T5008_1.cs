@@ -203,7 +203,7 @@ using System.Drawing;
                 g.FillUserEntryField(615, 152, 119, 16, true);
                 g.FillUserEntryField(448, 153, 81, 16, true);
                 // The outer box is drawn before the dividers so the lines sit on top of its fill.
-                g.DrawRectangle(49, 177, 732, 360, 1, 0, "", TaxFonts.Font3, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+                g.DrawRectangle(49, 177, 732, 360, 1, 0, "", TaxFonts.Font3, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
                 g.DrawLine(System.Drawing.Pens.Black, 219, 178, 219, 279);
                 // This divider runs the full box height and splits the amount columns on the left
                 // from the gain area on the right.
@@ -265,7 +265,7 @@ using System.Drawing;
                 g.FillUserEntryField(52, 152, 270, 16, true);
                 g.FillUserEntryField(615, 152, 119, 16, true);
                 g.FillUserEntryField(448, 153, 81, 16, true);
-                g.DrawRectangle(49, 177, 732, 360, 1, 0, "", TaxFonts.Font3, TaxElements.TaxColors.Color1, TaxElements.TaxColors.Color2, TaxElements.TaxColors.Color3, 1);
+                g.DrawRectangle(49, 177, 732, 360, 1, 0, "", TaxFonts.Font3, TaxElementsEx.TaxColors.Color1, TaxElementsEx.TaxColors.Color2, TaxElementsEx.TaxColors.Color3, 1);
                 g.DrawLine(System.Drawing.Pens.Black, 219, 178, 219, 279);
                 g.DrawLine(System.Drawing.Pens.Black, 409, 178, 409, 538);
                 g.DrawLine(System.Drawing.Pens.Black, 570, 178, 570, 279);

@@ -5,16 +5,12 @@ namespace TaxElementsEx
   using System.Drawing;
   using System.Windows.Forms;
 
-  [TaxElements.CDK.CDKInfo(0, 5, 2020)]
-  [TaxElements.CDK.Copyright("Sample Forms Publisher 2025", AllUsers = true)]
-  [TaxElements.CDK.FormScriptAttribute("T657_2a")]
   internal sealed class T657_2a
   {
     /// <summary>
     /// Every script stores its result under Context.CurrentMultiple(), so each copy of the form
     /// keeps its own values.
     /// </summary>
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "QFFP_CGDAVAIL_2022")]
     public static void T657_2a_QFFP_CGDAVAIL_2022_Script(CurrentContextCS Context)
     {
       System.Decimal i_12;
@@ -24,7 +20,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "MaxCGD_2022")]
     public static void T657_2a_MaxCGD_2022_Script(CurrentContextCS Context)
     {
       System.Decimal a_12;
@@ -47,7 +42,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "PrevCGD_2022")]
     public static void T657_2a_PrevCGD_2022_Script(CurrentContextCS Context)
     {
       System.Decimal a_13;
@@ -62,7 +56,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "sanCalc2144")]
     public static void T657_2a_sanCalc2144_Script(CurrentContextCS Context)
     {
       System.Decimal i_2135, i_2139, a_2144;
@@ -77,7 +70,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "sanUser746")]
     public static void T657_2a_sanUser746_Script(CurrentContextCS Context)
     {
       System.Decimal i_14;
@@ -98,7 +90,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "Res_QFFP_2022")]
     public static void T657_2a_Res_QFFP_2022_Script(CurrentContextCS Context)
     {
       System.Decimal a_2158;
@@ -117,7 +108,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "SanCalc1959")]
     public static void T657_2a_SanCalc1959_Script(CurrentContextCS Context)
     {
       // Half of the trust-designated amount is taken, the same 0.5 rate applied to the reserve in
@@ -129,7 +119,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "sanCalc1449")]
     public static void T657_2a_sanCalc1449_Script(CurrentContextCS Context)
     {
       System.Decimal i_2158, i_1959, a_1449;
@@ -142,7 +131,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "sanCalc1451")]
     public static void T657_2a_sanCalc1451_Script(CurrentContextCS Context)
     {
       System.Decimal i_2144, i_2154, a_1451;
@@ -155,7 +143,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "sanCalc1452")]
     public static void T657_2a_sanCalc1452_Script(CurrentContextCS Context)
     {
       System.Decimal i_12, a_1452;
@@ -165,7 +152,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "sanCalc1450")]
     public static void T657_2a_sanCalc1450_Script(CurrentContextCS Context)
     {
       System.Decimal i_1451, i_1452, a_1450;
@@ -178,7 +164,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "SanCalc1961")]
     public static void T657_2a_SanCalc1961_Script(CurrentContextCS Context)
     {
       System.Decimal i_2154, i_2157, a_1961;
@@ -191,7 +176,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "CGAvailForCGD2022")]
     public static void T657_2a_CGAvailForCGD2022_Script(CurrentContextCS Context)
     {
       System.Decimal a_2161;
@@ -214,7 +198,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "T6572aPrint")]
     public static void T657_2a_T6572aPrint_Script(CurrentContextCS Context)
     {
       System.Decimal a_2163;
@@ -224,7 +207,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "Paint")]
     public static void T657_2a_Paint(TaxElements.IPrint g, System.Drawing.StringFormat sf)
     {
       // Field 397
@@ -234,7 +216,6 @@ namespace TaxElementsEx
     }
     // END CDKFormScriptMethod
 
-    [TaxElements.CDK.FormScriptMethod("T657_2a", "PaintFr")]
     public static void T657_2a_PaintFr(TaxElements.IPrint g, System.Drawing.StringFormat sf)
     {
       // Field 397

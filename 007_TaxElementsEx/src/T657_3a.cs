@@ -1,9 +1,6 @@
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using TaxElements;
-using TaxPens = TaxElements.TaxPens;
-using TaxFonts = TaxElements.TaxFonts;
-using TaxColors = TaxElements.TaxColors;
 
 namespace TaxElementsEx
 {

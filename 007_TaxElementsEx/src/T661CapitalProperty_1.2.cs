@@ -1,10 +1,5 @@
 using System;
 using System.Drawing;
-using TaxConnect;
-using TaxConnect.Data;
-using TaxFf.TaxForms;
-using TaxFiler;
-using TaxFfFilters;
 namespace TaxElementsEx
 {
     /// <summary>

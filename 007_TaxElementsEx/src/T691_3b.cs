@@ -1,6 +1,5 @@
 #if (!Japan && !SG && !VIEWER_DEMO_ACCREDIT && !MIDDLEWARE_TAXELEMENTS_EX && !MIDDLEWARE_TAXCALCS_BASE)
 using System.Drawing;
-using TaxElements.Canada;
 namespace TaxElementsEx
 {
   internal sealed class T691_3b

@@ -1,17 +1,11 @@
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization;
 using System.ServiceModel;
-using TaxFormInterface = TaxElements.IElement;
 using TaxCalculationInterface = TaxElements.CurrentContextCS;
 using TaxPrintInterface = TaxElements.IPrint;
 using ElementGuiObject = TaxElements.FormElement;
-using CheckResult = TaxElements.CurrentContextCS.CheckResult;
-using TaxProcessingData = TaxElements.ProcessingDataForm;
-using TaxPeople = TaxElements.People;
-using DatafileControlInterface = TaxElements.IEFileDataStorage;
 
 
-using Prnt = ScriptInterface.IPrint;
 
 namespace TaxElementsEx
 {

@@ -1,7 +1,7 @@
 namespace TaxElementsEx
 {
 	// T776(1)
-	internal sealed class T776_1
+	internal sealed partial class T776_1
 	{
 		/// <summary>
 		/// Paints the fixed layout of page one of the rental statement: headings, labels,

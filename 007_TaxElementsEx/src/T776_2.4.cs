@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// Context.Assign; the host's T1G functions hold the actual formulas, so these scripts only
 	/// gather inputs and pass them in a fixed order.
 	/// </summary>
-	sealed class T776_2
+	sealed partial class T776_2
 	{
 		public static void T776_2_T776_2_78_Script( CurrentContextCS Context )
 		{

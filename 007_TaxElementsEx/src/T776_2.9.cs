@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace TaxElementsEx
 {
-	internal sealed class T776_2
+	internal sealed partial class T776_2
 	{
 		/// <summary>
 		/// Draws every static part of this schedule page: captions, column headings, entry-field

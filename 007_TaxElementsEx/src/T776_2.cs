@@ -1,6 +1,6 @@
 namespace TaxElementsEx
 {
-    internal sealed class T776_2
+    internal sealed partial class T776_2
     {
 		/// <summary>
 		/// Sums the end-of-year undepreciated capital cost of columns 1 to 7, counting a column

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
-using TaxEngine;
-using TaxForms;
 using TaxElements;
-using TaxUserData;
-using TARGEN;
 using System.Windows.Forms;
 
 namespace TaxElementsEx

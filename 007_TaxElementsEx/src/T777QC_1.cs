@@ -6,7 +6,6 @@ namespace TaxElementsEx
     //Class for LayoutName1:T777QC_1
 	internal sealed class T777QC_1
 	{
-		[CSharpScriptInfoAttribute(ScriptId = 20184, SourceName = "validT777_QC", Source = "validT777()")]
 		public static void T777QC_1_validT777_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777AF = Context.GetRelatedValue("T777P_1", "T777AF");		//I[T777AF; T777P]
@@ -33,7 +32,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "validT777_QC", Context.CurrentMultiple(), _isthereValT777);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20185, SourceName = "T777Page_QC", Source = "nT777_QC", ContextSource = "validT777()")]
 		public static void T777QC_1_T777Page_QC_Script(CurrentContextCS Context)
 		{
 			// This keeps a running count across multiples: the previous value plus 1 for each
@@ -46,7 +44,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777Page_QC", Context.CurrentMultiple(), _Result1);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20186, SourceName = "T777QC_PgNo", Source = "CurIter()")]
 		public static void T777QC_1_T777QC_PgNo_Script(CurrentContextCS Context)
 		{
 			// The page number is the zero-based multiple index plus 1, so the first multiple is
@@ -55,7 +52,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777QC_PgNo", Context.CurrentMultiple(), _CurrentIteration);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20187, SourceName = "GST370Eligible_QC", Source = "GST370Eligible_QCtemp", ContextSource = "validGST370_QC()")]
 		public static void T777QC_1_GST370Eligible_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Result = Context.GetPrevious("T777QC_1", "GST370Eligible_QC");		//I[GST370Eligible_QC; T777QC_1]
@@ -66,7 +62,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "GST370Eligible_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20188, SourceName = "GST370EligibleandNot_QC", Source = "GST370EligibleandNot_QCtemp", ContextSource = "validGST370_QC()")]
 		public static void T777QC_1_GST370EligibleandNot_QC_Script(CurrentContextCS Context)
 		{
 			bool _financialInstitute_QC = Context.GetValueBool("T777QC_1", "GSTFinancial_QC");		//I[GSTFinancial_QC; T777QC_1]
@@ -77,7 +72,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "GST370EligibleandNot_QC", Context.CurrentMultiple(), _result);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20189, SourceName = "T777P_PageInclude_QC", Source = "T777P_QCTemp1", ContextSource = "validT777_QC()")]
 		public static void T777QC_1_T777P_PageInclude_QC_Script(CurrentContextCS Context)
 		{
 			// Include T777P multiples with the 1-based index, which matches the numbering used for
@@ -87,7 +81,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777P_PageInclude_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20190, SourceName = "seePageFunctionField15_QC", Source = "AddTmpProvincialPageQC()")]
 		public static void T777QC_1_seePageFunctionField15_QC_Script(CurrentContextCS Context)
 		{
 			decimal _TotalExpense = Context.GetRelatedValue("T777QC_1", "T777_TotalExp_QC");		//I[T777_TotalExp_QC; T777QC_1]
@@ -103,7 +96,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "seePageFunctionField15_QC", Context.CurrentMultiple(), _tempBool1);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20191, SourceName = "SanPageFunctionField35_QC", Source = "AddTmpProvincialPageQC()")]
 		public static void T777QC_1_SanPageFunctionField35_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777legal_5_QC = Context.GetRelatedValue("T777QC_1", "T7777legal_5_QC");		//I[T7777legal_5_QC; T777QC_1]
@@ -153,7 +145,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "seePageFunctionField15_QC", Context.CurrentMultiple(), _tempBool1);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20192, SourceName = "nT777_QC", Source = "Iter()", ContextSource = "validT777()")]
 		public static void T777QC_1_nT777_QC_Script(CurrentContextCS Context)
 		{
 			// This is the same running count as T777Page_QC, built from the previous value plus
@@ -164,14 +155,12 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "nT777_QC", Context.CurrentMultiple(), _Result1);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20193, SourceName = "T777Meal_QC", Source = "Label2_QC", ContextSource = "T777P()")]
 		public static void T777QC_1_T777Meal_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_26 = Context.GetRelatedValue("T777P_1", "T777_26");		//I[T777_26; T777P]
 			Context.Assign("T777QC_1", "T777Meal_QC", Context.CurrentMultiple(), _T777_26);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20194, SourceName = "PageInclude_VD358_QC", Source = "AddTmpProvincialPageQC()")]
 		public static void T777QC_1_PageInclude_VD358_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Province = Context.GetSystemValue("Province");		//I[Province]
@@ -180,7 +169,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "PageInclude_VD358_QC", Context.CurrentMultiple(), _tempBool1);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20195, SourceName = "Print777_QC", Source = "KILLpage777()")]
 		public static void T777QC_1_Print777_QC_Script(CurrentContextCS Context)
 		{
 			decimal _SubEmpExpenses = Context.GetRelatedValue("T777P_1", "SubEmpExpenses");		//I[SubEmpExpenses; T777P_1]
@@ -190,7 +178,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "Print777_QC", Context.CurrentMultiple(), _threEmpExpenses);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20196, SourceName = "T777WS_LegalFees_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_LegalFees_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777legal_5_QC = Context.GetRelatedValue("T777QC_1", "T7777legal_5_QC");		//I[T7777legal_5_QC; T777QC_1]
@@ -199,7 +186,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_LegalFees_QC", Context.CurrentMultiple(), _SumP1_Res_Legal);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20197, SourceName = "T777AF_QC", Source = "T777AF_QC")]
 		public static void T777QC_1_T777AF_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_FinalClaim_QC = Context.GetRelatedValue("T777QC_1", "T777_FinalClaim_QC");		//I[T777_FinalClaim_QC; T777QC_1]
@@ -234,7 +220,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777AF_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20198, SourceName = "T777WS_AccoutingFees_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_AccoutingFees_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777A_5_QC = Context.GetRelatedValue("T777QC_1", "T7777A_5_QC");		//I[T7777A_5_QC; T777QC_1]
@@ -243,7 +228,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_AccoutingFees_QC", Context.CurrentMultiple(), _SumP2_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20199, SourceName = "T777WS_Advertising_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Advertising_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777AD_5_QC = Context.GetRelatedValue("T777QC_1", "T7777AD_5_QC");		//I[T7777AD_5_QC; T777QC_1]
@@ -252,7 +236,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Advertising_QC", Context.CurrentMultiple(), _SumP3_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20200, SourceName = "T777AP_QC", Source = "T777AP")]
 		public static void T777QC_1_T777AP_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_FinalClaim_QC = Context.GetRelatedValue("T777QC_1", "T777_FinalClaim_QC");		//I[T777_FinalClaim_QC; T777QC_1]
@@ -275,7 +258,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777AP_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20201, SourceName = "T777WS_CulEntertainment_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_CulEntertainment_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777CulEnter_5_QC = Context.GetRelatedValue("T777QC_1", "T7777CulEnter_5_QC");		//I[T7777CulEnter_5_QC; T777QC_1]
@@ -284,7 +266,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_CulEntertainment_QC", Context.CurrentMultiple(), _SumP4_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20202, SourceName = "T777WS_Entertainment_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Entertainment_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Enter_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Enter_5_QC");		//I[T7777Enter_5_QC; T777QC_1]
@@ -293,7 +274,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Entertainment_QC", Context.CurrentMultiple(), _SumP5_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20203, SourceName = "T777WS_Meal_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Meal_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Meal_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Meal_5_QC");		//I[T7777Meal_5_QC; T777QC_1]
@@ -302,7 +282,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Meal_QC", Context.CurrentMultiple(), _SumP6_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20204, SourceName = "T777WS_Lodging_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Lodging_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Lo_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Lo_5_QC");		//I[T7777Lo_5_QC; T777QC_1]
@@ -311,7 +290,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Lodging_QC", Context.CurrentMultiple(), _SumP7_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20205, SourceName = "T777Lodg_QC", Source = "T777Lodg_QC")]
 		public static void T777QC_1_T777Lodg_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Lodging_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Lodging_QC");		//I[T777WS_Lodging_QC; T777QC_1]
@@ -334,7 +312,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777Lodg_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20206, SourceName = "T777WS_Parking_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Parking_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Park_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Park_5_QC");		//I[T7777Park_5_QC; T777QC_1]
@@ -343,7 +320,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Parking_QC", Context.CurrentMultiple(), _SumP8_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20207, SourceName = "T777Park_QC", Source = "T777Park_QC")]
 		public static void T777QC_1_T777Park_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Parking_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Parking_QC");		//I[T777WS_Parking_QC; T777QC_1]
@@ -364,7 +340,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777Park_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20208, SourceName = "T777WS_Telephone_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Telephone_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Tel_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Tel_5_QC");		//I[T7777Tel_5_QC; T777QC_1]
@@ -373,7 +348,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Telephone_QC", Context.CurrentMultiple(), _SumP9_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20209, SourceName = "T777Supplies_QC", Source = "T777Supplies_QC")]
 		public static void T777QC_1_T777Supplies_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Supplies_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Supplies_QC");		//I[T777WS_Supplies_QC; T777QC_1]
@@ -394,7 +368,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777Supplies_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20210, SourceName = "T777WS_Supplies_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Supplies_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777S_5_QC = Context.GetRelatedValue("T777QC_1", "T7777S_5_QC");		//I[T7777S_5_QC; T777QC_1]
@@ -403,14 +376,12 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Supplies_QC", Context.CurrentMultiple(), _SumP10_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20211, SourceName = "SanCalc3581_QC", Source = "sKmstrVehicleExpensesQC", ContextSource = "T777QC()")]
 		public static void T777QC_1_SanCalc3318_QC_Script(CurrentContextCS Context)
 		{
 			string _Result = "Click here for Motor vehicle expenses";
 			Context.Assign("T777QC_1", "SanCalc3581_QC", Context.CurrentMultiple(), _Result);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20212, SourceName = "T777Auto_QC", Source = "T777Auto_QC")]
 		public static void T777QC_1_T777Auto_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777QC_VehicleAllowable1 = Context.GetRelatedValue("T777QC_2", "T777QC_VehicleAllowable1");		//I[T777QC_VehicleAllowable1; T777QC_2]
@@ -435,7 +406,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777Auto_QC", Context.CurrentMultiple(), _AutoAmount_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20213, SourceName = "T777_Vehicle_GSTExp_QC", Source = "T777_Vehicle_GSTExp_QC")]
 		public static void T777QC_1_T777_Vehicle_GSTExp_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Veh_1_GSTEXP_Ded = Context.GetValue("T777QC_2", "T777_V1_GSTExp_QC");		//I[T777_V1_GSTExp_QC; T777QC_2]
@@ -450,7 +420,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_Vehicle_GSTExp_QC", Context.CurrentMultiple(), _Vehicle_Total_GSTExpenses);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20214, SourceName = "T777_Vehicle_NonEliExp_QC", Source = "T777_Vehicle_NonEliExp_QC")]
 		public static void T777QC_1_T777_Vehicle_NonEliExp_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Veh_1_NonEliExp_Ded = Context.GetValue("T777QC_2", "T777_V1_NonEliExp_QC");		//I[T777_V1_NonEliExp_QC; T777QC_2]
@@ -463,7 +432,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_Vehicle_NonEliExp_QC", Context.CurrentMultiple(), _Vehicle_Total_NonEliExpenses);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20215, SourceName = "T777_Vehicle_Exp_QC", Source = "T777_Vehicle_Exp_QC")]
 		public static void T777QC_1_T777_Vehicle_Exp_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Vehicle_GSTExp = Context.GetValue("T777QC_1", "T777_Vehicle_GSTExp_QC");		//I[T777_Vehicle_GSTExp_QC; T777QC_1]
@@ -472,7 +440,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_Vehicle_Exp_QC", Context.CurrentMultiple(), _Vehicle_Total_Exp);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20216, SourceName = "T777_Vehicle_NonEliInt_QC", Source = "T777_Vehicle_NonEliInt_QC")]
 		public static void T777QC_1_T777_Vehicle_NonEliInt_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Veh_1_NonEliInt_Ded = Context.GetValue("T777QC_2", "ExT777Interest_5_QC");		//I[ExT777Interest_5_QC; T777QC_2]
@@ -487,14 +454,12 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_Vehicle_NonEliInt_QC", Context.CurrentMultiple(), _Vehicle_Total_Int);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20217, SourceName = "T777_Vehicle_Int_QC", Source = "T777_Vehicle_Int_QC")]
 		public static void T777QC_1_T777_Vehicle_Int_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Result = Context.GetValue("T777QC_1", "T777_Vehicle_NonEliInt_QC");		//I[T777_Vehicle_NonEliInt_QC; T777QC_1]
 			Context.Assign("T777QC_1", "T777_Vehicle_Int_QC", Context.CurrentMultiple(), _Result);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20218, SourceName = "T777_Vehicle_CCAGst_QC", Source = "T777_Vehicle_CCAGst_QC")]
 		public static void T777QC_1_T777_Vehicle_CCAGst_QC_Script(CurrentContextCS Context)
 		{
 			decimal _ExT7777car_1_QC = Context.GetRelatedValue("T777QC_2", "T7777car_QC");		//I[T7777car_QC; T777QC_2]
@@ -516,7 +481,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_Vehicle_CCAGst_QC", Context.CurrentMultiple(), _Vehicle_CCAExpenses);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20219, SourceName = "T777_Vehicle_CCANonEliGst_QC", Source = "T777_Vehicle_CCANonEliGst_QC")]
 		public static void T777QC_1_T777_Vehicle_CCANonEliGst_QC_Script(CurrentContextCS Context)
 		{
 			decimal _ExT777car_5_QC = Context.GetValue("T777QC_2", "ExT777car_5_QC");		//I[ExT777car_5_QC; T777QC_2]
@@ -535,7 +499,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_Vehicle_CCANonEliGst_QC", Context.CurrentMultiple(), _Vehicle_CCANonEli);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20220, SourceName = "T777_Vehicle_CCA_QC", Source = "T777_Vehicle_CCA_QC")]
 		public static void T777QC_1_T777_Vehicle_CCA_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Vehicle_CCAGst_Exp = Context.GetValue("T777QC_1", "T777_Vehicle_CCAGst_QC");		//I[T777_Vehicle_CCAGst_QC; T777QC_1]
@@ -544,7 +507,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_Vehicle_CCA_QC", Context.CurrentMultiple(), _Vehicle_CCATotal_Exp);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20222, SourceName = "T777_Vehicle_CCA_Script", Source = "T777_Vehicle_CCA_Script")]
 		public static void T777QC_1_SanCalc4276_Script(CurrentContextCS Context)
 		{
 			decimal _T777QC_VehicleAllowable1 = Context.GetRelatedValue("T777QC_2", "T777Line15_QC");		//I[T777Line15_QC; T777QC_2]
@@ -553,7 +515,6 @@ namespace TaxElementsEx
 			Context.Assign("T777WS", "T777_Vehicle_CCA", Context.CurrentMultiple(), _T777QC_VehicleAllowable1);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20223, SourceName = "T777_VehicleAllowable1", Source = "T777_V1_OutputAllowable")]
 		public static void T777QC_1_SanCalc4245_Script(CurrentContextCS Context)
 		{
 			decimal _T777QC_VehicleAllowable1 = Context.GetRelatedValue("T777QC_2", "T777QC_VehicleAllowable1");		//I[T777QC_VehicleAllowable1; T777QC_2]
@@ -562,7 +523,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_VehicleAllowable1", Context.CurrentMultiple(), _Sum_Vehicle12);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20224, SourceName = "T777Other_QC", Source = "T777Other_QC")]
 		public static void T777QC_1_T777Other_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_OtherExpenses_QC = Context.GetRelatedValue("T777QC_1", "T777WS_OtherExpenses_QC");		//I[T777WS_OtherExpenses_QC; T777QC_1]
@@ -605,7 +565,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777Other_QC", Context.CurrentMultiple(), _resultFinalClaim_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20225, SourceName = "T777WS_License_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_License_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777License_5_QC = Context.GetRelatedValue("T777QC_1", "T777License_5_QC");		//I[T777License_5_QC; T777QC_1]
@@ -614,7 +573,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_License_QC", Context.CurrentMultiple(), _SumP11_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20226, SourceName = "T777WS_Bonding_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Bonding_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Bonding_5_QC = Context.GetRelatedValue("T777QC_1", "T777Bonding_5_QC");		//I[T777Bonding_5_QC; T777QC_1]
@@ -623,7 +581,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Bonding_QC", Context.CurrentMultiple(), _SumP12_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20227, SourceName = "T777WS_Equipment_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Equipment_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Equipment_5_QC = Context.GetRelatedValue("T777QC_1", "T777Equipment_5_QC");		//I[T777Equipment_5_QC; T777QC_1]
@@ -632,7 +589,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Equipment_QC", Context.CurrentMultiple(), _SumP13_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20228, SourceName = "T777WS_Training_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_Training_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Training_5_QC = Context.GetRelatedValue("T777QC_1", "T777Training_5_QC");		//I[T777Training_5_QC; T777QC_1]
@@ -641,7 +597,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Training_QC", Context.CurrentMultiple(), _SumP14_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20229, SourceName = "T777WS_OtherExpenses_QC", Source = "BoeftSum")]
 		public static void T777QC_1_T777WS_OtherExpenses_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Ot_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Ot_5_QC");		//I[T7777Ot_5_QC; T777QC_1]
@@ -650,7 +605,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_OtherExpenses_QC", Context.CurrentMultiple(), _SumP15_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20231, SourceName = "T777HomeOffice_5_QC", Source = "T777HomeOffice_5_QC")]
 		public static void T777QC_1_T777HomeOffice_5_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_PerUse_QC = Context.GetRelatedValue("T777QC_3", "T777Line23PersUse_QC");		//I[T777Line23PersUse_QC; T777QC_3]
@@ -668,7 +622,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777HomeOffice_5_QC", Context.CurrentMultiple(), _PerUse_Amount);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20232, SourceName = "ExT777HomeOffice_5_QC", Source = "ExT777HomeOffice_5_QC")]
 		public static void T777QC_1_ExT777HomeOffice_5_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_PerUse_QC = Context.GetRelatedValue("T777QC_3", "T777Line23PersUse_QC");		//I[T777Line23PersUse_QC; T777QC_3]
@@ -688,7 +641,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "ExT777HomeOffice_5_QC", Context.CurrentMultiple(), _PerUse_Amount);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20233, SourceName = "T777WS_HomeOffice_QC", Source = "T777WS_HomeOffice_QC")]
 		public static void T777QC_1_T777WS_HomeOffice_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_GSTEx_HomeOffice = Context.GetValue("T777QC_1", "T777HomeOffice_5_QC");		//I[T777HomeOffice_5_QC; T777QC_1]
@@ -697,7 +649,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_HomeOffice_QC", Context.CurrentMultiple(), _T777_HomeOffice);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20234, SourceName = "T777P_OtherExpQC_QC", Source = "T777P_OtherExpQC_QC")]
 		public static void T777QC_1_T777P_OtherExpQC_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_OtherExpenses_QC = Context.GetRelatedValue("T777QC_1", "T777WS_OtherExpenses_QC");		//I[T777WS_OtherExpenses_QC; T777QC_1]
@@ -733,7 +684,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777P_OtherExpQC_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20235, SourceName = "T777trade_QC", Source = "T777trade_QC")]
 		public static void T777QC_1_T777trade_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Tradeperson_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Tradeperson_QC");		//I[T777WS_Tradeperson_QC; T777QC_1]
@@ -754,7 +704,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777trade_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20236, SourceName = "T7777trade_5_QC", Source = "T7777trade_5_QC")]
 		public static void T777QC_1_T7777trade_5_QC_Script(CurrentContextCS Context)
 		{
 			decimal _TradesDed_QC = Context.GetRelatedValue("T777QC_5", "TradesDed_QC");		//I[TradesDed_QC; T777QC_5]
@@ -763,7 +712,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T7777trade_5_QC", Context.CurrentMultiple(), _Result);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20237, SourceName = "T777WS_Tradeperson_QC", Source = "MIN1000trade")]
 		public static void T777QC_1_T777WS_Tradeperson_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777trade_ = Context.GetRelatedValue("T777QC_1", "T7777trade_5_QC");		//I[T7777trade_5_QC; T777QC_1]
@@ -775,7 +723,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Tradeperson_QC", Context.CurrentMultiple(), _tempP1_Total);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20238, SourceName = "T777LabourMobility_QC", Source = "T777LabourMobility_QC")]
 		public static void T777QC_1_T777LabourMobility_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_MDClaim_QC = Context.GetRelatedValue("T777QC_1", "T777WS_MDClaim_QC");		//I[T777WS_MDClaim_QC; T777QC_1]
@@ -796,14 +743,12 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777LabourMobility_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20239, SourceName = "T7777Mech_5_QC", Source = "T7777Mech_5_QC")]
 		public static void T777QC_1_T7777Mech_5_QC_Script(CurrentContextCS Context)
 		{
 			decimal _ApprenticeDed_QC = Context.GetRelatedValue("T777QC_5", "ApprenticeDed_QC");		//I[ApprenticeDed_QC; T777QC_5]
 			Context.Assign("T777QC_1", "T7777Mech_5_QC", Context.CurrentMultiple(), _ApprenticeDed_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20240, SourceName = "T777WS_Mechanic_QC", Source = "T777WS_Mechanic_QC")]
 		public static void T777QC_1_T777WS_Mechanic_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Mech_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Mech_5_QC");		//I[T7777Mech_5_QC; T777QC_1]
@@ -812,7 +757,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Mechanic_QC", Context.CurrentMultiple(), _SumP16_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20241, SourceName = "T777MusicInst_QC", Source = "T777MusicInst_QC")]
 		public static void T777QC_1_T777MusicInst_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Muscial_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Muscial_QC");		//I[T777WS_Muscial_QC; T777QC_1]
@@ -833,7 +777,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777MusicInst_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20242, SourceName = "T777MechTool_QC", Source = "T777MechTool_QC")]
 		public static void T777QC_1_T777MechTool_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Mechanic_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Mechanic_QC");		//I[T777WS_Mechanic_QC; T777QC_1]
@@ -854,14 +797,12 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777MechTool_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20243, SourceName = "MDClaim_QC", Source = "MDClaim_QC")]
 		public static void T777QC_1_MDClaim_QC_Script(CurrentContextCS Context)
 		{
 			decimal _TotalMDClaim_QC = Context.GetRelatedValue("T777QC_6", "TotalMDClaim_QC");		//I[TotalMDClaim_QC; T777QC_6]
 			Context.Assign("T777QC_1", "MDClaim_QC", Context.CurrentMultiple(), _TotalMDClaim_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20244, SourceName = "T777WS_MDClaim_QC", Source = "T777WS_MDClaim_QC")]
 		public static void T777QC_1_T777WS_MDClaim_QC_Script(CurrentContextCS Context)
 		{
 			decimal _MDClaim_QC = Context.GetRelatedValue("T777QC_1", "MDClaim_QC");		//I[MDClaim_QC; T777QC_1]
@@ -873,7 +814,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_MDClaim_QC", Context.CurrentMultiple(), _Result2);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20245, SourceName = "T777MusicCCA_QC", Source = "T777MusicCCA_QC")]
 		public static void T777QC_1_T777MusicCCA_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_CCAMusical_QC = Context.GetRelatedValue("T777QC_1", "T777WS_CCAMusical_QC");		//I[T777WS_CCAMusical_QC; T777QC_1]
@@ -894,7 +834,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777MusicCCA_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20246, SourceName = "T7777Mus_5_QC", Source = "T7777Mus_5_QC")]
 		public static void T777QC_1_T7777Mus_5_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Artist_main_QC = Context.GetRelatedValue("T777QC_5", "Artist_main_QC");		//I[Artist_main_QC; T777QC_5]
@@ -916,7 +855,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T7777Mus_5_QC", Context.CurrentMultiple(), _Result4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20247, SourceName = "T777WS_Muscial_QC", Source = "T777WS_Muscial_QC")]
 		public static void T777QC_1_T777WS_Muscial_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Mus_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Mus_5_QC");		//I[T7777Mus_5_QC; T777QC_1]
@@ -925,7 +863,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Muscial_QC", Context.CurrentMultiple(), _SumP16_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20248, SourceName = "T777Artist_QC", Source = "T777Artist_QC")]
 		public static void T777QC_1_T777Artist_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Artist_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Artist_QC");		//I[T777WS_Artist_QC; T777QC_1]
@@ -946,7 +883,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777Artist_QC", Context.CurrentMultiple(), _tempP4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20249, SourceName = "T7777CCAmus_5_QC", Source = "T7777CCAmus_5_QC")]
 		public static void T777QC_1_T7777CCAmus_5_QC_Script(CurrentContextCS Context)
 		{
 			string _GST_Rate = string.Empty;
@@ -980,7 +916,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T7777CCAmus_5_QC", Context.CurrentMultiple(), _T7777CCAmus_5_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20250, SourceName = "ExT777CCAMus_5_QC", Source = "ExT777CCAMus_5_QC")]
 		public static void T777QC_1_ExT777CCAMus_5_QC_Script(CurrentContextCS Context)
 		{
 			string _T777_GSTRate_QC = string.Empty;
@@ -1010,7 +945,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "ExT777CCAMus_5_QC", Context.CurrentMultiple(), _Final_ExT777CCAMus_5_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20251, SourceName = "T777WS_CCAMusical_QC", Source = "T777WS_CCAMusical_QC")]
 		public static void T777QC_1_T777WS_CCAMusical_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777CCAmus_5_QC = Context.GetRelatedValue("T777QC_1", "T7777CCAmus_5_QC");		//I[T7777CCAmus_5_QC; T777QC_1]
@@ -1019,14 +953,12 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_CCAMusical_QC", Context.CurrentMultiple(), _T777_Musical);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20252, SourceName = "T7777Art_5_QC", Source = "T7777Art_5_QC")]
 		public static void T777QC_1_T7777Art_5_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Artist_OtherEx_QC = Context.GetRelatedValue("T777QC_5", "Artist_OtherEx_QC");		//I[Artist_OtherEx_QC; T777QC_5]
 			Context.Assign("T777QC_1", "T7777Art_5_QC", Context.CurrentMultiple(), _Artist_OtherEx_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20253, SourceName = "T777WS_Artist_QC", Source = "T777WS_Artist_QC")]
 		public static void T777QC_1_T777WS_Artist_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T7777Art_5_QC = Context.GetRelatedValue("T777QC_1", "T7777Art_5_QC");		//I[T7777Art_5_QC; T777QC_1]
@@ -1035,7 +967,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777WS_Artist_QC", Context.CurrentMultiple(), _SumP16_Res);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20254, SourceName = "T777_TotalGSTExp_QC", Source = "T777_TotalGSTExp_QC")]
 		public static void T777QC_1_T777_TotalGSTExp_QC_Script(CurrentContextCS Context)
 		{
 			decimal _Legal_Exp = Context.GetValue("T777QC_1", "T7777legal_5_QC");		//I[T7777legal_5_QC; T777QC_1]
@@ -1073,7 +1004,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_TotalGSTExp_QC", Context.CurrentMultiple(), _TotalGST_Exp);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20255, SourceName = "T777_TotalNonEliExp_QC", Source = "T777_TotalNonEliExp_QC")]
 		public static void T777QC_1_T777_TotalNonEliExp_QC_Script(CurrentContextCS Context)
 		{
 			decimal _NonGSTEx_Culture = Context.GetValue("T777QC_1", "ExT777CulEnter_5_QC");		//I[ExT777CulEnter_5_QC; T777QC_1]
@@ -1111,7 +1041,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_TotalNonEliExp_QC", Context.CurrentMultiple(), _TotalNonEli_Exp);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20256, SourceName = "T777_TotalExp_QC", Source = "T777_TotalExp_QC")]
 		public static void T777QC_1_T777_TotalExp_QC_Script(CurrentContextCS Context)
 		{
 			decimal _GSTEx_Total = Context.GetValue("T777QC_1", "T777_TotalGSTExp_QC");		//I[T777_TotalGSTExp_QC; T777QC_1]
@@ -1120,7 +1049,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_TotalExp_QC", Context.CurrentMultiple(), _TotalExp_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20257, SourceName = "T777QC_EmpSubTotal", Source = "T777QC_EmpSubTotal")]
 		public static void T777QC_1_T777QC_EmpSubTotal_Script(CurrentContextCS Context)
 		{
 			decimal _T777_TotalExp_QC = Context.GetValue("T777QC_1", "T777_TotalExp_QC");		//I[T777_TotalExp_QC; T777QC_1]
@@ -1132,7 +1060,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777QC_EmpSubTotal", Context.CurrentMultiple(), _T777QC_EmpSubTotal);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20258, SourceName = "T777_CommissionClaimValid_QC", Source = "T777_CommissionClaimValid_QC")]
 		public static void T777QC_1_T777_CommissionClaimValid_QC_Script(CurrentContextCS Context)
 		{
 			decimal _CommissionEx_QC = Context.GetValue("T777QC_1", "T777CommissionEx_QC");		//I[T777CommissionEx_QC; T777QC_1]
@@ -1165,7 +1092,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_CommissionClaimValid_QC", Context.CurrentMultiple(), _T777_CommissionClaimValid_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20259, SourceName = "T7777Entert_QC", Source = "T777WS_MealandEntert_QC")]
 		public static void T777QC_1_T7777Entert_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777WS_Meal_QC = Context.GetRelatedValue("T777QC_1", "T777WS_Meal_QC");		//I[T777WS_Meal_QC; T777QC_1]
@@ -1198,14 +1124,12 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T7777Entert_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20260, SourceName = "T777_TotalExpenses_QC", Source = "T777_TotalExpenses_QC")]
 		public static void T777QC_1_T777_TotalExpenses_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777TotalExpenses_QC = Context.GetValue("T777QC_1", "T777_TotalExp_QC");		//I[T777_TotalExp_QC; T777QC_1]
 			Context.Assign("T777QC_1", "T777_TotalExpenses_QC", Context.CurrentMultiple(), _T777TotalExpenses_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20261, SourceName = "T777_CommissionExpProration_QC", Source = "T777_CommissionExpProration_QC")]
 		public static void T777QC_1_T777_CommissionExpProration_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777TotalExpenses_QC = Context.GetValue("T777QC_1", "T777_TotalExpenses_QC");		//I[T777_TotalExpenses_QC; T777QC_1]
@@ -1233,7 +1157,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_CommissionExpProration_QC", Context.CurrentMultiple(), _T777_CommissionExpProration_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20262, SourceName = "T777_TotalCommission_QC", Source = "T777_TotalCommission_QC")]
 		public static void T777QC_1_T777_TotalCommission_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_LegalFees = Context.GetValue("T777QC_1", "T777WS_LegalFees_QC");		//I[T777WS_LegalFees_QC; T777QC_1]
@@ -1268,7 +1191,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_TotalCommission_QC", Context.CurrentMultiple(), _TotalCommission);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20263, SourceName = "T777_CommissionClaim_QC", Source = "T777_CommissionClaim_QC")]
 		public static void T777QC_1_T777_CommissionClaim_QC_Script(CurrentContextCS Context)
 		{
 			bool _T777Check_HighestCheck = Context.GetValueBool("T777QC_1", "T777HighestCheck_QC");		//I[T777HighestCheck_QC; T777QC_1]
@@ -1285,7 +1207,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_CommissionClaim_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20264, SourceName = "T777_QCEntert_QC", Source = "T777_QCEntert_QC")]
 		public static void T777QC_1_T7777_QCEntert_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_FinalClaim_QC = Context.GetRelatedValue("T777QC_1", "T777_FinalClaim_QC");		//I[T777_FinalClaim_QC; T777QC_1]
@@ -1308,7 +1229,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T7777_QCEntert_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20265, SourceName = "T777SalariedEx_QC", Source = "T777SalariedEx_QC")]
 		public static void T777QC_1_T777SalariedEx_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_TotalExpenses_QC = Context.GetValue("T777QC_1", "T777_TotalExpenses_QC");		//I[T777_TotalExpenses_QC; T777QC_1]
@@ -1319,7 +1239,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777SalariedEx_QC", Context.CurrentMultiple(), _SalariedEx_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20266, SourceName = "T777_QCEntertCul_QC", Source = "T777_QCEntertCul_QC")]
 		public static void T777QC_1_T7777_QCEntertCul_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_FinalClaim_QC = Context.GetRelatedValue("T777QC_1", "T777_FinalClaim_QC");		//I[T777_FinalClaim_QC; T777QC_1]
@@ -1342,28 +1261,24 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T7777_QCEntertCul_QC", Context.CurrentMultiple(), _tempValue);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20267, SourceName = "T777HighestCheck_QC", Source = "T777HighestCheck_QC")]
 		public static void T777QC_1_T777HighestCheck_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Check_HighestCheck = (decimal)(1);
 			Context.Assign("T777QC_1", "T777HighestCheck_QC", Context.CurrentMultiple(), _T777Check_HighestCheck);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20268, SourceName = "T777CommissionEx_QC", Source = "T777CommissionEx_QC")]
 		public static void T777QC_1_T777CommissionEx_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777CommisssionEx_QC = Context.GetValue("T777QC_1", "T777_TotalExpenses_QC");		//I[T777_TotalExpenses_QC; T777QC_1]
 			Context.Assign("T777QC_1", "T777CommissionEx_QC", Context.CurrentMultiple(), _T777CommisssionEx_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20269, SourceName = "T777Box42_QC", Source = "T777Box42_QC")]
 		public static void T777QC_1_T777Box42_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Box42_QC = Context.GetValue("T4Sum", "ComsT4");		//I[ComsT4; T4Sum]
 			Context.Assign("T777QC_1", "T777Box42_QC", Context.CurrentMultiple(), _T777Box42_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20270, SourceName = "T777CCAInterest_QC", Source = "T777CCAInterest_QC")]
 		public static void T777QC_1_T777CCAInterest_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_Vehicle_NonEliInt_QC = Context.GetValue("T777QC_1", "T777_Vehicle_Int_QC");		//I[T777_Vehicle_Int_QC; T777QC_1]
@@ -1372,7 +1287,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777CCAInterest_QC", Context.CurrentMultiple(), _T777CCAInterest_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20271, SourceName = "T777MaxCommissionEx_QC", Source = "T777MaxCommissionEx_QC")]
 		public static void T777QC_1_T777MaxCommissionEx_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Val1 = Context.GetValue("T777QC_1", "T777CommissionEx_QC");		//I[T777CommissionEx_QC; T777QC_1]
@@ -1386,7 +1300,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777MaxCommissionEx_QC", Context.CurrentMultiple(), _T777_Maximum);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20272, SourceName = "T777_AdvantageousClaim_QC", Source = "T777_AdvantageousClaim_QC")]
 		public static void T777QC_1_T777_AdvantageousClaim_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Salaried = (decimal)(0);
@@ -1431,7 +1344,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_AdvantageousClaim_QC", Context.CurrentMultiple(), _T777AdvantageousClaim_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20273, SourceName = "T777CommissionProrate_QC", Source = "T777CommissionProrate_QC")]
 		public static void T777QC_1_T777CommissionProrate_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777Box42_QC = Context.GetValue("T777QC_1", "T777Box42_QC");		//I[T777Box42_QC; T777QC_1]
@@ -1462,7 +1374,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777CommissionProrate_QC", Context.CurrentMultiple(), _T777CommissionProrate_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20274, SourceName = "T777_FinalClaim_QC", Source = "T777_FinalClaim_QC")]
 		public static void T777QC_1_T777_FinalClaim_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_FinalClaim_QC = (decimal)(0);
@@ -1504,7 +1415,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777_FinalClaim_QC", Context.CurrentMultiple(), _T777FinalClaim_QC_P4);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20275, SourceName = "T777AdvantageousEx_QC", Source = "T777AdvantageousEx_QC")]
 		public static void T777QC_1_T777AdvantageousEx_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_MaxCommissionEx_QC = Context.GetValue("T777QC_1", "T777MaxCommissionEx_QC");		//I[T777MaxCommissionEx_QC; T777QC_1]
@@ -1516,7 +1426,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777AdvantageousEx_QC", Context.CurrentMultiple(), _T777AdvantageousEx_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20276, SourceName = "SanScrLabel2270_QC", Source = "AdvantageousText_QC")]
 		public static void T777QC_1_SanScrLabel2270_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777MaxCommissionEx_QC = Context.GetValue("T777QC_1", "T777MaxCommissionEx_QC");		//I[T777MaxCommissionEx_QC; T777QC_1]
@@ -1544,14 +1453,12 @@ namespace TaxElementsEx
 			Context.FormatLabel(_T777AdvantageousText_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20277, SourceName = "T777QC_Print1", Source = "T777QC_Print1")]
 		public static void T777QC_1_T777QC_Print1_Script(CurrentContextCS Context)
 		{
 			decimal _Result = Context.GetValue("T777QC_1", "T777_TotalExpenses_QC");		//I[T777_TotalExpenses_QC; T777QC_1]
 			Context.Assign("T777QC_1", "T777QC_Print1", Context.CurrentMultiple(), _Result);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20278, SourceName = "T777SalaryExpenses_QC", Source = "T777SalaryExpenses_QC")]
 		public static void T777QC_1_T777SalaryExpenses_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_TotalExpenses_QC = Context.GetValue("T777QC_1", "T777_TotalExpenses_QC");		//I[T777_TotalExpenses_QC; T777QC_1]
@@ -1572,7 +1479,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777SalaryExpenses_QC", Context.CurrentMultiple(), _T777SalaryExpenses_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20279, SourceName = "T777CommissionExpenses_QC", Source = "T777CommissionExpenses_QC")]
 		public static void T777QC_1_T777CommissionExpenses_QC_Script(CurrentContextCS Context)
 		{
 			decimal _T777_CommissionEx_QC = Context.GetValue("T777QC_1", "T777CommissionEx_QC");		//I[T777CommissionEx_QC; T777QC_1]
@@ -1614,7 +1520,6 @@ namespace TaxElementsEx
 			Context.Assign("T777QC_1", "T777CommissionExpenses_QC", Context.CurrentMultiple(), _T777CommissionExpenses_QC);
 		} //end-of-method
 
-		[CSharpScriptInfoAttribute(ScriptId = 20281, SourceName = "T777QC_BackProv", Source = "T777QC_BackProv")]
 		public static void T777QC_1_Paint(IPrint g, System.Drawing.StringFormat sf)
 		{
 			#region Code by user
@@ -1895,7 +1800,6 @@ namespace TaxElementsEx
 			#endregion Code by user
 		} //end-of-method
 		
-		[CSharpScriptInfoAttribute(ScriptId = 20282, SourceName = "T777QC_BackProvFr", Source = "T777QC_BackProvFr")]
 		public static void T777QC_1_PaintFr(IPrint g, System.Drawing.StringFormat sf)
 		{
 			#region Code by user

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using TaxFonts = TaxElements.Resources.TaxFonts;
-using TaxColors = TaxElements.Resources.TaxColors;
 
 namespace TaxElementsEx {
     internal sealed class T777QC_5 {

@@ -3,8 +3,6 @@ using System.Drawing;
 namespace TaxElementsEx
 {
     using TaxElements;
-    using TaxFonts = TaxElements.TaxFonts;
-    using TaxColors = TaxElements.TaxColors;
 
     internal sealed class T777_1
     {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Web.Security;
 using System.Web;
-using CSClasses;
 using TaxElements;
 
 namespace TaxElementsEx

@@ -1,8 +1,6 @@
 namespace TaxElementsEx
 {
     using TaxElements;
-    using TaxElements.ControlSet;
-    using TaxElements.BoxTypes;
 
     sealed class T936 {
         public static void T936_T936_22_Script(CurrentContextCS Context)
@@ -442,7 +440,7 @@ namespace TaxElementsEx
             g.DrawString("B", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(750,861,14,16), sf,false);
             // This is the framed area that holds the 68130 code below it. Its colours come from
             // the shared TaxColors palette.
-            g.DrawRectangle( 578,909,193,40,1,0,"",TaxFonts.Font5,TaxElements.TaxColors.Color1,TaxElements.TaxColors.Color2,TaxElements.TaxColors.Color3,1);
+            g.DrawRectangle( 578,909,193,40,1,0,"",TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2,TaxElementsEx.TaxColors.Color3,1);
             sf.Alignment = System.Drawing.StringAlignment.Center;
             g.DrawString("Do not use this area", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(606,911,128,17), sf,false);
             
@@ -611,7 +609,7 @@ namespace TaxElementsEx
             sf.Alignment = System.Drawing.StringAlignment.Far;
             g.DrawString("Total des revenus de placements déclarés pour 2025", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(366,871,360,16), sf,true);
             g.DrawString("B", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(750,871,14,16), sf,false);
-            g.DrawRectangle( 578,909,193,40,1,0,"",TaxFonts.Font5,TaxElements.TaxColors.Color1,TaxElements.TaxColors.Color2,TaxElements.TaxColors.Color3,1);
+            g.DrawRectangle( 578,909,193,40,1,0,"",TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2,TaxElementsEx.TaxColors.Color3,1);
             sf.Alignment = System.Drawing.StringAlignment.Center;
             g.DrawString("N'inscrivez rien ici", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(606,911,128,17), sf,false);
             g.FillRectangle(System.Drawing.Brushes.Black, new System.Drawing.RectangleF(646,932,46,15));

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class TP1029_61_MD_2
+	internal sealed partial class TP1029_61_MD_2
 	{
 		public static void TP1029_61_MD_2_TP102961MD_2_Script(CurrentContextCS Context)
 		{

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Drawing;
 using System.Drawing.Printing;
 using TaxElements;
-using EFileSharedTypes;
-using ScriptReportInterface;
 using System.Windows.Forms;
 
 namespace TaxElementsEx

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class TP1029_61_MD_2
+    internal sealed partial class TP1029_61_MD_2
     {
         /// <summary>
         /// This works out line J207a: the J201a-based amount, held between a minimum and a maximum

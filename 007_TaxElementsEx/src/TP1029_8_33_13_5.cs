@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using TaxElements;
-using ProtectedUtilityV2;
 
 
 namespace TaxElementsEx

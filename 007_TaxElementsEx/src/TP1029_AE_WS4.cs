@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Drawing.Imaging;
 using System.Xml.XPath;
-using TaxUtil;
 namespace TaxElementsEx
 {
 	sealed class TP1029_AE_WS4

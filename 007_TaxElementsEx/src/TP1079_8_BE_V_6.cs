@@ -1,6 +1,5 @@
 using System.Drawing;
 using TaxElements;
-using ProtectedUtilityV2;
  
   
 namespace TaxElementsEx

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using TaxElements;
 using CCS = TaxElements.CurrentContextCS;
 using static TaxElements.CurrentContextCS;
-using static TaxElements.TaxPens;
+using static TaxElementsEx.TaxPens;
 using System.Drawing;
  
 namespace TaxElementsEx
@@ -1745,189 +1745,189 @@ internal sealed class TP1_D154
 		g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(632, 2591, 11, 16), sf, false);
 
 		/////////////////////////////////////////////// Right
-		g.DrawLine(Regular, 645, 125, 726, 125);
+		g.DrawLine(TaxPens.Regular, 645, 125, 726, 125);
 		/////////////////////////////////
-		g.DrawLine(Regular, 708, 110, 708, 126);
+		g.DrawLine(TaxPens.Regular, 708, 110, 708, 126);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 168, 726, 168);
-		g.DrawLine(Regular, 645, 189, 726, 189);
-		g.DrawLine(Regular, 645, 213, 726, 213);
-		g.DrawLine(Regular, 708, 153, 708, 214);
+		g.DrawLine(TaxPens.Regular, 645, 168, 726, 168);
+		g.DrawLine(TaxPens.Regular, 645, 189, 726, 189);
+		g.DrawLine(TaxPens.Regular, 645, 213, 726, 213);
+		g.DrawLine(TaxPens.Regular, 708, 153, 708, 214);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 249, 726, 249);
-		g.DrawLine(Regular, 645, 270, 726, 270);
-		g.DrawLine(Regular, 708, 234, 708, 271);
+		g.DrawLine(TaxPens.Regular, 645, 249, 726, 249);
+		g.DrawLine(TaxPens.Regular, 645, 270, 726, 270);
+		g.DrawLine(TaxPens.Regular, 708, 234, 708, 271);
 		/////////////////////////////////
-		g.DrawLine(Regular, 534, 291, 615, 291);
-		g.DrawLine(Regular, 534, 312, 615, 312);
-		g.DrawLine(Regular, 597, 276, 597, 313);
+		g.DrawLine(TaxPens.Regular, 534, 291, 615, 291);
+		g.DrawLine(TaxPens.Regular, 534, 312, 615, 312);
+		g.DrawLine(TaxPens.Regular, 597, 276, 597, 313);
 		/////////////////////////////////
-		g.DrawLine(Regular, 534, 354, 615, 354);
-		g.DrawLine(Regular, 597, 339, 597, 355);
+		g.DrawLine(TaxPens.Regular, 534, 354, 615, 354);
+		g.DrawLine(TaxPens.Regular, 597, 339, 597, 355);
 		/////////////////////////////////////
-		g.DrawLine(Regular, 645, 354, 726, 354);
-		g.DrawLine(Regular, 645, 375, 726, 375);
-		g.DrawLine(Regular, 645, 396, 726, 396);
-		g.DrawLine(Regular, 708, 339, 708, 397);
+		g.DrawLine(TaxPens.Regular, 645, 354, 726, 354);
+		g.DrawLine(TaxPens.Regular, 645, 375, 726, 375);
+		g.DrawLine(TaxPens.Regular, 645, 396, 726, 396);
+		g.DrawLine(TaxPens.Regular, 708, 339, 708, 397);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 417, 726, 417);
-		g.DrawLine(Regular, 708, 402, 708, 418);
+		g.DrawLine(TaxPens.Regular, 645, 417, 726, 417);
+		g.DrawLine(TaxPens.Regular, 708, 402, 708, 418);
 		/////////////////////////////////////
-		g.DrawLine(Regular, 534, 438, 615, 438);
-		g.DrawLine(Regular, 597, 423, 597, 439);
+		g.DrawLine(TaxPens.Regular, 534, 438, 615, 438);
+		g.DrawLine(TaxPens.Regular, 597, 423, 597, 439);
 		/////////////////////////////////////
-		g.DrawLine(Regular, 645, 438, 726, 438);
-		g.DrawLine(Regular, 645, 459, 726, 459);
-		g.DrawLine(Regular, 645, 480, 726, 480);
-		g.DrawLine(Regular, 645, 501, 726, 501);
-		g.DrawLine(Regular, 645, 522, 726, 522);
-		g.DrawLine(Regular, 645, 543, 726, 543);
-		g.DrawLine(Regular, 645, 564, 726, 564);
-		g.DrawLine(Regular, 645, 586, 726, 586);
-		g.DrawLine(Regular, 645, 607, 726, 607);
-		g.DrawLine(Regular, 645, 628, 726, 628);
-		g.DrawLine(Regular, 645, 649, 726, 649);
-		g.DrawLine(Regular, 645, 670, 726, 670);
-		g.DrawLine(Regular, 645, 691, 726, 691);
-		g.DrawLine(Regular, 645, 712, 726, 712);
-		g.DrawLine(Regular, 708, 423, 708, 713);
+		g.DrawLine(TaxPens.Regular, 645, 438, 726, 438);
+		g.DrawLine(TaxPens.Regular, 645, 459, 726, 459);
+		g.DrawLine(TaxPens.Regular, 645, 480, 726, 480);
+		g.DrawLine(TaxPens.Regular, 645, 501, 726, 501);
+		g.DrawLine(TaxPens.Regular, 645, 522, 726, 522);
+		g.DrawLine(TaxPens.Regular, 645, 543, 726, 543);
+		g.DrawLine(TaxPens.Regular, 645, 564, 726, 564);
+		g.DrawLine(TaxPens.Regular, 645, 586, 726, 586);
+		g.DrawLine(TaxPens.Regular, 645, 607, 726, 607);
+		g.DrawLine(TaxPens.Regular, 645, 628, 726, 628);
+		g.DrawLine(TaxPens.Regular, 645, 649, 726, 649);
+		g.DrawLine(TaxPens.Regular, 645, 670, 726, 670);
+		g.DrawLine(TaxPens.Regular, 645, 691, 726, 691);
+		g.DrawLine(TaxPens.Regular, 645, 712, 726, 712);
+		g.DrawLine(TaxPens.Regular, 708, 423, 708, 713);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 757, 726, 757);
-		g.DrawLine(Regular, 645, 776, 726, 776);
-		g.DrawLine(Regular, 708, 742, 708, 777);
+		g.DrawLine(TaxPens.Regular, 645, 757, 726, 757);
+		g.DrawLine(TaxPens.Regular, 645, 776, 726, 776);
+		g.DrawLine(TaxPens.Regular, 708, 742, 708, 777);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 797, 726, 797);
-		g.DrawLine(Regular, 708, 782, 708, 798);
+		g.DrawLine(TaxPens.Regular, 645, 797, 726, 797);
+		g.DrawLine(TaxPens.Regular, 708, 782, 708, 798);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 821, 726, 821);
+		g.DrawLine(TaxPens.Regular, 645, 821, 726, 821);
 		// Two lines 2 units apart mark the subtotal rows that carry the "=" sign. The same pairs
 		// appear at 1256/1258, 1635/1637, 1721/1723 and 2272/2274.
-		g.DrawLine(Regular, 645, 823, 726, 823);
-		g.DrawLine(Regular, 708, 806, 708, 824);
+		g.DrawLine(TaxPens.Regular, 645, 823, 726, 823);
+		g.DrawLine(TaxPens.Regular, 708, 806, 708, 824);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 853, 726, 853);
-		g.DrawLine(Regular, 645, 874, 726, 874);
-		g.DrawLine(Regular, 645, 895, 726, 895);
-		g.DrawLine(Regular, 645, 916, 726, 916);
-		g.DrawLine(Regular, 645, 937, 726, 937);
-		g.DrawLine(Regular, 645, 958, 726, 958);
-		g.DrawLine(Regular, 645, 979, 726, 979);
-		g.DrawLine(Regular, 645, 1000, 726, 1000);
-		g.DrawLine(Regular, 645, 1021, 726, 1021);
-		g.DrawLine(Regular, 645, 1042, 726, 1042);
-		g.DrawLine(Regular, 645, 1063, 726, 1063);
-		g.DrawLine(Regular, 708, 838, 708, 1064);
+		g.DrawLine(TaxPens.Regular, 645, 853, 726, 853);
+		g.DrawLine(TaxPens.Regular, 645, 874, 726, 874);
+		g.DrawLine(TaxPens.Regular, 645, 895, 726, 895);
+		g.DrawLine(TaxPens.Regular, 645, 916, 726, 916);
+		g.DrawLine(TaxPens.Regular, 645, 937, 726, 937);
+		g.DrawLine(TaxPens.Regular, 645, 958, 726, 958);
+		g.DrawLine(TaxPens.Regular, 645, 979, 726, 979);
+		g.DrawLine(TaxPens.Regular, 645, 1000, 726, 1000);
+		g.DrawLine(TaxPens.Regular, 645, 1021, 726, 1021);
+		g.DrawLine(TaxPens.Regular, 645, 1042, 726, 1042);
+		g.DrawLine(TaxPens.Regular, 645, 1063, 726, 1063);
+		g.DrawLine(TaxPens.Regular, 708, 838, 708, 1064);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1087, 726, 1087);
-		g.DrawLine(Regular, 708, 1072, 708, 1088);
+		g.DrawLine(TaxPens.Regular, 645, 1087, 726, 1087);
+		g.DrawLine(TaxPens.Regular, 708, 1072, 708, 1088);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1127, 726, 1127);
-		g.DrawLine(Regular, 645, 1148, 726, 1148);
-		g.DrawLine(Regular, 645, 1169, 726, 1169);
-		g.DrawLine(Regular, 645, 1190, 726, 1190);
-		g.DrawLine(Regular, 645, 1211, 726, 1211);
-		g.DrawLine(Regular, 645, 1232, 726, 1232);
-		g.DrawLine(Regular, 708, 1112, 708, 1233);
+		g.DrawLine(TaxPens.Regular, 645, 1127, 726, 1127);
+		g.DrawLine(TaxPens.Regular, 645, 1148, 726, 1148);
+		g.DrawLine(TaxPens.Regular, 645, 1169, 726, 1169);
+		g.DrawLine(TaxPens.Regular, 645, 1190, 726, 1190);
+		g.DrawLine(TaxPens.Regular, 645, 1211, 726, 1211);
+		g.DrawLine(TaxPens.Regular, 645, 1232, 726, 1232);
+		g.DrawLine(TaxPens.Regular, 708, 1112, 708, 1233);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1256, 726, 1256);
-		g.DrawLine(Regular, 645, 1258, 726, 1258);
-		g.DrawLine(Regular, 708, 1241, 708, 1259);
+		g.DrawLine(TaxPens.Regular, 645, 1256, 726, 1256);
+		g.DrawLine(TaxPens.Regular, 645, 1258, 726, 1258);
+		g.DrawLine(TaxPens.Regular, 708, 1241, 708, 1259);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1303, 726, 1303);
-		g.DrawLine(Regular, 645, 1323, 726, 1323);
-		g.DrawLine(Regular, 645, 1344, 726, 1344);
-		g.DrawLine(Regular, 645, 1366, 726, 1366);
-		g.DrawLine(Regular, 645, 1387, 726, 1387);
-		g.DrawLine(Regular, 708, 1288, 708, 1388);
+		g.DrawLine(TaxPens.Regular, 645, 1303, 726, 1303);
+		g.DrawLine(TaxPens.Regular, 645, 1323, 726, 1323);
+		g.DrawLine(TaxPens.Regular, 645, 1344, 726, 1344);
+		g.DrawLine(TaxPens.Regular, 645, 1366, 726, 1366);
+		g.DrawLine(TaxPens.Regular, 645, 1387, 726, 1387);
+		g.DrawLine(TaxPens.Regular, 708, 1288, 708, 1388);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1411, 726, 1411);
-		g.DrawLine(Regular, 708, 1396, 708, 1412);
+		g.DrawLine(TaxPens.Regular, 645, 1411, 726, 1411);
+		g.DrawLine(TaxPens.Regular, 708, 1396, 708, 1412);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1464, 726, 1464);
-		g.DrawLine(Regular, 645, 1485, 726, 1485);
-		g.DrawLine(Regular, 708, 1449, 708, 1486);
+		g.DrawLine(TaxPens.Regular, 645, 1464, 726, 1464);
+		g.DrawLine(TaxPens.Regular, 645, 1485, 726, 1485);
+		g.DrawLine(TaxPens.Regular, 708, 1449, 708, 1486);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1527, 726, 1527);
-		g.DrawLine(Regular, 645, 1548, 726, 1548);
-		g.DrawLine(Regular, 708, 1512, 708, 1549);
+		g.DrawLine(TaxPens.Regular, 645, 1527, 726, 1527);
+		g.DrawLine(TaxPens.Regular, 645, 1548, 726, 1548);
+		g.DrawLine(TaxPens.Regular, 708, 1512, 708, 1549);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1587, 726, 1587);
-		g.DrawLine(Regular, 645, 1611, 726, 1611);
-		g.DrawLine(Regular, 708, 1572, 708, 1612);
+		g.DrawLine(TaxPens.Regular, 645, 1587, 726, 1587);
+		g.DrawLine(TaxPens.Regular, 645, 1611, 726, 1611);
+		g.DrawLine(TaxPens.Regular, 708, 1572, 708, 1612);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1635, 726, 1635);
-		g.DrawLine(Regular, 645, 1637, 726, 1637);
-		g.DrawLine(Regular, 708, 1620, 708, 1638);
+		g.DrawLine(TaxPens.Regular, 645, 1635, 726, 1635);
+		g.DrawLine(TaxPens.Regular, 645, 1637, 726, 1637);
+		g.DrawLine(TaxPens.Regular, 708, 1620, 708, 1638);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1676, 726, 1676);
-		g.DrawLine(Regular, 645, 1697, 726, 1697);
-		g.DrawLine(Regular, 708, 1661, 708, 1698);
+		g.DrawLine(TaxPens.Regular, 645, 1676, 726, 1676);
+		g.DrawLine(TaxPens.Regular, 645, 1697, 726, 1697);
+		g.DrawLine(TaxPens.Regular, 708, 1661, 708, 1698);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1721, 726, 1721);
-		g.DrawLine(Regular, 645, 1723, 726, 1723);
-		g.DrawLine(Regular, 708, 1706, 708, 1724);
+		g.DrawLine(TaxPens.Regular, 645, 1721, 726, 1721);
+		g.DrawLine(TaxPens.Regular, 645, 1723, 726, 1723);
+		g.DrawLine(TaxPens.Regular, 708, 1706, 708, 1724);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1743, 726, 1743);
-		g.DrawLine(Regular, 708, 1728, 708, 1744);
+		g.DrawLine(TaxPens.Regular, 645, 1743, 726, 1743);
+		g.DrawLine(TaxPens.Regular, 708, 1728, 708, 1744);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1764, 726, 1764);
-		g.DrawLine(Regular, 708, 1749, 708, 1765);
+		g.DrawLine(TaxPens.Regular, 645, 1764, 726, 1764);
+		g.DrawLine(TaxPens.Regular, 708, 1749, 708, 1765);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1785, 726, 1785);
-		g.DrawLine(Regular, 708, 1770, 708, 1786);
+		g.DrawLine(TaxPens.Regular, 645, 1785, 726, 1785);
+		g.DrawLine(TaxPens.Regular, 708, 1770, 708, 1786);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1842, 726, 1842);
-		g.DrawLine(Regular, 645, 1863, 726, 1863);
-		g.DrawLine(Regular, 645, 1884, 726, 1884);
-		g.DrawLine(Regular, 645, 1905, 726, 1905);
-		g.DrawLine(Regular, 645, 1926, 726, 1926);
-		g.DrawLine(Regular, 645, 1947, 726, 1947);
-		g.DrawLine(Regular, 645, 1968, 726, 1968);
-		g.DrawLine(Regular, 708, 1827, 708, 1969);
+		g.DrawLine(TaxPens.Regular, 645, 1842, 726, 1842);
+		g.DrawLine(TaxPens.Regular, 645, 1863, 726, 1863);
+		g.DrawLine(TaxPens.Regular, 645, 1884, 726, 1884);
+		g.DrawLine(TaxPens.Regular, 645, 1905, 726, 1905);
+		g.DrawLine(TaxPens.Regular, 645, 1926, 726, 1926);
+		g.DrawLine(TaxPens.Regular, 645, 1947, 726, 1947);
+		g.DrawLine(TaxPens.Regular, 645, 1968, 726, 1968);
+		g.DrawLine(TaxPens.Regular, 708, 1827, 708, 1969);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2005, 726, 2005);
-		g.DrawLine(Regular, 645, 2026, 726, 2026);
-		g.DrawLine(Regular, 645, 2047, 726, 2047);
-		g.DrawLine(Regular, 708, 1990, 708, 2048);
+		g.DrawLine(TaxPens.Regular, 645, 2005, 726, 2005);
+		g.DrawLine(TaxPens.Regular, 645, 2026, 726, 2026);
+		g.DrawLine(TaxPens.Regular, 645, 2047, 726, 2047);
+		g.DrawLine(TaxPens.Regular, 708, 1990, 708, 2048);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2083, 726, 2083);
-		g.DrawLine(Regular, 708, 2068, 708, 2084);
+		g.DrawLine(TaxPens.Regular, 645, 2083, 726, 2083);
+		g.DrawLine(TaxPens.Regular, 708, 2068, 708, 2084);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2104, 726, 2104);
-		g.DrawLine(Regular, 645, 2125, 726, 2125);
-		g.DrawLine(Regular, 645, 2146, 726, 2146);
-		g.DrawLine(Regular, 645, 2167, 726, 2167);
-		g.DrawLine(Regular, 645, 2188, 726, 2188);
-		g.DrawLine(Regular, 645, 2208, 726, 2208);
-		g.DrawLine(Regular, 645, 2229, 726, 2229);
-		g.DrawLine(Regular, 645, 2248, 726, 2248);
-		g.DrawLine(Regular, 708, 2089, 708, 2249);
+		g.DrawLine(TaxPens.Regular, 645, 2104, 726, 2104);
+		g.DrawLine(TaxPens.Regular, 645, 2125, 726, 2125);
+		g.DrawLine(TaxPens.Regular, 645, 2146, 726, 2146);
+		g.DrawLine(TaxPens.Regular, 645, 2167, 726, 2167);
+		g.DrawLine(TaxPens.Regular, 645, 2188, 726, 2188);
+		g.DrawLine(TaxPens.Regular, 645, 2208, 726, 2208);
+		g.DrawLine(TaxPens.Regular, 645, 2229, 726, 2229);
+		g.DrawLine(TaxPens.Regular, 645, 2248, 726, 2248);
+		g.DrawLine(TaxPens.Regular, 708, 2089, 708, 2249);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2272, 726, 2272);
-		g.DrawLine(Regular, 645, 2274, 726, 2274);
-		g.DrawLine(Regular, 708, 2257, 708, 2275);
+		g.DrawLine(TaxPens.Regular, 645, 2272, 726, 2272);
+		g.DrawLine(TaxPens.Regular, 645, 2274, 726, 2274);
+		g.DrawLine(TaxPens.Regular, 708, 2257, 708, 2275);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2330, 726, 2330);
-		g.DrawLine(Regular, 645, 2351, 726, 2351);
-		g.DrawLine(Regular, 708, 2315, 708, 2352);
+		g.DrawLine(TaxPens.Regular, 645, 2330, 726, 2330);
+		g.DrawLine(TaxPens.Regular, 645, 2351, 726, 2351);
+		g.DrawLine(TaxPens.Regular, 708, 2315, 708, 2352);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2389, 726, 2389);
-		g.DrawLine(Regular, 708, 2374, 708, 2390);
+		g.DrawLine(TaxPens.Regular, 645, 2389, 726, 2389);
+		g.DrawLine(TaxPens.Regular, 708, 2374, 708, 2390);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2451, 726, 2451);
-		g.DrawLine(Regular, 645, 2472, 726, 2472);
-		g.DrawLine(Regular, 708, 2436, 708, 2473);
+		g.DrawLine(TaxPens.Regular, 645, 2451, 726, 2451);
+		g.DrawLine(TaxPens.Regular, 645, 2472, 726, 2472);
+		g.DrawLine(TaxPens.Regular, 708, 2436, 708, 2473);
 		/////////////////////////////////
-		g.DrawLine(Regular, 534, 2522, 615, 2522);
-		g.DrawLine(Regular, 534, 2543, 615, 2543);
-		g.DrawLine(Regular, 534, 2564, 615, 2564);
-		g.DrawLine(Regular, 597, 2507, 597, 2565);
+		g.DrawLine(TaxPens.Regular, 534, 2522, 615, 2522);
+		g.DrawLine(TaxPens.Regular, 534, 2543, 615, 2543);
+		g.DrawLine(TaxPens.Regular, 534, 2564, 615, 2564);
+		g.DrawLine(TaxPens.Regular, 597, 2507, 597, 2565);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2585, 726, 2585);
-		g.DrawLine(Regular, 708, 2570, 708, 2586);
+		g.DrawLine(TaxPens.Regular, 645, 2585, 726, 2585);
+		g.DrawLine(TaxPens.Regular, 708, 2570, 708, 2586);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2606, 726, 2606);
-		g.DrawLine(Regular, 708, 2591, 708, 2607);
+		g.DrawLine(TaxPens.Regular, 645, 2606, 726, 2606);
+		g.DrawLine(TaxPens.Regular, 708, 2591, 708, 2607);
 	}
 	/// <summary>
 	/// Draws the French worksheet. It follows the same layout rules as TP1_D154_Paint, but the y
@@ -2326,189 +2326,189 @@ internal sealed class TP1_D154
 		g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(632, 2673, 11, 16), sf, false);
 
 		/////////////////////////////////////////////// Right
-		g.DrawLine(Regular, 645, 112, 726, 112);
+		g.DrawLine(TaxPens.Regular, 645, 112, 726, 112);
 		/////////////////////////////////
-		g.DrawLine(Regular, 708, 97, 708, 113);
+		g.DrawLine(TaxPens.Regular, 708, 97, 708, 113);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 155, 726, 155);
-		g.DrawLine(Regular, 645, 176, 726, 176);
-		g.DrawLine(Regular, 645, 155, 726, 155);
-		g.DrawLine(Regular, 708, 140, 708, 177);
+		g.DrawLine(TaxPens.Regular, 645, 155, 726, 155);
+		g.DrawLine(TaxPens.Regular, 645, 176, 726, 176);
+		g.DrawLine(TaxPens.Regular, 645, 155, 726, 155);
+		g.DrawLine(TaxPens.Regular, 708, 140, 708, 177);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 221, 726, 221);
-		g.DrawLine(Regular, 645, 242, 726, 242);
-		g.DrawLine(Regular, 708, 206, 708, 243);
+		g.DrawLine(TaxPens.Regular, 645, 221, 726, 221);
+		g.DrawLine(TaxPens.Regular, 645, 242, 726, 242);
+		g.DrawLine(TaxPens.Regular, 708, 206, 708, 243);
 		/////////////////////////////////
-		g.DrawLine(Regular, 534, 263, 615, 263);
-		g.DrawLine(Regular, 534, 284, 615, 284);
-		g.DrawLine(Regular, 597, 248, 597, 285);
+		g.DrawLine(TaxPens.Regular, 534, 263, 615, 263);
+		g.DrawLine(TaxPens.Regular, 534, 284, 615, 284);
+		g.DrawLine(TaxPens.Regular, 597, 248, 597, 285);
 		/////////////////////////////////
-		g.DrawLine(Regular, 534, 326, 615, 326);
-		g.DrawLine(Regular, 597, 311, 597, 327);
+		g.DrawLine(TaxPens.Regular, 534, 326, 615, 326);
+		g.DrawLine(TaxPens.Regular, 597, 311, 597, 327);
 		/////////////////////////////////////
-		g.DrawLine(Regular, 645, 326, 726, 326);
-		g.DrawLine(Regular, 645, 347, 726, 347);
-		g.DrawLine(Regular, 645, 368, 726, 368);
-		g.DrawLine(Regular, 708, 311, 708, 369);
+		g.DrawLine(TaxPens.Regular, 645, 326, 726, 326);
+		g.DrawLine(TaxPens.Regular, 645, 347, 726, 347);
+		g.DrawLine(TaxPens.Regular, 645, 368, 726, 368);
+		g.DrawLine(TaxPens.Regular, 708, 311, 708, 369);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 389, 726, 389);
-		g.DrawLine(Regular, 708, 374, 708, 390);
+		g.DrawLine(TaxPens.Regular, 645, 389, 726, 389);
+		g.DrawLine(TaxPens.Regular, 708, 374, 708, 390);
 		/////////////////////////////////////
-		g.DrawLine(Regular, 534, 407, 615, 407);
-		g.DrawLine(Regular, 597, 392, 597, 408);
+		g.DrawLine(TaxPens.Regular, 534, 407, 615, 407);
+		g.DrawLine(TaxPens.Regular, 597, 392, 597, 408);
 		/////////////////////////////////////
-		g.DrawLine(Regular, 645, 407, 726, 407);
-		g.DrawLine(Regular, 645, 433, 726, 433);
-		g.DrawLine(Regular, 645, 454, 726, 454);
-		g.DrawLine(Regular, 645, 475, 726, 475);
-		g.DrawLine(Regular, 645, 496, 726, 496);
-		g.DrawLine(Regular, 645, 517, 726, 517);
-		g.DrawLine(Regular, 645, 538, 726, 538);
-		g.DrawLine(Regular, 645, 560, 726, 560);
-		g.DrawLine(Regular, 645, 581, 726, 581);
-		g.DrawLine(Regular, 645, 602, 726, 602);
-		g.DrawLine(Regular, 645, 639, 726, 639);
-		g.DrawLine(Regular, 645, 660, 726, 660);
-		g.DrawLine(Regular, 645, 681, 726, 681);
-		g.DrawLine(Regular, 645, 702, 726, 702);
-		g.DrawLine(Regular, 708, 392, 708, 703);
+		g.DrawLine(TaxPens.Regular, 645, 407, 726, 407);
+		g.DrawLine(TaxPens.Regular, 645, 433, 726, 433);
+		g.DrawLine(TaxPens.Regular, 645, 454, 726, 454);
+		g.DrawLine(TaxPens.Regular, 645, 475, 726, 475);
+		g.DrawLine(TaxPens.Regular, 645, 496, 726, 496);
+		g.DrawLine(TaxPens.Regular, 645, 517, 726, 517);
+		g.DrawLine(TaxPens.Regular, 645, 538, 726, 538);
+		g.DrawLine(TaxPens.Regular, 645, 560, 726, 560);
+		g.DrawLine(TaxPens.Regular, 645, 581, 726, 581);
+		g.DrawLine(TaxPens.Regular, 645, 602, 726, 602);
+		g.DrawLine(TaxPens.Regular, 645, 639, 726, 639);
+		g.DrawLine(TaxPens.Regular, 645, 660, 726, 660);
+		g.DrawLine(TaxPens.Regular, 645, 681, 726, 681);
+		g.DrawLine(TaxPens.Regular, 645, 702, 726, 702);
+		g.DrawLine(TaxPens.Regular, 708, 392, 708, 703);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 748, 726, 748);
-		g.DrawLine(Regular, 645, 767, 726, 767);
-		g.DrawLine(Regular, 708, 733, 708, 768);
+		g.DrawLine(TaxPens.Regular, 645, 748, 726, 748);
+		g.DrawLine(TaxPens.Regular, 645, 767, 726, 767);
+		g.DrawLine(TaxPens.Regular, 708, 733, 708, 768);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 788, 726, 788);
-		g.DrawLine(Regular, 708, 773, 708, 789);
+		g.DrawLine(TaxPens.Regular, 645, 788, 726, 788);
+		g.DrawLine(TaxPens.Regular, 708, 773, 708, 789);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 812, 726, 812);
-		g.DrawLine(Regular, 645, 814, 726, 814);
-		g.DrawLine(Regular, 708, 797, 708, 815);
+		g.DrawLine(TaxPens.Regular, 645, 812, 726, 812);
+		g.DrawLine(TaxPens.Regular, 645, 814, 726, 814);
+		g.DrawLine(TaxPens.Regular, 708, 797, 708, 815);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 860, 726, 860);
-		g.DrawLine(Regular, 645, 881, 726, 881);
-		g.DrawLine(Regular, 645, 902, 726, 902);
-		g.DrawLine(Regular, 645, 923, 726, 923);
-		g.DrawLine(Regular, 645, 944, 726, 944);
-		g.DrawLine(Regular, 645, 965, 726, 965);
-		g.DrawLine(Regular, 645, 986, 726, 986);
-		g.DrawLine(Regular, 645, 1021, 726, 1021);
-		g.DrawLine(Regular, 645, 1042, 726, 1042);
-		g.DrawLine(Regular, 645, 1063, 726, 1063);
-		g.DrawLine(Regular, 645, 1084, 726, 1084);
-		g.DrawLine(Regular, 708, 845, 708, 1085);
+		g.DrawLine(TaxPens.Regular, 645, 860, 726, 860);
+		g.DrawLine(TaxPens.Regular, 645, 881, 726, 881);
+		g.DrawLine(TaxPens.Regular, 645, 902, 726, 902);
+		g.DrawLine(TaxPens.Regular, 645, 923, 726, 923);
+		g.DrawLine(TaxPens.Regular, 645, 944, 726, 944);
+		g.DrawLine(TaxPens.Regular, 645, 965, 726, 965);
+		g.DrawLine(TaxPens.Regular, 645, 986, 726, 986);
+		g.DrawLine(TaxPens.Regular, 645, 1021, 726, 1021);
+		g.DrawLine(TaxPens.Regular, 645, 1042, 726, 1042);
+		g.DrawLine(TaxPens.Regular, 645, 1063, 726, 1063);
+		g.DrawLine(TaxPens.Regular, 645, 1084, 726, 1084);
+		g.DrawLine(TaxPens.Regular, 708, 845, 708, 1085);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1108, 726, 1108);
-		g.DrawLine(Regular, 708, 1093, 708, 1109);
+		g.DrawLine(TaxPens.Regular, 645, 1108, 726, 1108);
+		g.DrawLine(TaxPens.Regular, 708, 1093, 708, 1109);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1141, 726, 1141);
-		g.DrawLine(Regular, 645, 1162, 726, 1162);
-		g.DrawLine(Regular, 645, 1183, 726, 1183);
-		g.DrawLine(Regular, 645, 1204, 726, 1204);
-		g.DrawLine(Regular, 645, 1225, 726, 1225);
-		g.DrawLine(Regular, 645, 1246, 726, 1246);
-		g.DrawLine(Regular, 708, 1126, 708, 1247);
+		g.DrawLine(TaxPens.Regular, 645, 1141, 726, 1141);
+		g.DrawLine(TaxPens.Regular, 645, 1162, 726, 1162);
+		g.DrawLine(TaxPens.Regular, 645, 1183, 726, 1183);
+		g.DrawLine(TaxPens.Regular, 645, 1204, 726, 1204);
+		g.DrawLine(TaxPens.Regular, 645, 1225, 726, 1225);
+		g.DrawLine(TaxPens.Regular, 645, 1246, 726, 1246);
+		g.DrawLine(TaxPens.Regular, 708, 1126, 708, 1247);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1270, 726, 1270);
-		g.DrawLine(Regular, 645, 1272, 726, 1272);
-		g.DrawLine(Regular, 708, 1255, 708, 1273);
+		g.DrawLine(TaxPens.Regular, 645, 1270, 726, 1270);
+		g.DrawLine(TaxPens.Regular, 645, 1272, 726, 1272);
+		g.DrawLine(TaxPens.Regular, 708, 1255, 708, 1273);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1309, 726, 1309);
-		g.DrawLine(Regular, 645, 1329, 726, 1329);
-		g.DrawLine(Regular, 645, 1350, 726, 1350);
-		g.DrawLine(Regular, 645, 1372, 726, 1372);
-		g.DrawLine(Regular, 645, 1393, 726, 1393);
-		g.DrawLine(Regular, 708, 1294, 708, 1394);
+		g.DrawLine(TaxPens.Regular, 645, 1309, 726, 1309);
+		g.DrawLine(TaxPens.Regular, 645, 1329, 726, 1329);
+		g.DrawLine(TaxPens.Regular, 645, 1350, 726, 1350);
+		g.DrawLine(TaxPens.Regular, 645, 1372, 726, 1372);
+		g.DrawLine(TaxPens.Regular, 645, 1393, 726, 1393);
+		g.DrawLine(TaxPens.Regular, 708, 1294, 708, 1394);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1417, 726, 1417);
-		g.DrawLine(Regular, 708, 1402, 708, 1418);
+		g.DrawLine(TaxPens.Regular, 645, 1417, 726, 1417);
+		g.DrawLine(TaxPens.Regular, 708, 1402, 708, 1418);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1482, 726, 1482);
-		g.DrawLine(Regular, 645, 1503, 726, 1503);
-		g.DrawLine(Regular, 708, 1467, 708, 1504);
+		g.DrawLine(TaxPens.Regular, 645, 1482, 726, 1482);
+		g.DrawLine(TaxPens.Regular, 645, 1503, 726, 1503);
+		g.DrawLine(TaxPens.Regular, 708, 1467, 708, 1504);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1545, 726, 1545);
-		g.DrawLine(Regular, 645, 1566, 726, 1566);
-		g.DrawLine(Regular, 708, 1530, 708, 1567);
+		g.DrawLine(TaxPens.Regular, 645, 1545, 726, 1545);
+		g.DrawLine(TaxPens.Regular, 645, 1566, 726, 1566);
+		g.DrawLine(TaxPens.Regular, 708, 1530, 708, 1567);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1625, 726, 1625);
-		g.DrawLine(Regular, 645, 1649, 726, 1649);
-		g.DrawLine(Regular, 708, 1610, 708, 1650);
+		g.DrawLine(TaxPens.Regular, 645, 1625, 726, 1625);
+		g.DrawLine(TaxPens.Regular, 645, 1649, 726, 1649);
+		g.DrawLine(TaxPens.Regular, 708, 1610, 708, 1650);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1673, 726, 1673);
-		g.DrawLine(Regular, 645, 1675, 726, 1675);
-		g.DrawLine(Regular, 708, 1658, 708, 1676);
+		g.DrawLine(TaxPens.Regular, 645, 1673, 726, 1673);
+		g.DrawLine(TaxPens.Regular, 645, 1675, 726, 1675);
+		g.DrawLine(TaxPens.Regular, 708, 1658, 708, 1676);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1735, 726, 1735);
-		g.DrawLine(Regular, 645, 1756, 726, 1756);
-		g.DrawLine(Regular, 708, 1720, 708, 1757);
+		g.DrawLine(TaxPens.Regular, 645, 1735, 726, 1735);
+		g.DrawLine(TaxPens.Regular, 645, 1756, 726, 1756);
+		g.DrawLine(TaxPens.Regular, 708, 1720, 708, 1757);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1780, 726, 1780);
-		g.DrawLine(Regular, 645, 1782, 726, 1782);
-		g.DrawLine(Regular, 708, 1765, 708, 1783);
+		g.DrawLine(TaxPens.Regular, 645, 1780, 726, 1780);
+		g.DrawLine(TaxPens.Regular, 645, 1782, 726, 1782);
+		g.DrawLine(TaxPens.Regular, 708, 1765, 708, 1783);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1802, 726, 1802);
-		g.DrawLine(Regular, 708, 1787, 708, 1803);
+		g.DrawLine(TaxPens.Regular, 645, 1802, 726, 1802);
+		g.DrawLine(TaxPens.Regular, 708, 1787, 708, 1803);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1823, 726, 1823);
-		g.DrawLine(Regular, 708, 1808, 708, 1824);
+		g.DrawLine(TaxPens.Regular, 645, 1823, 726, 1823);
+		g.DrawLine(TaxPens.Regular, 708, 1808, 708, 1824);
 
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1844, 726, 1844);
-		g.DrawLine(Regular, 708, 1829, 708, 1845);
+		g.DrawLine(TaxPens.Regular, 645, 1844, 726, 1844);
+		g.DrawLine(TaxPens.Regular, 708, 1829, 708, 1845);
 
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 1897, 726, 1897);
-		g.DrawLine(Regular, 645, 1918, 726, 1918);
-		g.DrawLine(Regular, 645, 1939, 726, 1939);
-		g.DrawLine(Regular, 645, 1960, 726, 1960);
-		g.DrawLine(Regular, 645, 1981, 726, 1981);
-		g.DrawLine(Regular, 645, 2002, 726, 2002);
-		g.DrawLine(Regular, 645, 2039, 726, 2039);
-		g.DrawLine(Regular, 708, 1882, 708, 2040);
+		g.DrawLine(TaxPens.Regular, 645, 1897, 726, 1897);
+		g.DrawLine(TaxPens.Regular, 645, 1918, 726, 1918);
+		g.DrawLine(TaxPens.Regular, 645, 1939, 726, 1939);
+		g.DrawLine(TaxPens.Regular, 645, 1960, 726, 1960);
+		g.DrawLine(TaxPens.Regular, 645, 1981, 726, 1981);
+		g.DrawLine(TaxPens.Regular, 645, 2002, 726, 2002);
+		g.DrawLine(TaxPens.Regular, 645, 2039, 726, 2039);
+		g.DrawLine(TaxPens.Regular, 708, 1882, 708, 2040);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2076, 726, 2076);
-		g.DrawLine(Regular, 645, 2097, 726, 2097);
-		g.DrawLine(Regular, 645, 2118, 726, 2118);
-		g.DrawLine(Regular, 708, 2061, 708, 2119);
+		g.DrawLine(TaxPens.Regular, 645, 2076, 726, 2076);
+		g.DrawLine(TaxPens.Regular, 645, 2097, 726, 2097);
+		g.DrawLine(TaxPens.Regular, 645, 2118, 726, 2118);
+		g.DrawLine(TaxPens.Regular, 708, 2061, 708, 2119);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2154, 726, 2154);
-		g.DrawLine(Regular, 708, 2139, 708, 2155);
+		g.DrawLine(TaxPens.Regular, 645, 2154, 726, 2154);
+		g.DrawLine(TaxPens.Regular, 708, 2139, 708, 2155);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2175, 726, 2175);
-		g.DrawLine(Regular, 645, 2196, 726, 2196);
-		g.DrawLine(Regular, 645, 2221, 726, 2221);
-		g.DrawLine(Regular, 645, 2242, 726, 2242);
-		g.DrawLine(Regular, 645, 2263, 726, 2263);
-		g.DrawLine(Regular, 645, 2283, 726, 2283);
-		g.DrawLine(Regular, 645, 2304, 726, 2304);
-		g.DrawLine(Regular, 645, 2323, 726, 2323);
-		g.DrawLine(Regular, 708, 2160, 708, 2324);
+		g.DrawLine(TaxPens.Regular, 645, 2175, 726, 2175);
+		g.DrawLine(TaxPens.Regular, 645, 2196, 726, 2196);
+		g.DrawLine(TaxPens.Regular, 645, 2221, 726, 2221);
+		g.DrawLine(TaxPens.Regular, 645, 2242, 726, 2242);
+		g.DrawLine(TaxPens.Regular, 645, 2263, 726, 2263);
+		g.DrawLine(TaxPens.Regular, 645, 2283, 726, 2283);
+		g.DrawLine(TaxPens.Regular, 645, 2304, 726, 2304);
+		g.DrawLine(TaxPens.Regular, 645, 2323, 726, 2323);
+		g.DrawLine(TaxPens.Regular, 708, 2160, 708, 2324);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2347, 726, 2347);
-		g.DrawLine(Regular, 645, 2349, 726, 2349);
-		g.DrawLine(Regular, 708, 2332, 708, 2350);
+		g.DrawLine(TaxPens.Regular, 645, 2347, 726, 2347);
+		g.DrawLine(TaxPens.Regular, 645, 2349, 726, 2349);
+		g.DrawLine(TaxPens.Regular, 708, 2332, 708, 2350);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2417, 726, 2417);
-		g.DrawLine(Regular, 645, 2438, 726, 2438);
-		g.DrawLine(Regular, 708, 2402, 708, 2439);
+		g.DrawLine(TaxPens.Regular, 645, 2417, 726, 2417);
+		g.DrawLine(TaxPens.Regular, 645, 2438, 726, 2438);
+		g.DrawLine(TaxPens.Regular, 708, 2402, 708, 2439);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2476, 726, 2476);
-		g.DrawLine(Regular, 708, 2461, 708, 2477);
+		g.DrawLine(TaxPens.Regular, 645, 2476, 726, 2476);
+		g.DrawLine(TaxPens.Regular, 708, 2461, 708, 2477);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2538, 726, 2538);
-		g.DrawLine(Regular, 645, 2559, 726, 2559);
-		g.DrawLine(Regular, 708, 2523, 708, 2560);
+		g.DrawLine(TaxPens.Regular, 645, 2538, 726, 2538);
+		g.DrawLine(TaxPens.Regular, 645, 2559, 726, 2559);
+		g.DrawLine(TaxPens.Regular, 708, 2523, 708, 2560);
 		/////////////////////////////////
-		g.DrawLine(Regular, 534, 2604, 615, 2604);
-		g.DrawLine(Regular, 534, 2625, 615, 2625);
-		g.DrawLine(Regular, 534, 2646, 615, 2646);
-		g.DrawLine(Regular, 597, 2589, 597, 2647);
+		g.DrawLine(TaxPens.Regular, 534, 2604, 615, 2604);
+		g.DrawLine(TaxPens.Regular, 534, 2625, 615, 2625);
+		g.DrawLine(TaxPens.Regular, 534, 2646, 615, 2646);
+		g.DrawLine(TaxPens.Regular, 597, 2589, 597, 2647);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2667, 726, 2667);
-		g.DrawLine(Regular, 708, 2652, 708, 2668);
+		g.DrawLine(TaxPens.Regular, 645, 2667, 726, 2667);
+		g.DrawLine(TaxPens.Regular, 708, 2652, 708, 2668);
 		/////////////////////////////////
-		g.DrawLine(Regular, 645, 2688, 726, 2688);
-		g.DrawLine(Regular, 708, 2673, 708, 2689);
+		g.DrawLine(TaxPens.Regular, 645, 2688, 726, 2688);
+		g.DrawLine(TaxPens.Regular, 708, 2673, 708, 2689);
 	}
 }
 	

@@ -19,7 +19,7 @@ namespace TaxElementsEx
             // zero, appears on the schedule.
             decimal r01f01 = Context.GetValue(T1_4Q, ClawBackQ); 
 
-            Context.Assign(TP1_D250, Ligne250p3, Context.CurrentMultiple(), r01f01);
+            Context.Assign(TP1_D250Page, Ligne250p3, Context.CurrentMultiple(), r01f01);
         }
 
         #endregion
@@ -35,7 +35,7 @@ namespace TaxElementsEx
             // adds anything unless another step reassigns Ligne250p4A after this one.
             decimal r02f01=0;
 
-            Context.Assign(TP1_D250, Ligne250p4A, Context.CurrentMultiple(), r02f01);
+            Context.Assign(TP1_D250Page, Ligne250p4A, Context.CurrentMultiple(), r02f01);
         }
 
         #endregion
@@ -51,7 +51,7 @@ namespace TaxElementsEx
             // line 04 total.
             decimal r03f01=Context.GetValue(T2097,RRSPTransfers);
 
-            Context.Assign(TP1_D250, Ligne250p4B, Context.CurrentMultiple(), r03f01);
+            Context.Assign(TP1_D250Page, Ligne250p4B, Context.CurrentMultiple(), r03f01);
         }
 
         #endregion
@@ -67,7 +67,7 @@ namespace TaxElementsEx
             // a change to that worksheet changes line 04 here as well.
             decimal r04f01 = Context.GetValue(T1Sum_Line23200, Transfer60L);
 
-            Context.Assign(TP1_D250, Ligne250p4D, Context.CurrentMultiple(), r04f01);
+            Context.Assign(TP1_D250Page, Ligne250p4D, Context.CurrentMultiple(), r04f01);
         }
 
         #endregion
@@ -82,7 +82,7 @@ namespace TaxElementsEx
             // The value 77 in TP1_D3_54 is the marker for "more than one deduction code applies",
             // as set at the end of the TP1_D3_54 script. Only then are the individual codes listed
             // as text.
-            bool    r05f01 = Context.GetValue(TP1_D250, TP1_D3_54) == 77m;
+            bool    r05f01 = Context.GetValue(TP1_D250Page, TP1_D3_54) == 77m;
             string  r05f02 = string.Empty;
 
             decimal r05f03;
@@ -98,7 +98,7 @@ namespace TaxElementsEx
             // alone identifies the deduction.
             if (r05f01)
             {
-                r05f03 = Context.GetValue(TP1_D250, Ligne250p3);
+                r05f03 = Context.GetValue(TP1_D250Page, Ligne250p3);
                 // Each code is written with a leading space, so joining the pieces gives a
                 // space-separated list. For example, lines 03 and 05 positive and lines 04 and 06
                 // zero produce " 03 05".
@@ -107,13 +107,13 @@ namespace TaxElementsEx
                 // Line 04 here is the group total, not its parts, so a code is listed when any of
                 // 4A to 4F makes the sum positive. A negative part can cancel a positive one and
                 // hide the code.
-                r05f05 = Context.GetValue(TP1_D250, Ligne250p4);
+                r05f05 = Context.GetValue(TP1_D250Page, Ligne250p4);
                 r05f06 = r05f05 > 0 ? " 04" : "";
 
-                r05f07 = Context.GetValue(TP1_D250, Ligne250p5);
+                r05f07 = Context.GetValue(TP1_D250Page, Ligne250p5);
                 r05f08 = r05f07 > 0 ? " 05" : "";
 
-                r05f09 = Context.GetValue(TP1_D250, Ligne250p6);
+                r05f09 = Context.GetValue(TP1_D250Page, Ligne250p6);
                 r05f10 = r05f09 > 0 ? " 06" : "";
 
                 // The order 03, 04, 05, 06 matches the order of the boxes on the printed form.
@@ -126,7 +126,7 @@ namespace TaxElementsEx
             // code is not 77.
             string r05f11 = r05f01 ? r05f02 : "";
 
-            Context.Assign(TP1_D250, TP1_D3_50, Context.CurrentMultiple(), r05f11);
+            Context.Assign(TP1_D250Page, TP1_D3_50, Context.CurrentMultiple(), r05f11);
         }
 
         #endregion
@@ -141,8 +141,8 @@ namespace TaxElementsEx
             // A positive line 17 total means some "other deduction" applies. This flag is used in
             // both branches below: as code 17 in the list, or to decide whether the free-text
             // description is shown.
-            bool r06f01 = Context.GetValue(TP1_D250, Ligne250p17) > 0m;
-            decimal r06f02 = Context.GetValue(TP1_D250, TP1_D3_54);
+            bool r06f01 = Context.GetValue(TP1_D250Page, Ligne250p17) > 0m;
+            decimal r06f02 = Context.GetValue(TP1_D250Page, TP1_D3_54);
 
             string r06f03 = string.Empty;
             bool r06f04 = r06f02 == 77m;
@@ -176,32 +176,32 @@ namespace TaxElementsEx
             {
                 // The code list continues from TP1_D3_50, which already holds codes 03 to 06, so
                 // the combined text covers 03 through 17 in order.
-                r06f07 = Context.GetValueStr(TP1_D250, TP1_D3_50);
+                r06f07 = Context.GetValueStr(TP1_D250Page, TP1_D3_50);
 
-                r06f08 = Context.GetValue(TP1_D250, Ligne250p7);
+                r06f08 = Context.GetValue(TP1_D250Page, Ligne250p7);
                 r06f09 = r06f08 > 0m ? " 07" : "";
 
-                r06f10 = Context.GetValue(TP1_D250, Ligne250p8);
+                r06f10 = Context.GetValue(TP1_D250Page, Ligne250p8);
                 r06f11 = r06f10 > 0m ? " 08" : "";
 
-                r06f12 = Context.GetValue(TP1_D250, Ligne250p9);
+                r06f12 = Context.GetValue(TP1_D250Page, Ligne250p9);
                 r06f13 = r06f12 > 0m ? " 09" : "";
 
                 // Code 10 is never tested, and code 13 is also left out of this list even though
                 // TP1_D3_54 counts line 13. A single 13 therefore shows only through TP1_D3_54.
-                r06f14 = Context.GetValue(TP1_D250, Ligne250p11);
+                r06f14 = Context.GetValue(TP1_D250Page, Ligne250p11);
                 r06f15 = r06f14 > 0m ? " 11" : "";
 
-                r06f16 = Context.GetValue(TP1_D250, Ligne250p12);
+                r06f16 = Context.GetValue(TP1_D250Page, Ligne250p12);
                 r06f17 = r06f16 > 0m ? " 12" : "";
 
-                r06f18 = Context.GetValue(TP1_D250, Ligne250p14);
+                r06f18 = Context.GetValue(TP1_D250Page, Ligne250p14);
                 r06f19 = r06f18 > 0m ? " 14" : "";
 
-                r06f20 = Context.GetValue(TP1_D250, Ligne250p15);
+                r06f20 = Context.GetValue(TP1_D250Page, Ligne250p15);
                 r06f21 = r06f20 > 0m ? " 15" : "";
 
-                r06f22 = Context.GetValue(TP1_D250, Ligne250p16a);
+                r06f22 = Context.GetValue(TP1_D250Page, Ligne250p16a);
                 r06f23 = r06f22 > 0m ? " 16" : "";
 
                 // Code 17 is based on the line 17 total read at the top of the method, not on its
@@ -218,7 +218,7 @@ namespace TaxElementsEx
                 // spacing used for the code list.
                 if (r06f01)
                 {
-                    r06f26 = Context.GetValueStr(TP1_D250, Ligne250p16text);
+                    r06f26 = Context.GetValueStr(TP1_D250Page, Ligne250p16text);
                     r06f05 = Context.Concatenate(" ", r06f26);
                 }
 
@@ -228,7 +228,7 @@ namespace TaxElementsEx
             // Either the code list or the description ends up in TP1_D3_51, never both.
             r06f27 = r06f04 ? r06f03 : r06f06;
 
-            Context.Assign(TP1_D250, TP1_D3_51, Context.CurrentMultiple(), r06f27);
+            Context.Assign(TP1_D250Page, TP1_D3_51, Context.CurrentMultiple(), r06f27);
         }
 
         #endregion
@@ -243,11 +243,11 @@ namespace TaxElementsEx
             // TP1_D3_54 holds a number from 0 up to 77. It is formatted with no decimals and a
             // leading zero is added: a single code 3 gives "03", code 12 gives "012", and the
             // marker 77 gives "077". An empty schedule gives "00".
-            decimal r07f01 = Context.GetValue(TP1_D250, TP1_D3_54);
+            decimal r07f01 = Context.GetValue(TP1_D250Page, TP1_D3_54);
             string r07f02 = Context.DoubleToStr(r07f01, 0m);
             string r07f03 = Context.Concatenate("0", r07f02);
 
-            Context.Assign(TP1_D250, TP1_D3_55, Context.CurrentMultiple(), r07f03);
+            Context.Assign(TP1_D250Page, TP1_D3_55, Context.CurrentMultiple(), r07f03);
         }
 
         #endregion
@@ -261,16 +261,16 @@ namespace TaxElementsEx
         {
             // Line 04 is the sum of parts A to F. The parts are read back from the form, so each
             // part's script has to run before this total.
-            decimal r08f01 = Context.GetValue(TP1_D250, Ligne250p4A);
-            decimal r08f02 = Context.GetValue(TP1_D250, Ligne250p4B);
-            decimal r08f03 = Context.GetValue(TP1_D250, Ligne250p4C);
-            decimal r08f04 = Context.GetValue(TP1_D250, Ligne250p4D);
-            decimal r08f05 = Context.GetValue(TP1_D250, Ligne250p4E);
-            decimal r08f06 = Context.GetValue(TP1_D250, Ligne250p4F);
+            decimal r08f01 = Context.GetValue(TP1_D250Page, Ligne250p4A);
+            decimal r08f02 = Context.GetValue(TP1_D250Page, Ligne250p4B);
+            decimal r08f03 = Context.GetValue(TP1_D250Page, Ligne250p4C);
+            decimal r08f04 = Context.GetValue(TP1_D250Page, Ligne250p4D);
+            decimal r08f05 = Context.GetValue(TP1_D250Page, Ligne250p4E);
+            decimal r08f06 = Context.GetValue(TP1_D250Page, Ligne250p4F);
 
             decimal r08f07 = r08f01 + r08f02 + r08f03 + r08f04 + r08f05 + r08f06;
 
-            Context.Assign(TP1_D250, Ligne250p4, Context.CurrentMultiple(), r08f07);
+            Context.Assign(TP1_D250Page, Ligne250p4, Context.CurrentMultiple(), r08f07);
         }
 
         #endregion
@@ -290,7 +290,7 @@ namespace TaxElementsEx
 
             decimal r09f06 = r09f01 + r09f02 + r09f03 + r09f04 + r09f05;
 
-            Context.Assign(TP1_D250, Ligne250p5A, Context.CurrentMultiple(), r09f06);
+            Context.Assign(TP1_D250Page, Ligne250p5A, Context.CurrentMultiple(), r09f06);
         }
 
         #endregion
@@ -308,7 +308,7 @@ namespace TaxElementsEx
 
             decimal r10f04 = r10f01 + r10f02 + r10f03;
 
-            Context.Assign(TP1_D250, Ligne250p5B, Context.CurrentMultiple(), r10f04);
+            Context.Assign(TP1_D250Page, Ligne250p5B, Context.CurrentMultiple(), r10f04);
         }
 
         #endregion
@@ -321,12 +321,12 @@ namespace TaxElementsEx
         static public void TP1_D250_Ligne250p5_Script(CurrentContextCS Context)
         {
             // Line 05 is exactly 5A plus 5B, so the parts must be assigned first.
-            decimal r11f01 = Context.GetValue(TP1_D250, Ligne250p5A);
-            decimal r11f02 = Context.GetValue(TP1_D250, Ligne250p5B);
+            decimal r11f01 = Context.GetValue(TP1_D250Page, Ligne250p5A);
+            decimal r11f02 = Context.GetValue(TP1_D250Page, Ligne250p5B);
 
             decimal r11f03 = r11f01 + r11f02;
 
-            Context.Assign(TP1_D250, Ligne250p5, Context.CurrentMultiple(), r11f03);
+            Context.Assign(TP1_D250Page, Ligne250p5, Context.CurrentMultiple(), r11f03);
         }
 
         #endregion
@@ -341,7 +341,7 @@ namespace TaxElementsEx
             // T3012A line 19 gives the refund of excess contributions for line 6A.
             decimal r12f01 = Context.GetValue(T3012A, T3012A_19);
 
-            Context.Assign(TP1_D250, Ligne250p6A, Context.CurrentMultiple(), r12f01);
+            Context.Assign(TP1_D250Page, Ligne250p6A, Context.CurrentMultiple(), r12f01);
         }
 
         #endregion
@@ -356,7 +356,7 @@ namespace TaxElementsEx
             // T746 gives the refund of unused contributions for line 6B.
             decimal r13f01 = Context.GetValue(T746, RRSPOVP);
 
-            Context.Assign(TP1_D250, Ligne250p6B, Context.CurrentMultiple(), r13f01);
+            Context.Assign(TP1_D250Page, Ligne250p6B, Context.CurrentMultiple(), r13f01);
         }
 
         #endregion
@@ -372,7 +372,7 @@ namespace TaxElementsEx
             // assigned anywhere in this file.
             decimal r14f01 = 0m;
 
-            Context.Assign(TP1_D250, Ligne250p6C, Context.CurrentMultiple(), r14f01);
+            Context.Assign(TP1_D250Page, Ligne250p6C, Context.CurrentMultiple(), r14f01);
         }
 
         #endregion
@@ -386,14 +386,14 @@ namespace TaxElementsEx
         {
             // Line 06 adds A to D. Because the code test uses "> 0", a negative part lowers the
             // total and can remove code 06.
-            decimal r15f01 = Context.GetValue(TP1_D250, Ligne250p6A);
-            decimal r15f02 = Context.GetValue(TP1_D250, Ligne250p6B);
-            decimal r15f03 = Context.GetValue(TP1_D250, Ligne250p6C);
-            decimal r15f04 = Context.GetValue(TP1_D250, Ligne250p6D);
+            decimal r15f01 = Context.GetValue(TP1_D250Page, Ligne250p6A);
+            decimal r15f02 = Context.GetValue(TP1_D250Page, Ligne250p6B);
+            decimal r15f03 = Context.GetValue(TP1_D250Page, Ligne250p6C);
+            decimal r15f04 = Context.GetValue(TP1_D250Page, Ligne250p6D);
 
             decimal r15f05 = r15f01 + r15f02 + r15f03 + r15f04;
 
-            Context.Assign(TP1_D250, Ligne250p6, Context.CurrentMultiple(), r15f05);
+            Context.Assign(TP1_D250Page, Ligne250p6, Context.CurrentMultiple(), r15f05);
         }
 
         #endregion
@@ -423,7 +423,7 @@ namespace TaxElementsEx
             // zero, so the result is the amount from the branch that ran.
             decimal r16f04 = r16f01 ? r16f02 : r16f03;
 
-            Context.Assign(TP1_D250, Ligne250p7, Context.CurrentMultiple(), r16f04);
+            Context.Assign(TP1_D250Page, Ligne250p7, Context.CurrentMultiple(), r16f04);
         }
 
         #endregion
@@ -439,7 +439,7 @@ namespace TaxElementsEx
             // worksheet.
             decimal r17f01 = Context.GetValue(T1Sum_Line23200, SupportLfees);
 
-            Context.Assign(TP1_D250, Ligne250p8, Context.CurrentMultiple(), r17f01);
+            Context.Assign(TP1_D250Page, Ligne250p8, Context.CurrentMultiple(), r17f01);
         }
 
         #endregion
@@ -458,7 +458,7 @@ namespace TaxElementsEx
 
             decimal r18f03 = r18f01 + r18f02;
 
-            Context.Assign(TP1_D250, Ligne250p9, Context.CurrentMultiple(), r18f03);
+            Context.Assign(TP1_D250Page, Ligne250p9, Context.CurrentMultiple(), r18f03);
         }
 
         #endregion
@@ -476,7 +476,7 @@ namespace TaxElementsEx
             decimal r19f01 = Context.GetValue(TP766_2, TP7662Ligne250p12);
             decimal r19f02 = r19f01 >= 300m ? r19f01 : 0m;
 
-            Context.Assign(TP1_D250, Ligne250p12, Context.CurrentMultiple(), r19f02);
+            Context.Assign(TP1_D250Page, Ligne250p12, Context.CurrentMultiple(), r19f02);
         }
 
         #endregion
@@ -491,7 +491,7 @@ namespace TaxElementsEx
             // Line 13 copies RL-32 box E.
             decimal r20f01 = Context.GetValue(RL_32, RL32BoxE);
  
-            Context.Assign(TP1_D250, Ligne250p13, Context.CurrentMultiple(), r20f01);
+            Context.Assign(TP1_D250Page, Ligne250p13, Context.CurrentMultiple(), r20f01);
         }
 
         #endregion
@@ -506,7 +506,7 @@ namespace TaxElementsEx
             // Line 15 copies line 22 of the TP1_D5 form.
             decimal r21f01 = Context.GetValue(TP1_D5, TP1_D5_22);
 
-            Context.Assign(TP1_D250, Ligne250p15, Context.CurrentMultiple(), r21f01);
+            Context.Assign(TP1_D250Page, Ligne250p15, Context.CurrentMultiple(), r21f01);
         }
 
         #endregion
@@ -521,7 +521,7 @@ namespace TaxElementsEx
             // Line 16a uses the RDSP deduction from the federal line 23200 worksheet.
             decimal r22f01 = Context.GetValue(T1Sum_Line23200, RDSPDeduct);
 
-            Context.Assign(TP1_D250, Ligne250p16a, Context.CurrentMultiple(), r22f01);
+            Context.Assign(TP1_D250Page, Ligne250p16a, Context.CurrentMultiple(), r22f01);
         }
 
         #endregion
@@ -537,7 +537,7 @@ namespace TaxElementsEx
             // adds them, so each of these scripts must run before that total.
             decimal r23f01 = Context.GetValue(T1Sum_Line23200, Section2011);
 
-            Context.Assign(TP1_D250, Ligne250p17b, Context.CurrentMultiple(), r23f01);
+            Context.Assign(TP1_D250Page, Ligne250p17b, Context.CurrentMultiple(), r23f01);
         }
 
         #endregion
@@ -551,7 +551,7 @@ namespace TaxElementsEx
         {
             decimal r24f01 = Context.GetValue(T1Sum_Line23200, Section2012);
 
-            Context.Assign(TP1_D250, Ligne250p17c, Context.CurrentMultiple(), r24f01);
+            Context.Assign(TP1_D250Page, Ligne250p17c, Context.CurrentMultiple(), r24f01);
         }
 
         #endregion
@@ -565,7 +565,7 @@ namespace TaxElementsEx
         {
             decimal r25f01 = Context.GetValue(T1Sum_Line23200, ShareLoan);
 
-            Context.Assign(TP1_D250, Ligne250p17d, Context.CurrentMultiple(), r25f01);
+            Context.Assign(TP1_D250Page, Ligne250p17d, Context.CurrentMultiple(), r25f01);
         }
 
         #endregion
@@ -580,20 +580,20 @@ namespace TaxElementsEx
             // Each positive line contributes its code number: 3, 4 ... 17. Line 10 does not exist.
             // If exactly one line is positive, the code is that number; if two or more are, it is
             // 77; if none are, it is 0.
-            decimal r27f01 = Context.GetValue(TP1_D250, Ligne250p8);
-            decimal r27f02 = Context.GetValue(TP1_D250, Ligne250p3);
-            decimal r27f03 = Context.GetValue(TP1_D250, Ligne250p9);
-            decimal r27f04 = Context.GetValue(TP1_D250, Ligne250p4);
-            decimal r27f05 = Context.GetValue(TP1_D250, Ligne250p5);
-            decimal r27f06 = Context.GetValue(TP1_D250, Ligne250p6);
-            decimal r27f07 = Context.GetValue(TP1_D250, Ligne250p7);
-            decimal r27f08 = Context.GetValue(TP1_D250, Ligne250p15);
-            decimal r27f09 = Context.GetValue(TP1_D250, Ligne250p13);
-            decimal r27f10 = Context.GetValue(TP1_D250, Ligne250p12);
-            decimal r27f11 = Context.GetValue(TP1_D250, Ligne250p14);
-            decimal r27f12 = Context.GetValue(TP1_D250, Ligne250p17);
-            decimal r27f13 = Context.GetValue(TP1_D250, Ligne250p11);
-            decimal r27f14 = Context.GetValue(TP1_D250, Ligne250p16a);
+            decimal r27f01 = Context.GetValue(TP1_D250Page, Ligne250p8);
+            decimal r27f02 = Context.GetValue(TP1_D250Page, Ligne250p3);
+            decimal r27f03 = Context.GetValue(TP1_D250Page, Ligne250p9);
+            decimal r27f04 = Context.GetValue(TP1_D250Page, Ligne250p4);
+            decimal r27f05 = Context.GetValue(TP1_D250Page, Ligne250p5);
+            decimal r27f06 = Context.GetValue(TP1_D250Page, Ligne250p6);
+            decimal r27f07 = Context.GetValue(TP1_D250Page, Ligne250p7);
+            decimal r27f08 = Context.GetValue(TP1_D250Page, Ligne250p15);
+            decimal r27f09 = Context.GetValue(TP1_D250Page, Ligne250p13);
+            decimal r27f10 = Context.GetValue(TP1_D250Page, Ligne250p12);
+            decimal r27f11 = Context.GetValue(TP1_D250Page, Ligne250p14);
+            decimal r27f12 = Context.GetValue(TP1_D250Page, Ligne250p17);
+            decimal r27f13 = Context.GetValue(TP1_D250Page, Ligne250p11);
+            decimal r27f14 = Context.GetValue(TP1_D250Page, Ligne250p16a);
 
             bool r27f15 = r27f02 > 0;
             decimal r27f16 = Context.ToDouble(r27f15) * 3m;
@@ -639,7 +639,7 @@ namespace TaxElementsEx
 
             // The count must cover all fourteen code terms. A code left out here could never
             // trigger the multi-code marker 77.
-            decimal r27f43 = Context.Count(TP1_D250, r27f34, r27f36, r27f38, r27f40, r27f16,
+            decimal r27f43 = Context.Count(TP1_D250Page, r27f34, r27f36, r27f38, r27f40, r27f16,
             r27f18, r27f20, r27f22, r27f24, r27f26, r27f28, r27f30, r27f32, r27f42);
 
             bool r27f44 = r27f43 > 1m;
@@ -650,14 +650,14 @@ namespace TaxElementsEx
             // meaningless number, which is why 77 is used instead.
             if (!r27f44)
             {
-                r27f45 = Context.Sum(TP1_D250, r27f34, r27f36, r27f38, r27f40, r27f16, r27f18, r27f20, r27f22,
+                r27f45 = Context.Sum(TP1_D250Page, r27f34, r27f36, r27f38, r27f40, r27f16, r27f18, r27f20, r27f22,
                 r27f24, r27f26, r27f28, r27f30, r27f32, r27f42);
             }
             // 77 is the value the TP1_D3_50 and TP1_D3_51 scripts test for, so both must change if
             // this marker changes.
             decimal r27f46 = r27f44 ? 77 : r27f45;
 
-            Context.Assign(TP1_D250, TP1_D3_54, Context.CurrentMultiple(), r27f46);
+            Context.Assign(TP1_D250Page, TP1_D3_54, Context.CurrentMultiple(), r27f46);
         }
 
         #endregion
@@ -671,7 +671,7 @@ namespace TaxElementsEx
         {
             decimal r29f01 = Context.GetValue(T1Sum_Line23200, T4ARCAded);
 
-            Context.Assign(TP1_D250, Ligne250p17f, Context.CurrentMultiple(), r29f01);
+            Context.Assign(TP1_D250Page, Ligne250p17f, Context.CurrentMultiple(), r29f01);
         }
 
         #endregion
@@ -686,7 +686,7 @@ namespace TaxElementsEx
             // This is the same TP-931.1 line 19 that is already included in line 5B.
             decimal r30f01 = Context.GetValue(TP931_1, TP9311Ligne19);
 
-            Context.Assign(TP1_D250, Ligne250p17g, Context.CurrentMultiple(), r30f01);
+            Context.Assign(TP1_D250Page, Ligne250p17g, Context.CurrentMultiple(), r30f01);
         }
 
         #endregion
@@ -700,7 +700,7 @@ namespace TaxElementsEx
         {
             decimal r31f01 = Context.GetValue(T1Sum_Line23200, FilmCCA);
 
-            Context.Assign(TP1_D250, Ligne250p17h, Context.CurrentMultiple(), r31f01);
+            Context.Assign(TP1_D250Page, Ligne250p17h, Context.CurrentMultiple(), r31f01);
         }
 
         #endregion
@@ -714,7 +714,7 @@ namespace TaxElementsEx
         {
             decimal r32f01 = Context.GetValue(S4, S4LegalFees);
 
-            Context.Assign(TP1_D250, Ligne250p17i, Context.CurrentMultiple(), r32f01);
+            Context.Assign(TP1_D250Page, Ligne250p17i, Context.CurrentMultiple(), r32f01);
         }
 
         #endregion
@@ -730,7 +730,7 @@ namespace TaxElementsEx
             // 07 is positive, and the worksheet's other-deduction description, used when
             // ODOtherAmount is positive. When both apply, they are joined as "otherDesc userText".
             // When neither applies, the result is empty.
-            decimal r33f01 = Context.GetValue(TP1_D250, Ligne250p7);
+            decimal r33f01 = Context.GetValue(TP1_D250Page, Ligne250p7);
             decimal r33f02 = Context.GetValue(T1Sum_Line23200, ODOtherAmount);
             string r33f03 = Context.GetValueStr(T929, sanUser2);
             string r33f04 = Context.GetValueStr(T1Sum_Line23200, ODOtherDesc);
@@ -758,7 +758,7 @@ namespace TaxElementsEx
             }
             string r33f11 = r33f07 ? r33f09 : r33f10;
 
-            Context.Assign(TP1_D250, Ligne250p16text, Context.CurrentMultiple(), r33f11);
+            Context.Assign(TP1_D250Page, Ligne250p16text, Context.CurrentMultiple(), r33f11);
         }
 
         #endregion
@@ -774,7 +774,7 @@ namespace TaxElementsEx
             // decides whether its description appears in Ligne250p16text.
             decimal r34f01 = Context.GetValue(T1Sum_Line23200, ODOtherAmount);
 
-            Context.Assign(TP1_D250, Ligne250p17l, Context.CurrentMultiple(), r34f01);
+            Context.Assign(TP1_D250Page, Ligne250p17l, Context.CurrentMultiple(), r34f01);
         }
 
         #endregion
@@ -788,21 +788,21 @@ namespace TaxElementsEx
         {
             // Lines 17e, 17j and 17k are read but not assigned in this file. Their values come
             // from elsewhere on the form and default to whatever the form holds.
-            decimal r35f01 = Context.GetValue(TP1_D250, Ligne250p17b);
-            decimal r35f02 = Context.GetValue(TP1_D250, Ligne250p17c);
-            decimal r35f03 = Context.GetValue(TP1_D250, Ligne250p17d);
-            decimal r35f04 = Context.GetValue(TP1_D250, Ligne250p17e);
-            decimal r35f05 = Context.GetValue(TP1_D250, Ligne250p17f);
-            decimal r35f06 = Context.GetValue(TP1_D250, Ligne250p17g);
-            decimal r35f07 = Context.GetValue(TP1_D250, Ligne250p17h);
-            decimal r35f08 = Context.GetValue(TP1_D250, Ligne250p17i);
-            decimal r35f09 = Context.GetValue(TP1_D250, Ligne250p17j);
-            decimal r35f10 = Context.GetValue(TP1_D250, Ligne250p17k);
-            decimal r35f11 = Context.GetValue(TP1_D250, Ligne250p17l);
+            decimal r35f01 = Context.GetValue(TP1_D250Page, Ligne250p17b);
+            decimal r35f02 = Context.GetValue(TP1_D250Page, Ligne250p17c);
+            decimal r35f03 = Context.GetValue(TP1_D250Page, Ligne250p17d);
+            decimal r35f04 = Context.GetValue(TP1_D250Page, Ligne250p17e);
+            decimal r35f05 = Context.GetValue(TP1_D250Page, Ligne250p17f);
+            decimal r35f06 = Context.GetValue(TP1_D250Page, Ligne250p17g);
+            decimal r35f07 = Context.GetValue(TP1_D250Page, Ligne250p17h);
+            decimal r35f08 = Context.GetValue(TP1_D250Page, Ligne250p17i);
+            decimal r35f09 = Context.GetValue(TP1_D250Page, Ligne250p17j);
+            decimal r35f10 = Context.GetValue(TP1_D250Page, Ligne250p17k);
+            decimal r35f11 = Context.GetValue(TP1_D250Page, Ligne250p17l);
 
             decimal r35f12 = r35f01 + r35f02 + r35f03 + r35f04 + r35f05 + r35f06 + r35f07 + r35f08 + r35f09 + r35f10 + r35f11;
 
-            Context.Assign(TP1_D250, Ligne250p17, Context.CurrentMultiple(), r35f12);
+            Context.Assign(TP1_D250Page, Ligne250p17, Context.CurrentMultiple(), r35f12);
         }
 
         #endregion
@@ -816,33 +816,33 @@ namespace TaxElementsEx
         {
             // Line 250 adds the group totals, not the sub-lines, so the totals for 04, 05, 06 and
             // 17 must be assigned before this runs. Line 17 is counted only through its own total.
-            decimal r36f01 = Context.GetValue(TP1_D250, Ligne250p3);
-            decimal r36f02 = Context.GetValue(TP1_D250, Ligne250p4);
-            decimal r36f03 = Context.GetValue(TP1_D250, Ligne250p5);
-            decimal r36f04 = Context.GetValue(TP1_D250, Ligne250p6);
-            decimal r36f05 = Context.GetValue(TP1_D250, Ligne250p7);
-            decimal r36f06 = Context.GetValue(TP1_D250, Ligne250p8);
-            decimal r36f07 = Context.GetValue(TP1_D250, Ligne250p9);
-            decimal r36f08 = Context.GetValue(TP1_D250, Ligne250p11);
-            decimal r36f09 = Context.GetValue(TP1_D250, Ligne250p12);
-            decimal r36f10 = Context.GetValue(TP1_D250, Ligne250p13);
-            decimal r36f11 = Context.GetValue(TP1_D250, Ligne250p14);
-            decimal r36f12 = Context.GetValue(TP1_D250, Ligne250p15);
-            decimal r36f13 = Context.GetValue(TP1_D250, Ligne250p16a);
-            decimal r36f14 = Context.GetValue(TP1_D250, Ligne250p17);
+            decimal r36f01 = Context.GetValue(TP1_D250Page, Ligne250p3);
+            decimal r36f02 = Context.GetValue(TP1_D250Page, Ligne250p4);
+            decimal r36f03 = Context.GetValue(TP1_D250Page, Ligne250p5);
+            decimal r36f04 = Context.GetValue(TP1_D250Page, Ligne250p6);
+            decimal r36f05 = Context.GetValue(TP1_D250Page, Ligne250p7);
+            decimal r36f06 = Context.GetValue(TP1_D250Page, Ligne250p8);
+            decimal r36f07 = Context.GetValue(TP1_D250Page, Ligne250p9);
+            decimal r36f08 = Context.GetValue(TP1_D250Page, Ligne250p11);
+            decimal r36f09 = Context.GetValue(TP1_D250Page, Ligne250p12);
+            decimal r36f10 = Context.GetValue(TP1_D250Page, Ligne250p13);
+            decimal r36f11 = Context.GetValue(TP1_D250Page, Ligne250p14);
+            decimal r36f12 = Context.GetValue(TP1_D250Page, Ligne250p15);
+            decimal r36f13 = Context.GetValue(TP1_D250Page, Ligne250p16a);
+            decimal r36f14 = Context.GetValue(TP1_D250Page, Ligne250p17);
 
             // Fourteen inputs go to Sum. Adding a new code line means adding it to this list and
             // to the TP1_D3_54 count as well.
-            decimal r36f15 = Context.Sum(TP1_D250, r36f01, r36f02, r36f03, r36f04, r36f05, r36f06,
+            decimal r36f15 = Context.Sum(TP1_D250Page, r36f01, r36f02, r36f03, r36f04, r36f05, r36f06,
             r36f07, r36f08, r36f09, r36f10, r36f11, r36f12, r36f13, r36f14);
 
-            Context.Assign(TP1_D250, Ligne250G, Context.CurrentMultiple(), r36f15);
+            Context.Assign(TP1_D250Page, Ligne250G, Context.CurrentMultiple(), r36f15);
         }
 
         #endregion
 
         #region Metadata
-        const string TP1_D250 = "TP1_D250";
+        const string TP1_D250Page = "TP1_D250";
         const string Ligne250p3 = "Ligne250p3";
         const string ClawBackQ = "ClawBackQ";
         const string T1_4Q = "T1_4Q";

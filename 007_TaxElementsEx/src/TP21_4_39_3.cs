@@ -1,7 +1,6 @@
 using System.Drawing;
 using TaxElements;
 
-using ProtectedUtilityV2;
 
 namespace TaxElementsEx
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 
 using TaxElements;
-using TaxPrinter;
 
 using Console=System.Console;
 

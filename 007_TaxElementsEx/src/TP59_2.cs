@@ -402,32 +402,32 @@ namespace TaxElementsEx
 		{
 			sf.Alignment =  System.Drawing.StringAlignment.Near;
 			sf.LineAlignment =  System.Drawing.StringAlignment.Center;
-			g.DrawString("Workchart continued:", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 73, (float) 1183, (float) 132, (float) 15), sf, false);
-			g.DrawString("Particulars of acquisitions and dispositions in the year", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 140, (float) 1215, (float) 324, (float) 15), sf, false);
+			g.DrawString("Workchart continued:", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 73, (float) 1183, (float) 132, (float) 15), sf, false);
+			g.DrawString("Particulars of acquisitions and dispositions in the year", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 140, (float) 1215, (float) 324, (float) 15), sf, false);
 			// The column numbers and everything after them are drawn centered. Only the two titles
 			// above use Near alignment.
 			sf.Alignment =  System.Drawing.StringAlignment.Center;
-			g.DrawString("11", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("12", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 225, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("13", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 294, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("14", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 370, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("15", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("16", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 566, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("Class", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1248, (float) 38, (float) 15), sf, false);
-			g.DrawString("Cap. cost or", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 351, (float) 1248, (float) 90, (float) 15), sf, false);
+			g.DrawString("11", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("12", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 225, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("13", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 294, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("14", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 370, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("15", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("16", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 566, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("Class", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1248, (float) 38, (float) 15), sf, false);
+			g.DrawString("Cap. cost or", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 351, (float) 1248, (float) 90, (float) 15), sf, false);
 			// The leading spaces are part of the printed text and shift the word inside its
 			// centered box.
-			g.DrawString("     Percentage", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 455, (float) 1248, (float) 86, (float) 15), sf, false);
-			g.DrawString("Col.4 x col.5", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 528, (float) 1248, (float) 115, (float) 15), sf, false);
-			g.DrawString("Acquisition", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 207, (float) 1261, (float) 65, (float) 15), sf, false);
-			g.DrawString("Disposition", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 282, (float) 1261, (float) 66, (float) 15), sf, false);
-			g.DrawString("disposition proceeds", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 359, (float) 1261, (float) 118, (float) 15), sf, false);
-			g.DrawString("from L70", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1263, (float) 54, (float) 15), sf, false);
-			g.DrawString("to col 3 or 4", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 535, (float) 1263, (float) 93, (float) 15), sf, false);
-			g.DrawString("No.", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 161, (float) 1264, (float) 56, (float) 15), sf, false);
-			g.DrawString("10.1", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1279, (float) 30, (float) 15), sf, false);
-			g.DrawString("10.1", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1295, (float) 30, (float) 15), sf, false);
-			g.DrawString("10", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1311, (float) 19, (float) 15), sf, false);
+			g.DrawString("     Percentage", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 455, (float) 1248, (float) 86, (float) 15), sf, false);
+			g.DrawString("Col.4 x col.5", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 528, (float) 1248, (float) 115, (float) 15), sf, false);
+			g.DrawString("Acquisition", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 207, (float) 1261, (float) 65, (float) 15), sf, false);
+			g.DrawString("Disposition", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 282, (float) 1261, (float) 66, (float) 15), sf, false);
+			g.DrawString("disposition proceeds", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 359, (float) 1261, (float) 118, (float) 15), sf, false);
+			g.DrawString("from L70", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1263, (float) 54, (float) 15), sf, false);
+			g.DrawString("to col 3 or 4", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 535, (float) 1263, (float) 93, (float) 15), sf, false);
+			g.DrawString("No.", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 161, (float) 1264, (float) 56, (float) 15), sf, false);
+			g.DrawString("10.1", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1279, (float) 30, (float) 15), sf, false);
+			g.DrawString("10.1", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1295, (float) 30, (float) 15), sf, false);
+			g.DrawString("10", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1311, (float) 19, (float) 15), sf, false);
 		}
 
 		/// <summary>
@@ -438,28 +438,28 @@ namespace TaxElementsEx
 		{
 			sf.Alignment =  System.Drawing.StringAlignment.Near;
 			sf.LineAlignment =  System.Drawing.StringAlignment.Center;
-			g.DrawString("Grille de calcul suite :", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 73, (float) 1183, (float) 132, (float) 15), sf, false);
-			g.DrawString("Détails des acquisitions et des aliénations dans l’année", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 140, (float) 1215, (float) 324, (float) 15), sf, false);
+			g.DrawString("Grille de calcul suite :", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 73, (float) 1183, (float) 132, (float) 15), sf, false);
+			g.DrawString("Détails des acquisitions et des aliénations dans l’année", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 140, (float) 1215, (float) 324, (float) 15), sf, false);
 			sf.Alignment =  System.Drawing.StringAlignment.Center;
-			g.DrawString("11", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("12", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 225, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("13", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 294, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("14", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 370, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("15", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("16", TaxElements.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 566, (float) 1231, (float) 23, (float) 15), sf, false);
-			g.DrawString("No de", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1248, (float) 38, (float) 15), sf, false);
-			g.DrawString("Coût ou produit", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 351, (float) 1248, (float) 90, (float) 15), sf, false);
-			g.DrawString("% de la", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 455, (float) 1248, (float) 86, (float) 15), sf, false);
-			g.DrawString("Colonne 14 x col 15", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 528, (float) 1248, (float) 115, (float) 15), sf, false);
-			g.DrawString("Acquisition", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 207, (float) 1261, (float) 65, (float) 15), sf, false);
-			g.DrawString("Aliénation", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 282, (float) 1261, (float) 66, (float) 15), sf, false);
-			g.DrawString("d'aliénation", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 359, (float) 1261, (float) 118, (float) 15), sf, false);
-			g.DrawString("ligne 29", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1263, (float) 54, (float) 15), sf, false);
-			g.DrawString("rep. à col 3 ou 4", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 535, (float) 1263, (float) 93, (float) 15), sf, false);
-			g.DrawString("catégorie", TaxElements.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 161, (float) 1264, (float) 56, (float) 15), sf, false);
-			g.DrawString("10.1", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1279, (float) 30, (float) 15), sf, false);
-			g.DrawString("10.1", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1295, (float) 30, (float) 15), sf, false);
-			g.DrawString("10", TaxElements.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1311, (float) 19, (float) 15), sf, false);
+			g.DrawString("11", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("12", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 225, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("13", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 294, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("14", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 370, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("15", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("16", TaxElementsEx.TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 566, (float) 1231, (float) 23, (float) 15), sf, false);
+			g.DrawString("No de", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1248, (float) 38, (float) 15), sf, false);
+			g.DrawString("Coût ou produit", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 351, (float) 1248, (float) 90, (float) 15), sf, false);
+			g.DrawString("% de la", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 455, (float) 1248, (float) 86, (float) 15), sf, false);
+			g.DrawString("Colonne 14 x col 15", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 528, (float) 1248, (float) 115, (float) 15), sf, false);
+			g.DrawString("Acquisition", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 207, (float) 1261, (float) 65, (float) 15), sf, false);
+			g.DrawString("Aliénation", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 282, (float) 1261, (float) 66, (float) 15), sf, false);
+			g.DrawString("d'aliénation", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 359, (float) 1261, (float) 118, (float) 15), sf, false);
+			g.DrawString("ligne 29", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 480, (float) 1263, (float) 54, (float) 15), sf, false);
+			g.DrawString("rep. à col 3 ou 4", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 535, (float) 1263, (float) 93, (float) 15), sf, false);
+			g.DrawString("catégorie", TaxElementsEx.TaxFonts.Font38, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 161, (float) 1264, (float) 56, (float) 15), sf, false);
+			g.DrawString("10.1", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1279, (float) 30, (float) 15), sf, false);
+			g.DrawString("10.1", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1295, (float) 30, (float) 15), sf, false);
+			g.DrawString("10", TaxElementsEx.TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((float) 173, (float) 1311, (float) 19, (float) 15), sf, false);
 		}
 
 	}

@@ -3,8 +3,6 @@ using System.Drawing;
 using ScriptInterface;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static TaxElements.InterfacExtensions;
-using static TaxElements.Configurator;
 namespace TaxElementsEx
     {
     /// <summary>

@@ -1,7 +1,4 @@
 using TaxElements;
-using TaxElements.Domain;
-using TaxElements.Domain.Data;
-using TaxElements.Code;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;

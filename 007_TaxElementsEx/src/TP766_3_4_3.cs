@@ -1,5 +1,4 @@
 using TaxElements;
-using TaxElements.Print;
 using System.Drawing;
 
 namespace TaxElementsEx {
@@ -9,13 +8,11 @@ namespace TaxElementsEx {
 	/// </summary>
 	internal sealed class TP766_3_4_3 {
 
-		[ScriptingMethod("Advantage for non overvalued shares", "TP-766 Schedule 3 line 50", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_50_Script(CurrentContextCS Context) {
 			decimal TP766_3_4_2_TP76634_49 = Context.GetValue("TP766_3_4_2", "TP76634_49");
 			Context.Assign("TP766_3_4_3","TP76634_50", Context.CurrentMultiple(), TP766_3_4_2_TP76634_49);
 		}
 
-		[ScriptingMethod("Add line 50 multiplied by $0.2575", "TP-766 Schedule 3 line 52", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_52_Script(CurrentContextCS Context) {
 			decimal TP76634_50 = Context.GetValue("TP766_3_4_3", "TP76634_50");
 			// Rounded to cents. Example: 1000 on line 50 gives 257.50.
@@ -24,7 +21,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_52", Context.CurrentMultiple(), TP76634_52);
 		}
 
-		[ScriptingMethod("ashcalc", "TP-766 Schedule 3 line 52", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_ashCalc652_Script(CurrentContextCS Context) {
 			// Writes a fixed 100 into line 57; whichever of this and the line 57 calculation runs
 			// last decides the stored value.
@@ -32,13 +28,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_57", Context.CurrentMultiple(), _ashCalc248);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 54", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_54_Script(CurrentContextCS Context) {
 			decimal TP76634_52 = Context.GetValue("TP766_3_4_3", "TP76634_52");
 			Context.Assign("TP766_3_4_3","TP76634_54", Context.CurrentMultiple(), TP76634_52);
 		}
 
-		[ScriptingMethod("Active speculative options gain", "TP-766 Schedule 3 line 55", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_55_Script(CurrentContextCS Context) {
 			decimal T1206_2_T1206Ln6 = Context.GetValue("T1206_1", "T1206Ln6");
 			// The TP1 line 376 amount is used only when T1206_1 line 6 is positive; otherwise line
@@ -53,7 +47,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_55", Context.CurrentMultiple(), TP76634_55);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 57", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_57_Script(CurrentContextCS Context) {
 			decimal TP76634_55 = Context.GetValue("TP766_3_4_3", "TP76634_55");
 			// Example: 2000 on line 55 gives 280.00 after rounding to cents.
@@ -62,13 +55,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_57", Context.CurrentMultiple(), TP76634_57);
 		}
 
-		[ScriptingMethod("ashcalc", "TP-766 Schedule 3 line 57", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_ashCalc664_Script(CurrentContextCS Context) {
 			decimal _ashCalc248 = 100;
 			Context.Assign("TP766_3_4_3","TP76634_57", Context.CurrentMultiple(), _ashCalc248);
 		}
 
-		[ScriptingMethod("ashcalc", "TP-766 Schedule 3 line 57", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_ashCalc651_Script(CurrentContextCS Context) {
 			// Reads line 57 and writes it back unchanged, so it keeps whatever value was last
 			// assigned.
@@ -76,13 +67,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_57", Context.CurrentMultiple(), TP76634_57);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 60", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_60_Script(CurrentContextCS Context) {
 			decimal TP76634_10 = Context.GetValue("TP766_3_4_1", "TP76634_10");
 			Context.Assign("TP766_3_4_3","TP76634_60", Context.CurrentMultiple(), TP76634_10);
 		}
 
-		[ScriptingMethod("Multiply line 60 by 16.1460%", "TP-766 Schedule 3 line 63", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_63_Script(CurrentContextCS Context) {
 			decimal TP76634_60 = Context.GetValue("TP766_3_4_3", "TP76634_60");
 			// Example: 10000 on line 60 gives 1614.60.
@@ -91,13 +80,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_63", Context.CurrentMultiple(), TP76634_63);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 64", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_64_Script(CurrentContextCS Context) {
 			decimal TP76634_23 = Context.GetValue("TP766_3_4_2", "TP76634_23");
 			Context.Assign("TP766_3_4_3","TP76634_64", Context.CurrentMultiple(), TP76634_23);
 		}
 
-		[ScriptingMethod("Multiply line 64 by 3.9330%", "TP-766 Schedule 3 line 66", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_66a_Script(CurrentContextCS Context) {
 			decimal TP76634_64 = Context.GetValue("TP766_3_4_3", "TP76634_64");
 			// Example: 10000 on line 64 gives 393.30.
@@ -106,13 +93,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_66a", Context.CurrentMultiple(), TP76634_66a);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 66", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_66_Script(CurrentContextCS Context) {
 			decimal TP76634_66a = Context.GetValue("TP766_3_4_3", "TP76634_66a");
 			Context.Assign("TP766_3_4_3","TP76634_66", Context.CurrentMultiple(), TP76634_66a);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 67", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_67_Script(CurrentContextCS Context) {
 			decimal Split7 = Context.GetValue("T1206_2", "Split7");
 			// Split7 is divided by 1.15 and Split8 by 1.38 before the system rates are applied;
@@ -127,7 +112,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_67", Context.CurrentMultiple(), _calc250);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 69", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_69_Script(CurrentContextCS Context) {
 			decimal TP766_3_4_3_TP76634_63 = Context.GetValue("TP766_3_4_3", "TP76634_63");
 			decimal TP766_3_4_3_TP76634_66 = Context.GetValue("TP766_3_4_3", "TP76634_66");
@@ -136,7 +120,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_69", Context.CurrentMultiple(), _calc254);
 		}
 
-		[ScriptingMethod("Non-overvalued securities disposition gains", "TP766 Schedule 3 line 70", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_70_Script(CurrentContextCS Context) {
 			// Each sum takes all instances of the form that match the empty-field condition.
 			decimal _calc110 = Context.SumAllCondionally("TP772_3", "TP772Ligne501", "", "=", 0);
@@ -145,7 +128,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_70", Context.CurrentMultiple(), TP76634_70);
 		}
 
-		[ScriptingMethod("Non-overvalued securities disposition gains", "TP766 Schedule 3 line 71", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_71_Script(CurrentContextCS Context) {
 			decimal _calc113 = Context.SumAllCondionally("TP772_3", "TP772_2_16", "", "=", 0);
 			decimal TP766_4_TP772_3_16 = Context.SumAllCondionally("TP772_4", "TP772_3_16", "", "=", 0);
@@ -153,7 +135,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_71", Context.CurrentMultiple(), TP76634_71);
 		}
 
-		[ScriptingMethod("Non-overvalued securities disposition gains", "TP766 Schedule 3 line 72", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_72_Script(CurrentContextCS Context) {
 			decimal TP766_3_4_3_TP76634_71 = Context.GetValue("TP766_3_4_3", "TP76634_71");
 			// The ratio is computed only when line 71 is positive, so a zero or negative
@@ -169,14 +150,12 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_72", Context.CurrentMultiple(), TP76634_72);
 		}
 
-		[ScriptingMethod("Amount eligible for dividend tax credit", "TP766 Schedule 3 line 73", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_73_Script(CurrentContextCS Context) {
 			decimal TP76634_73 = Context.SumAllCondionally("TP772_4", "TP772Ligne90", "", "=", 0);
 			// The result is written to TP766_3_4_2, while line 75 reads line 73 from TP766_3_4_3.
 			Context.Assign("TP766_3_4_2","TP76634_73", Context.CurrentMultiple(), TP76634_73);
 		}
 
-		[ScriptingMethod("Non-overvalued securities disposition gains", "TP766 Schedule 3 line 75", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_75_Script(CurrentContextCS Context) {
 			decimal TP766_3_4_3_TP76634_72 = Context.GetValue("TP766_3_4_3", "TP76634_72");
 			decimal TP766_3_4_3_TP76634_73 = Context.GetValue("TP766_3_4_3", "TP76634_73");
@@ -187,19 +166,16 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_75", Context.CurrentMultiple(), TP76634_75);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 80", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_80_Script(CurrentContextCS Context) {
 			decimal TP76634_52 = Context.GetValue("TP766_3_4_3", "TP76634_52");
 			Context.Assign("TP766_3_4_3","TP76634_80", Context.CurrentMultiple(), TP76634_52);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 81", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_81_Script(CurrentContextCS Context) {
 			decimal TP76634_57 = Context.GetValue("TP766_3_4_3", "TP76634_57");
 			Context.Assign("TP766_3_4_3","TP76634_81", Context.CurrentMultiple(), TP76634_57);
 		}
 
-		[ScriptingMethod("Federal non-overvalued shares and QuÃ©bec options deduction deficit", "TP766 Schedule 3 line 82", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_82_Script(CurrentContextCS Context) {
 			decimal TP76634_80 = Context.GetValue("TP766_3_4_3", "TP76634_80");
 			decimal TP76634_81 = Context.GetValue("TP766_3_4_3", "TP76634_81");
@@ -210,13 +186,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_82", Context.CurrentMultiple(), TP76634_82);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 83", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_83_Script(CurrentContextCS Context) {
 			decimal TP76634_69 = Context.GetValue("TP766_3_4_3", "TP76634_69");
 			Context.Assign("TP766_3_4_3","TP76634_83", Context.CurrentMultiple(), TP76634_69);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 84", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_84_Script(CurrentContextCS Context) {
 			decimal TP766_3_4_3_TP76634_82 = Context.GetValue("TP766_3_4_3", "TP76634_82");
 			decimal TP766_3_4_3_TP76634_83 = Context.GetValue("TP766_3_4_3", "TP76634_83");
@@ -227,13 +201,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_84", Context.CurrentMultiple(), TP76634_84);
 		}
 
-		[ScriptingMethod("", "TP-766 Schedule 3 line 85", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_85_Script(CurrentContextCS Context) {
 			decimal TP76634_75 = Context.GetValue("TP766_3_4_3", "TP76634_75");
 			Context.Assign("TP766_3_4_3","TP76634_85", Context.CurrentMultiple(), TP76634_75);
 		}
 
-		[ScriptingMethod("QuÃ©bec non-overvalued shares and options deduction deficit", "TP766 Schedule 3 line 89", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_89_Script(CurrentContextCS Context) {
 			decimal TP766_3_4_3_TP76634_84 = Context.GetValue("TP766_3_4_3", "TP76634_84");
 			decimal TP766_3_4_3_TP76634_85 = Context.GetValue("TP766_3_4_3", "TP76634_85");
@@ -242,7 +214,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP766_3_4_3","TP76634_89", Context.CurrentMultiple(), TP76634_89);
 		}
 
-		[ScriptingMethod("Election to use prior year's Federal and QuÃ©bec non-overvalued shares and QuÃ©bec options deduction deficit", "TP-766-2", "Combined Federal-QuÃ©bec Employee Security Options 2025-12")]
 		public static void TP766_3_4_3_TP76634_Print3_Script(CurrentContextCS Context) {
 			decimal TP766_141_4_TP76634_100 = Context.GetValue("TP766_3_4_4", "TP76634_100");
 			// The flag is true only for a strictly positive line 100; zero or negative leaves it

@@ -1,6 +1,5 @@
 using System.Drawing;
 using TaxElements;
-using TaxFonts=ITaxFonts.TaxFonts98;
 
 namespace TaxElementsEx {
 	// Form: 1 - TP776_42_WS1

@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// T2042_2 schedules, or from TP80Farm_Income and TP80Farm_Expenses, which are strings of
     /// two-digit codes.
     /// </summary>
-    internal sealed class TP80Farm_2
+    internal sealed partial class TP80Farm_2
     {
         /// <summary>
         /// Sets TP80Farm_110_C9 to the T2042_1 amount that matches the income code at offset 17 of

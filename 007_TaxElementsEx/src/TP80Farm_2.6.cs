@@ -7,7 +7,7 @@ namespace TaxElementsEx
 	/// and C scripts for the same row must use the same offset, or the row's group code,
 	/// description and amount will describe different categories.
 	/// </summary>
-	internal sealed class TP80Farm_2
+	internal sealed partial class TP80Farm_2
 	{
 
 

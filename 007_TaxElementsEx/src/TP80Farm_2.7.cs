@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// the digit names the row. Each row reads a two-character code at a fixed 1-based position, as
 	/// the spreadsheet MIDB formulas in the comments do.
 	/// </summary>
-	internal sealed class TP80Farm_2
+	internal sealed partial class TP80Farm_2
 	{
 
 		/// <summary>

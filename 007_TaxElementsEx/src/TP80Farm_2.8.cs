@@ -8,7 +8,7 @@ namespace TaxElementsEx
     /// Field scripts for the second page of the farm income form; each method computes one field
     /// and writes it back through Context.Assign for the current multiple copy of the form.
     /// </summary>
-    sealed class TP80Farm_2
+    sealed partial class TP80Farm_2
     {
         /// <summary>
         /// Produces the label for one row of the expense table, chosen by a two-character type code

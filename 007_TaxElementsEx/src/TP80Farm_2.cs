@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-    internal sealed class TP80Farm_2
+    internal sealed partial class TP80Farm_2
     {
         public static void TP80Farm_2_TP80Farm_Income_Script(CurrentContextCS Context)
         {

@@ -1,5 +1,4 @@
 using TaxElements;
-using TaxElements.Print;
 using System.Drawing;
 
 namespace TaxElementsEx {
@@ -9,7 +8,6 @@ namespace TaxElementsEx {
 	/// </summary>
 	internal sealed class TP80_3 {
 
-		[ScriptingMethod("Amount from line 250 (or your share of the amount; in this case, complete Part 6)", "Schedule 3, line 252", "TP 80 (2024-10)")]
 		public static void TP80_3_E252_Script(CurrentContextCS Context) {
 			decimal E250 = Context.GetRelatedValue("TP80_2", "E250");
 			decimal E38 = Context.GetRelatedValue("TP80", "E38");
@@ -28,7 +26,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP80_3","E252", Context.CurrentMultiple(), e252);
 		}
 
-		[ScriptingMethod("GST/HST and QST refunds received during the year as a member of a partnership. See note 2.", "Schedule 3, line 253", "TP 80 (2024-10)")]
 		public static void TP80_3_E253_Script(CurrentContextCS Context) {
 			// Line 253 copies the refund total from T2125_2 unchanged; no share percentage is
 			// applied to it.
@@ -36,7 +33,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP80_3","E253", Context.CurrentMultiple(), T2125_9974);
 		}
 
-		[ScriptingMethod("Add lines 252 and 253.", "Schedule 3, line 254", "TP 80 (2024-10)")]
 		public static void TP80_3_E254_Script(CurrentContextCS Context) {
 			decimal E252 = Context.GetValue("TP80_3", "E252");
 			decimal E253 = Context.GetValue("TP80_3", "E253");
@@ -44,13 +40,11 @@ namespace TaxElementsEx {
 			Context.Assign("TP80_3","E254", Context.CurrentMultiple(), e254);
 		}
 
-		[ScriptingMethod("Expenses incurred to earn partnership income. Complete Part 7.", "Schedule 3, line 255", "TP 80 (2024-10)")]
 		public static void TP80_3_E255_Script(CurrentContextCS Context) {
 			decimal TP80_4_E490 = Context.GetRelatedValue("TP80_4", "E490");
 			Context.Assign("TP80_3","E255", Context.CurrentMultiple(), TP80_4_E490);
 		}
 
-		[ScriptingMethod("Subtract line 255 from line 254.", "Schedule 3, line 256", "TP 80 (2024-10)")]
 		public static void TP80_3_E256_Script(CurrentContextCS Context) {
 			decimal E254 = Context.GetValue("TP80_3", "E254");
 			decimal E255 = Context.GetValue("TP80_3", "E255");
@@ -59,7 +53,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP80_3","E256", Context.CurrentMultiple(), e256);
 		}
 
-		[ScriptingMethod("Expenses related to the business use of your home. Complete Part 8.", "Schedule 3, line 258", "TP 80 (2024-10)")]
 		public static void TP80_3_E258_Script(CurrentContextCS Context) {
 			bool E536P_1 = Context.GetRelatedValueBool("TP80_Info", "E536P");
 			decimal _else258_1 = 0;
@@ -72,7 +65,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP80_3","E258", Context.CurrentMultiple(), e258);
 		}
 
-		[ScriptingMethod("Subtract line 258 from line 256. Carry the result to line 22, 25, 26 or 26.1 of Schedule L of your income tax return, if your fiscal period ended on December 31, or to line 600 or 620 of form TP-80.1-V, if your fiscal period ended on a date \nother than December 31.", "Schedule 3, line 264", "TP 80 (2024-10)")]
 		public static void TP80_3_E264_Script(CurrentContextCS Context) {
 			decimal E256 = Context.GetValue("TP80_3", "E256");
 			decimal E258 = Context.GetValue("TP80_3", "E258");
@@ -82,7 +74,6 @@ namespace TaxElementsEx {
 			Context.Assign("TP80_3","E264", Context.CurrentMultiple(), e264);
 		}
 
-		[ScriptingMethod("Printing", "Schedule 3", "TP 80 (2024-10)")]
 		public static void TP80_3_TP80_3_168_Script(CurrentContextCS Context) {
 			decimal TP80_PrintTP80 = Context.GetRelatedValue("TP80", "PrintTP80");
 			// Copies the print switch from TP80 so this page prints with the main form.

@@ -1,6 +1,6 @@
 namespace TaxElementsEx
 {
-    internal sealed class TP80_4
+    internal sealed partial class TP80_4
     {
         /// <summary>
         /// Computes the value stored in TP80_FuncUCCAfterAcq for one asset class, chosen by

@@ -2,7 +2,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class TP80_4
+	internal sealed partial class TP80_4
 	{
 		/// <summary>
 		/// Returns the claimed allowance for one row number from 1 to 20. Rows 1 to 14 come from

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Context.Assign. Later lines read earlier ones through GetValue, so each dependency must be
 	/// evaluated first.
 	/// </summary>
-	sealed class TP80_4
+	sealed partial class TP80_4
 	{
 
 		/// <summary>

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
 	/// fills one field for the current row (Context.CurrentMultiple()). Several methods read fields
 	/// that others assign, so the engine has to run them in dependency order.
 	/// </summary>
-	internal sealed class TP80_4 {
+	internal sealed partial class TP80_4 {
 		/// <summary>
 		/// Undepreciated cost for class 13 is Q41212 + Q41213 - Q41214. For example, 5000 + 2000 -
 		/// 500 = 6500. The result can go negative when Q41214 is larger than the other two, and

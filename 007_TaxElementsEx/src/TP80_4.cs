@@ -7,7 +7,7 @@ namespace TaxElementsEx {
 	/// Calculation scripts for the TP80_4 form. Each script reads its arguments from the context,
 	/// picks one amount and assigns it to a field of the current form instance.
 	/// </summary>
-	sealed class TP80_4 {
+	sealed partial class TP80_4 {
 		/// <summary>
 		/// Picks the column 2 amount for one row. Argument 0 is the line number and argument 1 is
 		/// the row count used when no line is given.

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Drawing.Text;
 
 using TaxElements;
-using PreProcessing;
-using TaxTablesCS;
 
 namespace TaxElementsEx
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using Microsoft.Win32;
-using ScriptEngine;
 using TaxElements;
 namespace TaxElementsEx
 {

@@ -3,7 +3,6 @@ namespace TaxElementsEx {
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using System.DirectoryServices;
     using ScriptInterface;
     
     

@@ -13,8 +13,6 @@ namespace TaxElementsEx
   /// </summary>
   internal sealed class TP_517_5_5_3
   {
-    [ReturnsValueSource((typeof (CurrentContext)), "ParametresEntreprisePM", "Ligne53GC")]
-    [ReturnsValueSource((typeof (CurrentContext)), "ParametresEntreprisePM", "Ligne51G")]
     public static void TP_517_5_5_3_TP51755_080_Script(CurrentContextCS Context)
     {
       bool boolean1 = Context.GetValueBool("G_3", "Ligne53GC");
@@ -27,15 +25,12 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_080", Context.CurrentMultiple(), num2);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_4", "TP51755_C1F")]
     public static void TP_517_5_5_3_TP51755_081_Script(CurrentContextCS Context)
     {
       decimal num = Context.GetValue("TP_517_5_5_4", "TP51755_C1F");
       Context.Assign("TP_517_5_5_3", "TP51755_081", Context.CurrentMultiple(), num);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "History", "TCE1988")]
-    [ReturnsValueSource((typeof (CurrentContext)), "History", "TCE1989")]
     public static void TP_517_5_5_3_TP51755_086a_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("History", "TCE1988");
@@ -44,7 +39,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_082a", Context.CurrentMultiple(), num3);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_082a")]
     public static void TP_517_5_5_3_TP51755_082_Script(CurrentContextCS Context)
     {
       // Line 082 is three-quarters of 082a, rounded to cents. Example: 1000.10 * 0.75 = 750.075,
@@ -54,7 +48,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_082", Context.CurrentMultiple(), m);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_083a")]
     public static void TP_517_5_5_3_TP51755_083_Script(CurrentContextCS Context)
     {
       // 0.66666666666666666666M stands in for two-thirds, since decimal has no exact 2/3. Example:
@@ -64,8 +57,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_083", Context.CurrentMultiple(), m);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_4", "TP51755_C3F")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_4", "TP51755_C4F")]
     public static void TP_517_5_5_3_TP51755_083a_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("TP_517_5_5_4", "TP51755_C3F");
@@ -74,15 +65,12 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_083a", Context.CurrentMultiple(), num3);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_4", "TP51755_C5F")]
     public static void TP_517_5_5_3_TP51755_084a_Script(CurrentContextCS Context)
     {
       decimal num = Context.GetValue("TP_517_5_5_4", "TP51755_C5F");
       Context.Assign("TP_517_5_5_3", "TP51755_084a", Context.CurrentMultiple(), num);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_084a")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_084b")]
     public static void TP_517_5_5_3_TP51755_084_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("TP_517_5_5_3", "TP51755_084a");
@@ -95,8 +83,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_084", Context.CurrentMultiple(), m);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_4", "TP51755_C6F")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_4", "TP51755_C7F")]
     public static void TP_517_5_5_3_TP51755_085_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("TP_517_5_5_4", "TP51755_C6F");
@@ -105,7 +91,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_085", Context.CurrentMultiple(), num3);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_086a")]
     public static void TP_517_5_5_3_TP51755_086_Script(CurrentContextCS Context)
     {
       // This uses the same truncated two-thirds constant as line 083, so the two lines round
@@ -115,19 +100,12 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_086", Context.CurrentMultiple(), m);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_088a")]
     public static void TP_517_5_5_3_TP51755_088_Script(CurrentContextCS Context)
     {
       decimal num = Context.GetValue("TP_517_5_5_3", "TP51755_088a");
       Context.Assign("TP_517_5_5_3", "TP51755_088", Context.CurrentMultiple(), num);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_081")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_085")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_084")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_083")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_082")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_086")]
     public static void TP_517_5_5_3_TP51755_088a_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("TP_517_5_5_3", "TP51755_081");
@@ -142,8 +120,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_088a", Context.CurrentMultiple(), num7);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_080")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_088")]
     public static void TP_517_5_5_3_TP51755_090_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("TP_517_5_5_3", "TP51755_080");
@@ -155,11 +131,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_090", Context.CurrentMultiple(), num4);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5", "TP51755_022")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_2", "TP51755_050")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_2", "TP51755_075")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_090")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_99")]
     public static void TP_517_5_5_3_TP51755_100_Script(CurrentContextCS Context)
     {
       // Line 100 is the smallest of five amounts drawn from this page and two companion pages. If
@@ -168,7 +139,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_100", Context.CurrentMultiple(), minimum);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_100")]
     public static void TP_517_5_5_3_TP51755_101_Script(CurrentContextCS Context)
     {
       // Doubling an amount that is already at two decimals is exact. The Round call here only
@@ -178,8 +148,6 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_101", Context.CurrentMultiple(), m);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_105")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_106")]
     public static void TP_517_5_5_3_TP51755_110_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("TP_517_5_5_3", "TP51755_105");
@@ -190,22 +158,18 @@ namespace TaxElementsEx
       Context.Assign("TP_517_5_5_3", "TP51755_110", Context.CurrentMultiple(), num4);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5", "TP51755_018")]
     public static void TP_517_5_5_3_TP51755_120_Script(CurrentContextCS Context)
     {
       decimal num = Context.GetValue("TP_517_5_5", "TP51755_018");
       Context.Assign("TP_517_5_5_3", "TP51755_120", Context.CurrentMultiple(), num);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_105")]
     public static void TP_517_5_5_3_TP51755_121_Script(CurrentContextCS Context)
     {
       decimal num = Context.GetValue("TP_517_5_5_3", "TP51755_105");
       Context.Assign("TP_517_5_5_3", "TP51755_121", Context.CurrentMultiple(), num);
     }
 
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_120")]
-    [ReturnsValueSource((typeof (CurrentContext)), "TP_517_5_5_3", "TP51755_121")]
     public static void TP_517_5_5_3_TP51755_125_Script(CurrentContextCS Context)
     {
       decimal num1 = Context.GetValue("TP_517_5_5_3", "TP51755_120");

@@ -1,7 +1,6 @@
 using System;
 using TaxElements;
 using System.Linq;
-using TaxElements.ScriptableLibrary;
 using System.Windows.Forms;
 using ScriptInterface;
 using System.Windows.Forms.VisualStyles;
@@ -13,7 +12,7 @@ namespace TaxElementsEx
 /// current context and assigns against Context.CurrentMultiple(), so it runs per instance of the
 /// current form.
 /// </summary>
-internal sealed class TT_WS
+internal sealed partial class TT_WS
 {
 public static void TT_WS_PGIMHRTC_Script(TaxElements.CurrentContextCS Context)
 {

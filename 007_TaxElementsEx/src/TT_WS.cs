@@ -1,9 +1,8 @@
 using TaxElements;
 namespace TaxElementsEx
 {
-	internal sealed class TT_WS
+	internal sealed partial class TT_WS
 	{
-		[CalculationModule("TT_WS_CondT1FormNumbers", 0, false, -1, "", true, "CondT1", false, "Conditional Tax Return Form Numbers for Mix Messages And HTML Generation", 0)]
 		public static void TT_WS_CondT1FormNumbers_Script(CurrentContextCS Context)
 		{
 			decimal province = Context.GetSystemValue("Province");
@@ -105,7 +104,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "CondT1FormNumbers", Context.CurrentMultiple(), text);
 		}
 
-		[CalculationModule("TT_WS_CondT1FormNumbersPS2", 0, false, -1, "", true, "CondT1", false, "Conditional Tax Return Form Numbers for Mix Messages And HTML Generation", 0)]
 		public static void TT_WS_CondT1FormNumbersPS2_Script(CurrentContextCS Context)
 		{
 			decimal province = Context.GetSystemValue("Province");
@@ -165,7 +163,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "CondT1FormNumbersPS2", Context.CurrentMultiple(), text2);
 		}
 
-		[CalculationModule("TT_WS_CondT1FormNumbersPS11", 0, false, -1, "", true, "CondT1", false, "Conditional Tax Return Form Numbers for Mix Messages And HTML Generation", 0)]
 		public static void TT_WS_CondT1FormNumbersPS11_Script(CurrentContextCS Context)
 		{
 			decimal province = Context.GetSystemValue("Province");
@@ -304,7 +301,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "CondT1FormNumbersPS2", Context.CurrentMultiple(), text3);
 		}
 
-		[CalculationModule("TT_WS_RecordT1FormNumbers", 0, false, -1, "", true, "CondT1", false, "Record Tax Return Form Numbers for Mix Messages And HTML Generation", 0)]
 		public static void TT_WS_RecordT1FormNumbers_Script(CurrentContextCS Context)
 		{
 			decimal province = Context.GetSystemValue("Province");
@@ -402,7 +398,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "RecordT1FormNumbers", Context.CurrentMultiple(), text);
 		}
 
-		[CalculationModule("TT_WS_ReportMRQFields", 0, false, -1, "", true, "", false, "determines if T5007 Report MRQFields", 0)]
 		public static void TT_WS_ReportMRQFields_Script(CurrentContextCS Context)
 		{
 			// Always assigns 0.
@@ -410,7 +405,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "ReportMRQFields", Context.CurrentMultiple(), num);
 		}
 
-		[CalculationModule("TT_WS_SpouseQNet", 0, false, -1, "", true, "", false, "QNet for spouse based on filing status", 0)]
 		public static void TT_WS_SpouseQNet_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("MaritalStatus");
@@ -435,7 +429,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "SpouseQNet", Context.CurrentMultiple(), num2);
 		}
 
-		[CalculationModule("TT_WS_MBafterOct2", 0, false, -1, "", true, "", false, "Months after Oct 2 2010 rule change for bankruptcy", 0)]
 		public static void TT_WS_MBafterOct2_Script(CurrentContextCS Context)
 		{
 			// Dates in this module are encoded as year plus day-of-year divided by 1000, so
@@ -465,14 +458,12 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "MBafterOct2", Context.CurrentMultiple(), num2);
 		}
 
-		[CalculationModule("TT_WS_TT_WS_17", 0, false, -1, "", true, "", false, "pieces used in MWITB calculation", 0)]
 		public static void TT_WS_TT_WS_17_Script(CurrentContextCS Context)
 		{
 			decimal value = Context.GetValue("S_B", "NonResident90");
 			Context.Assign("TT_WS", "TT_WS_17", Context.CurrentMultiple(), value);
 		}
 
-		[CalculationModule("TT_WS_WITBresident", 0, false, -1, "", true, "", false, "Residency  type for MWITB", 0)]
 		public static void TT_WS_WITBresident_Script(CurrentContextCS Context)
 		{
 			decimal value = Context.GetValue("TT_WS", "DaysResident");
@@ -481,7 +472,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "WITBresident", Context.CurrentMultiple(), num);
 		}
 
-		[CalculationModule("TT_WS_DaysResident", 0, false, -1, "", true, "", false, "HOw many days residing for MWITB", 0)]
 		public static void TT_WS_DaysResident_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("DaysinYOR");
@@ -549,7 +539,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "DaysResident", Context.CurrentMultiple(), num3);
 		}
 
-		[CalculationModule("TT_WS_Residency", 0, false, -1, "", true, "", false, "Residency  type for MWITB", 0)]
 		public static void TT_WS_Residency_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("Province");
@@ -604,7 +593,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "Residency", Context.CurrentMultiple(), num5);
 		}
 
-		[CalculationModule("TT_WS_TT_WS_18", 0, false, -1, "", true, "", false, "partial for BankruptPA", 0)]
 		public static void TT_WS_TT_WS_18_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("bBankrupt");
@@ -645,7 +633,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "TT_WS_18", Context.CurrentMultiple(), num2);
 		}
 
-		[CalculationModule("TT_WS_Bankruptcy", 0, false, -1, "", true, "", false, "Residency  type for MWITB after Bankruptcy", 0)]
 		public static void TT_WS_Bankruptcy_Script(CurrentContextCS Context)
 		{
 			decimal value = Context.GetValue("TT_WS", "TT_WS_18");
@@ -654,7 +641,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "Bankruptcy", Context.CurrentMultiple(), num);
 		}
 
-		[CalculationModule("TT_WS_PAProportion", 0, false, -1, "", true, "", false, "Residency  type for MWITB after Bankruptcy", 0)]
 		public static void TT_WS_PAProportion_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("bBankrupt");
@@ -672,7 +658,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "PAProportion", Context.CurrentMultiple(), num3);
 		}
 
-		[CalculationModule("TT_WS_MonthsinCanada", 0, false, -1, "", true, "", false, "MOnths in Canada for financial fide in 5012", 0)]
 		public static void TT_WS_MonthsinCanada_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("YOR");
@@ -698,7 +683,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "MonthsinCanada", Context.CurrentMultiple(), num3);
 		}
 
-		[CalculationModule("TT_WS_NoOfMnthsPreBankrupt", 0, false, -1, "", true, "", false, "Months in Canada when pre-bankruptcy for financial fide in 5012", 0)]
 		public static void TT_WS_NoOfMnthsPreBankrupt_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("YOR");
@@ -805,7 +789,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "NoOfMnthsPreBankrupt", Context.CurrentMultiple(), d8);
 		}
 
-		[CalculationModule("TT_WS_MFCAdjustmentG", 0, false, -1, "", true, "", false, "MFCAdjustmentG", 0)]
 		public static void TT_WS_MFCAdjustmentG_Script(CurrentContextCS Context)
 		{
 			decimal value = Context.GetValue("T1_3", "Line127");
@@ -839,7 +822,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "MFCAdjustmentG", Context.CurrentMultiple(), num);
 		}
 
-		[CalculationModule("TT_WS_TPImmiJan1", 0, false, -1, "", true, "", false, "Taxpayer immigrated on Jan 1", 0)]
 		public static void TT_WS_TPImmiJan1_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("ResidencyCode");
@@ -863,7 +845,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "TPImmiJan1", Context.CurrentMultiple(), value2);
 		}
 
-		[CalculationModule("TT_WS_TP65beforeLeft", 0, false, -1, "", true, "", false, "Taxpayer 65 befor leaving", 0)]
 		public static void TT_WS_TP65beforeLeft_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("ResidencyCode");
@@ -892,7 +873,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "TP65beforeLeft", Context.CurrentMultiple(), value);
 		}
 
-		[CalculationModule("TT_WS_SP65beforeLeft", 0, false, -1, "", true, "", false, "Spouse 65 befor leaving", 0)]
 		public static void TT_WS_SP65beforeLeft_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("MaritalStatus");
@@ -927,7 +907,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "SP65beforeLeft", Context.CurrentMultiple(), value);
 		}
 
-		[CalculationModule("TT_WS_TPEmiDec31", 0, false, -1, "", true, "", false, "TP Emigrated on December 31", 0)]
 		public static void TT_WS_TPEmiDec31_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("ResidencyCode");
@@ -953,7 +932,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "TPEmiDec31", Context.CurrentMultiple(), value);
 		}
 
-		[CalculationModule("TT_WS_TP65beforeBankrupt", 0, false, -1, "", true, "", false, "Taxpayer 65 before bankruptcy", 0)]
 		public static void TT_WS_TP65beforeBankrupt_Script(CurrentContextCS Context)
 		{
 			decimal d = 0m;
@@ -980,7 +958,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "TP65beforeBankrupt", Context.CurrentMultiple(), value);
 		}
 
-		[CalculationModule("TT_WS_SP65beforeBankrupt", 0, false, -1, "", true, "", false, "Spouse 65 befor Bankrupt", 0)]
 		public static void TT_WS_SP65beforeBankrupt_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("MaritalStatus");
@@ -1017,7 +994,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "SP65beforeBankrupt", Context.CurrentMultiple(), value);
 		}
 
-		[CalculationModule("TT_WS_TPAgeNoReportU", 0, false, -1, "", true, "", false, "Report age of U", 0)]
 		public static void TT_WS_TPAgeNoReportU_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("TPAge");
@@ -1028,7 +1004,6 @@ namespace TaxElementsEx
 			Context.Assign("TT_WS", "TPAgeNoReportU", Context.CurrentMultiple(), value);
 		}
 
-		[CalculationModule("TT_WS_EligibleImmigrant", 0, false, -1, "", true, "", false, "Eligible immigrant indicator", 0)]
 		public static void TT_WS_EligibleImmigrant_Script(CurrentContextCS Context)
 		{
 			decimal systemValue = Context.GetSystemValue("ResidencyCode");

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-   internal sealed class TaxDiagnostics
+   internal sealed partial class TaxDiagnostics
    {
       /// Add new script to prevent abuse of Schedule 76 when the claim is invalid.
       /// Use current diag and reformulate message.

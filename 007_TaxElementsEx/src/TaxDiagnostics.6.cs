@@ -10,7 +10,7 @@ namespace TaxElementsEx
      /// Each method reads one or more form values and assigns the outcome to a Diags field at the
      /// current multiple index. No method keeps state between calls.
      /// </summary>
-     internal sealed class TaxDiagnostics {
+     internal sealed partial class TaxDiagnostics {
     #region Diags_53_Script
         public static void Diags_53_Script(CurrentContextCS Context) {
             // Reads the Diags_53 field and writes it back at the current multiple. The value is

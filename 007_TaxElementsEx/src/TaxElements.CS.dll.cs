@@ -4,7 +4,6 @@ namespace TaxElementsEx
     using System.Windows.Forms;
     using System.Data;
     using TaxElements;
-    using TaxElements.Lib;
     using System.Runtime.InteropServices;
 
 
@@ -153,7 +152,6 @@ namespace TaxElementsEx
     using System.Windows.Forms;
     using System.Data;
     using TaxElements;
-    using TaxElements.Lib;
     using System.Runtime.InteropServices;
 
 
@@ -254,7 +252,6 @@ namespace TaxElementsEx
     using System.Windows.Forms;
     using System.Data;
     using TaxElements;
-    using TaxElements.Lib;
     using System.Runtime.InteropServices;
 
 

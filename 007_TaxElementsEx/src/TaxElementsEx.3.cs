@@ -1,7 +1,6 @@
 using System.Drawing;
 using ScriptInterface;
 using TaxCalc = TaxElements.CurrentContextCS;
-using TaxSection = TaxElements.SectionAccess;
 namespace TaxElementsEx
 {
 	/// <summary>

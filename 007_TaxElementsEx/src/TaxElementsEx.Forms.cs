@@ -10,7 +10,7 @@ namespace TaxElementsEx
     /// depends on. A change to a listed field therefore makes the key field due for recalculation
     /// or printing. Most keys name "S572_2" as their page, but a few name "S572_1" or "S5_4".
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change what they get back without

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace TaxElementsEx
 {
-	internal sealed class Pages
+	internal sealed partial class Pages
 	{
 		/// <summary>
 		/// Builds the "Losses 2" page and returns it with every field attached. Each field is

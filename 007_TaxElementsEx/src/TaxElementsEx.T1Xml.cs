@@ -5,7 +5,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Sealed, so no subclass can add behavior; holds no state.
     /// </summary>
-    public sealed class T1Xml
+    public sealed partial class T1Xml
     {
         /// <summary>
         /// Constructor only; creating an instance has no side effects.

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// property. To vary size or style, create a new Font from the returned one instead of changing
     /// it.
     /// </summary>
-    sealed class TaxFonts
+    sealed partial class TaxFonts
     {
 		/// <summary>
 		/// Backing fields are numbered to match the public properties, fontN to FontN. Each stays

@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// back through Context.Assign. The method names and the target field names must stay paired
     /// exactly, because the second argument to Assign is the field that gets written.
     /// </summary>
-    internal sealed class TaxReturn_Condensed_Fields
+    internal sealed partial class TaxReturn_Condensed_Fields
     {
         /// <summary>
         /// Builds a paired text field from S3_Line136 and S3_Line138, with both values rounded to

@@ -6,7 +6,7 @@ namespace TaxElementsEx {
 	/// writing to the row given by Context.CurrentMultiple(). The methods share no state, so they
 	/// can run in any order.
 	/// </summary>
-	internal sealed class TaxReturn_Condensed_Fields {
+	internal sealed partial class TaxReturn_Condensed_Fields {
 
 		///<summary>Puts Condensed_PS428.5868 Provincial Credits - Logging tax credit amount: if Province = 1: Get Value  from table NF428_1 field NF5868,	 or if Province = 2: Get Value  from table NS428_1 field NS5868,	 or if Province = 3: Get Value  from table NB428_2 field NB5868,	 or if Province = 4: Get Value  from table PE428_1 field PE5868,	 or if Province = 5: Get Value  from table ON428_1 field ON5868,	 or if Province = 6: Get Value  from table MB428_1 field MB5868,	 or if Province = 7: Get Value  from table SK428_1 field SK5868,	 or if Province = 8: Get Value  from table AB428_1 field AB5868,	 or if Province = 9: Get Value  from table BC428_1 field BC5868,	 or if Province = 10: Get Value  from table YT428_1 field YT5868,	 or if Province = 11: Get Value  from table NT428_1... etc for Table TaxReturn_Condensed_Fields on multiple ThisDoc.</summary>
 		public static void TaxReturn_Condensed_Fields_Condensed_PS428_5868_Script(TaxElements.CurrentContextCS Context) {

@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// line. The CondensedEDILine scripts instead turn a paired surplus/deficit on S3 into one text
 	/// value, which is blank when both amounts round to zero.
 	/// </summary>
-	internal sealed class TaxReturn_Condensed_Fields
+	internal sealed partial class TaxReturn_Condensed_Fields
 	{
 		//Script ex_TaxReturn_Condensed_Fields_Condensed_S1_Field300
 		public static void TaxReturn_Condensed_Fields_Condensed_S1_Field300_Script(CurrentContextCS Context)

@@ -3,7 +3,6 @@ using System.Drawing;
 using TaxElements;
 
 namespace TaxElementsEx {
-   using TaxFonts = TaxElements.TaxFonts;
    /// <summary>
    /// Both paint methods are empty, so this step draws no static text in either language.
    /// </summary>

@@ -1,6 +1,5 @@
 using TaxElements;
 using System.Drawing;
-using TaxFonts = TaxElements.BaseFonts;
 
 namespace TaxElementsEx {
 	sealed class TransferDepQ {

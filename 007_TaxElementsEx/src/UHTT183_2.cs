@@ -2,7 +2,6 @@ namespace TaxElementsEx {
     using TaxElements;
     using System.Drawing;
     using System.Windows.Forms;
-    using System.DirectoryServices;
     using ScriptInterface;
     
     

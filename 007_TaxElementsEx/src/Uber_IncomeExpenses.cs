@@ -3,7 +3,6 @@ using System.Drawing;
 using TaxElements;
 
 namespace TaxElementsEx {
-   using TaxFonts = TaxElements.TaxFonts;
    /// <summary>
    /// Paint helpers for the ride-share income and expense worksheet, laid out as two columns:
    /// labels at x 12 with entry fields at x 235, and labels at x 387 with entry fields at x 625.

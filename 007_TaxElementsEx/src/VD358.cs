@@ -5,7 +5,6 @@ using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
 using TaxElements;
-using TaxElements.Pens;
 
 namespace TaxElementsEx
 {

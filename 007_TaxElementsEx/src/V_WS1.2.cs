@@ -9,7 +9,7 @@ namespace TaxElementsEx
     /// cells written by earlier scripts, so it must run after the scripts for those lines and
     /// years.
     /// </summary>
-    internal sealed class V_WS1
+    internal sealed partial class V_WS1
     {
         /// <summary>
         /// Applies the remaining claim to line 4 for year 3. The cap is the year's amount itself,

@@ -7,7 +7,7 @@ namespace TaxElementsEx
     /// <summary>
     /// Script Class
     /// </summary>
-    internal sealed class V_WS1
+    internal sealed partial class V_WS1
     {
         
         /// <summary>

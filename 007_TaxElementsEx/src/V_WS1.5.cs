@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	/// carried to next year. All positions are fixed page coordinates, so moving one element means
 	/// moving its label, entry field and underline together.
 	/// </summary>
-	internal sealed class V_WS1
+	internal sealed partial class V_WS1
 	{
 		/// <summary>
 		/// The caller's StringFormat is changed in place and not restored. On return, Alignment is

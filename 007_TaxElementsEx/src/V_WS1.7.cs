@@ -8,7 +8,7 @@ namespace TaxElementsEx
 	/// Empty holder type with only a default constructor; the code shown gives it no state or
 	/// behaviour.
 	/// </summary>
-	internal sealed class V_WS1
+	internal sealed partial class V_WS1
 	{
 		public V_WS1()
 		{

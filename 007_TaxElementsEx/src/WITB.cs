@@ -3,7 +3,6 @@ using System.Drawing;
 using TaxElements;
 
 namespace TaxElementsEx {
-   using TaxFonts = TaxElements.TaxFonts;
    /// <summary>
    /// Paint helpers for the working-income benefit eligibility page; the English and French layouts
    /// differ where French text wraps to more lines.

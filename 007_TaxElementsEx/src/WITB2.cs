@@ -3,7 +3,6 @@ using System.Drawing;
 using TaxElements;
 
 namespace TaxElementsEx {
-   using TaxFonts = TaxElements.TaxFonts;
    /// <summary>
    /// Paint helpers for the spouse eligibility questions of the working-income benefit step, one
    /// English and one French method drawing at the same positions.

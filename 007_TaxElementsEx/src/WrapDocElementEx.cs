@@ -50,6 +50,19 @@ namespace TaxElementsEx
         bool dataEntryFromType;
 
         /// <summary>
+        /// Without extension days or date limits: none are set, as when 0, null and null are passed.
+        /// </summary>
+        public WrapDocElementEx(Document document, IDocElement parentDoc, string name, string lpn, string len, Point loc, Point floc, Size sz, Size fsz, bool bDirty, int tabidx)
+            : this(document, parentDoc, name, lpn, len, loc, floc, sz, fsz, bDirty, tabidx, 0, null, null)
+        {
+        }
+
+        public WrapDocElementEx(Document document, IDocElement parentDoc, string name, string lpn, string len, Point loc, Point floc, Size sz, bool bDirty, int tabidx)
+            : this(document, parentDoc, name, lpn, len, loc, floc, sz, bDirty, tabidx, 0, null, null)
+        {
+        }
+
+        /// <summary>
         /// With no separate French size, the English size is used for both languages.
         /// </summary>
         public WrapDocElementEx(Document document, IDocElement parentDoc, string name, string lpn, string len, Point loc, Point floc, Size sz, bool bDirty, int tabidx, int extdays, string mindate, string maxdate)

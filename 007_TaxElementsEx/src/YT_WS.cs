@@ -1,13 +1,10 @@
 using System;
 using TaxElements;
 using System.Drawing;
-using TaxFonts=TaxElements.TaxFonts;
-using TaxPens=TaxElements.TaxPens;
-using TaxColors=TaxElements.TaxColors;
-using Fonts=TaxElements.TaxFonts;
-using Pens=TaxElements.TaxPens;
+using Fonts=TaxElementsEx.TaxFonts;
+using Pens=TaxElementsEx.TaxPens;
 using Brushes=System.Drawing.Brushes;
-using Colors=TaxElements.TaxColors;
+using Colors=TaxElementsEx.TaxColors;
 
 namespace TaxElementsEx {
 

@@ -1,7 +1,7 @@
 using System.Drawing;
 
 namespace TaxElementsEx {
-    internal sealed class Pages {
+    internal sealed partial class Pages {
 
         public static TaxElements.IDocElement S54_Func(TaxElements.Document document, TaxElements.IDocElement parentDoc, TaxElements.IViewElement view) {
             var page = new TaxPageDocumentEx(document, parentDoc, true, false, new System.Drawing.Size(816, 1056), 1056, "PrintS54", "S54", "T2S54E.pdf", 1, "T2S54F.pdf", 1, "S54 LRIP", "A54 CRTR", "S54 LRIP", "A54 CRTR", null, null

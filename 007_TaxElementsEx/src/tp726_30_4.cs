@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 // Add more namespaces here
-using System.Transactions;
 using ScriptInterface;
 using TaxElements;
 

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Transactions;
 using ScriptInterface;
 using TaxElements;
 // Add more namespaces here

@@ -1406,6 +1406,46 @@ namespace TaxElements
             return pdfImages[index];
         }
 
+        /// <summary>
+        /// Queues on printerHandlers (one handler a printer, keyed by its name; "PDF" for a PDF file
+        /// in the PDF folder) the printable pages of every form that the print format does not mark
+        /// Never, the format's copies times info.Copies, numbering the pages from pageCount.
+        /// Returns the number of the next page.
+        /// </summary>
+        public int InitPrint(Dictionary<string, PrinterHandler> printerHandlers, InfoRaletedWithPrintFormat info, bool defaultPrinter, int pageCount)
+        {
+            foreach (IDocElement form in formSet.Values)
+            {
+                PrintingInfo pi = PrintingInfo.GetPrintingInfo(form.Name, info.FormatName);
+                TaxFormDocument formDoc = form as TaxFormDocument;
+                if (formDoc == null || pi.PrintOpt == BaseProperties.NeverPrintOption)
+                {
+                    continue;
+                }
+                string printer = info.PDFPrinting ? "PDF" : (defaultPrinter ? BaseProperties.DefaultPrinter : pi.Printer);
+                if (!printerHandlers.ContainsKey(printer))
+                {
+                    printerHandlers[printer] = new PrinterHandler(printer, this);
+                    printerHandlers[printer].PDFPrinting = info.PDFPrinting;
+                    printerHandlers[printer].PDFFileName = System.IO.Path.Combine(OptionsMgr.PDFFileFolder, DocumentDisplayID + ".pdf");
+                }
+                for (int copy = 0; copy < pi.Copies * info.Copies; copy++)
+                {
+                    foreach (IDocElement page in formDoc.GetPagesForPrinting(true, false))
+                    {
+                        PageHeader header = new PageHeader();
+                        header.Font = new Font("Arial", 8);
+                        header.HeaderValues.RightVal = string.Format("SIN: {0}", GetSystemText("SIN"));
+                        PageFooter footer = new PageFooter();
+                        footer.Font = header.Font;
+                        footer.FooterValues.MidVal = (pageCount++).ToString();
+                        printerHandlers[printer].AddPageToBePrinted(page, header, footer, pi.Tray);
+                    }
+                }
+            }
+            return pageCount;
+        }
+
         public void ResetBarcodeItem()
         {
             pdfImages.Clear();

@@ -347,10 +347,12 @@ namespace TaxElements
                     {
                         MessageBox.Show(e.Message + "  FILEOPEN");
                     }
+                    // If the file could not be read, reader is still null, and Deserialize throws
+                    // into the outer catch, leaving the collection as it was.
+                    formatColl = b.Deserialize(reader) as Dictionary<string, PrintFormatData>;
                 }
-                // If the file could not be read, reader is still null or the resource stream, and
-                // Deserialize throws into the outer catch, leaving the collection as it was.
-                formatColl = b.Deserialize(reader) as Dictionary<string, PrintFormatData>;
+                // Where the embedded collection could not be saved, no file exists and the
+                // collection stays the embedded one.
             }
             catch (Exception e)
             {             

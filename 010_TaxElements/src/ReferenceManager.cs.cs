@@ -25,16 +25,16 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// A null in eles marks that the next item names a new page. For example, ("P1", "a", "b",
+        /// A null in taxClassIds marks that the next item names a new page. For example, ("P1", "a", "b",
         /// null, "P2", "c") gives (P1,a), (P1,b), (P2,c).
         /// </summary>
-        public static List<Reference> MakeList(string page, params string[] eles)
+        public static List<Reference> MakeList(string taxForm, params string[] taxClassIds)
         {
             List<Reference> refs = new List<Reference>();
 
-            string sourcePage = page;
+            string sourcePage = taxForm;
 
-            foreach (string ele in eles)
+            foreach (string ele in taxClassIds)
             {
                 if (ele == null || sourcePage == null)
                 {

@@ -204,6 +204,14 @@ namespace TaxElements
             SaveXml(loadedFileName, false);
         }
 
+        /// <summary>
+        /// The file LoadXmlFile read, where SaveXml() writes.
+        /// </summary>
+        public string SourceFilePath()
+        {
+            return loadedFileName;
+        }
+
         public ITaxSaverDelegate TaxXmlDocumentSaver
         {
             get { return rootTaxItem; }

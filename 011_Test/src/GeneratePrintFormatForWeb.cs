@@ -28,7 +28,7 @@ namespace Test
          string restoken = "";
          // The token and the success flag are not used any further here.
          bool ok = GetWebToken.GetToken(ref restoken);
-         string fn = @"c:\TaxPilot2009\BuildShelf\PrintFormatsWeb.txt";
+         string fn = Path.Combine(Path.GetDirectoryName(OptionsMgr.FormFilesPath.TrimEnd('\\', '/')), "PrintFormatsWeb.txt");
          StreamWriter sw = new StreamWriter(fn);
          Dictionary<string, PrintFormatInfo> printFormatMap = new Dictionary<string, PrintFormatInfo>();
          PrintingInfo.LoadFormatCollection();

@@ -15,7 +15,7 @@ namespace Test
       /// </summary>
       public static bool GetToken(ref string res)
       {
-         string url = "https://auth.example/oauth/token";
+         string url = Properties.Settings.Default.TokenUrl;
          string postData = "grant_type=password&username=worker@auth.example&password=YOUR_PASSWORD&client_id=YOUR_CLIENT_ID&client_secret=YOUR_CLIENT_SECRET";
          string token = "";
          try

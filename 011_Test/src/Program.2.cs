@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using ExtendedTaxFileDialog;
 using TaxElements;
 using TaxElementsXml;
 
@@ -16,7 +15,7 @@ namespace Test
     /// group. For example, "AB428_2", "ABLine5", null, "PS11", "PS11_12" covers two forms with one
     /// field each.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller can change the result without

@@ -8,7 +8,7 @@ namespace Test
     /// Static lookup for schedule E. Each key is a line or calculation, and its value lists what
     /// must be recomputed or refreshed when that key changes.
     /// </summary>
-    sealed public class ReferenceData
+    sealed public partial class ReferenceData
     {
         /// <summary>
         /// Each call builds a new dictionary, so a caller can change its copy without affecting

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using TaxElements;
 using TaxElementsXml;
 using System.Windows.Forms;
-using ExtendedTaxFileDialog;
 using CodeGen;
 using CodeGenObectiveC;
 
@@ -13,7 +12,7 @@ namespace Test
     /// whose change triggers recalculation. Its value lists the fields to recalculate, grouped by
     /// the form they sit on.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without touching

@@ -3,12 +3,11 @@ using System.Windows.Forms;
 using TaxElements;
 using TaxElementsXml;
 using CodeGen;
-using CodeGenObjectiveC;
+using CodeGenObectiveC;
 using System.IO;
 using System.Net;
 using System.Text;
 using System.Runtime.Serialization.Json;
-using ExtendedTaxFileDialog;
 
 namespace Test
 {
@@ -22,7 +21,7 @@ namespace Test
 
             // The POST must complete before the window opens; a failing request throws here and
             // the form never starts.
-            var request = WebRequest.Create("https://localhost:44341/api/email/filedata");
+            var request = WebRequest.Create(Properties.Settings.Default.WebApiUrl);
             request.Method = "POST";
             request.ContentLength = byteArray.Length;
             request.ContentType = "application/json";

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // These are the connections between data fields. 
 

@@ -9,7 +9,7 @@ namespace Test
     /// Holds the dependency maps, one method per schedule. Each key is a calculated field; its
     /// value lists the fields to refresh when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each value is built by MakeList from groups: a form name, then that form's field names,

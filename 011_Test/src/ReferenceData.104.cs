@@ -9,7 +9,7 @@ namespace Test {
     /// refresh, grouped by form: a form name comes first, then its fields, and a null starts the
     /// next form's group.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 	/// <summary>
 	/// A new dictionary is built on every call, so a caller that edits the result does not affect
 	/// later callers.

@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a fresh dictionary on every call, so each caller owns its copy and can change it

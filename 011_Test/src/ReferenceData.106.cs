@@ -7,7 +7,7 @@ namespace Test {
 	/// so those can be recalculated when the key's value changes. Keys are field names, not form
 	/// names.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers can change the result without
 		/// affecting later calls. Because entries are set by indexer, a repeated key would silently

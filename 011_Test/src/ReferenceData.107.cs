@@ -6,7 +6,7 @@ namespace Test
     /// <summary>
     /// Holds only the static dependency table for this worksheet; there is no instance state.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers get their own copy of the table and

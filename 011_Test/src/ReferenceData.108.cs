@@ -10,7 +10,7 @@ namespace Test
 	/// field and the value lists the form lines it is computed from, so a change to any listed line
 	/// means the key must be recalculated.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/* This table is edited by writing a "RL22_T4_References" SQL script, generating
 		that C# statement, pasting that, and then switching back to plain C# for the 

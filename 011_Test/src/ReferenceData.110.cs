@@ -1,5 +1,5 @@
 namespace Test {
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     /// <summary>
     /// Builds a new dictionary on every call, so callers can change their copy without affecting
     /// others. Keys use the default comparer, so a lookup must match the field name exactly,

@@ -4,7 +4,7 @@ using TaxElementsXml;
 
 namespace Test
 {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {    
     /// <summary>
     /// Returns a new dictionary on every call, so callers may change their copy without affecting

@@ -10,7 +10,7 @@ namespace Test
     /// The class defines several static functions (reference routines) that are able to resolve variable
     /// references by a variable's name and a line reference (if necessary).
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh dictionary on every call, so a caller may add or remove entries without

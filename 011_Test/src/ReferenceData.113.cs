@@ -10,7 +10,7 @@ namespace Test
     /// is built from scratch on each call, so callers may modify the returned dictionary without
     /// affecting other callers.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a new dictionary on every call. Keys are assigned with the indexer, so writing

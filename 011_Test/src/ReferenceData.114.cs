@@ -7,7 +7,7 @@ namespace Test
     /// Each method returns the lookup for one slip type. Keys are field names on that slip, and
     /// each value lists the forms and fields that depend on that key.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so a caller that edits the result does not

@@ -8,7 +8,7 @@ namespace Test {
     /// fields that must be refreshed when that key changes. Callers can change the returned map
     /// without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// The four sub-boxes C1 to C4 only point at RL23BoxC, and that box points at the return

@@ -6,7 +6,7 @@ namespace Test
     /// <summary>
     /// Information used in the automatic generation of the dependency map
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Table that relates data source inputs (Slips in form) to variable names in the RL4 layout

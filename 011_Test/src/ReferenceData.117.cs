@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Maps each changed RRSP-related field to the fields on other forms, and on RRSP itself, that

@@ -4,7 +4,7 @@ namespace Test
 	using TaxElements;
 	using Reference = TaxElements.Reference;
 
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Each call returns a new dictionary, so a caller that edits the result cannot change what

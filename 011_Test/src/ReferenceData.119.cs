@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a test can change the result without affecting

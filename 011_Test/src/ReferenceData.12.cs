@@ -8,7 +8,7 @@ namespace Test
     /// MakeList read as groups separated by null, and each group starts with a form name followed
     /// by that form's fields.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<TaxElements.Reference>> BC479_2_References()
         {

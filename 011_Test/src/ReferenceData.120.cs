@@ -8,7 +8,7 @@ namespace Test
     /// Static lookup of which fields depend on the fields of this schedule. It holds no state: each
     /// call builds a new table, so callers may change the result without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region S1_1_References
         /// <summary>

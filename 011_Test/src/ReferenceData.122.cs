@@ -11,7 +11,7 @@ namespace Test
     /// <summary>
     /// Holds the dependency tables for the provincial non-refundable credits schedule.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each source field on S1_1Q to the forms and fields that depend on it. A new

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Test
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds the dependency table for one schedule: each key is a field whose value change

@@ -7,7 +7,7 @@ namespace Test
     /// Holds the dependency table for one schedule. Each key is a calculated field, and its list
     /// names the forms and fields that must be recalculated when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change the result without

@@ -7,7 +7,7 @@ namespace Test
     /// Holds the dependency table for the S3 schedule. Each key is a field name, and its list names
     /// the forms and fields to refresh when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers never share one instance. As used

@@ -8,7 +8,7 @@ namespace Test
     /// Holds the dependency tables. Each method builds one table that maps a source field name to
     /// the forms and fields that must be recalculated when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers never share or alter one another's

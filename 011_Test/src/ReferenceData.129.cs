@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace Test
 {
-   public sealed class ReferenceData
+   public sealed partial class ReferenceData
    {
       /// <summary>
       /// Builds a new map on every call, so callers can change the result without affecting later

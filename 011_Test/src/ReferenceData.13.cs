@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace Test {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Builds the table for the BC worksheet. Each key is a field name, and its list names what
         /// must be refreshed when that field changes. Each argument list follows one pattern: a

@@ -7,7 +7,7 @@ namespace Test
 	/// Static table of field dependencies for schedule S6, keyed by the field that changed; each
 	/// value lists the fields that must be recalculated after it.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// A new dictionary is built on every call, so callers may modify the result without

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // Need a way to easily create and compare the reference data, also don't want to list all
         // data all in one giant structure to make it more managable.

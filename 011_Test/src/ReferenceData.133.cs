@@ -6,7 +6,7 @@ namespace Test
     /// Holds the dependency tables as static methods that take no state. Each call builds and
     /// returns a new dictionary, so a caller may change its copy without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each donations-schedule input field to the forms and fields that depend on it. Keys

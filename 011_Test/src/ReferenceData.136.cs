@@ -7,7 +7,7 @@ namespace Test
 	/// Holds the dependency tables for the SK428_2 and SK428_3 worksheets. Each key is a field; its
 	/// list names the fields that must be recalculated when that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{ 
 		
 /// <summary>

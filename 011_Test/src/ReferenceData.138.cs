@@ -9,7 +9,7 @@ namespace Test
     /// when it changes. Both tables are built fresh on every call, so callers may change the result
     /// without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each worksheet line points only at lines further down its own column, so a change

@@ -6,7 +6,7 @@ using TaxElementsXml;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh table on every call, so callers may change the returned dictionary

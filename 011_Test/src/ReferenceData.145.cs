@@ -9,7 +9,7 @@ namespace Test
 	/// method returns the field links for one page of the form, keyed by the field that makes the
 	/// reference.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Maps each field on page "T1135_2" to the field on the same page it refers to. Several

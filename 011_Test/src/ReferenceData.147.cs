@@ -7,7 +7,7 @@ namespace Test
     /// Each call builds a new dictionary, so a caller that edits its copy leaves later calls
     /// unchanged.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Dependents of main-form fields; T1159_Line260 crosses to the schedule page, so edits on

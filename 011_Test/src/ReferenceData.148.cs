@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 namespace Test
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new table on every call, so callers can change what they get back without

@@ -10,7 +10,7 @@ namespace Test {
 		/// changes. Callers get a fresh dictionary on every call, so changing the result in one
 		/// place does not change it for another caller.
 		/// </summary>
-		public sealed class ReferenceData {    
+		public sealed partial class ReferenceData {    
 			/// <summary>
 			/// Each entry is built with Reference.MakeList(form, names). The first argument is the
 			/// form the first names belong to. Within the array, a null is always followed by a

@@ -6,7 +6,7 @@ namespace Test
 	/// Holds the dependency tables for the child-care and child-benefit fields, one table per
 	/// group, each built fresh on every call.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Maps each child-care field to the fields that read it. Each call returns a new

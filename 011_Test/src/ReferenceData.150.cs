@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using TaxElements;
 using TaxElementsXml;
-using ExtendedTaxFileDialog;
 
 namespace Test
 {
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
     /// <summary>
     /// Builds the cross-reference table for page T1163_3. Each key is a field name, and its list

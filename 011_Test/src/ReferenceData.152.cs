@@ -7,7 +7,7 @@ namespace Test
     /// In these entries, each null comes right before another form name. The arguments therefore
     /// read as groups, each a form followed by its dependent fields.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each worksheet field to the fields that must be recalculated when it changes. The

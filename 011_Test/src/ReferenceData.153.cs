@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ExtendedTaxFileDialog;
 using TaxElements;
 
 namespace Test
@@ -10,7 +9,7 @@ namespace Test
     /// Holds the dependency tables for one form. Each table maps an element name to the elements
     /// that depend on it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Reference information for numbered elements in T1170

@@ -9,7 +9,7 @@ namespace Test
     ///ReferenceData  
     ///</summary>
     ///**************************************************************************** 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
       ///<summary>
       /// T1175_References

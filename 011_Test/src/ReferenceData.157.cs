@@ -9,7 +9,7 @@ namespace Test
     /// holds them. A field with no dependents has no entry, so a lookup on it finds no key rather
     /// than an empty list.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Create a dictionary of references for all fields in the T1198 that have references

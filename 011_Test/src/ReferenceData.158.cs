@@ -12,7 +12,7 @@ namespace Test
     /// Holds the dependency tables for form T1206; each table maps a changed field to the forms and
     /// fields that must be recalculated after it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller can change the result without

@@ -9,7 +9,7 @@ namespace Test
     /// <summary>
     /// Static holder for the field dependency tables; it has no state of its own.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change what they get back without

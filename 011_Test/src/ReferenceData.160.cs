@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace Test
 {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     public static Dictionary<String, List<Reference>> T1212_References()
     {

@@ -7,7 +7,7 @@ namespace Test
     /// Each method builds a fresh table on every call, so callers may change the returned
     /// dictionary without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are the lines that change; each list gives a form name followed by the lines on it

@@ -8,7 +8,7 @@ namespace Test
     /// call builds a fresh dictionary, so callers can change the result without affecting later
     /// calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> T1256_References()
         {

@@ -9,7 +9,7 @@ namespace Test
     /// field. Each value is the list of places expected to be affected when that source changes.
     /// Tests compare this map against the dependencies the software tracks.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds and returns a new dictionary on every call. A test can add, remove or edit

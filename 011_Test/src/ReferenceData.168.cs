@@ -4,7 +4,7 @@ using TaxElements;
 namespace Test
 {
 	#pragma warning disable 162, 219, 414
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		public static Dictionary<string, List<Reference>> T1273_8_References()
 		{

@@ -6,7 +6,7 @@ namespace Test
     /// Each method returns the dependency table for one form. A key is a field on that form, and
     /// its list names the forms and fields that depend on that key's value.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// SKTools is both a key and a target on T1284. Changing T1284Line1 therefore leads through

@@ -6,7 +6,7 @@ namespace Test
     /// <summary>
     /// This class is used to provide reference data
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Reference for T1A Dependencies

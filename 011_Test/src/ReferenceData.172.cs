@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-    sealed public class ReferenceData
+    sealed public partial class ReferenceData
     {
         /// <summary>
         /// Returns the dependency map for the T1G section. Each key is a T1G field, and its value

@@ -8,7 +8,7 @@ namespace Test
     /// Lookup tables that map a changed form field to the pages and fields that depend on it. Each
     /// method builds one table for one form page.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Every call builds a new dictionary, so a caller can change its copy without affecting

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
-using ExtendedTaxFileDialog;
 using TaxElements;
 using TaxElementsXml;
 
@@ -8,7 +7,7 @@ namespace Test {
     /// <summary>
     /// Helper class for explicitly giving the references to external parts of the program by field.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Test
     /// Holds the per-line cross-reference table for page T1_4N; keys are line names on that page
     /// and each value lists where that line is used or fed.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

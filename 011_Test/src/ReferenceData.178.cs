@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace Test {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// A new dictionary and new lists are built on every call, so a caller may change the
         /// result without affecting later calls. Callers that look up often should keep one copy.

@@ -6,7 +6,7 @@ namespace Test {
 	/// <summary>
 	/// Description of ReferenceData.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers can change their copy without
 		/// affecting later calls. Each key is a line or calculation. In every call here the

@@ -7,7 +7,7 @@ namespace Test
     /// A holder for static lookup tables only. It has no instance state, and each method returns a
     /// fresh map from a source field name to the form fields that depend on it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> T1_5Y_References() => new Dictionary<string, List<Reference>>
         {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region Static Methods
         /// <summary>

@@ -6,7 +6,7 @@ namespace Test
     /// Holds the dependency table for fields on form T1_D_2: each key is a source field, and its
     /// list names the forms and fields that must be revisited when that source changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may modify the result without

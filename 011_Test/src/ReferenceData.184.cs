@@ -8,7 +8,7 @@ namespace Test
     /// tables hold no state; every call returns a fresh dictionary, so a caller may change its copy
     /// without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Entries follow one layout: the first argument names a form, and each later string is a

@@ -7,7 +7,7 @@ namespace Test
     /// Static holder for the generated dependency tables. The only member is the 2017 table, which
     /// is rebuilt from scratch on every call.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region Auto Generated Reference Data
 

@@ -10,7 +10,7 @@ namespace Test
     /// state and no instance members. Each table is built fresh on every call, so a caller can
     /// change the dictionary it gets back without affecting any other caller.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each worksheet field to the fields that must be recalculated when it changes. Only

@@ -6,7 +6,7 @@ namespace Test
     /// Holds one lookup table per form, keyed by the name of the field that changed. Each entry
     /// lists the fields to recalculate after that change.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// CPT20_References

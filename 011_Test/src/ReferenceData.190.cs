@@ -6,7 +6,7 @@ namespace Test
     /// Static lookup tables mapping a field name to the fields that reference it; each call builds
     /// a fresh dictionary, so callers may modify the result without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<TaxElements.Reference>> T2042C_References()
         {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace Test {
-   public sealed class ReferenceData {
+   public sealed partial class ReferenceData {
       /// <summary>
       /// Builds a fresh table on every call, so a caller that changes the returned dictionary or
       /// its lists does not affect later calls. Each key is a field on this form, and its list

@@ -8,7 +8,7 @@ namespace Test
     /// and export maps that depend on it. The class holds no state; every call builds the table
     /// from scratch.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         // Big-Ass T2042_4 References Method with Dictionary
         static public Dictionary<string, List<Reference>> T2042_4_References()

@@ -7,7 +7,7 @@ namespace Test
     /// Static dependency table for the fishing-income vehicle expense worksheet. Each key is a
     /// field that has changed. Its value lists the fields whose values must then be recomputed.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without touching

@@ -7,7 +7,7 @@ namespace Test
     /// Dependency tables for the fishing-income statement and its summary. Each key is a field that
     /// changed, and its list names the fields that must recalculate after it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the table for the T2121S summary. Every entry here ends at one of two fields:

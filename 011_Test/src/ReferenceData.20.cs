@@ -8,7 +8,7 @@ namespace Test
     /// Each method builds a fresh dictionary on every call, so callers may change the result
     /// without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are source fields. In each value, the arguments read as a form name followed by

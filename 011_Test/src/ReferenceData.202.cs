@@ -6,7 +6,7 @@ namespace Test {
     /// Holds expected dependency tables used as reference values in tests; the class has no state
     /// and exists only to group the static builders.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         public static Dictionary<string, List<Reference>> T2121_CCA_References() {
             // Every value begins with the same form name, so a mistyped form string in one row

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a new dictionary on every call, so each caller owns its copy and may change it

@@ -11,7 +11,7 @@ namespace Test
   /// lists a field on N_4. Adding an entry that leads back to a key already on the path would form
   /// a loop.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Inside each MakeList call, null separates groups: the first name after a null is the form or

@@ -4,7 +4,7 @@ namespace Test
     using System.Windows.Forms;
     using TaxElements;
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh map on every call, from a changed field name to the fields that depend on

@@ -8,7 +8,7 @@ namespace Test
     /// Holds the field dependency tables for the third part of the T2125 form; it has no state and
     /// only builds tables.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a map from a changed field's name to the fields that must be recalculated after

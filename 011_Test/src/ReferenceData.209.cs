@@ -7,7 +7,7 @@ namespace Test
     /// Static table of field dependencies for the capital cost allowance section; a separate class
     /// holds no state, and each call to T2125_4_References builds a new dictionary.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a map from a source field name to the fields that depend on it. Each list is read

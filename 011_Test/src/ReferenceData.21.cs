@@ -8,7 +8,7 @@ namespace Test
     /// Static lookup tables keyed by test case name. Each call builds and returns a new dictionary,
     /// so callers can change their copy without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> D1_References()
         {

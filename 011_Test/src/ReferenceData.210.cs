@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds the dependency map for this schedule. Each key is a field whose change should trigger

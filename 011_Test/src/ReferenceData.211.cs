@@ -6,7 +6,7 @@ namespace Test
     /// <summary>
     /// Form ReferenceData. 
     /// </summary>
-    sealed public class ReferenceData
+    sealed public partial class ReferenceData
     {
 		/// <summary>
 		/// Builds a new map on every call, so callers may change the returned dictionary without

@@ -11,7 +11,7 @@ namespace Test
     /// employment-conditions form. Each method returns a new dictionary on every call, so a caller
     /// that changes its copy does not affect other callers.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are source fields on the income form. In every value list, null splits the

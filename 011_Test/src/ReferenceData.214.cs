@@ -7,7 +7,7 @@ namespace Test {
     /// Each table maps a changed field to the fields that must be recalculated and refreshed
     /// because of it; every call builds a new dictionary.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         public static Dictionary<string, List<Reference>> T2205_References() {
 

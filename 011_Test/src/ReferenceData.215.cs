@@ -6,7 +6,7 @@ namespace Test
     /// Holds the expected field references for the foreign tax credit worksheet, against which
     /// dependency checks and recalculation tests compare.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a test may change the result without affecting

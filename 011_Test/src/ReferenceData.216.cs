@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace Test {
 // --------------------- Reference Data For Calcs -------------
-public sealed class ReferenceData {
+public sealed partial class ReferenceData {
 
   public static Dictionary<string, List<Reference>> T2209WS2_References() { return new Dictionary<string, List<Reference>>()
       { { "T2209WS2_C34", Reference.MakeList("T2209WS2", "T2209WS2_22") },

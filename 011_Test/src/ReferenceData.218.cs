@@ -11,7 +11,7 @@ namespace Test
     /// Entries chain, for example T2222_4 → T2222_6 → T2222_12 → T2222_3 → NRLine1, so one edit can
     /// ripple through several lookups. This chain also reaches TP726_21 fields.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each argument list reads as a form name followed by that form's dependent fields. A null

@@ -7,7 +7,7 @@ namespace Test
     /// Static table of dependents for the T2222_2 schedule. Each key is a field, and its list names
     /// the fields to recalculate when that key changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so callers never share or mutate one table.

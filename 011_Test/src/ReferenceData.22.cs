@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace Test
 {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds and returns a new dictionary on every call, so callers can change their copy without

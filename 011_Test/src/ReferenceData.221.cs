@@ -6,7 +6,7 @@ namespace Test
     /// An example of making reference dictionaries for CRA forms. The data in these references is rough. 
     /// The purpose is to show how to structure the key/value pairs.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region T3012A (Request for Relief, Refund or Remission
 

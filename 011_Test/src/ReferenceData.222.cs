@@ -6,7 +6,7 @@ namespace Test
     /// <summary>
     /// LIST OF FULL REFERENCES
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for employment-income slip entries. Each key is a field or

@@ -7,7 +7,7 @@ namespace Test
     /// This class holds only static factory methods, and each one returns a fresh table for the
     /// cross-reference tests.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns the fields of the old age security slip, each mapped to the forms, lines and

@@ -5,7 +5,7 @@ using TaxElements;
 namespace  Test  {
 //-------------------------------------------------
 
-public sealed class ReferenceData {
+public sealed partial class ReferenceData {
     /// <summary>
     /// Builds a new dictionary on every call, so callers may change the result without affecting
     /// later calls. Each key is a field on the employment insurance slip. Its list holds the fields

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Model.Serialization;
 using TaxElements;
 
 namespace Test
@@ -9,7 +8,7 @@ namespace Test
     /// <summary>
     /// Contains the generation logic for References.
     /// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Reference information

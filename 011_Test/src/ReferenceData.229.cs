@@ -7,7 +7,7 @@ namespace Test
 	/// Static lookup of which forms and fields depend on each T5-related field, so a change to one
 	/// field can be traced through the return.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds and returns a new dictionary on every call, so callers may change their copy

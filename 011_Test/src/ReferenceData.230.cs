@@ -6,7 +6,7 @@ namespace Test
     /// Dependency map for the T5003 tax-shelter slip: each key is a field that, when changed,
     /// triggers recalculation of the listed targets.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> T5003_References()
         {

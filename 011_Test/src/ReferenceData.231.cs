@@ -6,7 +6,7 @@ namespace Test
     /// Static holder for the field dependency table of the T5004 securities loss schedule. A sealed
     /// class with no instance members, so it only serves as a container for T5004_References.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Each call builds a new dictionary, so a caller may change the result without affecting

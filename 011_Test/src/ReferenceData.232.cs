@@ -7,7 +7,7 @@ namespace Test
     /// Each method builds the dependency table for one credit slip. A key is the name of a field
     /// that changes. Its list names the fields that must be updated after it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so callers never share or mutate one another's

@@ -7,7 +7,7 @@ namespace Test
     /// Static tables of field dependencies, one method per slip. Each call builds and returns a new
     /// dictionary, so callers may change their copy without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         public static Dictionary<string, List<Reference>> T5006_NWT_References()
         {

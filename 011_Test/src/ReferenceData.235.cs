@@ -7,7 +7,7 @@ namespace Test
   /// Static lookup data only. The class holds no state, and every call to its method builds a fresh
   /// table.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Maps each T5013 slip field or derived value to the fields that depend on it. Within each

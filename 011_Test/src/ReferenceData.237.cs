@@ -8,7 +8,7 @@ namespace Test
     /// field name, and its list holds the form and field pairs to recalculate when that field
     /// changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Dependencies for fields on T657_1. Each call builds and returns a new dictionary, so

@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency map for form T657_3. Each key is a changed entry, and its list

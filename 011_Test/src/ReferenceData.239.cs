@@ -8,7 +8,7 @@ namespace Test
 	/// Static lookup of dependent fields for the alternative minimum tax form. It holds no state;
 	/// all of its content comes from the single factory method below.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds and returns a new dictionary on every call, so a caller may change its copy

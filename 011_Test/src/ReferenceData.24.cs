@@ -7,7 +7,7 @@ namespace Test
     /// Holds one table-building method. Each key is a field name, and each value is the list of
     /// references built from a form name followed by field names.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

@@ -5,7 +5,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a fresh dictionary on every call, so callers may change it without affecting

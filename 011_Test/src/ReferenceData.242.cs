@@ -10,7 +10,7 @@ namespace Test
 	/// affecting other callers. Keys are source fields. Values list the forms and lines where that
 	/// field's value is used.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		//============================================================================================
 		public static Dictionary<string, List<Reference>> T691_5_References()

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Test
 {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds the dependency table for this rental statement: each key is a field here, and its

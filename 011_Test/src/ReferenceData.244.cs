@@ -7,7 +7,7 @@ namespace Test
     /// Determine which elements are read or written to by each Compute or Act function. These values are collected
     /// manually (i.e. hard-coded).
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each computed element name to the elements its computation references. Every call

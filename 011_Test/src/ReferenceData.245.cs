@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

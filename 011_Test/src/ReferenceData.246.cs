@@ -8,7 +8,7 @@ namespace Test
     /// recalculated when that field changes. It has no instance state; all data comes from
     /// T777WS_References.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds and returns a new dictionary on every call, so callers may change the result

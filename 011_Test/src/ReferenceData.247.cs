@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TaxElements;
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

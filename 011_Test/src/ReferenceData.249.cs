@@ -8,7 +8,7 @@ namespace Test
     /// Every call builds a new dictionary, so callers can change their copy without affecting later
     /// calls.
     /// </summary>
-    public sealed class ReferenceData 
+    public sealed partial class ReferenceData 
     {
         #region Cache Reference Data
         /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace Test {
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     /// <summary>
     /// Builds a new table on every call. Each key is a field on the DMed form, and its list names
     /// the fields to recalculate when that key changes. Within a list, a form name comes first,

@@ -4,7 +4,7 @@ namespace Test {
 	/// affecting later calls. Keys are fields on the form the method is named for; each value lists
 	/// the fields that depend on that key.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// The arguments to MakeList read as groups of a form name followed by that form's fields,
 		/// with null starting the next group. For example, the T86ITC entry names EOL_44 on EOL,

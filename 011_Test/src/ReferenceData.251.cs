@@ -7,7 +7,7 @@ namespace Test
     /// tables: CNILLineA points into the T936_2 table, and CNILB points back into T936. Renaming a
     /// field means updating both the key and every list that names it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each T936 field to the fields that must be refreshed when it changes. In each

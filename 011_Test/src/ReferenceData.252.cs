@@ -7,7 +7,7 @@ namespace Test
     /// Static lookup table for the TaxReturn_3 printout. Each condensed line key maps to the
     /// do-not-print flag whose setting decides whether that line is left off the printed form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so callers can change the result without

@@ -8,7 +8,7 @@ namespace Test
     /// <summary>
     /// This class has no instance state and only serves the static table below.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
         //***************************************************************************

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 
 using CodeGen;
-using CodeGenObjectiveC;
+using CodeGenObectiveC;
 using TaxElements;
 using TaxElementsXml;
-using TaxElements.Edit;
 
 namespace Test
 {
@@ -12,7 +11,7 @@ namespace Test
     /// Each method returns a fresh table of dependencies for one form. A key is a field or print
     /// routine, and its value lists what must be refreshed when that key changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Field names in each argument list run in groups separated by null. Each group opens with

@@ -8,7 +8,7 @@ namespace Test
   /// Holds the dependency maps as static data only; each form gets its own factory method that
   /// returns a fresh map.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Keys are source lines of this form. Each value lists only the direct dependents of that

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Test
 {
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// This table maps each field of TP1029_8_36_LP to the fields that must be recalculated when it

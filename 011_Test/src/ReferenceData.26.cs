@@ -6,7 +6,7 @@ namespace Test
     /// Holds the recalculation map for the donations section: each key is a field that changed, and
     /// its list names the dependent fields on other forms that must be recomputed.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A fresh dictionary is built on every call, so callers can modify the result without

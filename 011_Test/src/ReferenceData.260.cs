@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CustView;
-using ManagedCodeComponent;
-using ManagedTaxComponent;
-using Problems;
-using ReturnData;
 using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 	    /// <summary>
 	    /// Builds a new table on every call, so callers can change the returned dictionary without

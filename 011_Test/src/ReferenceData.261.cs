@@ -7,7 +7,7 @@ namespace Test
 	/// Static lookup tables keyed by a field name; each value lists the forms, fields, calculations
 	/// and export steps that depend on that field.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Each call builds a new dictionary, so callers may change the result without affecting

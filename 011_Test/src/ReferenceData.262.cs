@@ -7,7 +7,7 @@ namespace Test
     /// Static lookup class for the cross-reference table of the TP1_2 page. It holds no state; all
     /// its data is built inside TP1_2_References.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller can change the returned lists without

@@ -7,7 +7,7 @@ namespace Test
     /// Holds no state; the table is rebuilt on every call, so callers get their own dictionary and
     /// may change it without affecting later calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps a field name on this page to the places that use its value. Keys use the default

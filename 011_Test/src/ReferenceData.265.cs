@@ -7,7 +7,7 @@ namespace Test {
     /// Static lookup tables: each key is a field on one return page, and its list names the forms
     /// and fields that depend on that field.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Each call builds a new dictionary, so callers may change the result without touching
         /// later calls. Keys are case-sensitive, so "EMail" and "EmailConfirm" are separate

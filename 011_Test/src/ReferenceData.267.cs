@@ -8,7 +8,7 @@ namespace Test
 	/// Static holder for dependency tables. Each key is a field, and its list names the forms and
 	/// fields to refresh when that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers can change their copy without

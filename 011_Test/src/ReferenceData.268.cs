@@ -11,7 +11,7 @@ namespace Test
     /// that form's lines. A null starts a new group: the next entry is another form name, then
     /// lines on that form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
         /// <summary>

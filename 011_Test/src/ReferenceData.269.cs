@@ -8,7 +8,7 @@ namespace Test
 	/// when it changes. Every call returns a new dictionary, so callers may change it without
 	/// affecting later calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Keys are assigned with the indexer, so a repeated key would silently replace the earlier

@@ -1,6 +1,6 @@
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a fresh table on each call, so callers may change it without affecting later

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ExtendedTaxFileDialog;
 using TaxElements;
 using TaxElementsXml;
 
@@ -11,7 +10,7 @@ namespace Test
     /// key is a field that changes. Its value names the form to look in and the fields or export
     /// steps to recalculate after that change.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that edits the result does not change

@@ -6,7 +6,7 @@ namespace Test {
 	/// Static table of field dependencies for the TP64_3 schedule: each key is a source field and
 	/// its list names the forms and fields that depend on it.
 	/// </summary>
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// A new dictionary is built on every call, so callers may change the result without
 		/// affecting later calls.

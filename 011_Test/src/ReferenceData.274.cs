@@ -7,7 +7,7 @@ namespace Test
   /// Holds the dependency tables for form TP64_3_2: each entry maps an origin key to the references
   /// that must be revisited when that origin changes.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Builds a fresh dictionary on every call, so callers each get their own table and may modify

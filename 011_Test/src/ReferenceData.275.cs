@@ -13,7 +13,7 @@ namespace Test
     /// Static lookup tables mapping a changed field to the fields that must be recalculated or
     /// printed because of it; each method covers one form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
 
     {
 

@@ -7,7 +7,7 @@ namespace Test
 	/// Read-only dependency tables: each key is a field, and its list names the fields to
 	/// recalculate when that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Built fresh on every call, so callers may change the returned dictionary without

@@ -10,7 +10,7 @@ namespace Test
     /// method's table, so following a chain can cross tables. For example, QNRLigne17 here leads to
     /// TP726_21_2_44, which is keyed in TP726_21_2_References.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each list starts with a page name, then fields on that page. Where a null appears, the

@@ -8,7 +8,7 @@ namespace Test
     /// Each table maps a field name to the fields that use its value. Each list starts with a form
     /// name, followed by fields on that form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Test
     /// Holds the dependency tables for the capital gains forms. Each method returns a map from a
     /// changed field to the fields that must then be recalculated.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Dependencies for the TP726_7_2 worksheet lines. The table starts at the entry fields and

@@ -8,7 +8,7 @@ namespace Test
     /// its value lists the fields to recalculate, grouped by the form named in the
     /// Reference.MakeList call.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller can change the result without

@@ -9,7 +9,7 @@ namespace Test
 	/// grouped by the form they live on, so a change to the key can be pushed to each of them and
 	/// to the export steps.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Dependencies of fields entered on TP75_2. Each call returns a new dictionary, so a

@@ -6,7 +6,7 @@ namespace Test
     /// <summary>
     /// Contains references from one set of data to another.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each entry maps a changed field to the fields to refresh. Every list starts with a form

@@ -5,7 +5,7 @@ using TaxElements;
 /// Each table maps a field name to the fields that depend on it. In every list, the first string
 /// names a page, and a null starts a new group whose first string again names a page.
 /// </summary>
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
 /// <summary>
 /// Dependencies for the first page. Lines 2 through 9 feed TP772_10, and that total reaches the

@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for the TP776_42_2 page: each key is a changed line or

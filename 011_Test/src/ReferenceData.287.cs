@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace Test {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         #region *** Ref Data TP776_42_5 ***
 

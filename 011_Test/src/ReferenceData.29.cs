@@ -8,7 +8,7 @@ namespace Test
     /// Holds the dependency table for the E2 form. Each key names a value that can change. Its list
     /// names what must be refreshed when that value changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so a caller that edits the result does not affect

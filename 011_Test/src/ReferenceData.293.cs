@@ -7,7 +7,7 @@ namespace Test
     /// Fixed dependency table for the TP80_1 form: each key is a field, each value lists the fields
     /// and forms that must be revisited when it changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change the result without

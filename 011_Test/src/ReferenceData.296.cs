@@ -9,7 +9,7 @@ namespace Test
     /// field. The program reads them to decide what to recalculate when a value changes. Each
     /// method returns one table, keyed by the name of the source field.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each field on TP80_4 to the fields and processes it feeds. Dependencies chain

@@ -15,7 +15,7 @@ namespace Test
     /// TP1_2, Ligne154p5 on TP1_D2 and TP931_1_35 on TP931_1. A null followed by another line name,
     /// or an array ending in null, would break this pairing.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Entries chain. For example, TP931_1_15 leads to _16, then _17, then TP9311Ligne7, then

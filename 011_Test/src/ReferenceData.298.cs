@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using TaxElements;
-using ExtendedTaxFileDialog;
 using System.Windows.Forms;
 
 namespace Test
-{   public sealed class ReferenceData
+{   public sealed partial class ReferenceData
     {
 
 	/// <summary>

@@ -8,7 +8,7 @@ namespace Test
     /// references that depend on it. Callers get a new dictionary per call, so changing one result
     /// leaves later calls unaffected.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         //
         // TPF1086V

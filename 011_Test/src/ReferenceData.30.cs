@@ -7,7 +7,7 @@ namespace Test
     /// Test fixture holding expected dependency tables: each key is a field, each value the list of
     /// things that must be recalculated, printed or exported when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Entries form chains within E_2, e.g. E2_21 and E2_22 feed E2_23, which feeds E2_25,

@@ -6,7 +6,7 @@ namespace Test
    /// Holds the dependency table for page 2 of form TPF1086W, keyed by the name of the field that
    /// changed.
    /// </summary>
-   public sealed class ReferenceData
+   public sealed partial class ReferenceData
    {
       /// <summary>
       /// Builds a new dictionary on every call, so callers never share or alter each other's table.

@@ -6,7 +6,7 @@ namespace Test
 	/// Static lookup from a changed item, meaning a form line or a schedule count, to the form and
 	/// the items that depend on it. In each list the first argument is the form name.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		#region TPF_1_X
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Test {
     /// Holds reference tables as static factory methods and keeps no state of its own. Calling a
     /// method twice gives two separate dictionaries.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         
         /// <summary>
         /// Builds a new dictionary on every call, so a caller may add or change entries without

@@ -7,7 +7,7 @@ namespace Test
   /// Expected reference lists for tax-form elements, keyed by the element name; each factory builds
   /// a new dictionary per call, so a test may change its copy without affecting other tests.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
     /// <summary>
     /// Keys are element names on form TP_232_1; each value lists, in the order given to MakeList,

@@ -12,7 +12,7 @@ namespace Test
     /// already visited, because nothing in this table prevents a chain from returning to an earlier
     /// key.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary and new lists on every call, so each caller gets its own

@@ -8,7 +8,7 @@ namespace Test
     /// print item, and its list names the section items to recalculate or refresh when that key
     /// changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers may change the result without

@@ -1,12 +1,11 @@
 using TaxElements;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ExtendedTaxFileDialog;
 using Test;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each call builds and returns a new dictionary, so a caller that changes the result does

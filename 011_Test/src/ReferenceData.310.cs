@@ -6,7 +6,7 @@ using TaxElementsXml;
 
 namespace Test
 {
-    static public partial class ReferenceData
+    public partial class ReferenceData
     {
         /// <summary>
         /// Keys are V_WS worksheet lines. Each value names a form first, then the lines on that

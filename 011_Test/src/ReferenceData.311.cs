@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace Test
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		public static Dictionary<String,List<Reference>> WS0_References() {
 			// A new dictionary is built on every call, so a caller can change its copy without

@@ -8,7 +8,7 @@ namespace Test
     /// Holds dependency tables for two worksheets. Each table maps a source field to the form and
     /// fields it feeds.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     { 
         /// <summary>
         /// Builds a new dictionary on every call, so a test can change its copy without affecting

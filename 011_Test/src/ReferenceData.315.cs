@@ -11,7 +11,7 @@ namespace Test
 	/// Holds the dependency table for the territorial credit form. Each key is a source field, and
 	/// its list names every place that must be refreshed when that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 		{
 		/// <summary>
 		/// Builds a fresh dictionary on every call, so callers can change their copy without

@@ -5,7 +5,7 @@ namespace Test {
     /// Holds the dependency tables for the caregiver and medical summary forms. Each key is a
     /// field, and its list names the fields it depends on.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Returns a new dictionary on every call, so a caller that edits the result does not
         /// change what later callers get.

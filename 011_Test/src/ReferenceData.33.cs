@@ -7,7 +7,7 @@ namespace Test
     /// Static lookup of dependent forms and fields, keyed by the name of a field on the federal
     /// electronic-filing form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on each call, so a caller that adds or removes entries changes

@@ -4,7 +4,7 @@ using TaxElements;
 // This code is generated. Please do not modify.
 
 namespace Test {
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
 	public static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<TaxElements.Reference>> C_1_References()
 	{

@@ -4,7 +4,7 @@ namespace Test {
 
     using TaxElements;
 
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Maps a changed field to the form fields that depend on it. A new dictionary is built on
         /// every call, so callers may change the result freely. Keys are set with the indexer, so a

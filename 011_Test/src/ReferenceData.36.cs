@@ -7,7 +7,7 @@ namespace Test
     /// Holds the dependency tables for two federal worksheets. Each key is a field whose change
     /// must trigger recalculation of every field listed against it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers never share or alter a common

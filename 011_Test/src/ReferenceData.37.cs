@@ -7,7 +7,7 @@ namespace Test
 	/// Static table of recalculation dependencies for fields on FederalWorksheet_3 and the fields
 	/// they feed.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on each call, so callers may change the result without affecting

@@ -3,7 +3,7 @@ namespace Test
     using System.Runtime.CompilerServices;
     using TaxElements;
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh map on every call, keyed by source field name; each value lists the

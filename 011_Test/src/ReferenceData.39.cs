@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		#region GST370 References
 

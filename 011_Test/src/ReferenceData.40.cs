@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Maps each GST370_3 field to the fields that read it, so a change can be followed through

@@ -10,7 +10,7 @@ namespace Test
 	/// a null looks like a form or map name, such as "H", "H2", "TPF_1_X3" or "MRQ_XML_Map". The
 	/// strings that follow it name fields or processes in that form.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on each call, so callers never share one instance. Keys are set

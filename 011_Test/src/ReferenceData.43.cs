@@ -8,7 +8,7 @@ namespace Test
     /// changes; each method builds and returns a new dictionary on every call, so callers never
     /// share or mutate a common instance.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are fields on the H2 schedule; the H1 and H2 lines run as two parallel chains whose

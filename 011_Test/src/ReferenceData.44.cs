@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace Test {
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         //Returns a dictionary with keys equal to fields in History to Reference.XXX sub-dictionaries
         public static Dictionary<string, List<Reference>> History_References() { // DO NOT EDIT THIS LINE OR THE NEXT LINE.\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\\
 

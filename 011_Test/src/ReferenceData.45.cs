@@ -8,7 +8,7 @@ namespace Test
     /// the IN118 car-lease form. Each key is a source field, and its value lists the fields that
     /// must be recalculated when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are assigned with the indexer, so a repeated key silently replaces the earlier list

@@ -2,11 +2,10 @@ namespace Test
 {
 using System.Collections.Generic;
 
-using CodeGenUtils;
 
 using TaxElements;
 
-public sealed class ReferenceData
+public sealed partial class ReferenceData
 {
 	/// <summary>
 	/// Builds the dependency table for the Income entries. Each key is an entry name, and its value

@@ -4,13 +4,12 @@ namespace Test
     using System.Collections.Generic;
     using CodeGen;
     using System.Xml.Serialization;
-    using ExtendedTaxFileDialog;
     
     /// <summary>
     /// Static lookup of which worksheet lines each line feeds. Keys are line names, and each value
     /// lists the lines that must be recomputed when the key changes.
     /// </summary>
-    public  sealed class ReferenceData
+    public  sealed partial class ReferenceData
     {
         /// <summary>
         /// Each call builds a new dictionary, so a caller can change the result without affecting

@@ -10,7 +10,7 @@ namespace Test
     /// own. Every call to J_References builds a fresh dictionary, so one caller changing the lists
     /// does not affect another.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Most entries are written as a form name followed by its field names. A null then closes

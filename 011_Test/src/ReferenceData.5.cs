@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Test
 {
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency map for the farm worksheet. Each key is a box, and its list names

@@ -6,7 +6,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds the dependency table for worksheet J_WS. Each key is a field on this worksheet.

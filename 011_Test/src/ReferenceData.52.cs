@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 
 using TaxElements;
-using TaxElements.KSuite;
-using ExtendedTaxFileDialog;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Test
     /// Holds the dependency tables. Each method returns a map from a changed field or condition to
     /// the fields, checks and export entries that depend on it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each call builds a new dictionary, so a caller that edits the result does not change

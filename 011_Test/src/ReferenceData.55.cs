@@ -4,7 +4,7 @@ namespace Test {
     /// builds and returns a new dictionary, so callers can change their copy without affecting
     /// later calls.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Dependents of fields on form L_M. Keys are the changed field; values are the groups
         /// produced by MakeList.

@@ -6,7 +6,7 @@ namespace Test {
   /// Dependency table for the MB428 form. Each key is a field on that form, and its list names the
   /// forms and fields that must be refreshed when that field changes.
   /// </summary>
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     /// <summary>
     /// A fresh dictionary is built on every call, so callers may change the result without
     /// affecting later calls. Assigning a key twice would keep only the last list, so each field is

@@ -3,7 +3,7 @@ namespace Test
     using System.Collections.Generic;
     using TaxElements;
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// The tables here map a changed field to every form and field that depends on it. In each

@@ -7,7 +7,7 @@ namespace Test
     /// Lookup tables mapping a changed line's key to the form lines that depend on it, so
     /// dependants can be recalculated and matching filing and barcode fields updated.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Each call builds a new dictionary, so callers may modify the result without affecting

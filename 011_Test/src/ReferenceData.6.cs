@@ -10,7 +10,7 @@ namespace Test
 	/// Static table of field dependencies for schedule A_1: each key names a field, and its list
 	/// names the form fields that must be refreshed when that field changes.
 	/// </summary>
-	public sealed class ReferenceData 
+	public sealed partial class ReferenceData 
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so callers may modify the result without

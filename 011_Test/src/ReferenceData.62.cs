@@ -5,7 +5,7 @@ namespace Test
     /// <summary>
     /// Only holds static lookup tables, so nothing in this class keeps state between calls.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call. Callers can change the result without affecting

@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using TaxElements;
-using ExtendedTaxFileDialog;
 namespace Test {
   /// <summary>
   /// Holds the dependency maps for the medical expense forms. Each map is keyed by a field name.
   /// Each entry lists the fields on this or other forms that must be recalculated when that field
   /// changes.
   /// </summary>
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     /// <summary>
     /// Dependencies of the provincial medical expense form's fields. A fresh dictionary is built on
     /// every call, so callers never share or mutate one instance.

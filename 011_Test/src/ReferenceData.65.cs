@@ -7,7 +7,7 @@ namespace Test {
     /// Each call builds a new dictionary, so callers that change the result do not affect later
     /// calls.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Every MakeList argument list is laid out in groups separated by empty strings. Each
         /// group starts with a form name and is followed by the fields on that form that depend on

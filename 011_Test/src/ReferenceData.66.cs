@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds, for each field key on NB428_2, the fields that depend on it. A test can then

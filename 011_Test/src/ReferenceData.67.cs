@@ -7,7 +7,7 @@ namespace Test
     /// Static lookup tables for recalculation: each key is a source field, and its list names the
     /// forms and fields that must be recalculated when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on each call, so callers may change the result without affecting

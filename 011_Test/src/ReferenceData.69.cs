@@ -10,7 +10,7 @@ namespace Test {
     /// point to NF428, whose own first entry names NF428_2 and NFMarginal. So renaming a field
     /// means searching both methods, not just one.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
 
         /// <summary>
         /// Returns a new dictionary on every call, so a caller that edits the result does not

@@ -7,7 +7,7 @@ namespace Test
     /// <summary>
     /// Static lookup table with no state; the single method rebuilds the whole table on each call.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Keys are case-sensitive field names under the default string comparer. Each value lists

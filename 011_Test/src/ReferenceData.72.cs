@@ -8,7 +8,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
        /// <summary>
        /// Builds a new dictionary on every call, keyed by NS428 line id; each value lists what must

@@ -7,7 +7,7 @@ namespace Test {
   //
   //  Contains field references related to NS428_2.
   //
-  public sealed class ReferenceData {
+  public sealed partial class ReferenceData {
     /// <summary>
     /// Builds the dependency table for form NS428_2. Each key is a field, and its list names the
     /// fields to update when that field changes. Every list appears to begin with a form name

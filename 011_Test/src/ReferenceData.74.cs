@@ -7,7 +7,7 @@ namespace Test
     /// Test copy of the dependency tables: each key is a field, and its list names the forms and
     /// fields that must be recalculated when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// MakeList takes groups of a form name followed by its field names, with null closing one

@@ -12,7 +12,7 @@ namespace Test
 	/// by form. Every call returns a new dictionary, so a caller that edits one result does not
 	/// affect later calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 
 		/// <summary>

@@ -4,7 +4,7 @@ using Test;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
 
 /// <summary>

@@ -8,7 +8,7 @@ namespace Test
     /// credit form (NU479) and the child benefit (NUCB). Each key is a calculated line, and its
     /// list names the lines that read it.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on each call, so callers may change the result without affecting

@@ -4,7 +4,7 @@ namespace Test
 
     using TaxElements;
 
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may modify the result without

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using TaxElements;
 
 namespace Test {
-	public sealed class ReferenceData {
+	public sealed partial class ReferenceData {
 		/// <summary>
 		/// Returns a new dictionary on each call, so callers can change their copy without touching
 		/// other callers. Each key is a field that changes, and its list holds the form fields to

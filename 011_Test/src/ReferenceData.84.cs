@@ -3,7 +3,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// This maps each changed field to the form-and-field groups that depend on it. A field

@@ -7,7 +7,7 @@ namespace Test
   /// Static lookup tables: each key is a field, and its value lists the forms and fields to
   /// recalculate or reprint when that field changes.
   /// </summary>
-  public sealed class ReferenceData
+  public sealed partial class ReferenceData
   {
 
     /// <summary>

@@ -6,7 +6,7 @@ namespace Test
 	/// Static tables mapping a source field to the form fields that depend on it; callers use them
 	/// to find which entries must be recalculated when that field changes.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a fresh dictionary on every call, so callers may modify the result without

@@ -3,7 +3,7 @@ namespace Test {
     /// Holds the dependency tables a test compares against: each key is a field, and its list names
     /// what must be refreshed when that field changes.
     /// </summary>
-    public sealed class ReferenceData {
+    public sealed partial class ReferenceData {
         /// <summary>
         /// Returns a new dictionary on every call, so a test can change its copy without affecting
         /// later calls. Dictionary.Add throws on a repeated key, so each field may appear only once

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh dictionary on every call, so callers can change the result without

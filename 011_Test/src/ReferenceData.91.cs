@@ -9,7 +9,7 @@ namespace Test
     /// group. The order of entries within a dictionary has no meaning. The order inside each string
     /// array is the order of forms and fields written here.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a new dictionary on every call, so a caller can add or remove entries without

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /* PS2 documents that reference direct PS2 fields */
         public static Dictionary<string, List<Reference>> PS2_References()

@@ -9,7 +9,7 @@ namespace Test
 	/// <summary>
 	/// These dictionaries have 1 to many key to value mapping on the context/references.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds a new dictionary on every call, so each caller gets its own copy and changes to

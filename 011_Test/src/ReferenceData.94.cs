@@ -8,7 +8,7 @@ namespace Test
     /// Static lookup of field dependencies for the PSFD form. Each key is a source field, and its
     /// value lists what must be recalculated or re-mapped when that field changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// A new dictionary is built on every call, so callers may change the result without

@@ -8,7 +8,7 @@ namespace Test
     /// starts with a form name followed by its fields; a null entry closes one group and the next
     /// entry names another form.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Reference for each cell

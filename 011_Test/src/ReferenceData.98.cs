@@ -4,7 +4,7 @@ using TaxElements;
 
 namespace Test
 {
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a fresh dictionary on every call, so a caller that edits the result does not

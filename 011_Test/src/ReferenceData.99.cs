@@ -7,7 +7,7 @@ using TaxElements;
 	/// Holds expected reference data for tests, one static builder per return type. It keeps no
 	/// state between calls.
 	/// </summary>
-	public sealed class ReferenceData
+	public sealed partial class ReferenceData
 	{
 		/// <summary>
 		/// Builds the expected dependents for the QE7 return type. Each key is a field or page

@@ -6,7 +6,7 @@ namespace Test
     /// <summary>
     /// class for AB 428 section references
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Returns a fresh dictionary on every call, so callers can change their copy without

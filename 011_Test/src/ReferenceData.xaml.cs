@@ -7,7 +7,7 @@ namespace Test
     /// Fixed table of pension contribution schedule lines and the lines that must be recomputed
     /// when each one changes.
     /// </summary>
-    public sealed class ReferenceData
+    public sealed partial class ReferenceData
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers can change the result without

@@ -1,11 +1,11 @@
 using System.Windows.Forms;
-using QuanoRo;
+using TaxElements;
 
 namespace BradeTo
 {
     internal sealed partial class T2124_CCA
     {
-        public static void T2124_CCA_T2124_CCA_247_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_T2124_CCA_247_Script(TaxElements.CurrentContextCS Context)
         {
             decimal CCAClassCode = Context.GetValue("T2124_CCA", "T2124_CCA_245");
             decimal busNetIncBeforeCCA = Context.GetValue("T2124_CCA", "BusCol8_CCA_18");
@@ -24,7 +24,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "T2124_CCA_247", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CCARate212418_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CCARate212418_Script(TaxElements.CurrentContextCS Context)
         {
             decimal lineAddress = Context.GetValue("T2124_CCA", "T2124_CCA_239");
             // The rate comes from lookup table 8, keyed by this row's T2124_CCA_239 value.
@@ -33,7 +33,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CCARate212418", Context.CurrentMultiple(), lookupResult);
         }
 
-        public static void T2124_CCA_T2124_CCA_250_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_T2124_CCA_250_Script(TaxElements.CurrentContextCS Context)
         {
             decimal CCAClassCode = Context.GetValue("T2124_CCA", "T2124_CCA_245");
             decimal CCAAddition = Context.GetValue("T2124_CCA", "T2124_CCA_247");
@@ -50,7 +50,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "T2124_CCA_250", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CCAsupMaxCCA18_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CCAsupMaxCCA18_Script(TaxElements.CurrentContextCS Context)
         {
             decimal maxAllowable = Context.GetValue("T2124_CCA", "T2124_CCA_250");
             decimal supCCALess18 = Context.GetValue("T2124_CCA", "CCAsupLess18");
@@ -61,7 +61,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CCAsupMaxCCA18", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_UCC182124_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_UCC182124_Script(TaxElements.CurrentContextCS Context)
         {
             decimal currentLine = Context.GetValue("T2124_CCA", "T2124_CCA_239");
             decimal CCAadd = Context.GetValue("T2124_CCA", "T2124_CCA_240");
@@ -77,7 +77,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "UCC182124", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_BusAII_CCA_18_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_BusAII_CCA_18_Script(TaxElements.CurrentContextCS Context)
         {
             decimal busAIIClaimed = Context.GetValue("T2124_CCA", "T2124_CCA_241");
             decimal busAdd_CCA_Date18 = Context.GetValue("T2124_CCA", "BusAdd_CCA_Date18");
@@ -89,7 +89,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "BusAII_CCA_18", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CECsupCCAClaimed_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CECsupCCAClaimed_Script(TaxElements.CurrentContextCS Context)
         {
             decimal maxUCC = Context.GetValue("T2124_CCA", "CECMaxUCC");
             bool asupMaxCCA = Context.GetValueBool("T2124_CCA", "CECAsupMaxCCA");
@@ -109,7 +109,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CECsupCCAClaimed", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CCATerminalTot_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CCATerminalTot_Script(TaxElements.CurrentContextCS Context)
         {
 
             decimal CCATerminal1 = Context.GetValue("T2124_CCA", "CCATerminal1");
@@ -137,7 +137,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CCATerminalTotal", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CCARecaptureTotal_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CCARecaptureTotal_Script(TaxElements.CurrentContextCS Context)
         {
 
 
@@ -165,7 +165,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CCARecaptureTotal", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_seeCalc478_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_seeCalc478_Script(TaxElements.CurrentContextCS Context)
         {
             decimal CECUCC = Context.GetValue("T2124_CCA", "CECUCC");
             decimal CECPOD = Context.GetValue("T2124_CCA", "CECPOD");
@@ -178,7 +178,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "seeCalc478", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CECRate_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CECRate_Script(TaxElements.CurrentContextCS Context)
         {
 
             // A fixed 7% rate, used as the multiplier in CECMaxUCC.
@@ -187,7 +187,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CECRate", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CECMaxUCC_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CECMaxUCC_Script(TaxElements.CurrentContextCS Context)
         {
 
             decimal calc = Context.GetValue("T2124_CCA", "CECRate");
@@ -214,7 +214,7 @@ namespace BradeTo
 
         }
 
-        public static void T2124_CCA_CECAsupMaxCCA_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CECAsupMaxCCA_Script(TaxElements.CurrentContextCS Context)
         {
 
             // Uses the same shared FuncCCAUseMax decision as the class 18 row. This keeps the
@@ -226,7 +226,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CECAsupMaxCCA", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CECClosingUCC_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CECClosingUCC_Script(TaxElements.CurrentContextCS Context)
         {
 
             decimal seeCalc = Context.GetValue("T2124_CCA", "seeCalc478");
@@ -240,7 +240,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CECClosingUCC", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_CECClass_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_CECClass_Script(TaxElements.CurrentContextCS Context)
         {
 
             // A fixed class code of 14.1 is assigned for the eligible capital row.
@@ -249,7 +249,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "CECClass", Context.CurrentMultiple(), Result);
         }
 
-        public static void T2124_CCA_T2125CCA_CCA1_3_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_T2125CCA_CCA1_3_Script(TaxElements.CurrentContextCS Context)
         {
             decimal columnTotal = Context.GetValue("T2124_CCA", "CCAsupCCAClaimed8");
             decimal claimed3 = Context.GetValue("T2124_CCA", "CCAsupCCAClaimed3");
@@ -456,7 +456,7 @@ namespace BradeTo
             Context.Assign("T2124_CCA", "T2125CCA_CCA1_3", Context.CurrentMultiple(), six666);
         }
 
-        public static void T2124_CCA_T2125CCA_Fossil_UCC_Script(QuanoRo.CurrentContextCS Context)
+        public static void T2124_CCA_T2125CCA_Fossil_UCC_Script(TaxElements.CurrentContextCS Context)
         {
 
             decimal EightAdd = Context.GetValue("T2124_CCA", "UCC92124");

@@ -15,6 +15,28 @@ namespace Test.Properties {
         }
         public Settings() {
         }
+
+        /// <summary>
+        /// Where Main posts the file data (the web API).
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://localhost:44341/api/email/filedata")]
+        public string WebApiUrl {
+            get {
+                return ((string)(this["WebApiUrl"]));
+            }
+        }
+
+        /// <summary>
+        /// The sign-in service's token endpoint that GetWebToken posts to.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://auth.example/oauth/token")]
+        public string TokenUrl {
+            get {
+                return ((string)(this["TokenUrl"]));
+            }
+        }
         
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
     }
