@@ -1408,8 +1408,9 @@ namespace TaxElements
 
         /// <summary>
         /// Queues on printerHandlers (one handler a printer, keyed by its name; "PDF" for a PDF file
-        /// in the PDF folder) the printable pages of every form that the print format does not mark
-        /// Never, the format's copies times info.Copies, numbering the pages from pageCount.
+        /// in the PDF folder) the pages of every form that the print format does not mark Never
+        /// (every page for Always, else the printable ones), the format's copies times info.Copies,
+        /// numbering the pages from pageCount.
         /// Returns the number of the next page.
         /// </summary>
         public int InitPrint(Dictionary<string, PrinterHandler> printerHandlers, InfoRaletedWithPrintFormat info, bool defaultPrinter, int pageCount)
@@ -1431,7 +1432,7 @@ namespace TaxElements
                 }
                 for (int copy = 0; copy < pi.Copies * info.Copies; copy++)
                 {
-                    foreach (IDocElement page in formDoc.GetPagesForPrinting(true, false))
+                    foreach (IDocElement page in formDoc.GetPagesForPrinting(true, pi.PrintOpt == "Always"))
                     {
                         PageHeader header = new PageHeader();
                         header.Font = new Font("Arial", 8);
