@@ -15,7 +15,6 @@ using System.CodeDom;
 using TaxElementsXml.CodeGen;
 using System.Reflection;
 using TaxElements.Mapping;
-using TaxElementsXml.Devices;
 using System.Windows.Forms;
 using System.Drawing;
 

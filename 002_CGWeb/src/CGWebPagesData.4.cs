@@ -1,3 +1,4 @@
+extern alias CodeGenExe;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,7 +8,6 @@ using System.Text;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using TaxElements;
-using CommonCS;
 using System.Drawing;
 
 
@@ -196,7 +196,7 @@ namespace CGWeb
             if (allconstants.Count == 0)
             {
                 AppConstantCollection constDict = Form1.FormManagerCtrl.GetConstants();
-                gd = new TaxElementsXml.CodeGen.GenDocument(constDict);
+                gd = new CodeGenExe::CodeGen.GenDocument(constDict);
 
                 allconstants.AddRange(constDict.appConstantColl.Keys);
                 // Constant names are joined as regex alternatives without escaping, so a name

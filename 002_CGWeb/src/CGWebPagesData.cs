@@ -1,3 +1,4 @@
+extern alias CodeGenExe;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
@@ -39,7 +40,7 @@ namespace CGWeb
         static Dictionary<string, Dictionary<string, Dictionary<int, Dictionary<int, string>>>> dbData;
         static List<string> allconstants;
         static Regex regex;
-        static GenDocument gd;
+        static CodeGenExe::CodeGen.GenDocument gd;
         static bool allwaysshowtextonpdf;
         static Graphics gr;
         static List<string> eleNames;

@@ -21,6 +21,69 @@ namespace CGWeb
 
         internal CGWeb.Properties.Settings GenSettings { get { return CGWeb.Properties.Settings.Default; } }
 
+        // The form manager and element types of the web generators (CGWebPagesData and the
+        // package, link and rollforward generators read them).
+        public static TaxElements.FormManagerCtrl FormManagerCtrl;
+
+        public static TaxElementsXml.IElementType ElementType;
+
+        /// <summary>
+        /// Taken from OptionsMgr.YOR on every read.
+        /// </summary>
+        public static string Version
+        {
+            get { return TaxElements.OptionsMgr.YOR.ToString(); }
+        }
+
+        /// <summary>
+        /// Appends "T1" and the tax year value. With a Version of 24, "Page" becomes "PageT124".
+        /// </summary>
+        public static string MakeClassName(string cn)
+        {
+            return string.Format("{0}T1{1}", cn, Version);
+        }
+
+        public static string MakeNameSpaceName(string ns)
+        {
+            return string.Format("{0}T1{1}", ns, Version);
+        }
+
+        /// <summary>
+        /// With a Version of 24, ("Data", "xml") gives "DataT124.xml".
+        /// </summary>
+        public static string MakeFileName(string fn, string ext)
+        {
+            return string.Format("{0}T1{1}.{2}", fn, Version, ext);
+        }
+
+        private void btnSelVarPath_Click(object sender, EventArgs e)
+        {
+            SelectFolder(this.txtVarPath);
+        }
+
+        private void btnSelTargetFolder_Click(object sender, EventArgs e)
+        {
+            SelectFolder(this.txtTargetFolder);
+        }
+
+        private void SelectFolder(TextBox txt)
+        {
+            using (FolderBrowserDialog dlg = new FolderBrowserDialog())
+            {
+                dlg.SelectedPath = txt.Text;
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    txt.Text = dlg.SelectedPath;
+            }
+        }
+
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox1_CheckedChanged_1(object sender, EventArgs e)
+        {
+        }
+
         public void Gen(bool silent, string[] args)
         {
             // Every generator, including tax rates and form DA, runs only when the

@@ -60,13 +60,13 @@ namespace CGWeb
                     pageElementClientIDProperty.HasGet = true;
                     // The setter stores the value under two keys, so that both entries always hold
                     // the same client ID.
-                    pageElementClientIDProperty.Statements.Add(new CodeSnippetStatement
+                    pageElementClientIDProperty.SetStatements.Add(new CodeSnippetStatement
                             ("\t\t\t\tthis.ReferenceMap[\"PageElementClientID\"] = value;"));
-                    pageElementClientIDProperty.Statements.Add(new CodeSnippetStatement
+                    pageElementClientIDProperty.SetStatements.Add(new CodeSnippetStatement
                         ("\t\t\t\tthis.ReferenceMap[\"PageElementClientIDForSTGAuotCaculation\"] = value;"));
             
             
-                    pageElementClientIDProperty.Statements.Add(new CodeSnippetStatement
+                    pageElementClientIDProperty.GetStatements.Add(new CodeSnippetStatement
                             ("\t\t\t\treturn this.ReferenceMap[\"PageElementClientID\"];"));
                     type.Members.Add(pageElementClientIDProperty);
 
@@ -112,7 +112,7 @@ namespace CGWeb
 
             CodeThisReferenceExpression thisRef = new CodeThisReferenceExpression();
             
-            isNotNilProperty.Statements.Add(new CodeMethodReturnStatement(
+            isNotNilProperty.GetStatements.Add(new CodeMethodReturnStatement(
                 new CodeMethodInvokeExpression(thisRef, "IsPageElementNonZero", new CodeSnippetExpression("PageElementClientID"),
                     new CodePrimitiveExpression(pageData.PageID))));
             
@@ -122,7 +122,7 @@ namespace CGWeb
             CodeMemberProperty isNilProperty = TaxElementsXml.CodeGen.CodeGen.GetCodeMemberPropertyStatic("NIL");
             isNilProperty.HasGet = true;
 
-            isNilProperty.Statements.Add(new CodeMethodReturnStatement(
+            isNilProperty.GetStatements.Add(new CodeMethodReturnStatement(
                 new CodeMethodInvokeExpression(thisRef, "IsPageElementNonZero", new CodeSnippetExpression("PageElementClientID"),
                     new CodePrimitiveExpression(pageData.PageID), new CodePrimitiveExpression(true))));
 
@@ -145,7 +145,7 @@ namespace CGWeb
 
                 
 
-                eleProperty.Statements.Add(new CodeMethodReturnStatement(new CodeCastExpression("System.String",
+                eleProperty.GetStatements.Add(new CodeMethodReturnStatement(new CodeCastExpression("System.String",
                     new CodeMethodInvokeExpression(
                     thisRef, "GetElementValue4S",  new CodeSnippetExpression("PageElementClientID"),
                     new CodePrimitiveExpression(pageData.PageID), new CodePrimitiveExpression(eleData.LocalVariableName)))));

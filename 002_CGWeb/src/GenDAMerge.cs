@@ -53,12 +53,12 @@ namespace CGWeb
 
                         //Properties
                         CodeMemberProperty resourceFolderProperty = TaxElementsXml.CodeGen.CodeGen.GetCodeMemberPropertyStatic("ResourceFolderPath");
-                        resourceFolderProperty.Statements.Add(new CodeSnippetStatement
+                        resourceFolderProperty.GetStatements.Add(new CodeSnippetStatement
                                 ("\t\t\t\treturn \"Resources/FormDAs/\";"));
                         type.Members.Add(resourceFolderProperty);
 
                         CodeMemberProperty formNameProperty = TaxElementsXml.CodeGen.CodeGen.GetCodeMemberPropertyStatic("FormName");
-                        formNameProperty.Statements.Add(new CodeSnippetStatement
+                        formNameProperty.GetStatements.Add(new CodeSnippetStatement
                                 ("\t\t\t\treturn \"" + item.Name + "\";"));
                         type.Members.Add(formNameProperty);
 
@@ -70,12 +70,12 @@ namespace CGWeb
                             CodeMemberProperty pageElementClientIDProperty = TaxElementsXml.CodeGen.CodeGen.GetCodeMemberPropertyStatic("PageElementClientID");                            
                             pageElementClientIDProperty.HasSet = true;
                             pageElementClientIDProperty.HasGet = true;
-                            pageElementClientIDProperty.Statements.Add(new CodeSnippetStatement
+                            pageElementClientIDProperty.SetStatements.Add(new CodeSnippetStatement
                                     ("\t\t\t\tthis.ReferenceMap[\"PageElementClientID\"] = value;"));
-                            pageElementClientIDProperty.Statements.Add(new CodeSnippetStatement
+                            pageElementClientIDProperty.SetStatements.Add(new CodeSnippetStatement
                                 ("\t\t\t\tthis.ReferenceMap[\"PageElementClientIDForSTGAuotCaculation\"] = value;"));
                                                     
-                            pageElementClientIDProperty.Statements.Add(new CodeSnippetStatement
+                            pageElementClientIDProperty.GetStatements.Add(new CodeSnippetStatement
                                 ("\t\t\t\treturn this.ReferenceMap[\"PageElementClientID\"];"));
                             type.Members.Add(pageElementClientIDProperty);
                         }
@@ -92,7 +92,7 @@ namespace CGWeb
                                 eleCnt++;
                                 GenPageInterface(element, type);
                                 eleProperty.HasGet = true;
-                                eleProperty.Statements.Add(new CodeSnippetStatement
+                                eleProperty.GetStatements.Add(new CodeSnippetStatement
                                 ("\t\t\t\treturn Get_" + element.Name.Replace(".", "") + "DataWrap(this.PageElementClientID);"));
                             }
                             else
@@ -100,7 +100,7 @@ namespace CGWeb
                                 eleProperty.HasGet = true;
                                 eleProperty.HasSet = true;
 
-                                eleProperty.Statements.Add(new CodeSnippetStatement
+                                eleProperty.GetStatements.Add(new CodeSnippetStatement
                                     ("\t\t\t\treturn this.ReferenceMap[\"" + element.Name + "\"];"));
                             }
                             type.Members.Add(eleProperty);

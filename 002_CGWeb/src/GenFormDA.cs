@@ -61,7 +61,7 @@ namespace CGWeb
                             // base class is set, the property overrides it.
                             if(!string.IsNullOrEmpty(baseClassName))
                                 isNonEmptyPreCon.Attributes= System.CodeDom.MemberAttributes.Override|System.CodeDom.MemberAttributes.Public;
-                            isNonEmptyPreCon.Statements.Add(new CodeSnippetStatement
+                            isNonEmptyPreCon.GetStatements.Add(new CodeSnippetStatement
                                     ("\t\t\t\treturn true;"));
                             type.Members.Add(isNonEmptyPreCon);
 

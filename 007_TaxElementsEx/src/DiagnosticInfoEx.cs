@@ -173,7 +173,7 @@ namespace TaxElementsEx
             set { this.severity = value; }
         }
 
-        System.Collections.Generic.List<TaxElements.ITargetInfo> IDiagnosticInfo.Targets
+        public System.Collections.Generic.List<TaxElements.ITargetInfo> Targets
         {
             get { return this.targets; }
             set { this.targets = value; }

@@ -13,7 +13,7 @@ namespace CodeGen
     /// CodeGen's namespace: CodeGen does not reference CodeGenObectiveC, and the errors go to
     /// CodeGen's GenPagesData.)
     /// </summary>
-    class GenDocument : TaxElements.Document
+    public class GenDocument : TaxElements.Document
     {
         private static System.Globalization.NumberFormatInfo engFormatProvider;
         private static System.Globalization.NumberFormatInfo frFormatProvider;
