@@ -6,7 +6,8 @@ namespace TaxElementsXml.CG
 {
     /// <summary>
     /// Reads a loaded CGSettings.xml: the root's TaxRangeFirst and TaxRangeLast properties give the
-    /// tax range, and each root child is a form (FormName, FormDefinitionPath, BaseClass, Type).
+    /// tax range, and each root child is a form (FormName, FormDefinitionPath, BaseClass, Type);
+    /// a relative FormDefinitionPath is taken from the settings file's folder.
     /// </summary>
     public class CGSettingDeserializer
     {
@@ -31,6 +32,12 @@ namespace TaxElementsXml.CG
             mgr.CurrentTaxRange.Last = root.GetProperty("TaxRangeLast", mgr.CurrentTaxRange.First);
 
             List<ITaxXmlItem> forms = new List<ITaxXmlItem>(root.ChildItems);
+            // A relative FormDefinitionPath names a file beside CGSettings.xml.
+            string folder = System.IO.Path.GetDirectoryName(doc.SourceFilePath());
+            foreach (ITaxXmlItem form in forms)
+            {
+                form.SetProperty(TaxElementsXml.TaxXmlConstants.FORMDEFINITIONPATH, System.IO.Path.Combine(folder, form.GetProperty(TaxElementsXml.TaxXmlConstants.FORMDEFINITIONPATH, string.Empty)));
+            }
             mgr.FormXmlDefinitionPaths = forms.ToArray();
         }
     }

@@ -13,10 +13,11 @@ namespace CGWeb
         {
             InitializeComponent();
             // These defaults are the only source of paths, because Main runs Gen without showing
-            // the form and args is not read.
-            this.txtVarPath.Text = @"C:\TaxRates\CG\LanbeNor.DA\Code_Generated\BC2017\FormData";
-            this.txtTargetFolder.Text = @"C:\TaxRates\CG\Output";
-            this.txtCGSettings.Text = @"C:\TaxRates\CG\LanbeNor.DA.Generator\BC2017_1\CGSettings.xml";
+            // the form and args is not read: the inputs are the shipped suite's CG folder
+            // (FormFilesPath\SuiteName\CG), the output goes to CGOutput beside the program.
+            this.txtVarPath.Text = System.IO.Path.Combine(TaxElements.OptionsMgr.FormFilesPath, TaxElements.OptionsMgr.SuiteName, "CG");
+            this.txtTargetFolder.Text = System.IO.Path.Combine(Application.StartupPath, "CGOutput");
+            this.txtCGSettings.Text = System.IO.Path.Combine(this.txtVarPath.Text, "CGSettings.xml");
         }
 
         internal CGWeb.Properties.Settings GenSettings { get { return CGWeb.Properties.Settings.Default; } }
@@ -181,8 +182,8 @@ namespace CGWeb
                     if (silent == false)
                         MessageBox.Show("Generate finished....");
 
-                    // It writes into Generator\Rollforward, which is not created here, so the
-                    // target folder must already contain it.
+                    // It writes into Generator\Rollforward, created here like the other output folders.
+                    System.IO.Directory.CreateDirectory(System.IO.Path.Combine(GeneratorFullPath, "Rollforward"));
                     GenRollforwardLoader.GenerateRollforwardLoader(GeneratorFullPath, et);
 
                 }

@@ -15,8 +15,8 @@ namespace CGWeb
     {
         public static void GenerateRollforwardLoader(string trgFolder, TaxElementsXml.IElementType et)
         {
-            // The output goes into a "Rollforward" subfolder of trgFolder. File.Open with Create
-            // throws if that folder does not exist, and nothing here creates it.
+            // The output goes into a "Rollforward" subfolder of trgFolder, which the caller
+            // (Form1.Gen) creates; File.Open with Create throws if that folder does not exist.
             string trgFile = System.IO.Path.Combine(trgFolder, "Rollforward");
             string className = "RollforwardLoader";
             trgFile = System.IO.Path.Combine(trgFile, Form1.MakeFileName(className, "cs"));
