@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Printing;
 using Syncfusion.Windows.Forms.Tools;
 
 namespace TaxElements
@@ -1445,6 +1446,59 @@ namespace TaxElements
                 }
             }
             return pageCount;
+        }
+
+        /// <summary>
+        /// The return's forms, in the order the return holds them.
+        /// </summary>
+        public List<IDocElement> GetFormsInOrder()
+        {
+            return new List<IDocElement>(formSet.Values);
+        }
+
+        private PrinterHandler screenPrinter;
+
+        /// <summary>
+        /// Print and preview of the open return through a PrintDocument: queues the pages of
+        /// FormToPrint, or of every form when PrintCurrentReturn is set.
+        /// </summary>
+        public void BeginPrint(object sender, PrintEventArgs e)
+        {
+            List<IDocElement> pages = new List<IDocElement>();
+            foreach (IDocElement form in GetFormsInOrder())
+            {
+                TaxFormDocument formDoc = form as TaxFormDocument;
+                if (formDoc != null && (PrintCurrentReturn || form.Name == FormToPrint))
+                {
+                    pages.AddRange(formDoc.GetPagesForPrinting(true, !PrintCurrentReturn));
+                }
+            }
+            screenPrinter = new PrinterHandler(BaseProperties.DefaultPrinter, this);
+            for (int i = pages.Count - 1; i >= 0; i--)
+            {
+                PageHeader header = new PageHeader();
+                header.Font = new Font("Arial", 8);
+                header.HeaderValues.RightVal = string.Format("SIN: {0}", GetSystemText("SIN"));
+                PageFooter footer = new PageFooter();
+                footer.Font = header.Font;
+                footer.FooterValues.MidVal = (i + 1).ToString();
+                screenPrinter.AddPageToBePrinted(pages[i], header, footer, BaseProperties.DefaultTray);
+            }
+        }
+
+        public void Print_QueryPageSettings(object sender, QueryPageSettingsEventArgs e)
+        {
+            screenPrinter.QueryPageSettings(sender, e);
+        }
+
+        public void PrintPage(object sender, PrintPageEventArgs e)
+        {
+            screenPrinter.PrintPage(sender, e);
+        }
+
+        public void EndPrint(object sender, PrintEventArgs e)
+        {
+            screenPrinter = null;
         }
 
         public void ResetBarcodeItem()

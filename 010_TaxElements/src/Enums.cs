@@ -39,7 +39,12 @@ namespace TaxElements
         /// <summary>
         /// EFile's status is Error.
         /// </summary>
-        Error 
+        Error,
+        /// <summary>
+        /// A new return: not transmitted yet.
+        /// </summary>
+        New,
+        NotTransmitted
     }
 
     /// <summary>

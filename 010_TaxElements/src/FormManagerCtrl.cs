@@ -10,7 +10,7 @@ namespace TaxElements
     /// supplies, answers the catalogue questions of the returns, and lists the forms of the active
     /// return; double-clicking a form asks the main window to show it.
     /// </summary>
-    public class FormManagerCtrl : UserControl
+    public class FormManagerCtrl : UserControl, IIndextoName
     {
         public delegate void FileLoadProgressHandler(object sender, ProgressEventArgs args);
         public delegate void FormSelectedEventHandler(object sender, FormSelectedEventArgs args);
@@ -132,6 +132,36 @@ namespace TaxElements
             return suiteCatalogue.GetStepFormCatalogue(stepName);
         }
 
+        /// <summary>
+        /// The suite's page for a file of the old format (FileOpen): it names its form; cell names
+        /// by index come from FileOpen's own table.
+        /// </summary>
+        public IPage GetPage(string ProvName, string Pagename, string nrProvOfReturn)
+        {
+            string formName = FindFormName(ProvName, Pagename, nrProvOfReturn);
+            return formName == null ? null : new SuitePage(formName);
+        }
+
+        private class SuitePage : IPage
+        {
+            private readonly string formName;
+
+            public SuitePage(string formName)
+            {
+                this.formName = formName;
+            }
+
+            public string GetName(int index)
+            {
+                return null;
+            }
+
+            public string FormName
+            {
+                get { return formName; }
+            }
+        }
+
         public IPageCatalogue GetPageCatFromName(string province, string formName, string pageName, string nrProvOfReturn)
         {
             return suiteCatalogue.GetPageCat(province, formName, pageName, nrProvOfReturn);
@@ -213,7 +243,7 @@ namespace TaxElements
 
         public void ReturnSelectionChangeHandler(object sender, ReturnSelectionChangeEventArgs args)
         {
-            ActiveDocument = args.Document;
+            ActiveDocument = args != null ? args.Document : null;
         }
 
         /// <summary>

@@ -218,7 +218,7 @@ namespace TaxElements
         /// </summary>
         /// <param name="date">The date.</param>
         /// <returns></returns>
-        public static double DateToYearNoOfDays(DateTime date)
+        public static double DateToYearNoOfDays(this DateTime date)
         {
             return GetObjectDateFromDT(date);
         }

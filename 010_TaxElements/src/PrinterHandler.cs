@@ -222,7 +222,7 @@ namespace TaxElements
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void QueryPageSettings(object sender, QueryPageSettingsEventArgs e)
+        internal void QueryPageSettings(object sender, QueryPageSettingsEventArgs e)
         {
             // for first page
             try
@@ -272,7 +272,7 @@ namespace TaxElements
             }
         }
 
-        private void PrintPage(object sender, PrintPageEventArgs e)
+        internal void PrintPage(object sender, PrintPageEventArgs e)
         {
             PageWithHeaderFooterInfo pageInfo = GetPageToBePrinted();
             if (pageInfo != null)

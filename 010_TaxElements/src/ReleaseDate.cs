@@ -1455,6 +1455,14 @@ namespace TaxElements
             }
         }
 
+        public static string SlipRemark
+        {
+            get
+            {
+                return "SlipRemark";
+            }
+        }
+
         public static string AFRDate
         {
             get

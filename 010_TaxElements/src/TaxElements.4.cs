@@ -192,6 +192,10 @@ namespace TaxElements
         NotEligible,
         NotApplicable,
         Error,
+        None,
+        Created,
+        Pending,
+        ResendEligible,
     }
 
     public enum T1013ValidityStatus
@@ -259,6 +263,9 @@ namespace TaxElements
         T1013StatusOverridden,
         T1013ConfirmationNumber,
         T1135EfileStatus,
+        EFileAutoStatus,
+        T1013AutoStatus,
+        NetFileT1_Status,
     }
 
     public enum TaxLineN

@@ -259,7 +259,7 @@ namespace TaxElements
 		/// </summary>
 		/// <param name="propName"></param>
 		/// <param name="propValue"></param>
-		void IDocElement.SetProperty(string propName, object propValue)
+		public void SetProperty(string propName, object propValue)
 		{
 			properties[propName] = propValue;
 			// Only a value that parses as a bool changes isRequired. Anything else keeps the

@@ -64,6 +64,19 @@ namespace TaxElements
                 TaxPageDocument tpd = GetActiveTaxPageDocument();
                 return tpd != null ? tpd.Name : null;
             }
+            set
+            {
+                // Selects the first tab that shows the named page; an unknown name changes nothing.
+                foreach (TabPage tab in tabPages.TabPages)
+                {
+                    TaxPage page = tab.Controls.Count > 0 ? tab.Controls[0] as TaxPage : null;
+                    if (page != null && page.PageDocument != null && page.PageDocument.Name == value)
+                    {
+                        tabPages.SelectedTab = tab;
+                        return;
+                    }
+                }
+            }
         }
 
         public int GetCurrentPageIndex()

@@ -213,7 +213,7 @@ namespace LanbeNor
         {   
             Document currntDoc = docs[currentDocSIN];
 
-            List<IDiagnosticInfo> l = currntDoc.ErrorManager.GetErrors(CheckDiagnostics.CIF);
+            List<IDiagnosticInfo> l = currntDoc.ErrorManager.GetErrors(CheckDiagnostics.FederalOnly);
             bool ret = false;
             foreach (IDiagnosticInfo id in l)
             {

@@ -193,7 +193,7 @@ namespace LanbeNor {
                 efileTransact.absFileName = documentS.GetFileName(currentDocument);
                 efileTransact.transmitDate = System.DateTime.Now.ToString("yyyy-MM-dd");
                 efileTransact.transmitTime = System.DateTime.Now.ToString("HH:mm");
-                efileTransact.TransactionType = EUpdateType.TransmitT1;
+                efileTransact.TransactionType = EUpdateType.EOLFile;
                 efileTransact.PreparerEFilerNo = OptionsMgr.PreparerEfileNumber;
                 efileTransact.TransmitterEFilerNo = OptionsMgr.TransmitterEFileNumber;
             }

@@ -7,7 +7,6 @@ namespace LanbeNor
 {
     using TaxElements;
     using Syncfusion.Windows.Forms.Tools;
-    using DateTimeExt = TaxElements.DateTimeExt;
     using LanbeNorSettings;
 
     /// <summary>
@@ -145,7 +144,7 @@ namespace LanbeNor
                             gp.StartProgress();
                             // The progress bar is stopped as soon as the call returns. A null
                             // response falls through with no message and no record.
-                            transaction.soapResponse = eolService.MakeRequest(EolSOAPRequestType.Submission);
+                            transaction.soapResponse = eolService.MakeRequest(EolSOAPRequestType.File);
                             gp.StopProgress = true;
                             if (transaction.soapResponse != null)
                             {
@@ -166,7 +165,7 @@ namespace LanbeNor
                                 DateTime today = DateTime.Today;
                                 transaction.transmitDate = today.ToString("yyyyMMdd");
                                 transaction.transmitTime = DateTime.Now.ToString("HH:mm");
-                                transaction.TransactionType = EUpdateType.BatchTransmit;
+                                transaction.TransactionType = EUpdateType.EOLPlusFile;
                                 transaction.TransmitterEFilerNo = OptionsMgr.TransmitterEFileNumber;
                                 transaction.PreparerEFilerNo = OptionsMgr.PreparerEfileNumber;
                                 // Passes null documents because this path works from files on
@@ -300,7 +299,7 @@ namespace LanbeNor
                             gp.BarTitle = OptionsMgr.IsEnglish ? "EOLPlus Webservice" : "TED EN DIRECT PLUS Webservice";
                             gp.BarMessage = OptionsMgr.IsEnglish ? "Contacting CRA Server" : "Communiquant avec l'ARC Server";
                             gp.StartProgress();
-                            transaction.soapResponse = eolService.MakeRequest(EolSOAPRequestType.Submission);
+                            transaction.soapResponse = eolService.MakeRequest(EolSOAPRequestType.File);
                             gp.StopProgress = true;
                             if (transaction.soapResponse != null)
                             {
@@ -316,7 +315,7 @@ namespace LanbeNor
                                 DateTime today = DateTime.Today;
                                 transaction.transmitDate = today.ToString("yyyyMMdd");
                                 transaction.transmitTime = DateTime.Now.ToString("HH:mm");
-                                transaction.TransactionType = EUpdateType.BatchTransmit;
+                                transaction.TransactionType = EUpdateType.EOLPlusFile;
                                 transaction.TransmitterEFilerNo = OptionsMgr.TransmitterEFileNumber;
                                 transaction.PreparerEFilerNo = OptionsMgr.PreparerEfileNumber;
                                 // Passes the open documents and current SIN so the update can be

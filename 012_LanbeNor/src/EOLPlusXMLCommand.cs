@@ -7,7 +7,6 @@ namespace LanbeNor
 {
     using TaxElements;
     using Syncfusion.Windows.Forms.Tools;
-    using DateTimeExt = TaxElements.DateTimeExt;
     using LanbeNorSettings;
 
     /// <summary>
@@ -130,7 +129,7 @@ namespace LanbeNor
                             gp.StartProgress();
                             // This path uses the string-returning call, and both null and empty
                             // replies are treated as no response, with no message shown.
-                            transaction.soapResponseString = eolService.MakeRequestNew(EolSOAPRequestType.Submission);
+                            transaction.soapResponseString = eolService.MakeRequestNew(EolSOAPRequestType.File);
                             gp.StopProgress = true;
                             if (transaction.soapResponseString != null && transaction.soapResponseString.Length > 0)
                             {
@@ -149,7 +148,7 @@ namespace LanbeNor
                                 DateTime today = DateTime.Today;
                                 transaction.transmitDate = today.ToString("yyyyMMdd");
                                 transaction.transmitTime = DateTime.Now.ToString("HH:mm");
-                                transaction.TransactionType = EUpdateType.BatchTransmit;
+                                transaction.TransactionType = EUpdateType.EOLPlusFile;
                                 transaction.TransmitterEFilerNo = OptionsMgr.TransmitterEFileNumber;
                                 transaction.PreparerEFilerNo = OptionsMgr.PreparerEfileNumber;
                                 // Null documents are passed because this path works only from

@@ -5,7 +5,6 @@ namespace LanbeNor
 {
     using TaxElements;
     using TaxElements.Mapping.ERC59;
-    using TaxelementsUI1.Forms;
     using LanbeNor.AFR_T2;
     using LanbeNorSettings;
     using System.IO;

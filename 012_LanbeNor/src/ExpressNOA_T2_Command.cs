@@ -5,9 +5,6 @@ using System.Windows.Forms;
 namespace LanbeNor
 {
     using TaxElements;
-    using LanbeNor.AFR_T1;
-    using LanbeNor.AFR;
-    using LanbeNor.AFR_Dialogs;
     using System.Reflection;
     using System.IO;
     using LanbeNor.AFR_T2;

@@ -167,12 +167,12 @@ namespace LanbeNor
 			// The returned index must match the item order in comboEfileStatus and
 			// comboT1013Status: Accepted 0, Rejected 1, Transmitted 2, Eligible 3, NotEligible 4,
 			// NotApplicable 5. Reordering either list breaks this mapping.
-			if (efs.Equals(EFileStatus.ACCEPTED.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 0;
-			else if (efs.Equals(EFileStatus.REJECTED.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 1;
-			else if (efs.Equals(EFileStatus.TRANSMITTED.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 2;
-			else if (efs.Equals(EFileStatus.ELIGIBLE.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 3;
-			else if (efs.Equals(EFileStatus.NOTELIGIBLE.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 4;
-			else if (efs.Equals(EFileStatus.NOTAPPLICABLE.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 5;
+			if (efs.Equals(EFileStatus.Accepted.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 0;
+			else if (efs.Equals(EFileStatus.Rejected.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 1;
+			else if (efs.Equals(EFileStatus.Transmitted.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 2;
+			else if (efs.Equals(EFileStatus.Eligible.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 3;
+			else if (efs.Equals(EFileStatus.NotEligible.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 4;
+			else if (efs.Equals(EFileStatus.NotApplicable.ToString(), StringComparison.CurrentCultureIgnoreCase)) retVal = 5;
 			return retVal;
 		}
 
@@ -273,14 +273,14 @@ namespace LanbeNor
 			string val = newVal.ToUpper();
 			switch (val)
 			{
-				case "ACCEPTED":		return EFileStatus.ACCEPTED.ToString();
-				case "REJECTED":		return EFileStatus.REJECTED.ToString();
-				case "TRANSMITTED":		return EFileStatus.TRANSMITTED.ToString();
-				case "ELIGIBLE":		return EFileStatus.ELIGIBLE.ToString();
-				case "NOTELIGIBLE":		return EFileStatus.NOTELIGIBLE.ToString();
-				case "NOTAPPLICABLE":	return EFileStatus.NOTAPPLICABLE.ToString();
+				case "ACCEPTED":		return EFileStatus.Accepted.ToString();
+				case "REJECTED":		return EFileStatus.Rejected.ToString();
+				case "TRANSMITTED":		return EFileStatus.Transmitted.ToString();
+				case "ELIGIBLE":		return EFileStatus.Eligible.ToString();
+				case "NOTELIGIBLE":		return EFileStatus.NotEligible.ToString();
+				case "NOTAPPLICABLE":	return EFileStatus.NotApplicable.ToString();
 			}
-			return EFileStatus.NOT_APPLICABLE.ToString();
+			return EFileStatus.NotApplicable.ToString();
 		}
 
         /// <summary>
@@ -292,14 +292,14 @@ namespace LanbeNor
             string val = newVal.ToUpper();
             switch (val)
             {
-                case "ACCEPTED": return T1013Status.ACCEPTED.ToString();
-                case "REJECTED": return T1013Status.REJECTED.ToString();
-                case "TRANSMITTED": return T1013Status.TRANSMITTED.ToString();
-                case "ELIGIBLE": return T1013Status.ELIGIBLE.ToString();
-                case "NOTELIGIBLE": return T1013Status.NOTELIGIBLE.ToString();
-                case "NOTAPPLICABLE": return T1013Status.NOTAPPLICABLE.ToString();
+                case "ACCEPTED": return T1013Status.Accepted.ToString();
+                case "REJECTED": return T1013Status.Rejected.ToString();
+                case "TRANSMITTED": return T1013Status.Transmitted.ToString();
+                case "ELIGIBLE": return T1013Status.Eligible.ToString();
+                case "NOTELIGIBLE": return T1013Status.NotEligible.ToString();
+                case "NOTAPPLICABLE": return T1013Status.NotApplicable.ToString();
             }
-            return EFileStatus.NOT_APPLICABLE.ToString();
+            return EFileStatus.NotApplicable.ToString();
         }
 
         /// <summary>

@@ -25,8 +25,8 @@ namespace LanbeNor
        public static string EstimatedRefundMissing = "Estimated Refund is missing.";
        public static string AmtIssuedMissing = "Amount of the cheque issued to client is missing.";
        public static string DifferenceofAmtMissing = "Amount is the Differnce field is missing.";
-       public static string PreXMasFastCash = "Pre Xmas Fast Cash";
-       public static string FastCash = "Fast Cash";
+       public const string PreXMasFastCash = "Pre Xmas Fast Cash";
+       public const string FastCash = "Fast Cash";
        public static string CCRAMissing = "CCRA field value is missing.";
        public static string ServProAndPaymentMthNotMatching = "If service provided is Fast Cash then the payment method should also be Fast Cash.Please choose the correct payment method.";
     }

@@ -135,7 +135,7 @@ namespace LanbeNor
                 retVal = true;
 
                 // Any error reported by the MR-69-only diagnostics cancels the submission.
-                if (ShowDiagnostics(CheckDiagnostics.MR_69_Only, false)) retVal = false;   
+                if (ShowDiagnostics(CheckDiagnostics.MR69, false)) retVal = false;   
 
                 if (retVal)
                 {

@@ -110,7 +110,7 @@ namespace LanbeNor
 						{
 							SplitRetAndStep txref1 = new SplitRetAndStep(); 
 							Document docRet1 = main.AddNewReturn(valMap[ReturnElements.FirstName], valMap[ReturnElements.Surname], valMap[ReturnElements.SIN],
-															valMap[ReturnElements.ProvinceText], true, ReturnType.Primary ,valMap, txref1);
+															valMap[ReturnElements.ProvinceText], true, ReturnType.main ,valMap, txref1);
 
 							Document docRet2 = null;
 							SplitRetAndStep txref2 = null;
@@ -122,7 +122,7 @@ namespace LanbeNor
 								txref2 = new SplitRetAndStep();
 								Dictionary<string,string> spsvalMap = idnew.IDValuesForLinkedReturn;
                                 docRet2 = main.AddNewReturn(valMap[ReturnElements.SpName], valMap[ReturnElements.SpSurname], valMap[ReturnElements.SpouseSin],
-                                    valMap[ReturnElements.SpProvinceText], false, ReturnType.Spouse, spsvalMap, txref2);
+                                    valMap[ReturnElements.SpProvinceText], false, ReturnType.spouse, spsvalMap, txref2);
 								main.Documents.LinkWithSpouse(docRet1, docRet2, false);
 
                                 #region attempt to set active tab to start of return spouse

@@ -72,7 +72,7 @@ namespace LanbeNor
 							SplitRetAndStep txref1 = new SplitRetAndStep();
 							// The corporation is added under its federal corporation number.
 							Document docRet1 = main.AddNewReturn(valMap[ReturnElementsT2.FedCorpNumber],
-								valMap[ReturnElementsT2.ProvinceText], true, ReturnType.Primary, valMap, txref1);
+								valMap[ReturnElementsT2.ProvinceText], true, ReturnType.main, valMap, txref1);
 
 							// Called directly to refresh the UI for the new tab.
 							main.tabCtrlReturns_SelectedIndexChanged(null, null);

@@ -208,7 +208,7 @@ namespace LanbeNor
         {
             Document currntDoc = docs[currentDocSIN];
 
-            List<IDiagnosticInfo> l = currntDoc.ErrorManager.GetErrors(CheckDiagnostics.S89);
+            List<IDiagnosticInfo> l = currntDoc.ErrorManager.GetErrors(CheckDiagnostics.S89Only);
             bool ret = false;
             foreach (IDiagnosticInfo id in l)
             {

@@ -219,7 +219,7 @@ namespace LanbeNor
         }
 
         /// <summary>
-        /// Returns true as soon as one diagnostic in the DepCorveyal group has severity "ERROR",
+        /// Returns true as soon as one diagnostic in the S89 group has severity "ERROR",
         /// matched case-insensitively. An empty list returns false.
         /// </summary>
         private bool RedDiagExist(string currentDocSIN, Dictionary<string, Document> docs)
@@ -227,7 +227,7 @@ namespace LanbeNor
 
                 Document newDocument = docs[currentDocSIN];
 
-                List<IDiagnosticInfo> lstRedflags = newDocument.ErrorManager.GetErrors(CheckDiagnostics.DepCorveyal);
+                List<IDiagnosticInfo> lstRedflags = newDocument.ErrorManager.GetErrors(CheckDiagnostics.S89Only);
 
                 bool isredDiagexists = false;
                 foreach (IDiagnosticInfo d in lstRedflags)

@@ -4,14 +4,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using TaxElements;
-using TaxElements.Mapping.T183;
 using LanbeNor.Dialogs;
 using Document = TaxElements.Document;
 using TaxElements.Mapping.Common;
 using System.IO;
-using LanbeNor.T1013;
-using LanbeNor.ExtendedTaxFileDialog;
-using TaxElements.Mapping.T1013;
 using TaxElements.SOAP;
 using LanbeNorSettings;
 

@@ -263,7 +263,7 @@ namespace LanbeNor
         {
             Document currntDoc = docs[currentDocSIN];
 
-            List<IDiagnosticInfo> l = currntDoc.ErrorManager.GetErrors(CheckDiagnostics.FORMS2900);
+            List<IDiagnosticInfo> l = currntDoc.ErrorManager.GetErrors(CheckDiagnostics.ShowAll);
             bool ret = false;
             foreach (IDiagnosticInfo id in l)
             {

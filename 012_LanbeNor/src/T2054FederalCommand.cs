@@ -224,7 +224,7 @@ namespace LanbeNor
         }
 
         /// <summary>
-        /// Returns true as soon as one diagnostic in the rule-XML group has severity "ERROR",
+        /// Returns true as soon as one diagnostic in the T2054 group has severity "ERROR",
         /// matched case-insensitively. An empty list returns false.
         /// </summary>
         private bool RedDiagExist(string currentDocSIN, Dictionary<string, Document> docs)
@@ -232,7 +232,7 @@ namespace LanbeNor
 
                 Document newDocument = docs[currentDocSIN];
 
-                List<IDiagnosticInfo> lstRedflags = newDocument.ErrorManager.GetErrors(CheckDiagnostics.RuleXML);
+                List<IDiagnosticInfo> lstRedflags = newDocument.ErrorManager.GetErrors(CheckDiagnostics.T2054Only);
 
                 bool isredDiagexists = false;
                 foreach (IDiagnosticInfo d in lstRedflags)

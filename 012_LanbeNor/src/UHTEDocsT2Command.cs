@@ -58,10 +58,13 @@ namespace LanbeNor
 
 
         /// <summary>
-        /// Does nothing when run.
+        /// Opens the electronic documents window for the UHT filing of the active return, as the
+        /// S89 and T2054 eDocs commands do.
         /// </summary>
         public void Execute()
         {
+            SEREDocsDialog eDocsDlg = new SEREDocsDialog(main.CurrentActiveDocument, WebserviceType.UHT, efilerNumber, efilerPassword, fedApprovalNo);
+            eDocsDlg.Show();
         }
 
         private void RespTest(TaxElements.Document doc)

@@ -226,7 +226,7 @@ namespace LanbeNor
 
                 Document newDocument = docs[currentDocSIN];
 
-                List<IDiagnosticInfo> lstRedflags = newDocument.ErrorManager.GetErrors(CheckDiagnostics.FederalTax);
+                List<IDiagnosticInfo> lstRedflags = newDocument.ErrorManager.GetErrors(CheckDiagnostics.UHTOnly);
 
                 bool isredDiagexists = false;
                 foreach (IDiagnosticInfo d in lstRedflags)

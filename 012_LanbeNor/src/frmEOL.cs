@@ -354,12 +354,12 @@ namespace LanbeNor
                 gbar.StartProgress();
 
                 if (ackNumber == "")
-                    txRxAckTrans.soapResponse = eolAcknSoap.MakeRequest(EolSOAPRequestType.ESAckAll);
+                    txRxAckTrans.soapResponse = eolAcknSoap.MakeRequest(EolSOAPRequestType.OutstandingACKs);
 
                 else
                 {
                     eolAcknSoap.ackName = ackNumber;
-                    txRxAckTrans.soapResponse = eolAcknSoap.MakeRequest(EolSOAPRequestType.ESAck);
+                    txRxAckTrans.soapResponse = eolAcknSoap.MakeRequest(EolSOAPRequestType.SpecificACK);
                 }
 
                 // Stopped before the response checks so that every early return below still closes
@@ -378,7 +378,7 @@ namespace LanbeNor
                     return;
                 }
 
-                txRxAckTrans.TransactionType = EUpdateType.EOLAcknowledge;
+                txRxAckTrans.TransactionType = EUpdateType.EOLPlusAck;
                 EFileUpdate.Update(txRxAckTrans, docs, currentDocSIN);
             }
         }
@@ -471,7 +471,7 @@ namespace LanbeNor
                             gbar.BarMessage = OptionsMgr.IsEnglish ? "Contacting CRA Server" : "Communiquant avec l'ARC Server";
                             gbar.StartProgress();
 
-                            txRxTrans.soapResponse = eolSoap.MakeRequest(EolSOAPRequestType.EOLTransmitTaxReturn);
+                            txRxTrans.soapResponse = eolSoap.MakeRequest(EolSOAPRequestType.File);
                             
                             gbar.StopProgress = true;
 
@@ -497,7 +497,7 @@ namespace LanbeNor
                             txRxTrans.transmitDate = DateTime.Today.ToString("yyyyMMdd");
                             txRxTrans.transmitTime = DateTime.Now.ToString("HH:mm");
 
-                            txRxTrans.TransactionType = EUpdateType.EOLPlus;
+                            txRxTrans.TransactionType = EUpdateType.EOLPlusFile;
                             txRxTrans.TransmitterEFilerNo = OptionsMgr.TransmitterEFileNumber;
                             txRxTrans.PreparerEFilerNo = OptionsMgr.PreparerEfileNumber;
 
@@ -580,13 +580,13 @@ namespace LanbeNor
                         gbar.BarTitle = OptionsMgr.IsEnglish ? "SEND Request" : "SEND Demande";
                         gbar.BarMessage = OptionsMgr.IsEnglish ? "Contacting CRA Server" : "Communiquant avec l'ARC Server";
                         gbar.StartProgress();
-                        txRxTrans.soapResponseString = eolSoap.MakeRequestNew(EolSOAPRequestType.SENDEligibility);
+                        txRxTrans.soapResponseString = eolSoap.MakeRequestNew(EolSOAPRequestType.SEND);
                         gbar.StopProgress = true;
 
                         // A null response updates nothing; no error message is shown for it.
                         if (txRxTrans.soapResponseString != null)
                         {
-                            txRxTrans.TransactionType = EUpdateType.SEND1;    
+                            txRxTrans.TransactionType = EUpdateType.SEND;    
                             
                             DateTime dt = DateTime.Now;
                             // This date is written as yyyy-MM-dd while the EOLPlus path writes

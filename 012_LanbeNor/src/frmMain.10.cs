@@ -28,8 +28,8 @@ namespace LanbeNor
 
             try
             {
-                ProgressHandler.Show(Resources.GetLabelFromCode("BR_STEP2", "Rollforwarding..."));
-                ProgressHandler.SetMaximum(files.Length);
+                TaxElements.ProgressHandler.Show(Resources.GetLabelFromCode("BR_STEP2", "Rollforwarding..."));
+                TaxElements.ProgressHandler.SetMaximum(files.Length);
                 int i = 1;
                 int j = 0;
                 foreach (string file in files)
@@ -37,7 +37,7 @@ namespace LanbeNor
                     try
                     {
                         string msg = string.Format(Resources.GetLabelFromCode("BR_PROGRESSMESS", "{0} of {1}"), i++, files.Length);
-                        ProgressHandler.SetMessage(msg + Environment.NewLine + file);
+                        TaxElements.ProgressHandler.SetMessage(msg + Environment.NewLine + file);
 
                         // Target paths are matched to source files by position, so targetPath must
                         // have at least as many entries as files. If an index is past the end, the
@@ -63,7 +63,7 @@ namespace LanbeNor
                         // This sits in finally so the bar advances once per file whether that file
                         // succeeded, returned false or threw. The bar then always reaches the
                         // maximum set from files.Length.
-                        ProgressHandler.Increment(null, null);
+                        TaxElements.ProgressHandler.Increment(null, null);
                     }
                 }
             }
@@ -74,7 +74,7 @@ namespace LanbeNor
                 // This is restored before the message box so the recent list behaves normally
                 // again as soon as the batch ends.
                 ServiceContainer.Documents.DoNotUpdateRecentList = prevUpdateRcntList;
-                ProgressHandler.Hide();
+                TaxElements.ProgressHandler.Hide();
                 string smess = bldErrMessage.ToString();
                 // The success summary replaces the text only when no file failed. Any failure
                 // shows just the failure lines, even if other files succeeded. With an empty files
@@ -318,7 +318,7 @@ namespace LanbeNor
                 DateTime dtCheck = new DateTime(OptionsMgr.YOR + 1, 02, 09);
                 if (DateTime.Now < dtCheck)
                 {
-                    ShowPreReleaseMessage(TaxElements.CommandsToCheck.MakeT1013);
+                    ShowPreReleaseMessage(TaxElements.CommandsToCheck.T1013);
                     return;
 
                 }
@@ -326,7 +326,7 @@ namespace LanbeNor
 
 
             LicenseStatus lc = TaxElements.LicenseMgr.IsLicensed(CurrentActiveDocument);
-            if (lc.stat == eLicenseStatus.ueInvalid)
+            if (lc.stat == eLicenseStatus.NoLicense)
                 return;
 
             // The form is included and the document saved before diagnostics run, so the
@@ -334,7 +334,7 @@ namespace LanbeNor
             CurrentActiveDocument.IncludeForm("T1013");
             documents.SaveAndRemove(CurrentActiveDocument.DocumentID, false, true);
 
-            if (ShowDiagnostics(CheckDiagnostics.T1013, false))
+            if (ShowDiagnostics(CheckDiagnostics.T1013Only, false))
                 return;
 
             // Efile details i.e EufilePassword and EfileNumber should be validated before sending
@@ -427,7 +427,7 @@ namespace LanbeNor
             }
 
 
-            if (ShowDiagnostics(CheckDiagnostics.PAD, false))
+            if (ShowDiagnostics(CheckDiagnostics.PADOnly, false))
                 return;
 
             if (EOLValidations.TransmitterInfoValid(OptionsMgr.TransmitterEFileNumber, OptionsMgr.TransmitterEFilePassword))
@@ -728,7 +728,7 @@ namespace LanbeNor
             {
                 if(isRefile)
                 {
-                    if(ShowDiagnostics(CheckDiagnostics.RefileDiagnose, false))
+                    if(ShowDiagnostics(CheckDiagnostics.RefileOnly, false))
                             return;
                     if (!ShowEFileValidityPage())
                         return;
@@ -740,7 +740,7 @@ namespace LanbeNor
 
                 else
                 {
-                    if (ShowDiagnostics(CheckDiagnostics.EFile, false))
+                    if (ShowDiagnostics(CheckDiagnostics.ShowAll, false))
                         return;
                     if (!ShowEFileValidityPage())
                         return;
@@ -748,7 +748,7 @@ namespace LanbeNor
                 }
             }
             LicenseStatus lc = TaxElements.LicenseMgr.IsLicensed(CurrentActiveDocument);
-            bool isValidLicense = (lc.stat != eLicenseStatus.ueInvalid);
+            bool isValidLicense = (lc.stat != eLicenseStatus.NoLicense);
             if (isValidLicense)
             {
                 // Eligibility is read from the EOL validity cell. A missing value defaults to not

@@ -3,25 +3,17 @@ using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Syncfusion.Windows.Forms.Tools;
-using LanbeNor.Controls;
 using Syncfusion.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 using LanbeNor.Dialogs;
 using LanbeNor.Settings;
-using Utilities;
 using TaxElements;
 using LanbeNor;
 
-using TaxElements.FieldsEditor;
-using TaxElements.DailyTip;
-using TaxElements.FederalRR;
 using System.Xml;
 using System.Security.Cryptography;
 using System.Text;
-using Dot.Net.WebControls.Data;
-using TP1;
-using tp1SubsLib;
 using LanbeNorSettings;
 
 namespace LanbeNor
@@ -233,7 +225,7 @@ namespace LanbeNor
 
             if (TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.MRQTransmit);
+                ShowPreReleaseMessage(CommandsToCheck.MRQ);
                 return;
             }
             // Transmission is closed for tax years 2008 to 2011 in both the MRQ and Netfile paths.
@@ -266,7 +258,7 @@ namespace LanbeNor
             // validity and eligibility checks.
             if (!LanbeNorAppSettings.IsDEVVERBuild())
             {
-                if (ShowDiagnostics(CheckDiagnostics.TP1, false))
+                if (ShowDiagnostics(CheckDiagnostics.MRQOnly, false))
                 {
                     return;
                 }
@@ -285,7 +277,7 @@ namespace LanbeNor
             }
             else
             {
-                ShowDiagnostics(CheckDiagnostics.TP1,  false);
+                ShowDiagnostics(CheckDiagnostics.MRQOnly,  false);
             }
 
 
@@ -302,10 +294,8 @@ namespace LanbeNor
 
                 LicenseStatus t = LicenseMgr.IsLicensed(CurrentActiveDocument);
 
-                // The flag is true when the status is anything other than eLicenseStatus.VALID,
-                // and the filing steps run only inside this branch. Changing the comparison
-                // reverses which returns can be filed.
-                bool islicensed = t.stat != eLicenseStatus.VALID;
+                // The filing steps run only inside this branch, for a licensed return.
+                bool islicensed = t.stat != eLicenseStatus.NoLicense;
                 if (islicensed)
                 {
                     IScriptDocument doc = CurrentActiveDocument;
@@ -462,7 +452,7 @@ namespace LanbeNor
                 settings.Encoding = Encoding.UTF8;
                 settings.Indent = true;
 
-                using (XmlWriter writer = XmlWriter.Create(new TaxElements.XUtils.StringWriterWithEncoding(builder, Encoding.UTF8), settings))
+                using (XmlWriter writer = XmlWriter.Create(new XUtils.StringWriterWithEncoding(builder, Encoding.UTF8), settings))
                 {
                     document.Save(writer);
                 }
@@ -508,7 +498,7 @@ namespace LanbeNor
 
             if (TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.NetfileTransmit);
+                ShowPreReleaseMessage(CommandsToCheck.NetFile);
                 return;
             }
 
@@ -556,14 +546,14 @@ namespace LanbeNor
                 documents.SaveAndRemove(CurrentActiveDocument.DocumentID, false, true);
 
                 LicenseStatus t = LicenseMgr.IsLicensed(CurrentActiveDocument);
-                bool islicensed = t.stat != eLicenseStatus.VALID;
+                bool islicensed = t.stat != eLicenseStatus.NoLicense;
                 if (islicensed)
                 {
                     if (!LanbeNorAppSettings.IsDEVVERBuild())
                     {
                         if (isRefile)
                         {
-                            if (ShowDiagnostics(CheckDiagnostics.Refile, false))
+                            if (ShowDiagnostics(CheckDiagnostics.RefileOnly, false))
                             {
                                 return;
                             }
@@ -578,7 +568,7 @@ namespace LanbeNor
                         }
                         else
                         {
-                            if (ShowDiagnostics(CheckDiagnostics.T1, false))
+                            if (ShowDiagnostics(CheckDiagnostics.ShowAll, false))
                             {
                                 return;
                             }

@@ -10,23 +10,16 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 
 using TaxElements;
-using TaxElements.StateForms;
 using TaxElements.Mapping;
 using TaxElements.Mapping.CFR;
 using TaxElements.Mapping.WS;
 using TaxElements.Mapping.WS.T1;
 using TaxElements.Mapping.WS.T2;
 using TaxElements.Mapping.WS.T2.WAC;
-using TaxElements.Mapping.AT1_Netfile;
-using TaxElements.Mapping.WS.T2.MRQ;
-using TaxElements.Mapping.WS.MR69;
-using LanbeNorAppStatsNotificationsSvc;
 
 using MelriNex;
-using MelriNex.CRAService;
 using LanbeNorSettings;
 
-using Misc;
 
 namespace LanbeNor
 {
@@ -38,12 +31,12 @@ namespace LanbeNor
         {
             // Diagnostics run first; any blocking diagnostic ends the command before the return is
             // recalculated or saved.
-            if (ShowDiagnostics(CheckDiagnostics.AllForms, false))
+            if (ShowDiagnostics(CheckDiagnostics.ShowAll, false))
                 return;
 
             LicenseStatus lstat = LicenseMgr.IsLicensed(this.CurrentActiveDocument);
             // Only T2 builds stop here when unlicensed; other builds continue without a license.
-            if (LanbeNorAppSettings.IsT2() && lstat.stat == eLicenseStatus.Unlicensed)
+            if (LanbeNorAppSettings.IsT2() && lstat.stat == eLicenseStatus.NoLicense)
                 return;
 
             // Recalculating and saving before reading AB_ValidNetfile makes the validity flag
@@ -140,10 +133,10 @@ namespace LanbeNor
             
             LicenseStatus lstat = LicenseMgr.IsLicensed(this.CurrentActiveDocument);
             // When unlicensed the command ends silently without any message.
-            if (lstat.stat != eLicenseStatus.Unlicensed)     // Go ahead if only licensed
+            if (lstat.stat != eLicenseStatus.NoLicense)     // Go ahead if only licensed
             {
                 if (!LanbeNorAppSettings.IsDEVVERBuild())
-                    if (ShowDiagnostics(CheckDiagnostics.T1135, false))
+                    if (ShowDiagnostics(CheckDiagnostics.T1135Only, false))
                         return;
                 IScriptDocument doc = CurrentActiveDocument;
                 if (CurrentActiveDocument != null)
@@ -237,7 +230,7 @@ namespace LanbeNor
                     // here; any other error text is passed to the response handler.
                     if (CheckAndDisplay404(responsestr))
                         return;
-                    string yor = this.CurrentActiveDocument.GetSystemValue("YOR");
+                    string yor = this.CurrentActiveDocument.GetSystemText("YOR");
                     HandleResponseNETFILE netfilerror = new HandleResponseNETFILE(CurrentActiveDocument, true);
 
                     netfilerror.Process(responsestr);
@@ -256,11 +249,11 @@ namespace LanbeNor
             }
             ServiceContainer.Documents.ForceExecution(this.CurrentActiveDocument);
             documents.SaveAndRemove((this.CurrentActiveDocument as Document).DocumentID, false, true);
-            if (ShowDiagnostics(CheckDiagnostics.T1135, false))
+            if (ShowDiagnostics(CheckDiagnostics.T1135Only, false))
                 return;
 
             LicenseStatus lstat = LicenseMgr.IsLicensed(this.CurrentActiveDocument);
-            bool transmit1135 = lstat.stat != eLicenseStatus.Unlicensed;
+            bool transmit1135 = lstat.stat != eLicenseStatus.NoLicense;
             if (transmit1135)
             {
 				bool eligible1135 = false;
@@ -533,7 +526,7 @@ namespace LanbeNor
                 DateTime dt1 = new DateTime(OptionsMgr.YOR + 1, (int)2, (int)9);
                 if (DateTime.Now < dt1)
                 {
-                    this.ShowPreReleaseMessage(CommandsToCheck.AutoFillReturn);
+                    this.ShowPreReleaseMessage(CommandsToCheck.AutoFill);
                     return;
                 }
             }
@@ -554,7 +547,7 @@ namespace LanbeNor
         {
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                this.ShowPreReleaseMessage(CommandsToCheck.NOA);
+                this.ShowPreReleaseMessage(CommandsToCheck.NoticeOfAssessment);
                 return;
             }
             // This date check runs before the license check so the user sees the opening date even
@@ -582,7 +575,7 @@ namespace LanbeNor
                     return;
                 }
             }
-            if (LicenseMgr.IsLicensed(CurrentActiveDocument).stat == eLicenseStatus.Unlicensed)
+            if (LicenseMgr.IsLicensed(CurrentActiveDocument).stat == eLicenseStatus.NoLicense)
                 return;
     
             if (LanbeNorSettings.TXSettings.CRAServicesDateCondition)
@@ -609,10 +602,10 @@ namespace LanbeNor
             // performs.
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                this.ShowPreReleaseMessage(CommandsToCheck.NOA);
+                this.ShowPreReleaseMessage(CommandsToCheck.NoticeOfAssessment);
                 return;
             }
-            if (LicenseMgr.IsLicensed(CurrentActiveDocument).stat == eLicenseStatus.Unlicensed)
+            if (LicenseMgr.IsLicensed(CurrentActiveDocument).stat == eLicenseStatus.NoLicense)
                 return;
             ExecuteCommand(Commands.NOA);
         }

@@ -16,7 +16,7 @@ namespace LanbeNor
         {
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.MR69);
+                ShowPreReleaseMessage(CommandsToCheck.MRQ);
                 return;
             }
 
@@ -33,7 +33,7 @@ namespace LanbeNor
 
             // A true result from ShowDiagnostics stops printing; the check runs only after the
             // user confirms the yearly warning.
-            if (ShowDiagnostics(CheckDiagnostics.MR69_BeforePrint, false))
+            if (ShowDiagnostics(CheckDiagnostics.MR69, false))
                 return;
 
             message = "Have the client sign the MR-69 form in blue or black ink and send the signed original to Revenu Québec.";
@@ -73,7 +73,7 @@ namespace LanbeNor
                 var assessmentDate = new DateTime(OptionsMgr.YOR + 1, 2, 23);
                 if (assessmentDate >= checkDate)
                 {
-                    ShowPreReleaseMessage(CommandsToCheck.BUSCONFORM);
+                    ShowPreReleaseMessage(CommandsToCheck.RC59);
                     return;
                 }
 
@@ -84,11 +84,11 @@ namespace LanbeNor
             if (CurrentActiveDocument == null)
                 return;
 
-            // Only an Invalid status blocks; other license states continue to diagnostics.
-            if (LicenseMgr.IsLicensed(CurrentActiveDocument).stat == eLicenseStatus.Invalid)
+            // An unlicensed return stops here; other license states continue to diagnostics.
+            if (LicenseMgr.IsLicensed(CurrentActiveDocument).stat == eLicenseStatus.NoLicense)
                 return;
 
-            if (ShowDiagnostics(CheckDiagnostics.BUSCONFORM_BeforePrint, false))
+            if (ShowDiagnostics(CheckDiagnostics.RC59Only, false))
                 return;
 
             ExecuteCommand(Commands.ERC59_T2);
@@ -119,7 +119,7 @@ namespace LanbeNor
             {
                 // This handler reuses the PSTFORM pre-release check rather than a check of its
                 // own.
-                ShowPreReleaseMessage(CommandsToCheck.PSTFORM);
+                ShowPreReleaseMessage(CommandsToCheck.AutoFillMRQ);
                 return;
             }
             ExecuteCommand(Commands.AFR_TP1);

@@ -10,11 +10,8 @@ using Syncfusion.Windows.Forms.Tools;
 
 using TaxElements;
 using LanbeNor.ReFile;
-using FileD = ExtendedTaxFileDialog;
 using LanbeNorSettings;
 using System.Web;
-using ProtoElements;
-using TaxElements.MandatoryValidation;
 
 namespace LanbeNor
 {
@@ -121,7 +118,7 @@ namespace LanbeNor
 
             // The forms manager is told about every return selection change raised through
             // FireReturnSelectionChangeEvent.
-            g += new ReturnSelectionChangeEventHandler(formManagerCtrl1.ReturnSelectionChangeHandler);
+            ReturnSelectionChange += new ReturnSelectionChangeEventHandler(formManagerCtrl1.ReturnSelectionChangeHandler);
 
 
             string summaryPanel = Resources.GetLabelFromCode("frmMain.Designer.cs", "summaryPanel1", "Summary");
@@ -166,7 +163,7 @@ namespace LanbeNor
 
         void ClientManagerCtrl_T1013ButtonClick(object sender, ClientManagerClickEventArgs e)
         {
-            bool blockImport = ShowDiagnostics(TaxElements.CheckDiagnostics.Before_T1013, false);
+            bool blockImport = ShowDiagnostics(TaxElements.CheckDiagnostics.T1013Only, false);
             if (blockImport == true)
                 return;
 
@@ -177,7 +174,7 @@ namespace LanbeNor
                DateTime ciGlobalLockDate = new DateTime(OptionsMgr.YOR + 1, 2, 9);
                if (System.DateTime.Now < ciGlobalLockDate)
                {
-                  ShowPreReleaseMessage(CommandsToCheck.T1013FileExport);
+                  ShowPreReleaseMessage(CommandsToCheck.T1013);
                   return;
                }
             }
@@ -193,7 +190,7 @@ namespace LanbeNor
         {
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.eFileBatch);
+                ShowPreReleaseMessage(CommandsToCheck.EOLPLUS);
                 return;
             }
 
@@ -429,7 +426,7 @@ namespace LanbeNor
             this.summaryPanel1.Init(CurrentActiveDocument);
             // Re-applies the current display mode so the newly selected return shows the same view
             // as the previous one.
-            if (CurrentDisplayMode == DisplayMode.Form)
+            if (CurrentDisplayMode == DisplayMode.Forms)
             {
                 toolStripMenuItem2_Click(this.toolStripMenuItem2, null);
             }

@@ -11,16 +11,11 @@ namespace LanbeNor
     using System.Windows.Forms;
     using TaxElements;
     using System.Runtime.InteropServices;
-    using TaxElements.GP;
     using System.Web;
     using System.Security.Cryptography;
-    using App.PaymentLib;
     using TallComponents.PDF;
     using System.Drawing.Drawing2D;
     using System.Drawing.Imaging;
-    using LanbeNor.Helpers;
-    using TaxElements.Xte;
-    using TaxElements.TaxWorksLib;
 
     public partial class frmMain : Form, IFileOpen, IMainUI
     {
@@ -566,7 +561,7 @@ namespace LanbeNor
             CurrentActiveDocument.SetAppSystemValue("LastSelectedForm", CurrentActiveForm.Name);
 
             //update the proxy with newly focused element value for calculation formulas
-            ControlFactory.UpdateValuesFromCtrlToProxy();
+            ControlFactory.UpdateValuesFromCtrlToProxy(true);
             //update other forms which that use any of this forms proxy values
             CurrentActiveForm.UpdateChilderen(null);
             CurrentActiveForm.UpdateVisibleProperties(true);

@@ -433,7 +433,7 @@ namespace LanbeNor
         if (bRollForward && !bShowAutofill && CurrentActiveDocument != null)
         {
           Documents.SetHeaderValue(CurrentActiveDocument, TaxElements.TaxHeaderData.EFileStatus, TaxElements.EFileStatus.NotTransmitted.ToString());
-          Documents.SetHeaderValue(CurrentActiveDocument, TaxElements.TaxHeaderData.T1013StatusI, TaxElements.T1013Status.None.ToString());
+          Documents.SetHeaderValue(CurrentActiveDocument, TaxElements.TaxHeaderData.T1013Status, TaxElements.T1013Status.None.ToString());
         }
         this.ResumeLayout();
         MakeProgressVisible(false);
@@ -673,13 +673,13 @@ namespace LanbeNor
         return;
       }
       T2BarcodeValidMsg();
-      ShowDiagnostics(TaxElements.CheckDiagnostics.PrintFlag, true);
+      ShowDiagnostics(TaxElements.CheckDiagnostics.ShowAll, true);
       CurrentActiveDocument.PrintPreview = true;
       CurrentActiveDocument.PrintBarCode = ShowPrintValidityPage();
       TaxElements.LicenseStatus status = TaxElements.LicenseMgr.IsLicensed(CurrentActiveDocument);
       // Preview runs only with a licence. The licence is consumed after the dialog closes, whether
       // or not anything was printed.
-      if (status.stat != TaxElements.eLicenseStatus.NotLicensed)
+      if (status.stat != TaxElements.eLicenseStatus.NoLicense)
       {
         CurrentActiveDocument.SetSystemValue("PrintingTaxOrForm", "1");
         CurrentActiveDocument.SetAppSystemValue("LicenseNumber", status.key);
@@ -711,7 +711,7 @@ namespace LanbeNor
     void PrintCurrentReturn()
     {
       TaxElements.LicenseStatus status = TaxElements.LicenseMgr.IsLicensed(CurrentActiveDocument);
-      if (status.stat == TaxElements.eLicenseStatus.NotLicensed)
+      if (status.stat == TaxElements.eLicenseStatus.NoLicense)
       {
         return;
       }
@@ -737,7 +737,7 @@ namespace LanbeNor
       // first, so the saved copy carries the printing flag.
       documents.SaveAndRemove(CurrentActiveDocument.DocumentID, false, true);
       T2BarcodeValidMsg();
-      ShowDiagnostics(TaxElements.CheckDiagnostics.PrintFlag, true);
+      ShowDiagnostics(TaxElements.CheckDiagnostics.ShowAll, true);
       CurrentActiveDocument.PrintBarCode = ShowPrintValidityPage();
       DisplayEfileNudgeT2(CurrentActiveDocument.PrintBarCode);
 

@@ -5,13 +5,10 @@ using System.Collections;
 using System.Security.Principal;
 using System.ComponentModel;
 
-using LanbeNorTypes;
-using LanbeNorTypes.Messages;
 
 using TaxElements;
 using LanbeNor.Properties;
 using Syncfusion.Windows.Forms.Tools;
-using TaxElements.Common;
 using System.Drawing;
 
 namespace LanbeNor
@@ -41,7 +38,7 @@ namespace LanbeNor
         private bool RedDiagExist(string curDocSIN, Dictionary<string, Document> docs)
         {
             Document doc = docs[curDocSIN];
-            List<IDiagnosticInfo> listRedDiagInfo = doc.ErrorManager.GetErrors(CheckDiagnostics.ERROR);
+            List<IDiagnosticInfo> listRedDiagInfo = doc.ErrorManager.GetErrors(CheckDiagnostics.ShowAll);
             bool bHasRedDiag = false;
             foreach (IDiagnosticInfo diagInfo in listRedDiagInfo)
             {
@@ -72,9 +69,9 @@ namespace LanbeNor
                 // The mode is inferred from the dropdown's English or French caption. Any other
                 // text counts as step mode.
                 if (this.toolStripDropDownButton1.Text == "Forms" || this.toolStripDropDownButton1.Text == "Formulaires")
-                    return DisplayMode.FORMSMODE;
+                    return DisplayMode.Forms;
                 else
-                    return DisplayMode.STEPMODE;
+                    return DisplayMode.Steps;
             }
         }
 
@@ -86,7 +83,7 @@ namespace LanbeNor
             
             #region MDI Mode
             bHasDocs = (documents.GetSin2DocumentMap().Count > 0);
-            bool bSummaryScreen = this.CurrentDisplayMode == DisplayMode.STEPMODE;
+            bool bSummaryScreen = this.CurrentDisplayMode == DisplayMode.Steps;
             bool bShowForms = !bSummaryScreen;
 
             #region Show/Hide forms/diag screens
@@ -683,28 +680,28 @@ namespace LanbeNor
         {
 
             #region Load UI states
-            Size s = Settings.Default.F1Size;
+            Size s = Properties.Settings.Default.F1Size;
             // A zero width means no saved size yet, for example after an upgrade. Upgrade() copies
             // settings from an earlier install before the value is read again.
             if (s.Width == 0)
             {
-                Settings.Default.Upgrade();
+                Properties.Settings.Default.Upgrade();
             }
 
-            s = Settings.Default.F1Size;
+            s = Properties.Settings.Default.F1Size;
             if (s.Width != 0)
             {
                 // The stored window state, location and size are applied only when both dimensions
                 // are non-zero.
-                if (Settings.Default.F1Size.Height != 0)
+                if (Properties.Settings.Default.F1Size.Height != 0)
                 {
-                    this.WindowState = Settings.Default.F1State;
+                    this.WindowState = Properties.Settings.Default.F1State;
                     // Never start minimized, or the window could open out of sight.
                     if (this.WindowState == FormWindowState.Minimized)
                         this.WindowState = FormWindowState.Normal;
 
-                    this.Location = Settings.Default.F1Location;
-                    this.Size = Settings.Default.F1Size;
+                    this.Location = Properties.Settings.Default.F1Location;
+                    this.Size = Properties.Settings.Default.F1Size;
                 }
             }
             #endregion
@@ -718,20 +715,20 @@ namespace LanbeNor
         {
 
             #region Save UI states
-            Settings.Default.F1State = WindowState;
+            Properties.Settings.Default.F1State = WindowState;
             // When maximized or minimized, the restore bounds are saved instead of the current
             // bounds. This makes the next launch restore to a normal-sized window.
             if (WindowState == FormWindowState.Normal)
             {
-                Settings.Default.F1Location = Location;
-                Settings.Default.F1Size = Size;
+                Properties.Settings.Default.F1Location = Location;
+                Properties.Settings.Default.F1Size = Size;
             }
             else
             {
-                Settings.Default.F1Location = RestoreBounds.Location;
-                Settings.Default.F1Size = RestoreBounds.Size;
+                Properties.Settings.Default.F1Location = RestoreBounds.Location;
+                Properties.Settings.Default.F1Size = RestoreBounds.Size;
             }
-            Settings.Default.Save();
+            Properties.Settings.Default.Save();
             #endregion
         }
 

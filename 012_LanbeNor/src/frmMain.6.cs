@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 using TallComponents.PDF.Rasterizer;
 using TaxElements;
-using TaxElements.Settings;
-using TaxElements.LicenseManager;
-using TaxElements.LicenseManager.LicenseObject;
 
 
 namespace LanbeNor

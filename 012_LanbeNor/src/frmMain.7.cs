@@ -179,7 +179,7 @@ namespace LanbeNor
             // mode drop-down and its dependent captions in step with the labels just set. It has
             // to run after toolStripMenuItem2 and toolStripMenuItem3 receive their text, since
             // those handlers may read it.
-            if (CurrentDisplayMode == DisplayMode.FormMode)
+            if (CurrentDisplayMode == DisplayMode.Forms)
                 toolStripMenuItem2_Click(toolStripMenuItem2, null);
             else
                 toolStripMenuItem3_Click(toolStripMenuItem3, null);

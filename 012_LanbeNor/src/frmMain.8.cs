@@ -5,27 +5,11 @@ using System.Windows.Forms;
 using System.Threading;
 using ExtendedOpenFileDialog;
 using TaxElements;
-using TaxElements.Common;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms;
-using LanbeNor.UserInterface;
-using LanbeNor.UserInterface.Windows;
-using TaxToolsControl;
-using TaxMessageCenter;
-using TaxPackageManager;
 using System.Timers;
-using TaxDataRequestManager;
 using Timer = System.Timers.Timer;
-using LanbeNorExceptionHandler;
-using ThridParties;
-using LanbeNor.UserInterface.Splashes;
-using LanbeNor.UserInterface.Dialogs;
-using LanbeNor.UI;
-using LanbeNor.UserInterface.CommandUI;
-using WebServicesFX;
-using SelectType = TaxElements.SelectType;
-using LanbeNor.ProductivitySettings;
 
 namespace LanbeNor
 {
@@ -321,15 +305,15 @@ namespace LanbeNor
 
 		private void tsbReviewDiagnostics_Click(object sender, EventArgs e)
 		{
-			ShowDiagnostics(CheckDiagnostics.Canada, false);
+			ShowDiagnostics(CheckDiagnostics.FederalOnly, false);
 		}
 		private void tsbReviewDiagnosticsQuebec_Click(object sender, EventArgs e)
 		{
-			ShowDiagnostics(CheckDiagnostics.Quebec, false);
+			ShowDiagnostics(CheckDiagnostics.MRQOnly, false);
 		}
 		private void reviewDaignosticToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ShowDiagnostics(CheckDiagnostics.Canada, false);
+			ShowDiagnostics(CheckDiagnostics.FederalOnly, false);
 		}
 		private void tsbReviewIDSection_Click(object sender, EventArgs e)
 		{

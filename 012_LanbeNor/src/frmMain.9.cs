@@ -174,7 +174,7 @@ namespace LanbeNor {
         {
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.SendEFileInfo);
+                ShowPreReleaseMessage(CommandsToCheck.SEND);
                 return;
             }
             string msg1 = "You are about to make SEND request for:";
@@ -347,7 +347,7 @@ namespace LanbeNor {
 
                 // In form mode, selecting the tab is enough. In any other mode the form would not
                 // be visible, so it is also shown in a modal viewer when showanyway is set.
-                if (showanyway && CurrentDisplayMode != DisplayMode.FormMode)
+                if (showanyway && CurrentDisplayMode != DisplayMode.Forms)
                 {
                     // If FindForm returns null, no viewer is shown. The tab selection above has
                     // still happened.
@@ -542,7 +542,7 @@ namespace LanbeNor {
             // year message rather than the pre-release dialog.
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.SendEFileInfo);
+                ShowPreReleaseMessage(CommandsToCheck.SEND);
                 return;
             }
             if (LanbeNorSettings.TXSettings.CRAServicesDateCondition)
@@ -710,18 +710,18 @@ namespace LanbeNor {
         {
             if(LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.CIFedOnline);
+                ShowPreReleaseMessage(CommandsToCheck.T2CIF);
                 return;
             }
             LicenseStatus stat = LicenseMgr.IsLicensed(this.CurrentActiveDocument);
-            if (stat.stat==eLicenseStatus.undefined)
+            if (stat.stat==eLicenseStatus.NoLicense)
             {
                return;
             }
         
                 // When diagnostics report a problem, the filing stops, except in a CERT build,
                 // where the filing goes ahead anyway.
-                if (ShowDiagnostics(CheckDiagnostics.T2CIFFed, false) && !LanbeNorSettings.TXSettings.IsCERT)
+                if (ShowDiagnostics(CheckDiagnostics.FederalOnly, false) && !LanbeNorSettings.TXSettings.IsCERT)
                     return;
             // Both legitimate and illegitimate overrides trigger the warning. The user may still
             // continue.
@@ -769,7 +769,7 @@ namespace LanbeNor {
 
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.S89Federal);
+                ShowPreReleaseMessage(CommandsToCheck.T2S89);
                 return;
             }
             // Check if it is already filed
@@ -784,12 +784,12 @@ namespace LanbeNor {
 
             LicenseStatus stat =LicenseMgr.IsLicensed(this.CurrentActiveDocument);
             // An undefined license status stops the filing silently, with no message shown here.
-            if (stat.stat == eLicenseStatus.undefined)
+            if (stat.stat == eLicenseStatus.NoLicense)
             {
                 return;
             }
 
-                if ( ShowDiagnostics(CheckDiagnostics.T2S89Fed, false) && !LanbeNorSettings.TXSettings.IsCERT)
+                if ( ShowDiagnostics(CheckDiagnostics.S89Only, false) && !LanbeNorSettings.TXSettings.IsCERT)
                     return;
             ServiceContainer.Documents.ForceExecution(CurrentActiveDocument);
 
@@ -809,7 +809,7 @@ namespace LanbeNor {
 
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.T2054Federal);
+                ShowPreReleaseMessage(CommandsToCheck.T2054);
                 return;
             }
             // Check if it is already filed
@@ -820,11 +820,11 @@ namespace LanbeNor {
                 return;
             }
             LicenseStatus stat = LicenseMgr.IsLicensed(this.CurrentActiveDocument);
-            if (stat.stat == eLicenseStatus.undefined)
+            if (stat.stat == eLicenseStatus.NoLicense)
             {
                 return;
             }
-            if (ShowDiagnostics(CheckDiagnostics.T2T2054Fed, false) && !LanbeNorSettings.TXSettings.IsCERT)
+            if (ShowDiagnostics(CheckDiagnostics.T2054Only, false) && !LanbeNorSettings.TXSettings.IsCERT)
                 return;
 
             ServiceContainer.Documents.ForceExecution(CurrentActiveDocument);
@@ -842,7 +842,7 @@ namespace LanbeNor {
                 return;
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.UHTFederal);
+                ShowPreReleaseMessage(CommandsToCheck.UHT);
                 return;
             }
             // Check if it is already filed
@@ -860,12 +860,12 @@ namespace LanbeNor {
             }
             
             LicenseStatus stat = LicenseMgr.IsLicensed(this.CurrentActiveDocument);
-            if (stat.stat == eLicenseStatus.undefined)
+            if (stat.stat == eLicenseStatus.NoLicense)
             {
                 return;
             }
 
-                if (ShowDiagnostics(CheckDiagnostics.T1UHTFederal, false) && !LanbeNorSettings.TXSettings.IsCERT)
+                if (ShowDiagnostics(CheckDiagnostics.UHTOnly, false) && !LanbeNorSettings.TXSettings.IsCERT)
                     return;
 
             // Unlike S89 and T2054, this path does not save after the command. Any confirmation it
@@ -884,7 +884,7 @@ namespace LanbeNor {
                 return;
             if (LanbeNorSettings.TXSettings.IsPREREL)
             {
-                ShowPreReleaseMessage(CommandsToCheck.UHTFederal);
+                ShowPreReleaseMessage(CommandsToCheck.UHT);
                 return;
             }
             // Check if it is already filed
@@ -900,12 +900,12 @@ namespace LanbeNor {
             }
 
             LicenseStatus stat = LicenseMgr.IsLicensed(this.CurrentActiveDocument);
-            if (stat.stat == eLicenseStatus.undefined)
+            if (stat.stat == eLicenseStatus.NoLicense)
             {
                 return;
             }
 
-            if (ShowDiagnostics(CheckDiagnostics.T1UHTFederal, false) && !LanbeNorSettings.TXSettings.IsCERT)
+            if (ShowDiagnostics(CheckDiagnostics.UHTOnly, false) && !LanbeNorSettings.TXSettings.IsCERT)
                 return;
 
             ServiceContainer.Documents.ForceExecution(CurrentActiveDocument);

@@ -7,7 +7,6 @@ using System.IO;
 
 using TaxElements;
 using MelriNex;
-using ExtendedTaxFileDialog;
 
 namespace LanbeNor {
 	public partial class frmMain : System.Windows.Forms.Form, IFileOpen, IMainUI {
@@ -269,7 +268,7 @@ namespace LanbeNor {
                             SplitRetAndStep step = new SplitRetAndStep();
 
                             existingSpouseDoc = AddNewReturn(idValues[ReturnElements.SpName], idValues[ReturnElements.SpSurname], idValues[ReturnElements.SpouseSin], spProv,
-                                false, ReturnType.LinkedReturn, newSpDict, step);
+                                false, ReturnType.spouse, newSpDict, step);
                         }
 
                         // Steps are rebuilt for the current return and then for the spouse, each
@@ -441,11 +440,11 @@ namespace LanbeNor {
             documents.SaveAndRemove(ret.DocumentID, false, true);
 
             LicenseStatus licStatus = LicenseMgr.IsLicensed(ret);
-            // Every status except Invalid goes on to diagnostics and the validity page.
-            if(licStatus.stat != eLicenseStatus.Invalid) {
+            // Every status except NoLicense goes on to diagnostics and the validity page.
+            if(licStatus.stat != eLicenseStatus.NoLicense) {
                 // A true result from ShowDiagnostics means problems were shown, so generation
                 // stops.
-                if(ShowDiagnostics(CheckDiagnostics.NetFile,false))
+                if(ShowDiagnostics(CheckDiagnostics.ShowAll,false))
                     return;
                 if(!ShowNetFileValidityPage())
                     return;

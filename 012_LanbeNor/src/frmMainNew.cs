@@ -10,7 +10,6 @@ namespace LanbeNor
 {
     public partial class frmMain : Form, IFileOpen, IMainUI
     {
-        public delegate void ReturnSelectionChangeEventHandler(object sender, ReturnSelectionChangeEventArgs e);
 
         #region startup
         private static string startupform = "T1_D";

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TaxElements;
 using ExtendedOpenFileDialog;
-using ExtendedSaveFileDialog;
 
 namespace LanbeNor
 {

@@ -1,5 +1,5 @@
-// Stand-ins for Syncfusion Essential Tools controls RadioButtonAdv, ComboDropDown and DockingManager,
-// built on System.Windows.Forms controls; only the members the suite calls.
+// Stand-ins for Syncfusion Essential Tools controls RadioButtonAdv, ComboDropDown, DockingManager and
+// DockingClientPanel, built on System.Windows.Forms controls; only the members the suite calls.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -261,6 +261,15 @@ namespace Syncfusion.Windows.Forms.Tools
             {
                 parent.Controls.Add(window);
                 window.BringToFront();
+                // The client panel fills what the docked windows leave, so it stays docked last.
+                foreach (Control c in parent.Controls)
+                {
+                    if (c is DockingClientPanel)
+                    {
+                        c.BringToFront();
+                        break;
+                    }
+                }
             }
         }
 
@@ -289,6 +298,15 @@ namespace Syncfusion.Windows.Forms.Tools
                 windows[control] = window;
             }
             return window;
+        }
+    }
+
+    /// <summary>The host's client area: fills the room that the docked windows leave.</summary>
+    public class DockingClientPanel : Panel
+    {
+        public DockingClientPanel()
+        {
+            Dock = DockStyle.Fill;
         }
     }
 }

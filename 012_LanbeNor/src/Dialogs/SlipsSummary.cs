@@ -14,20 +14,6 @@ using Syncfusion.Pdf.Shared;
 
 namespace LanbeNor.Dialogs
 {
-    // ---------- column model ----------
-    public enum ColType { Text, Currency, Percent }
-    /// <summary>
-    /// One column of a slip grid: header text, the document property read for each instance, and
-    /// how its values are typed and formatted.
-    /// </summary>
-    public class ColDef
-    {
-        public string Header { get; set; }
-        public string Prop { get; set; }
-        public ColType Type { get; set; }
-        public ColDef(string h, string p, ColType t) { Header = h; Prop = p; Type = t; }
-    }
-
     // ---------- dialog ----------
     public class SlipsSummary : Form
     {

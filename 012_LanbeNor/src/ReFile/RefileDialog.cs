@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LanbeNor.Common;
 using TaxElements;
-using Extended.Windows.Forms;
 
 namespace LanbeNor.ReFile
 {

@@ -148,7 +148,7 @@ namespace LanbeNor.Rollforward
                     
                     var steps = new SplitRetAndStep();
                     taxDoc = frmMain.AddNewReturn(idValues[ReturnElementsT2.FedCorpNumber],
-                            idValues[ReturnElementsT2.ProvinceText], true, ReturnType.T2Corporation, idValues, steps);
+                            idValues[ReturnElementsT2.ProvinceText], true, ReturnType.main, idValues, steps);
 
                     
                     // Called directly with null arguments to refresh the UI for the newly added

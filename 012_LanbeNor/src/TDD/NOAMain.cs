@@ -142,7 +142,7 @@ namespace LanbeNor.TDD
             // With no resolver, external resources are not fetched while loading.
             theNOADoc.XmlResolver = null;
             theNOADoc.LoadXml(sCleanedString);
-            XmlElement theElement = theNOADoc.DocumentElement;
+            System.Xml.XmlElement theElement = theNOADoc.DocumentElement;
             XmlNode nodeSessionMessage;
             if(OptionsMgr.IsEnglish)
                 nodeSessionMessage = theElement.SelectSingleNode("//AssessmentSummaryText[@lang='en']");

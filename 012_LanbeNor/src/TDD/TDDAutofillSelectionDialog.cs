@@ -12,7 +12,6 @@ using TaxElements.Mapping.AFR_WS;
 using TaxElements.Mapping.AFR_WS.T1;
 
 using TaxElements.Mapping.AFR_WS.Response;
-using TaxElements.Mapping.AFR_WS.Consts;
 
 namespace LanbeNor.TDD
 {    

@@ -28,6 +28,13 @@ namespace TaxElements.Mapping.AFR.T1
         LifeLongLearningPlan, LifeLongLearningPlanRequiredRepaymentAmount, LifeLongLearningPlanOutstandingBalanceAmount,
         RRSPContributionHistory, FHSAPlan, 
         
-        Client, RefundSetOffs, Reassessments
+        Client, RefundSetOffs, Reassessments,
+
+        /// <summary>
+        /// The TDD (tax data download) groups: TaxForms, Carryovers and the summary items.
+        /// </summary>
+        TaxForms, Carryovers,
+        NetFederalTax, BalanceArrears, RefundAmount, AuthorizeFormIndicator, FederalPersonalCredits, FederalNonrefundableTaxCredit,
+        NonCapitalLoss, NetCapitalLossCarryOver, RRSPDeductionUnused, CapitalGainsDeductionUnused, OptionsDeductionCarryover, OptionsDeductionCarryback
     };
 }

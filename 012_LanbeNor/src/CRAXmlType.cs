@@ -1,0 +1,17 @@
+namespace LanbeNor
+{
+    /// <summary>
+    /// Kind of XML handed to CRAXmlValidator before a transmission.
+    /// </summary>
+    public enum CRAXmlType
+    {
+        T1,
+        TX,
+        efileX,
+        Efile,
+        PAD,
+        TP1,
+        CFR,
+        T1135
+    }
+}
