@@ -5,7 +5,10 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build LanbeNor.sln -nologo -v q -clp:ErrorsOnly
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml | tee tests/bin/results.txt
+# The runner runs from tests/bin, so that Application.StartupPath is the folder that holds the
+# program's files (TaxElementsEx.dll, BuildShelf/) as it is for the programs themselves.
+cp "$(dirname "$runner")"/xunit.* tests/bin/
+xvfb-run -a mono tests/bin/xunit.console.exe tests/bin/Tests.dll -noshadow -parallel none -xml tests/bin/results.xml | tee tests/bin/results.txt
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse('tests/bin/results.xml').getroot().find('assembly')

@@ -1,39 +1,25 @@
 using System;
-using System.Diagnostics;
-using System.IO;
+using TaxElements;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
     /// Start-up of LanbeNor.exe: the main window's constructor runs the whole chain (licence
-    /// manager, settings, start page, T2 commands, the T2 inner main, the object factory and its
-    /// services, the forms manager). The program is started in its own process, as a user starts
-    /// it, with no network; it must still be running after start-up, not ended by an exception.
+    /// manager, settings, start page, T2 commands, the T2 inner main, the object factory with
+    /// TaxElementsEx.dll and its services, the forms manager reading the shipped suite), with no
+    /// network.
     /// </summary>
     public class LanbeNorStartupTests
     {
         [Fact]
-        public void MainProgramStartsAndKeepsRunning()
+        public void MainWindowStartsOnTheShippedSuite()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "bin", "LanbeNor.exe");
-            Assert.True(File.Exists(exe), exe);
-
-            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\"");
-            info.UseShellExecute = false;
-            info.RedirectStandardError = true;
-            info.WorkingDirectory = Path.GetDirectoryName(exe);
-            info.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (Process p = Process.Start(info))
+            using (LanbeNor.frmMain main = new LanbeNor.frmMain())
             {
-                bool ended = p.WaitForExit(20000);
-                string error = ended ? p.StandardError.ReadToEnd() : "";
-                if (!ended)
-                {
-                    p.Kill();
-                    p.WaitForExit();
-                }
-                Assert.False(ended, "LanbeNor.exe ended during start-up: " + error);
+                Assert.Contains(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name == "TaxElementsEx");
+                FormManagerCtrl forms = (FormManagerCtrl)ServiceContainer.GetService(typeof(FormManagerCtrl));
+                Assert.Equal("T2", forms.FindFormName("Ontario", "T2_1", null));
             }
         }
 
@@ -45,7 +31,7 @@ namespace Tests
         [Fact]
         public void FormsManagerTakesStartPageSelectionAsNoReturn()
         {
-            TaxElements.FormManagerCtrl formManager = new TaxElements.FormManagerCtrl();
+            FormManagerCtrl formManager = new FormManagerCtrl();
             formManager.ReturnSelectionChangeHandler(null, null);
             Assert.Null(formManager.ActiveDocument);
         }
