@@ -4,6 +4,12 @@ set -eo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build LanbeNor.sln -nologo -v q -clp:ErrorsOnly
+# The tests talk to the tax services stand-in, as the program does (a copy already running on
+# the port serves them as well).
+mono bin/TaxServer.exe 8089 > /dev/null 2>&1 &
+server=$!
+trap 'kill $server 2>/dev/null || true' EXIT
+sleep 2
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 # The runner runs from tests/bin, so that Application.StartupPath is the folder that holds the
 # program's files (TaxElementsEx.dll, BuildShelf/) as it is for the programs themselves.

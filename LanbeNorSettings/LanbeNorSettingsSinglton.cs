@@ -240,6 +240,61 @@ namespace LanbeNorSettings
         }
         #endregion
 
+        #region Vendor servers (licence, updates) and the connection check
+        /// <summary>
+        /// Licence server of register.php (LanbenorLicense_New.VerifyLink, RegisterLink).
+        /// </summary>
+        public string LicenseRegisterURL
+        {
+            get { return GetWebserviceParamVal("license_register", "url") ?? "http://register.licensing.example"; }
+        }
+
+        /// <summary>
+        /// Activation server of activation/indexYY.php (LanbenorLicense_New.RegisterUserProfile).
+        /// </summary>
+        public string LicenseActivationURL
+        {
+            get { return GetWebserviceParamVal("license_activation", "url") ?? "http://activate.licensing.example"; }
+        }
+
+        /// <summary>
+        /// Licence server of cgi-bin/verify and register (LanbenorLicense).
+        /// </summary>
+        public string LicenseCgiURL
+        {
+            get { return GetWebserviceParamVal("license_cgi", "url") ?? "http://register.example"; }
+        }
+
+        /// <summary>
+        /// Update server of updates/info (UpdateInfo, LanbeNorUpdate).
+        /// </summary>
+        public string UpdateInfoURL
+        {
+            get { return GetWebserviceParamVal("updates", "url") ?? "http://vendor.example"; }
+        }
+
+        /// <summary>
+        /// Update server of api/public/updates (UpdateInfo).
+        /// </summary>
+        public string UpdateApiURL
+        {
+            get { return GetWebserviceParamVal("updates", "apiUrl") ?? "https://vendor.example"; }
+        }
+
+        /// <summary>
+        /// Host and port that EOLValidations.InternetConnectionExists connects to.
+        /// </summary>
+        public string ConnectionCheckHost
+        {
+            get { return GetOtherSettingVal("connectionCheckHost") ?? "www.google.com"; }
+        }
+
+        public int ConnectionCheckPort
+        {
+            get { return int.Parse(GetOtherSettingVal("connectionCheckPort") ?? "80"); }
+        }
+        #endregion
+
         #region Auto-fill (AFR), NOA and eDoc service ids and namespaces
         public string T1_AFR_EFILE_SCID
         {

@@ -14,9 +14,14 @@ namespace Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "DocumentTests_" + Guid.NewGuid().ToString("N"));
         private readonly Document doc;
+        // The return runs with no main window's services and with the plain page cache (the main
+        // window's tests leave theirs behind).
+        private readonly Dictionary<Type, object> services = ServiceContainer.SwapServices(new Dictionary<Type, object>());
+        private readonly IPageLoaderCache pages = PageLoaderCache.Cache;
 
         public DocumentTests()
         {
+            PageLoaderCache.Cache = new PageLoaderCache();
             Directory.CreateDirectory(folder);
             string pageFile = Path.Combine(folder, "P1.xml");
             File.WriteAllText(pageFile,
@@ -32,6 +37,8 @@ namespace Tests
         {
             doc.Dispose();
             Directory.Delete(folder, true);
+            ServiceContainer.SwapServices(services);
+            PageLoaderCache.Cache = pages;
         }
 
         [Fact]

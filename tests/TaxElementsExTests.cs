@@ -16,9 +16,14 @@ namespace Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "TaxElementsExTests_" + Guid.NewGuid().ToString("N"));
         private readonly Document doc;
+        // The return runs with no main window's services and with the plain page cache (the main
+        // window's tests leave theirs behind).
+        private readonly Dictionary<Type, object> services = ServiceContainer.SwapServices(new Dictionary<Type, object>());
+        private readonly IPageLoaderCache pages = PageLoaderCache.Cache;
 
         public TaxElementsExTests()
         {
+            PageLoaderCache.Cache = new PageLoaderCache();
             string path = Path.Combine(Path.GetDirectoryName(typeof(Document).Assembly.Location), "TaxElementsEx.dll");
             Assembly myAssembly = Assembly.LoadFrom(path);
             Type objType = myAssembly.GetType("TaxElementsEx.AB428");
@@ -47,6 +52,8 @@ namespace Tests
         {
             doc.Dispose();
             Directory.Delete(folder, true);
+            ServiceContainer.SwapServices(services);
+            PageLoaderCache.Cache = pages;
         }
 
         private decimal Room(decimal income, decimal credits, decimal line5852, decimal line5856)

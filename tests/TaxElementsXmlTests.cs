@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using TaxElements;
 using TaxElementsXml;
@@ -14,9 +15,14 @@ namespace Tests
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "TaxElementsXmlTests_" + Guid.NewGuid().ToString("N"));
         private readonly string pageFile;
+        // The return runs with no main window's services and with the plain page cache (the main
+        // window's tests leave theirs behind).
+        private readonly Dictionary<Type, object> services = ServiceContainer.SwapServices(new Dictionary<Type, object>());
+        private readonly IPageLoaderCache pages = PageLoaderCache.Cache;
 
         public TaxElementsXmlTests()
         {
+            PageLoaderCache.Cache = new PageLoaderCache();
             string setFolder = Path.Combine(folder, "Federal");
             string subSetFolder = Path.Combine(setFolder, "S1");
             Directory.CreateDirectory(subSetFolder);
@@ -42,6 +48,8 @@ namespace Tests
         public void Dispose()
         {
             Directory.Delete(folder, true);
+            ServiceContainer.SwapServices(services);
+            PageLoaderCache.Cache = pages;
         }
 
         [Fact]

@@ -12,14 +12,111 @@ namespace TaxElementsEx
         public static void LoadMappingInfo(XDocument xDoc)
         {
 			Dictionary<string, object> pars = new Dictionary<string, object>();
+			pars.Add("GroupType", "XmlGroup");
+			pars.Add("NameScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_NameScript));
+			pars.Add("AttributesScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_AttributesScript));
+			IXmlElement p0 = xDoc.AddGroup("T2EfileReturnRequest", pars);
+			pars.Clear();
 			pars.Add("GroupType", "Record");
-			IXmlElement p0 = xDoc.AddGroup("T2Return", pars);
+			pars.Add("PreScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2EfileReturnRequest_PreScript));
+			IXmlElement p1 = p0.AddGroup("T2EfileReturnRequest", pars);
 			pars.Clear();
 			pars.Add("Length", "175");
-			pars.Add("LineNumber", "001");
 			pars.Add("LineType", "Text");
-			p0.AddElement("CorpName", pars);
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2EfileReturnRequest_TransmitterEfilerNumber_ValueScript));
+			p1.AddElement("TransmitterEfilerNumber", pars);
 			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2EfileReturnRequest_PasswordID_ValueScript));
+			p1.AddElement("PasswordID", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2EfileReturnRequest_TaxYear_ValueScript));
+			p1.AddElement("TaxYear", pars);
+			pars.Clear();
+			pars.Add("GroupType", "Record");
+			pars.Add("PreScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2NetfileReturnRequest_PreScript));
+			IXmlElement p2 = p0.AddGroup("T2NetfileReturnRequest", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2NetfileReturnRequest_BusinessNumber_ValueScript));
+			p2.AddElement("BusinessNumber", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2NetfileReturnRequest_WACNumber_ValueScript));
+			p2.AddElement("WACNumber", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2NetfileReturnRequest_AgreementIndicator_ValueScript));
+			p2.AddElement("AgreementIndicator", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_T2NetfileReturnRequest_TaxYear_ValueScript));
+			p2.AddElement("TaxYear", pars);
+			pars.Clear();
+			pars.Add("GroupType", "XmlGroup");
+			pars.Add("XmlNSScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_TaxForm_XmlNSScript));
+			IXmlElement p3 = p0.AddGroup("TaxForm", pars);
+			pars.Clear();
+			pars.Add("GroupType", "XmlGroup");
+			IXmlElement p4 = p3.AddGroup("ForeignIncomeVerificationStatement", pars);
+			pars.Clear();
+			pars.Add("GroupType", "XmlGroup");
+			IXmlElement p5 = p4.AddGroup("TaxpayerIdentification", pars);
+			pars.Clear();
+			pars.Add("GroupType", "XmlGroup");
+			IXmlElement p6 = p5.AddGroup("CorporationTaxpayer", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_TaxpayerIdentification_CorporationTaxpayer_CorporationName_ValueScript));
+			p6.AddElement("CorporationName", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_TaxpayerIdentification_CorporationTaxpayer_BusinessNumber_ValueScript));
+			p6.AddElement("BusinessNumber", pars);
+			pars.Clear();
+			pars.Add("GroupType", "XmlGroup");
+			IXmlElement p7 = p4.AddGroup("TaxationYearData", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_TaxationYearData_TaxationYearStartDate_ValueScript));
+			p7.AddElement("TaxationYearStartDate", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineType", "Text");
+			pars.Add("ValueFormat", "Text");
+			pars.Add("ValueScript", new ScriptExecuteDelegate(T2CFR.T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_TaxationYearData_TaxationYearEndDate_ValueScript));
+			p7.AddElement("TaxationYearEndDate", pars);
+			pars.Clear();
+        }
+
+        public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_TaxationYearData_TaxationYearStartDate_ValueScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.FormatDate(Context.GetSystemValue("FYStart"), "yyyy-MM-dd"));
+        }
+
+        public static void T2CFRXml_T2EfileReturnRequest_TaxForm_ForeignIncomeVerificationStatement_TaxationYearData_TaxationYearEndDate_ValueScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.FormatDate(Context.GetSystemValue("FYEnd"), "yyyy-MM-dd"));
         }
     }
 }

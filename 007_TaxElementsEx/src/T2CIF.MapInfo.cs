@@ -18,8 +18,37 @@ namespace TaxElementsEx
 			pars.Add("Length", "175");
 			pars.Add("LineNumber", "001");
 			pars.Add("LineType", "Text");
+			pars.Add("SegmentType", "FieldSegment");
+			pars.Add("ProcessScript", new ScriptExecuteDelegate(T2CIF.T2CIF_BCD_BCD_1_ProcessScript));
 			p0.AddElement("BCD_1", pars);
 			pars.Clear();
+			pars.Add("LineNumber", "060");
+			pars.Add("LineType", "Text");
+			pars.Add("TypeDef", "FYStart");
+			pars.Add("DateScript", new ScriptExecuteDelegate(T2CIF.T2CIF_BCD_BCD_060_DateScript));
+			p0.AddElement("BCD_060", pars);
+			pars.Clear();
+			pars.Add("LineNumber", "061");
+			pars.Add("LineType", "Text");
+			pars.Add("TypeDef", "FYEnd");
+			pars.Add("DateScript", new ScriptExecuteDelegate(T2CIF.T2CIF_BCD_BCD_061_DateScript));
+			p0.AddElement("BCD_061", pars);
+			pars.Clear();
+        }
+
+        public static void T2CIF_BCD_BCD_1_ProcessScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.Concatenate(Context.GetSystemText("BN"), "RC", Context.GetSystemText("RCAccountNumber")));
+        }
+
+        public static void T2CIF_BCD_BCD_060_DateScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.GetSystemValue("FYStart"));
+        }
+
+        public static void T2CIF_BCD_BCD_061_DateScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.GetSystemValue("FYEnd"));
         }
     }
 }

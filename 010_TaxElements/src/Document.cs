@@ -270,12 +270,7 @@ namespace TaxElements
             }
             if (FormManager != null)
             {
-                string name = FormManager.FindFormName(province, pageName, NonResiProvince);
-                if (name == null)
-                {
-                    name = FormManager.FindFormName("Steps", pageName, NonResiProvince);
-                }
-                return name;
+                return FormManager.FindFormName(province, pageName, NonResiProvince);
             }
             if (mainUI != null)
             {
@@ -429,6 +424,7 @@ namespace TaxElements
                 }
             }
             formSet[fc.Name] = form;
+            bool pageLoaded = false;
             foreach (IPageCatalogue pc in fc.PagesInForm)
             {
                 IDocElement page = viewFactory != null
@@ -438,12 +434,19 @@ namespace TaxElements
                 {
                     continue;
                 }
+                pageLoaded = true;
                 form.AddInnerElement(page, 0);
                 if (form.View != null && page.View != null)
                 {
                     page.View.ParentTaxForm = form.View;
                     form.View.AddChild(page.View, 0);
                 }
+            }
+            // A form none of whose pages could be built is not part of the return.
+            if (!pageLoaded)
+            {
+                formSet.Remove(fc.Name);
+                return null;
             }
             form.IntializeDoc();
             dirty = true;
@@ -906,7 +909,9 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// Takes the suite's constants again; with bKeepAppValues the values of this return stay.
+        /// Takes the suite's constants again; the values of this return stay. With bKeepAppValues
+        /// (a file opened) they stay over the suite's constants; without it (a return rolled
+        /// forward) the suite's constants of this year that have a value win.
         /// </summary>
         public void UpdateAppConstants(bool bKeepAppValues)
         {
@@ -915,9 +920,10 @@ namespace TaxElements
                 return;
             }
             AppConstantCollection fresh = FormManager.GetConstants().Clone();
-            if (bKeepAppValues)
+            fresh.ReturnDocument = this;
+            foreach (KeyValuePair<string, string> kvp in appConstants.ApplicationData())
             {
-                foreach (KeyValuePair<string, string> kvp in appConstants.ApplicationData())
+                if (bKeepAppValues || fresh.GetSystemText(kvp.Key, string.Empty).Length == 0)
                 {
                     fresh.AddAppConstant(new ApplicationConstant(kvp.Key, "Application", kvp.Value, ""));
                 }

@@ -35,9 +35,9 @@ namespace TaxElements
         {
             try
             {
-                // A TCP connection to port 80 is used as the reachability test. It blocks until it
+                // A TCP connection to the settings' check host is used as the reachability test. It blocks until it
                 // connects or fails.
-                TcpClient clnt = new TcpClient("www.google.com", 80);
+                TcpClient clnt = new TcpClient(LanbeNorSettings.LanbeNorSettingsSinglton.Instance.ConnectionCheckHost, LanbeNorSettings.LanbeNorSettingsSinglton.Instance.ConnectionCheckPort);
                 clnt.Close();
                 return true;
             }

@@ -77,6 +77,12 @@ namespace TaxElements
 			int colourCount = 17;  //seventeen
 			int increment = 1;
 
+			// The form is closed through its handle, so a stop that comes before the dialog is up
+			// waits for it.
+			while (!IsHandleCreated)
+			{
+				System.Threading.Thread.Sleep(timeDelay);
+			}
 			// StopProgress is read once per step, so the loop ends within one delay after a caller
 			// sets it.
 			while (!StopProgress)

@@ -26,7 +26,7 @@ namespace TaxElements
 
             string strYOR = OptionsMgr.YOR.ToString().Substring(2);
 
-            string target = string.Format(@"http://register.example/cgi-bin/verify{0}{1}.cgi?{2}", strCGI, strYOR, key);
+            string target = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.LicenseCgiURL + string.Format(@"/cgi-bin/verify{0}{1}.cgi?{2}", strCGI, strYOR, key);
             return target;
         }
 
@@ -39,7 +39,7 @@ namespace TaxElements
             strCGI = "t2";
 
             string strYOR = OptionsMgr.YOR.ToString().Substring(2);
-            string link = string.Format(@"http://register.example/cgi-bin/register{0}{1}.cgi?{2}", strCGI, strYOR, key);
+            string link = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.LicenseCgiURL + string.Format(@"/cgi-bin/register{0}{1}.cgi?{2}", strCGI, strYOR, key);
             return link;
         }
 

@@ -451,12 +451,12 @@ namespace TaxElements
 
             if (activated)
             {
-                this.bActivated = true;
-                // bActivated is set before saving. If saving or registration fails, IsActivated
-                // still reports true, but the dialog stays open.
+                // IsActivated reports true only once the activation info is saved and the
+                // activation server has registered it; otherwise the dialog stays open.
                 bool complete = SendActivationInfo();
                 if (complete)
                 {
+                    this.bActivated = true;
                     lblStatus.Text= Resources.GetLabelFromCode("LicenseUI.Activated.Text", "ACTIVATED");
                     btnActivate.Text = "Activated";
                     btnActivate.Enabled = false;
@@ -865,7 +865,7 @@ namespace TaxElements
 
                  url = "https://www.vendor.example/buy-online/t2-net-win/";
 
-                Process.Start(url);
+                LanbeNorSettings.Browser.Open(url);
             }
             catch
             { }
@@ -1031,7 +1031,7 @@ namespace TaxElements
         {
             try
             {
-                System.Diagnostics.Process.Start(@OptionsMgr.HelpFileLink);
+                LanbeNorSettings.Browser.Open(@OptionsMgr.HelpFileLink);
             }
             catch
             { }

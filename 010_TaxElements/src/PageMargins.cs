@@ -3,7 +3,7 @@ namespace TaxElements
     /// <summary>
     /// Printing margins of a page, in the page's drawing units.
     /// </summary>
-    public class PageMargins
+    public struct PageMargins
     {
         public int left;
         public int right;

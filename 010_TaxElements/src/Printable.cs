@@ -56,6 +56,16 @@ namespace TaxElements
 			this.bPrinting = bPrint;
 			this.printableLocFinder.IsPrinting = bPrint;
 		}
+
+        /// <summary>
+        /// A page of a target that spans several pages (TaxPdfDocument): the pages share the
+        /// target's location finder, so a band's multi-page placement carries from page to page.
+        /// </summary>
+        internal Printable(Document doc, Graphics g, bool bPrint, CurrentLocationFinder locationFinder)
+            : this(doc, g, bPrint)
+        {
+            this.currLocFounder = locationFinder;
+        }
 		bool IPrint.IsPrinting { get{ return this.bPrinting; } }
 		Color IPrint.BackColor{ set{ this.backColor = value; } }
 		Color IPrint.ForeColor{ set{ this.foreColor = value;} }
@@ -362,11 +372,14 @@ namespace TaxElements
                 if (!this.currLocFounder.GetPrintableLocation(ref location, chkBoxSize.Height))
                     return;
             }
-            using (SolidBrush brush = new SolidBrush(this.foreColor))
+            // The caption starts 2 units right of the box. The box is square, using the height
+            // for both sides. A box with no caption draws no text (the screen's Printable has no font).
+            if (!string.IsNullOrEmpty(text))
             {
-                // The caption starts 2 units right of the box. The box is square, using the height
-                // for both sides.
-                graphics.DrawString(text, this.font, brush, location.X + chkBoxSize.Height + 2, location.Y);
+                using (SolidBrush brush = new SolidBrush(this.foreColor))
+                {
+                    graphics.DrawString(text, this.font, brush, location.X + chkBoxSize.Height + 2, location.Y);
+                }
             }
             ControlPaint.DrawCheckBox(this.graphics,
 					Convert.ToInt32(location.X),
@@ -399,9 +412,12 @@ namespace TaxElements
                 if (!this.currLocFounder.GetPrintableLocation(ref location, radioButtonSize.Height))
                     return;
             }
-            using (SolidBrush brush = new SolidBrush(this.foreColor))
+            if (!string.IsNullOrEmpty(text))
             {
-                graphics.DrawString(text, this.font, brush, location.X + radioButtonSize.Height + 2, location.Y);
+                using (SolidBrush brush = new SolidBrush(this.foreColor))
+                {
+                    graphics.DrawString(text, this.font, brush, location.X + radioButtonSize.Height + 2, location.Y);
+                }
             }
             ControlPaint.DrawRadioButton(this.graphics,
 					Convert.ToInt32(location.X),

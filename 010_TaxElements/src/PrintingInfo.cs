@@ -375,6 +375,8 @@ namespace TaxElements
             {
                 if (!File.Exists(fileName))
                 {
+                    // The Options folder beside the program's folder is made on first save.
+                    Directory.CreateDirectory(Path.GetDirectoryName(fileName));
                     // Create then reopen: OpenOrCreate does not truncate, so a shorter collection
                     // leaves old trailing bytes past the new data.
                     FileStream fs = File.Create(fileName);

@@ -256,8 +256,10 @@ namespace TaxElements
                 docElement = value;
                 if (docElement != null)
                 {
+                    // The main window finds a form's tab by its Tag, the form's name.
                     this.Name = docElement.Name;
                     this.Text = docElement.Name;
+                    this.Tag = docElement.Name;
                 }
             }
         }
@@ -317,6 +319,7 @@ namespace TaxElements
             TaxForm clone = new TaxForm();
             clone.docElement = docElement;
             clone.Name = this.Name;
+            clone.Tag = this.Tag;
             clone.Text = this.Text;
             foreach (KeyValuePair<int, List<IViewElement>> kvp in pageViews)
             {

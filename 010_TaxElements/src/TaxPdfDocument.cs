@@ -10,8 +10,9 @@ namespace TaxElements
     /// is drawn by a Printable onto a bitmap at twice the screen resolution, background page,
     /// fields, header, footer and stamps alike, and the bitmap becomes one page of the PDF
     /// document. Graphics is null, as for any PDF target, so pages with a PDF background hand their
-    /// background file to PageStart. The settings given before a page starts carry on to every
-    /// later page, except the page size, which each page gives anew.
+    /// background file to PageStart. The settings given before a page starts (and the location
+    /// finder and printing limits of a split page) carry on to every later page, except the page
+    /// size, which each page gives anew.
     /// </summary>
     public class TaxPdfDocument : IPrint, IScriptDocElement, IScriptable
     {
@@ -43,6 +44,9 @@ namespace TaxElements
         private bool printWaterMark;
         private string waterMarkText = "";
         private string elename;
+        // Kept by the document, not by a page: a split page sets them before its first page starts.
+        private CurrentLocationFinder locationFinder = new CurrentLocationFinder(0, 0);
+        private int[] printingLimits;
 
         public TaxPdfDocument(Document doc)
         {
@@ -89,7 +93,7 @@ namespace TaxElements
             pageGraphics.Clear(Color.White);
             pageGraphics.ScaleTransform(PixelScale, PixelScale);
 
-            IPrint page = new Printable(document, pageGraphics, true);
+            IPrint page = new Printable(document, pageGraphics, true, locationFinder);
             page.Instance = instance;
             page.BackColor = backColor;
             page.ForeColor = foreColor;
@@ -100,7 +104,7 @@ namespace TaxElements
             page.Kerning = kerning;
             page.PageHeader = pageHeader;
             page.PageFooter = pageFooter;
-            page.PageMargins = pageMargins ?? new PageMargins(0);
+            page.PageMargins = pageMargins;
             page.PageSize = size;
             page.IsTherePDFBackGroud = isTherePDFBackGround;
             page.DataEntry = dataEntry;
@@ -108,6 +112,10 @@ namespace TaxElements
             page.PrintWaterMark = printWaterMark;
             page.WaterMarkText = waterMarkText;
             ((IScriptDocElement)page).Name = elename;
+            if (printingLimits != null)
+            {
+                page.SetPrintingLimits(printingLimits[0], printingLimits[1], printingLimits[2]);
+            }
             currentPage = page;
             return page;
         }
@@ -293,7 +301,7 @@ namespace TaxElements
 
         CurrentLocationFinder IPrint.CurrentLocationFounder
         {
-            get { return Page.CurrentLocationFounder; }
+            get { return locationFinder; }
         }
 
         #endregion
@@ -426,7 +434,8 @@ namespace TaxElements
 
         void IPrint.SetPrintingLimits(int startPrinting, int stopPrinting, int header)
         {
-            Page.SetPrintingLimits(startPrinting, stopPrinting, header);
+            printingLimits = new int[] { startPrinting, stopPrinting, header };
+            if (currentPage != null) currentPage.SetPrintingLimits(startPrinting, stopPrinting, header);
         }
 
         #endregion

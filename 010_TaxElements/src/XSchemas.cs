@@ -116,7 +116,9 @@ namespace TaxElements
             /// </summary>
             internal static string GetFormattedXE(string elementName, TaxValue taxVal, Dictionary<string, string> props)
             {
-                string segVal = CIFSegment.GetFormattedValue(taxVal, props);
+                // Maps of the XML returns give the format as ValueFormat (no Length: not cut); CIF-style maps as LineType.
+                string segVal = props.ContainsKey(FieldProps.LineType) ? CIFSegment.GetFormattedValue(taxVal, props)
+                    : BaseSegment.GetFormattedValue(taxVal.GetStringValue(), PropVal(props, XMProps.Element.ValueFormat) ?? "Text", PropVal(props, XMProps.Element.Length) ?? taxVal.GetStringValue().Length.ToString(), PropVal(props, XMProps.Element.AllowNegatives) ?? "false");
                 string mandatoryItem = PropVal(props, XMProps.Element.MandatoryItem) ?? "FALSE";
                 if (((segVal.Length > 0) && (segVal != "0") && (segVal != "0.00")) || mandatoryItem.ToUpper() == "TRUE")
                 {

@@ -22,12 +22,12 @@ namespace TaxElements
             string lang = OptionsMgr.IsEnglish ? "EN" : "FR";
             if (OptionsMgr.IsEFile)
             {
-                url = string.Format("http://register.licensing.example/license/register.php?license={0}&efilenumber={1}&year={2}&product_ver={3}&product_type={4}&language={5}&function=Verify", key, OptionsMgr.PreparerEfileNumber, 
+                url = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.LicenseRegisterURL + string.Format("/license/register.php?license={0}&efilenumber={1}&year={2}&product_ver={3}&product_type={4}&language={5}&function=Verify", key, OptionsMgr.PreparerEfileNumber, 
                     year, prodVersion, "Pro", lang);
             }
             else
             {
-                url = string.Format("http://register.licensing.example/license/register.php?license={0}&year={1}&product_ver={2}&product_type={3}&language={4}&function=Verify", key, year, prodVersion, "NETFILE", lang);
+                url = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.LicenseRegisterURL + string.Format("/license/register.php?license={0}&year={1}&product_ver={2}&product_type={3}&language={4}&function=Verify", key, year, prodVersion, "NETFILE", lang);
             }
             return url;
         }
@@ -40,12 +40,12 @@ namespace TaxElements
             string lang = OptionsMgr.IsEnglish ? "EN" : "FR";
             if (OptionsMgr.IsEFile)
             {
-                url = string.Format("http://register.licensing.example/license/register.php?license={0}&efilenumber={1}&year={2}&product_ver={3}&product_type={4}&language={5}&function=USE", key, OptionsMgr.PreparerEfileNumber,
+                url = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.LicenseRegisterURL + string.Format("/license/register.php?license={0}&efilenumber={1}&year={2}&product_ver={3}&product_type={4}&language={5}&function=USE", key, OptionsMgr.PreparerEfileNumber,
                     year, prodVersion, "Pro", lang);
             }
             else
             {
-                url = string.Format("http://register.licensing.example/license/register.php?license={0}&year={1}&product_ver={2}&product_type={3}&language={4}&function=USE", key, year, prodVersion, "NETFILE", lang);
+                url = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.LicenseRegisterURL + string.Format("/license/register.php?license={0}&year={1}&product_ver={2}&product_type={3}&language={4}&function=USE", key, year, prodVersion, "NETFILE", lang);
             }
             return url;
         }
@@ -59,7 +59,7 @@ namespace TaxElements
                 WebProxy objWebProxy = WebProxy.GetDefaultProxy();
                 string year = OptionsMgr.YOR.ToString().Substring(2);
                 string taxYear = OptionsMgr.TaxYear;
-                string loginPage = string.Format("http://activate.licensing.example/activation/index{0}.php?{1} {2}\t{3}\t{4}\t{5}\t{6}\t{7}", year, fName, lName, phone, email, productCode, taxYear, platForm);
+                string loginPage = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.LicenseActivationURL + string.Format("/activation/index{0}.php?{1} {2}\t{3}\t{4}\t{5}\t{6}\t{7}", year, fName, lName, phone, email, productCode, taxYear, platForm);
                 HttpWebRequest objRequet = (HttpWebRequest)WebRequest.Create(loginPage);
                 objRequet.Proxy = (IWebProxy)objWebProxy;
                 HttpWebResponse objResponse = (HttpWebResponse)objRequet.GetResponse();

@@ -37,7 +37,7 @@ namespace LanbeNor
         {
             try
             {
-                System.Diagnostics.Process.Start(OptionsMgr.HelpFileLink);
+                LanbeNorSettings.Browser.Open(OptionsMgr.HelpFileLink);
             }
             catch { }
         }

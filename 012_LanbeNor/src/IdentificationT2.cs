@@ -193,6 +193,8 @@ namespace LanbeNor
                 values[ReturnElementsT2.bCorpNameChanged] = Flag(chkNameChanged);
                 values[ReturnElementsT2.IsItNillReturn] = Flag(chkNilReturn);
                 values[ReturnElementsT2.bPlanningVer] = Flag(chkPlannerVer);
+                // The return is for the program's year; a saved return is opened by it.
+                values[ReturnElements.YOR] = OptionsMgr.YOR.ToString();
 
                 // The fiscal period in the year.dayOfYear form the forms read, with the values
                 // derived from it as the roll forward derives them.

@@ -192,6 +192,11 @@ namespace LanbeNor
             {
               tpDoc.SetAppSystemValue(key, envValues[key]);
             }
+            // The return's forms are those of its province of return, as a new return takes it.
+            if (envValues.ContainsKey(TaxElements.ReturnElementsT2.ProvinceText))
+            {
+              tpDoc.Province = envValues[TaxElements.ReturnElementsT2.ProvinceText];
+            }
             // Checked only after the environment values are applied, since the duplicate test
             // relies on tpDoc's values. Returns loaded earlier in this loop stay open, and
             // InitializeAll is skipped.

@@ -89,10 +89,10 @@ namespace LanbeNor
 		{
 			try
             {
-                // Process.Start hands the link to the shell's default handler. Any exception, such
+                // Browser.Open hands the link to the browser (or the shell's default handler). Any exception, such
                 // as an empty link or a missing handler, is swallowed, so the help menu never
                 // raises an error.
-                System.Diagnostics.Process.Start(OptionsMgr.HelpFileLink);
+                LanbeNorSettings.Browser.Open(OptionsMgr.HelpFileLink);
 			}
 			catch {}
 		}

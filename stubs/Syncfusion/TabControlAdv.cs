@@ -196,6 +196,14 @@ namespace Syncfusion.Windows.Forms.Tools
 
         public void Remove(TabPageAdv page)
         {
+            // Mono's TabControl fails when the selected page is its last one and is removed: the
+            // page before it (or the next one) is selected first, as the tab strip does.
+            TabControl owner = page.Parent as TabControl;
+            if (owner != null && owner.SelectedTab == page && owner.TabCount > 1)
+            {
+                int index = owner.TabPages.IndexOf(page);
+                owner.SelectedIndex = index > 0 ? index - 1 : 1;
+            }
             pages.Remove(page);
         }
 

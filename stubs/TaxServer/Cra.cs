@@ -363,6 +363,11 @@ namespace TaxServer
                 {
                     Add(errors, 5, Program.SINProblem(clientId, "client identifier"));
                 }
+                else if (formNumber == "2900" && clientId != null && Regex.IsMatch(clientId, "^[0-9]{9}RU[0-9]{4}$"))
+                {
+                    // UHTFederalCommand sends the business number with the UHT program account (RU).
+                    Add(errors, 5, Program.BNProblem(clientId.Substring(0, 9) + "RC" + clientId.Substring(11), "client identifier (business number)"));
+                }
                 else
                 {
                     Add(errors, 5, Program.BNProblem(clientId, "client identifier (business number)"));
@@ -566,6 +571,10 @@ namespace TaxServer
             List<Part> parts = Program.Parts(req);
             string err, bn = null, formConf = null;
             XmlDocument doc = parts == null ? null : Program.Load(Program.XmlText(req, parts), out err);
+            if (doc != null && doc.DocumentElement.LocalName == "EDocRequest" && doc.DocumentElement.NamespaceURI == SresNs)
+            {
+                return SresEDoc(req, parts, doc.DocumentElement);
+            }
             XmlElement op = doc == null ? null : Program.BodyElement(doc);
             if (parts == null || doc == null || op == null || op.LocalName != "EDocRequest")
             {
@@ -656,6 +665,86 @@ namespace TaxServer
             sb.AppendFormat("<ns2:Timestamp>{0}</ns2:Timestamp>", Program.Now());
             sb.Append("</ns2:EDocResponse>");
             return Program.Envelope(sb.ToString());
+        }
+        /// <summary>
+        /// SEREDocsDialog.SendDocuments (S89, T2054, UHT eDocs): multipart/related, the sres
+        /// EDocRequest (software code, client id, form number, one Document per file with its
+        /// type, name, sequence number, SHA-256 hash and xop:Include of its part), then the files;
+        /// Basic credentials. The dialog shows the answer: EDocResponse with a confirmation number,
+        /// or Error.
+        /// </summary>
+        static Reply SresEDoc(Req req, List<Part> parts, XmlElement root)
+        {
+            List<Err> errors = new List<Err>();
+            string path = req.Path.ToLowerInvariant();
+            string formNumber = path.Contains("/t2054/") ? "2054" : path.Contains("/uht/") ? "2900" : "0089";
+            string auth = req.Authorization ?? "";
+            string[] pair = new string[0];
+            try
+            {
+                pair = auth.StartsWith("Basic ") ? Encoding.ASCII.GetString(Convert.FromBase64String(auth.Substring(6).Trim())).Split(new[] { ':' }, 2) : pair;
+            }
+            catch (FormatException)
+            {
+            }
+            if (pair.Length < 2 || pair[0].Length == 0 || pair[1].Length == 0)
+            {
+                errors.Add(new Err(1, "The Authorization header does not carry the filer's identifier and password."));
+            }
+            if (string.IsNullOrEmpty(Program.Find(root, "SoftwareCode")))
+            {
+                errors.Add(new Err(4, "The software code is missing."));
+            }
+            string clientId = Program.Find(root, "ClientId");
+            string bn = clientId != null && formNumber == "2900" && Regex.IsMatch(clientId, "^[0-9]{9}RU[0-9]{4}$") ? clientId.Substring(0, 9) + "RC" + clientId.Substring(11) : clientId;
+            Add(errors, 5, Program.BNProblem(bn, "client identifier (business number)"));
+            string number = Program.Find(root, "FormNumber");
+            if (number != formNumber)
+            {
+                errors.Add(new Err(12, string.Format("Form number '{0}' is not the {1} this service takes.", number, formNumber)));
+            }
+            XmlNodeList documents = root.SelectNodes("./*[local-name()='Document']");
+            if (documents.Count == 0)
+            {
+                errors.Add(new Err(13, "No document is described."));
+            }
+            foreach (XmlElement d in documents)
+            {
+                string name = Program.Find(d, "DocumentName");
+                if (string.IsNullOrEmpty(Program.Find(d, "DocumentType")) || string.IsNullOrEmpty(Program.Find(d, "SequenceNumber")))
+                {
+                    errors.Add(new Err(14, string.Format("Document {0} has no document type or sequence number.", name)));
+                }
+                XmlElement include = d.SelectSingleNode("./*[local-name()='Include']") as XmlElement;
+                string cid = include == null ? "" : include.GetAttribute("href").Replace("cid:", "");
+                Part attached = parts.Find(x => x.ContentId == cid);
+                if (attached == null)
+                {
+                    errors.Add(new Err(15, string.Format("Document {0} has no attachment.", name)));
+                    continue;
+                }
+                using (SHA256 sha = SHA256.Create())
+                {
+                    if (Convert.ToBase64String(sha.ComputeHash(attached.Data)) != Program.Find(d, "DocumentHash"))
+                    {
+                        errors.Add(new Err(16, string.Format("Document {0} does not match its DocumentHash.", name)));
+                    }
+                }
+            }
+            StringBuilder sb = new StringBuilder();
+            sb.AppendFormat("<?xml version=\"1.0\" encoding=\"UTF-8\"?><EDocResponse xmlns=\"{0}\" xmlns:common=\"{1}\"><common:ClientId>{2}</common:ClientId><common:FormNumber>{3}</common:FormNumber>", SresNs, SresCommon, Program.Esc(clientId), formNumber);
+            if (errors.Count == 0)
+            {
+                sb.AppendFormat("<common:ConfirmationNumber>{0}</common:ConfirmationNumber>", Program.Confirmation(12, clientId, formNumber, req.Body));
+            }
+            foreach (Err e in errors)
+            {
+                sb.AppendFormat("<Error>{0}</Error>", SresError(e.Code, e.Text));
+            }
+            sb.Append("</EDocResponse>");
+            Reply r = new Reply(sb.ToString());
+            r.ContentType = "application/xml; charset=utf-8";
+            return r;
         }
         #endregion
 

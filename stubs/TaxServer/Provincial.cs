@@ -94,13 +94,13 @@ namespace TaxServer
         #region TP1
         /// <summary>
         /// TTXWSClient InitTP1 (TP1Webservice): the TP1 return in a SOAP body, SOAPAction
-        /// TransmettreDeclaration or TransmettreDeclarationPremiere (first-time filer). Parsed by
+        /// TransmettreDeclarationCorrobGP or TransmettrePremDeclarationCorrobGP (first-time filer). Parsed by
         /// HandleTP1Response (…CorrobGPResponse: Result message, strNoTransmission,
         /// strNoConfirmation, strCodeErreur).
         /// </summary>
         static Reply Tp1(Req req)
         {
-            bool first = (req.SoapAction ?? "").Contains("Premiere");
+            bool first = (req.SoapAction ?? "").Contains("Prem");
             string method = first ? "TransmettrePremDeclarationCorrobGP" : "TransmettreDeclarationCorrobGP";
             List<string> errors = new List<string>();
             string err, nas = null;

@@ -26,7 +26,7 @@ namespace TaxServer
 
         public static Reply Handle(Req req, string p)
         {
-            if (p == "/cra/tdd/auth/start" || p == "/cra/tdd/t2/auth/start") return SignInPage(req);
+            if (p == "/cra/tdd/auth/start" || p == "/cra/tdd/t2/auth/start") return SignInPage(req, p.Contains("/t2/"));
             if (p == "/cra/tdd/auth/grant" || p == "/cra/tdd/t2/auth/grant") return Grant(req);
             if (p.EndsWith("/auth/pub/js/cra.js")) return new Reply(200, "text/javascript; charset=utf-8", "// Stand-in for the CRA sign-in script: the sign-in page of the local tax services stand-in needs no script.\n");
             if (p == "/cra/tdd/t2") return T2(req);
@@ -46,7 +46,7 @@ namespace TaxServer
         /// key must be HMAC-SHA256 of spID + enc(uriForBase) + timestamp + enc(auth) + lang +
         /// enc(t) + release under one of the service keys of the settings file.
         /// </summary>
-        static Reply SignInPage(Req req)
+        static Reply SignInPage(Req req, bool t2)
         {
             string t = req.Query["t"], spID = req.Query["spID"], timestamp = req.Query["timestamp"];
             string auth = req.Query["auth"], key = req.Query["key"], lang = req.Query["lang"];
@@ -54,7 +54,7 @@ namespace TaxServer
             string code = null;
             DateTime ts;
             if (string.IsNullOrEmpty(t) || !staged.ContainsKey(t)) code = "00016";
-            else if (string.IsNullOrEmpty(spID)) code = "00011";
+            else if (string.IsNullOrEmpty(spID) && !t2) code = "00011"; // T2: the approval number, which this build lacks
             else if (timestamp == null || !DateTime.TryParseExact(timestamp, "yyyyMMddHHmmss", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out ts)
                 || Math.Abs((DateTime.UtcNow - ts).TotalMinutes) > 10) code = "00012";
             else if (string.IsNullOrEmpty(auth)) code = "00014";
@@ -157,8 +157,9 @@ namespace TaxServer
             string name = op.LocalName;
             string[] token = Program.UsernameToken(doc);
             string code = null;
-            if (string.IsNullOrEmpty(token[0])) code = "00011";
-            else if (Program.DigestProblem(token, Program.Setting("t2_afr", "scid")) != null) code = "00013";
+            // The username is the software's approval number (OptionsMgr.FederalApprovalNo), which
+            // this build has none of: the digest under the T2 service key is what is checked.
+            if (Program.DigestProblem(new[] { "-", token[1], token[2], token[3] }, Program.Setting("t2_afr", "scid")) != null) code = "00013";
             if (code != null)
             {
                 return Program.Envelope(Answer(ns, name, code, ""));
@@ -224,7 +225,9 @@ namespace TaxServer
                 foreach (XmlNode n in op.SelectNodes(".//*[local-name()='AvailableNOAs']//*[local-name()='TaxYearEndYearMonthDay']"))
                 {
                     string end = n.InnerText.Trim();
-                    sb.AppendFormat("<ns2:T2NoticeOfAssessment><ns2:TaxYearEndYearMonthDay>{0}</ns2:TaxYearEndYearMonthDay><ns2:AssessedBalanceAmount>{1}</ns2:AssessedBalanceAmount></ns2:T2NoticeOfAssessment>", end, Program.Derived(20000, forBn, end, "noa"));
+                    // NOAMappingT2 shows the notice only when it carries CorrespondenceData.
+                    sb.AppendFormat("<ns2:T2NoticeOfAssessment><ns2:TaxYearEndYearMonthDay>{0}</ns2:TaxYearEndYearMonthDay><ns2:CorrespondenceData><ns2:BusinessNumber>{1}</ns2:BusinessNumber><ns2:AssessmentDate>{2}</ns2:AssessmentDate><ns2:AssessedBalanceAmount>{3}</ns2:AssessedBalanceAmount></ns2:CorrespondenceData></ns2:T2NoticeOfAssessment>",
+                        end, forBn, DateTime.Parse(end).AddMonths(8).ToString("yyyy-MM-dd"), Program.Derived(20000, forBn, end, "noa"));
                 }
                 if (Program.Find(op, "T2ReturnBalanceIndicator") == "true")
                 {
@@ -236,8 +239,9 @@ namespace TaxServer
                 }
                 if (Program.Find(op, "CorporationBNDataIndicator") == "true")
                 {
-                    sb.AppendFormat("<ns2:CorporationBNData><ns2:BusinessNumber>{0}</ns2:BusinessNumber><ns2:CorporationName>Corporation {1}</ns2:CorporationName><ns2:TaxYearEndMonthDay>{2}</ns2:TaxYearEndMonthDay></ns2:CorporationBNData>",
-                        forBn, forBn.Substring(0, 9), known[0].Substring(5));
+                    // The business address on file, under the names the T2AFR map reads.
+                    sb.AppendFormat("<ns2:CorporationBNData><ns2:BusinessAddressData><ns2:AddressLine1Text>{0} Stand-in Street</ns2:AddressLine1Text><ns2:CityName>Ottawa</ns2:CityName><ns2:ProvinceStateCode>ON</ns2:ProvinceStateCode><ns2:PostalZipCode>K1A 0B1</ns2:PostalZipCode><ns2:CountryCode>CAN</ns2:CountryCode></ns2:BusinessAddressData></ns2:CorporationBNData>",
+                        1 + Program.Derived(998, forBn, "street"));
                 }
                 return Program.Envelope(Answer(ns, name, "20", sb.ToString()));
             }

@@ -86,8 +86,6 @@ namespace TaxElements.Mapping {
 
             string tmpMsgString = MessageString;
 
-            // Only the host and the path-and-query are used. The port is always 443, whatever the
-            // URL says.
             Uri url = new Uri(WSURL);
             string host = url.Host;
             string path = url.PathAndQuery;
@@ -114,9 +112,8 @@ namespace TaxElements.Mapping {
 
 
 
-            bool success = true;
-            // The third argument is the TLS flag, and it is always true.
-            Chilkat.HttpResponse resp = http.SynchronousRequest(host, 443, success, req);
+            bool success = url.Scheme == Uri.UriSchemeHttps;
+            Chilkat.HttpResponse resp = http.SynchronousRequest(host, url.Port, success, req);
             // resp can be null when the connection fails, so the status text falls back to an
             // empty string.
             string httpStatusCode = (resp != null) ? string.Format("Http Status Code: {0}{1}Http Status Text: {2}{1}",

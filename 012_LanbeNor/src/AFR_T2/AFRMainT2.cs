@@ -201,7 +201,7 @@ namespace LanbeNor.AFR_T2
 
         private Tax.Mapping.AFR_WS.Response.WSResponse StartTDDAuthorization()
         {
-            TDDAuthorizationDialog authDlg = new TDDAuthorizationDialog(tokenA, MelriNex.WebserviceType.AuthorizationPageAFRT2, isNOA);
+            TDDAuthorizationDialog authDlg = new TDDAuthorizationDialog(tokenA, MelriNex.WebserviceType.T2, isNOA);
             DialogResult res1 = authDlg.ShowDialog();
 
             Tax.Mapping.AFR_WS.Response.WSResponse wsResponse = authDlg.authResponse;

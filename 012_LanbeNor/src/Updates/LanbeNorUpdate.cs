@@ -18,7 +18,7 @@ namespace LanbeNor.Updates
         public static void PerformUpdate() 
         {
             WebClient myWebClient = new WebClient();
-            Stream stream = myWebClient.OpenRead("http://vendor.example/updates/info");
+            Stream stream = myWebClient.OpenRead(LanbeNorSettings.LanbeNorSettingsSinglton.Instance.UpdateInfoURL + "/updates/info");
             StreamReader reader = new StreamReader(stream);
             reader.ReadToEnd();
        }

@@ -20,7 +20,7 @@ namespace LanbeNor.Updates
         {
             WebClient myWebClient = new WebClient();
             string returnVal = "";
-            string location = "https://vendor.example/api/public/updates/info/windows/LanbeNorT1_Netfile.uinfo";
+            string location = LanbeNorSettings.LanbeNorSettingsSinglton.Instance.UpdateApiURL + "/api/public/updates/info/windows/LanbeNorT1_Netfile.uinfo";
 
             try
             {
@@ -211,7 +211,7 @@ namespace LanbeNor.Updates
         {
             string remoteInfo = "";
 
-            remoteInfo = TaxElements.Mapping.WS.Common.WebserviceDownload.ContentsOfFile(Path.Combine("http://vendor.example/updates/info/windows", remoteInfoFileName));
+            remoteInfo = TaxElements.Mapping.WS.Common.WebserviceDownload.ContentsOfFile(Path.Combine(LanbeNorSettings.LanbeNorSettingsSinglton.Instance.UpdateInfoURL + "/updates/info/windows", remoteInfoFileName));
 
             return remoteInfo;
         }

@@ -45,7 +45,7 @@ namespace LanbeNor.Updates
             {
                 return;
             }
-            System.Diagnostics.Process.Start(downloadUri.AbsoluteUri);
+            LanbeNorSettings.Browser.Open(downloadUri.AbsoluteUri);
             System.Windows.Forms.Application.Exit();
         }
 
@@ -75,7 +75,7 @@ namespace LanbeNor.Updates
             Uri notesUri;
             if (TryGetWebUri(updateInfo.UpdateNotesURL, out notesUri))
             {
-                System.Diagnostics.Process.Start(notesUri.AbsoluteUri);
+                LanbeNorSettings.Browser.Open(notesUri.AbsoluteUri);
             }
         }
     }

@@ -124,9 +124,8 @@ namespace TaxElements.Mapping.CFReDoc
             RequestString = String.Format("Content-Type: {0}{1}SOAPAction: \"\"{1}Accept-Encoding: gzip,deflate{1}Mime-Version: 1.0{1}Connection: Keep-Alive{1}User-Agent: Apache-HttpClient/4.1.1 (java 1.5){1}{1}[MTOM multipart body, {2} bytes]", contentType, NEWLINE, messageBodyBytes.Length);
 
             // Send the request
-            bool ssl = true;
-            // Connects on port 443 with TLS. Any port given in WSURL is ignored.
-            Chilkat.HttpResponse resp = component.SynchronousRequest(host, 443, ssl, request);
+            bool ssl = destinationUri.Scheme == Uri.UriSchemeHttps;
+            Chilkat.HttpResponse resp = component.SynchronousRequest(host, destinationUri.Port, ssl, request);
             // On failure ResponseString holds Chilkat's error text rather than a server reply, and
             // callers receive it the same way.
             if (!component.LastMethodSuccess)

@@ -132,23 +132,23 @@ namespace TaxElements.Mapping.AFR_WS.Response
             if(!String.IsNullOrEmpty(responseData))
             {
                 if (responseType == WebserviceType.CallWorkflowGetTDD_DA || responseType == WebserviceType.CallWorkflowGetTDD_DA_P
-                    || responseType == WebserviceType.CallWorkflowGetTDD_DA_Efile_T2 || responseType == WebserviceType.CallWorkflowGetTDD_LVOG_Efile_T2)
+                    || responseType == WebserviceType.CallWorkflowGetTDD_DA_Efile_T2 || responseType == WebserviceType.CallWorkflowGetTDD_LVOG_Efile_T2 || responseType == WebserviceType.StageAFRT2)
                 {
                     ResponseHandlerStageTDD respObj = new ResponseHandlerStageTDD(responseType);
                     wsr = respObj.HandleResponse(responseData);
                 }
-                else if (responseType == WebserviceType.AccessGetTDD_Efile || responseType == WebserviceType.AccessGetTDD_LVOG || responseType == WebserviceType.AccessGetTDD_Netfile || responseType == WebserviceType.GetNOA)
+                else if (responseType == WebserviceType.AccessGetTDD_Efile || responseType == WebserviceType.AccessGetTDD_LVOG || responseType == WebserviceType.AccessGetTDD_Netfile || responseType == WebserviceType.GetNOA || responseType == WebserviceType.GetAFRT2)
                 {
                     ResponseHandlerGetTDD respObj = new ResponseHandlerGetTDD(responseType);
                     wsr = respObj.HandleResponse(responseData);
                 }
 
-                else if (responseType == WebserviceType.AccessGetTDD_T2)
+                else if (responseType == WebserviceType.AccessGetTDD_T2 || responseType == WebserviceType.GetTDDAccessToken)
                 {
                     TaxElements.Mapping.AFR_WS.T2.Response.ResponseHandlerGetTDDAccessTOKEN respObj = new TaxElements.Mapping.AFR_WS.T2.Response.ResponseHandlerGetTDDAccessTOKEN(responseType);
                     wsr = respObj.HandleResponse(responseData);
                 }
-                else if (responseType == WebserviceType.AccessGetTDDDC_T2)
+                else if (responseType == WebserviceType.AccessGetTDDDC_T2 || responseType == WebserviceType.GetDataChoiceT2AFR)
                 {
                     TaxElements.Mapping.AFR_WS.T2.Response.ResponseHandlerGetTDDDC respObj = new TaxElements.Mapping.AFR_WS.T2.Response.ResponseHandlerGetTDDDC(responseType);
                     wsr = respObj.HandleResponse(responseData);

@@ -57,9 +57,8 @@ namespace TaxElements.Mapping.WS.TP1
             // Captured before sending so the trace shows exactly what was posted.
             RequestString = req.GenerateRequestText();
 
-            bool sslProtocol = true;
-            // Port 443 with SSL is fixed; any port in the configured URL is ignored.
-            Chilkat.HttpResponse response = http.SynchronousRequest(host, 443,
+            bool sslProtocol = uriActionURL.Scheme == Uri.UriSchemeHttps;
+            Chilkat.HttpResponse response = http.SynchronousRequest(host, uriActionURL.Port,
                 sslProtocol, req);
 
             if (!http.LastMethodSuccess)

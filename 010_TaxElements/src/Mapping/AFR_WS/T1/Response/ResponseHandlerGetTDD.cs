@@ -79,7 +79,7 @@ namespace TaxElements.Mapping.AFR_WS.T1.Response
                             String taxDataSOAPNode = ResponseUtils.XMLNodeForName("soapenv:Envelope", soapData);
                             response.ResponseData = taxDataSOAPNode;
                         }
-                        else if (this.responseType == WebserviceType.GetCorporationData)
+                        else if (this.responseType == WebserviceType.GetCorporationData || this.responseType == WebserviceType.GetAFRT2)
                         {
                             String taxDataSOAPNode = ResponseUtils.XMLNodeForName("soapenv:Envelope", soapData);
                             response.ResponseData = taxDataSOAPNode;

@@ -1,0 +1,288 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using TaxElements;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Schedule 89, T2054 and UHT filings, their electronic documents and the RC59 business
+    /// consent (issue 13): each request is built by the program's own builder from a return made
+    /// through File > New, sent to the tax services stand-in (stubs/TaxServer on 127.0.0.1:8089)
+    /// and its answer handled by the program's own handler. From the menus an unlicensed copy
+    /// stops at the licence check (LicenseMgr.IsLicensed in frmMain) before the S89, T2054, UHT
+    /// and consent requests are built, so the path behind it is driven here; the eDocs windows
+    /// have no licence check.
+    /// </summary>
+    public class LanbeNorConsentTests : IDisposable
+    {
+        private const string KnownBN = "123456782";
+        private const string UnknownBN = "123456789";
+        private readonly LanbeNor.frmMain main;
+        private readonly Timer closer = new Timer();
+        private readonly List<string> shown = new List<string>();
+        private string fillBN;
+
+        public LanbeNorConsentTests()
+        {
+            main = new LanbeNor.frmMain();
+            // Message boxes and reports the handlers show are read and closed, as a user would.
+            closer.Interval = 200;
+            closer.Tick += CloseDialogs;
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Stop();
+            main.Dispose();
+        }
+
+        /// <summary>
+        /// A return made as a user makes it: File > New, the identification dialog filled in and
+        /// OK pressed.
+        /// </summary>
+        private Document NewReturn(string bn)
+        {
+            fillBN = bn;
+            FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
+            fillBN = null;
+            return (Document)typeof(LanbeNor.frmMain).GetProperty("CurrentActiveDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
+        }
+
+        private static ToolStripMenuItem FindMenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem mi = item as ToolStripMenuItem;
+                if (mi == null)
+                {
+                    continue;
+                }
+                if (mi.Name == name)
+                {
+                    return mi;
+                }
+                ToolStripMenuItem found = FindMenuItem(mi.DropDownItems, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private void CloseDialogs(object sender, EventArgs e)
+        {
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                open.Add(f);
+            }
+            foreach (Form f in open)
+            {
+                LanbeNor.IdentificationT2 id = f as LanbeNor.IdentificationT2;
+                if (id != null && fillBN != null)
+                {
+                    Field<TextBox>(id, "txtBN").Text = fillBN;
+                    Field<TextBox>(id, "txtRC").Text = "0001";
+                    Field<TextBox>(id, "txtName").Text = "Lanbe Test Inc.";
+                    Field<TextBox>(id, "txtAddress1").Text = "100 King St W";
+                    Field<TextBox>(id, "txtCity").Text = "Toronto";
+                    Field<ComboBox>(id, "cmbProvince").Text = "ON";
+                    Field<TextBox>(id, "txtPostalCode").Text = "M5X1A9";
+                    Field<ComboBox>(id, "cmbProvOfReturn").SelectedItem = "Ontario";
+                    Field<ComboBox>(id, "cmbCompanyType").SelectedIndex = 0;
+                    Field<RadioButton>(id, "rdEnglish").Checked = true;
+                    Field<DateTimePicker>(id, "dtFiscalFrom").Value = new DateTime(2025, 1, 1);
+                    Field<DateTimePicker>(id, "dtFiscalTo").Value = new DateTime(2025, 12, 31);
+                    fillBN = null;
+                    // Pressed after this tick returns, so the timer goes on closing what OK shows.
+                    Button ok = Field<Button>(id, "btnOK");
+                    id.BeginInvoke((MethodInvoker)ok.PerformClick);
+                }
+                else if (f.Modal)
+                {
+                    shown.Add(f.GetType().Name + ": " + f.Text + " " + TextOf(f));
+                    f.Close();
+                }
+            }
+        }
+
+        private static string TextOf(Control c)
+        {
+            string s = c is TextBoxBase || c is Label ? c.Text + " " : "";
+            // Mono's message box draws its text: it is kept in a field.
+            FieldInfo boxText = c.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (boxText != null)
+            {
+                s += boxText.GetValue(c) + " ";
+            }
+            if (c is ListView)
+            {
+                foreach (ListViewItem item in ((ListView)c).Items)
+                {
+                    s += item.Text + " ";
+                }
+            }
+            foreach (Control child in c.Controls)
+            {
+                s += TextOf(child);
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// The approval number a certified build carries; this build has none
+        /// (OptionsMgr.FederalApprovalNo is empty), see the rejected filing below.
+        /// </summary>
+        private const string SoftwareCode = "0000";
+        private const string Efiler = "ABC12";
+        private const string Password = "secret";
+
+        private static string Confirmation(string response)
+        {
+            return System.Text.RegularExpressions.Regex.Match(response, "<common:ConfirmationNumber>([0-9A-F]+)<").Groups[1].Value;
+        }
+
+        private string Shown(string title)
+        {
+            return shown.Find(x => x.Contains(title)) ?? string.Join(" | ", shown.ToArray());
+        }
+
+        /// <summary>
+        /// S89FederalCommand.HandleS89Request: the S89 built from the return, sent by S89REST
+        /// (SERSWSClientCKT), the answer handled by HandleResponse1.
+        /// </summary>
+        [Fact]
+        public void S89IsAcceptedAndReported()
+        {
+            Document doc = NewReturn(KnownBN);
+            S89REST r = new S89REST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
+            r.s89String = new T2S89(doc).DotCorString;
+            string response = r.MakeRequestN();
+            new HandleResponse1(doc).ProcessResponse(response);
+
+            Assert.Contains("<common:ClientId>123456782RC0001</common:ClientId>", response);
+            Assert.NotEqual("", Confirmation(response));
+            Assert.Contains("Confirmation Number        : " + Confirmation(response), Shown("S89 Transmission Report"));
+        }
+
+        /// <summary>
+        /// T2054FederalCommand.HandleT2054Request: T2054REST, T2054HandleResponse.
+        /// </summary>
+        [Fact]
+        public void T2054IsAcceptedAndReported()
+        {
+            Document doc = NewReturn(KnownBN);
+            T2054REST r = new T2054REST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
+            r.t2054String = new T2054(doc).DotCorString;
+            string response = r.MakeRequestN();
+            new T2054HandleResponse(doc).ProcessResponse(response);
+
+            Assert.Contains("<common:FormNumber>2054</common:FormNumber>", response);
+            Assert.Contains(Confirmation(response), Shown("T2054"));
+        }
+
+        /// <summary>
+        /// UHTFederalCommand.HandleUHTRequest: the client id is the business number, RU and the
+        /// UHT account number (entered on UHT2900, which the shipped suite does not hold: 0001
+        /// here); UHTREST, UHTHandleResponse.
+        /// </summary>
+        [Fact]
+        public void UHTIsAcceptedAndReported()
+        {
+            Document doc = NewReturn(KnownBN);
+            UHTREST r = new UHTREST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + "RU" + "0001");
+            r.uHTString = new UHT(doc).DotCorString;
+            string response = r.MakeRequestN();
+            new UHTHandleResponse(doc).ProcessResponse(response);
+
+            Assert.Contains("<common:FormNumber>2900</common:FormNumber>", response);
+            Assert.Contains(Confirmation(response), Shown("UHT"));
+        }
+
+        /// <summary>
+        /// As the command sends it from this build: no approval number (software code) and an
+        /// unknown business number; the service rejects it and HandleResponse1 reports the errors.
+        /// </summary>
+        [Fact]
+        public void S89WithoutSoftwareCodeIsRejected()
+        {
+            Document doc = NewReturn(UnknownBN);
+            S89REST r = new S89REST(Efiler, Password, OptionsMgr.FederalApprovalNo, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
+            r.s89String = new T2S89(doc).DotCorString;
+            string response = r.MakeRequestN();
+            new HandleResponse1(doc).ProcessResponse(response);
+
+            Assert.Equal("", Confirmation(response));
+            string report = Shown("S89 Transmission Report");
+            Assert.Contains("The software code is missing.", report);
+            Assert.Contains("not a known business number", report);
+        }
+
+        private class EDocs : LanbeNor.SEREDocsDialog
+        {
+            public EDocs(Document doc, MelriNex.WebserviceType type)
+                : base(doc, type, Efiler, Password, SoftwareCode)
+            {
+            }
+
+            public string Send(string path)
+            {
+                TaxElements.Mapping.CFReDoc.EDocFile file = new TaxElements.Mapping.CFReDoc.EDocFile(path);
+                file.DocType = "T2S89";
+                file.SeqNumber = "1";
+                return SendDocuments(new List<TaxElements.Mapping.CFReDoc.EDocFile> { file });
+            }
+        }
+
+        /// <summary>
+        /// S89EDocsT2Command's window (SEREDocsDialog): one file sent to the S89 eDoc service.
+        /// </summary>
+        [Fact]
+        public void S89EDocsAreAccepted()
+        {
+            Document doc = NewReturn(KnownBN);
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "LanbeNor S89 statement.txt");
+            System.IO.File.WriteAllText(path, "Capital dividend account statement");
+            using (EDocs dialog = new EDocs(doc, MelriNex.WebserviceType.S89))
+            {
+                string response = dialog.Send(path);
+                Assert.Contains("<common:FormNumber>0089</common:FormNumber>", response);
+                Assert.NotEqual("", Confirmation(response));
+            }
+        }
+
+        /// <summary>
+        /// ERC59T2Command: ERC59SOAP builds the RC59 request from the return (the consent page
+        /// AuthPaperData is not in the shipped suite, so the client and representative are empty,
+        /// and this build has no software ID); the service refuses it with a SOAP fault and
+        /// HandleResponseERC59 reports the errors.
+        /// </summary>
+        [Fact]
+        public void ERC59WithoutConsentDataIsRefused()
+        {
+            OptionsMgr.PreparerEfileNumber = Efiler;
+            OptionsMgr.PreparerPassword = Password;
+            Document doc = NewReturn(KnownBN);
+            TaxElements.Mapping.ERC59.ERC59SOAP soap = new TaxElements.Mapping.ERC59.ERC59SOAP(doc, TaxElements.Mapping.ERC59.ERC59Context.ERC59);
+            soap.PrepareSOAP();
+            string response = soap.MakeRequest();
+            new TaxElements.Mapping.ERC59.HandleResponseERC59(doc, MelriNex.WebserviceType.ERC59).ProcessResponse(response);
+
+            Assert.Contains("<xscop:clientData>", soap.ERC59XmlWithSOAP);
+            Assert.Contains("soapenv:Fault", response);
+            string report = Shown("Business Authorization Request Transmission Report");
+            Assert.Contains("has failed with following errors", report);
+            Assert.Contains("The client business number", report);
+        }
+    }
+}

@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using TaxElements;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// A T2 return as a user makes and keeps it (issue 11): File > New through the identification
+    /// dialog (frmMain.AddNewReturn then opens form T2 on its ID page), data entry recalculated by
+    /// the TaxElementsEx scripts, and File > Save, Close and Open of the return file.
+    /// </summary>
+    public class LanbeNorReturnTests : IDisposable
+    {
+        private const string BN = "123456782";
+        private readonly LanbeNor.frmMain main;
+        private readonly Timer closer = new Timer();
+        private readonly List<string> shown = new List<string>();
+        private readonly List<Form> closing = new List<Form>();
+        private bool fillID;
+
+        public LanbeNorReturnTests()
+        {
+            main = new LanbeNor.frmMain();
+            // The identification dialog is filled in and accepted, and any other dialog read and
+            // closed, as a user would.
+            closer.Interval = 200;
+            closer.Tick += CloseDialogs;
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Stop();
+            main.Dispose();
+        }
+
+        [Fact]
+        public void NewReturnOpensFormT2OnItsIdentificationPage()
+        {
+            Document doc = NewReturn();
+
+            Assert.NotNull(doc);
+            Assert.Equal(BN, doc.Sin);
+            Assert.Equal(new List<string> { "ID", "T2_1" }, doc.GetPagesListForForm("T2").GetRange(0, 2));
+            // The form's view stands on a tab of the return.
+            Assert.NotNull(((Control)doc.GetLoadedFormView("T2")).Parent);
+            // The ID page's fields are calculated from the identification entries.
+            Assert.Equal("Maple Leaf Widgets Ltd", doc.Get("ID", "sanCalc105").GetStringValue());
+        }
+
+        /// <summary>
+        /// A care-of line typed on the ID page's mailing address recalculates line 021 of page
+        /// T2_1 (T2_1_T2Line021_Script).
+        /// </summary>
+        [Fact]
+        public void MailingLineEnteredOnIdRecalculatesT2Line021()
+        {
+            Document doc = NewReturn();
+            Assert.Equal(string.Empty, doc.Get("T2_1", "T2Line021").GetStringValue());
+
+            doc.Set("ID", 0, "Mail1", new TaxValue("Attn: Accounting"));
+
+            Assert.Equal("Attn: Accounting", doc.Get("T2_1", "T2Line021").GetStringValue());
+        }
+
+        [Fact]
+        public void SavedReturnOpensWithItsEntries()
+        {
+            Document doc = NewReturn();
+            doc.Set("ID", 0, "PreparerName", new TaxValue("J. Tremblay"));
+            string file = Path.Combine(OptionsMgr.ClientFileFolder, ServiceContainer.Documents.GetSuggestedFileName(doc));
+            if (File.Exists(file))
+            {
+                File.Delete(file);
+            }
+
+            FindMenuItem(main.MainMenuStrip.Items, "saveToolStripMenuItem").PerformClick();
+            Assert.True(File.Exists(file), file);
+            Assert.Equal(file, ServiceContainer.Documents.GetFileName(doc));
+            FindMenuItem(main.MainMenuStrip.Items, "closeToolStripMenuItem").PerformClick();
+            Assert.Empty(ServiceContainer.Documents.GetSin2DocumentMap());
+
+            typeof(LanbeNor.frmMain).GetMethod("OpenFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { file, false });
+
+            Assert.Empty(shown);
+            Document opened = CurrentDocument();
+            Assert.Equal(BN, opened.Sin);
+            Assert.Equal("J. Tremblay", opened.Get("ID", "PreparerName").GetStringValue());
+            Assert.Equal("Maple Leaf Widgets Ltd", opened.Get("ID", "sanCalc105").GetStringValue());
+            Assert.Empty(shown);
+        }
+
+        /// <summary>
+        /// The profile asks for schedule S1, whose page has no builder in TaxElementsEx: the form
+        /// stays out of the return instead of standing in it without pages, where every page
+        /// lookup of the return (FindFormName) failed on it.
+        /// </summary>
+        [Fact]
+        public void FormWithoutBuiltPagesStaysOutOfTheReturn()
+        {
+            Document doc = NewReturn();
+
+            Assert.False(doc.IsFormLoaded("S1"));
+            Assert.Equal("T2", doc.FindFormName("T2_1"));
+            Assert.Null(doc.FindFormName("NoSuchPage"));
+        }
+
+        /// <summary>
+        /// A page paints its check boxes on screen with no margins set (PageMargins is a value
+        /// type, as TaxElements.DefaultProperties uses it).
+        /// </summary>
+        [Fact]
+        public void CheckBoxPaintsOnScreenWithoutMargins()
+        {
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(100, 40))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
+            {
+                IPrint printable = new Printable(null, g, false);
+                printable.PrintCheckBox(new System.Drawing.PointF(5, 5), new System.Drawing.Size(12, 12), string.Empty, true);
+            }
+        }
+
+        private Document NewReturn()
+        {
+            fillID = true;
+            FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
+            fillID = false;
+            return CurrentDocument();
+        }
+
+        private Document CurrentDocument()
+        {
+            return (Document)typeof(LanbeNor.frmMain).GetProperty("CurrentActiveDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
+        }
+
+        private static ToolStripMenuItem FindMenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem mi = item as ToolStripMenuItem;
+                if (mi == null)
+                {
+                    continue;
+                }
+                if (mi.Name == name)
+                {
+                    return mi;
+                }
+                ToolStripMenuItem found = FindMenuItem(mi.DropDownItems, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private void CloseDialogs(object sender, EventArgs e)
+        {
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                open.Add(f);
+            }
+            foreach (Form f in open)
+            {
+                LanbeNor.IdentificationT2 id = f as LanbeNor.IdentificationT2;
+                if (id != null && fillID)
+                {
+                    fillID = false;
+                    Field<TextBox>(id, "txtBN").Text = BN;
+                    Field<TextBox>(id, "txtRC").Text = "0001";
+                    Field<ComboBox>(id, "cmbProvOfReturn").SelectedItem = "British Columbia";
+                    Field<TextBox>(id, "txtName").Text = "Maple Leaf Widgets Ltd";
+                    Field<TextBox>(id, "txtAddress1").Text = "100 Main Street";
+                    Field<TextBox>(id, "txtCity").Text = "Vancouver";
+                    Field<ComboBox>(id, "cmbProvince").Text = "BC";
+                    Field<TextBox>(id, "txtPostalCode").Text = "V6B1A1";
+                    Button ok = Field<Button>(id, "btnOK");
+                    id.BeginInvoke(new MethodInvoker(ok.PerformClick));
+                }
+                else if (f.Modal && !closing.Contains(f) && !(f is LanbeNor.T2ReviewIDMessage) && !(f is GProgressBar))
+                {
+                    closing.Add(f);
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    shown.Add(f.GetType().Name + ": " + f.Text + " " + (text == null ? "" : text.GetValue(f)));
+                    f.BeginInvoke(new MethodInvoker(f.Close));
+                }
+                else if (f is LanbeNor.T2ReviewIDMessage && !closing.Contains(f))
+                {
+                    closing.Add(f);
+                    f.BeginInvoke(new MethodInvoker(f.Close));
+                }
+            }
+        }
+    }
+}
