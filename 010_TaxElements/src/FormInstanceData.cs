@@ -76,9 +76,19 @@ namespace TaxElements
             return count;
         }
 
+        /// <summary>
+        /// Empties every saved value but keeps the elements, so that loading the data back
+        /// empties their cells (clear page, cut form instance); prior-year values are dropped.
+        /// </summary>
         public void ClearData()
         {
-            pages.Clear();
+            foreach (Dictionary<string, object> page in pages.Values)
+            {
+                foreach (string eleName in new List<string>(page.Keys))
+                {
+                    page[eleName] = page[eleName] is List<object> ? (object)new List<object> { string.Empty, "0" } : string.Empty;
+                }
+            }
             previousPages.Clear();
         }
 

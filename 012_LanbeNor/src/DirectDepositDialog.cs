@@ -58,7 +58,7 @@ namespace LanbeNor
         {
             try
             {
-                Process.Start(url);
+                LanbeNorSettings.Browser.Open(url);
             }
             catch { }
         }

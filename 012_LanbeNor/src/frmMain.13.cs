@@ -188,7 +188,7 @@ namespace LanbeNor
             var url = "";
 
             // Yes opens the representative information page, No opens the change-of-address page;
-            // any other result leaves url empty and it is still passed to Process.Start.
+            // any other result leaves url empty and it is still passed to the browser.
             if (dlgResult == DialogResult.Yes)
             {
                 url = CraURLS.aboutRepersentClientURL;
@@ -197,7 +197,7 @@ namespace LanbeNor
             {
                 url = CraURLS.changeMyAddress;
             }
-            Process.Start(url);
+            LanbeNorSettings.Browser.Open(url);
         }
 
         private void directDepositToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,0 +1,334 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using TaxElements;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// LanbeNor.exe's jobs on an open return (issue 11), each run through its menu item on a return
+    /// made with File > New: Save As, Save All, Close All, remove form, copy/paste/clear page, file
+    /// properties, overridden cells, preferences, and Forms/Steps mode.
+    /// </summary>
+    public class LanbeNorEditTests : IDisposable
+    {
+        private const string BN = "123456782";
+        private readonly LanbeNor.frmMain main;
+        private readonly Timer closer = new Timer();
+        private readonly List<string> shown = new List<string>();
+        private readonly List<Form> closing = new List<Form>();
+        private bool fillID;
+        // How a dialog other than the identification one is answered (None: closed).
+        private DialogResult answer = DialogResult.None;
+        // The file typed into a save dialog.
+        private string saveAsFile;
+
+        public LanbeNorEditTests()
+        {
+            main = new LanbeNor.frmMain();
+            closer.Interval = 200;
+            closer.Tick += CloseDialogs;
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Stop();
+            main.Dispose();
+        }
+
+        /// <summary>
+        /// File > Save All writes every return with unsaved changes to its file.
+        /// </summary>
+        [Fact]
+        public void SaveAllWritesTheEditedReturn()
+        {
+            Document doc = NewReturn();
+            doc.Set("ID", 0, "PreparerName", new TaxValue("J. Tremblay"));
+            string file = ReturnFile(doc);
+
+            Click("saveAllToolStripMenuItem");
+
+            Assert.True(File.Exists(file), file);
+            Assert.False(ServiceContainer.Documents.IsDocumentDirty(doc));
+            Assert.Empty(shown);
+        }
+
+        /// <summary>
+        /// File > Close All closes a saved return without asking.
+        /// </summary>
+        [Fact]
+        public void CloseAllClosesTheSavedReturn()
+        {
+            Document doc = NewReturn();
+            ReturnFile(doc);
+            Click("saveToolStripMenuItem");
+
+            Click("closeAllToolStripMenuItem");
+
+            Assert.Empty(ServiceContainer.Documents.GetSin2DocumentMap());
+            Assert.Empty(shown);
+        }
+
+        /// <summary>
+        /// Copy page and paste page put the copied entries of the page back; clear page (answered
+        /// OK) empties them.
+        /// </summary>
+        [Fact]
+        public void CopyPasteAndClearPage()
+        {
+            Document doc = NewReturn();
+            doc.Set("ID", 0, "PreparerName", new TaxValue("J. Tremblay"));
+            Click("copyFormToolStripMenuItem");
+            doc.Set("ID", 0, "PreparerName", new TaxValue("Someone Else"));
+
+            Click("pasteFormToolStripMenuItem");
+            Assert.Equal("J. Tremblay", doc.Get("ID", "PreparerName").GetStringValue());
+
+            answer = DialogResult.OK;
+            Click("clearFormToolStripMenuItem");
+            Assert.Equal(new List<string> { "MessageBoxForm: Clear form This will clear all entered data. Continue?" }, shown);
+            Assert.Equal(string.Empty, doc.Get("ID", "PreparerName").GetStringValue());
+        }
+
+        /// <summary>
+        /// File > Properties shows the File Properties dialog of the return.
+        /// </summary>
+        [Fact]
+        public void PropertiesShowsTheFileProperties()
+        {
+            NewReturn();
+
+            Click("propertiesToolStripMenuItem");
+
+            Assert.Equal(new List<string> { "FileProperties: File Properties " }, shown);
+        }
+
+        /// <summary>
+        /// Steps mode hides the return's form tabs and names the mode on the drop-down; Forms mode
+        /// brings the tabs back.
+        /// </summary>
+        [Fact]
+        public void StepsAndFormsModeSwitchTheReturnView()
+        {
+            NewReturn();
+            main.Show();
+            Control tabs = (Control)typeof(LanbeNor.frmMain).GetProperty("CurrentFormsTabControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
+            ToolStripItem dropDown = Field<ToolStripItem>(main, "toolStripDropDownButton1");
+
+            Click("stepModeToolStripMenuItem");
+            Assert.False(tabs.Visible);
+            Assert.Equal(Field<ToolStripItem>(main, "toolStripMenuItem3").Text, dropDown.Text);
+
+            Click("formModeToolStripMenuItem");
+            Assert.True(tabs.Visible);
+            Assert.Equal(Field<ToolStripItem>(main, "toolStripMenuItem2").Text, dropDown.Text);
+        }
+
+        /// <summary>
+        /// File > Save As writes the return to the file named in the save dialog.
+        /// </summary>
+        [Fact]
+        public void SaveAsWritesTheReturnToTheChosenFile()
+        {
+            Document doc = NewReturn();
+            saveAsFile = Path.Combine(Path.GetTempPath(), "LanbeNorEditTests_SaveAs." + OptionsMgr.FileExtension);
+            if (File.Exists(saveAsFile))
+            {
+                File.Delete(saveAsFile);
+            }
+
+            Click("saveAstoolStripMenuItem");
+
+            Assert.True(File.Exists(saveAsFile), string.Join(" | ", shown));
+            Assert.Equal(saveAsFile, ServiceContainer.Documents.GetFileName(doc));
+        }
+
+        /// <summary>
+        /// The remove-form button never removes the last form of a return.
+        /// </summary>
+        [Fact]
+        public void RemoveFormKeepsTheLastFormOfTheReturn()
+        {
+            Document doc = NewReturn();
+
+            Field<ToolStripItem>(main, "btnDelCurrentForm").PerformClick();
+
+            Assert.True(doc.IsFormLoaded("T2"));
+            Assert.Empty(shown);
+        }
+
+        /// <summary>
+        /// View overridden cells is offered only on a return that has overridden cells.
+        /// </summary>
+        [Fact]
+        public void OverriddenCellsIsNotOfferedOnAReturnWithNone()
+        {
+            Document doc = NewReturn();
+
+            Assert.Empty(doc.LegtimateOverridenCells);
+            Assert.Empty(doc.IllegtimateOverridenCells);
+            Assert.False(FindMenuItem(main.MainMenuStrip.Items, "viewOverridenCellsToolStripMenuItem").Enabled);
+        }
+
+        /// <summary>
+        /// Tools > Preferences shows the settings dialog.
+        /// </summary>
+        [Fact]
+        public void PreferencesShowsTheSettingsDialog()
+        {
+            Click("preferencesToolStripMenuItem");
+
+            Assert.Single(shown);
+            Assert.StartsWith("SettingsUI: ", shown[0]);
+        }
+
+        private Document NewReturn()
+        {
+            fillID = true;
+            Click("newToolStripMenuItem");
+            fillID = false;
+            return CurrentDocument();
+        }
+
+        private void Click(string name)
+        {
+            FindMenuItem(main.MainMenuStrip.Items, name).PerformClick();
+        }
+
+        private string ReturnFile(Document doc)
+        {
+            string file = Path.Combine(OptionsMgr.ClientFileFolder, ServiceContainer.Documents.GetSuggestedFileName(doc));
+            if (File.Exists(file))
+            {
+                File.Delete(file);
+            }
+            return file;
+        }
+
+        private Document CurrentDocument()
+        {
+            return (Document)typeof(LanbeNor.frmMain).GetProperty("CurrentActiveDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
+        }
+
+        private static ToolStripMenuItem FindMenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem mi = item as ToolStripMenuItem;
+                if (mi == null)
+                {
+                    continue;
+                }
+                if (mi.Name == name)
+                {
+                    return mi;
+                }
+                ToolStripMenuItem found = FindMenuItem(mi.DropDownItems, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private static void AllControls(Control parent, List<Control> all)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                all.Add(c);
+                AllControls(c, all);
+            }
+        }
+
+        // Types the file name into the save dialog (an editable combo box) and presses Save.
+        private bool FillSaveDialog(Form f)
+        {
+            List<Control> all = new List<Control>();
+            AllControls(f, all);
+            ComboBox name = null;
+            Button save = null;
+            foreach (Control c in all)
+            {
+                ComboBox combo = c as ComboBox;
+                if (combo != null && combo.DropDownStyle == ComboBoxStyle.DropDown)
+                {
+                    name = combo;
+                }
+                Button button = c as Button;
+                if (button != null && button.Text.Replace("&", "").Replace("_", "") == "Save")
+                {
+                    save = button;
+                }
+            }
+            if (name == null || save == null)
+            {
+                return false;
+            }
+            string file = saveAsFile;
+            f.BeginInvoke(new MethodInvoker(delegate { name.Text = file; save.PerformClick(); }));
+            return true;
+        }
+
+        private void CloseDialogs(object sender, EventArgs e)
+        {
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                open.Add(f);
+            }
+            foreach (Form f in open)
+            {
+                LanbeNor.IdentificationT2 id = f as LanbeNor.IdentificationT2;
+                if (id != null && fillID)
+                {
+                    fillID = false;
+                    Field<TextBox>(id, "txtBN").Text = BN;
+                    Field<TextBox>(id, "txtRC").Text = "0001";
+                    Field<ComboBox>(id, "cmbProvOfReturn").SelectedItem = "British Columbia";
+                    Field<TextBox>(id, "txtName").Text = "Maple Leaf Widgets Ltd";
+                    Field<TextBox>(id, "txtAddress1").Text = "100 Main Street";
+                    Field<TextBox>(id, "txtCity").Text = "Vancouver";
+                    Field<ComboBox>(id, "cmbProvince").Text = "BC";
+                    Field<TextBox>(id, "txtPostalCode").Text = "V6B1A1";
+                    Button ok = Field<Button>(id, "btnOK");
+                    id.BeginInvoke(new MethodInvoker(ok.PerformClick));
+                }
+                else if (saveAsFile != null && f.Modal && !closing.Contains(f) && FillSaveDialog(f))
+                {
+                    closing.Add(f);
+                }
+                else if (f.Modal && !closing.Contains(f) && !(f is LanbeNor.T2ReviewIDMessage) && !(f is GProgressBar))
+                {
+                    closing.Add(f);
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    shown.Add(f.GetType().Name + ": " + f.Text + " " + (text == null ? "" : text.GetValue(f)));
+                    Form dialog = f;
+                    DialogResult res = answer;
+                    if (res == DialogResult.None)
+                    {
+                        f.BeginInvoke(new MethodInvoker(f.Close));
+                    }
+                    else
+                    {
+                        f.BeginInvoke(new MethodInvoker(delegate { dialog.DialogResult = res; }));
+                    }
+                }
+                else if (f is LanbeNor.T2ReviewIDMessage && !closing.Contains(f))
+                {
+                    closing.Add(f);
+                    f.BeginInvoke(new MethodInvoker(f.Close));
+                }
+            }
+        }
+    }
+}
