@@ -16,6 +16,7 @@ using TaxElements.Mapping.AFR_WS.Response;
 using TaxElements.Mapping.AFR_WS.T2;
 using TaxElements.Mapping.AFR_WS.Utils;
 using Xunit;
+using static Tests.LanbeNorUi;
 using Xunit.Abstractions;
 
 namespace Tests
@@ -65,35 +66,8 @@ namespace Tests
         {
             main = new LanbeNor.frmMain();
             newReturn = true;
-            Find(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
+            FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
             return (Document)typeof(LanbeNor.frmMain).GetProperty("CurrentActiveDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
-        }
-
-        private static ToolStripMenuItem Find(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                ToolStripMenuItem mi = item as ToolStripMenuItem;
-                if (mi == null)
-                {
-                    continue;
-                }
-                if (mi.Name == name)
-                {
-                    return mi;
-                }
-                ToolStripMenuItem found = Find(mi.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
         /// <summary>

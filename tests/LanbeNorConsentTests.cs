@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using TaxElements;
 using Xunit;
+using static Tests.LanbeNorUi;
 
 namespace Tests
 {
@@ -50,33 +51,6 @@ namespace Tests
             FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
             fillBN = null;
             return (Document)typeof(LanbeNor.frmMain).GetProperty("CurrentActiveDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
-        }
-
-        private static ToolStripMenuItem FindMenuItem(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                ToolStripMenuItem mi = item as ToolStripMenuItem;
-                if (mi == null)
-                {
-                    continue;
-                }
-                if (mi.Name == name)
-                {
-                    return mi;
-                }
-                ToolStripMenuItem found = FindMenuItem(mi.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
         private void CloseDialogs(object sender, EventArgs e)

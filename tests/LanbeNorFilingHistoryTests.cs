@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using TaxElements;
 using TaxElements.Mapping.Common;
 using Xunit;
+using static Tests.LanbeNorUi;
 using Xunit.Abstractions;
 
 namespace Tests
@@ -50,33 +51,6 @@ namespace Tests
             Environment.SetEnvironmentVariable("BROWSER", oldBrowser);
             Environment.SetEnvironmentVariable("BROWSER_RECORD", null);
             File.Delete(record);
-        }
-
-        private static ToolStripMenuItem FindMenuItem(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                ToolStripMenuItem mi = item as ToolStripMenuItem;
-                if (mi == null)
-                {
-                    continue;
-                }
-                if (mi.Name == name)
-                {
-                    return mi;
-                }
-                ToolStripMenuItem found = FindMenuItem(mi.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
         private void AnswerDialogs(object sender, EventArgs e)

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TaxElements;
 using Xunit;
+using static Tests.LanbeNorUi;
 
 namespace Tests
 {
@@ -115,9 +116,5 @@ namespace Tests
             }
         }
 
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
     }
 }

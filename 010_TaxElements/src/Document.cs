@@ -1441,13 +1441,7 @@ namespace TaxElements
                 {
                     foreach (IDocElement page in formDoc.GetPagesForPrinting(true, pi.PrintOpt == "Always"))
                     {
-                        PageHeader header = new PageHeader();
-                        header.Font = new Font("Arial", 8);
-                        header.HeaderValues.RightVal = string.Format("SIN: {0}", GetSystemText("SIN"));
-                        PageFooter footer = new PageFooter();
-                        footer.Font = header.Font;
-                        footer.FooterValues.MidVal = (pageCount++).ToString();
-                        printerHandlers[printer].AddPageToBePrinted(page, header, footer, pi.Tray);
+                        QueuePage(printerHandlers[printer], page, pageCount++, pi.Tray);
                     }
                 }
             }
@@ -1482,14 +1476,22 @@ namespace TaxElements
             screenPrinter = new PrinterHandler(BaseProperties.DefaultPrinter, this);
             for (int i = pages.Count - 1; i >= 0; i--)
             {
-                PageHeader header = new PageHeader();
-                header.Font = new Font("Arial", 8);
-                header.HeaderValues.RightVal = string.Format("SIN: {0}", GetSystemText("SIN"));
-                PageFooter footer = new PageFooter();
-                footer.Font = header.Font;
-                footer.FooterValues.MidVal = (i + 1).ToString();
-                screenPrinter.AddPageToBePrinted(pages[i], header, footer, BaseProperties.DefaultTray);
+                QueuePage(screenPrinter, pages[i], i + 1, BaseProperties.DefaultTray);
             }
+        }
+
+        /// <summary>
+        /// Queues a page with the return's SIN in its header and its number in its footer.
+        /// </summary>
+        private void QueuePage(PrinterHandler handler, IDocElement page, int pageNumber, string tray)
+        {
+            PageHeader header = new PageHeader();
+            header.Font = new Font("Arial", 8);
+            header.HeaderValues.RightVal = string.Format("SIN: {0}", GetSystemText("SIN"));
+            PageFooter footer = new PageFooter();
+            footer.Font = header.Font;
+            footer.FooterValues.MidVal = pageNumber.ToString();
+            handler.AddPageToBePrinted(page, header, footer, tray);
         }
 
         public void Print_QueryPageSettings(object sender, QueryPageSettingsEventArgs e)
