@@ -139,6 +139,7 @@ namespace Tests
         public void S89IsAcceptedAndReported()
         {
             Document doc = NewReturn(KnownBN);
+            doc.IncludeForm("S89");
             S89REST r = new S89REST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
             r.s89String = new T2S89(doc).DotCorString;
             string response = r.MakeRequestN();
@@ -147,6 +148,7 @@ namespace Tests
             Assert.Contains("<common:ClientId>123456782RC0001</common:ClientId>", response);
             Assert.NotEqual("", Confirmation(response));
             Assert.Contains("Confirmation Number        : " + Confirmation(response), Shown("S89 Transmission Report"));
+            Assert.Equal(Confirmation(response), doc.Get("EFileInfo_S89_1", "EFILE_S89_Confirmation").GetStringValue());
         }
 
         /// <summary>
@@ -156,6 +158,7 @@ namespace Tests
         public void T2054IsAcceptedAndReported()
         {
             Document doc = NewReturn(KnownBN);
+            doc.IncludeForm("T2054");
             T2054REST r = new T2054REST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
             r.t2054String = new T2054(doc).DotCorString;
             string response = r.MakeRequestN();
@@ -163,24 +166,27 @@ namespace Tests
 
             Assert.Contains("<common:FormNumber>2054</common:FormNumber>", response);
             Assert.Contains(Confirmation(response), Shown("T2054"));
+            Assert.Equal(Confirmation(response), doc.Get("EFileInfo_T2054_1", "EFILE_T2054_Confirmation").GetStringValue());
         }
 
         /// <summary>
         /// UHTFederalCommand.HandleUHTRequest: the client id is the business number, RU and the
-        /// UHT account number (entered on UHT2900, which the shipped suite does not hold: 0001
-        /// here); UHTREST, UHTHandleResponse.
+        /// UHT account number entered on UHT2900; UHTREST, UHTHandleResponse.
         /// </summary>
         [Fact]
         public void UHTIsAcceptedAndReported()
         {
             Document doc = NewReturn(KnownBN);
-            UHTREST r = new UHTREST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + "RU" + "0001");
+            doc.IncludeForm("UHT2900");
+            doc.Set("UHT2900_1", 0, "UHTAccountNumber", new TaxValue("0001"));
+            UHTREST r = new UHTREST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + "RU" + doc.Get("UHT2900_1", "UHTAccountNumber").GetStringValue());
             r.uHTString = new UHT(doc).DotCorString;
             string response = r.MakeRequestN();
             new UHTHandleResponse(doc).ProcessResponse(response);
 
             Assert.Contains("<common:FormNumber>2900</common:FormNumber>", response);
             Assert.Contains(Confirmation(response), Shown("UHT"));
+            Assert.Equal(Confirmation(response), doc.Get("EFileInfo_UHT_1", "EFILE_UHT_Confirmation").GetStringValue());
         }
 
         /// <summary>
@@ -191,6 +197,7 @@ namespace Tests
         public void S89WithoutSoftwareCodeIsRejected()
         {
             Document doc = NewReturn(UnknownBN);
+            doc.IncludeForm("S89");
             S89REST r = new S89REST(Efiler, Password, OptionsMgr.FederalApprovalNo, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
             r.s89String = new T2S89(doc).DotCorString;
             string response = r.MakeRequestN();
@@ -200,6 +207,34 @@ namespace Tests
             string report = Shown("S89 Transmission Report");
             Assert.Contains("The software code is missing.", report);
             Assert.Contains("not a known business number", report);
+            Assert.Equal("Rejected", doc.Get("EFileInfo_S89_1", "EFILE_S89_Status").GetStringValue());
+        }
+
+        /// <summary>
+        /// The S89, T2054 and UHT menu items are enabled once the forms are added from the Forms
+        /// Manager (a double-click there calls frmMain.FormSelectedEventHandler) and, in an
+        /// unlicensed copy, stop at the licence check.
+        /// </summary>
+        [Fact]
+        public void FilingMenusStopAtTheLicenceCheck()
+        {
+            Document doc = NewReturn(KnownBN);
+            FormSelectedEventArgs added = new FormSelectedEventArgs();
+            added.FormIDs = new List<string> { "S89", "T2054", "UHT2900" };
+            added.MakeActive = true;
+            added.Document = doc;
+            main.FormSelectedEventHandler(null, added);
+            // Opening the Edit menu refreshes the menus' state (frmMain.UpdateUI).
+            FindMenuItem(main.MainMenuStrip.Items, "editToolStripMenuItem").PerformClick();
+            foreach (string item in new[] { "s89FederalToolStripMenuItem", "t2054FederalToolStripMenuItem", "uHTFederalToolStripMenuItem" })
+            {
+                ToolStripMenuItem mi = FindMenuItem(main.MainMenuStrip.Items, item);
+                Assert.True(mi.Enabled, item);
+                shown.Clear();
+                mi.PerformClick();
+                Assert.Contains("Software needs to be activated", Shown("LanbeNor"));
+            }
+            Assert.Equal("", doc.Get("EFileInfo_S89_1", "EFILE_S89_Status").GetStringValue());
         }
 
         private class EDocs : LanbeNor.SEREDocsDialog
@@ -236,27 +271,57 @@ namespace Tests
         }
 
         /// <summary>
-        /// ERC59T2Command: ERC59SOAP builds the RC59 request from the return (the consent page
-        /// AuthPaperData is not in the shipped suite, so the client and representative are empty,
-        /// and this build has no software ID); the service refuses it with a SOAP fault and
-        /// HandleResponseERC59 reports the errors.
+        /// ERC59T2Command: the consent page (AuthPaperData, added to the return) takes the client
+        /// from the return, the representative, phone and authorization level from the preparer
+        /// settings and the signing officer from the ID page; ERC59SOAP builds the RC59 request
+        /// from it and HandleResponseERC59 reports the answer. The software ID is the approval
+        /// number of a certified build (this build has none).
         /// </summary>
-        [Fact]
-        public void ERC59WithoutConsentDataIsRefused()
+        private string SendConsent(string repID, out Document doc)
         {
             OptionsMgr.PreparerEfileNumber = Efiler;
             OptionsMgr.PreparerPassword = Password;
-            Document doc = NewReturn(KnownBN);
+            OptionsMgr.RepID = repID;
+            OptionsMgr.PreparerFirmPhone = "4165550123";
+            OptionsMgr.RC59AllowUpdateAccess = "01";
+            doc = NewReturn(KnownBN);
+            doc.SetSystemText("FederalApprovalNo", SoftwareCode);
+            doc.Set("ID", 0, "Line950", new TaxValue("Lanbe"));
+            doc.Set("ID", 0, "Line951", new TaxValue("Ann"));
+            doc.IncludeForm("AuthPaperData");
             TaxElements.Mapping.ERC59.ERC59SOAP soap = new TaxElements.Mapping.ERC59.ERC59SOAP(doc, TaxElements.Mapping.ERC59.ERC59Context.ERC59);
             soap.PrepareSOAP();
             string response = soap.MakeRequest();
             new TaxElements.Mapping.ERC59.HandleResponseERC59(doc, MelriNex.WebserviceType.ERC59).ProcessResponse(response);
+            return response;
+        }
 
-            Assert.Contains("<xscop:clientData>", soap.ERC59XmlWithSOAP);
+        [Fact]
+        public void ERC59ConsentIsAccepted()
+        {
+            Document doc;
+            string response = SendConsent("ABC1234", out doc);
+
+            Assert.True(doc.Get("AuthPaperData", "RC59FileValid").GetBoolValue());
+            Assert.Contains("<ns2:businessNumber>123456782</ns2:businessNumber>", response);
+            Assert.Contains("Your authorization request has been received", Shown("Business Authorization Request Transmission Report"));
+        }
+
+        /// <summary>
+        /// Without a representative the page marks the consent invalid (RacIDBlank) and the
+        /// service refuses the request with a SOAP fault.
+        /// </summary>
+        [Fact]
+        public void ERC59ConsentWithoutRepresentativeIsRefused()
+        {
+            Document doc;
+            string response = SendConsent("", out doc);
+
+            Assert.False(doc.Get("AuthPaperData", "RC59FileValid").GetBoolValue());
             Assert.Contains("soapenv:Fault", response);
             string report = Shown("Business Authorization Request Transmission Report");
             Assert.Contains("has failed with following errors", report);
-            Assert.Contains("The client business number", report);
+            Assert.Contains("The representative", report);
         }
     }
 }

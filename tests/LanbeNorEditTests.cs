@@ -12,7 +12,7 @@ namespace Tests
     /// <summary>
     /// LanbeNor.exe's jobs on an open return (issue 11), each run through its menu item on a return
     /// made with File > New: Save As, Save All, Close All, remove form, copy/paste/clear page, file
-    /// properties, overridden cells, preferences, and Forms/Steps mode.
+    /// properties, overridden cells, GIFI import, preferences, and Forms/Steps mode.
     /// </summary>
     public class LanbeNorEditTests : IDisposable
     {
@@ -24,7 +24,7 @@ namespace Tests
         private bool fillID;
         // How a dialog other than the identification one is answered (None: closed).
         private DialogResult answer = DialogResult.None;
-        // The file typed into a save dialog.
+        // The file typed into a save or open dialog.
         private string saveAsFile;
 
         public LanbeNorEditTests()
@@ -39,6 +39,9 @@ namespace Tests
         {
             closer.Stop();
             main.Dispose();
+            // The disposed window would still answer the page update events of the next test's
+            // return (frmMain subscribes to the static event and the program has one window).
+            typeof(EventManager).GetField("UpdateYourSelfEvent", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
         /// <summary>
@@ -163,6 +166,26 @@ namespace Tests
         }
 
         /// <summary>
+        /// The remove-form button, answered OK, takes a second form (Schedule 100, added through
+        /// its page) out of the return and out of the returns tree, and leaves form T2.
+        /// </summary>
+        [Fact]
+        public void RemoveFormTakesTheSecondFormOutOfTheReturn()
+        {
+            Document doc = NewReturn();
+            main.SelectPage("G1599", false);
+            Assert.NotEmpty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("S100", true));
+
+            answer = DialogResult.OK;
+            Field<ToolStripItem>(main, "btnDelCurrentForm").PerformClick();
+
+            Assert.Equal(new List<string> { "MessageBoxForm: Confirm Are you sure you want to remove S100" }, shown);
+            Assert.False(doc.IsFormLoaded("S100"));
+            Assert.True(doc.IsFormLoaded("T2"));
+            Assert.Empty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("S100", true));
+        }
+
+        /// <summary>
         /// View overridden cells is offered only on a return that has overridden cells.
         /// </summary>
         [Fact]
@@ -173,6 +196,50 @@ namespace Tests
             Assert.Empty(doc.LegtimateOverridenCells);
             Assert.Empty(doc.IllegtimateOverridenCells);
             Assert.False(FindMenuItem(main.MainMenuStrip.Items, "viewOverridenCellsToolStripMenuItem").Enabled);
+        }
+
+        /// <summary>
+        /// Tools > GIFI Import reads the "code,amount" lines of the file chosen in the open dialog
+        /// into the cells the GIFI map names on Schedule 100 (which joins the return), whose
+        /// scripts total them; a code the map lacks is skipped.
+        /// </summary>
+        [Fact]
+        public void GifiImportPutsTheAmountsOnScheduleOneHundred()
+        {
+            Document doc = NewReturn();
+            saveAsFile = Path.Combine(Path.GetTempPath(), "LanbeNorEditTests.gfi");
+            File.WriteAllText(saveAsFile, "\"1000\",1500\n1001,250.40\n1060,5000\n1061,800\n1240,300\n9999,7\n");
+
+            Click("gIFIImportToolStripMenuItem");
+
+            Assert.Equal(new List<string> { "MessageBoxForm: LanbeNor GIFI import has been processed" }, shown);
+            Assert.Equal(1750m, doc.Get("G1599", "G1599_CashDeposits").GetDecimalValue());
+            Assert.Equal(4200m, doc.Get("G1599", "G1599_AccountsReceivable").GetDecimalValue());
+            Assert.Equal(300m, doc.Get("G1599_1", "G1599_1240").GetDecimalValue());
+        }
+
+        /// <summary>
+        /// A calculated cell overridden on its page (typed into, the override confirmed) is what
+        /// View Overridden Cells, once the user has moved to another form, shows: the page
+        /// holding it.
+        /// </summary>
+        [Fact]
+        public void OverriddenCellsShowsTheOverriddenPage()
+        {
+            Document doc = NewReturn();
+            main.Show();
+            main.SelectPage("G1599", false);
+            IDocElement page = ((TaxFormDocument)doc.FindForm("S100")).FindPageDoc("G1599", 0);
+            UserEntryFieldProxy cell = (UserEntryFieldProxy)page.FindElement("G1599_CashDeposits").View;
+
+            answer = DialogResult.Yes;
+            cell.Value = new TaxValue(999m);
+            answer = DialogResult.None;
+            main.SelectPage("T2_1", false);
+            Click("viewOverridenCellsToolStripMenuItem");
+
+            Assert.Equal(999m, doc.Get("G1599", "G1599_CashDeposits").GetDecimalValue());
+            Assert.Equal("OverridenCellsPageUI: Overriden Cells of   (" + BN + ") Instance Ist  of page: G1599 of form: S100", shown[shown.Count - 1]);
         }
 
         /// <summary>
@@ -224,7 +291,8 @@ namespace Tests
             }
         }
 
-        // Types the file name into the save dialog (an editable combo box) and presses Save.
+        // Types the file name into the save or open dialog (an editable combo box) and presses Save
+        // or Open.
         private bool FillSaveDialog(Form f)
         {
             List<Control> all = new List<Control>();
@@ -239,7 +307,7 @@ namespace Tests
                     name = combo;
                 }
                 Button button = c as Button;
-                if (button != null && button.Text.Replace("&", "").Replace("_", "") == "Save")
+                if (button != null && (button.Text.Replace("&", "").Replace("_", "") == "Save" || button.Text.Replace("&", "").Replace("_", "") == "Open"))
                 {
                     save = button;
                 }
@@ -284,8 +352,9 @@ namespace Tests
                 else if (f.Modal && !closing.Contains(f) && !(f is LanbeNor.T2ReviewIDMessage) && !(f is GProgressBar))
                 {
                     closing.Add(f);
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    shown.Add(f.GetType().Name + ": " + f.Text + " " + (text == null ? "" : text.GetValue(f)));
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) ?? f.GetType().GetField("lblPageDesc", BindingFlags.Instance | BindingFlags.NonPublic);
+                    object said = text == null ? "" : text.GetValue(f);
+                    shown.Add(f.GetType().Name + ": " + f.Text + " " + (said is Control ? ((Control)said).Text : said));
                     Form dialog = f;
                     DialogResult res = answer;
                     if (res == DialogResult.None)

@@ -9,16 +9,81 @@ namespace TaxElementsEx
     // suite data behind the original generated code is lost and nothing else in the tree defines this member.
     public sealed partial class ATRSI
     {
+        
+        public static void AT_ELDENIA_AT1_AT1_001_ProcessScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.GetSystemText("AlbertaCAN"));
+
+        }
+        
+        public static void AT_ELDENIA_AT1_AT1_002_ProcessScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.Concatenate(Context.GetSystemText("BN"), "RC", Context.GetSystemText("RCAccountNumber")));
+
+        }
+        
+        public static void AT_ELDENIA_AT1_AT1_003_ProcessScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.GetSystemText("CompanyName"));
+
+        }
+        
+        public static void AT_ELDENIA_AT1_AT1_010_ProcessScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.GetSystemValue("FYStart"));
+
+        }
+        
+        public static void AT_ELDENIA_AT1_AT1_011_ProcessScript(TaxElements.CurrentContextCS Context)
+        {
+			Context.Assign("P", "E", Context.CurrentMultiple(), Context.GetSystemValue("FYEnd"));
+
+        }
+        
         public static void LoadMappingInfo(XDocument xDoc)
         {
 			Dictionary<string, object> pars = new Dictionary<string, object>();
 			pars.Add("GroupType", "Record");
 			IXmlElement p0 = xDoc.AddGroup("AT1", pars);
 			pars.Clear();
-			pars.Add("Length", "175");
 			pars.Add("LineNumber", "001");
 			pars.Add("LineType", "Text");
+			pars.Add("LiteralValue", "AT1");
+			pars.Add("SegmentType", "FormSegment");
+			p0.AddElement("AT1_000", pars);
+			pars.Clear();
+			pars.Add("Length", "10");
+			pars.Add("LineNumber", "001");
+			pars.Add("LineType", "Text");
+			pars.Add("ProcessScript", new ScriptExecuteDelegate(ATRSI.AT_ELDENIA_AT1_AT1_001_ProcessScript));
+			pars.Add("SegmentType", "FieldSegment");
 			p0.AddElement("AT1_001", pars);
+			pars.Clear();
+			pars.Add("Length", "15");
+			pars.Add("LineNumber", "002");
+			pars.Add("LineType", "Text");
+			pars.Add("ProcessScript", new ScriptExecuteDelegate(ATRSI.AT_ELDENIA_AT1_AT1_002_ProcessScript));
+			pars.Add("SegmentType", "FieldSegment");
+			p0.AddElement("AT1_002", pars);
+			pars.Clear();
+			pars.Add("Length", "175");
+			pars.Add("LineNumber", "003");
+			pars.Add("LineType", "Text");
+			pars.Add("ProcessScript", new ScriptExecuteDelegate(ATRSI.AT_ELDENIA_AT1_AT1_003_ProcessScript));
+			pars.Add("SegmentType", "FieldSegment");
+			p0.AddElement("AT1_003", pars);
+			pars.Clear();
+			pars.Add("LineNumber", "010");
+			pars.Add("LineType", "Date");
+			pars.Add("ProcessScript", new ScriptExecuteDelegate(ATRSI.AT_ELDENIA_AT1_AT1_010_ProcessScript));
+			pars.Add("SegmentType", "FieldSegment");
+			p0.AddElement("AT1_010", pars);
+			pars.Clear();
+			pars.Add("LineNumber", "011");
+			pars.Add("LineType", "Date");
+			pars.Add("ProcessScript", new ScriptExecuteDelegate(ATRSI.AT_ELDENIA_AT1_AT1_011_ProcessScript));
+			pars.Add("SegmentType", "FieldSegment");
+			p0.AddElement("AT1_011", pars);
 			pars.Clear();
         }
     }

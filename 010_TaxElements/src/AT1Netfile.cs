@@ -249,9 +249,8 @@ namespace TaxElements
 		{
 			get
 			{
-				// This relies on the buffer being empty only when no schedule has been written
-				// yet.
-				if (netfileString.Length > 9)
+				// Closes the schedule still open (the last one, or the only one).
+				if (groupStack.Count > 0)
 				{
 					ScheduleEnd();
 				}

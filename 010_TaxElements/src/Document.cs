@@ -540,9 +540,13 @@ namespace TaxElements
             return IncludeFormInstance(formName, instanceNumber);
         }
 
-        public bool IncludeMultiples(string page, int index)
+        /// <summary>
+        /// Makes the page's form hold count instances (the scripts and the mappings pass the number
+        /// of pages needed); instances are numbered from 0.
+        /// </summary>
+        public bool IncludeMultiples(string page, int count)
         {
-            return IncludePageInstance(page, index);
+            return IncludePageInstance(page, count - 1);
         }
 
         public int GetFormInstanceCount(string formName)
@@ -1234,7 +1238,7 @@ namespace TaxElements
 
         #region Tree view
         /// <summary>
-        /// The node of this return in the forms tree; its children are the forms.
+        /// The node of this return in the forms tree; its children are the sections of its forms.
         /// </summary>
         public void BindToView(TreeNodeAdv node)
         {
@@ -1248,7 +1252,26 @@ namespace TaxElements
             {
                 return;
             }
-            foreach (TreeNodeAdv n in treeNode.Nodes)
+            // Forms hang under their section (the form's category), as the main window reads the
+            // tree: return, section, form.
+            IFormCatalogue fc = FormManager != null ? FormManager.GetFormForProvince(province, formName, NonResiProvince) : null;
+            string section = fc != null ? fc.Category : string.Empty;
+            TreeNodeAdv sectionNode = null;
+            foreach (TreeNodeAdv s in treeNode.Nodes)
+            {
+                if (s.Name == section)
+                {
+                    sectionNode = s;
+                }
+            }
+            if (sectionNode == null)
+            {
+                sectionNode = new TreeNodeAdv(section);
+                sectionNode.Name = section;
+                sectionNode.Tag = section;
+                treeNode.Nodes.Add(sectionNode);
+            }
+            foreach (TreeNodeAdv n in sectionNode.Nodes)
             {
                 if (n.Name == formName)
                 {
@@ -1258,7 +1281,7 @@ namespace TaxElements
             TreeNodeAdv formNode = new TreeNodeAdv(formName);
             formNode.Name = formName;
             formNode.Tag = formName;
-            treeNode.Nodes.Add(formNode);
+            sectionNode.Nodes.Add(formNode);
         }
 
         public Image GetImageFromIndex(int index)

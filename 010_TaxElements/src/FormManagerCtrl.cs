@@ -8,7 +8,7 @@ namespace TaxElements
     /// <summary>
     /// The forms manager: it holds the suite catalogue, constants and lookup tables that its loader
     /// supplies, answers the catalogue questions of the returns, and lists the forms of the active
-    /// return; double-clicking a form asks the main window to show it.
+    /// return and the suite's others; double-clicking a form asks the main window to show (or add) it.
     /// </summary>
     public class FormManagerCtrl : UserControl, IIndextoName
     {
@@ -247,7 +247,8 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// Lists the forms of the active return again.
+        /// Lists again the forms of the active return with the suite's other forms for its
+        /// province, so that double-clicking one not yet in the return adds it.
         /// </summary>
         public void InvalidateCurrentView()
         {
@@ -256,6 +257,13 @@ namespace TaxElements
             if (activeDocument != null)
             {
                 List<string> names = activeDocument.GetAllLoaddedFormNames();
+                foreach (string name in GetAllFormsForFederalAndProvince(activeDocument.Province, activeDocument.NonResiProvince).Keys)
+                {
+                    if (!names.Contains(name))
+                    {
+                        names.Add(name);
+                    }
+                }
                 names.Sort();
                 foreach (string name in names)
                 {

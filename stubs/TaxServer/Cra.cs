@@ -782,8 +782,10 @@ namespace TaxServer
             }
             else
             {
+                // The consent names the business by its nine digits (the program's map gives
+                // clientBusinessNumber a length of 9).
                 bn = Program.Find(body, "clientBusinessNumber");
-                string p = Program.BNProblem(bn, "client business number");
+                string p = Program.BNProblem(bn != null && Regex.IsMatch(bn, "^[0-9]{9}$") ? bn + "RC0001" : bn, "client business number");
                 if (p != null) errors.Add(p);
                 if (string.IsNullOrEmpty(Program.Find(body, "businessName")))
                 {
@@ -796,6 +798,10 @@ namespace TaxServer
                 if (!cancel && string.IsNullOrEmpty(Program.Find(body, "repID")) && string.IsNullOrEmpty(Program.Find(body, "groupID")) && string.IsNullOrEmpty(Program.Find(body, "repBusinessNumber")))
                 {
                     errors.Add("The representative (repID, groupID or repBusinessNumber) is missing.");
+                }
+                if (!cancel && (string.IsNullOrEmpty(Program.Find(body, "authorizationLevel")) || string.IsNullOrEmpty(Program.Find(body, "lastName"))))
+                {
+                    errors.Add("The authorization level or the signing authority is missing.");
                 }
             }
             if (errors.Count > 0)

@@ -42,20 +42,7 @@ namespace TaxServer
                 }
                 else
                 {
-                    Match bn = Regex.Match(file, "[0-9]{9}R[CZ][0-9]{4}");
-                    Match can = Regex.Match(file, "(?<![0-9])[0-9]{9,10}(?![0-9])");
-                    account = bn.Success ? bn.Value : (can.Success ? can.Value : null);
-                    string problem = bn.Success ? Program.BNProblem(account, "business number") : (account == null ? "The Alberta corporate account number or business number is missing." : null);
-                    if (problem != null)
-                    {
-                        errors.Add(new Err(1004, problem));
-                    }
-                    Match y = Regex.Match(file, "(19|20)[0-9]{2}(0[1-9]|1[0-2])(0[1-9]|[12][0-9]|3[01])");
-                    yearEnd = y.Success ? y.Value : null;
-                    if (yearEnd == null)
-                    {
-                        errors.Add(new Err(1005, "The taxation year end (YYYYMMDD) is missing."));
-                    }
+                    CheckAt1File(file, errors, out account, out yearEnd);
                 }
             }
             StringBuilder sb = new StringBuilder("<ns2:fileReturnResponse xmlns:ns2=\"http://cit.tra.fin.goa/\">");
@@ -75,6 +62,80 @@ namespace TaxServer
             r.ContentType = "application/soap+xml; charset=utf-8";
             return r;
         }
+
+        /// <summary>
+        /// The AT1 file as AT1Netfile builds it: ReturnSubmission/Return with ProgramCode 01 and
+        /// the AT1 schedule (Schedule Number="001") whose values carry LineItemID = form (001) +
+        /// line + row (001): line 001 the Alberta corporate account number, 002 the business
+        /// number, 003 the corporation's name, 010 and 011 the taxation year start and end
+        /// (YYYYMMDD).
+        /// </summary>
+        static void CheckAt1File(string file, List<Err> errors, out string account, out string yearEnd)
+        {
+            account = null;
+            yearEnd = null;
+            string err;
+            XmlDocument at1 = Program.Load(file, out err);
+            XmlNode ret = at1 == null ? null : at1.SelectSingleNode("/ReturnSubmission/Return");
+            if (ret == null)
+            {
+                errors.Add(new Err(1006, at1 == null ? "The AT1 file: " + err : "The AT1 file holds no ReturnSubmission/Return."));
+                return;
+            }
+            if (Program.Find(ret, "ProgramCode") != "01")
+            {
+                errors.Add(new Err(1007, "The program code must be 01 (corporate income tax)."));
+            }
+            XmlNode sch = ret.SelectSingleNode("Schedule[@Number='001']");
+            if (sch == null)
+            {
+                errors.Add(new Err(1008, "The AT1 schedule (Schedule 001) is missing."));
+                return;
+            }
+            Func<string, string> line = delegate (string n)
+            {
+                XmlNode v = sch.SelectSingleNode(string.Format("Value[@LineItemID='001{0}001']", n));
+                return v == null || v.InnerText.Trim().Length == 0 ? null : v.InnerText.Trim();
+            };
+            account = line("001");
+            if (account == null)
+            {
+                errors.Add(new Err(1004, "The Alberta corporate account number (line 001) is missing."));
+            }
+            else if (!Regex.IsMatch(account, "^[0-9]{9,10}$"))
+            {
+                errors.Add(new Err(1004, string.Format("The Alberta corporate account number '{0}' (line 001) is not 9 or 10 digits.", account)));
+            }
+            string problem = Program.BNProblem(line("002"), "business number (line 002)");
+            if (problem != null)
+            {
+                errors.Add(new Err(1009, problem));
+            }
+            if (line("003") == null)
+            {
+                errors.Add(new Err(1010, "The corporation's name (line 003) is missing."));
+            }
+            DateTime start, end;
+            bool hasStart = DateTime.TryParseExact(line("010"), "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out start);
+            bool hasEnd = DateTime.TryParseExact(line("011"), "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out end);
+            if (!hasStart)
+            {
+                errors.Add(new Err(1011, "The taxation year start (line 010, YYYYMMDD) is missing or not a date."));
+            }
+            if (!hasEnd)
+            {
+                errors.Add(new Err(1005, "The taxation year end (line 011, YYYYMMDD) is missing or not a date."));
+            }
+            else
+            {
+                yearEnd = line("011");
+            }
+            if (hasStart && hasEnd && (end < start || (end - start).TotalDays > 371))
+            {
+                errors.Add(new Err(1012, "The taxation year (lines 010 to 011) must end after it starts and last at most 53 weeks."));
+            }
+        }
+
         #endregion
 
         public static Reply Quebec(Req req, string p)
@@ -155,7 +216,7 @@ namespace TaxServer
             string document = null;
             if (doc == null)
             {
-                errors.Add(err);
+                errors.Add("La requête n'est pas du XML valide. / " + err);
             }
             else
             {
@@ -205,7 +266,9 @@ namespace TaxServer
                 sb.Append("<Statut>Refuse</Statut><ListeMessages>");
                 foreach (string e in errors)
                 {
-                    sb.AppendFormat("<Message><MessageDescription><CodeLangue>Fr</CodeLangue><Description>{0}</Description></MessageDescription><MessageDescription><CodeLangue>En</CodeLangue><Description>{0}</Description></MessageDescription></Message>", Program.Esc(e));
+                    // Each message is "French / English".
+                    int slash = e.IndexOf(" / ");
+                    sb.AppendFormat("<Message><MessageDescription><CodeLangue>Fr</CodeLangue><Description>{0}</Description></MessageDescription><MessageDescription><CodeLangue>En</CodeLangue><Description>{1}</Description></MessageDescription></Message>", Program.Esc(e.Substring(0, slash)), Program.Esc(e.Substring(slash + 3)));
                 }
                 sb.Append("</ListeMessages>");
             }
