@@ -271,6 +271,54 @@ namespace Tests
         }
 
         /// <summary>
+        /// Transmission > T1135 eDocs (T1135EDocsT2Command) opens SubmitEDocsDialog; one file is
+        /// listed and Submit pressed. CFReDocSOAP sends it under the preparer's EFILE number with
+        /// the T1135 confirmation of the return, HandleT2CFReDocResponse reports the answer and the
+        /// window shows it.
+        /// </summary>
+        private string SubmitT1135EDocs(Document doc)
+        {
+            OptionsMgr.PreparerEfileNumber = Efiler;
+            OptionsMgr.PreparerPassword = Password;
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "LanbeNor T1135 statement.txt");
+            System.IO.File.WriteAllText(path, "Foreign property statement");
+            FindMenuItem(main.MainMenuStrip.Items, "t1135EDocsToolStripMenuItem").PerformClick();
+            using (LanbeNor.SubmitEDocsDialog dialog = (LanbeNor.SubmitEDocsDialog)Application.OpenForms["SEREDocsDialog"])
+            {
+                Field<DataGridView>(dialog, "dgvFiles").Rows.Add(path, "T1135", "1");
+                Field<Button>(dialog, "btnSubmit").PerformClick();
+                return Field<TextBox>(dialog, "txtResponse").Text;
+            }
+        }
+
+        [Fact]
+        public void T1135EDocsOfAFiledT1135AreAccepted()
+        {
+            Document doc = NewReturn(KnownBN);
+            // As HandleResponseCFR records an accepted T1135.
+            doc.SetElementValue("EFileInformation", 0, "EFILE_T1135_Confirmation", new TaxValue("0A1B2C3D4E5F"), true);
+            string shownText = SubmitT1135EDocs(doc);
+
+            Assert.Contains("EDocs has been successfully submitted to CRA", shownText);
+            Assert.Equal("Accepted", doc.Get("EFileInformation", "EDoc_Status").GetStringValue());
+            Assert.Contains(doc.Get("EFileInformation", "EDoc_Confirmation").GetStringValue(), shownText);
+        }
+
+        /// <summary>
+        /// A return whose T1135 was not filed has no confirmation to send: the service refuses it.
+        /// </summary>
+        [Fact]
+        public void T1135EDocsWithoutAFiledT1135AreRefused()
+        {
+            Document doc = NewReturn(KnownBN);
+            string shownText = SubmitT1135EDocs(doc);
+
+            Assert.Contains("EDocs submission has error", shownText);
+            Assert.Contains("Result Code: 201", shownText);
+            Assert.Contains("form-confirmation-number is missing", shownText);
+        }
+
+        /// <summary>
         /// ERC59T2Command: the consent page (AuthPaperData, added to the return) takes the client
         /// from the return, the representative, phone and authorization level from the preparer
         /// settings and the signing officer from the ID page; ERC59SOAP builds the RC59 request

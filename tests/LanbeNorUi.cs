@@ -34,11 +34,17 @@ namespace Tests
         }
 
         /// <summary>
-        /// The value of an instance field (a form's control) of that name.
+        /// The value of an instance field (a form's control) of that name, declared on the
+        /// object's class or one it derives from.
         /// </summary>
         public static T Field<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+            FieldInfo f = null;
+            for (System.Type t = o.GetType(); f == null; t = t.BaseType)
+            {
+                f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            }
+            return (T)f.GetValue(o);
         }
     }
 }

@@ -19,6 +19,10 @@ namespace LanbeNor
 
         protected override string SendDocuments(List<EDocFile> files)
         {
+            // CFReDocSOAP sends the transmitter read from the return: the preparer's EFILE number,
+            // for this session only, as the S89 filing sets its DAC.
+            taxDoc.SetSystemText(ReturnElements.TransmitterID, OptionsMgr.TransmitterEFileNumber);
+            taxDoc.SetSystemText(ReturnElements.TransmitterPassword, OptionsMgr.TransmitterEFilePassword);
             CFReDocSOAP soap = new CFReDocSOAP(taxDoc, files);
             soap.BN = string.Format("{0}RC{1}", taxDoc.GetSystemText(ReturnElementsT2.BN), taxDoc.GetSystemText(ReturnElementsT2.RCAccountNumber));
             soap.ConfNumber = taxDoc.Get("EFileInformation", "EFILE_T1135_Confirmation").GetStringValue();
