@@ -353,6 +353,7 @@ namespace Tests
             Assert.True(doc.Get("AuthPaperData", "RC59FileValid").GetBoolValue());
             Assert.Contains("<ns2:businessNumber>123456782</ns2:businessNumber>", response);
             Assert.Contains("Your authorization request has been received", Shown("Business Authorization Request Transmission Report"));
+            Assert.Equal("Accepted", doc.Get("RC59EfileInformation", "RC59Efile_Status").GetStringValue());
         }
 
         /// <summary>
@@ -370,6 +371,7 @@ namespace Tests
             string report = Shown("Business Authorization Request Transmission Report");
             Assert.Contains("has failed with following errors", report);
             Assert.Contains("The representative", report);
+            Assert.Contains("The representative", doc.Get("RC59EfileInformation", "RC59Efile_Errors").GetStringValue());
         }
     }
 }
