@@ -219,6 +219,9 @@ namespace Tests
         public void FilingMenusStopAtTheLicenceCheck()
         {
             Document doc = NewReturn(KnownBN);
+            // Without the form there is no S89 confirmation, so its eDocs stay disabled.
+            FindMenuItem(main.MainMenuStrip.Items, "editToolStripMenuItem").PerformClick();
+            Assert.False(FindMenuItem(main.MainMenuStrip.Items, "s89EDocsToolStripMenuItem").Enabled);
             FormSelectedEventArgs added = new FormSelectedEventArgs();
             added.FormIDs = new List<string> { "S89", "T2054", "UHT2900" };
             added.MakeActive = true;

@@ -643,7 +643,7 @@ namespace TaxElements
             IDocElement form = FindForm(FindFormName(pageName));
             if (form == null)
             {
-                return TaxValue.DoubleZero;
+                return TaxValue.FormNotLoaded;
             }
             return form.GetValue(pageName, nFormInstanceID, elementName);
         }
