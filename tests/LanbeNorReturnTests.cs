@@ -93,6 +93,8 @@ namespace Tests
             Assert.Equal("J. Tremblay", opened.Get("ID", "PreparerName").GetStringValue());
             Assert.Equal("Maple Leaf Widgets Ltd", opened.Get("ID", "sanCalc105").GetStringValue());
             Assert.Empty(shown);
+            // The Open Returns tree holds its form, named before the return's node was bound.
+            Assert.NotEmpty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("T2", true));
         }
 
         /// <summary>

@@ -54,6 +54,8 @@ namespace TaxElements
         /// </summary>
         public string FormToPrint;
         private TreeNodeAdv treeNode;
+        // Forms named for the tree before the return's node is bound (a new return's first forms).
+        private List<string> formsForTree = new List<string>();
         #endregion
 
         #region Constructors
@@ -1244,12 +1246,18 @@ namespace TaxElements
         {
             treeNode = node;
             treeNode.Tag = documentID;
+            foreach (string formName in formsForTree)
+            {
+                AddFormNodeToTreeView(formName);
+            }
+            formsForTree.Clear();
         }
 
         public void AddFormNodeToTreeView(string formName)
         {
             if (treeNode == null)
             {
+                formsForTree.Add(formName);
                 return;
             }
             // Forms hang under their section (the form's category), as the main window reads the
