@@ -87,19 +87,7 @@ namespace Tests
                 if (f is LanbeNor.IdentificationT2 && newReturn)
                 {
                     newReturn = false;
-                    Field<TextBox>(f, "txtBN").Text = "123456782";
-                    Field<TextBox>(f, "txtRC").Text = "0001";
-                    Field<TextBox>(f, "txtName").Text = "Lanbe Test Inc.";
-                    Field<ComboBox>(f, "cmbProvOfReturn").SelectedItem = "Ontario";
-                    Field<ComboBox>(f, "cmbCompanyType").SelectedIndex = 0;
-                    Field<RadioButton>(f, "rdEnglish").Checked = true;
-                    Field<TextBox>(f, "txtAddress1").Text = "1 King St";
-                    Field<TextBox>(f, "txtCity").Text = "Toronto";
-                    Field<ComboBox>(f, "cmbCountry").Text = "CA";
-                    Field<ComboBox>(f, "cmbProvince").Text = "ON";
-                    Field<TextBox>(f, "txtPostalCode").Text = "M5H 1A1";
-                    Field<DateTimePicker>(f, "dtFiscalFrom").Value = new DateTime(2025, 1, 1);
-                    Field<DateTimePicker>(f, "dtFiscalTo").Value = new DateTime(2025, 12, 31);
+                    FillIdentification(f, "123456782", "Ontario", "Lanbe Test Inc.");
                     Field<Button>(f, "btnOK").PerformClick();
                 }
                 else if (f is LanbeNor.AFR_T2.AFRDataChoicesDialogT2)

@@ -65,18 +65,7 @@ namespace Tests
                 LanbeNor.IdentificationT2 id = f as LanbeNor.IdentificationT2;
                 if (id != null && fillBN != null)
                 {
-                    Field<TextBox>(id, "txtBN").Text = fillBN;
-                    Field<TextBox>(id, "txtRC").Text = "0001";
-                    Field<TextBox>(id, "txtName").Text = "Lanbe Test Inc.";
-                    Field<TextBox>(id, "txtAddress1").Text = "100 King St W";
-                    Field<TextBox>(id, "txtCity").Text = "Toronto";
-                    Field<ComboBox>(id, "cmbProvince").Text = "ON";
-                    Field<TextBox>(id, "txtPostalCode").Text = "M5X1A9";
-                    Field<ComboBox>(id, "cmbProvOfReturn").SelectedItem = "Ontario";
-                    Field<ComboBox>(id, "cmbCompanyType").SelectedIndex = 0;
-                    Field<RadioButton>(id, "rdEnglish").Checked = true;
-                    Field<DateTimePicker>(id, "dtFiscalFrom").Value = new DateTime(2025, 1, 1);
-                    Field<DateTimePicker>(id, "dtFiscalTo").Value = new DateTime(2025, 12, 31);
+                    FillIdentification(id, fillBN, "Ontario", "Lanbe Test Inc.");
                     fillBN = null;
                     // Pressed after this tick returns, so the timer goes on closing what OK shows.
                     Button ok = Field<Button>(id, "btnOK");

@@ -334,14 +334,7 @@ namespace Tests
                 if (id != null && fillID)
                 {
                     fillID = false;
-                    Field<TextBox>(id, "txtBN").Text = BN;
-                    Field<TextBox>(id, "txtRC").Text = "0001";
-                    Field<ComboBox>(id, "cmbProvOfReturn").SelectedItem = "British Columbia";
-                    Field<TextBox>(id, "txtName").Text = "Maple Leaf Widgets Ltd";
-                    Field<TextBox>(id, "txtAddress1").Text = "100 Main Street";
-                    Field<TextBox>(id, "txtCity").Text = "Vancouver";
-                    Field<ComboBox>(id, "cmbProvince").Text = "BC";
-                    Field<TextBox>(id, "txtPostalCode").Text = "V6B1A1";
+                    FillIdentification(id, BN, "British Columbia", "Maple Leaf Widgets Ltd");
                     Button ok = Field<Button>(id, "btnOK");
                     id.BeginInvoke(new MethodInvoker(ok.PerformClick));
                 }

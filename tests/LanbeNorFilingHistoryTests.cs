@@ -74,20 +74,7 @@ namespace Tests
                         continue;
                     }
                     closing.Add(f);
-                    Field<TextBox>(id, "txtBN").Text = "123456782";
-                    Field<TextBox>(id, "txtRC").Text = "0001";
-                    Field<TextBox>(id, "txtName").Text = "Lanbe Test Inc.";
-                    Field<ComboBox>(id, "cmbProvOfReturn").SelectedItem = "Alberta";
-                    Field<TextBox>(id, "txtAlbertaCAN").Text = "1234567890";
-                    Field<TextBox>(id, "txtAddress1").Text = "100 Main Street";
-                    Field<TextBox>(id, "txtCity").Text = "Calgary";
-                    Field<ComboBox>(id, "cmbProvince").Text = "AB";
-                    Field<ComboBox>(id, "cmbCountry").Text = "CA";
-                    Field<TextBox>(id, "txtPostalCode").Text = "T2P1J9";
-                    Field<ComboBox>(id, "cmbCompanyType").SelectedIndex = 0;
-                    Field<RadioButton>(id, "rdEnglish").Checked = true;
-                    Field<DateTimePicker>(id, "dtFiscalFrom").Value = new DateTime(2025, 1, 1);
-                    Field<DateTimePicker>(id, "dtFiscalTo").Value = new DateTime(2025, 12, 31);
+                    FillIdentification(id, "123456782", "Alberta", "Lanbe Test Inc.");
                     id.BeginInvoke(new MethodInvoker(Field<Button>(id, "btnOK").PerformClick));
                     continue;
                 }
