@@ -268,7 +268,7 @@ namespace Tests
         /// the T1135 confirmation of the return, HandleT2CFReDocResponse reports the answer and the
         /// window shows it.
         /// </summary>
-        private string SubmitT1135EDocs(Document doc)
+        private string SubmitT1135EDocs()
         {
             OptionsMgr.PreparerEfileNumber = Efiler;
             OptionsMgr.PreparerPassword = Password;
@@ -289,7 +289,7 @@ namespace Tests
             Document doc = NewReturn(KnownBN);
             // As HandleResponseCFR records an accepted T1135.
             doc.SetElementValue("EFileInformation", 0, "EFILE_T1135_Confirmation", new TaxValue("0A1B2C3D4E5F"), true);
-            string shownText = SubmitT1135EDocs(doc);
+            string shownText = SubmitT1135EDocs();
 
             Assert.Contains("EDocs has been successfully submitted to CRA", shownText);
             Assert.Equal("Accepted", doc.Get("EFileInformation", "EDoc_Status").GetStringValue());
@@ -302,8 +302,8 @@ namespace Tests
         [Fact]
         public void T1135EDocsWithoutAFiledT1135AreRefused()
         {
-            Document doc = NewReturn(KnownBN);
-            string shownText = SubmitT1135EDocs(doc);
+            NewReturn(KnownBN);
+            string shownText = SubmitT1135EDocs();
 
             Assert.Contains("EDocs submission has error", shownText);
             Assert.Contains("Result Code: 201", shownText);

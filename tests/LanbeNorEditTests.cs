@@ -307,7 +307,8 @@ namespace Tests
                     name = combo;
                 }
                 Button button = c as Button;
-                if (button != null && (button.Text.Replace("&", "").Replace("_", "") == "Save" || button.Text.Replace("&", "").Replace("_", "") == "Open"))
+                string label = button == null ? null : button.Text.Replace("&", "").Replace("_", "");
+                if (label == "Save" || label == "Open")
                 {
                     save = button;
                 }
