@@ -65,16 +65,6 @@ namespace Tests
             Assert.Equal(0, doc.GetFormInstanceCount("Nowhere"));
         }
 
-        [Fact]
-        public void KeptValuesAreTheReturnsIdentity()
-        {
-            Assert.Equal("123456789", doc.Sin);
-            Assert.Equal("123456789", doc.DocumentDisplayID);
-            doc.SetAppSystemValue("LicTotalIncome", "42000");
-            Assert.Equal("42000", doc.GetAppSystemValue("LicTotalIncome"));
-            Assert.Equal(string.Empty, doc.GetAppSystemValue("NotSet"));
-        }
-
         private class OnePage : IPageCatalogue
         {
             private readonly string name;

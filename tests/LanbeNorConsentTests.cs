@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Schedule 89, T2054 and UHT filings, their electronic documents and the RC59 business
-    /// consent (issue 13): each request is built by the program's own builder from a return made
+    /// consent: each request is built by the program's own builder from a return made
     /// through File > New, sent to the tax services stand-in (stubs/TaxServer on 127.0.0.1:8089)
     /// and its answer handled by the program's own handler. From the menus an unlicensed copy
     /// stops at the licence check (LicenseMgr.IsLicensed in frmMain) before the S89, T2054, UHT

@@ -10,7 +10,7 @@ using static Tests.LanbeNorUi;
 namespace Tests
 {
     /// <summary>
-    /// LanbeNor.exe's jobs on an open return (issue 11), each run through its menu item on a return
+    /// LanbeNor.exe's jobs on an open return, each run through its menu item on a return
     /// made with File > New: Save As, Save All, Close All, remove form, copy/paste/clear page, file
     /// properties, overridden cells, GIFI import, preferences, and Forms/Steps mode.
     /// </summary>

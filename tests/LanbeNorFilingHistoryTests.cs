@@ -13,7 +13,7 @@ using Xunit.Abstractions;
 namespace Tests
 {
     /// <summary>
-    /// The T2 Transmission menu's remaining jobs (issue 12) on a return made through File > New:
+    /// The T2 Transmission menu's remaining jobs on a return made through File > New:
     /// the transmission history, direct deposit and change of address. Dialogs are answered by a
     /// timer as a user would answer them; links go to the browser stand-in (stubs/Browser/browser,
     /// named by BROWSER), which records them and calls no host.

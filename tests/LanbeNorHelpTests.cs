@@ -12,7 +12,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace Tests
 {
     /// <summary>
-    /// LanbeNor.exe's help and tools dialogs (issue 11), each opened through its menu item on a
+    /// LanbeNor.exe's help and tools dialogs, each opened through its menu item on a
     /// return made with File > New: licence usage, About, Contact us, Review ID, Review
     /// Diagnostics and the calculator.
     /// </summary>

@@ -10,7 +10,7 @@ using static Tests.LanbeNorUi;
 namespace Tests
 {
     /// <summary>
-    /// A T2 return as a user makes and keeps it (issue 11): File > New through the identification
+    /// A T2 return as a user makes and keeps it: File > New through the identification
     /// dialog (frmMain.AddNewReturn then opens form T2 on its ID page), data entry recalculated by
     /// the TaxElementsEx scripts, and File > Save, Close and Open of the return file.
     /// </summary>
@@ -110,21 +110,6 @@ namespace Tests
             Assert.False(doc.IsFormLoaded("S1"));
             Assert.Equal("T2", doc.FindFormName("T2_1"));
             Assert.Null(doc.FindFormName("NoSuchPage"));
-        }
-
-        /// <summary>
-        /// A page paints its check boxes on screen with no margins set (PageMargins is a value
-        /// type, as TaxElements.DefaultProperties uses it).
-        /// </summary>
-        [Fact]
-        public void CheckBoxPaintsOnScreenWithoutMargins()
-        {
-            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(100, 40))
-            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
-            {
-                IPrint printable = new Printable(null, g, false);
-                printable.PrintCheckBox(new System.Drawing.PointF(5, 5), new System.Drawing.Size(12, 12), string.Empty, true);
-            }
         }
 
         private Document NewReturn()

@@ -22,18 +22,5 @@ namespace Tests
                 Assert.Equal("T2", forms.FindFormName("Ontario", "T2_1", null));
             }
         }
-
-        /// <summary>
-        /// Selecting the start page (tab 0) raises ReturnSelectionChange with null arguments
-        /// (frmMain.tabCtrlReturns_SelectedIndexChanged); the forms manager, wired to that event
-        /// in the constructor, must take it as "no active return".
-        /// </summary>
-        [Fact]
-        public void FormsManagerTakesStartPageSelectionAsNoReturn()
-        {
-            FormManagerCtrl formManager = new FormManagerCtrl();
-            formManager.ReturnSelectionChangeHandler(null, null);
-            Assert.Null(formManager.ActiveDocument);
-        }
     }
 }

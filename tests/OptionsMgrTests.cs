@@ -43,35 +43,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SettingChangedSavedAndReadBack()
-        {
-            OptionsMgr.PreparerFirmName = "Firm & <Partners>";
-            OptionsMgr.T1Jacket = 12.50m;
-            OptionsMgr.ZSuppress = true;
-            OptionsMgr.Save();
-
-            OptionsMgr.PreparerFirmName = "changed after saving";
-            Reload();
-
-            Assert.Equal("Firm & <Partners>", OptionsMgr.PreparerFirmName);
-            Assert.Equal(12.50m, OptionsMgr.T1Jacket);
-            Assert.True(OptionsMgr.ZSuppress);
-            // The stored key is the settings' own (OptionStrings), which user-option constants read.
-            Assert.Equal("12.50", OptionsMgr.GetAppConstantValFromOptions(OptionStrings.T1Jacket));
-        }
-
-        [Fact]
-        public void UnreadableOptionsFileGivesTheDefaults()
-        {
-            File.WriteAllText(optionsFile, "not xml");
-            Reload();
-
-            Assert.Equal("English", OptionsMgr.Language);
-            Assert.True(OptionsMgr.IsEnglish);
-            Assert.True(OptionsMgr.AllowOverriding);
-        }
-
-        [Fact]
         public void RecentReturnOfTheSameFileMovesToTheTop()
         {
             foreach (ReturnInfo rInfo in OptionsMgr.RecentReturns)

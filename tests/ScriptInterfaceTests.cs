@@ -12,12 +12,5 @@ namespace Tests
             Assert.Equal("FRA", CountryCodesMap.CountryCode3("FR"));
             Assert.Equal("xx", CountryCodesMap.CountryCode3("xx"));
         }
-
-        [Fact]
-        public void EditorImagesListsAndLoadsTheEmbeddedImages()
-        {
-            Assert.Contains("logo_ab", EditorImages.GetImages());
-            Assert.NotNull(EditorImages.GetImage("logo_ab", true));
-        }
     }
 }

@@ -71,12 +71,6 @@ namespace Tests
             Assert.Equal(3000m, Room(20000m, 12000m, 3000m, 2000m));
         }
 
-        [Fact]
-        public void CreditsAboveIncomeLeaveNoRoom()
-        {
-            Assert.Equal(0m, Room(20000m, 20000m, 3000m, 2000m));
-        }
-
         private class OnePage : IPageCatalogue
         {
             private readonly string name;

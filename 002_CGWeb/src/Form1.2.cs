@@ -37,7 +37,7 @@ namespace CGWeb
         }
 
         /// <summary>
-        /// Appends "T1" and the tax year value. With a Version of 24, "Page" becomes "PageT124".
+        /// Appends "T1" and the tax year (OptionsMgr.YOR): for 2025, "Page" becomes "PageT12025".
         /// </summary>
         public static string MakeClassName(string cn)
         {
@@ -50,7 +50,7 @@ namespace CGWeb
         }
 
         /// <summary>
-        /// With a Version of 24, ("Data", "xml") gives "DataT124.xml".
+        /// For the tax year 2025, ("Data", "xml") gives "DataT12025.xml".
         /// </summary>
         public static string MakeFileName(string fn, string ext)
         {

@@ -3,7 +3,6 @@
 // LanbenorLicense_New, LanbenorLicense). The licence server always refuses.
 using System;
 using System.IO;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Xml;
 
@@ -41,9 +40,9 @@ namespace TaxServer
         #region Update check
         /// <summary>
         /// UpdateInfo.GetRemoteFileContents: GET .../updates/info/windows/&lt;remoteInfoFileName&gt;.
-        /// Answers &lt;UpdateInfo&gt;&lt;Y{taxYear}&gt; with CurrentVersion = the version of the LanbeNor.exe
-        /// beside this program (so an installed build is told it is current), taxYear and file
-        /// name from LanbeNorApplication.uinfo beside it when present.
+        /// Answers &lt;UpdateInfo&gt;&lt;Y{taxYear}&gt; with the release that this stand-in's own file
+        /// TaxServer-updates.xml (beside it, read at each request) lists for that file name: its
+        /// version is the CurrentVersion that the program compares with the installed one.
         /// </summary>
         public static Reply Updates(Req req, string p)
         {
@@ -57,36 +56,26 @@ namespace TaxServer
             {
                 return new Reply(404, "text/plain; charset=utf-8", "No update information at " + req.Path);
             }
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            string localInfo = Path.Combine(dir, "LanbeNorApplication.uinfo");
-            string taxYear = null, version = null;
-            if (File.Exists(localInfo))
+            string releases = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TaxServer-updates.xml");
+            XmlElement release = null;
+            if (File.Exists(releases))
             {
                 XmlDocument info = new XmlDocument();
-                info.Load(localInfo);
-                XmlElement root = info.DocumentElement;
-                string remoteName = root.GetAttribute("remoteInfoFileName");
-                if (remoteName.Length > 0 && !string.Equals(remoteName, name, StringComparison.OrdinalIgnoreCase))
+                info.Load(releases);
+                foreach (XmlElement r in info.DocumentElement.GetElementsByTagName("Release"))
                 {
-                    return new Reply(404, "text/plain; charset=utf-8", "No update information for " + name);
+                    if (string.Equals(r.GetAttribute("remoteInfoFileName"), name, StringComparison.OrdinalIgnoreCase))
+                    {
+                        release = r;
+                    }
                 }
-                taxYear = root.GetAttribute("taxYear");
-                version = root.GetAttribute("version");
             }
-            string exe = Path.Combine(dir, "LanbeNor.exe");
-            if (File.Exists(exe))
+            Version version;
+            if (release == null || !Version.TryParse(release.GetAttribute("version"), out version))
             {
-                version = AssemblyName.GetAssemblyName(exe).Version.ToString();
+                return new Reply(404, "text/plain; charset=utf-8", "No release of " + name + " in " + releases);
             }
-            if (string.IsNullOrEmpty(version))
-            {
-                return new Reply(404, "text/plain; charset=utf-8", "No LanbeNor build beside the stand-in to report a version for.");
-            }
-            if (string.IsNullOrEmpty(taxYear))
-            {
-                Match y = Regex.Match(name, "(19|20)[0-9]{2}(\\.[0-9])?");
-                taxYear = y.Success ? y.Value : (DateTime.Today.Year - 1).ToString();
-            }
+            string taxYear = release.GetAttribute("taxYear");
             string baseUrl = string.Format("http://127.0.0.1:{0}/updates", Program.Port);
             string xml = string.Format("<?xml version=\"1.0\" encoding=\"utf-8\"?><UpdateInfo><Y{0}><CurrentVersion>{1}</CurrentVersion><Mandatory>no</Mandatory><DownloadURL>{2}/download/{3}</DownloadURL><UpdateNotesURL>{2}/notes/{3}</UpdateNotesURL></Y{0}></UpdateInfo>",
                 taxYear, version, baseUrl, Path.GetFileNameWithoutExtension(name));
