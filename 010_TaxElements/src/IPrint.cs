@@ -45,12 +45,15 @@ namespace TaxElements
 		void PrintRectangle(PointF location, SizeF rectSize, Pen pen, float width);
 		void DrawLine(Pen p, int x1, int y1, int x2, int y2);
 		void DrawRectangle(Pen p, int x, int y, int w, int h);
+		void DrawLine(Pen p, Point pt1, Point pt2);
 		/// <summary>
 		/// The older generated pages leave out underLine (no underline), drawBorder (a bordered field)
 		/// and lineWidth (1).
 		/// </summary>
 		void DrawString(string text, Font f, Brush b, RectangleF r, StringFormat sf, bool underLine = false);
+		void DrawString(string text, Font f, Brush b, float x, float y, float w, float h, StringFormat sf, bool underLine = false);
 		void FillRectangle(Brush b, RectangleF r);
+		void FillRectangle(Brush b, float x, float y, float w, float h);
 		void FillPolygon(Brush brush, Point[] DropDownPoints);
 		SizeF MeasureString(string p, Font Font);
 		bool DataEntry{set;}
@@ -67,6 +70,13 @@ namespace TaxElements
 		void DrawRectangle(int x, int y, int w, int h, int recttype, 
 			int arcradius, string caption, Font capfont, Color capcolor, 
 			Color capFillcolor, Color bodyFillColor, int lineWidth = 1);
+		/// <summary>
+		/// The oldest generated pages give no caption font and colours: the box takes the current
+		/// Font, ForeColor for its caption and border, and BackColor for the caption's fill; the
+		/// overload with a colour draws a plain border in it.
+		/// </summary>
+		void DrawRectangle(int x, int y, int w, int h, int recttype, int arcradius = 0, string caption = "");
+		void DrawRectangle(int x, int y, int w, int h, Color color);
 
 	
 		void DrawImage(Image img, Point location, Size sz);

@@ -213,6 +213,17 @@ namespace TaxElements
                 lastHeight = bottom;
         }
 
+        void IPrint.DrawLine(Pen p, Point pt1, Point pt2)
+        {
+            ((IPrint)this).DrawLine(p, pt1.X, pt1.Y, pt2.X, pt2.Y);
+        }
+
+        void IPrint.DrawRectangle(int x, int y, int w, int h, Color color)
+        {
+            using (Pen p = new Pen(color))
+                ((IPrint)this).DrawRectangle(p, x, y, w, h);
+        }
+
         void IPrint.DrawRectangle(Pen p, int x, int y, int w, int h)
         {
             if (!printableLocFinder.GetPrintableLocation(ref x, ref y))
@@ -280,6 +291,16 @@ namespace TaxElements
             }
         }
 
+        void IPrint.DrawString(String text, Font f, Brush b, float x, float y, float w, float h, StringFormat sf, bool underLine)
+        {
+            ((IPrint)this).DrawString(text, f, b, new RectangleF(x, y, w, h), sf, underLine);
+        }
+
+        void IPrint.FillRectangle(Brush b, float x, float y, float w, float h)
+        {
+            ((IPrint)this).FillRectangle(b, new RectangleF(x, y, w, h));
+        }
+
         void IPrint.FillRectangle(Brush b, RectangleF r)
         {
             PointF loc = r.Location;
@@ -344,6 +365,11 @@ namespace TaxElements
             float bottom = y + h;
             if (bottom > lastHeight)
                 lastHeight = bottom;
+        }
+
+        void IPrint.DrawRectangle(int x, int y, int w, int h, int recttype, int arcradius, String caption)
+        {
+            ((IPrint)this).DrawRectangle(x, y, w, h, recttype, arcradius, caption, null, Color.Empty, Color.Empty, Color.Empty, 1);
         }
 
         void IPrint.DrawImage(Image img, Point location, Size sz)

@@ -546,6 +546,21 @@ namespace TaxElements
             graphics.DrawRectangle(p, x, y, w, h);
         }
 
+        void IPrint.DrawLine(Pen p, Point pt1, Point pt2)
+        {
+            ((IPrint)this).DrawLine(p, pt1.X, pt1.Y, pt2.X, pt2.Y);
+        }
+
+        void IPrint.DrawString(string text, Font f, Brush b, float x, float y, float w, float h, StringFormat sf, bool underLine)
+        {
+            ((IPrint)this).DrawString(text, f, b, new RectangleF(x, y, w, h), sf, underLine);
+        }
+
+        void IPrint.FillRectangle(Brush b, float x, float y, float w, float h)
+        {
+            ((IPrint)this).FillRectangle(b, new RectangleF(x, y, w, h));
+        }
+
         void IPrint.DrawString(string text,Font f,Brush b,RectangleF r, StringFormat sf, bool underline)
         {
             // A bullet string is drawn as a filled 5x5 circle centred in r instead of as text.
@@ -757,6 +772,17 @@ namespace TaxElements
             string caption, Font capfont, Color capcolor, Color capFillcolor, Color bodyFillColor, int lineWidth)
         {
             this.DrawRectangle(x, y, w, h, recttype, arcradius, caption, capfont, capcolor, capFillcolor, bodyFillColor, lineWidth);
+        }
+
+        void IPrint.DrawRectangle(int x, int y, int w, int h, int recttype, int arcradius, string caption)
+        {
+            this.DrawRectangle(x, y, w, h, recttype, arcradius, caption, this.font, this.foreColor, this.backColor, this.foreColor, 1);
+        }
+
+        void IPrint.DrawRectangle(int x, int y, int w, int h, Color color)
+        {
+            using (Pen p = new Pen(color))
+                ((IPrint)this).DrawRectangle(p, x, y, w, h);
         }
 
         void IPrint.DrawImage(Image img, Point loc, Size sz)

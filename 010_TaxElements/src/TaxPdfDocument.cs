@@ -380,6 +380,21 @@ namespace TaxElements
             Page.DrawRectangle(p, x, y, w, h);
         }
 
+        void IPrint.DrawLine(Pen p, Point pt1, Point pt2)
+        {
+            Page.DrawLine(p, pt1, pt2);
+        }
+
+        void IPrint.DrawString(string text, Font f, Brush b, float x, float y, float w, float h, StringFormat sf, bool underLine)
+        {
+            Page.DrawString(text, f, b, x, y, w, h, sf, underLine);
+        }
+
+        void IPrint.FillRectangle(Brush b, float x, float y, float w, float h)
+        {
+            Page.FillRectangle(b, x, y, w, h);
+        }
+
         void IPrint.DrawString(string text, Font f, Brush b, RectangleF r, StringFormat sf, bool underLine)
         {
             Page.DrawString(text, f, b, r, sf, underLine);
@@ -410,6 +425,16 @@ namespace TaxElements
             Color capFillcolor, Color bodyFillColor, int lineWidth)
         {
             Page.DrawRectangle(x, y, w, h, recttype, arcradius, caption, capfont, capcolor, capFillcolor, bodyFillColor, lineWidth);
+        }
+
+        void IPrint.DrawRectangle(int x, int y, int w, int h, int recttype, int arcradius, string caption)
+        {
+            Page.DrawRectangle(x, y, w, h, recttype, arcradius, caption);
+        }
+
+        void IPrint.DrawRectangle(int x, int y, int w, int h, Color color)
+        {
+            Page.DrawRectangle(x, y, w, h, color);
         }
 
         void IPrint.DrawImage(Image img, Point location, Size sz)
