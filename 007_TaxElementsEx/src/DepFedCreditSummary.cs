@@ -73,15 +73,14 @@ namespace TaxElementsEx
 	{
 		public static void Dep12Link_Script(TaxElements.CurrentContextCS Context)
 		{
-			// Province is read as a decimal system value and compared against ProvinceCS members
-			// cast to decimal, so the enum values and the stored value must use the same
-			// numbering.
+			// Province is read as a decimal system value and compared against the province codes
+			// of ProvinceCodeMapping (NL 1, ON 5, MB 6, AB 8, BC 9, YT 10).
 			decimal prov = (decimal)Context.GetSystemValue("Province");
-			bool isAB = (prov == (decimal)ProvinceCS.AB);
-			bool isMB = (prov == (decimal)ProvinceCS.MB);
-			bool isON = (prov == (decimal)ProvinceCS.ON);
-			bool isNL = (prov == (decimal)ProvinceCS.NL);
-			bool isYT = (prov == (decimal)ProvinceCS.YT);
+			bool isAB = (prov == 8);
+			bool isMB = (prov == 6);
+			bool isON = (prov == 5);
+			bool isNL = (prov == 1);
+			bool isYT = (prov == 10);
 
 			string linkName = isAB ? "DepABLink" : "";
 			linkName = isMB ? "DepMBLink" : linkName;
@@ -91,7 +90,7 @@ namespace TaxElementsEx
 			// The checks run in sequence and each later match overwrites the earlier one, so BC,
 			// tested last, wins over any other result; provinces with no match leave linkName
 			// empty.
-			linkName = (prov == (decimal) ProvinceCS.BC) ? "DepBCLink" : linkName;
+			linkName = (prov == 9) ? "DepBCLink" : linkName;
 
 			// An empty linkName has length zero, so hasIt is false and SetNextStepIf does not
 			// redirect; the step only jumps when the province has its own dependant screen.
@@ -180,7 +179,7 @@ namespace TaxElementsEx
 			// drives whether any notice appears.
 			bool yes = Context.GetStepValueBool("DDInfo", "FlexRadioButton87");
 			decimal lang = Context.GetSystemValue("Language");
-			bool isEng = (lang == (decimal) TaxElements.LanguageCS.English);
+			bool isEng = (lang == (decimal) TaxElements.Languages.English);
 			// The English text is built only when the user answered yes on this screen and the
 			// language is English; otherwise it is an empty string.
 			string englishDeposit = (yes && isEng) ? "Effective March 24, 2025, the CRA is no longer accepting direct deposit updates or changes submitted through EFILE. Taxpayers will be able to register for direct deposit using either My Account online, through a Canadian bank or credit union, or by completing and mailing a direct deposit enrolment form (paper) available at the following link: https://www.canada.ca/en/public - services - procurement/services/payments - to - from - government/direct - deposit/individuals - canada/enrolment - form.html. If the tax preparer is attaching an enrolment form with the paper return, a void cheque or bank stamp is required and the form will be rejected." : "";

@@ -922,7 +922,7 @@ g.DrawString("• You and your spouse or common law partner are residents of Can
 g.DrawString("• You received pension income in the year that qualifies for the pension income amount. Only one joint election can be made for a tax year. ",TaxFonts.Font4,Brushes.Black,new RectangleF(52f,169f,718f,32f),sf,false);
 g.DrawString("Note:",TaxFonts.Font6,Brushes.Black,new RectangleF(52f,211f,45f,16f),sf,false);
 g.DrawString("When you check the election boxes below, the calculations of the transfer are automatic except for your indication of the amount of split pension to be transferred.",TaxFonts.Font4,Brushes.Black,new RectangleF(52f,234f,716f,32f),sf,false);
-g.DrawRectangle(47,282,723,69,2,0,"Election to Transfer pension",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color5,TaxColors.Color3,1);
+g.DrawRectangle(47,282,723,69,2,0,"Election to Transfer pension",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
 g.DrawString("Are you electing to transfer part of your pension income to your spouse?",TaxFonts.Font4,Brushes.Black,new RectangleF(56f,304f,574f,16f),sf,false);
 g.DrawString("(Section A)",TaxFonts.Font4,Brushes.Black,new RectangleF(679f,304f,67f,16f),sf,false);
 g.DrawString("If not, are you in receipt of a transfer of pension from your spouse? ",TaxFonts.Font4,Brushes.Black,new RectangleF(56f,325f,535f,16f),sf,false);
@@ -1070,7 +1070,7 @@ g.DrawString("• Vous et votre époux ou conjoint de fait étiez résidents du 
 g.DrawString("• Vous avez reçu au cours de l'année un revenu de pension qui donne droit au montant pour revenu de pension. Seulement un choix conjoint peut être fait pour une année d'imposition.  ",TaxFonts.Font4,Brushes.Black,new RectangleF(52f,169f,718f,32f),sf,false);
 g.DrawString("Note:",TaxFonts.Font6,Brushes.Black,new RectangleF(52f,211f,45f,16f),sf,false);
 g.DrawString("Lorsque vous cochez les cases ci-dessous, les calculs pour le transfert se font automatiquement, sauf pour votre indication du montant de pension fractionné pour être transféré.",TaxFonts.Font4,Brushes.Black,new RectangleF(52f,234f,716f,32f),sf,false);
-g.DrawRectangle(47,282,723,69,2,0,"Choix de transfert d'une partie de revenu de pension",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color5,TaxColors.Color3,1);
+g.DrawRectangle(47,282,723,69,2,0,"Choix de transfert d'une partie de revenu de pension",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
 g.DrawString("Faites vous un choix de fractionnement de votre revenu de pension avec votre conjoint?",TaxFonts.Font4,Brushes.Black,new RectangleF(56f,304f,574f,16f),sf,false);
 g.DrawString("(Section A)",TaxFonts.Font4,Brushes.Black,new RectangleF(679f,304f,67f,16f),sf,false);
 g.DrawString("Sinon, avez-vous reçu une partie du revenu de pension de votre conjoint ? ",TaxFonts.Font4,Brushes.Black,new RectangleF(56f,325f,535f,16f),sf,false);

@@ -57,7 +57,7 @@ namespace TaxElementsEx
 	// Com.Init returns the element that is actually used, so its result is assigned back to the
 	// variable. The returned element, not the one just constructed, is what has to be passed to
 	// AddInnerElement.
-	docE2 = Com.Init(view, docE2, new ScriptExecuteDelegate(S141.S141_S141_1_Script), DocElementType.FunctionField);
+	docE2 = Com.Init(view, (NullDocumentEx)docE2, new ScriptExecuteDelegate(S141.S141_S141_1_Script), DocElementType.FunctionField);
 	// Every child is attached with the same index argument of 0. Keep that argument the same when
 	// adding new elements so they are attached in the same way as the existing ones.
 	docE.AddInnerElement(docE2, 0);
@@ -69,7 +69,7 @@ namespace TaxElementsEx
 	new Point(1, 22), 
 	"S141_2", 
 	TaxFormats.TextFormatter1);
-	docE3 = Com.Init(view, docE3, new ScriptExecuteDelegate(S141.S141_S141_2_Script), DocElementType.FunctionField);
+	docE3 = Com.Init(view, (NullDocumentEx)docE3, new ScriptExecuteDelegate(S141.S141_S141_2_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE3, 0);
 	IDocElement  docE4;
 	docE4 = new NullDocumentEx(
@@ -79,7 +79,7 @@ namespace TaxElementsEx
 	new Point(1, 39), 
 	"S141_3", 
 	TaxFormats.NumericFormatter2);
-	docE4 = Com.Init(view, docE4, new ScriptExecuteDelegate(S141.S141_S141_3_Script), DocElementType.FunctionField);
+	docE4 = Com.Init(view, (NullDocumentEx)docE4, new ScriptExecuteDelegate(S141.S141_S141_3_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE4, 0);
 	IDocElement  docE5;
 	docE5 = new NullDocumentEx(
@@ -89,7 +89,7 @@ namespace TaxElementsEx
 	new Point(1, 56), 
 	"S241Line0095", 
 	TaxFormats.NumericFormatter2);
-	docE5 = Com.Init(view, docE5, new ScriptExecuteDelegate(S141.S141_S241Line0095_Script), DocElementType.FunctionField);
+	docE5 = Com.Init(view, (NullDocumentEx)docE5, new ScriptExecuteDelegate(S141.S141_S241Line0095_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE5, 0);
 	IDocElement  docE6;
 	docE6 = new NullDocumentEx(
@@ -99,7 +99,7 @@ namespace TaxElementsEx
 	new Point(1, 73), 
 	"S241Line0097", 
 	TaxFormats.NumericFormatter2);
-	docE6 = Com.Init(view, docE6, new ScriptExecuteDelegate(S141.S141_S241Line0097_Script), DocElementType.FunctionField);
+	docE6 = Com.Init(view, (NullDocumentEx)docE6, new ScriptExecuteDelegate(S141.S141_S241Line0097_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE6, 0);
 	IDocElement  docE7;
 	// 0x0000000C = 12. Tab positions grow as the page goes down (12, 14, 0x16 = 22 and so on up to
@@ -139,7 +139,7 @@ namespace TaxElementsEx
 	TaxFormats.TextFormatter2);
 	// This entry field is registered as CalculatedField with a script, so its value is expected to
 	// come from S141_seeCalc156_Script rather than from typing.
-	docE7 = Com.Init(view, docE7, new ScriptExecuteDelegate(S141.S141_seeCalc156_Script), DocElementType.CalculatedField);
+	docE7 = Com.Init(view, (UserEntryFieldDocumentEx)docE7, new ScriptExecuteDelegate(S141.S141_seeCalc156_Script), DocElementType.CalculatedField);
 	docE.AddInnerElement(docE7, 0);
 	IDocElement  docE8;
 	docE8 = new TaxLabelDocumentEx(
@@ -161,7 +161,7 @@ namespace TaxElementsEx
 	TaxFormats.DefaultFormatter1);
 	// This label passes the same script twice, once for each of the two script slots. Both must be
 	// changed together if the label text source changes.
-	docE8 = Com.Init(view, docE8, new ScriptExecuteDelegate(S141.S141_seeScrLabel30_Script), new ScriptExecuteDelegate(S141.S141_seeScrLabel30_Script), DocElementType.ScriptLabel);
+	docE8 = Com.Init(view, (TaxLabelDocumentEx)docE8, new ScriptExecuteDelegate(S141.S141_seeScrLabel30_Script), new ScriptExecuteDelegate(S141.S141_seeScrLabel30_Script), DocElementType.ScriptLabel);
 	docE.AddInnerElement(docE8, 0);
 	IDocElement  docE9;
 	// This field has the same shape as seeCalc156 but uses DateFormatter2, and its fourth boolean
@@ -198,7 +198,7 @@ namespace TaxElementsEx
 	false, 
 	false, 
 	TaxFormats.DateFormatter2);
-	docE9 = Com.Init(view, docE9, new ScriptExecuteDelegate(S141.S141_seeCalc155_Script), DocElementType.CalculatedField);
+	docE9 = Com.Init(view, (UserEntryFieldDocumentEx)docE9, new ScriptExecuteDelegate(S141.S141_seeCalc155_Script), DocElementType.CalculatedField);
 	docE.AddInnerElement(docE9, 0);
 	IDocElement  docE10;
 	docE10 = new NullDocumentEx(
@@ -208,7 +208,7 @@ namespace TaxElementsEx
 	new Point(1, 107), 
 	"S241Line0099", 
 	TaxFormats.NumericFormatter2);
-	docE10 = Com.Init(view, docE10, new ScriptExecuteDelegate(S141.S141_S241Line0099_Script), DocElementType.FunctionField);
+	docE10 = Com.Init(view, (NullDocumentEx)docE10, new ScriptExecuteDelegate(S141.S141_S241Line0099_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE10, 0);
 	IDocElement  docE11;
 	docE11 = new NullDocumentEx(
@@ -218,7 +218,7 @@ namespace TaxElementsEx
 	new Point(1, 158), 
 	"S241Line0101", 
 	TaxFormats.NumericFormatter2);
-	docE11 = Com.Init(view, docE11, new ScriptExecuteDelegate(S141.S141_S241Line0101_Script), DocElementType.FunctionField);
+	docE11 = Com.Init(view, (NullDocumentEx)docE11, new ScriptExecuteDelegate(S141.S141_S241Line0101_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE11, 0);
 	IDocElement  docE12;
 	docE12 = new NullDocumentEx(
@@ -228,7 +228,7 @@ namespace TaxElementsEx
 	new Point(1, 209), 
 	"S241Line0104", 
 	TaxFormats.NumericFormatter2);
-	docE12 = Com.Init(view, docE12, new ScriptExecuteDelegate(S141.S141_S241Line0104_Script), DocElementType.FunctionField);
+	docE12 = Com.Init(view, (NullDocumentEx)docE12, new ScriptExecuteDelegate(S141.S141_S241Line0104_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE12, 0);
 	IDocElement  docE13;
 	// This box and the next one form a Yes/No pair because both use the group name "S141_111". The
@@ -255,7 +255,7 @@ namespace TaxElementsEx
 	false, 
 	0, 
 	TaxFormats.DefaultFormatter1);
-	docE13 = Com.Init(view, docE13, null, DocElementType.CheckBox);
+	docE13 = Com.Init(view, (TaxCheckBoxDocumentEx)docE13, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE13, 0);
 	IDocElement  docE14;
 	// In the No box of each pair, the first boolean and the value flag after "Both" are false, and
@@ -283,7 +283,7 @@ namespace TaxElementsEx
 	false, 
 	0, 
 	TaxFormats.DefaultFormatter1);
-	docE14 = Com.Init(view, docE14, new ScriptExecuteDelegate(S141.S141_S141_111No_Script), DocElementType.CheckBox);
+	docE14 = Com.Init(view, (TaxCheckBoxDocumentEx)docE14, new ScriptExecuteDelegate(S141.S141_S141_111No_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE14, 0);
 	IDocElement  docE15;
 	docE15 = new NullDocumentEx(
@@ -293,7 +293,7 @@ namespace TaxElementsEx
 	new Point(1, 226), 
 	"S241Line0105", 
 	TaxFormats.NumericFormatter2);
-	docE15 = Com.Init(view, docE15, new ScriptExecuteDelegate(S141.S141_S241Line0105_Script), DocElementType.FunctionField);
+	docE15 = Com.Init(view, (NullDocumentEx)docE15, new ScriptExecuteDelegate(S141.S141_S241Line0105_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE15, 0);
 	IDocElement  docE16;
 	// This hidden value sits at x = 780, next to the S141_111 pair rather than in the left column.
@@ -305,7 +305,7 @@ namespace TaxElementsEx
 	new Point(780, 235), 
 	"S141Line111", 
 	TaxFormats.NumericFormatter2);
-	docE16 = Com.Init(view, docE16, new ScriptExecuteDelegate(S141.S141_S141Line111_Script), DocElementType.FunctionField);
+	docE16 = Com.Init(view, (NullDocumentEx)docE16, new ScriptExecuteDelegate(S141.S141_S141Line111_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE16, 0);
 	IDocElement  docE17;
 	docE17 = new NullDocumentEx(
@@ -315,7 +315,7 @@ namespace TaxElementsEx
 	new Point(1, 243), 
 	"S241Line0106", 
 	TaxFormats.NumericFormatter2);
-	docE17 = Com.Init(view, docE17, new ScriptExecuteDelegate(S141.S141_S241Line0106_Script), DocElementType.FunctionField);
+	docE17 = Com.Init(view, (NullDocumentEx)docE17, new ScriptExecuteDelegate(S141.S141_S241Line0106_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE17, 0);
 	IDocElement  docE18;
 	docE18 = new NullDocumentEx(
@@ -325,7 +325,7 @@ namespace TaxElementsEx
 	new Point(1, 260), 
 	"S241Line0107", 
 	TaxFormats.NumericFormatter2);
-	docE18 = Com.Init(view, docE18, new ScriptExecuteDelegate(S141.S141_S241Line0107_Script), DocElementType.FunctionField);
+	docE18 = Com.Init(view, (NullDocumentEx)docE18, new ScriptExecuteDelegate(S141.S141_S241Line0107_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE18, 0);
 	IDocElement  docE19;
 	// Same Yes/No pattern as above, but grouped under "S141_4Gp"; only S141_5, the No box, has a
@@ -351,7 +351,7 @@ namespace TaxElementsEx
 	false, 
 	0, 
 	TaxFormats.DefaultFormatter1);
-	docE19 = Com.Init(view, docE19, null, DocElementType.CheckBox);
+	docE19 = Com.Init(view, (TaxCheckBoxDocumentEx)docE19, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE19, 0);
 	IDocElement  docE20;
 	docE20 = new TaxCheckBoxDocumentEx(
@@ -375,7 +375,7 @@ namespace TaxElementsEx
 	false, 
 	0, 
 	TaxFormats.DefaultFormatter1);
-	docE20 = Com.Init(view, docE20, new ScriptExecuteDelegate(S141.S141_S141_5_Script), DocElementType.CheckBox);
+	docE20 = Com.Init(view, (TaxCheckBoxDocumentEx)docE20, new ScriptExecuteDelegate(S141.S141_S141_5_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE20, 0);
 	IDocElement  docE21;
 	docE21 = new NullDocumentEx(
@@ -385,7 +385,7 @@ namespace TaxElementsEx
 	new Point(1, 277), 
 	"S241Line0108", 
 	TaxFormats.NumericFormatter2);
-	docE21 = Com.Init(view, docE21, new ScriptExecuteDelegate(S141.S141_S241Line0108_Script), DocElementType.FunctionField);
+	docE21 = Com.Init(view, (NullDocumentEx)docE21, new ScriptExecuteDelegate(S141.S141_S241Line0108_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE21, 0);
 	IDocElement  docE22;
 	docE22 = new NullDocumentEx(
@@ -395,7 +395,7 @@ namespace TaxElementsEx
 	new Point(1, 295), 
 	"S141Line200", 
 	TaxFormats.NumericFormatter2);
-	docE22 = Com.Init(view, docE22, new ScriptExecuteDelegate(S141.S141_S141Line200_Script), DocElementType.FunctionField);
+	docE22 = Com.Init(view, (NullDocumentEx)docE22, new ScriptExecuteDelegate(S141.S141_S141Line200_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE22, 0);
 	IDocElement  docE23;
 	// From here the pairs use the shorter constructor without a group name and the trailing
@@ -418,7 +418,7 @@ namespace TaxElementsEx
 	"S141_7",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE23 = Com.Init(view, docE23, null, DocElementType.CheckBox);
+	docE23 = Com.Init(view, (TaxCheckBoxDocumentEx)docE23, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE23, 0);
 	IDocElement  docE24;
 	docE24 = new TaxCheckBoxDocumentEx(
@@ -438,7 +438,7 @@ namespace TaxElementsEx
 	"S141_8",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE24 = Com.Init(view, docE24, new ScriptExecuteDelegate(S141.S141_S141_8_Script), DocElementType.CheckBox);
+	docE24 = Com.Init(view, (TaxCheckBoxDocumentEx)docE24, new ScriptExecuteDelegate(S141.S141_S141_8_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE24, 0);
 	IDocElement  docE25;
 	// Cond_95Or97 is placed on the same row as the S141_7/S141_8 pair and uses DefaultFormatter2
@@ -451,7 +451,7 @@ namespace TaxElementsEx
 	new Point(780, 299), 
 	"Cond_95Or97", 
 	TaxFormats.DefaultFormatter2);
-	docE25 = Com.Init(view, docE25, new ScriptExecuteDelegate(S141.S141_Cond_95Or97_Script), DocElementType.FunctionField);
+	docE25 = Com.Init(view, (NullDocumentEx)docE25, new ScriptExecuteDelegate(S141.S141_Cond_95Or97_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE25, 0);
 	IDocElement  docE26;
 	// The five boxes S141_300 to S141_304 stand alone at x = 722, each 24 pixels apart. None has a
@@ -473,7 +473,7 @@ namespace TaxElementsEx
 	"S141_300",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE26 = Com.Init(view, docE26, null, DocElementType.CheckBox);
+	docE26 = Com.Init(view, (TaxCheckBoxDocumentEx)docE26, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE26, 0);
 	IDocElement  docE27;
 	docE27 = new TaxCheckBoxDocumentEx(
@@ -493,7 +493,7 @@ namespace TaxElementsEx
 	"S141_301",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE27 = Com.Init(view, docE27, null, DocElementType.CheckBox);
+	docE27 = Com.Init(view, (TaxCheckBoxDocumentEx)docE27, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE27, 0);
 	IDocElement  docE28;
 	docE28 = new TaxCheckBoxDocumentEx(
@@ -513,7 +513,7 @@ namespace TaxElementsEx
 	"S141_302",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE28 = Com.Init(view, docE28, null, DocElementType.CheckBox);
+	docE28 = Com.Init(view, (TaxCheckBoxDocumentEx)docE28, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE28, 0);
 	IDocElement  docE29;
 	docE29 = new TaxCheckBoxDocumentEx(
@@ -533,7 +533,7 @@ namespace TaxElementsEx
 	"S141_303",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE29 = Com.Init(view, docE29, null, DocElementType.CheckBox);
+	docE29 = Com.Init(view, (TaxCheckBoxDocumentEx)docE29, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE29, 0);
 	IDocElement  docE30;
 	docE30 = new TaxCheckBoxDocumentEx(
@@ -553,7 +553,7 @@ namespace TaxElementsEx
 	"S141_304",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE30 = Com.Init(view, docE30, null, DocElementType.CheckBox);
+	docE30 = Com.Init(view, (TaxCheckBoxDocumentEx)docE30, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE30, 0);
 	IDocElement  docE31;
 	// This is the only plain user entry on the page: it has no script, uses
@@ -592,7 +592,7 @@ namespace TaxElementsEx
 	false, 
 	false, 
 	TaxFormats.TextFormatter1);
-	docE31 = Com.Init(view, docE31, null, DocElementType.UserEntryField);
+	docE31 = Com.Init(view, (UserEntryFieldDocumentEx)docE31, null, DocElementType.UserEntryField);
 	docE.AddInnerElement(docE31, 0);
 	IDocElement  docE32;
 	docE32 = new TaxCheckBoxDocumentEx(
@@ -612,7 +612,7 @@ namespace TaxElementsEx
 	"S141_14",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE32 = Com.Init(view, docE32, null, DocElementType.CheckBox);
+	docE32 = Com.Init(view, (TaxCheckBoxDocumentEx)docE32, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE32, 0);
 	IDocElement  docE33;
 	docE33 = new TaxCheckBoxDocumentEx(
@@ -632,7 +632,7 @@ namespace TaxElementsEx
 	"S141_15",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE33 = Com.Init(view, docE33, new ScriptExecuteDelegate(S141.S141_S141_15_Script), DocElementType.CheckBox);
+	docE33 = Com.Init(view, (TaxCheckBoxDocumentEx)docE33, new ScriptExecuteDelegate(S141.S141_S141_15_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE33, 0);
 	IDocElement  docE34;
 	docE34 = new TaxCheckBoxDocumentEx(
@@ -652,7 +652,7 @@ namespace TaxElementsEx
 	"S141_20",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE34 = Com.Init(view, docE34, null, DocElementType.CheckBox);
+	docE34 = Com.Init(view, (TaxCheckBoxDocumentEx)docE34, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE34, 0);
 	IDocElement  docE35;
 	docE35 = new TaxCheckBoxDocumentEx(
@@ -672,7 +672,7 @@ namespace TaxElementsEx
 	"S141_21",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE35 = Com.Init(view, docE35, new ScriptExecuteDelegate(S141.S141_S141_21_Script), DocElementType.CheckBox);
+	docE35 = Com.Init(view, (TaxCheckBoxDocumentEx)docE35, new ScriptExecuteDelegate(S141.S141_S141_21_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE35, 0);
 	IDocElement  docE36;
 	docE36 = new TaxCheckBoxDocumentEx(
@@ -692,7 +692,7 @@ namespace TaxElementsEx
 	"S141_26",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE36 = Com.Init(view, docE36, null, DocElementType.CheckBox);
+	docE36 = Com.Init(view, (TaxCheckBoxDocumentEx)docE36, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE36, 0);
 	IDocElement  docE37;
 	docE37 = new TaxCheckBoxDocumentEx(
@@ -712,7 +712,7 @@ namespace TaxElementsEx
 	"S141_27",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE37 = Com.Init(view, docE37, new ScriptExecuteDelegate(S141.S141_S141_27_Script), DocElementType.CheckBox);
+	docE37 = Com.Init(view, (TaxCheckBoxDocumentEx)docE37, new ScriptExecuteDelegate(S141.S141_S141_27_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE37, 0);
 	IDocElement  docE38;
 	docE38 = new TaxCheckBoxDocumentEx(
@@ -732,7 +732,7 @@ namespace TaxElementsEx
 	"S141_28",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE38 = Com.Init(view, docE38, null, DocElementType.CheckBox);
+	docE38 = Com.Init(view, (TaxCheckBoxDocumentEx)docE38, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE38, 0);
 	IDocElement  docE39;
 	// The No box here is at y = 888, one pixel below its Yes box at 887. The rows further down
@@ -755,7 +755,7 @@ namespace TaxElementsEx
 	"S141_29",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE39 = Com.Init(view, docE39, new ScriptExecuteDelegate(S141.S141_S141_29_Script), DocElementType.CheckBox);
+	docE39 = Com.Init(view, (TaxCheckBoxDocumentEx)docE39, new ScriptExecuteDelegate(S141.S141_S141_29_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE39, 0);
 	IDocElement  docE40;
 	docE40 = new TaxCheckBoxDocumentEx(
@@ -775,7 +775,7 @@ namespace TaxElementsEx
 	"S141_31",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE40 = Com.Init(view, docE40, new ScriptExecuteDelegate(S141.S141_S141_31_Script), DocElementType.CheckBox);
+	docE40 = Com.Init(view, (TaxCheckBoxDocumentEx)docE40, new ScriptExecuteDelegate(S141.S141_S141_31_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE40, 0);
 	IDocElement  docE41;
 	docE41 = new TaxCheckBoxDocumentEx(
@@ -795,7 +795,7 @@ namespace TaxElementsEx
 	"S141_30",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE41 = Com.Init(view, docE41, null, DocElementType.CheckBox);
+	docE41 = Com.Init(view, (TaxCheckBoxDocumentEx)docE41, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE41, 0);
 	IDocElement  docE42;
 	docE42 = new TaxCheckBoxDocumentEx(
@@ -815,7 +815,7 @@ namespace TaxElementsEx
 	"S141_33",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE42 = Com.Init(view, docE42, new ScriptExecuteDelegate(S141.S141_S141_33_Script), DocElementType.CheckBox);
+	docE42 = Com.Init(view, (TaxCheckBoxDocumentEx)docE42, new ScriptExecuteDelegate(S141.S141_S141_33_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE42, 0);
 	IDocElement  docE43;
 	docE43 = new TaxCheckBoxDocumentEx(
@@ -835,7 +835,7 @@ namespace TaxElementsEx
 	"S141_32",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE43 = Com.Init(view, docE43, null, DocElementType.CheckBox);
+	docE43 = Com.Init(view, (TaxCheckBoxDocumentEx)docE43, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE43, 0);
 	IDocElement  docE44;
 	docE44 = new TaxCheckBoxDocumentEx(
@@ -855,7 +855,7 @@ namespace TaxElementsEx
 	"S141_34",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE44 = Com.Init(view, docE44, null, DocElementType.CheckBox);
+	docE44 = Com.Init(view, (TaxCheckBoxDocumentEx)docE44, null, DocElementType.CheckBox);
 	docE.AddInnerElement(docE44, 0);
 	IDocElement  docE45;
 	docE45 = new TaxCheckBoxDocumentEx(
@@ -875,7 +875,7 @@ namespace TaxElementsEx
 	"S141_35",
 	"", 
 	TaxFormats.DefaultFormatter1);
-	docE45 = Com.Init(view, docE45, new ScriptExecuteDelegate(S141.S141_S141_35_Script), DocElementType.CheckBox);
+	docE45 = Com.Init(view, (TaxCheckBoxDocumentEx)docE45, new ScriptExecuteDelegate(S141.S141_S141_35_Script), DocElementType.CheckBox);
 	docE.AddInnerElement(docE45, 0);
 	IDocElement  docE46;
 	// This hidden field has the same name as the page's print name, S141Print, and is 19 pixels
@@ -887,7 +887,7 @@ namespace TaxElementsEx
 	new Point(787, 986), 
 	"S141Print", 
 	TaxFormats.NumericFormatter2);
-	docE46 = Com.Init(view, docE46, new ScriptExecuteDelegate(S141.S141_S141Print_Script), DocElementType.FunctionField);
+	docE46 = Com.Init(view, (NullDocumentEx)docE46, new ScriptExecuteDelegate(S141.S141_S141Print_Script), DocElementType.FunctionField);
 	docE.AddInnerElement(docE46, 0);
 	IDocElement  docE47;
 	// This is a calculated footer field in TaxFonts.Font6 near the bottom edge (y = 1008 of the
@@ -924,7 +924,7 @@ namespace TaxElementsEx
 	false, 
 	false, 
 	TaxFormats.TextFormatter2);
-	docE47 = Com.Init(view, docE47, new ScriptExecuteDelegate(S141.S141_S141_38_Script), DocElementType.CalculatedField);
+	docE47 = Com.Init(view, (UserEntryFieldDocumentEx)docE47, new ScriptExecuteDelegate(S141.S141_S141_38_Script), DocElementType.CalculatedField);
 	docE.AddInnerElement(docE47, 0);
 			// Every child was attached to docE above, so the returned page element carries all of
 			// them.

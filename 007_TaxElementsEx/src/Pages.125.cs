@@ -18,7 +18,7 @@ namespace TaxElementsEx
         /// </summary>
         public static IDocElement S20_2_Func(Document document, IDocElement parentDoc, IViewElement view)
         {
-            DocSectionEx docbase;
+            TaxPageDocumentEx docbase;
             UserEntryFieldDocumentEx userentryfield;
             NullDocumentEx nulldoc;
 

@@ -19,7 +19,7 @@ namespace TaxElementsEx
 			// NullDocumentEx added last, which ties the page to the field bound to
 			// S322_2_Print322_1_Script. S322_2_Paint and S322_2_PaintFr are passed as the page's
 			// paint callbacks.
-			TaxElements.IDocElement D1 = new TaxPageDocumentEx(document, parentDoc, true, true, new Size(814, 1054), 1056, "Print322_1", "S322_2", "S322.pdf", 2, "", 0, "", "", "", "", null, null, S322_2.S322_2_Paint, S322_2.S322_2_PaintFr);
+			var D1 = new TaxPageDocumentEx(document, parentDoc, true, true, new Size(814, 1054), 1056, "Print322_1", "S322_2", "S322.pdf", 2, "", 0, "", "", "", "", null, null, S322_2.S322_2_Paint, S322_2.S322_2_PaintFr);
 			// Each box is wrapped by Com.Init, which binds it to its own S322_2 script and marks
 			// it as CalculatedField. The script name and the field name differ only by the
 			// "S322_2_" prefix and "_Script" suffix, so rename both together. Every box has the

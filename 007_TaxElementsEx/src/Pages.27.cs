@@ -15,7 +15,7 @@ namespace TaxElementsEx
         {
             // The page name "AT201_125" is the same name as the hidden field added near the end of
             // this method, so renaming one without the other breaks that match.
-            TaxElements.TaxPageDocumentEx p = new TaxPageDocumentEx(document, parentDoc, true, true, new System.Drawing.Size(814, 1054), 1056, "AT201_125", "AT201", "AT1Logo.pdf", 1, "", 0, "Foreign ITC", "CII étranger", "Foreign ITC", "CII étranger", null, "87020002", AT201.AT201_Paint, AT201.AT201_PaintFr);
+            TaxElementsEx.TaxPageDocumentEx p = new TaxPageDocumentEx(document, parentDoc, true, true, new System.Drawing.Size(814, 1054), 1056, "AT201_125", "AT201", "AT1Logo.pdf", 1, "", 0, "Foreign ITC", "CII étranger", "Foreign ITC", "CII étranger", null, "87020002", AT201.AT201_Paint, AT201.AT201_PaintFr);
             // The hidden function fields share one layout: 30 by 16 at x = 1, with y starting at 5
             // and rising 17 per field. For example, the sixth field, AT201_12, sits at 5 + 5 × 17
             // = 90.

@@ -43,7 +43,7 @@ namespace TaxElementsEx
             // truncates rather than rounds, so 12.5 * 8 gives 100, while 21.4 * 8 = 171.2 gives
             // 171 and 21.8 * 8 = 174.4 gives 174. Each field gets two points and two sizes. Here
             // the second point sits a few pixels lower than the first, and both sizes match.
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                 document,
                 taxStepDoc,
@@ -59,7 +59,7 @@ namespace TaxElementsEx
 
             // Line127_2000 is the reported loss for 2000. It sits at x 197 (24.7 * 8 = 197.6,
             // truncated) on the same row as IR_2000.
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                     document,
                     taxStepDoc,
@@ -75,7 +75,7 @@ namespace TaxElementsEx
                     "TaxElements.FlexUserEntryField"), 0);
 
             // The unapplied net loss column starts at x 331 (41.4 * 8 = 331.2).
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                     document,
                     taxStepDoc,
@@ -91,7 +91,7 @@ namespace TaxElementsEx
                     "TaxElements.FlexUserEntryField"), 0);
 
             // The applied net loss column starts at x 471 (58.9 * 8 = 471.2).
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1010", // Unique ELement (Field) Name  
@@ -107,7 +107,7 @@ namespace TaxElementsEx
 
             // The applied net loss sub column is the rightmost column at x 607 (75.9 * 8 = 607.2).
             // With a width of 98 it ends at 705, inside the 814 wide canvas.
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1000", // Unique ELement (Field) Name  
@@ -123,7 +123,7 @@ namespace TaxElementsEx
 
             // The 1999 row starts here, at y 194 (24.3 * 8 = 194.4). Its inclusion rate is added
             // last in this row, but it still takes tab 18, the last tab number of the row.
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1037", // Unique ELement (Field) Name  
@@ -137,7 +137,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1027", // Unique ELement (Field) Name  
@@ -151,7 +151,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1017", // Unique ELement (Field) Name  
@@ -165,7 +165,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
         Com.Init(view, new WrapDocElementEx(
             document, taxStepDoc,
             "seeUser1007", // Unique ELement (Field) Name  
@@ -181,7 +181,7 @@ namespace TaxElementsEx
 
             // IR_1999 is placed at y 196 (24.5 * 8), slightly lower than the other 1999 fields at
             // 194. It is calculated rather than typed.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc608", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1999",
@@ -196,7 +196,7 @@ namespace TaxElementsEx
 
             // The 1998 row sits at y 218 (27.3 * 8 = 218.4), with tabs 20 to 24. Its inclusion
             // rate comes last in the code and gets tab 24.
-            _ = taxStepDoc.AddInnerElement(
+            taxStepDoc.AddInnerElement(
                 Com.Init(view,
                     new WrapDocElementEx(
                         document, taxStepDoc,
@@ -211,7 +211,7 @@ namespace TaxElementsEx
                         (string)null, null),
                         "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1022", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1998",
@@ -224,7 +224,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1012", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1998",
@@ -237,7 +237,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1002", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLossSub_1998",
@@ -251,7 +251,7 @@ namespace TaxElementsEx
                     "TaxElements.FlexUserEntryField"), 0);
 
             // IR_1998 sits at y 220 (27.5 * 8), a little below the rest of its row, like IR_1999.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc606", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1998",
@@ -266,7 +266,7 @@ namespace TaxElementsEx
 
             // The 1997 row sits at y 240 (30.0 * 8). Its second points use 30.7 * 8 = 245.6, which
             // truncates to 245.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1034", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "Line127_1997",
@@ -279,7 +279,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1024", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1997",
@@ -292,7 +292,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1014", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1997",
@@ -305,7 +305,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1004", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLossSub_1997",
@@ -319,7 +319,7 @@ namespace TaxElementsEx
                     "TaxElements.FlexUserEntryField"), 0);
 
             // IR_1997 is placed at y 242 (30.3 * 8 = 242.4) and takes the last tab of its row, 30.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc604", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1997",
@@ -335,7 +335,7 @@ namespace TaxElementsEx
             // From 1996 on, each inclusion rate is added before the amount fields of its row and
             // takes the first tab number of the row. Here IR_1996 takes 32, ahead of Line127_1996
             // at 33.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc601", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1996",
@@ -349,7 +349,7 @@ namespace TaxElementsEx
                     "TaxElements.FlexCalculatedField"), 0);
 
             // The 1996 amounts share y 264 (33.0 * 8) with IR_1996.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1030", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "Line127_1996",
@@ -362,7 +362,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1019", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1996",
@@ -375,7 +375,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1009", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1996",
@@ -388,7 +388,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                 document, taxStepDoc,
                 "seeUser999", // Unique ELement (Field) Name  
                 "AFR_CapitalGainLossChart", "AppliedNetLossSub_1996",
@@ -403,7 +403,7 @@ namespace TaxElementsEx
 
             // The 1995 row starts at y 286 (35.8 * 8 = 286.4). The second points drop to 293 (36.7
             // * 8 = 293.6), a larger gap than in the rows above.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc605", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1995",
@@ -417,7 +417,7 @@ namespace TaxElementsEx
                     "TaxElements.FlexCalculatedField"), 0);
 
             // Line127_1995 takes tab 38 and follows IR_1995 at 37.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view,
+            taxStepDoc.AddInnerElement(Com.Init(view,
                 new WrapDocElementEx(
                 document, taxStepDoc,
                 "seeUser1036", // Unique ELement (Field) Name  
@@ -431,7 +431,7 @@ namespace TaxElementsEx
                 (string)null, null),
                 "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1026", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1995",
@@ -444,7 +444,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1016", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1995",
@@ -457,7 +457,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1006", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLossSub_1995",
@@ -472,7 +472,7 @@ namespace TaxElementsEx
 
             // The 1994 row sits at y 310 (38.8 * 8 = 310.4) and its second points sit at 317 (39.7
             // * 8 = 317.6). Tab 42 is left unused before this row.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc603", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1994",
@@ -485,7 +485,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexCalculatedField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1029", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "Line127_1994",
@@ -498,7 +498,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1021", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1994",
@@ -511,7 +511,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1011", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1994",
@@ -524,7 +524,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1001", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLossSub_1994",
@@ -539,7 +539,7 @@ namespace TaxElementsEx
 
             // The 1993 row sits at y 332 (41.5 * 8), and its second points at 341 (42.7 * 8 =
             // 341.6). Tabs 48 and 49 are left unused before this row.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc602", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1993",
@@ -552,7 +552,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexCalculatedField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1033", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "Line127_1993",
@@ -565,7 +565,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1023", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1993",
@@ -578,7 +578,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1013", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1993",
@@ -591,7 +591,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1003", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLossSub_1993",
@@ -606,7 +606,7 @@ namespace TaxElementsEx
 
             // The 1992 row sits at y 356 (44.5 * 8) and its second points at 365 (45.7 * 8 =
             // 365.6).
-            _ = taxStepDoc.AddInnerElement( Com.Init (view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement( Com.Init (view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc600", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1992",
@@ -619,7 +619,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexCalculatedField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1028", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "Line127_1992",
@@ -632,7 +632,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1018", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1992",
@@ -645,7 +645,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1008", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1992",
@@ -658,7 +658,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser998", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLossSub_1992",
@@ -674,7 +674,7 @@ namespace TaxElementsEx
             // The 1991 row is the last row, at y 378 (47.3 * 8 = 378.4). Its second points drop to
             // 389 (48.7 * 8 = 389.6) and end at 405 with the height of 16, still within the height
             // of 448.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeCalc607", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "IR_1991",
@@ -687,7 +687,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexCalculatedField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1035", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "Line127_1991",
@@ -700,7 +700,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1025", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "UnappliedNetLoss_1991",
@@ -713,7 +713,7 @@ namespace TaxElementsEx
                     (string)null, null),
                     "TaxElements.FlexUserEntryField"), 0);
 
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1015", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLoss_1991",
@@ -727,7 +727,7 @@ namespace TaxElementsEx
                     "TaxElements.FlexUserEntryField"), 0);
 
             // This is the final field. Its tab 66 is the highest tab order on the screen.
-            _ = taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
+            taxStepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(
                     document, taxStepDoc,
                     "seeUser1005", // Unique ELement (Field) Name  
                     "AFR_CapitalGainLossChart", "AppliedNetLossSub_1991",

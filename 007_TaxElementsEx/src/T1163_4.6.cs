@@ -1,6 +1,6 @@
 using System.Drawing;
-using TaxElements;
 using System.Windows.Forms;
+using TaxElements;
 namespace TaxElementsEx{
 	internal sealed partial class T1163_4{
 		public static void T1163_4_PaintFr(IPrint g, StringFormat sf){

@@ -89,7 +89,7 @@ namespace TaxElementsEx {
 			// summed parts are the T2038 amounts 29, 33, 37 and 41 and the slip-based L67180_5013,
 			// so line 67180 covers both the table entries and the slip amounts.
 			TaxElements.CurrentContextCS _Tmp_Object80 = Context; decimal _Tmp_decimal81; bool _Tmp_bool83, _Tmp_bool85; decimal _Tmp_decimal86; object[] _Tmp_array184 = { "T2038_5", _DT2038_1_29, _DT2038_1_33, _DT2038_1_37, _DT2038_1_41, _DL67180_5013 }; _Tmp_decimal81 = _Tmp_Object80.Sum(_Tmp_array184);
-			bool _Tmp_bool82 = Context.GetValueBool("T2038_5", "Code6No"); _Tmp_bool83 = _Tmp_bool82 == Context.ToBool(0m); _Tmp_bool85 = _Tmp_bool83; TaxElements.ToolCS _Tmp_Object84 = Context; bool _Tmp_bool_object87 = _Tmp_bool85; _Tmp_decimal86 = _Tmp_Object84.ToDouble(_Tmp_bool_object87);
+			bool _Tmp_bool82 = Context.GetValueBool("T2038_5", "Code6No"); _Tmp_bool83 = _Tmp_bool82 == Context.ToBool(0m); _Tmp_bool85 = _Tmp_bool83; TaxElements.CurrentContextCS _Tmp_Object84 = Context; bool _Tmp_bool_object87 = _Tmp_bool85; _Tmp_decimal86 = _Tmp_Object84.ToDouble(_Tmp_bool_object87);
 			decimal _DITCLine67184 = _Tmp_decimal81 * _Tmp_decimal86;
 			Context.Assign("T2038_5", "ITCLine6718", Context.CurrentMultiple(), _DITCLine67184);
 		}

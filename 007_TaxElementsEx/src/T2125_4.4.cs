@@ -16,7 +16,7 @@ namespace TaxElementsEx
 			decimal BusNewCol13_6 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn12", BusCol9_6Plus, BusCol9_6);
 			// CurrentMultiple identifies the copy of the form being calculated, so the result is
 			// written to the same instance the inputs were read from.
-			System.String temp_BusNewCol13_6 = Context.CurrentMultiple();
+			int temp_BusNewCol13_6 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol12_6", temp_BusNewCol13_6, BusNewCol13_6);
 		}
 
@@ -31,7 +31,7 @@ namespace TaxElementsEx
 			decimal BusCol11_6 = Context.GetValue("T2125_4", "BusCol11_6");
 			decimal BusNewCol12_6 = Context.GetValue("T2125_4", "BusNewCol12_6");
 			decimal BusNewCol14_6 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col14", BusProceeds6, BusCol10_6, BusCol11_6, BusNewCol12_6);
-			System.String temp_BusNewCol14_6 = Context.CurrentMultiple();
+			int temp_BusNewCol14_6 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol14_6", temp_BusNewCol14_6, BusNewCol14_6);
 		}
 
@@ -44,7 +44,7 @@ namespace TaxElementsEx
 			decimal BusNewCol14_6 = Context.GetValue("T2125_4", "BusNewCol14_6");
 			decimal BusClass6 = Context.GetValue("T2125_4", "BusClass6");
 			decimal BusNewCol15_6 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col15", BusCol11_6, BusNewCol14_6, BusClass6);
-			System.String temp_BusNewCol15_6 = Context.CurrentMultiple();
+			int temp_BusNewCol15_6 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol15_6", temp_BusNewCol15_6, BusNewCol15_6);
 		}
 
@@ -57,7 +57,7 @@ namespace TaxElementsEx
 			decimal BusCol11_6 = Context.GetValue("T2125_4", "BusCol11_6");
 			decimal BusNewCol14_6 = Context.GetValue("T2125_4", "BusNewCol14_6");
 			decimal BusNewCol16_6 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col16", BusCol11_6, BusNewCol14_6);
-			System.String temp_BusNewCol16_6 = Context.CurrentMultiple();
+			int temp_BusNewCol16_6 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol16_6", temp_BusNewCol16_6, BusNewCol16_6);
 		}
 
@@ -71,7 +71,7 @@ namespace TaxElementsEx
 			decimal BusNewCol16_6 = Context.GetValue("T2125_4", "BusNewCol16_6");
 			decimal BusClass6 = Context.GetValue("T2125_4", "BusClass6");
 			decimal BusNewCol17_6 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col17", BusNewCol12_6, BusNewCol16_6, BusClass6);
-			System.String temp_BusNewCol17_6 = Context.CurrentMultiple();
+			int temp_BusNewCol17_6 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol17_6", temp_BusNewCol17_6, BusNewCol17_6);
 		}
 
@@ -85,7 +85,7 @@ namespace TaxElementsEx
 			decimal BusDIEP_POD7 = Context.GetValue("T2125_4", "BusDIEP_POD7");
 			decimal BusClass7 = Context.GetValue("T2125_4", "BusClass7");
 			decimal BusCol8_7 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", BusDIEP7, BusDIEP_POD7, BusClass7);
-			System.String temp_BusCol8_7 = Context.CurrentMultiple();
+			int temp_BusCol8_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol8_7", temp_BusCol8_7, BusCol8_7);
 		}
 
@@ -113,7 +113,7 @@ namespace TaxElementsEx
 			// inputs, the two dates, the class and BusIELimit. FuncCCAColumn9 receives them by
 			// position.
 			decimal BusCol9_7 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn9", SumCol9, BusCol8_7, Bus_IE_9946, T2124_NORRANIAStart, T2124_NORRANIAEnd, BusClass7, BusIELimit);
-			System.String temp_BusCol9_7 = Context.CurrentMultiple();
+			int temp_BusCol9_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol9_7", temp_BusCol9_7, BusCol9_7);
 		}
 
@@ -132,7 +132,7 @@ namespace TaxElementsEx
 			// Column 10 depends on Col8 and Col9 of the same row. Both must be assigned before
 			// this script runs, or it reads stale values.
 			decimal BusCol10_7 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn10", BusAddNet7Max, BusDIEP7, BusCol8_7, BusCol9_7);
-			System.String temp_BusCol10_7 = Context.CurrentMultiple();
+			int temp_BusCol10_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol10_7", temp_BusCol10_7, BusCol10_7);
 		}
 
@@ -145,7 +145,7 @@ namespace TaxElementsEx
 			decimal BusCol10_7 = Context.GetValue("T2125_4", "BusCol10_7");
 			decimal BusAddDate7 = Context.GetValue("T2125_4", "BusAddDate7");
 			decimal BusCol11_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col11", BusCol10_7, BusAddDate7);
-			System.String temp_BusCol11_7 = Context.CurrentMultiple();
+			int temp_BusCol11_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol11_7", temp_BusCol11_7, BusCol11_7);
 		}
 
@@ -157,7 +157,7 @@ namespace TaxElementsEx
 			decimal BusCol10_7 = Context.GetValue("T2125_4", "BusCol10_7");
 			decimal BusAddDate7 = Context.GetValue("T2125_4", "BusAddDate7");
 			decimal BusNewCol12_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col12", BusCol10_7, BusAddDate7);
-			System.String temp_BusNewCol12_7 = Context.CurrentMultiple();
+			int temp_BusNewCol12_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol12_7", temp_BusNewCol12_7, BusNewCol12_7);
 		}
 
@@ -170,7 +170,7 @@ namespace TaxElementsEx
 			decimal BusCol9_7Plus = Context.GetValue("T2125_4", "T2124_3_108");
 			decimal BusCol9_7 = Context.GetValue("T2125_4", "BusCol9_7");
 			decimal BusNewCol13_7 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn12", BusCol9_7Plus, BusCol9_7);
-			System.String temp_BusNewCol13_7 = Context.CurrentMultiple();
+			int temp_BusNewCol13_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol12_7", temp_BusNewCol13_7, BusNewCol13_7);
 		}
 
@@ -184,7 +184,7 @@ namespace TaxElementsEx
 			decimal BusCol11_7 = Context.GetValue("T2125_4", "BusCol11_7");
 			decimal BusNewCol12_7 = Context.GetValue("T2125_4", "BusNewCol12_7");
 			decimal BusNewCol14_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col14", BusProceeds7, BusCol10_7, BusCol11_7, BusNewCol12_7);
-			System.String temp_BusNewCol14_7 = Context.CurrentMultiple();
+			int temp_BusNewCol14_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol14_7", temp_BusNewCol14_7, BusNewCol14_7);
 		}
 
@@ -198,7 +198,7 @@ namespace TaxElementsEx
 			decimal BusNewCol14_7 = Context.GetValue("T2125_4", "BusNewCol14_7");
 			decimal BusClass7 = Context.GetValue("T2125_4", "BusClass7");
 			decimal BusNewCol15_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col15", BusCol11_7, BusNewCol14_7, BusClass7);
-			System.String temp_BusNewCol15_7 = Context.CurrentMultiple();
+			int temp_BusNewCol15_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol15_7", temp_BusNewCol15_7, BusNewCol15_7);
 		}
 
@@ -210,7 +210,7 @@ namespace TaxElementsEx
 			decimal BusCol11_7 = Context.GetValue("T2125_4", "BusCol11_7");
 			decimal BusNewCol14_7 = Context.GetValue("T2125_4", "BusNewCol14_7");
 			decimal BusNewCol16_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col16", BusCol11_7, BusNewCol14_7);
-			System.String temp_BusNewCol16_7 = Context.CurrentMultiple();
+			int temp_BusNewCol16_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol16_7", temp_BusNewCol16_7, BusNewCol16_7);
 		}
 
@@ -223,7 +223,7 @@ namespace TaxElementsEx
 			decimal BusNewCol16_7 = Context.GetValue("T2125_4", "BusNewCol16_7");
 			decimal BusClass7 = Context.GetValue("T2125_4", "BusClass7");
 			decimal BusNewCol17_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col17", BusNewCol12_7, BusNewCol16_7, BusClass7);
-			System.String temp_BusNewCol17_7 = Context.CurrentMultiple();
+			int temp_BusNewCol17_7 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol17_7", temp_BusNewCol17_7, BusNewCol17_7);
 		}
 
@@ -236,7 +236,7 @@ namespace TaxElementsEx
 			decimal BusDIEP_POD8 = Context.GetValue("T2125_4", "BusDIEP_POD8");
 			decimal BusClass8 = Context.GetValue("T2125_4", "BusClass8");
 			decimal BusCol8_8 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", BusDIEP8, BusDIEP_POD8, BusClass8);
-			System.String temp_BusCol8_8 = Context.CurrentMultiple();
+			int temp_BusCol8_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol8_8", temp_BusCol8_8, BusCol8_8);
 		}
 
@@ -260,7 +260,7 @@ namespace TaxElementsEx
 			decimal BusClass8 = Context.GetValue("T2125_4", "BusClass8");
 			decimal BusIELimit = Context.GetValue("T2125_4", "BusIELimit");
 			decimal BusCol9_8 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn9", SumCol9, BusCol8_8, Bus_IE_9946, T2124_NORRANIAStart, T2124_NORRANIAEnd, BusClass8, BusIELimit);
-			System.String temp_BusCol9_8 = Context.CurrentMultiple();
+			int temp_BusCol9_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol9_8", temp_BusCol9_8, BusCol9_8);
 		}
 
@@ -276,7 +276,7 @@ namespace TaxElementsEx
 			decimal BusCol8_8 = Context.GetValue("T2125_4", "BusCol8_8");
 			decimal BusCol9_8 = Context.GetValue("T2125_4", "BusCol9_8");
 			decimal BusCol10_8 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn10", BusAddNet8Max, BusDIEP8, BusCol8_8, BusCol9_8);
-			System.String temp_BusCol10_8 = Context.CurrentMultiple();
+			int temp_BusCol10_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol10_8", temp_BusCol10_8, BusCol10_8);
 		}
 
@@ -288,7 +288,7 @@ namespace TaxElementsEx
 			decimal BusCol10_8 = Context.GetValue("T2125_4", "BusCol10_8");
 			decimal BusAddDate8 = Context.GetValue("T2125_4", "BusAddDate8");
 			decimal BusCol11_8 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col11", BusCol10_8, BusAddDate8);
-			System.String temp_BusCol11_8 = Context.CurrentMultiple();
+			int temp_BusCol11_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol11_8", temp_BusCol11_8, BusCol11_8);
 		}
 
@@ -300,7 +300,7 @@ namespace TaxElementsEx
 			decimal BusCol10_8 = Context.GetValue("T2125_4", "BusCol10_8");
 			decimal BusAddDate8 = Context.GetValue("T2125_4", "BusAddDate8");
 			decimal BusNewCol12_8 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col12", BusCol10_8, BusAddDate8);
-			System.String temp_BusNewCol12_8 = Context.CurrentMultiple();
+			int temp_BusNewCol12_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol12_8", temp_BusNewCol12_8, BusNewCol12_8);
 		}
 
@@ -312,7 +312,7 @@ namespace TaxElementsEx
 			decimal BusCol9_8Plus = Context.GetValue("T2125_4", "IE8");
 			decimal BusCol9_8 = Context.GetValue("T2125_4", "BusCol9_8");
 			decimal BusNewCol13_8 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn12", BusCol9_8Plus, BusCol9_8);
-			System.String temp_BusNewCol13_8 = Context.CurrentMultiple();
+			int temp_BusNewCol13_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol12_8", temp_BusNewCol13_8, BusNewCol13_8);
 		}
 
@@ -326,7 +326,7 @@ namespace TaxElementsEx
 			decimal BusCol11_8 = Context.GetValue("T2125_4", "BusCol11_8");
 			decimal BusNewCol12_8 = Context.GetValue("T2125_4", "BusNewCol12_8");
 			decimal BusNewCol14_8 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col14", BusProceeds8, BusCol10_8, BusCol11_8, BusNewCol12_8);
-			System.String temp_BusNewCol14_8 = Context.CurrentMultiple();
+			int temp_BusNewCol14_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol14_8", temp_BusNewCol14_8, BusNewCol14_8);
 		}
 
@@ -339,7 +339,7 @@ namespace TaxElementsEx
 			decimal BusNewCol14_8 = Context.GetValue("T2125_4", "BusNewCol14_8");
 			decimal BusClass8 = Context.GetValue("T2125_4", "BusClass8");
 			decimal BusNewCol15_8 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col15", BusCol11_8, BusNewCol14_8, BusClass8);
-			System.String temp_BusNewCol15_8 = Context.CurrentMultiple();
+			int temp_BusNewCol15_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol15_8", temp_BusNewCol15_8, BusNewCol15_8);
 		}
 
@@ -351,7 +351,7 @@ namespace TaxElementsEx
 			decimal BusCol11_8 = Context.GetValue("T2125_4", "BusCol11_8");
 			decimal BusNewCol14_8 = Context.GetValue("T2125_4", "BusNewCol14_8");
 			decimal BusNewCol16_8 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col16", BusCol11_8, BusNewCol14_8);
-			System.String temp_BusNewCol16_8 = Context.CurrentMultiple();
+			int temp_BusNewCol16_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol16_8", temp_BusNewCol16_8, BusNewCol16_8);
 		}
 
@@ -364,7 +364,7 @@ namespace TaxElementsEx
 			decimal BusNewCol16_8 = Context.GetValue("T2125_4", "BusNewCol16_8");
 			decimal BusClass8 = Context.GetValue("T2125_4", "BusClass8");
 			decimal BusNewCol17_8 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col17", BusNewCol12_8, BusNewCol16_8, BusClass8);
-			System.String temp_BusNewCol17_8 = Context.CurrentMultiple();
+			int temp_BusNewCol17_8 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol17_8", temp_BusNewCol17_8, BusNewCol17_8);
 		}
 
@@ -377,7 +377,7 @@ namespace TaxElementsEx
 			decimal BusDIEP_POD9 = Context.GetValue("T2125_4", "BusDIEP_POD9");
 			decimal BusClass9 = Context.GetValue("T2125_4", "BusClass9");
 			decimal BusCol8_9 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", BusDIEP9, BusDIEP_POD9, BusClass9);
-			System.String temp_BusCol8_9 = Context.CurrentMultiple();
+			int temp_BusCol8_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol8_9", temp_BusCol8_9, BusCol8_9);
 		}
 
@@ -401,7 +401,7 @@ namespace TaxElementsEx
 			decimal BusClass9 = Context.GetValue("T2125_4", "BusClass9");
 			decimal BusIELimit = Context.GetValue("T2125_4", "BusIELimit");
 			decimal BusCol9_9 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn9", SumCol9, BusCol8_9, Bus_IE_9946, T2124_NORRANIAStart, T2124_NORRANIAEnd, BusClass9, BusIELimit);
-			System.String temp_BusCol9_9 = Context.CurrentMultiple();
+			int temp_BusCol9_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol9_9", temp_BusCol9_9, BusCol9_9);
 		}
 
@@ -417,7 +417,7 @@ namespace TaxElementsEx
 			decimal BusCol8_9 = Context.GetValue("T2125_4", "BusCol8_9");
 			decimal BusCol9_9 = Context.GetValue("T2125_4", "BusCol9_9");
 			decimal BusCol10_9 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn10", BusAddNet9Max, BusDIEP9, BusCol8_9, BusCol9_9);
-			System.String temp_BusCol10_9 = Context.CurrentMultiple();
+			int temp_BusCol10_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol10_9", temp_BusCol10_9, BusCol10_9);
 		}
 
@@ -429,7 +429,7 @@ namespace TaxElementsEx
 			decimal BusCol10_9 = Context.GetValue("T2125_4", "BusCol10_9");
 			decimal BusAddDate9 = Context.GetValue("T2125_4", "BusAddDate9");
 			decimal BusCol11_9 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col11", BusCol10_9, BusAddDate9);
-			System.String temp_BusCol11_9 = Context.CurrentMultiple();
+			int temp_BusCol11_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol11_9", temp_BusCol11_9, BusCol11_9);
 		}
 
@@ -441,7 +441,7 @@ namespace TaxElementsEx
 			decimal BusCol10_9 = Context.GetValue("T2125_4", "BusCol10_9");
 			decimal BusAddDate9 = Context.GetValue("T2125_4", "BusAddDate9");
 			decimal BusNewCol12_9 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col12", BusCol10_9, BusAddDate9);
-			System.String temp_BusNewCol12_9 = Context.CurrentMultiple();
+			int temp_BusNewCol12_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol12_9", temp_BusNewCol12_9, BusNewCol12_9);
 		}
 
@@ -453,7 +453,7 @@ namespace TaxElementsEx
 			decimal BusCol9_9Plus = Context.GetValue("T2125_4", "IE9");
 			decimal BusCol9_9 = Context.GetValue("T2125_4", "BusCol9_9");
 			decimal BusNewCol13_9 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn12", BusCol9_9Plus, BusCol9_9);
-			System.String temp_BusNewCol13_9 = Context.CurrentMultiple();
+			int temp_BusNewCol13_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol12_9", temp_BusNewCol13_9, BusNewCol13_9);
 		}
 
@@ -467,7 +467,7 @@ namespace TaxElementsEx
 			decimal BusCol11_9 = Context.GetValue("T2125_4", "BusCol11_9");
 			decimal BusNewCol12_9 = Context.GetValue("T2125_4", "BusNewCol12_9");
 			decimal BusNewCol14_9 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col14", BusProceeds9, BusCol10_9, BusCol11_9, BusNewCol12_9);
-			System.String temp_BusNewCol14_9 = Context.CurrentMultiple();
+			int temp_BusNewCol14_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol14_9", temp_BusNewCol14_9, BusNewCol14_9);
 		}
 
@@ -480,7 +480,7 @@ namespace TaxElementsEx
 			decimal BusNewCol14_9 = Context.GetValue("T2125_4", "BusNewCol14_9");
 			decimal BusClass9 = Context.GetValue("T2125_4", "BusClass9");
 			decimal BusNewCol15_9 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col15", BusCol11_9, BusNewCol14_9, BusClass9);
-			System.String temp_BusNewCol15_9 = Context.CurrentMultiple();
+			int temp_BusNewCol15_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol15_9", temp_BusNewCol15_9, BusNewCol15_9);
 		}
 
@@ -492,7 +492,7 @@ namespace TaxElementsEx
 			decimal BusCol11_9 = Context.GetValue("T2125_4", "BusCol11_9");
 			decimal BusNewCol14_9 = Context.GetValue("T2125_4", "BusNewCol14_9");
 			decimal BusNewCol16_9 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col16", BusCol11_9, BusNewCol14_9);
-			System.String temp_BusNewCol16_9 = Context.CurrentMultiple();
+			int temp_BusNewCol16_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol16_9", temp_BusNewCol16_9, BusNewCol16_9);
 		}
 
@@ -505,7 +505,7 @@ namespace TaxElementsEx
 			decimal BusNewCol16_9 = Context.GetValue("T2125_4", "BusNewCol16_9");
 			decimal BusClass9 = Context.GetValue("T2125_4", "BusClass9");
 			decimal BusNewCol17_9 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col17", BusNewCol12_9, BusNewCol16_9, BusClass9);
-			System.String temp_BusNewCol17_9 = Context.CurrentMultiple();
+			int temp_BusNewCol17_9 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusNewCol17_9", temp_BusNewCol17_9, BusNewCol17_9);
 		}
 
@@ -518,7 +518,7 @@ namespace TaxElementsEx
 			decimal BusDIEP_POD10 = Context.GetValue("T2125_4", "BusDIEP_POD10");
 			decimal BusClass10 = Context.GetValue("T2125_4", "BusClass10");
 			decimal BusCol8_10 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", BusDIEP10, BusDIEP_POD10, BusClass10);
-			System.String temp_BusCol8_10 = Context.CurrentMultiple();
+			int temp_BusCol8_10 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol8_10", temp_BusCol8_10, BusCol8_10);
 		}
 
@@ -544,7 +544,7 @@ namespace TaxElementsEx
 			decimal BusClass10 = Context.GetValue("T2125_4", "BusClass10");
 			decimal BusIELimit = Context.GetValue("T2125_4", "BusIELimit");
 			decimal BusCol9_10 = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn9", SumCol9, BusCol8_10, Bus_IE_9946, T2124_NORRANIAStart, T2124_NORRANIAEnd, BusClass10, BusIELimit);
-			System.String temp_BusCol9_10 = Context.CurrentMultiple();
+			int temp_BusCol9_10 = Context.CurrentMultiple();
 			Context.Assign("T2125_4", "BusCol9_10", temp_BusCol9_10, BusCol9_10);
 		}
     }

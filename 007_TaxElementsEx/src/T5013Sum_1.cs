@@ -184,7 +184,7 @@ namespace TaxElementsEx
 			// matches and the amount is positive; otherwise it gives 0. Example: line 141 = 250
 			// with a YT resident gives 250, and any other province gives 0.
 			decimal s = Context.GetSystemValue("Province");
-			bool da3 = (s == (int)Provinces.YT);
+			bool da3 = (s == 10);
 			bool s2 = (da > 0);
 			bool s3 = (da3 && s2);
 			decimal s4 = (da2 * Context.ToDouble(s3));
@@ -211,7 +211,7 @@ namespace TaxElementsEx
             decimal da = Context.GetRelatedValue("T5013", "T5013Line143");
 			decimal da2 = da;
 			decimal s = Context.GetSystemValue("Province");
-			bool da3 = (s == (int)Provinces.SK);
+			bool da3 = (s == 7);
 			bool s2 = (da > 0);
 			bool s3 = (da3 && s2);
 			decimal s4 = (da2 * Context.ToDouble(s3));
@@ -224,7 +224,7 @@ namespace TaxElementsEx
             decimal da = Context.GetRelatedValue("T5013", "T5013Line144");
 			decimal da2 = da;
 			decimal s = Context.GetSystemValue("Province");
-			bool da3 = (s == (int)Provinces.Qu);
+			bool da3 = (s == 13);
 			bool s2 = (da > 0);
 			bool s3 = (da3 && s2);
 			decimal s4 = (da2 * Context.ToDouble(s3));
@@ -237,7 +237,7 @@ namespace TaxElementsEx
             decimal da = Context.GetRelatedValue("T5013", "T5013Line145");
 			decimal da2 = da;
 			decimal s = Context.GetSystemValue("Province");
-			bool da3 = (s == (int)Provinces.Ont);
+			bool da3 = (s == 5);
 			bool s2 = (da > 0);
 			bool s3 = (da3 && s2);
 			decimal s4 = (da2 * Context.ToDouble(s3));

@@ -642,7 +642,7 @@ internal sealed class T777
     g.DrawString("Statement of Employment Expenses", TaxElementsEx.TaxFonts.Font1, Brushes.Navy , new RectangleF(48, 22, 722, 33), sf);
     sf.Alignment = StringAlignment.Near;
     g.DrawString("Guide T4044, Employment Expenses, has information to help you complete this statement and the schedule on the back. The chapters we refer to below are chapters in the guide. Include a copy of this form with your return. ", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50, 64, 720, 40), sf);
-    g.DrawString("Expenses",TaxElements. TaxFonts.Font5, Brushes.Navy , new RectangleF(48, 101, 128, 16), sf);
+    g.DrawString("Expenses",TaxElementsEx.TaxFonts.Font5, Brushes.Navy , new RectangleF(48, 101, 128, 16), sf);
     g.DrawString("Accounting and legal fees", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48, 125, 576, 16), sf, true);
     sf.Alignment = StringAlignment.Center;
     // The box is filled before the code is drawn on top of it. In the other order, the white text
@@ -853,10 +853,10 @@ internal sealed class T777
 
     g.DrawString("Agence du revenu du Canada", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(47, 22, 109, 30), sf);
     sf.Alignment = StringAlignment.Center;
-    g.DrawString("État des dépenses d'emploi", TaxElements. TaxFonts.Font1, Brushes.Navy , new RectangleF(48, 22, 722, 30), sf);
+    g.DrawString("État des dépenses d'emploi", TaxElementsEx.TaxFonts.Font1, Brushes.Navy , new RectangleF(48, 22, 722, 30), sf);
     sf.Alignment = StringAlignment.Near;
     g.DrawString("Le guide T4044, Dépenses d'emploi, contient des renseignements sur la façon de remplir cet état et l'annexe au verso. Les chapitres mentionnés sur le présent formulaire renvoient à ce guide. Joignez une copie de ce formulaire à votre déclaration de revenus. ", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(50, 54, 740, 32), sf);
-    g.DrawString("Dépenses",TaxElements. TaxFonts.Font5, Brushes.Navy , new RectangleF(48, 89, 128, 16), sf);
+    g.DrawString("Dépenses",TaxElementsEx.TaxFonts.Font5, Brushes.Navy , new RectangleF(48, 89, 128, 16), sf);
     g.DrawString("Frais juridiques et comptables", TaxElementsEx.TaxFonts.Font4, Brushes.Black, new RectangleF(48, 109, 576, 16), sf, true);
     sf.Alignment = StringAlignment.Center;
     g.FillRectangle(Brushes.Black, new RectangleF(623, 109, 37, 16));
