@@ -307,6 +307,22 @@ namespace CodeGen
                 {
                     GenerateUserEntryField(et, fe, pageItem, ctdElements, fe.Type == DocElementType.CalculatedField ? "DocElementType.CalculatedField" : "DocElementType.UserEntryField", cl);
                 }
+                else if (fe.Type == DocElementType.CheckBox)
+                {
+                    GenerateCheckBox(et, fe, pageItem, ctdElements, cl);
+                }
+                else if (fe.Type == DocElementType.RadioButton)
+                {
+                    GenerateRadioButton(et, fe, pageItem, ctdElements, cl);
+                }
+                else if (fe.Type == DocElementType.ComboBox)
+                {
+                    GenerateComboBox(et, fe, pageItem, ctdElements, cl);
+                }
+                else if (fe.Type == DocElementType.ScriptLabel)
+                {
+                    GenerateScriptLabel(et, fe, pageItem, ctdElements, cl);
+                }
                 else if (fe.Type == DocElementType.FlexMesh)
                 {
                     if (!meshdic.ContainsKey(fe.Name))
@@ -470,23 +486,9 @@ namespace CodeGen
         {
             Dictionary<string, string> props = GetProperties(ci);
             bool isCalc = ci.Type == DocElementType.CalculatedField;
-            string scriptexecute = "null";
-            if (props.ContainsKey(BaseProperties.Script))
-            {
-                string script = CodeGen.Format(TranslateFormula.PythontoCSharp(props[BaseProperties.Script], et), "\t\t\t");
-                if (!string.IsNullOrEmpty(script))
-                {
-                    string methodName = string.Format("{0}_{1}_Script", pageitem.Name, ci.Name);
-                    CodeMemberMethod m = CodeGen.GetCodeMemberStaticMethod(methodName);
-                    m.Parameters.Add(new CodeParameterDeclarationExpression("TaxElements.CurrentContextCS", "Context"));
-                    m.ReturnType = new CodeTypeReference(typeof(void));
-                    m.Statements.Add(new CodeSnippetStatement(script));
-                    ctdElements.Members.Add(m);
-                    scriptexecute = string.Format("new ScriptExecuteDelegate({0}.{1})", pageitem.Name, methodName);
-                }
-            }
-            string frSize = props.ContainsKey("FrSize") ? GetSize(new Dictionary<string, string> { { BaseProperties.Size, props["FrSize"] } }) : GetSize(props);
-            string frLocation = props.ContainsKey("FrLocation") ? GetLocation(new Dictionary<string, string> { { BaseProperties.Location, props["FrLocation"] } }) : GetLocation(props);
+            string scriptexecute = GenerateScript(et, props, BaseProperties.Script, ci, pageitem, ctdElements);
+            string frSize = GetFrSize(props);
+            string frLocation = GetFrLocation(props);
             string align = GetProp(props, FormatStrings.TextAlign, isCalc ? "Right" : "Left");
             string args = string.Join(", ", new string[]
             {
@@ -520,6 +522,157 @@ namespace CodeGen
                 GetFormatID(ci, props)
             });
             lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx({0}), {1}, {2}), 0);", args, scriptexecute, viewtype)));
+        }
+
+        /// <summary>
+        /// The delegate of the element's script property (Script, ScriptFrench, ComboScript) as
+        /// generated code: the translated script becomes the static method
+        /// &lt;page&gt;_&lt;element&gt;_&lt;property&gt; of the page's class (&lt;page&gt;_&lt;element&gt;_Script
+        /// for Script); null without a script or when it translates to nothing.
+        /// </summary>
+        private static string GenerateScript(IElementType et, Dictionary<string, string> props, string scriptProp, ITaxXmlItem ci, ITaxXmlItem pageitem, CodeTypeDeclaration ctdElements)
+        {
+            if (!props.ContainsKey(scriptProp))
+            {
+                return "null";
+            }
+            string script = CodeGen.Format(TranslateFormula.PythontoCSharp(props[scriptProp], et), "\t\t\t");
+            if (string.IsNullOrEmpty(script))
+            {
+                return "null";
+            }
+            string methodName = string.Format("{0}_{1}_{2}", pageitem.Name, ci.Name, scriptProp == "ScriptFrench" ? "ScriptFr" : scriptProp);
+            CodeMemberMethod m = CodeGen.GetCodeMemberStaticMethod(methodName);
+            m.Parameters.Add(new CodeParameterDeclarationExpression("TaxElements.CurrentContextCS", "Context"));
+            m.ReturnType = new CodeTypeReference(typeof(void));
+            m.Statements.Add(new CodeSnippetStatement(script));
+            ctdElements.Members.Add(m);
+            return string.Format("new ScriptExecuteDelegate({0}.{1})", pageitem.Name, methodName);
+        }
+
+        private static string GetFrSize(Dictionary<string, string> props)
+        {
+            return props.ContainsKey(BaseProperties.FrenchSize) ? GetSize(new Dictionary<string, string> { { BaseProperties.Size, props[BaseProperties.FrenchSize] } }) : GetSize(props);
+        }
+
+        private static string GetFrLocation(Dictionary<string, string> props)
+        {
+            return props.ContainsKey(BaseProperties.FrLocation) ? GetLocation(new Dictionary<string, string> { { BaseProperties.Location, props[BaseProperties.FrLocation] } }) : GetLocation(props);
+        }
+
+        /// <summary>
+        /// Adds a check box: a TaxCheckBoxDocumentEx. A check box with a script is calculated; one
+        /// without takes data entry and is a tab stop unless its DataEntry says otherwise.
+        /// </summary>
+        private static void GenerateCheckBox(IElementType et, ITaxXmlItem ci, ITaxXmlItem pageitem, CodeTypeDeclaration ctdElements, List<CodeStatement> lstCodeStatementsPages)
+        {
+            Dictionary<string, string> props = GetProperties(ci);
+            string scriptexecute = GenerateScript(et, props, BaseProperties.Script, ci, pageitem, ctdElements);
+            bool isCalc = scriptexecute != "null";
+            string dataEntry = GetBoolProp(props, BaseProperties.DataEntry, !isCalc);
+            string args = string.Join(", ", new string[]
+            {
+                "document", "page", GetFontID(props, pageitem),
+                GetProp(props, BaseProperties.TabIndex, "0"), dataEntry,
+                GetSize(props), GetLocation(props), GetFrLocation(props),
+                isCalc ? "true" : "false",
+                GetBoolProp(props, BaseProperties.Legtimate, false),
+                GetBoolProp(props, BaseProperties.IMMUTABLE, false),
+                QuotedStr(GetProp(props, BaseProperties.Language, "Both")),
+                dataEntry, QuotedStr(ci.Name), GetJumpToPageName(props),
+                GetFormatID(ci, props)
+            });
+            lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new TaxCheckBoxDocumentEx({0}), {1}, DocElementType.CheckBox), 0);", args, scriptexecute)));
+        }
+
+        /// <summary>
+        /// Adds a radio button: a TaxRadioButtonDocumentEx in its GroupName's group (the page's
+        /// name without one, as the designer's FlexRadioButton has it), with the rules of a check
+        /// box for its script.
+        /// </summary>
+        private static void GenerateRadioButton(IElementType et, ITaxXmlItem ci, ITaxXmlItem pageitem, CodeTypeDeclaration ctdElements, List<CodeStatement> lstCodeStatementsPages)
+        {
+            Dictionary<string, string> props = GetProperties(ci);
+            string scriptexecute = GenerateScript(et, props, BaseProperties.Script, ci, pageitem, ctdElements);
+            bool isCalc = scriptexecute != "null";
+            string dataEntry = GetBoolProp(props, BaseProperties.DataEntry, !isCalc);
+            string group = GetProp(props, BaseProperties.GroupName, pageitem.Name);
+            if (!groupNameToRadioList.ContainsKey(group))
+            {
+                groupNameToRadioList[group] = new List<string>();
+            }
+            groupNameToRadioList[group].Add(ci.Name);
+            string args = string.Join(", ", new string[]
+            {
+                "document", "page", GetFontID(props, pageitem),
+                GetProp(props, BaseProperties.TabIndex, "0"),
+                QuotedStr(GetProp(props, "Displayability", "DisplayAndPrint")),
+                dataEntry, isCalc ? "true" : "false",
+                GetSize(props), GetLocation(props), GetFrLocation(props),
+                QuotedStr(group), dataEntry,
+                GetBoolProp(props, BaseProperties.Legtimate, false),
+                GetBoolProp(props, BaseProperties.IMMUTABLE, false),
+                QuotedStr(ci.Name), "null", "null",
+                GetFormatID(ci, props)
+            });
+            lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new TaxRadioButtonDocumentEx({0}), {1}, DocElementType.RadioButton), 0);", args, scriptexecute)));
+        }
+
+        /// <summary>
+        /// Adds a combo box: a TaxComboBoxDocumentEx of its CollectionName's items, with the
+        /// delegates of its Script and ComboScript; the page's combos are listed in pgToComboName.
+        /// </summary>
+        private static void GenerateComboBox(IElementType et, ITaxXmlItem ci, ITaxXmlItem pageitem, CodeTypeDeclaration ctdElements, List<CodeStatement> lstCodeStatementsPages)
+        {
+            Dictionary<string, string> props = GetProperties(ci);
+            string scriptexecute = GenerateScript(et, props, BaseProperties.Script, ci, pageitem, ctdElements);
+            string comboscript = GenerateScript(et, props, BaseProperties.ComboScript, ci, pageitem, ctdElements);
+            if (!pgToComboName.ContainsKey(pageitem.Name))
+            {
+                pgToComboName[pageitem.Name] = new List<string>();
+            }
+            pgToComboName[pageitem.Name].Add(ci.Name);
+            string args = string.Join(", ", new string[]
+            {
+                "document", "page",
+                GetProp(props, BaseProperties.TabIndex, "0"),
+                GetSize(props), GetFrSize(props), GetFontID(props, pageitem),
+                GetLocation(props), GetFrLocation(props),
+                GetProp(props, BaseProperties.ValueIndex, "0"),
+                GetProp(props, BaseProperties.DisplayIndex, "0"),
+                GetProp(props, BaseProperties.Kerning, "0"),
+                props.ContainsKey(BaseProperties.ComboScript) ? "true" : "false",
+                QuotedStr(props.ContainsKey(BaseProperties.CollectionName) ? props[BaseProperties.CollectionName] : null),
+                QuotedStr(ci.Name),
+                GetFormatID(ci, props)
+            });
+            lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new TaxComboBoxDocumentEx({0}), {1}, {2}, DocElementType.ComboBox), 0);", args, scriptexecute, comboscript)));
+        }
+
+        /// <summary>
+        /// Adds a script label: a calculated TaxLabelDocumentEx with its English and French texts
+        /// and the delegates of its Script and ScriptFrench (the French label runs Script when it
+        /// has no ScriptFrench).
+        /// </summary>
+        private static void GenerateScriptLabel(IElementType et, ITaxXmlItem ci, ITaxXmlItem pageitem, CodeTypeDeclaration ctdElements, List<CodeStatement> lstCodeStatementsPages)
+        {
+            Dictionary<string, string> props = GetProperties(ci);
+            string scriptexecute = GenerateScript(et, props, BaseProperties.Script, ci, pageitem, ctdElements);
+            string frscriptexecute = GenerateScript(et, props, "ScriptFrench", ci, pageitem, ctdElements);
+            string text = GetLabelText(ci.Name, pageitem.Name);
+            MlgSupport.CurrentLanguage = "French";
+            string frtext = GetLabelText(ci.Name, pageitem.Name);
+            MlgSupport.CurrentLanguage = "English";
+            string args = string.Join(", ", new string[]
+            {
+                "document", "page", GetSize(props), GetFrSize(props), GetFontID(props, pageitem),
+                IsInverted(ci) ? "true" : "false",
+                GetLocation(props), GetFrLocation(props), "true", QuotedStr(ci.Name), text, frtext,
+                GetLabelAlignment(props, "", "Left"), GetLabelLineAlignment(props, "", "MiddleLeft"),
+                IsUnderlined(ci), GetFormatID(ci, props)
+            });
+            lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new TaxLabelDocumentEx({0}), {1}, {2}, DocElementType.ScriptLabel), 0);",
+                args, scriptexecute, frscriptexecute == "null" ? scriptexecute : frscriptexecute)));
         }
 
         private static string GetProp(Dictionary<string, string> props, string key, string def)

@@ -129,7 +129,8 @@ namespace TaxElementsXml
         /// <summary>
         /// Block statements (if/elif/else/while/for ... :) become braces by their indentation; a
         /// name assigned for the first time is declared; calls of the scripts' functions go to the
-        /// context (Context.F(a, b) or [Context F:a :b]).
+        /// context (Context.F(a, b) or [Context F:a :b]). A script that is one expression gives
+        /// the element its value: Context.Assign("P", "E", Context.CurrentMultiple(), value).
         /// </summary>
         private static string Translate(string script, IElementType et, bool objc)
         {
@@ -143,14 +144,17 @@ namespace TaxElementsXml
             Stack<int> indents = new Stack<int>();
             indents.Push(0);
             Set<string> locals = new Set<string>();
-            string[] lines = script.Replace("\r\n", "\n").Replace('\r', '\n').Split('\n');
+            List<string> lines = new List<string>();
+            foreach (string raw in script.Replace("\r\n", "\n").Replace('\r', '\n').Split('\n'))
+            {
+                if (StripComment(raw).Trim().Length > 0)
+                {
+                    lines.Add(raw);
+                }
+            }
             foreach (string raw in lines)
             {
                 string line = StripComment(raw).TrimEnd();
-                if (line.Trim().Length == 0)
-                {
-                    continue;
-                }
                 int indent = line.Length - line.TrimStart().Length;
                 line = line.Trim();
                 while (indent < indents.Peek())
@@ -168,7 +172,7 @@ namespace TaxElementsXml
                 }
                 else
                 {
-                    sb.AppendLine(Statement(body, et, objc, locals));
+                    sb.AppendLine(Statement(body, et, objc, locals, lines.Count == 1));
                 }
                 // a following line indented deeper than a block opener belongs to the block
                 if (opens)
@@ -247,7 +251,7 @@ namespace TaxElementsXml
             return string.Format("if ({0})", Expr(body, et, objc, locals));
         }
 
-        private static string Statement(string body, IElementType et, bool objc, Set<string> locals)
+        private static string Statement(string body, IElementType et, bool objc, Set<string> locals, bool wholeScript)
         {
             if (body == "pass")
             {
@@ -273,7 +277,48 @@ namespace TaxElementsXml
                 }
                 return string.Format("{0} {1} {2};", name, m.Groups[2].Value, value);
             }
-            return Expr(body, et, objc, locals) + ";";
+            string expr = Expr(body, et, objc, locals);
+            Match call = Regex.Match(body, @"^([A-Za-z_]\w*)\s*\(");
+            if (wholeScript && !(call.Success && ReturnsVoid(call.Groups[1].Value)) && !Assigns(body))
+            {
+                return string.Format(objc ? "[Context Assign:@\"P\" :@\"E\" :[Context CurrentMultiple] :{0}];" : "Context.Assign(\"P\", \"E\", Context.CurrentMultiple(), {0});", expr);
+            }
+            return expr + ";";
+        }
+
+        /// <summary>
+        /// True for an assignment to a member (context.Value = 1).
+        /// </summary>
+        private static bool Assigns(string body)
+        {
+            foreach (Match t in token.Matches(body))
+            {
+                if (t.Value == "=")
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// True for a function of the context that gives no value (Assign, SetSystemValue ...).
+        /// </summary>
+        private static bool ReturnsVoid(string function)
+        {
+            bool found = false;
+            foreach (System.Reflection.MethodInfo mi in typeof(CurrentContextCS).GetMethods())
+            {
+                if (mi.Name == function)
+                {
+                    if (mi.ReturnType != typeof(void))
+                    {
+                        return false;
+                    }
+                    found = true;
+                }
+            }
+            return found;
         }
 
         private static string[] SplitArgs(string s)
@@ -321,11 +366,25 @@ namespace TaxElementsXml
                     toks.Add(m.Value);
                 }
             }
+            // Python's "a if c else b" is "(c) ? a : b".
+            int q = TopLevel(toks, "if", 1);
+            int e = q > 0 ? TopLevel(toks, "else", q + 1) : -1;
+            if (e > q)
+            {
+                return string.Format("({0}) ? {1} : {2}", Expr(Join(toks, q + 1, e), et, objc, locals), Expr(Join(toks, 0, q), et, objc, locals), Expr(Join(toks, e + 1, toks.Count), et, objc, locals));
+            }
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < toks.Count; i++)
             {
                 string t = toks[i];
                 bool call = i + 1 < toks.Count && toks[i + 1] == "(";
+                if (t == "(")
+                {
+                    int close = MatchingParen(toks, i);
+                    sb.Append("(").Append(Expr(Join(toks, i + 1, close), et, objc, locals)).Append(")");
+                    i = close;
+                    continue;
+                }
                 if (t == "and") { sb.Append(" && "); continue; }
                 if (t == "or") { sb.Append(" || "); continue; }
                 if (t == "not") { sb.Append("!"); continue; }
@@ -453,6 +512,26 @@ namespace TaxElementsXml
                 return "GetValueBool";
             }
             return "GetValue";
+        }
+
+        /// <summary>
+        /// The index of the word outside parentheses from start on, or -1.
+        /// </summary>
+        private static int TopLevel(List<string> toks, string word, int start)
+        {
+            int depth = 0;
+            for (int j = 0; j < toks.Count; j++)
+            {
+                if (toks[j] == "(") depth++;
+                else if (toks[j] == ")") depth--;
+                else if (depth == 0 && j >= start && toks[j] == word) return j;
+            }
+            return -1;
+        }
+
+        private static string Join(List<string> toks, int from, int to)
+        {
+            return string.Join(" ", toks.GetRange(from, Math.Max(0, Math.Min(to, toks.Count) - from)).ToArray());
         }
 
         private static int MatchingParen(List<string> toks, int open)
