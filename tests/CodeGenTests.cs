@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using CodeGen;
+using TaxElements;
+using TaxElementsXml.CodeGen;
 using Xunit;
 
 namespace Tests
@@ -40,6 +42,39 @@ namespace Tests
             Assert.Contains("public sealed partial class T2CIF", cif);
             Assert.Contains("IXmlElement p0 = xDoc.AddGroup(\"BCD\", pars);", cif);
             Assert.Contains("p0.AddElement(\"BCD_1\", pars);", cif);
+        }
+
+        [Fact]
+        public void CheckBoxesRadioButtonsCombosAndScriptLabelsOfAPageAreGeneratedWithTheirScripts()
+        {
+            string page = Path.Combine(trgFolder, "Pkg", "P1.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(page));
+            File.WriteAllText(page,
+                "<Object type=\"TaxElements.TaxPage\" name=\"P1\"><Property name=\"Size\">816, 1056</Property>" +
+                "<Object type=\"TaxElements.FlexCheckbox\" name=\"Chk\"><Property name=\"Location\">10, 10</Property><Property name=\"Size\">16, 16</Property>" +
+                "<Property name=\"Script\">GetSystemValue(\"bProfessional\") == 1</Property></Object>" +
+                "<Object type=\"TaxElements.FlexRadioButton\" name=\"RadYes\"><Property name=\"Location\">10, 40</Property><Property name=\"Size\">16, 16</Property></Object>" +
+                "<Object type=\"TaxElements.FlexComboBox\" name=\"Cbo\"><Property name=\"Location\">10, 70</Property><Property name=\"Size\">80, 16</Property>" +
+                "<Property name=\"CollectionName\">Countries</Property></Object>" +
+                "<Object type=\"TaxElements.FlexScriptLabel\" name=\"Lbl\"><Property name=\"Location\">10, 100</Property><Property name=\"Size\">170, 16</Property>" +
+                "<Property name=\"Script\">\"Pro\" if GetSystemValue(\"bProfessional\") &gt; 0 else \"Net\"</Property></Object></Object>");
+            GenPagesData.logfilepath = Path.Combine(trgFolder, "GenErrors.txt");
+            GenPagesData.diagfilePath = Path.Combine(trgFolder, "DiagnosticsList.txt");
+            GenPagesData.t2PagesWithDateFieldsFilePath = Path.Combine(trgFolder, "PagesWithDateFields.txt");
+            Directory.CreateDirectory(Path.Combine(trgFolder, "Pages"));
+
+            GenPagesData.GeneratePageData(new List<string> { "P1" }, Path.Combine(trgFolder, "Pkg", "Package.xml"), trgFolder, Path.Combine(trgFolder, "Pages"), new ElementTypeImpl(null, new Set<string>()), null);
+
+            string pages = File.ReadAllText(Path.Combine(trgFolder, "Pages.cs"));
+            Assert.Contains("new TaxCheckBoxDocumentEx(document, page, BaseDocElement.DefaultFont, 0, false, new Size(16, 16), new Point(10, 10), new Point(10, 10), true, false, false, \"Both\", false, \"Chk\", \"\", TaxFormats.DefaultFormatter1), new ScriptExecuteDelegate(P1.P1_Chk_Script), DocElementType.CheckBox)", pages);
+            Assert.Contains("new TaxRadioButtonDocumentEx(document, page, BaseDocElement.DefaultFont, 0, \"DisplayAndPrint\", true, false, new Size(16, 16), new Point(10, 40), new Point(10, 40), \"P1\", true, false, false, \"RadYes\", null, null, TaxFormats.DefaultFormatter1), null, DocElementType.RadioButton)", pages);
+            Assert.Contains("new TaxComboBoxDocumentEx(document, page, 0, new Size(80, 16), new Size(80, 16), BaseDocElement.DefaultFont, new Point(10, 70), new Point(10, 70), 0, 0, 0, false, \"Countries\", \"Cbo\", TaxFormats.DefaultFormatter1), null, null, DocElementType.ComboBox)", pages);
+            Assert.Contains("new ScriptExecuteDelegate(P1.P1_Lbl_Script), new ScriptExecuteDelegate(P1.P1_Lbl_Script), DocElementType.ScriptLabel)", pages);
+            // The scripts are expressions: their values are the elements' values.
+            string scripts = File.ReadAllText(Path.Combine(trgFolder, "Pages", "P1.cs"));
+            Assert.Contains("Context.Assign(\"P\", \"E\", Context.CurrentMultiple(), Context.GetSystemValue(\"bProfessional\") == 1m);", scripts);
+            Assert.Contains("Context.Assign(\"P\", \"E\", Context.CurrentMultiple(), (Context.GetSystemValue(\"bProfessional\") > 0m) ? \"Pro\" : \"Net\");", scripts);
+            Assert.False(File.Exists(GenPagesData.logfilepath));
         }
 
         [Fact]
