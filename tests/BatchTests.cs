@@ -1,43 +1,82 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using TaxElements;
 using TaxElementsXml;
 using Xunit;
+using static Tests.LanbeNorUi;
 
 namespace Tests
 {
     /// <summary>
     /// Batch's jobs, as its window runs them: TaxElementsXml.BatchProcessing created in a fresh
-    /// AppDomain, over a return of the shipped suite (T2_1's CorpName entered) that is made and
-    /// saved by the program's own code in another fresh AppDomain.
+    /// AppDomain, over a return made with LanbeNor.exe's File > New (the identification dialog
+    /// filled in) and saved by the program's own save path (Documents.Save, as Save As runs it).
     /// </summary>
     public class BatchTests : IDisposable
     {
+        private const string CorpName = "Maple Leaf Holdings Inc";
         private readonly string source = Path.Combine(Path.GetTempPath(), "BatchTests_" + Guid.NewGuid().ToString("N"));
         private readonly string output;
         private readonly string returnFile;
+        private readonly LanbeNor.frmMain main;
+        private readonly Timer answerer = new Timer();
 
         public BatchTests()
         {
             output = Path.Combine(source, "out");
             Directory.CreateDirectory(output);
-            AppDomain domain = NewDomain("BatchTestsReturn");
-            try
-            {
-                BatchReturnMaker maker = (BatchReturnMaker)domain.CreateInstanceAndUnwrap("Tests", "Tests.BatchReturnMaker");
-                returnFile = maker.Make(source, "corp", "123456789RC0001", "Maple Corp");
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            main = new LanbeNor.frmMain();
+            answerer.Interval = 200;
+            answerer.Tick += AnswerIdentification;
+            answerer.Start();
+            FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
+            Document doc = (Document)typeof(LanbeNor.frmMain).GetProperty("CurrentActiveDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
+            string fileName = "corp." + OptionsMgr.FileExtension;
+            ServiceContainer.Documents.Save(doc, source, fileName);
+            returnFile = Path.Combine(source, fileName);
         }
 
         public void Dispose()
         {
+            answerer.Stop();
+            main.Dispose();
+            typeof(EventManager).GetField("UpdateYourSelfEvent", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             Directory.Delete(source, true);
+        }
+
+        /// <summary>
+        /// The identification dialog is filled in and accepted as a user does; other boxes are
+        /// closed.
+        /// </summary>
+        private void AnswerIdentification(object sender, EventArgs e)
+        {
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                open.Add(f);
+            }
+            foreach (Form f in open)
+            {
+                if (f.Tag != null || !f.Modal)
+                {
+                    continue;
+                }
+                f.Tag = "answered";
+                if (f is LanbeNor.IdentificationT2)
+                {
+                    FillIdentification(f, "123456782", "Ontario", CorpName);
+                    Button ok = Field<Button>(f, "btnOK");
+                    f.BeginInvoke(new MethodInvoker(ok.PerformClick));
+                }
+                else
+                {
+                    f.BeginInvoke(new MethodInvoker(f.Close));
+                }
+            }
         }
 
         /// <summary>
@@ -72,7 +111,7 @@ namespace Tests
             string result = ProcessEDI(returnFile, false);
 
             Assert.Equal("OK: " + returnFile + Environment.NewLine, result);
-            Assert.Equal("<T2Return><CorporationName>Maple Corp</CorporationName></T2Return>",
+            Assert.Equal("<T2Return><CorporationName>" + CorpName + "</CorporationName><TaxYearEnd>20251231</TaxYearEnd></T2Return>",
                 File.ReadAllText(Path.Combine(output, "corp.xml")));
         }
 
@@ -82,7 +121,7 @@ namespace Tests
             string result = ProcessEDI(returnFile, true);
 
             Assert.Equal("OK: " + returnFile + Environment.NewLine, result);
-            Assert.Equal("<CO17><L001>Maple Corp</L001></CO17>", File.ReadAllText(Path.Combine(output, "corp.xml")));
+            Assert.Equal("<CO17><L001>" + CorpName + "</L001></CO17>", File.ReadAllText(Path.Combine(output, "corp.xml")));
         }
 
         [Fact]
@@ -95,38 +134,6 @@ namespace Tests
 
             Assert.Equal("ERROR: " + notes + ": the file cannot be read" + Environment.NewLine, result);
             Assert.Empty(Directory.GetFiles(output));
-        }
-    }
-
-    /// <summary>
-    /// Makes a return file in its own AppDomain, as the program does: a new return of the suite's
-    /// required forms with the identification's values, a value entered, saved by Documents.Save.
-    /// </summary>
-    public class BatchReturnMaker : MarshalByRefObject
-    {
-        public string Make(string folder, string name, string bn, string corpName)
-        {
-            IObjectFactory factory = new ObjectFactoryXml();
-            ServiceContainer.AddService(typeof(IObjectFactory), factory);
-            ServiceContainer.AddService(typeof(IDocFactory), factory.GetDocumentFactory());
-            ServiceContainer.AddService(typeof(IViewFactory), factory.GetViewFactory());
-            ServiceContainer.AddService(typeof(Documents), new Documents());
-            FormManagerCtrl formManager = new FormManagerCtrl();
-            ServiceContainer.AddService(typeof(FormManagerCtrl), formManager);
-            factory.InitFormManagerCtrlLoader(formManager);
-            factory.InitializeReferenceManager();
-            formManager.LoadData();
-
-            Document doc = factory.GetDocument(bn, "ON", null);
-            doc.SetAppSystemValue(ReturnElements.YOR, OptionsMgr.YOR.ToString());
-            doc.SetAppSystemValue(ReturnElements.ProvinceText, "ON");
-            doc.SetAppSystemValue(ReturnElementsT2.BN, bn);
-            doc.LoadElementsFromXmlNoView(formManager.GetRequiredFormIDsForProvince("ON", null), factory.GetDocumentFactory());
-            doc.SetElementValue("T2_1", 0, "CorpName", new TaxValue(corpName), false);
-            ServiceContainer.Documents.AddNewReturn(doc);
-            string fileName = name + "." + OptionsMgr.FileExtension;
-            ServiceContainer.Documents.Save(doc, folder, fileName);
-            return Path.Combine(folder, fileName);
         }
     }
 }

@@ -32,10 +32,10 @@ namespace Tests
             GenPackageData.GenerateReferencesCode(new List<string>(), new List<string> { "T2_1", "S1" }, refDir, trgFolder);
             GenPackageData.GenerateEDI813MappingInfo(null, trgFolder, Path.Combine(buildShelf, "MapInfo", "T22025", "CIF_Map.xml"), "T2CIF.cs", "T2CIF", null);
 
-            // T2_1's CorpName is used by the script of S1's NetIncome.
+            // T2_1's seeCalc453 (the corporation name) is used by the script of S1's NetIncome.
             string refs = File.ReadAllText(Path.Combine(trgFolder, "ReferenceData.cs"));
             Assert.Contains("public static Dictionary<String, List<Reference>> T2_1_References()", refs);
-            Assert.Contains("refs[\"CorpName\"] = Reference.MakeList(\"S1\", \"NetIncome\");", refs);
+            Assert.Contains("refs[\"seeCalc453\"] = Reference.MakeList(\"S1\", \"NetIncome\");", refs);
             string cif = File.ReadAllText(Path.Combine(trgFolder, "MapInfo", "T2CIF.cs"));
             Assert.Contains("public sealed partial class T2CIF", cif);
             Assert.Contains("IXmlElement p0 = xDoc.AddGroup(\"BCD\", pars);", cif);

@@ -161,28 +161,29 @@ namespace Tests
 
             Field<ToolStripItem>(main, "btnDelCurrentForm").PerformClick();
 
-            Assert.True(doc.IsFormLoaded("T2"));
+            Assert.True(doc.IsFormLoaded("T2_1"));
             Assert.Empty(shown);
         }
 
         /// <summary>
-        /// The remove-form button, answered OK, takes a second form (Schedule 100, added through
-        /// its page) out of the return and out of the returns tree, and leaves form T2.
+        /// The remove-form button, answered OK, takes a second form (the GIFI balance sheet G1599,
+        /// added through its page) out of the return and out of the returns tree, and leaves form
+        /// T2_1.
         /// </summary>
         [Fact]
         public void RemoveFormTakesTheSecondFormOutOfTheReturn()
         {
             Document doc = NewReturn();
             main.SelectPage("G1599", false);
-            Assert.NotEmpty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("S100", true));
+            Assert.NotEmpty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("G1599", true));
 
             answer = DialogResult.OK;
             Field<ToolStripItem>(main, "btnDelCurrentForm").PerformClick();
 
-            Assert.Equal(new List<string> { "MessageBoxForm: Confirm Are you sure you want to remove S100" }, shown);
-            Assert.False(doc.IsFormLoaded("S100"));
-            Assert.True(doc.IsFormLoaded("T2"));
-            Assert.Empty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("S100", true));
+            Assert.Equal(new List<string> { "MessageBoxForm: Confirm Are you sure you want to remove G1599" }, shown);
+            Assert.False(doc.IsFormLoaded("G1599"));
+            Assert.True(doc.IsFormLoaded("T2_1"));
+            Assert.Empty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("G1599", true));
         }
 
         /// <summary>
@@ -200,7 +201,7 @@ namespace Tests
 
         /// <summary>
         /// Tools > GIFI Import reads the "code,amount" lines of the file chosen in the open dialog
-        /// into the cells the GIFI map names on Schedule 100 (which joins the return), whose
+        /// into the cells the GIFI map names on the GIFI balance sheet G1599 (which joins the return), whose
         /// scripts total them; a code the map lacks is skipped.
         /// </summary>
         [Fact]
@@ -229,7 +230,7 @@ namespace Tests
             Document doc = NewReturn();
             main.Show();
             main.SelectPage("G1599", false);
-            IDocElement page = ((TaxFormDocument)doc.FindForm("S100")).FindPageDoc("G1599", 0);
+            IDocElement page = ((TaxFormDocument)doc.FindForm("G1599")).FindPageDoc("G1599", 0);
             UserEntryFieldProxy cell = (UserEntryFieldProxy)page.FindElement("G1599_CashDeposits").View;
 
             answer = DialogResult.Yes;
@@ -239,7 +240,7 @@ namespace Tests
             Click("viewOverridenCellsToolStripMenuItem");
 
             Assert.Equal(999m, doc.Get("G1599", "G1599_CashDeposits").GetDecimalValue());
-            Assert.Equal("OverridenCellsPageUI: Overriden Cells of   (" + BN + ") Instance Ist  of page: G1599 of form: S100", shown[shown.Count - 1]);
+            Assert.Equal("OverridenCellsPageUI: Overriden Cells of   (" + BN + ") Instance Ist  of page: G1599 of form: G1599", shown[shown.Count - 1]);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Tests
 {
     /// <summary>
     /// A T2 return as a user makes and keeps it (issue 11): File > New through the identification
-    /// dialog (frmMain.AddNewReturn then opens form T2 on its ID page), data entry recalculated by
+    /// dialog (frmMain.AddNewReturn then opens form T2_1 on its ID page), data entry recalculated by
     /// the TaxElementsEx scripts, and File > Save, Close and Open of the return file.
     /// </summary>
     public class LanbeNorReturnTests : IDisposable
@@ -40,15 +40,15 @@ namespace Tests
         }
 
         [Fact]
-        public void NewReturnOpensFormT2OnItsIdentificationPage()
+        public void NewReturnOpensFormT2_1OnItsIdentificationPage()
         {
             Document doc = NewReturn();
 
             Assert.NotNull(doc);
             Assert.Equal(BN, doc.Sin);
-            Assert.Equal(new List<string> { "ID", "T2_1" }, doc.GetPagesListForForm("T2").GetRange(0, 2));
+            Assert.Equal(new List<string> { "ID", "T2_1" }, doc.GetPagesListForForm("T2_1").GetRange(0, 2));
             // The form's view stands on a tab of the return.
-            Assert.NotNull(((Control)doc.GetLoadedFormView("T2")).Parent);
+            Assert.NotNull(((Control)doc.GetLoadedFormView("T2_1")).Parent);
             // The ID page's fields are calculated from the identification entries.
             Assert.Equal("Maple Leaf Widgets Ltd", doc.Get("ID", "sanCalc105").GetStringValue());
         }
@@ -94,7 +94,7 @@ namespace Tests
             Assert.Equal("Maple Leaf Widgets Ltd", opened.Get("ID", "sanCalc105").GetStringValue());
             Assert.Empty(shown);
             // The Open Returns tree holds its form, named before the return's node was bound.
-            Assert.NotEmpty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("T2", true));
+            Assert.NotEmpty(Field<TreeView>(main, "treeViewAdv1").Nodes.Find("T2_1", true));
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Tests
             Document doc = NewReturn();
 
             Assert.False(doc.IsFormLoaded("S1"));
-            Assert.Equal("T2", doc.FindFormName("T2_1"));
+            Assert.Equal("T2_1", doc.FindFormName("T2_1"));
             Assert.Null(doc.FindFormName("NoSuchPage"));
         }
 

@@ -19,7 +19,7 @@ namespace Tests
             {
                 Assert.Contains(AppDomain.CurrentDomain.GetAssemblies(), a => a.GetName().Name == "TaxElementsEx");
                 FormManagerCtrl forms = (FormManagerCtrl)ServiceContainer.GetService(typeof(FormManagerCtrl));
-                Assert.Equal("T2", forms.FindFormName("Ontario", "T2_1", null));
+                Assert.Equal("T2_1", forms.FindFormName("Ontario", "T2_1", null));
             }
         }
 

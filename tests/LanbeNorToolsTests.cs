@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using TaxElements;
 using Xunit;
+using static Tests.LanbeNorUi;
 
 namespace Tests
 {
@@ -12,63 +15,85 @@ namespace Tests
     /// </summary>
     public class LanbeNorToolsTests
     {
+        private bool newReturn;
+
         /// <summary>
-        /// Writes a return of the year before in the program's file format (FileStructure, as
-        /// Documents.Save writes it) under the name RollForwardT2 looks for (*.t2yy of last year).
+        /// The identification dialog: a new return's is filled in for the fiscal year before this
+        /// one; the roll forward's review of it is accepted as it comes. Other boxes are closed.
         /// </summary>
-        private static string SavePriorYearReturn(string folder, string corpName)
+        private void AnswerDialogs(object sender, EventArgs e)
         {
-            Directory.CreateDirectory(folder);
-            string fileName = Path.Combine(folder, "Maple." + OptionsMgr.FileExtensionPreviousYear);
-            FileStructure fs = new FileStructure();
-            ISaveable saveable = fs;
-            saveable.StartNewReturn();
-            saveable.AddEnvironmentValues(ReturnElements.YOR, (OptionsMgr.YOR - 1).ToString());
-            saveable.AddEnvironmentValues(ReturnElementsT2.FYEnd, DateConversions.DateTimeToYYYYNoOfDaysString(new DateTime(OptionsMgr.YOR - 1, 12, 31)));
-            saveable.AddEnvironmentValues(ReturnElementsT2.CompanyName, corpName);
-            saveable.AddEnvironmentValues(ReturnElementsT2.BN, "123456782");
-            saveable.StartFormData("T2", true, null);
-            saveable.StartFormInstanceData(0);
-            saveable.StartPageData("T2_1");
-            saveable.SetElementData("CorpName", new List<object> { corpName, "0" });
-            saveable.EndPageData();
-            saveable.EndFormInstanceData();
-            saveable.EndFormData();
-            fs.HeaderData = new FileHeader(new Dictionary<string, Document>()).HeaderBytes;
-            saveable.Save(fileName);
-            return fileName;
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                open.Add(f);
+            }
+            foreach (Form f in open)
+            {
+                if (f is LanbeNor.IdentificationT2 && f.Modal && f.Tag == null)
+                {
+                    f.Tag = "answered";
+                    if (newReturn)
+                    {
+                        newReturn = false;
+                        FillIdentification(f, "123456782", "Ontario", "Maple Widgets Inc");
+                        Field<DateTimePicker>(f, "dtFiscalFrom").Value = new DateTime(OptionsMgr.YOR - 1, 1, 1);
+                        Field<DateTimePicker>(f, "dtFiscalTo").Value = new DateTime(OptionsMgr.YOR - 1, 12, 31);
+                    }
+                    Button ok = Field<Button>(f, "btnOK");
+                    f.BeginInvoke(new MethodInvoker(ok.PerformClick));
+                }
+                else if (f.Modal && !(f is LanbeNor.IdentificationT2) && f.Tag == null)
+                {
+                    f.Tag = "closed";
+                    f.BeginInvoke(new MethodInvoker(f.Close));
+                }
+            }
         }
 
         /// <summary>
-        /// Roll forward (frmMain.OpenFile with bRollForward): the prior-year file goes through the
-        /// shipped suite's RollForwardManagerEx; the fiscal year moves on a year, the return is of
-        /// this year, and the mapped cell T2_1.CorpName carries over.
+        /// Roll forward, as the start page's link runs it after its file dialog
+        /// (frmMain.OpenFile with bRollForward), of a return of last year made with File > New
+        /// and saved by the program (GIFI 1001 = 42,000 and 1060 = 3,000 entered on G1599): the
+        /// return of this year stands on its forms with the fiscal year moved on, the
+        /// identification carried, and last year's balances in the GIFI page's prior-year column.
         /// </summary>
         [Fact]
         public void RollForwardCarriesPriorYearReturnIntoThisYear()
         {
             using (LanbeNor.frmMain main = new LanbeNor.frmMain())
+            using (Timer answerer = new Timer())
             {
-                string fileName = SavePriorYearReturn(Path.Combine(Path.GetTempPath(), "LanbeNorToolsTests"), "Maple Widgets Inc");
-                ILoadable loadable = FileStructure.Open(fileName, false);
-                ILoadable rf = ServiceContainer.ObjectFactory.GetRollForwardManager(loadable, false);
-                Assert.Equal("TaxElementsEx.RollForwardManagerEx", rf.GetType().FullName);
+                answerer.Interval = 200;
+                answerer.Tick += AnswerDialogs;
+                answerer.Start();
+                newReturn = true;
+                FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
+                Document prior = Current(main);
+                main.SelectPage("G1599", false);
+                prior.Set("G1599", 0, "G1599_1001", new TaxValue(42000m));
+                prior.Set("G1599", 0, "G1599_1060", new TaxValue(3000m));
+                string folder = Path.Combine(Path.GetTempPath(), "LanbeNorToolsTests");
+                string fileName = "Maple." + OptionsMgr.FileExtensionPreviousYear;
+                ServiceContainer.Documents.Save(prior, folder, fileName);
+                FindMenuItem(main.MainMenuStrip.Items, "closeToolStripMenuItem").PerformClick();
 
-                Assert.True(rf.StartNextReturn());
-                Dictionary<string, string> env = rf.GetEnvironmentValues();
-                Assert.Equal(OptionsMgr.YOR.ToString(), env["YOR"]);
-                Assert.Equal(DateConversions.DateTimeToYYYYNoOfDaysString(new DateTime(OptionsMgr.YOR, 12, 31)), env[ReturnElementsT2.FYEnd]);
-                Assert.Equal("Maple Widgets Inc", env[ReturnElementsT2.CompanyName]);
+                typeof(LanbeNor.frmMain).GetMethod("OpenFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { Path.Combine(folder, fileName), true });
 
-                Assert.Equal(new List<string> { "T2" }, rf.GetFormNames(false));
-                rf.StartFormData("T2");
-                Assert.Equal(new List<int> { 0 }, rf.GetInstancesForForm());
-                rf.StartFormInstanceData(0);
-                rf.StartPageData("T2_1");
-                List<object> corpName = (List<object>)rf.GetElementData("CorpName");
-                Assert.Equal("Maple Widgets Inc", corpName[0]);
-                Assert.Null(rf.GetElementData("BN"));
+                Document doc = Current(main);
+                Assert.Equal(OptionsMgr.YOR.ToString(), doc.GetSystemText("YOR", ""));
+                Assert.Equal(DateConversions.DateTimeToYYYYNoOfDaysString(new DateTime(OptionsMgr.YOR, 12, 31)), doc.GetSystemText(ReturnElementsT2.FYEnd, ""));
+                Assert.Equal("Maple Widgets Inc", doc.Get("T2_1", "seeCalc453").GetStringValue());
+                Assert.Equal("G1599", doc.FindFormName("G1599"));
+                Assert.Equal(42000m, doc.Get("G1599", "Prior_G1599_1001").GetDecimalValue());
+                Assert.Equal(3000m, doc.Get("G1599", "Prior_G1599_1060").GetDecimalValue());
+                Assert.Equal(0m, doc.Get("G1599", "G1599_1001").GetDecimalValue());
             }
+        }
+
+        private static Document Current(LanbeNor.frmMain main)
+        {
+            return (Document)typeof(LanbeNor.frmMain).GetProperty("CurrentActiveDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main, null);
         }
 
         /// <summary>
