@@ -311,9 +311,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// ERC59T2Command: the consent page (AuthPaperData, added to the return) takes the client
-        /// from the return, the representative, phone and authorization level from the preparer
-        /// settings and the signing officer from the ID page; ERC59SOAP builds the RC59 request
+        /// ERC59T2Command: the consent page (AuthPaperData, its form RC59 added to the return) takes
+        /// the client from the return, the representative, phone and authorization level from the
+        /// preparer settings and the signing officer from the ID page; ERC59SOAP builds the RC59 request
         /// from it and HandleResponseERC59 reports the answer. The software ID is the approval
         /// number of a certified build (this build has none).
         /// </summary>
@@ -328,7 +328,7 @@ namespace Tests
             doc.SetSystemText("FederalApprovalNo", SoftwareCode);
             doc.Set("ID", 0, "Line950", new TaxValue("Lanbe"));
             doc.Set("ID", 0, "Line951", new TaxValue("Ann"));
-            doc.IncludeForm("AuthPaperData");
+            doc.IncludeForm("RC59");
             TaxElements.Mapping.ERC59.ERC59SOAP soap = new TaxElements.Mapping.ERC59.ERC59SOAP(doc, TaxElements.Mapping.ERC59.ERC59Context.ERC59);
             soap.PrepareSOAP();
             string response = soap.MakeRequest();
