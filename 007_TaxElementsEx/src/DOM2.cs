@@ -76,28 +76,28 @@ namespace TaxElementsEx
 			sf.LineAlignment = StringAlignment.Center;
 			// The year in the prompt is fixed text and is not read from TheYear, so it has to be
 			// edited by hand each year.
-			g.DrawString("Enter the information below regarding your former spouse or common law partner to calculate the transfer of unused credits if there was change in marital status during 2025 ", TaxFonts.Font89, Brushes.Navy, new RectangleF(72f, 77f, 643f, 38f), sf, underlineCode: false);
-			g.DrawString("Former spouse or common law partner's Information", TaxFonts.Font89, Brushes.Navy, new RectangleF(71f, 132f, 563f, 18f), sf, underlineCode: false);
-			g.DrawString("First Name", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 164f, 79f, 18f), sf, underlineCode: false);
-			g.DrawString("Last Name", TaxFonts.Font89, Brushes.Black, new RectangleF(407f, 164f, 76f, 18f), sf, underlineCode: false);
+			g.DrawString("Enter the information below regarding your former spouse or common law partner to calculate the transfer of unused credits if there was change in marital status during 2025 ", TaxFonts.Font89, Brushes.Navy, new RectangleF(72f, 77f, 643f, 38f), sf, false);
+			g.DrawString("Former spouse or common law partner's Information", TaxFonts.Font89, Brushes.Navy, new RectangleF(71f, 132f, 563f, 18f), sf, false);
+			g.DrawString("First Name", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 164f, 79f, 18f), sf, false);
+			g.DrawString("Last Name", TaxFonts.Font89, Brushes.Black, new RectangleF(407f, 164f, 76f, 18f), sf, false);
 			// The last name field is drawn before the first name field; the order does not matter,
 			// because each field is placed by its coordinates.
 			g.FillUserEntryField(489, 166, 216, 16);
 			g.FillUserEntryField(174, 168, 216, 16);
-			g.DrawString("Date marital status changed", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 193f, 365f, 18f), sf, underlineCode: false);
+			g.DrawString("Date marital status changed", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 193f, 365f, 18f), sf, false);
 			g.FillUserEntryField(487, 195, 78, 16);
-			g.DrawString("Date of birth", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 219f, 365f, 18f), sf, underlineCode: false);
+			g.DrawString("Date of birth", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 219f, 365f, 18f), sf, false);
 			g.FillUserEntryField(488, 221, 78, 16);
-			g.DrawString("SIN of your spouse or partner", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 245f, 318f, 18f), sf, underlineCode: false);
+			g.DrawString("SIN of your spouse or partner", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 245f, 318f, 18f), sf, false);
 			g.FillUserEntryField(487, 247, 134, 16);
-			g.DrawString("Province of return of your spouse or partner", TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 271f, 381f, 18f), sf, underlineCode: false);
-			g.DrawString("Check to claim disability credit from your ex or deceased spouse, only if CRA already has an approved T2201 form ", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 318f, 778f, 18f), sf, underlineCode: false);
+			g.DrawString("Province of return of your spouse or partner", TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 271f, 381f, 18f), sf, false);
+			g.DrawString("Check to claim disability credit from your ex or deceased spouse, only if CRA already has an approved T2201 form ", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 318f, 778f, 18f), sf, false);
 			// These entry fields at x 788 have no drawn caption, so their labels come from
 			// elements placed elsewhere on the page.
 			g.FillUserEntryField(788, 486, 87, 15);
 			g.FillUserEntryField(788, 512, 87, 15);
 			g.FillUserEntryField(788, 537, 87, 16);
-			g.DrawString("Enter their taxable income  ", TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 561f, 700f, 18f), sf, underlineCode: false);
+			g.DrawString("Enter their taxable income  ", TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 561f, 700f, 18f), sf, false);
 			g.FillUserEntryField(788, 563, 87, 16);
 		}
 
@@ -107,26 +107,26 @@ namespace TaxElementsEx
 			sf.LineAlignment = StringAlignment.Center;
 			// The French layout starts at x 45 instead of 72 and sits about 10 units higher, while
 			// the entry fields keep almost the same positions.
-			g.DrawString("Inscrivez les renseignements ci-dessous concernant votre ex-époux ou conjoint de fait pour calculer le transfert des déductions inutilisées s'il y a eu un changement d'état civil en 2025", TaxFonts.Font89, Brushes.Navy, new RectangleF(45f, 77f, 643f, 38f), sf, underlineCode: false);
-			g.DrawString("Renseignements sur l'ex-conjoint ou le conjoint de fait", TaxFonts.Font89, Brushes.Navy, new RectangleF(44f, 122f, 563f, 18f), sf, underlineCode: false);
-			g.DrawString("Prénom", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 154f, 75f, 18f), sf, underlineCode: false);
-			g.DrawString("Nom", TaxFonts.Font89, Brushes.Black, new RectangleF(407f, 154f, 53f, 18f), sf, underlineCode: false);
+			g.DrawString("Inscrivez les renseignements ci-dessous concernant votre ex-époux ou conjoint de fait pour calculer le transfert des déductions inutilisées s'il y a eu un changement d'état civil en 2025", TaxFonts.Font89, Brushes.Navy, new RectangleF(45f, 77f, 643f, 38f), sf, false);
+			g.DrawString("Renseignements sur l'ex-conjoint ou le conjoint de fait", TaxFonts.Font89, Brushes.Navy, new RectangleF(44f, 122f, 563f, 18f), sf, false);
+			g.DrawString("Prénom", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 154f, 75f, 18f), sf, false);
+			g.DrawString("Nom", TaxFonts.Font89, Brushes.Black, new RectangleF(407f, 154f, 53f, 18f), sf, false);
 			g.FillUserEntryField(489, 156, 238, 16);
 			g.FillUserEntryField(174, 158, 194, 16);
-			g.DrawString("Date du changement dans votre état civil", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 183f, 280f, 18f), sf, underlineCode: false);
+			g.DrawString("Date du changement dans votre état civil", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 183f, 280f, 18f), sf, false);
 			g.FillUserEntryField(488, 185, 78, 16);
 			// The French captions are 280 wide, which leaves a gap before the date fields at x
 			// 488.
-			g.DrawString("Date de naisssance  ", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 209f, 280f, 18f), sf, underlineCode: false);
+			g.DrawString("Date de naisssance  ", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 209f, 280f, 18f), sf, false);
 			g.FillUserEntryField(488, 211, 78, 16);
-			g.DrawString("NAS de votre conjoint/conjoint de fait", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 235f, 318f, 18f), sf, underlineCode: false);
+			g.DrawString("NAS de votre conjoint/conjoint de fait", TaxFonts.Font89, Brushes.Black, new RectangleF(45f, 235f, 318f, 18f), sf, false);
 			g.FillUserEntryField(487, 237, 134, 16);
-			g.DrawString("Province de la déclaration de votre conjoint ou conjoint de fait", TaxFonts.Font91, Brushes.Black, new RectangleF(45f, 261f, 421f, 18f), sf, underlineCode: false);
-			g.DrawString("Cochez pour réclamer le montant pour handicappé de votre ex-conjoint(e) ou conjoint décédé seulement si l'ARC a le  formulaire T2201 valide dans le dossier", TaxFonts.Font91, Brushes.Black, new RectangleF(44f, 298f, 778f, 38f), sf, underlineCode: false);
+			g.DrawString("Province de la déclaration de votre conjoint ou conjoint de fait", TaxFonts.Font91, Brushes.Black, new RectangleF(45f, 261f, 421f, 18f), sf, false);
+			g.DrawString("Cochez pour réclamer le montant pour handicappé de votre ex-conjoint(e) ou conjoint décédé seulement si l'ARC a le  formulaire T2201 valide dans le dossier", TaxFonts.Font91, Brushes.Black, new RectangleF(44f, 298f, 778f, 38f), sf, false);
 			g.FillUserEntryField(788, 486, 87, 15);
 			g.FillUserEntryField(788, 512, 87, 15);
 			g.FillUserEntryField(788, 537, 87, 16);
-			g.DrawString("Inscrivez  son revenu imposable  ", TaxFonts.Font91, Brushes.Black, new RectangleF(45f, 561f, 700f, 18f), sf, underlineCode: false);
+			g.DrawString("Inscrivez  son revenu imposable  ", TaxFonts.Font91, Brushes.Black, new RectangleF(45f, 561f, 700f, 18f), sf, false);
 			g.FillUserEntryField(788, 563, 87, 16);
 		}
 	}

@@ -40,19 +40,19 @@ namespace TaxElementsEx
 			// so the later Near reset is what left-aligns the body text.
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center;
-			g.DrawString("Federal", TaxFonts.Font89, Brushes.Navy, new RectangleF(443f, 83f, 120f, 18f), sf, underlineCode: false);
-			g.DrawString("Provincial", TaxFonts.Font89, Brushes.Navy, new RectangleF(579f, 83f, 133f, 18f), sf, underlineCode: false);
+			g.DrawString("Federal", TaxFonts.Font89, Brushes.Navy, new RectangleF(443f, 83f, 120f, 18f), sf, false);
+			g.DrawString("Provincial", TaxFonts.Font89, Brushes.Navy, new RectangleF(579f, 83f, 133f, 18f), sf, false);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Check, to claim ", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 102f, 282f, 18f), sf, underlineCode: false);
-			g.DrawString("Maximum claim available", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 206f, 376f, 18f), sf, underlineCode: false);
+			g.DrawString("Check, to claim ", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 102f, 282f, 18f), sf, false);
+			g.DrawString("Maximum claim available", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 206f, 376f, 18f), sf, false);
 			// Gray outlines mark the maximum claim boxes as display only, while the row below uses
 			// entry fields the user fills in.
 			g.DrawRectangle(Pens.Gray, 470, 208, 79, 16);
 			g.DrawRectangle(Pens.Gray, 605, 208, 80, 16);
-			g.DrawString("Transferred to some one else if applicable", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 236f, 376f, 18f), sf, underlineCode: false);
+			g.DrawString("Transferred to some one else if applicable", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 236f, 376f, 18f), sf, false);
 			g.FillUserEntryField(470, 238, 80, 16);
 			g.FillUserEntryField(605, 238, 80, 16);
-			g.DrawString("Note: One of the conditions of claiming caregiver or infirm dependant amount is the age of the dependant, that must be over 18 years old. If you don't see the maximum amount available on the above, you might need to go back and double-check what you're entered.", TaxFonts.Font91, Brushes.Navy, new RectangleF(71f, 274f, 590f, 88f), sf, underlineCode: false);
+			g.DrawString("Note: One of the conditions of claiming caregiver or infirm dependant amount is the age of the dependant, that must be over 18 years old. If you don't see the maximum amount available on the above, you might need to go back and double-check what you're entered.", TaxFonts.Font91, Brushes.Navy, new RectangleF(71f, 274f, 590f, 88f), sf, false);
 		}
 
 		public static void Dep14_PaintFr(IPrint g, StringFormat sf)
@@ -61,17 +61,17 @@ namespace TaxElementsEx
 			// fields placed over them line up in both languages.
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center;
-			g.DrawString("Montant fédéral", TaxFonts.Font89, Brushes.Navy, new RectangleF(443f, 83f, 120f, 18f), sf, underlineCode: false);
-			g.DrawString("Montant provincial", TaxFonts.Font89, Brushes.Navy, new RectangleF(579f, 83f, 133f, 18f), sf, underlineCode: false);
+			g.DrawString("Montant fédéral", TaxFonts.Font89, Brushes.Navy, new RectangleF(443f, 83f, 120f, 18f), sf, false);
+			g.DrawString("Montant provincial", TaxFonts.Font89, Brushes.Navy, new RectangleF(579f, 83f, 133f, 18f), sf, false);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Cocher, pour réclamer", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 102f, 282f, 18f), sf, underlineCode: false);
-			g.DrawString("Montant maximum disponible", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 206f, 376f, 18f), sf, underlineCode: false);
+			g.DrawString("Cocher, pour réclamer", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 102f, 282f, 18f), sf, false);
+			g.DrawString("Montant maximum disponible", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 206f, 376f, 18f), sf, false);
 			g.DrawRectangle(Pens.Gray, 470, 208, 79, 16);
 			g.DrawRectangle(Pens.Gray, 605, 208, 80, 16);
-			g.DrawString("Transféré à quelqu'un d'autre selon le cas", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 236f, 376f, 18f), sf, underlineCode: false);
+			g.DrawString("Transféré à quelqu'un d'autre selon le cas", TaxFonts.Font91, Brushes.Black, new RectangleF(71f, 236f, 376f, 18f), sf, false);
 			g.FillUserEntryField(470, 238, 80, 16);
 			g.FillUserEntryField(605, 238, 80, 16);
-			g.DrawString("Remarque: Une des conditions pour réclamer le crédit pour aidants naturels ou un crédit pour une personne à charge ayant une déficience est l'âge de la personne à charge, qui doit avoir plus de 18 ans. Si vous ne voyez pas le montant maximal disponible sur ce qui précède, vous pourriez avoir besoin de revenir en arrière pour vérifier vos données.", TaxFonts.Font91, Brushes.Navy, new RectangleF(71f, 274f, 602f, 85f), sf, underlineCode: false);
+			g.DrawString("Remarque: Une des conditions pour réclamer le crédit pour aidants naturels ou un crédit pour une personne à charge ayant une déficience est l'âge de la personne à charge, qui doit avoir plus de 18 ans. Si vous ne voyez pas le montant maximal disponible sur ce qui précède, vous pourriez avoir besoin de revenir en arrière pour vérifier vos données.", TaxFonts.Font91, Brushes.Navy, new RectangleF(71f, 274f, 602f, 85f), sf, false);
 		}
 	}
 }

@@ -56,15 +56,15 @@ namespace TaxElementsEx
 		{
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;
-			g.DrawString("Select patient for whom these expenses are claimed.", TaxFonts.Font90, Brushes.Navy, new RectangleF(73f, 75f, 629f, 20f), sf, underlineCode: false);
-			g.DrawString("Name of dependant:", TaxFonts.Font92, Brushes.Black, new RectangleF(74f, 158f, 128f, 18f), sf, underlineCode: false);
+			g.DrawString("Select patient for whom these expenses are claimed.", TaxFonts.Font90, Brushes.Navy, new RectangleF(73f, 75f, 629f, 20f), sf, false);
+			g.DrawString("Name of dependant:", TaxFonts.Font92, Brushes.Black, new RectangleF(74f, 158f, 128f, 18f), sf, false);
 			sf.Alignment = StringAlignment.Center;
 			// The first column has a header but no entry field, so that column is filled by
 			// something other than these drawn fields.
-			g.DrawString("Expense type", TaxFonts.Font92, Brushes.Black, new RectangleF(70f, 194f, 216f, 18f), sf, underlineCode: false);
-			g.DrawString("Payment to", TaxFonts.Font92, Brushes.Black, new RectangleF(317f, 194f, 145f, 18f), sf, underlineCode: false);
-			g.DrawString("Description", TaxFonts.Font92, Brushes.Black, new RectangleF(472f, 194f, 221f, 18f), sf, underlineCode: false);
-			g.DrawString("Amount", TaxFonts.Font92, Brushes.Black, new RectangleF(695f, 194f, 90f, 18f), sf, underlineCode: false);
+			g.DrawString("Expense type", TaxFonts.Font92, Brushes.Black, new RectangleF(70f, 194f, 216f, 18f), sf, false);
+			g.DrawString("Payment to", TaxFonts.Font92, Brushes.Black, new RectangleF(317f, 194f, 145f, 18f), sf, false);
+			g.DrawString("Description", TaxFonts.Font92, Brushes.Black, new RectangleF(472f, 194f, 221f, 18f), sf, false);
+			g.DrawString("Amount", TaxFonts.Font92, Brushes.Black, new RectangleF(695f, 194f, 90f, 18f), sf, false);
 			// Each row is 24 units tall, starting at y 217, with the amount field 1 unit above the
 			// payee and description fields. The rows from 529 order their calls differently but
 			// keep the same positions.
@@ -114,7 +114,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(317, 554, 145, 16);
 			g.FillUserEntryField(472, 554, 221, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Eligible medical expenses for fertility treatment . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font89, Brushes.Black, new RectangleF(70f, 578f, 610f, 18f), sf, underlineCode: false);
+			g.DrawString("Eligible medical expenses for fertility treatment . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font89, Brushes.Black, new RectangleF(70f, 578f, 610f, 18f), sf, false);
 			// The total field is 18 high to match its caption row, while the detail rows are 16
 			// high.
 			g.FillUserEntryField(700, 578, 81, 18);
@@ -124,15 +124,15 @@ namespace TaxElementsEx
 		{
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;
-			g.DrawString("Sélectionnez le patient pour lequel ces dépenses sont réclamées.", TaxFonts.Font90, Brushes.Navy, new RectangleF(73f, 75f, 629f, 20f), sf, underlineCode: false);
-			g.DrawString("Nom de la personne ", TaxFonts.Font92, Brushes.Black, new RectangleF(74f, 158f, 150f, 18f), sf, underlineCode: false);
+			g.DrawString("Sélectionnez le patient pour lequel ces dépenses sont réclamées.", TaxFonts.Font90, Brushes.Navy, new RectangleF(73f, 75f, 629f, 20f), sf, false);
+			g.DrawString("Nom de la personne ", TaxFonts.Font92, Brushes.Black, new RectangleF(74f, 158f, 150f, 18f), sf, false);
 			sf.Alignment = StringAlignment.Center;
 			// The French header for the first column reads "Date" where the English one reads
 			// "Expense type", while the columns themselves stay in the same positions.
-			g.DrawString("Date", TaxFonts.Font92, Brushes.Black, new RectangleF(70f, 194f, 216f, 18f), sf, underlineCode: false);
-			g.DrawString("Paiement fait à", TaxFonts.Font92, Brushes.Black, new RectangleF(317f, 194f, 145f, 18f), sf, underlineCode: false);
-			g.DrawString("Description", TaxFonts.Font92, Brushes.Black, new RectangleF(472f, 194f, 221f, 18f), sf, underlineCode: false);
-			g.DrawString("Montant payé", TaxFonts.Font92, Brushes.Black, new RectangleF(695f, 194f, 90f, 18f), sf, underlineCode: false);
+			g.DrawString("Date", TaxFonts.Font92, Brushes.Black, new RectangleF(70f, 194f, 216f, 18f), sf, false);
+			g.DrawString("Paiement fait à", TaxFonts.Font92, Brushes.Black, new RectangleF(317f, 194f, 145f, 18f), sf, false);
+			g.DrawString("Description", TaxFonts.Font92, Brushes.Black, new RectangleF(472f, 194f, 221f, 18f), sf, false);
+			g.DrawString("Montant payé", TaxFonts.Font92, Brushes.Black, new RectangleF(695f, 194f, 90f, 18f), sf, false);
 			g.FillUserEntryField(700, 217, 81, 16);
 			g.FillUserEntryField(317, 218, 145, 16);
 			g.FillUserEntryField(472, 218, 221, 16);
@@ -179,7 +179,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(317, 554, 145, 16);
 			g.FillUserEntryField(472, 554, 221, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Frais payés pour une fécondation in vitro . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font89, Brushes.Black, new RectangleF(70f, 578f, 610f, 18f), sf, underlineCode: false);
+			g.DrawString("Frais payés pour une fécondation in vitro . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font89, Brushes.Black, new RectangleF(70f, 578f, 610f, 18f), sf, false);
 			g.FillUserEntryField(700, 578, 81, 18);
 		}
 	}

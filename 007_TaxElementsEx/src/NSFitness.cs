@@ -247,7 +247,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			// printRtl is set only on this text; the total box it labels starts at x 632, past the
 			// 600-wide text rectangle that ends at 614.
-			g.DrawString("Total amount paid from all receipts included in the table above", TaxFonts.Font89, Brushes.Black, new RectangleF(14f, 660f, 600f, 18f), sf, printRtl: true);
+			g.DrawString("Total amount paid from all receipts included in the table above", TaxFonts.Font89, Brushes.Black, new RectangleF(14f, 660f, 600f, 18f), sf, true);
 			// The total is an outline box, not an entry field, so the user does not type into it
 			// here.
 			g.DrawRectangle(Pens.Gray, 632, 662, 69, 16);
@@ -435,7 +435,7 @@ namespace TaxElementsEx
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(625f, 618f, 12f, 16f), sf);
 			g.DrawRectangle(Pens.Gray, 640, 618, 69, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Montant total payé selon tous les reçus inclus dans le tableau ci-dessus", TaxFonts.Font89, Brushes.Black, new RectangleF(14f, 660f, 600f, 18f), sf, printRtl: true);
+			g.DrawString("Montant total payé selon tous les reçus inclus dans le tableau ci-dessus", TaxFonts.Font89, Brushes.Black, new RectangleF(14f, 660f, 600f, 18f), sf, true);
 			g.DrawRectangle(Pens.Gray, 632, 662, 69, 16);
 			// This French sentence is longer than the English one but uses the same 687 by 38 box;
 			// if it needs more than two lines it can run into the entry field at 725.

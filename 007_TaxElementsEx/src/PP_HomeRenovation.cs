@@ -51,32 +51,32 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Near;
             // Set once here and relied on by every later label in the method.
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Are you eligible to claim home renovation tax credit? If yes, tick this box.", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 81, 600, 16), StringFormatIn: sf);
-            g.DrawString("Were these expenses incurred to create a secondary unit that allows a qualifying relative to live with you?", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 117, 640, 18), StringFormatIn: sf);
+            g.DrawString("Are you eligible to claim home renovation tax credit? If yes, tick this box.", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 81, 600, 16), sf);
+            g.DrawString("Were these expenses incurred to create a secondary unit that allows a qualifying relative to live with you?", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 117, 640, 18), sf);
 
             sf.Alignment = StringAlignment.Center;
             // The "\n" breaks give three lines inside a 68-unit-high box. Longer text needs a
             // taller rectangle or it is clipped.
-            g.DrawString("Select\nif expense is eligible for \nMHR, HAC, PHAC or medical", TaxFonts.Font94, Brushes.Navy, new RectangleF(19, 164, 280, 68), StringFormatIn: sf);
+            g.DrawString("Select\nif expense is eligible for \nMHR, HAC, PHAC or medical", TaxFonts.Font94, Brushes.Navy, new RectangleF(19, 164, 280, 68), sf);
             sf.Alignment = StringAlignment.Near;
             // Numbers 1 to 4 in this legend label the four narrow column headers drawn below at x
             // 602 to 690.
-            g.DrawString("1: Expense is eligible for MHR\n2: Expense is eligible for HAC\n3: Expense is eligible for provincial HAC\n4: Expense is eligible for Medical expense home renovation credit", TaxFonts.Font97, Brushes.Black, new RectangleF(324, 164, 388, 68), StringFormatIn: sf);
+            g.DrawString("1: Expense is eligible for MHR\n2: Expense is eligible for HAC\n3: Expense is eligible for provincial HAC\n4: Expense is eligible for Medical expense home renovation credit", TaxFonts.Font97, Brushes.Black, new RectangleF(324, 164, 388, 68), sf);
 
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Date on sales\nslip or contract", TaxFonts.Font94, Brushes.Navy, new RectangleF(15, 236, 70, 92), StringFormatIn: sf);
-            g.DrawString("Amount paid\n(including all\napplicable taxes)", TaxFonts.Font94, Brushes.Navy, new RectangleF(501, 236, 90, 92), StringFormatIn: sf);
-            g.DrawString("Vendor or contractor", TaxFonts.Font94, Brushes.Navy, new RectangleF(96, 257, 250, 16), StringFormatIn: sf);
-            g.DrawString("Description", TaxFonts.Font94, Brushes.Navy, new RectangleF(375, 257, 96, 16), StringFormatIn: sf);
+            g.DrawString("Date on sales\nslip or contract", TaxFonts.Font94, Brushes.Navy, new RectangleF(15, 236, 70, 92), sf);
+            g.DrawString("Amount paid\n(including all\napplicable taxes)", TaxFonts.Font94, Brushes.Navy, new RectangleF(501, 236, 90, 92), sf);
+            g.DrawString("Vendor or contractor", TaxFonts.Font94, Brushes.Navy, new RectangleF(96, 257, 250, 16), sf);
+            g.DrawString("Description", TaxFonts.Font94, Brushes.Navy, new RectangleF(375, 257, 96, 16), sf);
             // These headers sit above the four check columns to the right of the amount field,
             // which ends at x 591.
-            g.DrawString("1", TaxFonts.Font94, Brushes.Navy, new RectangleF(602, 274, 16, 16), StringFormatIn: sf);
-            g.DrawString("2", TaxFonts.Font94, Brushes.Navy, new RectangleF(630, 274, 16, 16), StringFormatIn: sf);
-            g.DrawString("3", TaxFonts.Font94, Brushes.Navy, new RectangleF(659, 274, 16, 16), StringFormatIn: sf);
-            g.DrawString("4", TaxFonts.Font94, Brushes.Navy, new RectangleF(690, 274, 16, 16), StringFormatIn: sf);
+            g.DrawString("1", TaxFonts.Font94, Brushes.Navy, new RectangleF(602, 274, 16, 16), sf);
+            g.DrawString("2", TaxFonts.Font94, Brushes.Navy, new RectangleF(630, 274, 16, 16), sf);
+            g.DrawString("3", TaxFonts.Font94, Brushes.Navy, new RectangleF(659, 274, 16, 16), sf);
+            g.DrawString("4", TaxFonts.Font94, Brushes.Navy, new RectangleF(690, 274, 16, 16), sf);
             // The trailing spaces shift the centred "Name" slightly left within its 140-wide box.
-            g.DrawString("Name    ", TaxFonts.Font94, Brushes.Black, new RectangleF(91, 291, 140, 32), StringFormatIn: sf);
-            g.DrawString("GST/ HST No. (if applicable)", TaxFonts.Font94, Brushes.Black, new RectangleF(245, 291, 96, 32), StringFormatIn: sf);
+            g.DrawString("Name    ", TaxFonts.Font94, Brushes.Black, new RectangleF(91, 291, 140, 32), sf);
+            g.DrawString("GST/ HST No. (if applicable)", TaxFonts.Font94, Brushes.Black, new RectangleF(245, 291, 96, 32), sf);
 
             // Seven rows of five fields: date, vendor name, GST/HST number, description, amount.
             // Rows step by about 21 units, 328 to 453. The first row starts one unit further right
@@ -125,10 +125,10 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Near;
             // Placed below the last entry row, which ends at 453 + 16 = 469.
-            g.DrawString("Do you have additional expenses to enter?", TaxFonts.Font92, Brushes.Black, new RectangleF(18, 478, 500, 16), StringFormatIn: sf);
+            g.DrawString("Do you have additional expenses to enter?", TaxFonts.Font92, Brushes.Black, new RectangleF(18, 478, 500, 16), sf);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Yes", TaxFonts.Font92, Brushes.Black, new RectangleF(572, 478, 30, 16), StringFormatIn: sf);
-            g.DrawString("No", TaxFonts.Font92, Brushes.Black, new RectangleF(651, 478, 30, 16), StringFormatIn: sf);
+            g.DrawString("Yes", TaxFonts.Font92, Brushes.Black, new RectangleF(572, 478, 30, 16), sf);
+            g.DrawString("No", TaxFonts.Font92, Brushes.Black, new RectangleF(651, 478, 30, 16), sf);
 
             #endregion
         }
@@ -143,27 +143,27 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Êtes-vous admissible au crédit d'impôt pour la rénovation d'habitations? Si oui, cochez cette case.", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 81, 600, 16), StringFormatIn: sf);
+            g.DrawString("Êtes-vous admissible au crédit d'impôt pour la rénovation d'habitations? Si oui, cochez cette case.", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 81, 600, 16), sf);
             // The box is 35 high against 18 in English so the longer French question can wrap to
             // two lines.
-            g.DrawString("Ces dépenses ont-elles été engagées pour créer un logement secondaire permettant à un proche admissible de vivre avec vous?", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 105, 600, 35), StringFormatIn: sf);
+            g.DrawString("Ces dépenses ont-elles été engagées pour créer un logement secondaire permettant à un proche admissible de vivre avec vous?", TaxFonts.Font92, Brushes.Black, new RectangleF(19, 105, 600, 35), sf);
 
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Sélectionner si les dépenses sont éligibles à \nRHM, CAD, CAD provincial ou médical", TaxFonts.Font94, Brushes.Navy, new RectangleF(15, 157, 156, 64), StringFormatIn: sf);
+            g.DrawString("Sélectionner si les dépenses sont éligibles à \nRHM, CAD, CAD provincial ou médical", TaxFonts.Font94, Brushes.Navy, new RectangleF(15, 157, 156, 64), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("1: Les dépenses sont admissibles au RHM\n2: Les dépenses sont admissibles au CAD\n3: Les dépenses sont admissibles au CAD provincial\n4: Les dépenses sont admissibles au crédit d'impôt pour frais médicaux de rénovation domiciliaire", TaxFonts.Font97, Brushes.Black, new RectangleF(177, 157, 531, 64), StringFormatIn: sf);
+            g.DrawString("1: Les dépenses sont admissibles au RHM\n2: Les dépenses sont admissibles au CAD\n3: Les dépenses sont admissibles au CAD provincial\n4: Les dépenses sont admissibles au crédit d'impôt pour frais médicaux de rénovation domiciliaire", TaxFonts.Font97, Brushes.Black, new RectangleF(177, 157, 531, 64), sf);
 
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Date sur la facture ou le contrat", TaxFonts.Font94, Brushes.Navy, new RectangleF(15, 237, 70, 92), StringFormatIn: sf);
-            g.DrawString("Montant payé (y compris toutes les taxes applicables)", TaxFonts.Font94, Brushes.Navy, new RectangleF(501, 237, 90, 92), StringFormatIn: sf);
-            g.DrawString("Fournisseur ou entrepreneur", TaxFonts.Font94, Brushes.Navy, new RectangleF(91, 255, 250, 16), StringFormatIn: sf);
-            g.DrawString("Description", TaxFonts.Font94, Brushes.Navy, new RectangleF(376, 255, 96, 16), StringFormatIn: sf);
-            g.DrawString("1", TaxFonts.Font94, Brushes.Navy, new RectangleF(598, 267, 16, 16), StringFormatIn: sf);
-            g.DrawString("2", TaxFonts.Font94, Brushes.Navy, new RectangleF(627, 267, 16, 16), StringFormatIn: sf);
-            g.DrawString("3", TaxFonts.Font94, Brushes.Navy, new RectangleF(656, 267, 16, 16), StringFormatIn: sf);
-            g.DrawString("4", TaxFonts.Font94, Brushes.Navy, new RectangleF(684, 267, 16, 16), StringFormatIn: sf);
-            g.DrawString("Nom", TaxFonts.Font94, Brushes.Black, new RectangleF(91, 279, 140, 32), StringFormatIn: sf);
-            g.DrawString("Numéro de la\nTPS/TVH (s'il y a lieu)", TaxFonts.Font94, Brushes.Black, new RectangleF(237, 279, 96, 32), StringFormatIn: sf);
+            g.DrawString("Date sur la facture ou le contrat", TaxFonts.Font94, Brushes.Navy, new RectangleF(15, 237, 70, 92), sf);
+            g.DrawString("Montant payé (y compris toutes les taxes applicables)", TaxFonts.Font94, Brushes.Navy, new RectangleF(501, 237, 90, 92), sf);
+            g.DrawString("Fournisseur ou entrepreneur", TaxFonts.Font94, Brushes.Navy, new RectangleF(91, 255, 250, 16), sf);
+            g.DrawString("Description", TaxFonts.Font94, Brushes.Navy, new RectangleF(376, 255, 96, 16), sf);
+            g.DrawString("1", TaxFonts.Font94, Brushes.Navy, new RectangleF(598, 267, 16, 16), sf);
+            g.DrawString("2", TaxFonts.Font94, Brushes.Navy, new RectangleF(627, 267, 16, 16), sf);
+            g.DrawString("3", TaxFonts.Font94, Brushes.Navy, new RectangleF(656, 267, 16, 16), sf);
+            g.DrawString("4", TaxFonts.Font94, Brushes.Navy, new RectangleF(684, 267, 16, 16), sf);
+            g.DrawString("Nom", TaxFonts.Font94, Brushes.Black, new RectangleF(91, 279, 140, 32), sf);
+            g.DrawString("Numéro de la\nTPS/TVH (s'il y a lieu)", TaxFonts.Font94, Brushes.Black, new RectangleF(237, 279, 96, 32), sf);
 
             g.FillUserEntryField(15, 328, 67, 16);
             g.FillUserEntryField(89, 328, 129, 16);
@@ -210,10 +210,10 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Near;
             // Drawn at y 484 rather than 478 in English, and the Oui/Non labels follow, so the two
             // languages do not align at this row.
-            g.DrawString("Avez-vous des dépenses supplémentaires à inscrire?", TaxFonts.Font92, Brushes.Black, new RectangleF(18, 484, 500, 16), StringFormatIn: sf);
+            g.DrawString("Avez-vous des dépenses supplémentaires à inscrire?", TaxFonts.Font92, Brushes.Black, new RectangleF(18, 484, 500, 16), sf);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Oui", TaxFonts.Font92, Brushes.Black, new RectangleF(572, 484, 30, 16), StringFormatIn: sf);
-            g.DrawString("Non", TaxFonts.Font92, Brushes.Black, new RectangleF(651, 484, 30, 16), StringFormatIn: sf);
+            g.DrawString("Oui", TaxFonts.Font92, Brushes.Black, new RectangleF(572, 484, 30, 16), sf);
+            g.DrawString("Non", TaxFonts.Font92, Brushes.Black, new RectangleF(651, 484, 30, 16), sf);
 
             #endregion
         }

@@ -19,14 +19,14 @@ namespace TaxElementsEx
 			// English and French versions each get their own PDF name, tab text, tooltip and paint
 			// delegate, so a change on one side needs the matching change on the other.
 			var s20PartXivTaxForForeignBranches = new TaxPageDocumentEx(
-				document: document, parentDoc: parentDoc, watermarkCapable: true, attachmentCapable: false, 
-				pageSize: new Size(816, 1056), rows: 1056, 
-				subFormName: "PrintS20", pageName: "S20", pageNameP: "T2S20E.pdf", pagePriorityP: 1, 
-				pageNameF: "T2S20F.pdf", pagePriorityF: 1, pageText: "S20 Branch tax",
-				pageTextF: "A20 Impôt de la partie XIV", pageTip: "S20 Branch tax", 
-				pageTipF: "A20 Impôt de la partie XIV", formID: null, 
-				printingSortKey: null, paintFunction: new TaxElements.PaintDelegate(S20.S20_Paint), 
-				paintFunctionF: new TaxElements.PaintDelegate(S20.S20_PaintFr))
+				document: document, parentDoc: parentDoc, true, false, 
+				new Size(816, 1056), 1056, 
+				"PrintS20", "S20", "T2S20E.pdf", 1, 
+				"T2S20F.pdf", 1, "S20 Branch tax",
+				"A20 Impôt de la partie XIV", "S20 Branch tax", 
+				"A20 Impôt de la partie XIV", null, 
+				null, new TaxElements.PaintDelegate(S20.S20_Paint), 
+				new TaxElements.PaintDelegate(S20.S20_PaintFr))
 			;
 			// The hidden function fields are NullDocumentEx elements, 30 by 16 in size, placed at
 			// x = 1 in the left margin. They have no entry flags. Each one is driven only by its

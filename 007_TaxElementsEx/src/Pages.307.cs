@@ -23,24 +23,24 @@ namespace TaxElementsEx
 			TaxPageDocumentEx page = new TaxPageDocumentEx(  // PAGE: T3010-10 with sequence number: 10
 				document,    
 				parentDoc, 
-				policySection: true,
-				formPage: true, 
-				printablePhysicalPageSize: new Size(814, 1054), // (96DPI) = 8.5in X 11in = (816 px, 1056 px)
-				printablePhysicalPageDistanceY: 1056,
-				nameSpaceElement: null,       
-				docType: "T3010_10", 
-				locKey: "T3010.pdf", 
-				seqNo: 10, 
-				printFileName: "", 
-				subFormIndex: 0, 
-				inputFileFolder: "", 
-				outputFileFolder: "", 
-				outputFileNamePrefix: "", 
-				outputFileExt: "", 
-				xmlElementName: null,     
-				linkedIDocType: null, 
-				paintFunc: new TaxElements.PaintDelegate(T3010_10.T3010_10_Paint), 
-				paintFuncGlobal: new TaxElements.PaintDelegate(T3010_10.T3010_10_PaintFr));
+				true,
+				true, 
+				new Size(814, 1054), // (96DPI) = 8.5in X 11in = (816 px, 1056 px)
+				1056,
+				null,       
+				"T3010_10", 
+				"T3010.pdf", 
+				10, 
+				"", 
+				0, 
+				"", 
+				"", 
+				"", 
+				"", 
+				null,     
+				null, 
+				new TaxElements.PaintDelegate(T3010_10.T3010_10_Paint), 
+				new TaxElements.PaintDelegate(T3010_10.T3010_10_PaintFr));
 				
 			/////////////////////////////////////////////////////////////////
             // WARNING: The rendering order is determined by the adding order

@@ -59,10 +59,10 @@ namespace TaxElementsEx
         }
         public static void RC66_3_Paint(IPrint g, StringFormat sf)
         {
-            g.FillUserEntryField(271, 586, 150, 16, allowpartialline: true);
-            g.FillUserEntryField(271, 610, 150, 16, allowpartialline: true);
-            g.FillUserEntryField(271, 708, 130, 16, allowpartialline: true);
-            g.FillUserEntryField(297, 844, 127, 16, allowpartialline: true);
+            g.FillUserEntryField(271, 586, 150, 16, true);
+            g.FillUserEntryField(271, 610, 150, 16, true);
+            g.FillUserEntryField(271, 708, 130, 16, true);
+            g.FillUserEntryField(297, 844, 127, 16, true);
         }
         /// <summary>
         /// Same four entry fields as the English layout, shifted lower to match the French page,
@@ -70,10 +70,10 @@ namespace TaxElementsEx
         /// </summary>
         public static void RC66_3_PaintFr(IPrint g, StringFormat sf)
         {
-            g.FillUserEntryField(271, 607, 150, 16, allowpartialline: true);
-            g.FillUserEntryField(271, 631, 150, 16, allowpartialline: true);
-            g.FillUserEntryField(271, 748, 129, 16, allowpartialline: true);
-            g.FillUserEntryField(297, 896, 127, 16, allowpartialline: true);
+            g.FillUserEntryField(271, 607, 150, 16, true);
+            g.FillUserEntryField(271, 631, 150, 16, true);
+            g.FillUserEntryField(271, 748, 129, 16, true);
+            g.FillUserEntryField(297, 896, 127, 16, true);
         }
     }
 

@@ -49,9 +49,9 @@ namespace TaxElementsEx
             g.DrawRectangle(48, 40, 723, 955, 2, 0, "ReFile", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color4, TaxColors.Color3, 1);
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Status", TaxFonts.Font6, Brushes.Navy, new RectangleF(59f, 62f, 200f, 16f), sf, applyScaleFactor: false);
-            g.DrawString("Date and time", TaxFonts.Font6, Brushes.Navy, new RectangleF(298f, 62f, 112f, 16f), sf, applyScaleFactor: false);
-            g.DrawString("Confirmation Number", TaxFonts.Font6, Brushes.Navy, new RectangleF(581f, 62f, 172f, 16f), sf, applyScaleFactor: false);
+            g.DrawString("Status", TaxFonts.Font6, Brushes.Navy, new RectangleF(59f, 62f, 200f, 16f), sf, false);
+            g.DrawString("Date and time", TaxFonts.Font6, Brushes.Navy, new RectangleF(298f, 62f, 112f, 16f), sf, false);
+            g.DrawString("Confirmation Number", TaxFonts.Font6, Brushes.Navy, new RectangleF(581f, 62f, 172f, 16f), sf, false);
         }
         /// <summary>
         /// Same frame and columns as the English version. The date and confirmation header widths
@@ -62,9 +62,9 @@ namespace TaxElementsEx
             g.DrawRectangle(48, 40, 723, 955, 2, 0, "ReTransmettre", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color4, TaxColors.Color3, 1);
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Statut", TaxFonts.Font6, Brushes.Navy, new RectangleF(59f, 062f, 200f, 16f), sf, applyScaleFactor: false);
-            g.DrawString("Date et l'heure", TaxFonts.Font6, Brushes.Navy, new RectangleF(298f, 062f, 150f, 16f), sf, applyScaleFactor: false);
-            g.DrawString("Numéro de confirmation", TaxFonts.Font6, Brushes.Navy, new RectangleF(581f, 062f, 150f, 16f), sf, applyScaleFactor: false);
+            g.DrawString("Statut", TaxFonts.Font6, Brushes.Navy, new RectangleF(59f, 062f, 200f, 16f), sf, false);
+            g.DrawString("Date et l'heure", TaxFonts.Font6, Brushes.Navy, new RectangleF(298f, 062f, 150f, 16f), sf, false);
+            g.DrawString("Numéro de confirmation", TaxFonts.Font6, Brushes.Navy, new RectangleF(581f, 062f, 150f, 16f), sf, false);
         }
     }
 

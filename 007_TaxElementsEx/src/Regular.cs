@@ -91,7 +91,7 @@ namespace TaxElementsEx
 			// The ternary gives the plain OR of all seven flags: fiChk only decides the result
 			// when the other six are all unchecked.
 			bool bAnyProfile = ((bEmploymentIncomeProfile || bSeniorPersonProfile || bRetirementIncomeProfile || bInvestmentIncomeProfile || bSelfEmploymentProfile || bEducationProfile) ? true : bFiProfile);
-			Context.Assign("Regular", "Validator22", Context.CurrentMultiple(), valueBool: bAnyProfile);
+			Context.Assign("Regular", "Validator22", Context.CurrentMultiple(), bAnyProfile);
 		}
 
 		/// <summary>

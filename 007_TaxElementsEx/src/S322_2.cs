@@ -19,9 +19,9 @@ namespace TaxElementsEx
         public static void S322_2_S322_2A_Script(CurrentContextCS Context)
         {
 
-            string sValidInstancesFortable2 = Context.GetValueStr(tableName: "SpecifiedPartnerIncome_workchart", rowName: "ValidInstancesFortable2"); 
+            string sValidInstancesFortable2 = Context.GetValueStr("SpecifiedPartnerIncome_workchart", "ValidInstancesFortable2"); 
             // The row is used as a presence flag: only its length matters, not its content.
-            decimal num = (decimal)Context.Length(text: sValidInstancesFortable2);
+            decimal num = (decimal)Context.Length(sValidInstancesFortable2);
 
             bool hasInstances = Convert.ToBoolean(num > 0m);
 
@@ -37,8 +37,8 @@ namespace TaxElementsEx
 
         public static void S322_2_S322_2B_Script(CurrentContextCS Context)
         {
-            string sValidInstancesFortable2 = Context.GetValueStr(tableName: "SpecifiedPartnerIncome_workchart", rowName: "ValidInstancesFortable2"); 
-            decimal num = (decimal)Context.Length(text: sValidInstancesFortable2);
+            string sValidInstancesFortable2 = Context.GetValueStr("SpecifiedPartnerIncome_workchart", "ValidInstancesFortable2"); 
+            decimal num = (decimal)Context.Length(sValidInstancesFortable2);
 
             bool hasInstances = Convert.ToBoolean(num > 0m);
 
@@ -54,8 +54,8 @@ namespace TaxElementsEx
 
         public static void S322_2_S322_2C_Script(CurrentContextCS Context)
         {            
-            string sValidInstancesFortable2 = Context.GetValueStr(tableName: "SpecifiedPartnerIncome_workchart", rowName: "ValidInstancesFortable2");
-            decimal num = (decimal)Context.Length(text: sValidInstancesFortable2);
+            string sValidInstancesFortable2 = Context.GetValueStr("SpecifiedPartnerIncome_workchart", "ValidInstancesFortable2");
+            decimal num = (decimal)Context.Length(sValidInstancesFortable2);
 
             bool hasInstances = Convert.ToBoolean(num > 0m);
 
@@ -72,8 +72,8 @@ namespace TaxElementsEx
 
         public static void S322_2_S322_2D_Script(CurrentContextCS Context)
         {
-            string sValidInstancesFortable2 = Context.GetValueStr(tableName: "SpecifiedPartnerIncome_workchart", rowName: "ValidInstancesFortable2");
-            decimal num = (decimal)Context.Length(text: sValidInstancesFortable2);
+            string sValidInstancesFortable2 = Context.GetValueStr("SpecifiedPartnerIncome_workchart", "ValidInstancesFortable2");
+            decimal num = (decimal)Context.Length(sValidInstancesFortable2);
 
             bool hasInstances = Convert.ToBoolean(num > 0m);
 
@@ -94,8 +94,8 @@ namespace TaxElementsEx
         /// </summary>
         public static void S322_2_S322_2E_Script(CurrentContextCS Context)
         {
-            string sValidInstancesFortable2 = Context.GetValueStr(tableName: "SpecifiedPartnerIncome_workchart", rowName: "ValidInstancesFortable2");
-            decimal num = (decimal)Context.Length(text: sValidInstancesFortable2);
+            string sValidInstancesFortable2 = Context.GetValueStr("SpecifiedPartnerIncome_workchart", "ValidInstancesFortable2");
+            decimal num = (decimal)Context.Length(sValidInstancesFortable2);
 
             bool hasInstances = Convert.ToBoolean(num > 0m);
 

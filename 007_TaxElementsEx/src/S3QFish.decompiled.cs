@@ -307,13 +307,13 @@ namespace TaxElementsEx
             g.DrawString("Amount", TaxFonts.Font6, Brushes.Navy, new RectangleF(445f, 260f, 91f, 16f), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Proceeds of disposition . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 283f, 237f, 16f), sf);
-            g.FillUserEntryField(445, 283, 91, 16, fillBlack: false);
+            g.FillUserEntryField(445, 283, 91, 16, false);
             g.DrawString("Adjusted cost base . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 307f, 237f, 16f), sf);
-            g.FillUserEntryField(358, 307, 77, 16, fillBlack: false);
-            g.FillUserEntryField(445, 307, 91, 16, fillBlack: false);
+            g.FillUserEntryField(358, 307, 77, 16, false);
+            g.FillUserEntryField(445, 307, 91, 16, false);
             g.DrawString("Outlays and expenses . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 331f, 237f, 16f), sf);
-            g.FillUserEntryField(358, 331, 77, 16, fillBlack: false);
-            g.FillUserEntryField(445, 331, 91, 16, fillBlack: false);
+            g.FillUserEntryField(358, 331, 77, 16, false);
+            g.FillUserEntryField(445, 331, 91, 16, false);
             g.DrawString("Gain (Loss) . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 355f, 237f, 16f), sf);
             g.DrawString("Loss deemed to be nil . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 377f, 237f, 16f), sf);
             g.DrawString("Exchange rate for proceeds of disposition can be changed from the default rate. Exchange rate must be entered separately for adjusted cost base and outlays expenses.", TaxFonts.Font12, Brushes.Navy, new RectangleF(47f, 413f, 723f, 32f), sf);
@@ -330,15 +330,15 @@ namespace TaxElementsEx
             g.DrawString("Date of disposition . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(58f, 593f, 560f, 16f), sf);
             g.FillUserEntryField(638, 593, 104, 16);
             g.DrawString("Elected amount for the joint election (maximum of $10 million per QBT)  (Taxpayer's share) . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(58f, 617f, 663f, 16f), sf);
-            g.FillUserEntryField(638, 617, 104, 16, fillBlack: false);
+            g.FillUserEntryField(638, 617, 104, 16, false);
             // This label is right-aligned so that it ends just before the entry column.
             sf.Alignment = StringAlignment.Far;
             g.DrawString("Share of elected amount for the joint election", TaxFonts.Font4, Brushes.Navy, new RectangleF(211f, 641f, 407f, 16f), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Percentage allocated to you . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(58f, 664f, 560f, 16f), sf);
-            g.FillUserEntryField(638, 664, 104, 16, fillBlack: false);
+            g.FillUserEntryField(638, 664, 104, 16, false);
             g.DrawString("Amount of reserve claimed in 2025 for this dispositions . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(58f, 684f, 989f, 16f), sf);
-            g.FillUserEntryField(638, 688, 104, 16, fillBlack: false);
+            g.FillUserEntryField(638, 688, 104, 16, false);
             // Underlines for the Amount column rows, one every 24 units starting at 298. They have
             // to stay in step with the row label positions.
             g.DrawLine(TaxPens.Regular, 445, 298, 536, 298);
@@ -401,13 +401,13 @@ namespace TaxElementsEx
             g.DrawString("Montant", TaxFonts.Font6, Brushes.Navy, new RectangleF(445f, 255f, 91f, 32f), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Produit de disposition . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 294f, 237f, 16f), sf);
-            g.FillUserEntryField(445, 294, 91, 16, fillBlack: false);
+            g.FillUserEntryField(445, 294, 91, 16, false);
             g.DrawString("Prix de base rajusté . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 318f, 237f, 16f), sf);
-            g.FillUserEntryField(358, 318, 77, 16, fillBlack: false);
-            g.FillUserEntryField(445, 318, 91, 16, fillBlack: false);
+            g.FillUserEntryField(358, 318, 77, 16, false);
+            g.FillUserEntryField(445, 318, 91, 16, false);
             g.DrawString("Dépenses effectuées . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 342f, 237f, 16f), sf);
-            g.FillUserEntryField(358, 342, 77, 16, fillBlack: false);
-            g.FillUserEntryField(445, 342, 91, 16, fillBlack: false);
+            g.FillUserEntryField(358, 342, 77, 16, false);
+            g.FillUserEntryField(445, 342, 91, 16, false);
             g.DrawString("Gain (ou perte) . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 366f, 237f, 16f), sf);
             g.DrawString("Perte réputée être nulle . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 388f, 237f, 16f), sf);
             g.DrawString("Le taux de change pour un produit de disposition peut être modifiée à partir du taux par défaut. Le taux de change doit être inscrit séparément pour le prix de base rajusté et les dépenses effectuées ", TaxFonts.Font12, Brushes.Navy, new RectangleF(48f, 425f, 723f, 32f), sf);
@@ -424,14 +424,14 @@ namespace TaxElementsEx
             g.DrawString("Date de disposition . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 619f, 560f, 16f), sf);
             g.FillUserEntryField(623, 619, 104, 16);
             g.DrawString("Montant choisi pour le choix conjoint (maximum de 10 millions de dollars par TEA) . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 643f, 560f, 16f), sf);
-            g.FillUserEntryField(623, 643, 104, 16, fillBlack: false);
+            g.FillUserEntryField(623, 643, 104, 16, false);
             sf.Alignment = StringAlignment.Far;
             g.DrawString("Part du montant choisi pour le choix conjoint", TaxFonts.Font4, Brushes.Navy, new RectangleF(210f, 667f, 407f, 16f), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Pourcentage alloué . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 690f, 560f, 16f), sf);
-            g.FillUserEntryField(623, 690, 104, 16, fillBlack: false);
+            g.FillUserEntryField(623, 690, 104, 16, false);
             g.DrawString("Montant de la réserve demandée pour les cessions in 2025 . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(58f, 714f, 597f, 16f), sf);
-            g.FillUserEntryField(623, 714, 104, 16, fillBlack: false);
+            g.FillUserEntryField(623, 714, 104, 16, false);
             // Underlines 11 units below their English counterparts, matching the shifted French
             // rows.
             g.DrawLine(TaxPens.Regular, 445, 309, 536, 309);

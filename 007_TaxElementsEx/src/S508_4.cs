@@ -23,68 +23,68 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_4_7_Script(CurrentContextCS Context)
         {
-            decimal @val0e19e = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_8");
-            decimal @val7d943 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_9");
+            decimal @val0e19e = @Context.GetValue("S508_5", "S508_4_8");
+            decimal @val7d943 = @Context.GetValue("S508_5", "S508_4_9");
             // The first two sources are combined here, and the third and fourth are added one at a
             // time below.
             bool val9342e = (@Context.ToBool(@val0e19e) || @Context.ToBool(@val7d943));
-            decimal vale80bd = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_10");
+            decimal vale80bd = @Context.GetValue("S508_5", "S508_4_10");
             bool valcb3b0 = (val9342e || @Context.ToBool(vale80bd));
-            decimal vale9630 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_38");
+            decimal vale9630 = @Context.GetValue("S508_5", "S508_4_38");
             bool val34904 = (valcb3b0 || @Context.ToBool(vale9630));
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_4_7", strMultiple: @Context.CurrentMultiple(), vntValue: val34904);
+            @Context.Assign("S508_4", "S508_4_7", @Context.CurrentMultiple(), val34904);
 
         }
 
         public static void S508_4_S508_4_13_Script(CurrentContextCS Context)
         {
-            decimal @valb1016 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_14");
-            decimal @valc85a3 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_15");
+            decimal @valb1016 = @Context.GetValue("S508_5", "S508_4_14");
+            decimal @valc85a3 = @Context.GetValue("S508_5", "S508_4_15");
             bool val5bd5b = (@Context.ToBool(@valb1016) || @Context.ToBool(@valc85a3));
-            decimal valfeb44 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_16");
+            decimal valfeb44 = @Context.GetValue("S508_5", "S508_4_16");
             bool vald51c = (val5bd5b || @Context.ToBool(valfeb44));
-            decimal @valce734 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_41");
+            decimal @valce734 = @Context.GetValue("S508_5", "S508_4_41");
             bool val52cbb = (vald51c || @Context.ToBool(@valce734));
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_4_13", strMultiple: @Context.CurrentMultiple(), vntValue: val52cbb);
+            @Context.Assign("S508_4", "S508_4_13", @Context.CurrentMultiple(), val52cbb);
 
         }
 
         public static void S508_4_S508_4_19_Script(CurrentContextCS Context)
         {
-            decimal @valb2f0a = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_20");
-            decimal @val11d40 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_21");
+            decimal @valb2f0a = @Context.GetValue("S508_5", "S508_4_20");
+            decimal @val11d40 = @Context.GetValue("S508_5", "S508_4_21");
             bool valc6bc3 = (@Context.ToBool(@valb2f0a) || @Context.ToBool(@val11d40));
-            decimal val365be = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_22");
+            decimal val365be = @Context.GetValue("S508_5", "S508_4_22");
             bool val5268a = (valc6bc3 || @Context.ToBool(val365be));
-            decimal valc59db = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_44");
+            decimal valc59db = @Context.GetValue("S508_5", "S508_4_44");
             bool val1ba21 = (val5268a || @Context.ToBool(valc59db));
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_4_19", strMultiple: @Context.CurrentMultiple(), vntValue: val1ba21);
+            @Context.Assign("S508_4", "S508_4_19", @Context.CurrentMultiple(), val1ba21);
 
         }
 
         public static void S508_4_S508_4_25_Script(CurrentContextCS Context)
         {
-            decimal @vale75d1 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_26");
-            decimal @vale5de = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_27");
+            decimal @vale75d1 = @Context.GetValue("S508_5", "S508_4_26");
+            decimal @vale5de = @Context.GetValue("S508_5", "S508_4_27");
             bool val14d0f = (@Context.ToBool(@vale75d1) || @Context.ToBool(@vale5de));
-            decimal valf2f1c = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_28");
+            decimal valf2f1c = @Context.GetValue("S508_5", "S508_4_28");
             bool val179cf = (val14d0f || @Context.ToBool(valf2f1c));
-            decimal val7ef92 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_47");
+            decimal val7ef92 = @Context.GetValue("S508_5", "S508_4_47");
             bool valf54e7 = (val179cf || @Context.ToBool(val7ef92));
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_4_25", strMultiple: @Context.CurrentMultiple(), vntValue: valf54e7);
+            @Context.Assign("S508_4", "S508_4_25", @Context.CurrentMultiple(), valf54e7);
 
         }
 
         public static void S508_4_S508_4_31_Script(CurrentContextCS Context)
         {
-            decimal @vale8e7a = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_32");
-            decimal @val91193 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_33");
+            decimal @vale8e7a = @Context.GetValue("S508_5", "S508_4_32");
+            decimal @val91193 = @Context.GetValue("S508_5", "S508_4_33");
             bool val16e63 = (@Context.ToBool(@vale8e7a) || @Context.ToBool(@val91193));
-            decimal valfcbdd = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_34");
+            decimal valfcbdd = @Context.GetValue("S508_5", "S508_4_34");
             bool val63930 = (val16e63 || @Context.ToBool(valfcbdd));
-            decimal val6f468 = @Context.GetValue(strQualifier: "S508_5", strcolumn: "S508_4_50");
+            decimal val6f468 = @Context.GetValue("S508_5", "S508_4_50");
             bool val71e46 = (val63930 || @Context.ToBool(val6f468));
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_4_31", strMultiple: @Context.CurrentMultiple(), vntValue: val71e46);
+            @Context.Assign("S508_4", "S508_4_31", @Context.CurrentMultiple(), val71e46);
 
         }
 
@@ -94,10 +94,10 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_2_Script(CurrentContextCS Context)
         {
-            decimal @valcea75 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_12");
+            decimal @valcea75 = @Context.GetValue("S508_4", "S508_3_12");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @valcea75, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_2", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@valcea75, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_2", @Context.CurrentMultiple(), valab6d5);
 
         }
 
@@ -109,8 +109,8 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_5_Script(CurrentContextCS Context)
         {
-            decimal @vale83fa = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr20");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_5", strMultiple: @Context.CurrentMultiple(), vntValue: @vale83fa);
+            decimal @vale83fa = @Context.GetValue("SRED_Worksheet", "S508cfdYr20");
+            @Context.Assign("S508_4", "S508_3_5", @Context.CurrentMultiple(), @vale83fa);
 
         }
 
@@ -121,8 +121,8 @@ namespace TaxElementsEx
             // 22, 12, 2. Each cell is YearMath of its predecessor with a difference of -1. If the
             // anchor is year N, then S508_3_97 is N-1, S508_3_7 is N-10, S508_3_92 is N-11 and
             // S508_3_2 is N-20.
-            decimal @vale5ff2 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr10");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_10", strMultiple: @Context.CurrentMultiple(), vntValue: @vale5ff2);
+            decimal @vale5ff2 = @Context.GetValue("SRED_Worksheet", "S508cfdYr10");
+            @Context.Assign("S508_4", "S508_3_10", @Context.CurrentMultiple(), @vale5ff2);
 
         }
 
@@ -134,280 +134,280 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_7_Script(CurrentContextCS Context)
         {
-            decimal @valf3e1c = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_17");
+            decimal @valf3e1c = @Context.GetValue("S508_4", "S508_3_17");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @valf3e1c, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_7", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@valf3e1c, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_7", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_12_Script(CurrentContextCS Context)
         {
-            decimal @val524fd = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_22");
+            decimal @val524fd = @Context.GetValue("S508_4", "S508_3_22");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val524fd, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_12", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val524fd, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_12", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_15_Script(CurrentContextCS Context)
         {
-            decimal @valada5d = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr19");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_15", strMultiple: @Context.CurrentMultiple(), vntValue: @valada5d);
+            decimal @valada5d = @Context.GetValue("SRED_Worksheet", "S508cfdYr19");
+            @Context.Assign("S508_4", "S508_3_15", @Context.CurrentMultiple(), @valada5d);
 
         }
 
         public static void S508_4_S508_3_20_Script(CurrentContextCS Context)
         {
-            decimal @valc8c0f = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr9");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_20", strMultiple: @Context.CurrentMultiple(), vntValue: @valc8c0f);
+            decimal @valc8c0f = @Context.GetValue("SRED_Worksheet", "S508cfdYr9");
+            @Context.Assign("S508_4", "S508_3_20", @Context.CurrentMultiple(), @valc8c0f);
 
         }
 
         public static void S508_4_S508_3_17_Script(CurrentContextCS Context)
         {
-            decimal @val1b31b = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_27");
+            decimal @val1b31b = @Context.GetValue("S508_4", "S508_3_27");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val1b31b, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_17", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val1b31b, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_17", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_22_Script(CurrentContextCS Context)
         {
-            decimal @val39ab7 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_32");
+            decimal @val39ab7 = @Context.GetValue("S508_4", "S508_3_32");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val39ab7, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_22", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val39ab7, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_22", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_25_Script(CurrentContextCS Context)
         {
-            decimal @val2fa13 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr18");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_25", strMultiple: @Context.CurrentMultiple(), vntValue: @val2fa13);
+            decimal @val2fa13 = @Context.GetValue("SRED_Worksheet", "S508cfdYr18");
+            @Context.Assign("S508_4", "S508_3_25", @Context.CurrentMultiple(), @val2fa13);
 
         }
 
         public static void S508_4_S508_3_30_Script(CurrentContextCS Context)
         {
-            decimal @val0df0b = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr8");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_30", strMultiple: @Context.CurrentMultiple(), vntValue: @val0df0b);
+            decimal @val0df0b = @Context.GetValue("SRED_Worksheet", "S508cfdYr8");
+            @Context.Assign("S508_4", "S508_3_30", @Context.CurrentMultiple(), @val0df0b);
 
         }
 
         public static void S508_4_S508_3_27_Script(CurrentContextCS Context)
         {
-            decimal @valeece9 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_37");
+            decimal @valeece9 = @Context.GetValue("S508_4", "S508_3_37");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @valeece9, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_27", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@valeece9, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_27", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_32_Script(CurrentContextCS Context)
         {
-            decimal @val870b1 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_42");
+            decimal @val870b1 = @Context.GetValue("S508_4", "S508_3_42");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val870b1, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_32", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val870b1, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_32", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_35_Script(CurrentContextCS Context)
         {
-            decimal @val8a197 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr17");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_35", strMultiple: @Context.CurrentMultiple(), vntValue: @val8a197);
+            decimal @val8a197 = @Context.GetValue("SRED_Worksheet", "S508cfdYr17");
+            @Context.Assign("S508_4", "S508_3_35", @Context.CurrentMultiple(), @val8a197);
 
         }
 
         public static void S508_4_S508_3_40_Script(CurrentContextCS Context)
         {
-            decimal @valfdb8a = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr7");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_40", strMultiple: @Context.CurrentMultiple(), vntValue: @valfdb8a);
+            decimal @valfdb8a = @Context.GetValue("SRED_Worksheet", "S508cfdYr7");
+            @Context.Assign("S508_4", "S508_3_40", @Context.CurrentMultiple(), @valfdb8a);
 
         }
 
         public static void S508_4_S508_3_37_Script(CurrentContextCS Context)
         {
-            decimal @val6ff05 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_47");
+            decimal @val6ff05 = @Context.GetValue("S508_4", "S508_3_47");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val6ff05, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_37", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val6ff05, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_37", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_42_Script(CurrentContextCS Context)
         {
-            decimal @val5533f = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_52");
+            decimal @val5533f = @Context.GetValue("S508_4", "S508_3_52");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val5533f, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_42", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val5533f, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_42", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_45_Script(CurrentContextCS Context)
         {
-            decimal @valdf481 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr16");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_45", strMultiple: @Context.CurrentMultiple(), vntValue: @valdf481);
+            decimal @valdf481 = @Context.GetValue("SRED_Worksheet", "S508cfdYr16");
+            @Context.Assign("S508_4", "S508_3_45", @Context.CurrentMultiple(), @valdf481);
 
         }
 
         public static void S508_4_S508_3_50_Script(CurrentContextCS Context)
         {
-            decimal @val218c7 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr6");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_50", strMultiple: @Context.CurrentMultiple(), vntValue: @val218c7);
+            decimal @val218c7 = @Context.GetValue("SRED_Worksheet", "S508cfdYr6");
+            @Context.Assign("S508_4", "S508_3_50", @Context.CurrentMultiple(), @val218c7);
 
         }
 
         public static void S508_4_S508_3_47_Script(CurrentContextCS Context)
         {
-            decimal @vala2d44 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_57");
+            decimal @vala2d44 = @Context.GetValue("S508_4", "S508_3_57");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @vala2d44, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_47", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@vala2d44, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_47", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_52_Script(CurrentContextCS Context)
         {
-            decimal @valad1a2 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_62");
+            decimal @valad1a2 = @Context.GetValue("S508_4", "S508_3_62");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @valad1a2, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_52", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@valad1a2, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_52", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_55_Script(CurrentContextCS Context)
         {
-            decimal @val76501 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr15");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_55", strMultiple: @Context.CurrentMultiple(), vntValue: @val76501);
+            decimal @val76501 = @Context.GetValue("SRED_Worksheet", "S508cfdYr15");
+            @Context.Assign("S508_4", "S508_3_55", @Context.CurrentMultiple(), @val76501);
 
         }
 
         public static void S508_4_S508_3_60_Script(CurrentContextCS Context)
         {
-            decimal @val0af49 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr5");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_60", strMultiple: @Context.CurrentMultiple(), vntValue: @val0af49);
+            decimal @val0af49 = @Context.GetValue("SRED_Worksheet", "S508cfdYr5");
+            @Context.Assign("S508_4", "S508_3_60", @Context.CurrentMultiple(), @val0af49);
 
         }
 
         public static void S508_4_S508_3_57_Script(CurrentContextCS Context)
         {
-            decimal @valdadd1 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_67");
+            decimal @valdadd1 = @Context.GetValue("S508_4", "S508_3_67");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @valdadd1, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_57", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@valdadd1, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_57", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_62_Script(CurrentContextCS Context)
         {
-            decimal @val53ca8 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_72");
+            decimal @val53ca8 = @Context.GetValue("S508_4", "S508_3_72");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val53ca8, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_62", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val53ca8, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_62", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_65_Script(CurrentContextCS Context)
         {
-            decimal @vala3e20 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr14");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_65", strMultiple: @Context.CurrentMultiple(), vntValue: @vala3e20);
+            decimal @vala3e20 = @Context.GetValue("SRED_Worksheet", "S508cfdYr14");
+            @Context.Assign("S508_4", "S508_3_65", @Context.CurrentMultiple(), @vala3e20);
 
         }
 
         public static void S508_4_S508_3_70_Script(CurrentContextCS Context)
         {
-            decimal @val9fc42 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr4");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_70", strMultiple: @Context.CurrentMultiple(), vntValue: @val9fc42);
+            decimal @val9fc42 = @Context.GetValue("SRED_Worksheet", "S508cfdYr4");
+            @Context.Assign("S508_4", "S508_3_70", @Context.CurrentMultiple(), @val9fc42);
 
         }
 
         public static void S508_4_S508_3_67_Script(CurrentContextCS Context)
         {
-            decimal @valfe0b0 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_77");
+            decimal @valfe0b0 = @Context.GetValue("S508_4", "S508_3_77");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @valfe0b0, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_67", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@valfe0b0, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_67", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_72_Script(CurrentContextCS Context)
         {
-            decimal @vala14bb = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_82");
+            decimal @vala14bb = @Context.GetValue("S508_4", "S508_3_82");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @vala14bb, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_72", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@vala14bb, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_72", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_75_Script(CurrentContextCS Context)
         {
-            decimal @val17c59 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr13");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_75", strMultiple: @Context.CurrentMultiple(), vntValue: @val17c59);
+            decimal @val17c59 = @Context.GetValue("SRED_Worksheet", "S508cfdYr13");
+            @Context.Assign("S508_4", "S508_3_75", @Context.CurrentMultiple(), @val17c59);
 
         }
 
         public static void S508_4_S508_3_80_Script(CurrentContextCS Context)
         {
-            decimal @val7db48 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr3");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_80", strMultiple: @Context.CurrentMultiple(), vntValue: @val7db48);
+            decimal @val7db48 = @Context.GetValue("SRED_Worksheet", "S508cfdYr3");
+            @Context.Assign("S508_4", "S508_3_80", @Context.CurrentMultiple(), @val7db48);
 
         }
 
         public static void S508_4_S508_3_77_Script(CurrentContextCS Context)
         {
-            decimal @val81173 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_87");
+            decimal @val81173 = @Context.GetValue("S508_4", "S508_3_87");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val81173, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_77", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val81173, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_77", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_85_Script(CurrentContextCS Context)
         {
-            decimal @valc2355 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr12");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_85", strMultiple: @Context.CurrentMultiple(), vntValue: @valc2355);
+            decimal @valc2355 = @Context.GetValue("SRED_Worksheet", "S508cfdYr12");
+            @Context.Assign("S508_4", "S508_3_85", @Context.CurrentMultiple(), @valc2355);
 
         }
 
         public static void S508_4_S508_3_90_Script(CurrentContextCS Context)
         {
-            decimal @valc2bcb = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr2");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_90", strMultiple: @Context.CurrentMultiple(), vntValue: @valc2bcb);
+            decimal @valc2bcb = @Context.GetValue("SRED_Worksheet", "S508cfdYr2");
+            @Context.Assign("S508_4", "S508_3_90", @Context.CurrentMultiple(), @valc2bcb);
 
         }
 
         public static void S508_4_S508_3_82_Script(CurrentContextCS Context)
         {
-            decimal @val43268 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_92");
+            decimal @val43268 = @Context.GetValue("S508_4", "S508_3_92");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val43268, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_82", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val43268, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_82", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_87_Script(CurrentContextCS Context)
         {
-            decimal @val35350 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_97");
+            decimal @val35350 = @Context.GetValue("S508_4", "S508_3_97");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @val35350, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_87", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@val35350, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_87", @Context.CurrentMultiple(), valab6d5);
 
         }
 
         public static void S508_4_S508_3_95_Script(CurrentContextCS Context)
         {
-            decimal @val35b79 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr11");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_95", strMultiple: @Context.CurrentMultiple(), vntValue: @val35b79);
+            decimal @val35b79 = @Context.GetValue("SRED_Worksheet", "S508cfdYr11");
+            @Context.Assign("S508_4", "S508_3_95", @Context.CurrentMultiple(), @val35b79);
 
         }
 
         public static void S508_4_S508_3_100_Script(CurrentContextCS Context)
         {
-            decimal @valc349d = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdYr1");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_100", strMultiple: @Context.CurrentMultiple(), vntValue: @valc349d);
+            decimal @valc349d = @Context.GetValue("SRED_Worksheet", "S508cfdYr1");
+            @Context.Assign("S508_4", "S508_3_100", @Context.CurrentMultiple(), @valc349d);
 
         }
 
@@ -418,10 +418,10 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_92_Script(CurrentContextCS Context)
         {
-            decimal @vala3768 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_7");
+            decimal @vala3768 = @Context.GetValue("S508_4", "S508_3_7");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @vala3768, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_92", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@vala3768, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_92", @Context.CurrentMultiple(), valab6d5);
 
         }
 
@@ -429,10 +429,10 @@ namespace TaxElementsEx
         {
             // Reads the anchor cell, so this result goes stale whenever the fiscal year end
             // changes and S508_3_97 is not recomputed.
-            decimal @vala61fd = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_102");
+            decimal @vala61fd = @Context.GetValue("S508_4", "S508_3_102");
             decimal val9c0c0 = -1m;
-            decimal valab6d5 = @Context.YearMath(vntStart: @vala61fd, vntYearDiff: val9c0c0);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_97", strMultiple: @Context.CurrentMultiple(), vntValue: valab6d5);
+            decimal valab6d5 = @Context.YearMath(@vala61fd, val9c0c0);
+            @Context.Assign("S508_4", "S508_3_97", @Context.CurrentMultiple(), valab6d5);
 
         }
 
@@ -442,15 +442,15 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_105_Script(CurrentContextCS Context)
         {
-            decimal @val4e168 = @Context.GetValue(strQualifier: "SRED_Worksheet", strcolumn: "S508cfdCur");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_105", strMultiple: @Context.CurrentMultiple(), vntValue: @val4e168);
+            decimal @val4e168 = @Context.GetValue("SRED_Worksheet", "S508cfdCur");
+            @Context.Assign("S508_4", "S508_3_105", @Context.CurrentMultiple(), @val4e168);
 
         }
 
         public static void S508_4_S508_3_102_Script(CurrentContextCS Context)
         {
-            decimal @valb2655 = @Context.GetSystemValue(strValueType: "FYEnd");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_102", strMultiple: @Context.CurrentMultiple(), vntValue: @valb2655);
+            decimal @valb2655 = @Context.GetSystemValue("FYEnd");
+            @Context.Assign("S508_4", "S508_3_102", @Context.CurrentMultiple(), @valb2655);
 
         }
 
@@ -464,37 +464,37 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508P5Total_Script(CurrentContextCS Context)
         {
-            decimal @val9db80 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_5");
-            decimal val12f9b = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_15");
-            decimal val326d3 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_25");
-            decimal val398a2 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_35");
-            decimal valb02a7 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_45");
-            decimal val1019e = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_55");
-            decimal val7c24b = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_65");
-            decimal @val82120 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_75");
-            decimal val7ddf7 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_85");
-            decimal vale673 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_95");
+            decimal @val9db80 = @Context.GetValue("S508_4", "S508_3_5");
+            decimal val12f9b = @Context.GetValue("S508_4", "S508_3_15");
+            decimal val326d3 = @Context.GetValue("S508_4", "S508_3_25");
+            decimal val398a2 = @Context.GetValue("S508_4", "S508_3_35");
+            decimal valb02a7 = @Context.GetValue("S508_4", "S508_3_45");
+            decimal val1019e = @Context.GetValue("S508_4", "S508_3_55");
+            decimal val7c24b = @Context.GetValue("S508_4", "S508_3_65");
+            decimal @val82120 = @Context.GetValue("S508_4", "S508_3_75");
+            decimal val7ddf7 = @Context.GetValue("S508_4", "S508_3_85");
+            decimal vale673 = @Context.GetValue("S508_4", "S508_3_95");
             // Subtotal of the older years: worksheet years 20 to 11.
             decimal val51f13 = @Context.Sum("S508_4", @val9db80, val12f9b, val326d3, val398a2, valb02a7, val1019e, val7c24b, @val82120, val7ddf7, vale673);
-            decimal @vale39f6 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_10");
-            decimal val74d08 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_20");
-            decimal vald419e = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_30");
-            decimal valb510e = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_40");
-            decimal val08f2a = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_50");
-            decimal vale5500 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_60");
-            decimal vale6a60 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_70");
+            decimal @vale39f6 = @Context.GetValue("S508_4", "S508_3_10");
+            decimal val74d08 = @Context.GetValue("S508_4", "S508_3_20");
+            decimal vald419e = @Context.GetValue("S508_4", "S508_3_30");
+            decimal valb510e = @Context.GetValue("S508_4", "S508_3_40");
+            decimal val08f2a = @Context.GetValue("S508_4", "S508_3_50");
+            decimal vale5500 = @Context.GetValue("S508_4", "S508_3_60");
+            decimal vale6a60 = @Context.GetValue("S508_4", "S508_3_70");
 
-            decimal val298b9 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_80");
-            decimal val9a073 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_90");
-            decimal val63fe1 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_100");
-            decimal val9f2c7 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_105");
+            decimal val298b9 = @Context.GetValue("S508_4", "S508_3_80");
+            decimal val9a073 = @Context.GetValue("S508_4", "S508_3_90");
+            decimal val63fe1 = @Context.GetValue("S508_4", "S508_3_100");
+            decimal val9f2c7 = @Context.GetValue("S508_4", "S508_3_105");
             // Subtotal of the newer years. It includes the current-year amount S508_3_105, which
             // the older-year subtotal leaves out.
             decimal val36ba1 = @Context.Sum("S508_4", @vale39f6, val74d08, vald419e, valb510e, val08f2a, vale5500, vale6a60, val298b9, val9a073, val63fe1, val9f2c7);
             // The two subtotals are added with plain decimal addition rather than one more Sum
             // call.
             decimal valfa151 = val51f13 + val36ba1;
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508P5Total", strMultiple: @Context.CurrentMultiple(), vntValue: valfa151);
+            @Context.Assign("S508_4", "S508P5Total", @Context.CurrentMultiple(), valfa151);
 
         }
 
@@ -504,15 +504,15 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_111_Script(CurrentContextCS Context)
         {
-            decimal @val3d0f0 = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_3");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_111", strMultiple: @Context.CurrentMultiple(), vntValue: @val3d0f0);
+            decimal @val3d0f0 = @Context.GetValue("S31_7", "S31_7_3");
+            @Context.Assign("S508_4", "S508_3_111", @Context.CurrentMultiple(), @val3d0f0);
 
         }
 
         public static void S508_4_S508_3_112_Script(CurrentContextCS Context)
         {
-            decimal @val5f210 = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_4");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_112", strMultiple: @Context.CurrentMultiple(), vntValue: @val5f210);
+            decimal @val5f210 = @Context.GetValue("S31_7", "S31_7_4");
+            @Context.Assign("S508_4", "S508_3_112", @Context.CurrentMultiple(), @val5f210);
 
         }
 
@@ -523,26 +523,26 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_113_Script(CurrentContextCS Context)
         {
-            decimal @valea318 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_111");
-            decimal val6577e = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_112");
+            decimal @valea318 = @Context.GetValue("S508_4", "S508_3_111");
+            decimal val6577e = @Context.GetValue("S508_4", "S508_3_112");
             decimal valfaf35 = @Context.Minimum(@valea318, val6577e);
             decimal val782fd = 0;
             decimal valc335d = @Context.Maximum(val782fd, valfaf35);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_113", strMultiple: @Context.CurrentMultiple(), vntValue: valc335d);
+            @Context.Assign("S508_4", "S508_3_113", @Context.CurrentMultiple(), valc335d);
 
         }
 
         public static void S508_4_S508_3_115_Script(CurrentContextCS Context)
         {
-            decimal @val4d51f = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_7");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_115", strMultiple: @Context.CurrentMultiple(), vntValue: @val4d51f);
+            decimal @val4d51f = @Context.GetValue("S31_7", "S31_7_7");
+            @Context.Assign("S508_4", "S508_3_115", @Context.CurrentMultiple(), @val4d51f);
 
         }
 
         public static void S508_4_S508_3_116_Script(CurrentContextCS Context)
         {
-            decimal @val5ffb9 = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_8");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_116", strMultiple: @Context.CurrentMultiple(), vntValue: @val5ffb9);
+            decimal @val5ffb9 = @Context.GetValue("S31_7", "S31_7_8");
+            @Context.Assign("S508_4", "S508_3_116", @Context.CurrentMultiple(), @val5ffb9);
 
         }
 
@@ -551,26 +551,26 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_117_Script(CurrentContextCS Context)
         {
-            decimal val429d5 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_115");
-            decimal val9b646 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_116");
+            decimal val429d5 = @Context.GetValue("S508_4", "S508_3_115");
+            decimal val9b646 = @Context.GetValue("S508_4", "S508_3_116");
             decimal val70ded = @Context.Minimum(val429d5, val9b646);
             decimal @vale65d2 = 0;
             decimal val8e211 = @Context.Maximum(@vale65d2, val70ded);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_117", strMultiple: @Context.CurrentMultiple(), vntValue: val8e211);
+            @Context.Assign("S508_4", "S508_3_117", @Context.CurrentMultiple(), val8e211);
 
         }
 
         public static void S508_4_S508_3_119_Script(CurrentContextCS Context)
         {
-            decimal @valS31Line11 = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_11");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_119", strMultiple: @Context.CurrentMultiple(), vntValue: @valS31Line11);
+            decimal @valS31Line11 = @Context.GetValue("S31_7", "S31_7_11");
+            @Context.Assign("S508_4", "S508_3_119", @Context.CurrentMultiple(), @valS31Line11);
 
         }
 
         public static void S508_4_S508_3_120_Script(CurrentContextCS Context)
         {
-            decimal @valS31Line12 = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_12");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_120", strMultiple: @Context.CurrentMultiple(), vntValue: @valS31Line12);
+            decimal @valS31Line12 = @Context.GetValue("S31_7", "S31_7_12");
+            @Context.Assign("S508_4", "S508_3_120", @Context.CurrentMultiple(), @valS31Line12);
 
         }
 
@@ -579,26 +579,26 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_121_Script(CurrentContextCS Context)
         {
-            decimal @valLine119 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_119");
-            decimal @valLine120 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_120");
+            decimal @valLine119 = @Context.GetValue("S508_4", "S508_3_119");
+            decimal @valLine120 = @Context.GetValue("S508_4", "S508_3_120");
             decimal @valMinimum = @Context.Minimum(@valLine119, @valLine120);
             decimal @valZero = 0;
             decimal @valMaximum = @Context.Maximum(@valZero, @valMinimum);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_121", strMultiple: @Context.CurrentMultiple(), vntValue: @valMaximum);
+            @Context.Assign("S508_4", "S508_3_121", @Context.CurrentMultiple(), @valMaximum);
 
         }
 
         public static void S508_4_S508_3_123_Script(CurrentContextCS Context)
         {
-            decimal @valS31Line15 = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_15");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_123", strMultiple: @Context.CurrentMultiple(), vntValue: @valS31Line15);
+            decimal @valS31Line15 = @Context.GetValue("S31_7", "S31_7_15");
+            @Context.Assign("S508_4", "S508_3_123", @Context.CurrentMultiple(), @valS31Line15);
 
         }
 
         public static void S508_4_S508_3_124_Script(CurrentContextCS Context)
         {
-            decimal @valS31Line16 = @Context.GetValue(strQualifier: "S31_7", strcolumn: "S31_7_16");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_124", strMultiple: @Context.CurrentMultiple(), vntValue: @valS31Line16);
+            decimal @valS31Line16 = @Context.GetValue("S31_7", "S31_7_16");
+            @Context.Assign("S508_4", "S508_3_124", @Context.CurrentMultiple(), @valS31Line16);
 
         }
 
@@ -607,12 +607,12 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_125_Script(CurrentContextCS Context)
         {
-            decimal @valLine123 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_123");
-            decimal @valLine124 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_124");
+            decimal @valLine123 = @Context.GetValue("S508_4", "S508_3_123");
+            decimal @valLine124 = @Context.GetValue("S508_4", "S508_3_124");
             decimal val792a7 = @Context.Minimum(@valLine123, @valLine124);
             decimal val8d0a5 = 0;
             decimal @vale2880 = @Context.Maximum(val8d0a5, val792a7);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_125", strMultiple: @Context.CurrentMultiple(), vntValue: @vale2880);
+            @Context.Assign("S508_4", "S508_3_125", @Context.CurrentMultiple(), @vale2880);
 
         }
 
@@ -622,12 +622,12 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_3_129_Script(CurrentContextCS Context)
         {
-            decimal @valLine127 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_127");
-            decimal @valLine128 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_128");
+            decimal @valLine127 = @Context.GetValue("S508_4", "S508_3_127");
+            decimal @valLine128 = @Context.GetValue("S508_4", "S508_3_128");
             decimal @valMinimum = @Context.Minimum(@valLine127, @valLine128);
             decimal @valZero = 0;
             decimal @valMaximum = @Context.Maximum(@valZero, @valMinimum);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_3_129", strMultiple: @Context.CurrentMultiple(), vntValue: @valMaximum);
+            @Context.Assign("S508_4", "S508_3_129", @Context.CurrentMultiple(), @valMaximum);
 
         }
 
@@ -638,13 +638,13 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508LineBB_Script(CurrentContextCS Context)
         {
-            decimal @valLine113 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_113");
-            decimal @valLine117 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_117");
-            decimal @valLine121 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_121");
-            decimal @valLine125 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_125");
-            decimal val7e874 = @Context.GetValue(strQualifier: "S508_4", strcolumn: "S508_3_129");
+            decimal @valLine113 = @Context.GetValue("S508_4", "S508_3_113");
+            decimal @valLine117 = @Context.GetValue("S508_4", "S508_3_117");
+            decimal @valLine121 = @Context.GetValue("S508_4", "S508_3_121");
+            decimal @valLine125 = @Context.GetValue("S508_4", "S508_3_125");
+            decimal val7e874 = @Context.GetValue("S508_4", "S508_3_129");
             decimal @valTotal = @Context.Sum("S508_4", @valLine113, @valLine117, @valLine121, @valLine125, val7e874);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508LineBB", strMultiple: @Context.CurrentMultiple(), vntValue: @valTotal);
+            @Context.Assign("S508_4", "S508LineBB", @Context.CurrentMultiple(), @valTotal);
 
         }
 
@@ -654,8 +654,8 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_4_61_Script(CurrentContextCS Context)
         {
-            decimal @valPrintFlag = @Context.GetValue(strQualifier: "S508", strcolumn: "PrintT2S508");
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_4_61", strMultiple: @Context.CurrentMultiple(), vntValue: @valPrintFlag);
+            decimal @valPrintFlag = @Context.GetValue("S508", "PrintT2S508");
+            @Context.Assign("S508_4", "S508_4_61", @Context.CurrentMultiple(), @valPrintFlag);
 
         }
 
@@ -666,14 +666,14 @@ namespace TaxElementsEx
         /// </summary>
         public static void S508_4_S508_4_60_Script(CurrentContextCS Context)
         {
-            string @valFormsVersion = @Context.GetSystemText(strValueType: "FormsVersion");
-            string @valFormsBuild = @Context.GetSystemText(strValueType: "FormsBuild");
+            string @valFormsVersion = @Context.GetSystemText("FormsVersion");
+            string @valFormsBuild = @Context.GetSystemText("FormsBuild");
             string @valVersionText = @Context.Concatenate("Version: ", @valFormsVersion, "-", @valFormsBuild);
-            string vale035b = @Context.GetSystemText(strValueType: "FederalApprovalNo");
+            string vale035b = @Context.GetSystemText("FederalApprovalNo");
             // The approval number comes after a single space. When it is empty, the line ends with
             // that trailing space.
             string @valVersionLine = @Context.Concatenate(@valVersionText, " ", vale035b);
-            @Context.Assign(strQualifier: "S508_4", strcolumn: "S508_4_60", strMultiple: @Context.CurrentMultiple(), vntValue: @valVersionLine);
+            @Context.Assign("S508_4", "S508_4_60", @Context.CurrentMultiple(), @valVersionLine);
 
         }
 

@@ -482,16 +482,16 @@ namespace TaxElementsEx
         /// </summary>
         public static void S550_3_Paint(IPrint g, StringFormat sf)
         {
-            g.FillUserEntryField(314, 185, 97, 16, valueBool: true);
-            g.FillUserEntryField(314, 201, 97, 16, valueBool: true);
-            g.FillUserEntryField(314, 217, 97, 16, valueBool: true);
-            g.FillUserEntryField(314, 233, 97, 16, valueBool: true);
-            g.FillUserEntryField(314, 249, 97, 16, valueBool: true);
-            g.FillUserEntryField(491, 401, 97, 16, valueBool: true);
-            g.FillUserEntryField(491, 417, 97, 16, valueBool: true);
-            g.FillUserEntryField(491, 433, 97, 16, valueBool: true);
-            g.FillUserEntryField(491, 449, 97, 16, valueBool: true);
-            g.FillUserEntryField(491, 465, 97, 16, valueBool: true);
+            g.FillUserEntryField(314, 185, 97, 16, true);
+            g.FillUserEntryField(314, 201, 97, 16, true);
+            g.FillUserEntryField(314, 217, 97, 16, true);
+            g.FillUserEntryField(314, 233, 97, 16, true);
+            g.FillUserEntryField(314, 249, 97, 16, true);
+            g.FillUserEntryField(491, 401, 97, 16, true);
+            g.FillUserEntryField(491, 417, 97, 16, true);
+            g.FillUserEntryField(491, 433, 97, 16, true);
+            g.FillUserEntryField(491, 449, 97, 16, true);
+            g.FillUserEntryField(491, 465, 97, 16, true);
         }
 
         /// <summary>
@@ -500,16 +500,16 @@ namespace TaxElementsEx
         /// </summary>
         public static void S550_3_PaintFr(IPrint g, StringFormat sf)
         {
-            g.FillUserEntryField(325, 183, 80, 16, valueBool: true);
-            g.FillUserEntryField(325, 199, 80, 16, valueBool: true);
-            g.FillUserEntryField(325, 215, 80, 16, valueBool: true);
-            g.FillUserEntryField(325, 231, 80, 16, valueBool: true);
-            g.FillUserEntryField(325, 247, 80, 16, valueBool: true);
-            g.FillUserEntryField(492, 399, 80, 16, valueBool: true);
-            g.FillUserEntryField(492, 415, 80, 16, valueBool: true);
-            g.FillUserEntryField(492, 431, 80, 16, valueBool: true);
-            g.FillUserEntryField(492, 447, 80, 16, valueBool: true);
-            g.FillUserEntryField(492, 463, 80, 16, valueBool: true);
+            g.FillUserEntryField(325, 183, 80, 16, true);
+            g.FillUserEntryField(325, 199, 80, 16, true);
+            g.FillUserEntryField(325, 215, 80, 16, true);
+            g.FillUserEntryField(325, 231, 80, 16, true);
+            g.FillUserEntryField(325, 247, 80, 16, true);
+            g.FillUserEntryField(492, 399, 80, 16, true);
+            g.FillUserEntryField(492, 415, 80, 16, true);
+            g.FillUserEntryField(492, 431, 80, 16, true);
+            g.FillUserEntryField(492, 447, 80, 16, true);
+            g.FillUserEntryField(492, 463, 80, 16, true);
         }
     }
 }

@@ -124,11 +124,11 @@ namespace TaxElementsEx
 
         public static void S56_1_Paint(IPrint g, StringFormat sf)
         {
-            g.FillUserEntryField(681, 372, 81, 16, valueBool: true);
-            g.FillUserEntryField(527, 520, 81, 16, valueBool: true);
-            g.FillUserEntryField(527, 556, 81, 16, valueBool: true);
-            g.FillUserEntryField(527, 640, 81, 16, valueBool: true);
-            g.FillUserEntryField(527, 680, 81, 16, valueBool: true);
+            g.FillUserEntryField(681, 372, 81, 16, true);
+            g.FillUserEntryField(527, 520, 81, 16, true);
+            g.FillUserEntryField(527, 556, 81, 16, true);
+            g.FillUserEntryField(527, 640, 81, 16, true);
+            g.FillUserEntryField(527, 680, 81, 16, true);
         }
 
         /// <summary>
@@ -136,11 +136,11 @@ namespace TaxElementsEx
         /// </summary>
         public static void S56_1_PaintFr(IPrint g, StringFormat sf)
         {
-            g.FillUserEntryField(0, 0, 150, 16, valueBool: true);
-            g.FillUserEntryField(0, 0, 150, 16, valueBool: true);
-            g.FillUserEntryField(0, 0, 150, 16, valueBool: true);
-            g.FillUserEntryField(0, 0, 150, 16, valueBool: true);
-            g.FillUserEntryField(0, 0, 150, 16, valueBool: true);
+            g.FillUserEntryField(0, 0, 150, 16, true);
+            g.FillUserEntryField(0, 0, 150, 16, true);
+            g.FillUserEntryField(0, 0, 150, 16, true);
+            g.FillUserEntryField(0, 0, 150, 16, true);
+            g.FillUserEntryField(0, 0, 150, 16, true);
         }
     }
 }

@@ -113,22 +113,22 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void S89_4_Paint(IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(35, 150, 367, 14, fill: true);
-			g.FillUserEntryField(419, 150, 367, 14, fill: true);
-			g.FillUserEntryField(31, 198, 175, 14, fill: true);
-			g.FillUserEntryField(295, 198, 95, 14, fill: true);
-			g.FillUserEntryField(519, 198, 95, 14, fill: true);
-			g.FillUserEntryField(636, 198, 157, 14, fill: true);
-			g.FillUserEntryField(35, 254, 367, 14, fill: true);
-			g.FillUserEntryField(419, 254, 367, 14, fill: true);
-			g.FillUserEntryField(31, 302, 175, 14, fill: true);
-			g.FillUserEntryField(295, 302, 95, 14, fill: true);
-			g.FillUserEntryField(519, 302, 95, 14, fill: true);
-			g.FillUserEntryField(636, 302, 157, 14, fill: true);
-			g.FillUserEntryField(669, 422, 95, 14, fill: true);
-			g.FillUserEntryField(669, 482, 95, 14, fill: true);
-			g.FillUserEntryField(669, 566, 95, 14, fill: true);
-			g.FillUserEntryField(669, 650, 95, 14, fill: true);
+			g.FillUserEntryField(35, 150, 367, 14, true);
+			g.FillUserEntryField(419, 150, 367, 14, true);
+			g.FillUserEntryField(31, 198, 175, 14, true);
+			g.FillUserEntryField(295, 198, 95, 14, true);
+			g.FillUserEntryField(519, 198, 95, 14, true);
+			g.FillUserEntryField(636, 198, 157, 14, true);
+			g.FillUserEntryField(35, 254, 367, 14, true);
+			g.FillUserEntryField(419, 254, 367, 14, true);
+			g.FillUserEntryField(31, 302, 175, 14, true);
+			g.FillUserEntryField(295, 302, 95, 14, true);
+			g.FillUserEntryField(519, 302, 95, 14, true);
+			g.FillUserEntryField(636, 302, 157, 14, true);
+			g.FillUserEntryField(669, 422, 95, 14, true);
+			g.FillUserEntryField(669, 482, 95, 14, true);
+			g.FillUserEntryField(669, 566, 95, 14, true);
+			g.FillUserEntryField(669, 650, 95, 14, true);
 		}
 
 		/// <summary>
@@ -137,22 +137,22 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void S89_4_PaintFr(IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(48, 754, 465, 14, fill: true);
-			g.FillUserEntryField(35, 146, 367, 14, fill: true);
-			g.FillUserEntryField(35, 146, 367, 14, fill: true);
-			g.FillUserEntryField(669, 458, 95, 14, fill: true);
-			g.FillUserEntryField(669, 458, 95, 14, fill: true);
-			g.FillUserEntryField(48, 262, 127, 14, fill: true);
-			g.FillUserEntryField(35, 146, 367, 14, fill: true);
-			g.FillUserEntryField(35, 146, 367, 14, fill: true);
-			g.FillUserEntryField(35, 192, 175, 14, fill: true);
-			g.FillUserEntryField(669, 458, 95, 14, fill: true);
-			g.FillUserEntryField(669, 458, 95, 14, fill: true);
-			g.FillUserEntryField(630, 192, 156, 14, fill: true);
-			g.FillUserEntryField(666, 582, 95, 14, fill: true);
-			g.FillUserEntryField(666, 618, 95, 14, fill: true);
-			g.FillUserEntryField(666, 678, 95, 14, fill: true);
-			g.FillUserEntryField(666, 718, 95, 14, fill: true);
+			g.FillUserEntryField(48, 754, 465, 14, true);
+			g.FillUserEntryField(35, 146, 367, 14, true);
+			g.FillUserEntryField(35, 146, 367, 14, true);
+			g.FillUserEntryField(669, 458, 95, 14, true);
+			g.FillUserEntryField(669, 458, 95, 14, true);
+			g.FillUserEntryField(48, 262, 127, 14, true);
+			g.FillUserEntryField(35, 146, 367, 14, true);
+			g.FillUserEntryField(35, 146, 367, 14, true);
+			g.FillUserEntryField(35, 192, 175, 14, true);
+			g.FillUserEntryField(669, 458, 95, 14, true);
+			g.FillUserEntryField(669, 458, 95, 14, true);
+			g.FillUserEntryField(630, 192, 156, 14, true);
+			g.FillUserEntryField(666, 582, 95, 14, true);
+			g.FillUserEntryField(666, 618, 95, 14, true);
+			g.FillUserEntryField(666, 678, 95, 14, true);
+			g.FillUserEntryField(666, 718, 95, 14, true);
 		}
 	}
 }

@@ -116,11 +116,11 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void S89a_1_Paint(IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(53, 452, 263, 16, fill: true);
-			g.FillUserEntryField(322, 452, 223, 16, fill: true);
-			g.FillUserEntryField(551, 452, 142, 16, fill: true);
-			g.FillUserEntryField(725, 452, 50, 16, fill: true);
-			g.FillUserEntryField(653, 502, 128, 14, fill: true);
+			g.FillUserEntryField(53, 452, 263, 16, true);
+			g.FillUserEntryField(322, 452, 223, 16, true);
+			g.FillUserEntryField(551, 452, 142, 16, true);
+			g.FillUserEntryField(725, 452, 50, 16, true);
+			g.FillUserEntryField(653, 502, 128, 14, true);
 		}
 
 		/// <summary>
@@ -129,11 +129,11 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void S89a_1_PaintFr(IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(53, 445, 263, 16, fill: true);
-			g.FillUserEntryField(322, 445, 223, 16, fill: true);
-			g.FillUserEntryField(551, 445, 142, 16, fill: true);
-			g.FillUserEntryField(725, 445, 50, 16, fill: true);
-			g.FillUserEntryField(337, 290, 94, 14, fill: true);
+			g.FillUserEntryField(53, 445, 263, 16, true);
+			g.FillUserEntryField(322, 445, 223, 16, true);
+			g.FillUserEntryField(551, 445, 142, 16, true);
+			g.FillUserEntryField(725, 445, 50, 16, true);
+			g.FillUserEntryField(337, 290, 94, 14, true);
 		}
 	}
 }

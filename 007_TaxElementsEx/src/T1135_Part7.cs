@@ -1668,7 +1668,7 @@ namespace TaxElementsEx
         {
             // The title rectangle spans x 49 to 773 and y 25 to 669. The page-number text at y 670
             // sits just below it.
-            g.DrawRectangle(49, 25, 724, 644, 2, 0, "7. Property held in an account with a Canadian registered securities dealer or a Canadian trust company", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, StraightLine: 1);
+            g.DrawRectangle(49, 25, 724, 644, 2, 0, "7. Property held in an account with a Canadian registered securities dealer or a Canadian trust company", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(System.Drawing.Pens.Black, 48, 57, 771, 57);
             // The StringFormat is shared across calls, and its alignment is changed several times
             // below. Each DrawString uses whatever alignment was set last, so the order of these
@@ -1926,7 +1926,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void T1135_Part7_PaintFr(TaxElements.IPrint g, System.Drawing.StringFormat sf)
         {
-            g.DrawRectangle(49, 25, 724, 644, 2, 0, "7. Biens  dans un compte auprès d’un courtier en val. mobilières inscrit canadien ou d'une société de fiducie canadienne", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, StraightLine: 1);
+            g.DrawRectangle(49, 25, 724, 644, 2, 0, "7. Biens  dans un compte auprès d’un courtier en val. mobilières inscrit canadien ou d'une société de fiducie canadienne", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(System.Drawing.Pens.Black, 48, 57, 771, 57);
             sf.Alignment = System.Drawing.StringAlignment.Near;
             sf.LineAlignment = System.Drawing.StringAlignment.Center;

@@ -794,7 +794,7 @@ namespace TaxElementsEx
 			g.DrawString("2022", TaxFonts.Font6, Brushes.Black, new RectangleF(602f, 96f, 66f, 16f), sf);
 			g.DrawString("2021", TaxFonts.Font6, Brushes.Black, new RectangleF(700f, 96f, 66f, 16f), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Containers & twine " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 134f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Containers & twine " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 134f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 134f, 37f, 16f));
 			g.DrawString("9661", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 134f, 37f, 16f), sf);
@@ -803,7 +803,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 134, 81, 16);
 			g.FillUserEntryField(689, 134, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Fertilizers & lime  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 158f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Fertilizers & lime  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 158f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 158f, 37f, 16f));
 			g.DrawString("9662", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 158f, 37f, 16f), sf);
@@ -812,7 +812,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 158, 81, 16);
 			g.FillUserEntryField(689, 158, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pesticides " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 182f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Pesticides " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 182f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 182f, 37f, 16f));
 			g.DrawString("9663", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 182f, 37f, 16f), sf);
@@ -821,7 +821,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 182, 81, 16);
 			g.FillUserEntryField(689, 182, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Seeds and plants  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 206f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Seeds and plants  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 206f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 206f, 37f, 16f));
 			g.DrawString("9664", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 206f, 37f, 16f), sf);
@@ -830,7 +830,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 206, 81, 16);
 			g.FillUserEntryField(689, 206, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Feed, supplements, straw  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 230f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Feed, supplements, straw  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 230f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 230f, 37f, 16f));
 			g.DrawString("9711", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 230f, 37f, 16f), sf);
@@ -839,7 +839,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 230, 81, 16);
 			g.FillUserEntryField(689, 230, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Livestock purchased  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 254f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Livestock purchased  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 254f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 254f, 37f, 16f));
 			g.DrawString("9712", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 254f, 37f, 16f), sf);
@@ -848,7 +848,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 254, 81, 16);
 			g.FillUserEntryField(689, 254, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Veterinary fees, medicine  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 278f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Veterinary fees, medicine  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 278f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 278f, 37f, 16f));
 			g.DrawString("9713", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 278f, 37f, 16f), sf);
@@ -860,7 +860,7 @@ namespace TaxElementsEx
 			// The section heading has no code box or fields. The two rows under it are indented to
 			// x 57 and narrowed to 225, so their right edge still ends at 282.
 			g.DrawString("Machinery expenses:", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 302f, 235f, 15f), sf);
-			g.DrawString("Repairs, licences  " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 325f, 225f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Repairs, licences  " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 325f, 225f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 325f, 37f, 16f));
 			g.DrawString("9760", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 325f, 37f, 16f), sf);
@@ -869,7 +869,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 325, 81, 16);
 			g.FillUserEntryField(689, 325, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Gasoline, diesel fuel  " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 349f, 225f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Gasoline, diesel fuel  " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 349f, 225f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 349f, 37f, 16f));
 			g.DrawString("9764", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 349f, 37f, 16f), sf);
@@ -878,7 +878,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 349, 81, 16);
 			g.FillUserEntryField(689, 349, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Building and fence repairs  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 373f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Building and fence repairs  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 373f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 373f, 37f, 16f));
 			g.DrawString("9795", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 373f, 37f, 16f), sf);
@@ -887,7 +887,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 373, 81, 16);
 			g.FillUserEntryField(689, 373, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Clearing, levelling  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 397f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Clearing, levelling  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 397f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 397f, 37f, 16f));
 			g.DrawString("9796", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 397f, 37f, 16f), sf);
@@ -896,7 +896,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 397, 81, 16);
 			g.FillUserEntryField(689, 397, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Crop Insurance  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 421f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Crop Insurance  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 421f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 421f, 37f, 16f));
 			g.DrawString("9797", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 421f, 37f, 16f), sf);
@@ -905,7 +905,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 421, 81, 16);
 			g.FillUserEntryField(689, 421, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Custom or contract work  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 446f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Custom or contract work  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 446f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 446f, 37f, 16f));
 			g.DrawString("9798", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 446f, 37f, 16f), sf);
@@ -914,7 +914,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 446, 81, 16);
 			g.FillUserEntryField(689, 446, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Electricity " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 470f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Electricity " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 470f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 470f, 37f, 16f));
 			g.DrawString("9799", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 470f, 37f, 16f), sf);
@@ -923,7 +923,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 470, 81, 16);
 			g.FillUserEntryField(689, 470, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Heating fuel  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 494f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Heating fuel  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 494f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 494f, 37f, 16f));
 			g.DrawString("9802", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 494f, 37f, 16f), sf);
@@ -932,7 +932,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 494, 81, 16);
 			g.FillUserEntryField(689, 494, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Insurance prom. overpayment " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 518f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Insurance prom. overpayment " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 518f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 518f, 37f, 16f));
 			g.DrawString("9803", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 518f, 37f, 16f), sf);
@@ -941,7 +941,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 518, 81, 16);
 			g.FillUserEntryField(689, 518, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Other insurance  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 542f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Other insurance  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 542f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 542f, 37f, 16f));
 			g.DrawString("9804", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 542f, 37f, 16f), sf);
@@ -950,7 +950,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 542, 81, 16);
 			g.FillUserEntryField(689, 542, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Interest  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 566f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Interest  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 566f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 566f, 37f, 16f));
 			g.DrawString("9805", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 566f, 37f, 16f), sf);
@@ -959,16 +959,16 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 566, 81, 16);
 			g.FillUserEntryField(689, 566, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Office expenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 590f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Office expenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 590f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 590f, 37f, 16f));
 			g.DrawString("9808", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 590f, 37f, 16f), sf);
 			g.FillUserEntryField(416, 590, 81, 16);
-			g.FillUserEntryField(505, 590, 81, 16, roundbp: true);
+			g.FillUserEntryField(505, 590, 81, 16, true);
 			g.FillUserEntryField(596, 590, 81, 16);
 			g.FillUserEntryField(689, 590, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Legal and accounting fees  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 614f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Legal and accounting fees  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 614f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 614f, 37f, 16f));
 			g.DrawString("9809", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 614f, 37f, 16f), sf);
@@ -977,7 +977,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 614, 81, 16);
 			g.FillUserEntryField(689, 614, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Property taxes " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 638f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Property taxes " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 638f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 638f, 37f, 15f));
 			g.DrawString("9810", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 638f, 37f, 15f), sf);
@@ -986,7 +986,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 638, 81, 16);
 			g.FillUserEntryField(689, 638, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Rent " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 662f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Rent " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 662f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 662f, 37f, 16f));
 			g.DrawString("9811", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 662f, 37f, 16f), sf);
@@ -995,7 +995,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 662, 81, 16);
 			g.FillUserEntryField(689, 662, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Salaries, wages  benefits  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 686f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Salaries, wages  benefits  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 686f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 686f, 37f, 16f));
 			g.DrawString("9814", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 686f, 37f, 16f), sf);
@@ -1004,7 +1004,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 686, 81, 16);
 			g.FillUserEntryField(689, 686, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Motor vehicle expenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 710f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Motor vehicle expenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 710f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 710f, 37f, 16f));
 			g.DrawString("9819", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 710f, 37f, 16f), sf);
@@ -1013,7 +1013,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 710, 81, 16);
 			g.FillUserEntryField(689, 710, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Small tools  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 734f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Small tools  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 734f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 734f, 37f, 16f));
 			g.DrawString("9820", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 734f, 37f, 16f), sf);
@@ -1025,7 +1025,7 @@ namespace TaxElementsEx
 			// Two-line labels get a 32-high box. Their code box and fields start 16 lower, at y
 			// 774, so they line up with the second line of text. The rows after this one move down
 			// by 40 instead of 24.
-			g.DrawString("Mandatory inventory adjustment included in the previous year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 758f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Mandatory inventory adjustment included in the previous year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 758f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 774f, 37f, 16f));
 			g.DrawString("9937", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 774f, 37f, 16f), sf);
@@ -1034,7 +1034,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 774, 81, 16);
 			g.FillUserEntryField(689, 774, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Optional inventory adjustment included in the previous year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 798f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Optional inventory adjustment included in the previous year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 798f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 814f, 37f, 16f));
 			g.DrawString("9938", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 814f, 37f, 16f), sf);
@@ -1043,7 +1043,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 814, 81, 16);
 			g.FillUserEntryField(689, 814, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Other expenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 838f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Other expenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 838f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 838f, 37f, 16f));
 			g.DrawString("9790", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 838f, 37f, 16f), sf);
@@ -1052,7 +1052,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 838, 81, 16);
 			g.FillUserEntryField(689, 838, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Allowance on CEC " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 862f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Allowance on CEC " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 862f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 862f, 37f, 16f));
 			g.DrawString("9935", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 862f, 37f, 16f), sf);
@@ -1061,7 +1061,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 862, 81, 16);
 			g.FillUserEntryField(689, 862, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Capital Cost Allowance  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 886f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Capital Cost Allowance  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 886f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 886f, 37f, 16f));
 			g.DrawString("9936", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 886f, 37f, 16f), sf);
@@ -1070,7 +1070,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 886, 81, 16);
 			g.FillUserEntryField(689, 886, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Total farm expenses " , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 910f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Total farm expenses " , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 910f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 910f, 37f, 16f));
 			g.DrawString("9898", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 910f, 37f, 16f), sf);
@@ -1079,7 +1079,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 910, 81, 16);
 			g.FillUserEntryField(689, 910, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Net Income before adjustment" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 934f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Net Income before adjustment" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 934f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 934f, 37f, 16f));
 			g.DrawString("9899", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 934f, 37f, 16f), sf);
@@ -1088,7 +1088,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 934, 81, 16);
 			g.FillUserEntryField(689, 934, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Optional inventory adjustment included in the current year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 958f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Optional inventory adjustment included in the current year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 958f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 974f, 37f, 16f));
 			g.DrawString("9941", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 974f, 37f, 16f), sf);
@@ -1097,7 +1097,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 974, 81, 16);
 			g.FillUserEntryField(689, 974, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Mandatory inventory adjustment included in the current year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1000f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Mandatory inventory adjustment included in the current year" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1000f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1016f, 37f, 16f));
 			g.DrawString("9942", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1016f, 37f, 16f), sf);
@@ -1106,7 +1106,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 1016, 81, 16);
 			g.FillUserEntryField(689, 1016, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Other deductions " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1042f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Other deductions " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1042f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1042f, 37f, 16f));
 			g.DrawString("9943", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1042f, 37f, 16f), sf);
@@ -1115,7 +1115,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 1042, 81, 16);
 			g.FillUserEntryField(689, 1042, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Business-use-of-home expenses" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1066f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Business-use-of-home expenses" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1066f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1066f, 37f, 16f));
 			g.DrawString("9945", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1066f, 37f, 16f), sf);
@@ -1124,7 +1124,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 1066, 81, 16);
 			g.FillUserEntryField(689, 1066, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Net Income (loss) after\nadjustment" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 1090f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Net Income (loss) after\nadjustment" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 1090f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1106f, 37f, 16f));
 			g.DrawString("9946", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1106f, 37f, 16f), sf);
@@ -1348,7 +1348,7 @@ namespace TaxElementsEx
 			g.DrawString("2022", TaxFonts.Font6, Brushes.Black, new RectangleF(602f, 96f, 66f, 16f), sf);
 			g.DrawString("2021", TaxFonts.Font6, Brushes.Black, new RectangleF(700f, 96f, 66f, 16f), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Contenants et ficelles  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 134f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Contenants et ficelles  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 134f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 134f, 37f, 16f));
 			g.DrawString("9661", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 134f, 37f, 16f), sf);
@@ -1357,7 +1357,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 134, 81, 16);
 			g.FillUserEntryField(689, 134, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Engrais et chaux  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 158f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Engrais et chaux  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 158f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 158f, 37f, 16f));
 			g.DrawString("9662", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 158f, 37f, 16f), sf);
@@ -1366,7 +1366,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 158, 81, 16);
 			g.FillUserEntryField(689, 158, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pesticides  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 182f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Pesticides  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 182f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 182f, 37f, 16f));
 			g.DrawString("9663", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 182f, 37f, 16f), sf);
@@ -1375,7 +1375,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 182, 81, 16);
 			g.FillUserEntryField(689, 182, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Semences et plants  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 206f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Semences et plants  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 206f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 206f, 37f, 16f));
 			g.DrawString("9664", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 206f, 37f, 16f), sf);
@@ -1384,7 +1384,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 206, 81, 16);
 			g.FillUserEntryField(689, 206, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Fourrage, suppléments, paille", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 230f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Fourrage, suppléments, paille", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 230f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 230f, 37f, 16f));
 			g.DrawString("9711", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 230f, 37f, 16f), sf);
@@ -1393,7 +1393,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 230, 81, 16);
 			g.FillUserEntryField(689, 230, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Achat de bétail  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 254f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Achat de bétail  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 254f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 254f, 37f, 16f));
 			g.DrawString("9712", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 254f, 37f, 16f), sf);
@@ -1402,7 +1402,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 254, 81, 16);
 			g.FillUserEntryField(689, 254, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Honoraires de vétérinaire, médicaments", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 278f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Honoraires de vétérinaire, médicaments", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 278f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 278f, 37f, 16f));
 			g.DrawString("9713", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 278f, 37f, 16f), sf);
@@ -1412,7 +1412,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(689, 278, 81, 16);
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Dépenses de machinerie:", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 302f, 235f, 15f), sf);
-			g.DrawString("Réparations, permis " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 325f, 225f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Réparations, permis " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 325f, 225f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 325f, 37f, 16f));
 			g.DrawString("9760", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 325f, 37f, 16f), sf);
@@ -1421,7 +1421,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 325, 81, 16);
 			g.FillUserEntryField(689, 325, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Essence, carburant diesel  " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 349f, 225f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Essence, carburant diesel  " , TaxFonts.Font4, Brushes.Black, new RectangleF(57f, 349f, 225f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 349f, 37f, 16f));
 			g.DrawString("9764", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 349f, 37f, 16f), sf);
@@ -1430,7 +1430,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 349, 81, 16);
 			g.FillUserEntryField(689, 349, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Réparations de bâtiments et de clôtures" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 373f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Réparations de bâtiments et de clôtures" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 373f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 373f, 37f, 16f));
 			g.DrawString("9795", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 373f, 37f, 16f), sf);
@@ -1439,7 +1439,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 373, 81, 16);
 			g.FillUserEntryField(689, 373, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Défrichage, nivellement   " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 397f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Défrichage, nivellement   " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 397f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 397f, 37f, 16f));
 			g.DrawString("9796", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 397f, 37f, 16f), sf);
@@ -1448,7 +1448,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 397, 81, 16);
 			g.FillUserEntryField(689, 397, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Primes d'assurance récolte  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 421f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Primes d'assurance récolte  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 421f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 421f, 37f, 16f));
 			g.DrawString("9797", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 421f, 37f, 16f), sf);
@@ -1457,7 +1457,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 421, 81, 16);
 			g.FillUserEntryField(689, 421, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Travail sur commande / en sous-traitance" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 446f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Travail sur commande / en sous-traitance" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 446f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 446f, 37f, 16f));
 			g.DrawString("9798", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 446f, 37f, 16f), sf);
@@ -1466,7 +1466,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 446, 81, 16);
 			g.FillUserEntryField(689, 446, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Electricité  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 470f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Electricité  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 470f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 470f, 37f, 16f));
 			g.DrawString("9799", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 470f, 37f, 16f), sf);
@@ -1475,7 +1475,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 470, 81, 16);
 			g.FillUserEntryField(689, 470, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Combustible pour chauffage" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 494f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Combustible pour chauffage" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 494f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 494f, 37f, 16f));
 			g.DrawString("9802", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 494f, 37f, 16f), sf);
@@ -1484,7 +1484,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 494, 81, 16);
 			g.FillUserEntryField(689, 494, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Remboursement prog. d'assurance" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 518f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Remboursement prog. d'assurance" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 518f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 518f, 37f, 16f));
 			g.DrawString("9803", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 518f, 37f, 16f), sf);
@@ -1493,7 +1493,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 518, 81, 16);
 			g.FillUserEntryField(689, 518, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Autres assurances  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 542f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Autres assurances  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 542f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 542f, 37f, 16f));
 			g.DrawString("9804", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 542f, 37f, 16f), sf);
@@ -1502,7 +1502,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 542, 81, 16);
 			g.FillUserEntryField(689, 542, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Intérêts  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 566f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Intérêts  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 566f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 566f, 37f, 16f));
 			g.DrawString("9805", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 566f, 37f, 16f), sf);
@@ -1511,16 +1511,16 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 566, 81, 16);
 			g.FillUserEntryField(689, 566, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Frais de bureau  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 590f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Frais de bureau  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 590f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 590f, 37f, 16f));
 			g.DrawString("9808", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 590f, 37f, 16f), sf);
 			g.FillUserEntryField(416, 590, 81, 16);
-			g.FillUserEntryField(505, 590, 81, 16, roundbp: true);
+			g.FillUserEntryField(505, 590, 81, 16, true);
 			g.FillUserEntryField(596, 590, 81, 16);
 			g.FillUserEntryField(689, 590, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Frais comptables et juridiques  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 614f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Frais comptables et juridiques  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 614f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 614f, 37f, 16f));
 			g.DrawString("9809", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 614f, 37f, 16f), sf);
@@ -1529,7 +1529,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 614, 81, 16);
 			g.FillUserEntryField(689, 614, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Impôts fonciers  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 638f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Impôts fonciers  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 638f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 638f, 37f, 15f));
 			g.DrawString("9810", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 638f, 37f, 15f), sf);
@@ -1538,7 +1538,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 638, 81, 16);
 			g.FillUserEntryField(689, 638, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Loyers  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 662f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Loyers  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 662f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 662f, 37f, 16f));
 			g.DrawString("9811", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 662f, 37f, 16f), sf);
@@ -1547,7 +1547,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 662, 81, 16);
 			g.FillUserEntryField(689, 662, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Salaires, traitements et avantages" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 686f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Salaires, traitements et avantages" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 686f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 686f, 37f, 16f));
 			g.DrawString("9814", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 686f, 37f, 16f), sf);
@@ -1556,7 +1556,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 686, 81, 16);
 			g.FillUserEntryField(689, 686, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Dépenses aux véhicules  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 710f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Dépenses aux véhicules  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 710f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 710f, 37f, 16f));
 			g.DrawString("9819", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 710f, 37f, 16f), sf);
@@ -1565,7 +1565,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 710, 81, 16);
 			g.FillUserEntryField(689, 710, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Petits outils  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 734f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Petits outils  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 734f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 734f, 37f, 16f));
 			g.DrawString("9820", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 734f, 37f, 16f), sf);
@@ -1576,7 +1576,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			// This label is long enough to need the 32-high box, and its code box and fields are
 			// drawn 16 lower, at y 774.
-			g.DrawString("Rajustement obligatoire de l'inventaire inclus dans l'année précédente" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 758f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Rajustement obligatoire de l'inventaire inclus dans l'année précédente" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 758f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 774f, 37f, 16f));
 			g.DrawString("9937", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 774f, 37f, 16f), sf);
@@ -1585,7 +1585,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 774, 81, 16);
 			g.FillUserEntryField(689, 774, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Rajustement facultatif de l'inventaire inclus dans l'année précédente" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 798f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Rajustement facultatif de l'inventaire inclus dans l'année précédente" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 798f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 814f, 37f, 16f));
 			g.DrawString("9938", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 814f, 37f, 16f), sf);
@@ -1594,7 +1594,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 814, 81, 16);
 			g.FillUserEntryField(689, 814, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Autres dépenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 838f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Autres dépenses  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 838f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 838f, 37f, 16f));
 			g.DrawString("9790", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 838f, 37f, 16f), sf);
@@ -1603,7 +1603,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 838, 81, 16);
 			g.FillUserEntryField(689, 838, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Déduction immobilisation admissible" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 862f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Déduction immobilisation admissible" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 862f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 862f, 37f, 16f));
 			g.DrawString("9935", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 862f, 37f, 16f), sf);
@@ -1612,7 +1612,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 862, 81, 16);
 			g.FillUserEntryField(689, 862, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Amortissement  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 886f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Amortissement  " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 886f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 886f, 37f, 16f));
 			g.DrawString("9936", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 886f, 37f, 16f), sf);
@@ -1621,7 +1621,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 886, 81, 16);
 			g.FillUserEntryField(689, 886, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Total des dépenses pour l'agriculture" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 910f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Total des dépenses pour l'agriculture" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 910f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 910f, 37f, 16f));
 			g.DrawString("9898", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 910f, 37f, 16f), sf);
@@ -1630,7 +1630,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 910, 81, 16);
 			g.FillUserEntryField(689, 910, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Revenu net avant rajustement " , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 934f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Revenu net avant rajustement " , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 934f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 934f, 37f, 16f));
 			g.DrawString("9899", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 934f, 37f, 16f), sf);
@@ -1639,7 +1639,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 934, 81, 16);
 			g.FillUserEntryField(689, 934, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Rajustement facultatif de l'inventaire inclus dans l'année en cours" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 958f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Rajustement facultatif de l'inventaire inclus dans l'année en cours" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 958f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 974f, 37f, 16f));
 			g.DrawString("9941", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 974f, 37f, 16f), sf);
@@ -1648,7 +1648,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 974, 81, 16);
 			g.FillUserEntryField(689, 974, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Rajustement obligatoire de l'inventaire inclus dans l'année en cours" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1000f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Rajustement obligatoire de l'inventaire inclus dans l'année en cours" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1000f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1016f, 37f, 16f));
 			g.DrawString("9942", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1016f, 37f, 16f), sf);
@@ -1657,7 +1657,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 1016, 81, 16);
 			g.FillUserEntryField(689, 1016, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Autres montants déductibles " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1042f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Autres montants déductibles " , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1042f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1042f, 37f, 16f));
 			g.DrawString("9943", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1042f, 37f, 16f), sf);
@@ -1666,7 +1666,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 1042, 81, 16);
 			g.FillUserEntryField(689, 1042, 81, 16);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Frais de la résidence pour le bureau" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1066f, 233f, 16f), sf, SpaceBetweenChars: true);
+			g.DrawString("Frais de la résidence pour le bureau" , TaxFonts.Font4, Brushes.Black, new RectangleF(49f, 1066f, 233f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1066f, 37f, 16f));
 			g.DrawString("9945", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1066f, 37f, 16f), sf);
@@ -1677,7 +1677,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			// In English this label breaks with \n, but here the 32-high box wraps the text on its
 			// own.
-			g.DrawString("Votre revenu net (perte nette) après rajustement" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 1090f, 233f, 32f), sf, SpaceBetweenChars: true);
+			g.DrawString("Votre revenu net (perte nette) après rajustement" , TaxFonts.Font6, Brushes.Navy, new RectangleF(49f, 1090f, 233f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(288f, 1106f, 37f, 16f));
 			g.DrawString("9946", TaxFonts.Font6, Brushes.White, new RectangleF(288f, 1106f, 37f, 16f), sf);

@@ -121,23 +121,23 @@ namespace TaxElementsEx
         /// </summary>
         public static void T2201_11_Paint(TaxElements.IPrint g, System.Drawing.StringFormat sf)
         {
-            g.FillUserEntryField(65f, 208f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(65f, 228f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(65f, 524f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(65f, 544f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(71f, 880f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(71f, 900f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(71f, 920f, 680f, 16f, drawValue: true);
+            g.FillUserEntryField(65f, 208f, 680f, 16f, true);
+            g.FillUserEntryField(65f, 228f, 680f, 16f, true);
+            g.FillUserEntryField(65f, 524f, 680f, 16f, true);
+            g.FillUserEntryField(65f, 544f, 680f, 16f, true);
+            g.FillUserEntryField(71f, 880f, 680f, 16f, true);
+            g.FillUserEntryField(71f, 900f, 680f, 16f, true);
+            g.FillUserEntryField(71f, 920f, 680f, 16f, true);
         }
         public static void T2201_11_PaintFr(TaxElements.IPrint g, System.Drawing.StringFormat sf)
         {
-            g.FillUserEntryField(65f, 216f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(65f, 236f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(65f, 556f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(65f, 580f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(70f, 908f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(70f, 928f, 680f, 16f, drawValue: true);
-            g.FillUserEntryField(70f, 951f, 680f, 16f, drawValue: true);
+            g.FillUserEntryField(65f, 216f, 680f, 16f, true);
+            g.FillUserEntryField(65f, 236f, 680f, 16f, true);
+            g.FillUserEntryField(65f, 556f, 680f, 16f, true);
+            g.FillUserEntryField(65f, 580f, 680f, 16f, true);
+            g.FillUserEntryField(70f, 908f, 680f, 16f, true);
+            g.FillUserEntryField(70f, 928f, 680f, 16f, true);
+            g.FillUserEntryField(70f, 951f, 680f, 16f, true);
         }
     }
 }

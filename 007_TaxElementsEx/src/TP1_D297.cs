@@ -628,7 +628,7 @@ namespace TaxElementsEx
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 94, 13, 16), sf, false);              // static string
 			// Amount entry fields sit at x 651 and are 81 wide. The matching underline is drawn at
 			// y + 15 in the line list at the end of the method.
-			g.FillUserEntryField(651, 94, 81, 16, numeric: false);             // Ligne297p2 Security option deduction
+			g.FillUserEntryField(651, 94, 81, 16, false);             // Ligne297p2 Security option deduction
 			sf.Alignment = StringAlignment.Center;
 			// Each code badge is a black 19×16 box at x 738 with white Font6 text. It must share
 			// the box and y of its row, and the y must match the code that the scripts report.
@@ -645,7 +645,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;	// reset
 			g.DrawString("Foreign experts", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 135, 565, 16), sf, true);  // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 135, 13, 16), sf, false);               // static string
-			g.FillUserEntryField(651, 135, 81, 16, numeric: false);            // Ligne297p4 Foreign expert
+			g.FillUserEntryField(651, 135, 81, 16, false);            // Ligne297p4 Foreign expert
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 135, 19, 16));       // static rectangle
 			g.DrawString("04", TaxFonts.Font6, Brushes.White, new RectangleF(738, 135, 19, 16), sf, false);  // static string
@@ -670,11 +670,11 @@ namespace TaxElementsEx
 			g.DrawString("07", TaxFonts.Font6, Brushes.White, new RectangleF(738, 197, 19, 16), sf, false);     // static string
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Foreign producers and personnel occupying a key position in a foreign production filmed in Quebec", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 198, 565, 16), sf, true); // static string
-			g.FillUserEntryField(651, 198, 81, 16, numeric: false);            // Ligne297p7 Foreign producer
+			g.FillUserEntryField(651, 198, 81, 16, false);            // Ligne297p7 Foreign producer
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 199, 13, 16), sf, false);                 // static string
 			g.DrawString("Employment income earned on a vessel engaged in international freight transportation", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 218, 565, 16), sf, true); // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 218, 13, 16), sf, false);               // static string
-			g.FillUserEntryField(651, 218, 81, 16, numeric: false);            // Ligne297p8 Employment income earned on a vessel
+			g.FillUserEntryField(651, 218, 81, 16, false);            // Ligne297p8 Employment income earned on a vessel
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 218, 19, 16));       // static rectangle
 			g.DrawString("08", TaxFonts.Font6, Brushes.White, new RectangleF(738, 218, 19, 16), sf, false);   // static string
@@ -684,7 +684,7 @@ namespace TaxElementsEx
 			// The name entry for code 9 sits on the row below the heading, and its amount field
 			// and badge share that lower row.
 			g.FillUserEntryField(285, 258, 320, 16);        // Name of the corporation or partnership
-			g.FillUserEntryField(651, 258, 81, 16, numeric: false);          // Ligne297p9 Employees of a corporation or partnership
+			g.FillUserEntryField(651, 258, 81, 16, false);          // Ligne297p9 Employees of a corporation or partnership
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 258, 19, 16));     // static rectangle
 			g.DrawString("09", TaxFonts.Font6, Brushes.White, new RectangleF(738, 258, 19, 16), sf, false);// static string
@@ -722,12 +722,12 @@ namespace TaxElementsEx
 			g.DrawString("B - copyright income other than declared at 16A ", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 379, 480, 16), sf, true); // static string
 			// 16B is a sub-amount entered at x 533, inside the description column. Its underlines
 			// at y 374 and 394 and the divider at x 596 frame it.
-			g.FillUserEntryField(533, 379, 81, 16, numeric: false);            // 16B
+			g.FillUserEntryField(533, 379, 81, 16, false);            // 16B
 			g.DrawString("C - adjusted copyright deduction to be claimed (see calculations on Workchart 1)", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 399, 565, 16), sf, true); // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 399, 13, 16), sf, false);             // static string
 			g.DrawString("Deduction for shares received in exchange for mining property", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 419, 565, 16), sf, true); // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 419, 13, 16), sf, false);              // static string
-			g.FillUserEntryField(651, 419, 81, 16, numeric: false);          // Ligne297p17 Shares exemption
+			g.FillUserEntryField(651, 419, 81, 16, false);          // Ligne297p17 Shares exemption
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 419, 19, 16));        // static rectangle
 			g.DrawString("17", TaxFonts.Font6, Brushes.White, new RectangleF(738, 419, 19, 16), sf, false);        // static string
@@ -740,7 +740,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Deduction for foreign farm workers", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 459, 565, 16), sf, true);   // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 459, 13, 16), sf, false);                // static string
-			g.FillUserEntryField(651, 459, 81, 16, numeric: false);          // TP1_D3_137 Foreign farm workers
+			g.FillUserEntryField(651, 459, 81, 16, false);          // TP1_D3_137 Foreign farm workers
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 459, 19, 16));        // static rectangle
 			g.DrawString("20", TaxFonts.Font6, Brushes.White, new RectangleF(738, 459, 19, 16), sf, false);        // static string
@@ -754,7 +754,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;	// reset
 			g.DrawString("Patronage dividends received from a co-operative", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 499, 565, 16), sf, true); // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 499, 13, 16), sf, false);               // static string
-			g.FillUserEntryField(651, 499, 81, 16, numeric: false);          // Ligne297p22 Patronage dividends
+			g.FillUserEntryField(651, 499, 81, 16, false);          // Ligne297p22 Patronage dividends
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 499, 19, 16));        // static rectangle
 			g.DrawString("22", TaxFonts.Font6, Brushes.White, new RectangleF(738, 499, 19, 16), sf, false);       // static string
@@ -776,7 +776,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Deduction for a repayment of income from a registered disability savings plan (RDSP)", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 560, 565, 16), sf, true); // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 560, 13, 16), sf, false);              // static string
-			g.FillUserEntryField(651, 560, 81, 16, numeric: false);          // Ligne297p25 RDSP repayment
+			g.FillUserEntryField(651, 560, 81, 16, false);          // Ligne297p25 RDSP repayment
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 560, 19, 16));        // static rectangle
 			g.DrawString("25", TaxFonts.Font6, Brushes.White, new RectangleF(738, 560, 19, 16), sf, false);
@@ -787,7 +787,7 @@ namespace TaxElementsEx
 
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 580, 13, 16), sf, false);      // static string
-			g.FillUserEntryField(651, 580, 81, 16, numeric: false);          // Ligne297p26 Other
+			g.FillUserEntryField(651, 580, 81, 16, false);          // Ligne297p26 Other
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 580, 19, 16));             // static rectangle
 			g.DrawString("88", TaxFonts.Font6, Brushes.White, new RectangleF(738, 580, 19, 16), sf, false);              // static string
@@ -847,7 +847,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Déduction pour option d’achat de titres", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 94, 567, 16), sf, true);   // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 94, 13, 16), sf, false);                  // static string
-			g.FillUserEntryField(651, 94, 81, 16, numeric: false);               // Ligne297p2
+			g.FillUserEntryField(651, 94, 81, 16, false);               // Ligne297p2
 			// Alignment stays Near for all the badges here, so the code text in the black boxes is
 			// left-aligned, unlike the English layout.
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 94, 19, 16));              // static rectangle
@@ -859,7 +859,7 @@ namespace TaxElementsEx
 			g.DrawString("03", TaxFonts.Font6, Brushes.White, new RectangleF(738, 114, 19, 16), sf, false);   // static string
 			g.DrawString("Déduction pour expert étranger", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 135, 565, 16), sf, true);	// static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 135, 13, 16), sf, false);                // static string
-			g.FillUserEntryField(651, 135, 81, 16, numeric: false);                  // Ligne297p4
+			g.FillUserEntryField(651, 135, 81, 16, false);                  // Ligne297p4
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 135, 19, 16));         // static rectangle
 			g.DrawString("04", TaxFonts.Font6, Brushes.White, new RectangleF(738, 135, 19, 16), sf, false);      // static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 155, 13, 16), sf, false);      // static string
@@ -876,18 +876,18 @@ namespace TaxElementsEx
 			// and badge are placed at y 214 instead of 198, and every later row sits lower than in
 			// English.
 			g.DrawString("Déduction pour producteur étranger et pour personnel étranger occupant un poste clé dans une production étrangère tournée au Québec", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 198, 565, 32), sf, true);	// static string
-			g.FillUserEntryField(651, 214, 81, 16, numeric: false);                     // Ligne297p7
+			g.FillUserEntryField(651, 214, 81, 16, false);                     // Ligne297p7
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 214, 13, 16), sf, false);      // static string
 			g.DrawString("Déduction pour revenu d’emploi gagné sur un navire", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 238, 565, 16), sf, true);	// static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 238, 13, 16), sf, false);      // static string
-			g.FillUserEntryField(651, 238, 81, 16, numeric: false);                     // Ligne297p8
+			g.FillUserEntryField(651, 238, 81, 16, false);                     // Ligne297p8
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 238, 19, 16));          // static rectangle
 			g.DrawString("08", TaxFonts.Font6, Brushes.White, new RectangleF(738, 238, 19, 16), sf, false);      // static string
 			g.DrawString("Déduction pour employé d’un centre financier international (CFI)", TaxFonts.Font4, Brushes.Navy, new RectangleF(49, 262, 565, 16), sf, false);// static string
 			// This is the code 9 name entry, placed at x 296 where the English places it at 285.
 			// The widths are the same.
 			g.FillUserEntryField(296, 281, 320, 16);       // Name of the corporation or partnership
-			g.FillUserEntryField(651, 281, 81, 16, numeric: false);                     // Ligne297p9
+			g.FillUserEntryField(651, 281, 81, 16, false);                     // Ligne297p9
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 281, 19, 16));           // static rectangle
 			g.DrawString("09", TaxFonts.Font6, Brushes.White, new RectangleF(738, 281, 19, 16), sf, false);       // static string
 			g.DrawString("Nom de la société ou société de personnes", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 281, 565, 16), sf, true);	// static string
@@ -913,12 +913,12 @@ namespace TaxElementsEx
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 391, 19, 16));    // static rectangle
 			g.DrawString("16", TaxFonts.Font6, Brushes.White, new RectangleF(738, 391, 19, 16), sf, false);    // static string
 			g.DrawString("B - revenus provenant de droits d'auteur, autres que ceux déclarés à 16-A ", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 411, 480, 16), sf, true);		// static string
-			g.FillUserEntryField(533, 411, 81, 16, numeric: false);                         // 16B
+			g.FillUserEntryField(533, 411, 81, 16, false);                         // 16B
 			g.DrawString("C - déduction calculée pour droits d'auteur (voir calcul à la Grille de calcul 1)  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 431, 565, 16), sf, true);	// static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 431, 13, 16), sf, false);      // static string
 			g.DrawString("Déduction pour actions reçues en contrepartie de biens miniers", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 451, 565, 16), sf, true);	// static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 451, 13, 16), sf, false);                // static string
-			g.FillUserEntryField(651, 451, 81, 16, numeric: false);                     // Ligne297p17
+			g.FillUserEntryField(651, 451, 81, 16, false);                     // Ligne297p17
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 451, 19, 16));           // static rectangle
 			g.DrawString("17", TaxFonts.Font6, Brushes.White, new RectangleF(738, 451, 19, 16), sf, false);       // static string
 			g.DrawString("Déduction pour professeur étranger  ", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 471, 565, 16), sf, true);	// static string
@@ -927,7 +927,7 @@ namespace TaxElementsEx
 			g.DrawString("19", TaxFonts.Font6, Brushes.White, new RectangleF(738, 471, 19, 16), sf, false);    // static string
 			g.DrawString("Déduction pour travailleur agricole étranger", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 491, 565, 16), sf, true);	// static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 491, 13, 16), sf, false);      // static string
-			g.FillUserEntryField(651, 491, 81, 16, numeric: false);                  // TP1_D3_137
+			g.FillUserEntryField(651, 491, 81, 16, false);                  // TP1_D3_137
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 491, 19, 16));         // static rectangle
 			g.DrawString("20", TaxFonts.Font6, Brushes.White, new RectangleF(738, 491, 19, 16), sf, false);       // static string
 			g.DrawString("Déduction pour étalement du revenu pour un producteur forestier", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 511, 565, 16), sf, true);	// static string
@@ -936,7 +936,7 @@ namespace TaxElementsEx
 			g.DrawString("21", TaxFonts.Font6, Brushes.White, new RectangleF(738, 511, 19, 16), sf, false);       // static string
 			g.DrawString("Déduction pour ristournes reçues d’une coopérative", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 531, 565, 16), sf, true);	// static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 531, 13, 16), sf, false);        // static string
-			g.FillUserEntryField(651, 531, 81, 16, numeric: false);              // Ligne297p22
+			g.FillUserEntryField(651, 531, 81, 16, false);              // Ligne297p22
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 531, 19, 16));           // static rectangle
 			g.DrawString("22", TaxFonts.Font6, Brushes.White, new RectangleF(738, 531, 19, 16), sf, false);     // static string
 			g.DrawString("Déduction pour le personnel des Forces canadiennes et des forces policières", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 551, 565, 16), sf, true);	// static string
@@ -949,14 +949,14 @@ namespace TaxElementsEx
 			g.DrawString("24", TaxFonts.Font6, Brushes.White, new RectangleF(738, 571, 19, 16), sf, false);       // static string
 			g.DrawString("Déduction pour remboursement d’une prestation d’un régime enregistré d’épargne-invalidité", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 592, 565, 16), sf, true);	// static string
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 592, 13, 16), sf, false);        // static string
-			g.FillUserEntryField(651, 592, 81, 16, numeric: false);               // Ligne297p25
+			g.FillUserEntryField(651, 592, 81, 16, false);               // Ligne297p25
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 592, 19, 16));           // static rectangle
 			g.DrawString("25", TaxFonts.Font6, Brushes.White, new RectangleF(738, 592, 19, 16), sf, false);       // static string
 			// The "Other" description at y 612 matches the English field at 580, shifted by the
 			// two-line code 7 row and the other offsets.
 			g.FillUserEntryField(49, 612, 565, 16);       // Ligne297p88Text
 			g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 612, 13, 16), sf, false);       // static string
-			g.FillUserEntryField(651, 612, 81, 16, numeric: false);                   // Ligne297p26
+			g.FillUserEntryField(651, 612, 81, 16, false);                   // Ligne297p26
 			g.FillRectangle(Brushes.Black, new RectangleF(738, 612, 19, 16));         // static rectangle
 			g.DrawString("88", TaxFonts.Font6, Brushes.White, new RectangleF(738, 612, 19, 16), sf, false);        // static string
 			sf.Alignment = StringAlignment.Far;

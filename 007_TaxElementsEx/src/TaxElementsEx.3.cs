@@ -131,16 +131,16 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void T2062A_2_Paint(TaxElements.IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(483, 113, 293, 16, isnotck: true);
-			g.FillUserEntryField(476, 153, 151, 16, isnotck: true);
-			g.FillUserEntryField(631, 153, 151, 16, isnotck: true);
-			g.FillUserEntryField(483, 175, 293, 16, isnotck: true);
-			g.FillUserEntryField(653, 210, 125, 16, isnotck: true);
-			g.FillUserEntryField(653, 240, 125, 16, isnotck: true);
-			g.FillUserEntryField(62, 417, 223, 16, isnotck: true);
-			g.FillUserEntryField(41, 452, 194, 16, isnotck: true);
-			g.FillUserEntryField(286, 452, 253, 16, isnotck: true);
-			g.FillUserEntryField(585, 452, 179, 16, isnotck: true);
+			g.FillUserEntryField(483, 113, 293, 16, true);
+			g.FillUserEntryField(476, 153, 151, 16, true);
+			g.FillUserEntryField(631, 153, 151, 16, true);
+			g.FillUserEntryField(483, 175, 293, 16, true);
+			g.FillUserEntryField(653, 210, 125, 16, true);
+			g.FillUserEntryField(653, 240, 125, 16, true);
+			g.FillUserEntryField(62, 417, 223, 16, true);
+			g.FillUserEntryField(41, 452, 194, 16, true);
+			g.FillUserEntryField(286, 452, 253, 16, true);
+			g.FillUserEntryField(585, 452, 179, 16, true);
 		}
 		/// <summary>
 		/// The French page moves several rows up, for example from 153 to 147 and from 417 to 396.
@@ -149,16 +149,16 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void T2062A_2_PaintFr(TaxElements.IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(483, 113, 293, 16, isnotck: true);
-			g.FillUserEntryField(487, 147, 151, 16, isnotck: true);
-			g.FillUserEntryField(642, 147, 151, 16, isnotck: true);
-			g.FillUserEntryField(483, 167, 293, 16, isnotck: true);
-			g.FillUserEntryField(671, 205, 106, 16, isnotck: true);
-			g.FillUserEntryField(671, 236, 106, 16, isnotck: true);
-			g.FillUserEntryField(62, 396, 223, 16, isnotck: true);
-			g.FillUserEntryField(41, 438, 194, 16, isnotck: true);
-			g.FillUserEntryField(286, 438, 253, 16, isnotck: true);
-			g.FillUserEntryField(585, 438, 179, 16, isnotck: true);
+			g.FillUserEntryField(483, 113, 293, 16, true);
+			g.FillUserEntryField(487, 147, 151, 16, true);
+			g.FillUserEntryField(642, 147, 151, 16, true);
+			g.FillUserEntryField(483, 167, 293, 16, true);
+			g.FillUserEntryField(671, 205, 106, 16, true);
+			g.FillUserEntryField(671, 236, 106, 16, true);
+			g.FillUserEntryField(62, 396, 223, 16, true);
+			g.FillUserEntryField(41, 438, 194, 16, true);
+			g.FillUserEntryField(286, 438, 253, 16, true);
+			g.FillUserEntryField(585, 438, 179, 16, true);
 		}
 	}
 	/// <summary>
@@ -184,16 +184,16 @@ namespace TaxElementsEx
 		}
 		public static void T2062_2_Paint(TaxElements.IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(487, 91, 293, 16, isnotck: true);
-			g.FillUserEntryField(487, 134, 151, 16, isnotck: true);
-			g.FillUserEntryField(642, 134, 151, 16, isnotck: true);
-			g.FillUserEntryField(487, 154, 293, 16, isnotck: true);
-			g.FillUserEntryField(644, 186, 136, 16, isnotck: true);
-			g.FillUserEntryField(644, 218, 136, 16, isnotck: true);
-			g.FillUserEntryField(61, 391, 223, 16, isnotck: true);
-			g.FillUserEntryField(41, 427, 194, 16, isnotck: true);
-			g.FillUserEntryField(286, 427, 253, 16, isnotck: true);
-			g.FillUserEntryField(585, 427, 179, 16, isnotck: true);
+			g.FillUserEntryField(487, 91, 293, 16, true);
+			g.FillUserEntryField(487, 134, 151, 16, true);
+			g.FillUserEntryField(642, 134, 151, 16, true);
+			g.FillUserEntryField(487, 154, 293, 16, true);
+			g.FillUserEntryField(644, 186, 136, 16, true);
+			g.FillUserEntryField(644, 218, 136, 16, true);
+			g.FillUserEntryField(61, 391, 223, 16, true);
+			g.FillUserEntryField(41, 427, 194, 16, true);
+			g.FillUserEntryField(286, 427, 253, 16, true);
+			g.FillUserEntryField(585, 427, 179, 16, true);
 		}
 		/// <summary>
 		/// The French positions do not mirror the English ones. For example, the first box is 150
@@ -202,16 +202,16 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void T2062_2_PaintFr(TaxElements.IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(487, 121, 150, 16, isnotck: true);
-			g.FillUserEntryField(487, 157, 151, 16, isnotck: true);
-			g.FillUserEntryField(642, 157, 151, 16, isnotck: true);
-			g.FillUserEntryField(487, 177, 150, 16, isnotck: true);
-			g.FillUserEntryField(634, 215, 150, 16, isnotck: true);
-			g.FillUserEntryField(634, 246, 150, 16, isnotck: true);
-			g.FillUserEntryField(90, 407, 150, 16, isnotck: true);
-			g.FillUserEntryField(62, 448, 150, 16, isnotck: true);
-			g.FillUserEntryField(311, 448, 190, 16, isnotck: true);
-			g.FillUserEntryField(612, 448, 150, 16, isnotck: true);
+			g.FillUserEntryField(487, 121, 150, 16, true);
+			g.FillUserEntryField(487, 157, 151, 16, true);
+			g.FillUserEntryField(642, 157, 151, 16, true);
+			g.FillUserEntryField(487, 177, 150, 16, true);
+			g.FillUserEntryField(634, 215, 150, 16, true);
+			g.FillUserEntryField(634, 246, 150, 16, true);
+			g.FillUserEntryField(90, 407, 150, 16, true);
+			g.FillUserEntryField(62, 448, 150, 16, true);
+			g.FillUserEntryField(311, 448, 190, 16, true);
+			g.FillUserEntryField(612, 448, 150, 16, true);
 		}
 	}
 	/// <summary>
@@ -354,27 +354,27 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void T2061A_1_Paint(TaxElements.IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(55, 480, 600, 16, isnotck: true);
-			g.FillUserEntryField(55, 512, 600, 16, isnotck: true);
-			g.FillUserEntryField(55, 656, 400, 16, isnotck: true);
-			g.FillUserEntryField(490, 656, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 656, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 688, 400, 16, isnotck: true);
-			g.FillUserEntryField(490, 688, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 688, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 720, 400, 16, isnotck: true);
-			g.FillUserEntryField(490, 720, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 720, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 752, 400, 16, isnotck: true);
-			g.FillUserEntryField(490, 752, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 752, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 784, 400, 16, isnotck: true);
-			g.FillUserEntryField(490, 784, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 784, 81, 16, isnotck: true);
-			g.FillUserEntryField(79, 898, 200, 16, isnotck: true);
-			g.FillUserEntryField(67, 960, 150, 16, isnotck: true);
-			g.FillUserEntryField(302, 960, 200, 16, isnotck: true);
-			g.FillUserEntryField(584, 960, 160, 16, isnotck: true);
+			g.FillUserEntryField(55, 480, 600, 16, true);
+			g.FillUserEntryField(55, 512, 600, 16, true);
+			g.FillUserEntryField(55, 656, 400, 16, true);
+			g.FillUserEntryField(490, 656, 81, 16, true);
+			g.FillUserEntryField(648, 656, 81, 16, true);
+			g.FillUserEntryField(55, 688, 400, 16, true);
+			g.FillUserEntryField(490, 688, 81, 16, true);
+			g.FillUserEntryField(648, 688, 81, 16, true);
+			g.FillUserEntryField(55, 720, 400, 16, true);
+			g.FillUserEntryField(490, 720, 81, 16, true);
+			g.FillUserEntryField(648, 720, 81, 16, true);
+			g.FillUserEntryField(55, 752, 400, 16, true);
+			g.FillUserEntryField(490, 752, 81, 16, true);
+			g.FillUserEntryField(648, 752, 81, 16, true);
+			g.FillUserEntryField(55, 784, 400, 16, true);
+			g.FillUserEntryField(490, 784, 81, 16, true);
+			g.FillUserEntryField(648, 784, 81, 16, true);
+			g.FillUserEntryField(79, 898, 200, 16, true);
+			g.FillUserEntryField(67, 960, 150, 16, true);
+			g.FillUserEntryField(302, 960, 200, 16, true);
+			g.FillUserEntryField(584, 960, 160, 16, true);
 			// Draws a rule 120 units long, from x 253 to x 373, at y 559.
 			g.DrawLine(TaxPens.Regular, 253, 559, 373, 559);
 		}
@@ -385,27 +385,27 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void T2061A_1_PaintFr(TaxElements.IPrint g, StringFormat sf)
 		{
-			g.FillUserEntryField(55, 512, 600, 16, isnotck: true);
-			g.FillUserEntryField(55, 544, 600, 16, isnotck: true);
-			g.FillUserEntryField(55, 687, 380, 16, isnotck: true);
-			g.FillUserEntryField(490, 687, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 687, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 719, 380, 16, isnotck: true);
-			g.FillUserEntryField(490, 719, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 719, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 751, 380, 16, isnotck: true);
-			g.FillUserEntryField(490, 751, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 751, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 783, 380, 16, isnotck: true);
-			g.FillUserEntryField(490, 783, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 783, 81, 16, isnotck: true);
-			g.FillUserEntryField(55, 815, 380, 16, isnotck: true);
-			g.FillUserEntryField(490, 815, 81, 16, isnotck: true);
-			g.FillUserEntryField(648, 815, 81, 16, isnotck: true);
-			g.FillUserEntryField(79, 895, 150, 16, isnotck: true);
-			g.FillUserEntryField(67, 959, 150, 16, isnotck: true);
-			g.FillUserEntryField(304, 959, 180, 16, isnotck: true);
-			g.FillUserEntryField(587, 959, 150, 16, isnotck: true);
+			g.FillUserEntryField(55, 512, 600, 16, true);
+			g.FillUserEntryField(55, 544, 600, 16, true);
+			g.FillUserEntryField(55, 687, 380, 16, true);
+			g.FillUserEntryField(490, 687, 81, 16, true);
+			g.FillUserEntryField(648, 687, 81, 16, true);
+			g.FillUserEntryField(55, 719, 380, 16, true);
+			g.FillUserEntryField(490, 719, 81, 16, true);
+			g.FillUserEntryField(648, 719, 81, 16, true);
+			g.FillUserEntryField(55, 751, 380, 16, true);
+			g.FillUserEntryField(490, 751, 81, 16, true);
+			g.FillUserEntryField(648, 751, 81, 16, true);
+			g.FillUserEntryField(55, 783, 380, 16, true);
+			g.FillUserEntryField(490, 783, 81, 16, true);
+			g.FillUserEntryField(648, 783, 81, 16, true);
+			g.FillUserEntryField(55, 815, 380, 16, true);
+			g.FillUserEntryField(490, 815, 81, 16, true);
+			g.FillUserEntryField(648, 815, 81, 16, true);
+			g.FillUserEntryField(79, 895, 150, 16, true);
+			g.FillUserEntryField(67, 959, 150, 16, true);
+			g.FillUserEntryField(304, 959, 180, 16, true);
+			g.FillUserEntryField(587, 959, 150, 16, true);
 			// This is the French counterpart of the English rule. It is also 120 long, at x 249 to
 			// x 369 and y 591.
 			g.DrawLine(TaxPens.Regular, 249, 591, 369, 591);
