@@ -394,12 +394,12 @@ namespace TaxElementsEx
 		{
 			// An 80-unit rule from x 673 to 753 at y 647. The PaintFr rule is the same but 28
 			// units lower.
-			g.DrawLine(TaxPens.Regular, 673.0, 647.0, 753.0, 647.0);
+			g.DrawLine(TaxPens.Regular, 673, 647, 753, 647);
 		}
 
 		public static void AB_S2_1_PaintFr(IPrint g, StringFormat sf)
 		{
-			g.DrawLine(TaxPens.Regular, 673.0, 675.0, 753.0, 675.0);
+			g.DrawLine(TaxPens.Regular, 673, 675, 753, 675);
 		}
 
 		#endregion

@@ -13,7 +13,7 @@ namespace TaxElementsEx
 		{
 			decimal num = 60m;
 			
-			string scriptValue = Context.LeftString(Context.GetSystemText("CompanyName"), (double)num);
+			string scriptValue = Context.LeftString(Context.GetSystemText("CompanyName"), num);
 			
 			Context.Assign("BCR_3", "BCR_3_1", Context.CurrentMultiple(), scriptValue);
 		}
@@ -31,7 +31,7 @@ namespace TaxElementsEx
 			// one. If it does not, characters will be repeated or lost between the two lines.
 			bool flag = (decimal)Context.Length(systemText) > new decimal(60);
 			
-			string scriptValue = flag ? Context.MidString(systemText, (double)d, (double)d2) : "";
+			string scriptValue = flag ? Context.MidString(systemText, d, d2) : "";
 			
 			Context.Assign("BCR_3", "BCR_3_2", Context.CurrentMultiple(), scriptValue);
 		}
@@ -60,9 +60,9 @@ namespace TaxElementsEx
 			// The time text is read by fixed positions: the hour is characters 1–2, the minute is
 			// characters 4–5 and the am/pm marker is characters 7–8. For example, "03:45 pm" gives
 			// hour 3, minute "45" and marker "pm".
-			string text = Context.LeftString(systemText, 2.0);
+			string text = Context.LeftString(systemText, 2.0m);
 			decimal @value = Context.Value(text);
-			string text2 = Context.MidString(systemText, 4.0, 2.0);
+			string text2 = Context.MidString(systemText, 4.0m, 2.0m);
 			bool flag = @value == new decimal(0);
 			decimal minuteValue = Context.Value(text2);
 			bool flag2 = minuteValue == new decimal(0);
@@ -87,7 +87,7 @@ namespace TaxElementsEx
 				{
 					// The marker is matched only as "pm" or "PM". Mixed case such as "Pm", or any
 					// other text, is treated as morning.
-					text3 = Context.MidString(systemText, 7.0, 2.0);
+					text3 = Context.MidString(systemText, 7.0m, 2.0m);
 					bool flag4 = text3 == "pm";
 					bool flag5 = text3 == "PM";
 					bool flag6 = flag4 || flag5;
@@ -149,9 +149,9 @@ namespace TaxElementsEx
 			string systemText = Context.GetSystemText("FYEndTime");
 			string scriptValue = Context.FormatDate(systemValue, "yyyy/MM/dd");
 			
-			string text = Context.LeftString(systemText, 2.0);
+			string text = Context.LeftString(systemText, 2.0m);
 			decimal @value = Context.Value(text);
-			string text2 = Context.MidString(systemText, 4.0, 2.0);
+			string text2 = Context.MidString(systemText, 4.0m, 2.0m);
 			bool flag = @value == new decimal(0);
 			decimal minuteValue = Context.Value(text2);
 			bool flag2 = minuteValue == new decimal(0);
@@ -171,7 +171,7 @@ namespace TaxElementsEx
 				bool flag3 = (decimal)Context.Length(systemText) > new decimal(0);
 				if (flag3)
 				{
-					text3 = Context.MidString(systemText, 7.0, 2.0);
+					text3 = Context.MidString(systemText, 7.0m, 2.0m);
 					bool flag4 = text3 == "pm";
 					bool flag5 = text3 == "PM";
 					bool flag6 = flag4 || flag5;

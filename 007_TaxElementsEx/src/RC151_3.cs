@@ -95,7 +95,7 @@ public static void RC151_3_SanCalc4071_Script (CurrentContextCS Context){
       decimal instance;
       instance = Context.InstanceFromString(instances,index);
       decimal birthDate;
-      birthDate = Context.GetValue("Dependant",instance,"DepDOB1",null,null);
+      birthDate = Context.GetValue("Dependant",instance,"DepDOB1");
       string formattedDate;
       // The birth date goes out as text in the yyyyMMdd pattern, so a date of 5 January 2010
       // becomes "20100105". The target field receives that string, not the numeric date.

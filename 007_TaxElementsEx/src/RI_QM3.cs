@@ -20,7 +20,7 @@ namespace TaxElementsEx
             g.DrawString("Information on the person or businesses that carried out the work", TaxFonts.Font90, Brushes.Black, new RectangleF(71F, 77F, 634F, 18F), sf, false);
 
             g.DrawString("Name", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 111F, 117F, 16F), sf, false);
-            g.FillUserEntryField(195, 111, 414, 16D);
+            g.FillUserEntryField(195, 111, 414, 16);
 
             // Far/Near puts the "Postal code" label at the right edge and top of its box, so it
             // sits above the narrow postal code field that starts at x=529 on the next row.
@@ -33,8 +33,8 @@ namespace TaxElementsEx
             g.DrawString("Address", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 152F, 64F, 16F), sf, false);
             // The address row is split into a 329-wide street field and an 80-wide postal code
             // field; 195+329=524 leaves a 5-unit gap before the field at 529.
-            g.FillUserEntryField(195, 152, 329, 16D);
-            g.FillUserEntryField(529, 152, 80, 16D);
+            g.FillUserEntryField(195, 152, 329, 16);
+            g.FillUserEntryField(529, 152, 80, 16);
 
             // Bottom alignment keeps the two-line QST label against the entry row below it; the
             // embedded newline and leading spaces shape the second line by hand.
@@ -49,14 +49,14 @@ namespace TaxElementsEx
             g.DrawString("SIN (if applicable)", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 199F, 120F, 18F), sf, false);
             // Entry row for the first contractor: SIN at x=71, QST at x=195, amount at x=483,
             // under the headers drawn just above.
-            g.FillUserEntryField(71, 244, 87, 17D);
-            g.FillUserEntryField(483, 244, 112, 16D);
-            g.FillUserEntryField(195, 245, 226, 16D);
+            g.FillUserEntryField(71, 244, 87, 17);
+            g.FillUserEntryField(483, 244, 112, 16);
+            g.FillUserEntryField(195, 245, 226, 16);
 
             // Second contractor block repeats the first, shifted down by about 170 units; its
             // street field is 314 wide instead of 329.
             g.DrawString("Name", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 285F, 53F, 16F), sf, false);
-            g.FillUserEntryField(195, 285, 414, 16D);
+            g.FillUserEntryField(195, 285, 414, 16);
 
             sf.Alignment = StringAlignment.Far;
             sf.LineAlignment = StringAlignment.Near;
@@ -65,8 +65,8 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
             g.DrawString("Address", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 320F, 64F, 16F), sf, false);
-            g.FillUserEntryField(195, 320, 314, 16D);
-            g.FillUserEntryField(529, 320, 80, 16D);
+            g.FillUserEntryField(195, 320, 314, 16);
+            g.FillUserEntryField(529, 320, 80, 16);
 
             sf.LineAlignment = StringAlignment.Far;
             g.DrawString("QST identification number \n          (if applicable)   ", TaxFonts.Font89, Brushes.Black, new RectangleF(209F, 350F, 200F, 47F), sf, false);
@@ -78,9 +78,9 @@ namespace TaxElementsEx
             sf.LineAlignment = StringAlignment.Center;
             g.DrawString("SIN (if applicable)", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 369F, 123F, 18F), sf, false);
 
-            g.FillUserEntryField(71, 405, 81, 16D);
-            g.FillUserEntryField(195, 405, 226, 16D);
-            g.FillUserEntryField(483, 405, 112, 16D);
+            g.FillUserEntryField(71, 405, 81, 16);
+            g.FillUserEntryField(195, 405, 226, 16);
+            g.FillUserEntryField(483, 405, 112, 16);
         }
         
         /// <summary>
@@ -94,7 +94,7 @@ namespace TaxElementsEx
             g.DrawString("Informations sur la personne ou les entreprises qui ont effectué les travaux", TaxFonts.Font90, Brushes.Black, new RectangleF(71F, 77F, 634F, 18F), sf, false);
 
             g.DrawString("Nom", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 111F, 117F, 16F), sf, false);
-            g.FillUserEntryField(195, 111, 414, 16D);
+            g.FillUserEntryField(195, 111, 414, 16);
 
             sf.Alignment = StringAlignment.Far;
             sf.LineAlignment = StringAlignment.Near;
@@ -103,8 +103,8 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
             g.DrawString("Adresse", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 152F, 64F, 16F), sf, false);
-            g.FillUserEntryField(195, 152, 329, 16D);
-            g.FillUserEntryField(529, 152, 80, 16D);
+            g.FillUserEntryField(195, 152, 329, 16);
+            g.FillUserEntryField(529, 152, 80, 16);
 
             sf.LineAlignment = StringAlignment.Far;
             // The French QST label has no manual line break and relies on wrapping within the
@@ -117,12 +117,12 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Near;
             g.DrawString("NAS (s'il y a lieu)", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 199F, 120F, 18F), sf, false);
-            g.FillUserEntryField(71, 244, 87, 17D);
-            g.FillUserEntryField(483, 244, 112, 16D);
-            g.FillUserEntryField(195, 245, 226, 16D);
+            g.FillUserEntryField(71, 244, 87, 17);
+            g.FillUserEntryField(483, 244, 112, 16);
+            g.FillUserEntryField(195, 245, 226, 16);
 
             g.DrawString("Nom", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 285F, 53F, 16F), sf, false);
-            g.FillUserEntryField(195, 285, 414, 16D);
+            g.FillUserEntryField(195, 285, 414, 16);
 
             sf.Alignment = StringAlignment.Far;
             sf.LineAlignment = StringAlignment.Near;
@@ -131,8 +131,8 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
             g.DrawString("Adresse", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 320F, 64F, 16F), sf, false);
-            g.FillUserEntryField(195, 320, 314, 16D);
-            g.FillUserEntryField(529, 320, 80, 16D);
+            g.FillUserEntryField(195, 320, 314, 16);
+            g.FillUserEntryField(529, 320, 80, 16);
 
             sf.LineAlignment = StringAlignment.Far;
             g.DrawString("No d'identification au fichier de la TVQ (s'il y a lieu)", TaxFonts.Font89, Brushes.Black, new RectangleF(209F, 350F, 200F, 47F), sf, false);
@@ -144,9 +144,9 @@ namespace TaxElementsEx
             sf.LineAlignment = StringAlignment.Center;
             g.DrawString("NAS (s'il y a lieu)", TaxFonts.Font89, Brushes.Black, new RectangleF(71F, 369F, 123F, 18F), sf, false);
 
-            g.FillUserEntryField(71, 405, 81, 16D);
-            g.FillUserEntryField(195, 405, 226, 16D);
-            g.FillUserEntryField(483, 405, 112, 16D);
+            g.FillUserEntryField(71, 405, 81, 16);
+            g.FillUserEntryField(195, 405, 226, 16);
+            g.FillUserEntryField(483, 405, 112, 16);
         }
 
 

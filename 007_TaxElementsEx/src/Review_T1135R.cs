@@ -46,11 +46,11 @@ namespace TaxElementsEx
                 int y = Ys[i];
                 // There is no entry field under "Country Code" (x 293 to 356); the next field
                 // starts at 369.
-                g.FillUserEntryField(13, y, 277, 17D);
-                g.FillUserEntryField(369, y, 103, 17D);
-                g.FillUserEntryField(482, y, 86, 17D);
-                g.FillUserEntryField(578, y, 60, 17D);
-                g.FillUserEntryField(643, y, 60, 17D);
+                g.FillUserEntryField(13, y, 277, 17);
+                g.FillUserEntryField(369, y, 103, 17);
+                g.FillUserEntryField(482, y, 86, 17);
+                g.FillUserEntryField(578, y, 60, 17);
+                g.FillUserEntryField(643, y, 60, 17);
             }
 
             sf.Alignment = StringAlignment.Near;
@@ -75,11 +75,11 @@ namespace TaxElementsEx
             for (int i = 0; i < Ys.Length; i++)
             {
                 int y = Ys[i];
-                g.FillUserEntryField(13, y, 277, 17D);
-                g.FillUserEntryField(369, y, 103, 17D);
-                g.FillUserEntryField(482, y, 86, 17D);
-                g.FillUserEntryField(578, y, 60, 17D);
-                g.FillUserEntryField(643, y, 60, 17D);
+                g.FillUserEntryField(13, y, 277, 17);
+                g.FillUserEntryField(369, y, 103, 17);
+                g.FillUserEntryField(482, y, 86, 17);
+                g.FillUserEntryField(578, y, 60, 17);
+                g.FillUserEntryField(643, y, 60, 17);
             }
 
             sf.Alignment = StringAlignment.Near;

@@ -166,10 +166,10 @@ namespace TaxElementsEx
             // File version: 1.2026.2.1
 
 
-g.FillUserEntryField((decimal)279.0e0,(decimal)7.36e2,(decimal)9.3e1,(decimal)1.6e1,true);
+g.FillUserEntryField((int)279.0e0,(int)7.36e2,(int)9.3e1,(int)1.6e1,true);
 // This box has the same size and vertical position as the one above, only shifted to the right.
-g.FillUserEntryField((decimal)451.0e0,(decimal)7.36e2,(decimal)9.3e1,(decimal)1.6e1,true);
-g.FillUserEntryField((decimal)6.3e2,(decimal)8.08e2,(decimal)1.42e2,(decimal)1.6e1,true);
+g.FillUserEntryField((int)451.0e0,(int)7.36e2,(int)9.3e1,(int)1.6e1,true);
+g.FillUserEntryField((int)6.3e2,(int)8.08e2,(int)1.42e2,(int)1.6e1,true);
 }
 
         public static void S58_1_PaintFr(IPrint g,StringFormat sf)
@@ -178,9 +178,9 @@ g.FillUserEntryField((decimal)6.3e2,(decimal)8.08e2,(decimal)1.42e2,(decimal)1.6
             // File version: 1.2026.2.1
 
 
-g.FillUserEntryField((decimal)450.0e0,(decimal)6.75e2,(decimal)9.3e1,(decimal)1.6e1,true);
-g.FillUserEntryField((decimal)6.5e2,(decimal)1.18e2,(decimal)1.41e2,(decimal)1.6e1,true);
-g.FillUserEntryField((decimal)612.0e0,(decimal)9.19e2,(decimal)1.53e2,(decimal)1.6e1,true);
+g.FillUserEntryField((int)450.0e0,(int)6.75e2,(int)9.3e1,(int)1.6e1,true);
+g.FillUserEntryField((int)6.5e2,(int)1.18e2,(int)1.41e2,(int)1.6e1,true);
+g.FillUserEntryField((int)612.0e0,(int)9.19e2,(int)1.53e2,(int)1.6e1,true);
 }
 
     }

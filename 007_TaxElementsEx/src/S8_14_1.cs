@@ -259,7 +259,7 @@ namespace TaxElementsEx
 			decimal S8_14_1_LintVar9 = (S8_14_1_LintVar6 * S8_14_1_LintVar8);
 			decimal S8_14_1_LintVar10 = Context.GetSystemValue("FYEnd");
 			decimal S8_14_1_LintVar11 = -1;
-			string S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
+			decimal S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
 			decimal S8_14_1_LintVar13 = Context.DaysinPeriod(S8_14_1_LintVar12, S8_14_1_LintVar10);
 			// DaysinPeriod appears to count both ends of the period, so subtracting 1 gives a 365
 			// base for a normal year. The Maximum keeps the divisor from going negative, and the
@@ -294,7 +294,7 @@ namespace TaxElementsEx
 			decimal S8_14_1_LintVar9 = (S8_14_1_LintVar6 * S8_14_1_LintVar8);
 			decimal S8_14_1_LintVar10 = Context.GetSystemValue("FYEnd");
 			decimal S8_14_1_LintVar11 = -1;
-			string S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
+			decimal S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
 			decimal S8_14_1_LintVar13 = Context.DaysinPeriod(S8_14_1_LintVar12, S8_14_1_LintVar10);
 			decimal S8_14_1_LintVar14 = (S8_14_1_LintVar13 - 1);
 			decimal S8_14_1_LintVar15 = Context.Maximum(0, S8_14_1_LintVar14);
@@ -780,7 +780,7 @@ namespace TaxElementsEx
 			decimal S8_14_1_LintVar9 = (S8_14_1_LintVar6 * S8_14_1_LintVar8);
 			decimal S8_14_1_LintVar10 = Context.GetSystemValue("FYEnd");
 			decimal S8_14_1_LintVar11 = -1;
-			string S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
+			decimal S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
 			decimal S8_14_1_LintVar13 = Context.DaysinPeriod(S8_14_1_LintVar12, S8_14_1_LintVar10);
 			decimal S8_14_1_LintVar14 = (S8_14_1_LintVar13 - 1);
 			decimal S8_14_1_LintVar15 = Context.Maximum(0, S8_14_1_LintVar14);
@@ -812,7 +812,7 @@ namespace TaxElementsEx
 			decimal S8_14_1_LintVar9 = (S8_14_1_LintVar6 * S8_14_1_LintVar8);
 			decimal S8_14_1_LintVar10 = Context.GetSystemValue("FYEnd");
 			decimal S8_14_1_LintVar11 = -1;
-			string S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
+			decimal S8_14_1_LintVar12 = Context.YearMath(S8_14_1_LintVar10, S8_14_1_LintVar11);
 			decimal S8_14_1_LintVar13 = Context.DaysinPeriod(S8_14_1_LintVar12, S8_14_1_LintVar10);
 			decimal S8_14_1_LintVar14 = (S8_14_1_LintVar13 - 1);
 			decimal S8_14_1_LintVar15 = Context.Maximum(0, S8_14_1_LintVar14);

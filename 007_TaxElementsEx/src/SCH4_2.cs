@@ -537,7 +537,7 @@ namespace TaxElementsEx
 			sf.LineAlignment = System.Drawing.StringAlignment.Center;
 			g.DrawString("Protected B", TaxFonts.Font16, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(602, 24, (float)84, (float)16), sf);
 			g.DrawString("when completed", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(685, 24, (float)89, (float)16), sf);
-			g.DrawRectangle(47, 43, (float)725, (float)429, 2, 0, "Part 1 -Non-capital losses (continued)", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+			g.DrawRectangle(47, 43, 725, 429, 2, 0, "Part 1 -Non-capital losses (continued)", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			g.DrawString("Other adjustments (includes adjustments for an acquisition of control)", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, 67, (float)450, (float)16), sf, true);
 			sf.Alignment = System.Drawing.StringAlignment.Center;
@@ -615,7 +615,7 @@ namespace TaxElementsEx
 			g.DrawString("180", TaxFonts.Font1, System.Drawing.Brushes.White, new System.Drawing.RectangleF(632, (float)391, (float)31, (float)15), sf);
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			g.DrawString("3 Line 135 is the total of lines 330 and 335 from Schedule 3, Dividends Received, Taxable Dividends Paid, and Part IV Tax Calculation.", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(50, (float)431, (float)716, (float)32), sf);
-			g.DrawRectangle(47, (float)480, (float)725, (float)536, 2, 0, "Part 2 - Capital losses", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+			g.DrawRectangle(47, 480, 725, 536, 2, 0, "Part 2 - Capital losses", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 			g.DrawString("Continuity of capital losses and request for a carry back ", TaxFonts.Font1, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(51, (float)505, (float)447, (float)16), sf);
 			g.DrawString("Capital losses at the end of the previous tax year", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, (float)529, (float)449, (float)16), sf, true);
 			sf.Alignment = System.Drawing.StringAlignment.Center;
@@ -733,7 +733,7 @@ namespace TaxElementsEx
 			g.DrawString("Annexe 4", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(685, 24, (float)89, (float)16), sf);
 			// The section frame is drawn with an empty title, so the rule lines and the shading
 			// stay in the same place as on the English page.
-			g.DrawRectangle(47, 43, (float)725, (float)429, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+			g.DrawRectangle(47, 43, 725, 429, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			g.DrawString("Autres ajustements", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, 67, (float)450, (float)16), sf, true);
 			sf.Alignment = System.Drawing.StringAlignment.Far;
@@ -807,7 +807,7 @@ namespace TaxElementsEx
 			g.DrawString("180", TaxFonts.Font1, System.Drawing.Brushes.White, new System.Drawing.RectangleF(632, (float)391, (float)31, (float)15), sf);
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			g.DrawString("Pertes autres que les pertes en capital - solde de fermeture", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(50, (float)431, (float)716, (float)32), sf);
-			g.DrawRectangle(47, (float)480, (float)725, (float)536, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+			g.DrawRectangle(47, 480, 725, 536, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 			g.DrawString("Moins - Report des pertes autres que les pertes en capital aux années précédentes", TaxFonts.Font1, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(51, (float)505, (float)477, (float)16), sf);
 			g.DrawString("Pertes en capital à la fin de l'année d'imposition précédente", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, (float)529, (float)449, (float)16), sf, true);
 			sf.Alignment = System.Drawing.StringAlignment.Far;

@@ -1485,7 +1485,7 @@ T1135_PT1_Income20;
 		{
 			// The outer frame is 724 wide and 614 tall from (46, 24), ending near y 638. The
 			// header line, the grid and the last row at y 588 must stay inside it.
-			g.DrawRectangle(46f, 24f, 724f, 614f, 2f, 0, "1. Funds held outside Canada", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(46, 24, 724, 614, 2, 0, "1. Funds held outside Canada", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			g.DrawLine(Pens.Black, 48f, 55f, 771f, 55f);
 			// sf is shared across calls and its alignment is changed in place. Each DrawString
 			// depends on the last assignment above it, so reordering these lines changes how the
@@ -1789,7 +1789,7 @@ T1135_PT1_Income20;
 		public static void T1135_Part1_PaintFr(TaxElements.IPrint g, System.Drawing.StringFormat sf)
 		{
 			// The same frame as the English page, drawn here with an empty title.
-			g.DrawRectangle(46f, 24f, 724f, 614f, 2f, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(46, 24, 724, 614, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			g.DrawLine(Pens.Black, 48f, 55f, 771f, 55f);
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;

@@ -20,7 +20,7 @@ namespace TaxElementsEx
             		sf.Alignment = StringAlignment.Near;
             		g.DrawString ( "when completed" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 676 , 19 , 95 , 16 ) , sf , false);
             		// This is the heading box, 723 wide, spanning both columns.
-            		g.DrawRectangle ( 46 , 41 , 723 , 58 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 46 , 41 , 723 , 58 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Far;
             		g.DrawString ( "Operation #" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 616 , 43 , 70 , 15 ) , sf , false);
             		sf.Alignment = StringAlignment.Center;
@@ -34,8 +34,8 @@ namespace TaxElementsEx
             		// The left column holds commodity purchases and the right column holds
             		// non-allowable expenses. The right box runs 696 units down to the Total E
             		// area.
-            		g.DrawRectangle ( 46 , 105 , 349 , 278 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
-            		g.DrawRectangle ( 399 , 105 , 371 , 696 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 46 , 105 , 349 , 278 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
+            		g.DrawRectangle ( 399 , 105 , 371 , 696 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Center;
             		g.DrawString ( "Commodity purchases and repayment of program benefits" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 47 , 108 , 190 , 32) , sf , false);
             		g.DrawString ( "Code" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 243 , 108 , 35 , 32 ) , sf , false);
@@ -167,7 +167,7 @@ namespace TaxElementsEx
             		g.FillUserEntryField ( 685 , 385 , 81 , 16 , false);
             		// The left allowable-expenses box starts at y 396 and is 628 tall, ending at y
             		// 1024 just above the page number.
-            		g.DrawRectangle ( 46 , 396 , 349 , 628 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 46 , 396 , 349 , 628 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Near;
             		g.DrawString ( "Allowable expenses" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 48 , 400 , 190 , 15 ) , sf , false);
             		g.DrawString ( "Line" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 243 , 400 , 36 , 15 ) , sf , false);
@@ -311,7 +311,7 @@ namespace TaxElementsEx
             		g.FillUserEntryField ( 303 , 809 , 81 , 16 , false);
             		// The summary box sits at y 809, below the right column, in the same column as
             		// Total E.
-            		g.DrawRectangle ( 399 , 809 , 372 , 150 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 399 , 809 , 372 , 150 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Near;
             		g.DrawString ( "Summary of expenses" , TaxFonts.Font6 , Brushes.Black , new RectangleF ( 404 , 816 , 150 , 16 ) , sf , false);
             		g.FillUserEntryField ( 48 , 825 , 190 , 16 , false);

@@ -18,7 +18,7 @@ namespace TaxElementsEx
             		g.DrawString ( "Protégé B" , TaxFonts.Font6 , Brushes.Black , new RectangleF ( 599 , 19 , 81 , 16 ) , sf , false);
             		sf.Alignment = StringAlignment.Near;
             		g.DrawString ( "une fois rempli" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 682 , 19 , 85 , 16 ) , sf , false);
-            		g.DrawRectangle ( 46 , 41 , 723 , 59 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 46 , 41 , 723 , 59 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Far;
             		g.DrawString ( "Exploitation" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 603 , 44 , 84 , 15) , sf , false);
             		sf.Alignment = StringAlignment.Center;
@@ -29,8 +29,8 @@ namespace TaxElementsEx
             		g.DrawString ( "Indiquez le code qui correspond à chaque inscription. Vous trouverez les codes dans la Liste des produits et dans les listes des paiements de programmes du guide RC4060. Arrondissez tous les montants au dollar près." , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 48 , 64 , 718 , 32) , sf , false);
             		// French labels are longer, so the left box is 288 tall (English 278) and the
             		// right box is 774 tall (English 696).
-            		g.DrawRectangle ( 46 , 105 , 349 , 288 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
-            		g.DrawRectangle ( 399 , 105 , 371 , 774 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 46 , 105 , 349 , 288 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
+            		g.DrawRectangle ( 399 , 105 , 371 , 774 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Center;
             		// The French heading needs three lines (48 high), so the first row moves down
             		// to y 160.
@@ -162,7 +162,7 @@ namespace TaxElementsEx
             		g.FillUserEntryField ( 685 , 440 , 81 , 16 , false);
             		// The allowable box has the same geometry as the English one, so the left
             		// column rejoins the English spacing from y 396.
-            		g.DrawRectangle ( 46 , 396 , 349 , 628 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 46 , 396 , 349 , 628 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Near;
             		g.DrawString ( "Dépenses admissibles " , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 48 , 400 , 190 , 15 ) , sf , false);
             		g.DrawString ( "Ligne" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 257 , 402 , 36 , 15 ) , sf , false);
@@ -306,7 +306,7 @@ namespace TaxElementsEx
             		g.FillUserEntryField ( 303 , 814 , 81 , 16 , false);
             		// The French summary box starts at y 886 and is 137 tall, so it ends at y 1023
             		// above the page number.
-            		g.DrawRectangle ( 399 , 886 , 371 , 137 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1.0F);
+            		g.DrawRectangle ( 399 , 886 , 371 , 137 , 1 , 0 , "" , TaxFonts.Font5 , TaxColors.Color1 , TaxColors.Color2 , TaxColors.Color3, 1);
             		sf.Alignment = StringAlignment.Near;
             		g.DrawString ( "Sommaire des dépenses" , TaxFonts.Font6 , Brushes.Black , new RectangleF ( 408 , 887 , 150 , 16 ) , sf , false);
             		g.FillUserEntryField ( 48 , 830 , 190 , 16 , false);

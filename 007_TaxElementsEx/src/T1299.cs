@@ -318,7 +318,7 @@ namespace TaxElementsEx
 			g.DrawString("Line 5 multiplied by line 8", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 702, (float)606, 16), sf, true);
 			g.DrawString("9", TaxFonts.Font6, Brushes.Black, new RectangleF(745, 702, (float)16, 16), sf);
 			
-			g.DrawRectangle(47,740,723,260,(float)2,0, "Part 3 – Calculate your book publishing tax credit for 2025", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(47,740,723,260,2,0, "Part 3 – Calculate your book publishing tax credit for 2025", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 
 			g.DrawString("Enter the total non-refundable monetary advances paid to authors in 2025", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 759, (float)606, 16), sf, true);
 			g.FillUserEntryField(663, 759, 81, 16, false);
@@ -505,7 +505,7 @@ namespace TaxElementsEx
 			g.DrawString("montant de la ligne 7", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 702, (float)606, 16), sf, true);
 			g.DrawString("8", TaxFonts.Font6, Brushes.Black, new RectangleF(745, 702, (float)16, 16), sf);
 			
-			g.DrawRectangle(47,740,723,260,(float)2,0, "Partie 3 – Crédit d'impôt pour l'édition pour 2025", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(47,740,723,260,2,0, "Partie 3 – Crédit d'impôt pour l'édition pour 2025", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 
 			g.DrawString("Inscrivez le total des avances monétaires non remboursables versées aux auteurs en 2025. ", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 759, (float)606, 16), sf, true);
 			g.FillUserEntryField(663, 759, 81, 16, false);

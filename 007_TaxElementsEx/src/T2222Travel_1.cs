@@ -170,14 +170,14 @@ namespace TaxElementsEx
             g.DrawString(" Complete Chart A if you qualify for this deduction and you are allocating a portion of your or your eligible family member's $1,200 standard amount for a trip. Example 4 on Information Sheet RC4650, Northern Residents Deductions for 2025 demonstrates how to complete Chart A. Complete Chart B to calculate your travel deduction. ", TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 63f, 720f, 64f), sf, false);
 
             // Row A box
-            g.DrawRectangle(394f, 176, 375, 25f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(394, 176, 375, 25, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             // These column dividers run from the header box top (176) down to the bottom of the
             // second box (201 + 300 = 501), so they cut through both boxes.
             g.DrawLine(Pens.Black, 517f, 176f, 517f, 501);
             g.DrawLine(Pens.Black, 646f, 176f, 646f, 501);
 
             // Second box
-            g.DrawRectangle(47f, 201, 722, 300f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(47, 201, 722, 300, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             // This divider separates the instruction text from the three entry columns. It ends at
             // the box bottom, 501.
             g.DrawLine(Pens.Black, 394f, 201f, 394f, 501);
@@ -276,13 +276,13 @@ namespace TaxElementsEx
 
 
             // Row A box
-            g.DrawRectangle(395f, 529f, 375f, 25f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(395, 529, 375, 25, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             // These column dividers run to 854, which is the lower box bottom (554 + 300).
             g.DrawLine(Pens.Black, 518f, 529f, 518f, 854);
             g.DrawLine(Pens.Black, 647f, 529f, 647f, 854);
 
             // Third box
-            g.DrawRectangle(48f, 554, 722, 300f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(48, 554, 722, 300, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(Pens.Black, 395f, 554f, 395f, 854);
 
             // Text
@@ -376,12 +376,12 @@ namespace TaxElementsEx
             g.DrawString(" Remplissez le tableau A si vous êtes admissible à cette déduction et que vous attribuez à un voyage une partie de votre montant forfaitaire de 1 200 $ ou de celui d'un membre de votre famille admissible. L'exemple 4 dans la feuille de renseignements RC4650, Déductions pour les habitants de régions éloignées pour 2025 montre comment remplir ce tableau. Remplissez le tableau B pour calculer votre déduction pour les voyages. ", TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 63f, 720f, 64f), sf, false);
 
             // Row A box
-            g.DrawRectangle(394f, 176, 375, 25f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(394, 176, 375, 25, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(Pens.Black, 517f, 176f, 517f, 501);
             g.DrawLine(Pens.Black, 646f, 176f, 646f, 501);
 
             // Second box
-            g.DrawRectangle(47f, 201, 722, 300f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(47, 201, 722, 300, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(Pens.Black, 394f, 201f, 394f, 501);
 
             // Text
@@ -476,12 +476,12 @@ namespace TaxElementsEx
 
 
             // Row A box
-            g.DrawRectangle(395f, 529f, 375f, 25f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(395, 529, 375, 25, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(Pens.Black, 518f, 529f, 518f, 854);
             g.DrawLine(Pens.Black, 647f, 529f, 647f, 854);
 
             // Third box
-            g.DrawRectangle(48f, 554, 722, 300f, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+            g.DrawRectangle(48, 554, 722, 300, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(Pens.Black, 395f, 554f, 395f, 854);
 
             // Text

@@ -181,7 +181,7 @@ Context.Minimum(utrC25293v1, utrC25293v4);
 			 
 			 
 			 
-			 g.DrawRectangle(48,67,723f , 211f ,1,0,"",TaxElementsEx.TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2 ,TaxElementsEx.TaxColors.Color3 , 1 );
+			 g.DrawRectangle(48,67,723 , 211 ,1,0,"",TaxElementsEx.TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2 ,TaxElementsEx.TaxColors.Color3 , 1 );
 
 			 sf.Alignment=System.Drawing.StringAlignment.Near;
 			 g.DrawString(	"LSVC Corporation Name:"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 82, 151f , 16f), sf, true);
@@ -264,7 +264,7 @@ Context.Minimum(utrC25293v1, utrC25293v4);
 			 
 			 
 			 
-			 g.DrawRectangle(48,67,723f , 211f ,1,0,"",TaxElementsEx.TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2 ,TaxElementsEx.TaxColors.Color3 , 1 );
+			 g.DrawRectangle(48,67,723 , 211 ,1,0,"",TaxElementsEx.TaxFonts.Font5,TaxElementsEx.TaxColors.Color1,TaxElementsEx.TaxColors.Color2 ,TaxElementsEx.TaxColors.Color3 , 1 );
 
 			 sf.Alignment=System.Drawing.StringAlignment.Near;
 			 g.DrawString(	"Nom de la société"	, TaxElementsEx.TaxFonts.Font4	, System.Drawing.Brushes.Black	,new RectangleF(50, 82, 151f , 16f), sf, true);

@@ -140,18 +140,18 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP766_2_2_Paint(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)36,(decimal)119,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)119,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)119,(decimal)458,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)36,(decimal)143,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)143,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)143,(decimal)458,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)36,(decimal)167,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)167,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)167,(decimal)458,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)36,(decimal)191,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)191,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)191,(decimal)458,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(36,119,90,16,((bool)(true)));
+			g.FillUserEntryField(165,119,150,16,((bool)(true)));
+			g.FillUserEntryField(326,119,458,16,((bool)(true)));
+			g.FillUserEntryField(36,143,90,16,((bool)(true)));
+			g.FillUserEntryField(165,143,150,16,((bool)(true)));
+			g.FillUserEntryField(326,143,458,16,((bool)(true)));
+			g.FillUserEntryField(36,167,90,16,((bool)(true)));
+			g.FillUserEntryField(165,167,150,16,((bool)(true)));
+			g.FillUserEntryField(326,167,458,16,((bool)(true)));
+			g.FillUserEntryField(36,191,90,16,((bool)(true)));
+			g.FillUserEntryField(165,191,150,16,((bool)(true)));
+			g.FillUserEntryField(326,191,458,16,((bool)(true)));
 		}
 		
 		
@@ -161,18 +161,18 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP766_2_2_PaintFr(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)36,(decimal)119,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)119,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)119,(decimal)458,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)36,(decimal)190,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)190,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)190,(decimal)458,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)36,(decimal)143,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)167,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)143,(decimal)458,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)36,(decimal)167,(decimal)90,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)165,(decimal)143,(decimal)150,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)326,(decimal)167,(decimal)458,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(36,119,90,16,((bool)(true)));
+			g.FillUserEntryField(165,119,150,16,((bool)(true)));
+			g.FillUserEntryField(326,119,458,16,((bool)(true)));
+			g.FillUserEntryField(36,190,90,16,((bool)(true)));
+			g.FillUserEntryField(165,190,150,16,((bool)(true)));
+			g.FillUserEntryField(326,190,458,16,((bool)(true)));
+			g.FillUserEntryField(36,143,90,16,((bool)(true)));
+			g.FillUserEntryField(165,167,150,16,((bool)(true)));
+			g.FillUserEntryField(326,143,458,16,((bool)(true)));
+			g.FillUserEntryField(36,167,90,16,((bool)(true)));
+			g.FillUserEntryField(165,143,150,16,((bool)(true)));
+			g.FillUserEntryField(326,167,458,16,((bool)(true)));
 		}
 	}
 }

@@ -157,17 +157,17 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP76_3_Paint(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)110,(decimal)212,(decimal)541,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)110,(decimal)370,(decimal)541,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)110,(decimal)392,(decimal)541,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)110,(decimal)416,(decimal)541,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)89,(decimal)623,(decimal)562,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)89,(decimal)647,(decimal)562,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)728,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)750,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)772,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)794,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)818,(decimal)588,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(110,212,541,16,((bool)(true)));
+			g.FillUserEntryField(110,370,541,16,((bool)(true)));
+			g.FillUserEntryField(110,392,541,16,((bool)(true)));
+			g.FillUserEntryField(110,416,541,16,((bool)(true)));
+			g.FillUserEntryField(89,623,562,16,((bool)(true)));
+			g.FillUserEntryField(89,647,562,16,((bool)(true)));
+			g.FillUserEntryField(63,728,588,16,((bool)(true)));
+			g.FillUserEntryField(63,750,588,16,((bool)(true)));
+			g.FillUserEntryField(63,772,588,16,((bool)(true)));
+			g.FillUserEntryField(63,794,588,16,((bool)(true)));
+			g.FillUserEntryField(63,818,588,16,((bool)(true)));
 		}
 		
 		
@@ -177,17 +177,17 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP76_3_PaintFr(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)110,(decimal)201,(decimal)531,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)110,(decimal)359,(decimal)531,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)110,(decimal)381,(decimal)531,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)110,(decimal)405,(decimal)531,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)89,(decimal)612,(decimal)562,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)89,(decimal)636,(decimal)562,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)717,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)739,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)761,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)783,(decimal)588,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)63,(decimal)807,(decimal)588,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(110,201,531,16,((bool)(true)));
+			g.FillUserEntryField(110,359,531,16,((bool)(true)));
+			g.FillUserEntryField(110,381,531,16,((bool)(true)));
+			g.FillUserEntryField(110,405,531,16,((bool)(true)));
+			g.FillUserEntryField(89,612,562,16,((bool)(true)));
+			g.FillUserEntryField(89,636,562,16,((bool)(true)));
+			g.FillUserEntryField(63,717,588,16,((bool)(true)));
+			g.FillUserEntryField(63,739,588,16,((bool)(true)));
+			g.FillUserEntryField(63,761,588,16,((bool)(true)));
+			g.FillUserEntryField(63,783,588,16,((bool)(true)));
+			g.FillUserEntryField(63,807,588,16,((bool)(true)));
 		}
 	}
 }

@@ -24,11 +24,11 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP776_1_ND_2_Paint(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)33,(decimal)129,(decimal)750,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)33,(decimal)163,(decimal)638,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)33,(decimal)197,(decimal)750,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)658,(decimal)223,(decimal)128,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)722,(decimal)250,(decimal)64,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(33,129,750,16,((bool)(true)));
+			g.FillUserEntryField(33,163,638,16,((bool)(true)));
+			g.FillUserEntryField(33,197,750,16,((bool)(true)));
+			g.FillUserEntryField(658,223,128,16,((bool)(true)));
+			g.FillUserEntryField(722,250,64,16,((bool)(true)));
 		}
 		
 		
@@ -38,11 +38,11 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP776_1_ND_2_PaintFr(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)33,(decimal)129,(decimal)750,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)33,(decimal)164,(decimal)639,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)33,(decimal)197,(decimal)750,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)658,(decimal)223,(decimal)128,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)722,(decimal)251,(decimal)64,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(33,129,750,16,((bool)(true)));
+			g.FillUserEntryField(33,164,639,16,((bool)(true)));
+			g.FillUserEntryField(33,197,750,16,((bool)(true)));
+			g.FillUserEntryField(658,223,128,16,((bool)(true)));
+			g.FillUserEntryField(722,251,64,16,((bool)(true)));
 		}
 	}
 }

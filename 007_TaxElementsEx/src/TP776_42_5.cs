@@ -291,22 +291,22 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP776_42_5_Paint(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)544,(decimal)99,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)213,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)229,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)270,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)286,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)347,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)423,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)452,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)481,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)576,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)605,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)633,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)661,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)736,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)810,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)838,(decimal)81,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(544,99,81,16,((bool)(true)));
+			g.FillUserEntryField(392,213,81,16,((bool)(true)));
+			g.FillUserEntryField(392,229,81,16,((bool)(true)));
+			g.FillUserEntryField(392,270,81,16,((bool)(true)));
+			g.FillUserEntryField(392,286,81,16,((bool)(true)));
+			g.FillUserEntryField(544,347,81,16,((bool)(true)));
+			g.FillUserEntryField(544,423,81,16,((bool)(true)));
+			g.FillUserEntryField(544,452,81,16,((bool)(true)));
+			g.FillUserEntryField(544,481,81,16,((bool)(true)));
+			g.FillUserEntryField(696,576,81,16,((bool)(true)));
+			g.FillUserEntryField(696,605,81,16,((bool)(true)));
+			g.FillUserEntryField(696,633,81,16,((bool)(true)));
+			g.FillUserEntryField(696,661,81,16,((bool)(true)));
+			g.FillUserEntryField(696,736,81,16,((bool)(true)));
+			g.FillUserEntryField(544,810,81,16,((bool)(true)));
+			g.FillUserEntryField(544,838,81,16,((bool)(true)));
 		}
 		
 		
@@ -316,22 +316,22 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void TP776_42_5_PaintFr(TaxElements.IPrint g,StringFormat sf)
 		{
-			g.FillUserEntryField((decimal)544,(decimal)99,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)213,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)241,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)283,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)392,(decimal)312,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)373,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)449,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)478,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)506,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)576,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)605,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)633,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)672,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)696,(decimal)94,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)193,(decimal)81,(decimal)16,((bool)(true)));
-			g.FillUserEntryField((decimal)544,(decimal)223,(decimal)81,(decimal)16,((bool)(true)));
+			g.FillUserEntryField(544,99,81,16,((bool)(true)));
+			g.FillUserEntryField(392,213,81,16,((bool)(true)));
+			g.FillUserEntryField(392,241,81,16,((bool)(true)));
+			g.FillUserEntryField(392,283,81,16,((bool)(true)));
+			g.FillUserEntryField(392,312,81,16,((bool)(true)));
+			g.FillUserEntryField(544,373,81,16,((bool)(true)));
+			g.FillUserEntryField(544,449,81,16,((bool)(true)));
+			g.FillUserEntryField(544,478,81,16,((bool)(true)));
+			g.FillUserEntryField(544,506,81,16,((bool)(true)));
+			g.FillUserEntryField(696,576,81,16,((bool)(true)));
+			g.FillUserEntryField(696,605,81,16,((bool)(true)));
+			g.FillUserEntryField(696,633,81,16,((bool)(true)));
+			g.FillUserEntryField(696,672,81,16,((bool)(true)));
+			g.FillUserEntryField(696,94,81,16,((bool)(true)));
+			g.FillUserEntryField(544,193,81,16,((bool)(true)));
+			g.FillUserEntryField(544,223,81,16,((bool)(true)));
 		}
 	}
 }
