@@ -19,7 +19,7 @@ namespace TaxElementsEx
 		{
 			// The last argument sets the box line weight, which is the same for all four chart
 			// boxes. The chart title is passed in with the box rather than drawn separately.
-			g.DrawRectangle(48, 24, 722, 690, FormDrawLineType.Solid, FormFillType.White, "Chart A- Vehicle expenses", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(48, 24, 722, 690, 2, 0, "Chart A- Vehicle expenses", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			// The StringFormat is shared by every DrawString call below. Each Alignment assignment
 			// stays in force until the next one, so inserting, removing or reordering a call can
 			// silently change how every following text is aligned. Check the nearest Alignment
@@ -140,7 +140,7 @@ namespace TaxElementsEx
 			g.DrawString("16", TaxFonts.Font6, Brushes.Black, new RectangleF(746, 664, 19, 15), sf, false);
 			g.DrawString("Allowable motor vehicle expenses  ", TaxFonts.Font4, Brushes.Black, new RectangleF(51, 688, 372, 16), sf, true);
 			// Chart B starts 12 units below the bottom of Chart A, which ends at 24 + 690 = 714.
-			g.DrawRectangle(48, 726, 723, 196, FormDrawLineType.Solid, FormFillType.White, "Chart B – Available interest expense for vehicles", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(48, 726, 723, 196, 2, 0, "Chart B – Available interest expense for vehicles", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			g.DrawString("If the vehicle was sold in the year, enter the date", TaxFonts.Font4, Brushes.Black, new RectangleF(52, 761, 372, 16), sf, true);
 			g.FillUserEntryField(430, 761, 81, 16, true);
 			g.FillUserEntryField(545, 762, 81, 16, true);
@@ -159,7 +159,7 @@ namespace TaxElementsEx
 			g.DrawString("Allowable vehicle expenses for Quebec residents", TaxFonts.Font4, Brushes.Black, new RectangleF(52, 882, 372, 16), sf, true);
 			// The capital cost allowance box is 750 tall and ends at 944 + 750 = 1694. Chart C
 			// begins at 1737, below that.
-			g.DrawRectangle(47, 944, 721, 750, FormDrawLineType.Solid, FormFillType.White, "Capital Cost Allowance", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(47, 944, 721, 750, 2, 0, "Capital Cost Allowance", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			sf.Alignment = StringAlignment.Center;
 			g.DrawString("Eligible Cost for class 54", TaxFonts.Font6, Brushes.Black, new RectangleF(548, 966, 200, 16), sf, false);
 			g.DrawString("Eligible Cost", TaxFonts.Font6, Brushes.Black, new RectangleF(443, 967, 100, 16), sf, false);
@@ -243,7 +243,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(662, 1606, 81, 16, false);
 			g.DrawString("Allowable Portion of CCA", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 1630, 372, 16), sf, true);
 			g.DrawString("UCC at year-end", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 1654, 372, 16), sf, true);
-			g.DrawRectangle(43, 1737, 725, 774, FormDrawLineType.Solid, FormFillType.White, "Chart C- Eligible leasing costs for vehicles", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+			g.DrawRectangle(43, 1737, 725, 774, 2, 0, "Chart C- Eligible leasing costs for vehicles", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			// This note text is in Chart C, but it refers to capital cost allowance ceilings. The
 			// rectangle is 32 tall, enough for two lines at Font12.
 			g.DrawString("The ceiling for capital cost allowances (CCA) for zero-emission passenger vehicles will be increased from Jan 1, 2023 $59,000 to $61,000, before tax, in respect of vehicles acquired on or after January 1, 2023.", TaxFonts.Font12, Brushes.Navy, new RectangleF(48, 1765, 710, 32), sf, false);

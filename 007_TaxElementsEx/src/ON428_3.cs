@@ -533,7 +533,7 @@ internal sealed class ON428_3 {
         sf.Alignment = StringAlignment.Near;
         g.DrawString("90",TaxFonts.Font6,Brushes.Black,new RectangleF(759,270,23,16),sf);
         // Outlines the health premium chart area below the tax lines.
-        g.DrawRectangle(48,311,722,518,1,BorderStyle.Solid,"",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
+        g.DrawRectangle(48,311,722,518,1,0,"",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
         g.DrawString("Ontario Health Premium",TaxFonts.Font5,Brushes.Navy,new RectangleF(49,313,626,16),sf);
         g.DrawString("Go to the line on the chart below that corresponds to your taxable income from line 1 to determine your Ontario health\npremium.",TaxFonts.Font4,Brushes.Black,new RectangleF(49,335,717,32),sf);
         g.DrawLine(Pens.Black,47,376,770,376);
@@ -684,7 +684,7 @@ internal sealed class ON428_3 {
         g.DrawString("Impôt de l'Ontario",TaxFonts.Font6,Brushes.Black,new RectangleF(521,270,146,16),sf,true);
         sf.Alignment = StringAlignment.Near;
         g.DrawString("90",TaxFonts.Font6,Brushes.Black,new RectangleF(759,270,23,16),sf);
-        g.DrawRectangle(48,311,722,518,1,BorderStyle.Solid,"",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
+        g.DrawRectangle(48,311,722,518,1,0,"",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
         g.DrawString("Contribution-santé de l'Ontario",TaxFonts.Font5,Brushes.Navy,new RectangleF(50,315,626,16),sf);
         // The French heading text also carries the "line 89" instruction that the English page
         // draws only at the bottom of the chart.

@@ -321,7 +321,7 @@ namespace TaxElementsEx {
       g.DrawString("Protected B", TaxFonts.Font1, System.Drawing.Brushes.Black, new RectangleF(670, 63, 94, 16), sf, false);
       sf.Alignment = System.Drawing.StringAlignment.Near;
       g.DrawString("when completed", TaxFonts.Font2, System.Drawing.Brushes.Black, new RectangleF(670, 80, 97, 16), sf, false);
-      g.DrawRectangle(51, 104, 716, 67, 1, FillStyle.NoFill, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(51, 104, 716, 67, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
       g.DrawString("Corporation's name", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(53, 107, 115, 16), sf, false);
       sf.Alignment = System.Drawing.StringAlignment.Center;
       g.DrawString("Business number", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(436, 107, 115, 16), sf, false);
@@ -335,8 +335,8 @@ namespace TaxElementsEx {
       g.DrawString("•An unused credit earned in the current tax year is not refundable. Unused credits can be carried forward seven years and carried back three years.", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(51, 326, 723, 15), sf, false);
       g.DrawString("•You may claim a credit equal to the lowest of the following amounts:\n–Newfoundland and Labrador income tax payable (before deducting the amount for the small business tax holiday and the refundable credits);\n–the amount indicated on the tax credit receipts issued in the current year plus unused credits from previous years; or\n– $50,000 (this is the maximum credit you may claim in a year).", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(51, 349, 717, 54), sf, false);
       g.DrawString("•File this schedule, Schedule 5 Tax Calculation Supplementary – Corporations, and each tax credit receipt issued by the Newfoundland and Labrador Department of Finance with your T2 Corporation Income Tax Return.", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(48, 411, 717, 28), sf, false);
-      g.DrawRectangle(43, 451, 746, 227, 2, FillStyle.NoFill, "Part 1 – Total tax credit earned in the current tax year", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
-      g.DrawRectangle(55, 484, 688, 180, 1, FillStyle.NoFill, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(43, 451, 746, 227, 2, 0, "Part 1 – Total tax credit earned in the current tax year", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(55, 484, 688, 180, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
       g.DrawLine(System.Drawing.Pens.Black, 494, 484, 494, 663);
       sf.Alignment = System.Drawing.StringAlignment.Center;
       g.DrawString("Tax credit receipt number", TaxFonts.Font2, System.Drawing.Brushes.Black, new RectangleF(201, 491, 200, 32), sf, false);
@@ -369,7 +369,7 @@ namespace TaxElementsEx {
       sf.Alignment = System.Drawing.StringAlignment.Far;
       g.DrawString("Total credit earned in the current tax year", TaxFonts.Font1, System.Drawing.Brushes.Black, new RectangleF(68, 647, 399, 16), sf, false);
       g.DrawString("A", TaxFonts.Font1, System.Drawing.Brushes.Black, new RectangleF(749, 648, 14, 16), sf, false);
-      g.DrawRectangle(43, 690, 746, 311, 2, FillStyle.NoFill, "Part 2 – Calculation of credit available for carryforward", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(43, 690, 746, 311, 2, 0, "Part 2 – Calculation of credit available for carryforward", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
       sf.Alignment = System.Drawing.StringAlignment.Near;
       g.DrawString("Unused credit at the end of the previous tax year", TaxFonts.Font2, System.Drawing.Brushes.Black, new RectangleF(55, 717, 374, 16), sf, true);
       sf.Alignment = System.Drawing.StringAlignment.Far;
@@ -491,7 +491,7 @@ namespace TaxElementsEx {
       g.DrawString("", TaxFonts.Font1, System.Drawing.Brushes.Black, new RectangleF(670, 63, 94, 16), sf, false);
       sf.Alignment = System.Drawing.StringAlignment.Near;
       g.DrawString("lorsqu'il est rempli", TaxFonts.Font2, System.Drawing.Brushes.Black, new RectangleF(670, 80, 97, 16), sf, false);
-      g.DrawRectangle(51, 104, 716, 67, 1, FillStyle.NoFill, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(51, 104, 716, 67, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
       g.DrawString("", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(53, 107, 115, 16), sf, false);
       sf.Alignment = System.Drawing.StringAlignment.Center;
       g.DrawString("Numéro d'entreprise", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(436, 107, 115, 16), sf, false);
@@ -505,8 +505,8 @@ namespace TaxElementsEx {
       g.DrawString("", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(51, 326, 723, 15), sf, false);
       g.DrawString("", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(51, 349, 717, 54), sf, false);
       g.DrawString("• Joignez la présente annexe, l'Annexe 5 – Supplément – Calcul du taux d'imposition des sociétés, ainsi que tous les reçus pour le crédit d'impôt délivrés par le ministère des Finances de Terre-Neuve et Labrador, à votre Déclaration de revenus des sociétés T2.", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(48, 411, 717, 28), sf, false);
-      g.DrawRectangle(43, 451, 746, 227, 2, FillStyle.NoFill, "Partie 1 – Total du crédit gagné au cours de l'année en cours", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
-      g.DrawRectangle(55, 484, 688, 180, 1, FillStyle.NoFill, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(43, 451, 746, 227, 2, 0, "Partie 1 – Total du crédit gagné au cours de l'année en cours", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(55, 484, 688, 180, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
       g.DrawLine(System.Drawing.Pens.Black, 494, 484, 494, 663);
       sf.Alignment = System.Drawing.StringAlignment.Center;
       g.DrawString("Numéro du reçu pour crédit d'impôt", TaxFonts.Font2, System.Drawing.Brushes.Black, new RectangleF(201, 491, 200, 32), sf, false);
@@ -534,7 +534,7 @@ namespace TaxElementsEx {
       sf.Alignment = System.Drawing.StringAlignment.Far;
       g.DrawString("Crédit total gagné au cours de l'année d'imposition en cours", TaxFonts.Font1, System.Drawing.Brushes.Black, new RectangleF(68, 647, 399, 16), sf, false);
       g.DrawString("A", TaxFonts.Font1, System.Drawing.Brushes.Black, new RectangleF(749, 648, 10, 16), sf, false);
-      g.DrawRectangle(43, 690, 746, 311, 2, FillStyle.NoFill, "Partie 2 – Calcul du crédit disponible au report", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+      g.DrawRectangle(43, 690, 746, 311, 2, 0, "Partie 2 – Calcul du crédit disponible au report", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
       sf.Alignment = System.Drawing.StringAlignment.Near;
       g.DrawString("", TaxFonts.Font2, System.Drawing.Brushes.Black, new RectangleF(55, 717, 374, 16), sf, true);
       sf.Alignment = System.Drawing.StringAlignment.Far;

@@ -22,7 +22,7 @@ namespace TaxElementsEx
 
             // The Part 5 frame is 212 units high, running from y 37 to 249. Part 6 starts at y
             // 250, just below it.
-            g.DrawRectangle(47, 37, 724, 212, 2, TaxColors.Empty, "Part 5 – Mailing address", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+            g.DrawRectangle(47, 37, 724, 212, 2, 0, "Part 5 – Mailing address", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Please enter one of the following numbers in this box:", TaxFonts.Font9, Brushes.Black, new RectangleF(100, 56, 144, 37), sf);
@@ -114,7 +114,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(676, 231, 93, 16);
 
             // The Part 6 frame runs from y 250 to 300, and Part 7 starts at y 303.
-            g.DrawRectangle(47, 250, 724, 50, 2, TaxColors.Empty, "Part 6 – Language of preference", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+            g.DrawRectangle(47, 250, 724, 50, 2, 0, "Part 6 – Language of preference", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Indicate your language of preference by entering 1 for English or 2 for French. This is the language of preference recorded on the MGS public record for communications with the corporation. It may be different from line 990 on the T2 return.", TaxFonts.Font23, Brushes.Black, new RectangleF(99, 270, 670, 28), sf);
@@ -126,7 +126,7 @@ namespace TaxElementsEx
 
             // The Part 7 frame is 759 high and reaches y 1062, just past the last officer row at y
             // 1044.
-            g.DrawRectangle(47, 303, 724, 759, 2, TaxColors.Empty, "Part 7 – Director/Officer information", TaxFonts.Font2, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+            g.DrawRectangle(47, 303, 724, 759, 2, 0, "Part 7 – Director/Officer information", TaxFonts.Font2, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 
             sf.Alignment = StringAlignment.Near;
             // This block is 108 units high. More text would overflow into the photocopy note at y
@@ -553,7 +553,7 @@ namespace TaxElementsEx
         public static void S546_2_PaintFr(IPrint g, StringFormat sf)
         {
             // This frame is drawn with an empty title, so only the box appears.
-            g.DrawRectangle(47, 37, 724, 212, 2, TaxColors.Empty, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+            g.DrawRectangle(47, 37, 724, 212, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 
             // Alignment is set once here and kept for all the number boxes that follow, up to the
             // first label.
@@ -607,13 +607,13 @@ namespace TaxElementsEx
 
             // The Part 6 and Part 7 frames use the same positions as the English layout, but with
             // empty titles.
-            g.DrawRectangle(47, 250, 724, 50, 2, TaxColors.Empty, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+            g.DrawRectangle(47, 250, 724, 50, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 
             g.FillRectangle(Brushes.Black, new RectangleF(49, 273, 30, 16));
             g.DrawString("600", TaxFonts.Font1, Brushes.White, new RectangleF(49, 273, 30, 16), sf);
             g.FillUserEntryField(81, 273, 16, 16);
 
-            g.DrawRectangle(47, 303, 724, 759, 2, TaxColors.Empty, "", TaxFonts.Font2, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
+            g.DrawRectangle(47, 303, 724, 759, 2, 0, "", TaxFonts.Font2, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3);
 
             // From here on, labels switch to Near alignment. Each number box switches back to
             // Center before it is drawn.

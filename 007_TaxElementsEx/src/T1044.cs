@@ -260,7 +260,7 @@ namespace TaxElementsEx
             g.DrawString("This return is for:", TaxFonts.Font2, Brushes.Black, new RectangleF(47f, 82f, 99f, 16f), sf);
             // The departmental-use box is drawn at x 578 (0x242) with width 193, so its right edge
             // is at 771. That edge lines up with the 724-wide title that starts at 47.
-            g.DrawRectangle(0x242, 100, 193, 176, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x242, 100, 193, 176, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString("•  non-profit organizations described in paragraph 149(1)(l) of the  Income Tax Act; and ", TaxFonts.Font2, Brushes.Black, new RectangleF(47f, 102f, 528f, 16f), sf);
             sf.Alignment = StringAlignment.Center;
             g.DrawString("For departmental use", TaxFonts.Font2, Brushes.Black, new RectangleF(606f, 117f, 124f, 15f), sf);
@@ -277,7 +277,7 @@ namespace TaxElementsEx
             g.DrawString("Send your completed return to: Jonquière Tax Centre, T1044 Program, PO Box 1300 LCD Jonquière, Jonquière QC G7S 0L5", TaxFonts.Font2, Brushes.Black, new RectangleF(47f, 306f, 724f, 16f), sf);
             // Section frames start at x 47 (0x2f) with width 727 (0x2d7), so they end at 774. The
             // text is clipped to 528 wide so it stays left of the box starting at 578.
-            g.DrawRectangle(0x2f, 0x148, 0x2d7, 240, 2, 0, "Part 1 - Identification", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x2f, 0x148, 0x2d7, 240, 2, 0, "Part 1 - Identification", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString("Fiscal period", TaxFonts.Font2, Brushes.Black, new RectangleF(51f, 351f, 129f, 15f), sf);
             sf.Alignment = StringAlignment.Center;
             g.DrawString("to", TaxFonts.Font2, Brushes.Black, new RectangleF(298f, 351f, 17f, 15f), sf);
@@ -312,7 +312,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(0x26f, 0x1ee, 0x95, 0x10);
             g.DrawString("Name and title of person to contact", TaxFonts.Font2, Brushes.Black, new RectangleF(51f, 524f, 129f, 32f), sf);
             g.DrawString("Telephone number", TaxFonts.Font2, Brushes.Black, new RectangleF(489f, 540f, 133f, 16f), sf);
-            g.DrawRectangle(0x2f, 580, 0x2d7, 184, 2, 0, "Part 2 – Amounts received during the fiscal period", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x2f, 580, 0x2d7, 184, 2, 0, "Part 2 – Amounts received during the fiscal period", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString("Memberships, dues, and fees received", TaxFonts.Font2, Brushes.Black, new RectangleF(51f, 604f, 499f, 16f), sf, true);
             sf.Alignment = StringAlignment.Center;
             // The black fill must come before the white box number. Drawn the other way, the fill
@@ -373,7 +373,7 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(550f, 735f, 31f, 16f));
             g.DrawString("107", TaxFonts.Font1, Brushes.White, new RectangleF(550f, 735f, 31f, 16f), sf);
-            g.DrawRectangle(0x2f, 776, 0x2d7, 299, 2, 0, "Part 3 – Statement of assets and liabilities at the end of the fiscal period", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x2f, 776, 0x2d7, 299, 2, 0, "Part 3 – Statement of assets and liabilities at the end of the fiscal period", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             // The field for the method used to record assets is at x 223 (0xdf), width 327. It
             // shares the row with the label drawn at y 802.
             g.FillUserEntryField(0xdf, 0x321, 0x147, 0x10, true);
@@ -538,7 +538,7 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Cette déclaration doit être remplie par", TaxFonts.Font2, Brushes.Black, new RectangleF(47f, 82f, 212f, 16f), sf);
             // The departmental-use box matches the English page exactly.
-            g.DrawRectangle(0x242, 100, 193, 176, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x242, 100, 193, 176, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString("•  les organismes sans but lucratif désignés à l'alinéa 149(1)l) de la  Loi de l'impôt sur le revenu; ", TaxFonts.Font2, Brushes.Black, new RectangleF(47f, 102f, 528f, 16f), sf);
             sf.Alignment = StringAlignment.Center;
             g.DrawString("Réservé au ministère", TaxFonts.Font2, Brushes.Black, new RectangleF(606f, 117f, 123f, 15f), sf);
@@ -555,7 +555,7 @@ namespace TaxElementsEx
             g.DrawString("•  les organismes désignés à l'alinéa de la Loi do l'impôt sur le revenu (soit  les org. agricoles, les «Boards of Trade» et les chambres de commerce). De tels organismes devraient produire cette décl. si leurs recettes brutes  de placements ou la valeur de leurs biens dépassent un certain montant,  ou si l'organisme devait produire cette décl. pour un exercice précédent. ", TaxFonts.Font2, Brushes.Black, new RectangleF(47f, 306f, 2016f, 16f), sf);
             // The French section frames are 724 (0x2d4) wide in Parts 1 and 2, and 727 in Part 3.
             // Parts 1 and 2 end at 771, three units short of the English frames.
-            g.DrawRectangle(0x2f, 0x148, 0x2d4, 240, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x2f, 0x148, 0x2d4, 240, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString("Exercice du", TaxFonts.Font2, Brushes.Black, new RectangleF(51f, 351f, 129f, 15f), sf);
             sf.Alignment = StringAlignment.Center;
             g.DrawString("au", TaxFonts.Font2, Brushes.Black, new RectangleF(298f, 351f, 20f, 15f), sf);
@@ -582,7 +582,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(0x26f, 0x1ee, 0x95, 0x10);
             g.DrawString("Adresse postale", TaxFonts.Font2, Brushes.Black, new RectangleF(51f, 524f, 129f, 32f), sf);
             g.DrawString("Adresse postale", TaxFonts.Font2, Brushes.Black, new RectangleF(489f, 540f, 133f, 16f), sf);
-            g.DrawRectangle(0x2f, 580, 0x2d4, 184, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x2f, 580, 0x2d4, 184, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString("Cotisations et droits d'adhésion", TaxFonts.Font2, Brushes.Black, new RectangleF(51f, 604f, 499f, 16f), sf, true);
             // Box numbers on the French page are right-aligned (Far) inside the 31-wide cell. The
             // English page centres them.
@@ -634,7 +634,7 @@ namespace TaxElementsEx
             g.FillRectangle(Brushes.Black, new RectangleF(550f, 735f, 31f, 16f));
             g.DrawString("107", TaxFonts.Font1, Brushes.White, new RectangleF(550f, 735f, 31f, 16f), sf);
             // The Part 3 frame keeps the English width of 727.
-            g.DrawRectangle(0x2f, 776, 0x2d7, 299, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, TaxLineStyle.FilledBlack);
+            g.DrawRectangle(0x2f, 776, 0x2d7, 299, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.FillUserEntryField(0xdf, 0x321, 0x147, 0x10, true);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Méthode utilisée pour calculer les éléments d'actif:", TaxFonts.Font2, Brushes.Black, new RectangleF(51f, 802f, 499f, 16f), sf, true);

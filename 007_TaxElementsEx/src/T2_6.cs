@@ -223,7 +223,7 @@ namespace TaxElementsEx {
          sf.Alignment = StringAlignment.Far;
          sf.LineAlignment = StringAlignment.Center;
          g.DrawString("Protected B when completed", TaxFonts.Font6, Brushes.Black, new RectangleF(610 , 24, 162, 14), sf, false);
-         g.DrawRectangle(47, 34, 725, 440, TaxLines.Line2, TaxStyles.None, "Refundable portion of Part I tax", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+         g.DrawRectangle(47, 34, 725, 440, 2, 0, "Refundable portion of Part I tax", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
          sf.Alignment = StringAlignment.Near;
          g.DrawString("Canadian-controlled private corporations throughout the tax year or substantive CCPCs at any time in the tax year", TaxFonts.Font1, Brushes.Navy, new RectangleF(50 , 60, 680, 16), sf, false);
          g.DrawString("Aggregate investment income from Schedule 7", TaxFonts.Font6, Brushes.Black, new RectangleF(52 , 82, 275, 16), sf, true);
@@ -317,7 +317,7 @@ namespace TaxElementsEx {
          sf.LineAlignment = StringAlignment.Center;
          g.DrawString("Annexe", TaxFonts.Font6, Brushes.Black, new RectangleF(610 , 24, 162, 14), sf, false);
          // The French box uses the same bounds as the English one but is drawn without a title.
-         g.DrawRectangle(47, 34, 725, 440, TaxLines.Line2, TaxStyles.None, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
+         g.DrawRectangle(47, 34, 725, 440, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
          sf.Alignment = StringAlignment.Near;
          g.DrawString("Société qui, durant toute l'année d'imposition, était une société privée sous contrôle canadien", TaxFonts.Font1, Brushes.Navy, new RectangleF(50 , 60, 680, 16), sf, false);
          g.DrawString("Revenu de placements total  selon la ligne 092 du T2S(7) ", TaxFonts.Font6, Brushes.Black, new RectangleF(52 , 82, 284, 16), sf, true);

@@ -531,7 +531,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(827, 28, 15, 16 , true);
 
 			// Paint Income
-			g.DrawRectangle(46, 63, 723, 505, Line.I, Shadow.No
+			g.DrawRectangle(46, 63, 723, 505, 3, 0
 				, "Line 107 Other employment income"
 				, TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3
 				);
@@ -626,7 +626,7 @@ namespace TaxElementsEx
 			g.DrawString("Other employment income (TP1, line 107)", TaxFonts.Font6, Brushes.Navy, new RectangleF(74, 533, 567, 16), sf);
 
 			// Paint R148
-			g.DrawRectangle(46, 576, 723, 323, Line.I, Shadow.No
+			g.DrawRectangle(46, 576, 723, 323, 3, 0
 				, "Line 148 Income replacement indemnities and net federal supplements"
 				, TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3
 				);
@@ -752,7 +752,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(827, 28, 15, 16 , true);
 
 			// Paint Income
-			g.DrawRectangle(46, 63, 723, 505, Line.I, Shadow.No
+			g.DrawRectangle(46, 63, 723, 505, 3, 0
 				, "Ligne 107 Autres revenus d'emploi"
 				, TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3
 				);
@@ -830,7 +830,7 @@ namespace TaxElementsEx
 			g.DrawString("Autres revenus d'emploi (TP1, ligne 107)", TaxFonts.Font6, Brushes.Navy, new RectangleF(50, 533, 567, 16), sf);
 
 			// Paint R148
-			g.DrawRectangle(46, 576, 723, 350, Line.I, Shadow.No
+			g.DrawRectangle(46, 576, 723, 350, 3, 0
 				, "Ligne 148: Indemnités de remplacement du revenu et versement net des suppléments fédéraux"
 				, TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3
 				);
