@@ -33,7 +33,7 @@ namespace TaxElementsEx
             documentEx.AddInnerElement(
                 Com.Init(
                     view, new NullDocumentEx(document, documentEx, new System.Drawing.Size(30, 16), new System.Drawing.Point(-1, 9), "S20_4_13", TaxFormats.NumericFormatter2),
-                    S20_4.S20_4_S20_4_13_Script, DocElementType.FunctionField
+                    S20_4.S20_4_PrintS20_5_Script, DocElementType.FunctionField
                     ),
                 0
                 );
@@ -1021,7 +1021,7 @@ namespace TaxElementsEx
             documentEx.AddInnerElement(
                 Com.Init(
                     view, new UserEntryFieldDocumentEx(document, documentEx, true, 112, false, new System.Drawing.Size(256, 16), new System.Drawing.Size(53, 16), TaxFonts.Font2, new System.Drawing.Point(281, 1026), new System.Drawing.Point(605, 1007), false, false, false, false, "Both", 0, "S20_4_12", true, true, 0, null, null, StringAlignment.Center, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.TextFormatter2),
-                    S20_4.S20_4_S20_4_12_Script, DocElementType.CalculatedField
+                    S20_4.S20_4_seeCalc206_Script, DocElementType.CalculatedField
                     ),
                 0
                 );

@@ -15,7 +15,7 @@ namespace TaxElementsEx {
 		/// the line number changing.
 		/// </summary>
 		public static void S20_4_S20_PartC_Line1_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line1");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line1");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
@@ -25,106 +25,106 @@ namespace TaxElementsEx {
 			 // Every Assign in this class passes Context.CurrentMultiple(), so the result is
 			 // written to the same copy of the form that the inputs were read from. Reads use
 			 // GetValue without an index, so they take their copy from the context.
-			 Context.Assign("S20_4", "S20_PartC_Line1", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line1", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line2_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line2");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line2");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line2", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line2", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line3_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line3");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line3");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line3", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line3", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line4_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line4");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line4");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line4", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line4", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line5_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line5");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line5");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line5", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line5", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line6_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line6");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line6");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line6", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line6", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line7_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line7");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line7");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line7", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line7", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line8_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line8");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line8");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line8", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line8", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line9_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line9");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line9");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line9", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line9", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line10_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line10");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line10");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line10", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line10", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line11_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line11");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line11");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line11", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line11", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartC_Line12_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line12");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line12");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line12", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line12", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>
@@ -132,11 +132,11 @@ namespace TaxElementsEx {
 		/// rounding. For example, E = 150 and F = 100 give G = 250. Lines 2 to 12 repeat this rule.
 		/// </summary>
 		public static void S20_4_S20_PartG_Line1_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line1");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line1");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line1");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line1");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line1", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line1", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>
@@ -144,22 +144,22 @@ namespace TaxElementsEx {
 		/// rounding already present in G carries through doubled.
 		/// </summary>
 		public static void S20_4_S20_PartI_Line1_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line1");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line1");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line1", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line1", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line1_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line1");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line1");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line1");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line1");
 
 			 decimal value3 = value - value2;
 			 // The difference is floored at zero, so a PartI larger than PartD gives 0 rather than
 			 // a negative amount. For example, D = 300 and I = 500 give -200 before the floor and
 			 // 0 after it.
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line1", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line1", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line1_Script(TaxElements.CurrentContextCS Context) {
@@ -167,364 +167,364 @@ namespace TaxElementsEx {
 			 // difference from PartJ. Because J is never below zero, K is never below zero either,
 			 // provided PartC is not negative. For example, C = 50 and J = 500 give K = 500, while
 			 // C = 50 and J = 0 give K = 50.
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line1");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line1");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line1");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line1");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line1", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line1", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line2_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line2");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line2");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line2");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line2");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line2", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line2", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line2_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line2");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line2");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line2", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line2", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line2_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line2");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line2");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line2");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line2");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line2", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line2", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line2_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line2");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line2");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line2");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line2");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line2", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line2", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line3_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line3");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line3");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line3");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line3");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line3", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line3", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line3_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line3");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line3");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line3", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line3", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line3_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line3");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line3");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line3");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line3");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line3", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line3", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line3_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line3");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line3");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line3");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line3");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line3", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line3", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line4_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line4");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line4");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line4");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line4");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line4", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line4", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line4_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line4");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line4");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line4", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line4", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line4_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line4");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line4");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line4");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line4");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line4", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line4", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line4_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line4");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line4");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line4");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line4");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line4", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line4", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line5_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line5");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line5");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line5");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line5");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line5", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line5", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line5_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line5");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line5");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line5", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line5", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line5_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line5");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line5");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line5");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line5");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line5", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line5", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line5_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line5");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line5");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line5");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line5");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line5", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line5", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line6_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line6");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line6");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line6");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line6");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line6", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line6", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line6_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line6");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line6");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line6", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line6", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line6_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line6");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line6");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line6");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line6");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line6", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line6", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line6_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line6");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line6");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line6");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line6");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line6", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line6", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line7_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line7");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line7");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line7");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line7");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line7", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line7", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line7_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line7");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line7");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line7", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line7", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line7_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line7");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line7");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line7");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line7");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line7", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line7", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line7_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line7");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line7");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line7");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line7");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line7", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line7", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line8_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line8");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line8");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line8");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line8");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line8", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line8", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line8_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line8");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line8");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line8", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line8", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line8_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line8");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line8");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line8");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line8");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line8", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line8", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line8_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line8");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line8");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line8");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line8");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line8", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line8", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line9_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line9");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line9");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line9");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line9");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line9", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line9", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line9_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line9");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line9");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line9", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line9", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line9_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line9");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line9");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line9");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line9");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line9", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line9", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line9_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line9");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line9");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line9");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line9");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line9", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line9", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line10_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line10");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line10");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line10");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line10");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line10", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line10", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line10_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line10");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line10");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line10", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line10", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line10_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line10");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line10");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line10");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line10");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line10", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line10", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line10_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line10");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line10");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line10");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line10");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line10", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line10", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line11_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line11");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line11");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line11");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line11");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line11", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line11", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line11_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line11");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line11");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line11", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line11", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line11_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line11");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line11");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line11");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line11");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line11", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line11", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line11_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line11");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line11");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line11");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line11");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Line11", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Line11", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartG_Line12_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartE_Line12");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartF_Line12");
+			 decimal value = Context.GetValue("S20_5", "S20_PartE_Line12");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartF_Line12");
 
 			 decimal value3 = value + value2;
-			 Context.Assign("S20_4", "S20_PartG_Line12", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartG_Line12", Context.CurrentMultiple(), value3);
 		}
 
 		public static void S20_4_S20_PartI_Line12_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartG_Line12");
+			 decimal value = Context.GetValue("S20_5", "S20_PartG_Line12");
 
 			 decimal value2 = value + value;
-			 Context.Assign("S20_4", "S20_PartI_Line12", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartI_Line12", Context.CurrentMultiple(), value2);
 		}
 
 		public static void S20_4_S20_PartJ_Line12_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartD_Line12");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartI_Line12");
+			 decimal value = Context.GetValue("S20_5", "S20_PartD_Line12");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartI_Line12");
 
 			 decimal value3 = value - value2;
 			 decimal value4 = Context.Maximum(0,value3);
-			 Context.Assign("S20_4", "S20_PartJ_Line12", Context.CurrentMultiple(), value4);
+			 Context.Assign("S20_5", "S20_PartJ_Line12", Context.CurrentMultiple(), value4);
 		}
 
 		public static void S20_4_S20_PartK_Line12_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartB_Line1");
+			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line1");
 			 decimal p = 0.05m;
 
 			 decimal value2 = value * p;
 			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_4", "S20_PartC_Line1", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartC_Line1", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>
@@ -532,11 +532,11 @@ namespace TaxElementsEx {
 		/// PartJ_Line12. LineM and Field660 build on it, so it has to be computed before them.
 		/// </summary>
 		public static void S20_4_S20_PartK_LineL_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartC_Line12");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartJ_Line12");
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line12");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line12");
 
 			 decimal value3 = Context.Maximum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_LineL", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_LineL", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>
@@ -544,10 +544,10 @@ namespace TaxElementsEx {
 		/// so it must be recomputed whenever LineL changes.
 		/// </summary>
 		public static void S20_4_S20_PartK_LineM_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartK_LineL");
+			 decimal value = Context.GetValue("S20_5", "S20_PartK_LineL");
 
 			 decimal value2 = Context.Divide(value, 1m);
-			 Context.Assign("S20_4", "S20_PartK_LineM", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "S20_PartK_LineM", Context.CurrentMultiple(), value2);
 		}
 
 		/// <summary>
@@ -562,7 +562,7 @@ namespace TaxElementsEx {
 			 decimal value4 = Context.GetValue("S20_4", "S20_4_6");
 
 			 decimal value5 = value + value2 + value3 + value4;
-			 Context.Assign("S20_4", "S20_PartK_LineN", Context.CurrentMultiple(), value5);
+			 Context.Assign("S20_5", "S20_PartK_LineN", Context.CurrentMultiple(), value5);
 		}
 
 		/// <summary>
@@ -571,11 +571,11 @@ namespace TaxElementsEx {
 		/// give -50.
 		/// </summary>
 		public static void S20_4_S20_PartK_Field660_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_4", "S20_PartK_LineM");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartK_LineN");
+			 decimal value = Context.GetValue("S20_5", "S20_PartK_LineM");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartK_LineN");
 
 			 decimal value3 = value - value2;
-			 Context.Assign("S20_4", "S20_PartK_Field660", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Field660", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>
@@ -584,10 +584,10 @@ namespace TaxElementsEx {
 		/// </summary>
 		public static void S20_4_S20_PartK_Field665_Script(TaxElements.CurrentContextCS Context) {
 			 decimal value = Context.GetValue("S20_2", "S20_2_7");
-			 decimal value2 = Context.GetValue("S20_4", "S20_PartK_Field660");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartK_Field660");
 
 			 decimal value3 = Context.Minimum(value,value2);
-			 Context.Assign("S20_4", "S20_PartK_Field665", Context.CurrentMultiple(), value3);
+			 Context.Assign("S20_5", "S20_PartK_Field665", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>
@@ -598,7 +598,7 @@ namespace TaxElementsEx {
 			 decimal value = Context.GetValue("S20", "PrintS20");
 
 			 bool value2 = value > 0;
-			 Context.Assign("S20_4", "PrintS20_5", Context.CurrentMultiple(), value2);
+			 Context.Assign("S20_5", "PrintS20_5", Context.CurrentMultiple(), value2);
 		}
 
 		/// <summary>
@@ -612,7 +612,7 @@ namespace TaxElementsEx {
 			 string text3 = Context.Concatenate("Version: ",text," - ",text2);
 			 string text4 = Context.GetSystemText("FederalApprovalNo");
 			 string text5 = Context.Concatenate(text3," ",text4);
-			 Context.Assign("S20_4", "seeCalc206", Context.CurrentMultiple(), text5);
+			 Context.Assign("S20_5", "seeCalc206", Context.CurrentMultiple(), text5);
 		}
 
 		/// <summary>
