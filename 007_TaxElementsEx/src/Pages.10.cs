@@ -59,35 +59,35 @@ namespace TaxElementsEx
                 new UserEntryFieldDocumentEx(
                     document: document, 
                     parentDoc: (IDocElement)taxPageDocument, //Document
-                    repeatWithSiblings: true, 
-                   order: 2,
-                  showInFilingMode: false,
-                  size: new System.Drawing.Size(81, 16),//1mm x 4 mm    B3
-                  minSize: new System.Drawing.Size(81, 16),         
-                  font: TaxFonts.Font2,
-                  location: new System.Drawing.Point(95, 295), //25, 79  mm // 684 x = 28mm                                                         
-                  displayLocation: new System.Drawing.Point(704, 671),
-                  drawBorderNE: false, 
-                  drawBorderSE: false,
-                  borderSize: false,
-                  visible: true,
-                  borders: "Both", 
-                  maxChars: 0, 
-                  legacyFieldName: "CCA_ABCol19_1", 
-                  customParseFunc: true, 
-                  sendToSCAIfActive: true, 
-                  showBorder: 0, 
-                  backColor: null, 
-                  foreColor: null, 
-                  backAlignment: StringAlignment.Far, 
-                  textAlignment: StringAlignment.Center,
-                  elementString: "S8Workchart.S8W_FedCCAAmount",
-                  maxLines: -1,
-                  multiElementCount: -1,
-                  doubleBorder: false,
-                  copiedCell: false,
-                  borderDisplayMode: false,
-                  formatter: TaxFormats.CurrencyFormatter2)
+                    true, 
+                   2,
+                  false,
+                  new System.Drawing.Size(81, 16),//1mm x 4 mm    B3
+                  new System.Drawing.Size(81, 16),         
+                  TaxFonts.Font2,
+                  new System.Drawing.Point(95, 295), //25, 79  mm // 684 x = 28mm                                                         
+                  new System.Drawing.Point(704, 671),
+                  false, 
+                  false,
+                  false,
+                  true,
+                  "Both", 
+                  0, 
+                  "CCA_ABCol19_1", 
+                  true, 
+                  true, 
+                  0, 
+                  null, 
+                  null, 
+                  StringAlignment.Far, 
+                  StringAlignment.Center,
+                  "S8Workchart.S8W_FedCCAAmount",
+                  -1,
+                  -1,
+                  false,
+                  false,
+                  false,
+                  TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_CCA_ABCol19_1_Script),
                 DocElementType.CalculatedField), 0);
             //4   
@@ -117,13 +117,13 @@ namespace TaxElementsEx
                     null,
                     StringAlignment.Center,
                     StringAlignment.Near,
-                    elementString:"S8Workchart.S8W_FedCCARate",
-                     maxLines: -1,
-                 multiElementCount: -1,
-                 doubleBorder: false,
-                 copiedCell: false,
-                 borderDisplayMode: false,
-                 formatter: TaxFormats.TextFormatter2)
+                    "S8Workchart.S8W_FedCCARate",
+                     -1,
+                 -1,
+                 false,
+                 false,
+                 false,
+                 TaxFormats.TextFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_23_Script),
                 DocElementType.CalculatedField), 0);
             //5  
@@ -140,13 +140,13 @@ namespace TaxElementsEx
                     new System.Drawing.Point(380, 295), // mm //        55 y =  14mm              
                     new System.Drawing.Point(593, 671),
                     false,  false, false, true, "Both", 0, "AT13_24", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center,
-                    elementString:"S8Workchart.S8W_FedCCAClaimed",
-                     maxLines: -1,
-                 multiElementCount: -1,
-                 doubleBorder: false,
-                 copiedCell: false,
-                 borderDisplayMode: false,
-                    formatter: TaxFormats.NumericFormatter2)
+                    "S8Workchart.S8W_FedCCAClaimed",
+                     -1,
+                 -1,
+                 false,
+                 false,
+                 false,
+                    TaxFormats.NumericFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_24_Script),
                 DocElementType.CalculatedField), 0);
             //6   
@@ -162,13 +162,13 @@ namespace TaxElementsEx
                     new System.Drawing.Point(489, 295), // mm //  69    mm // 
                     new System.Drawing.Point(702, 671),
                     false, false, false, true, "Both", 0, "AT13_25", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center,
-                    elementString:"S8Workchart.S8W_FedCCAClaimed",
-                     maxLines: -1,
-                 multiElementCount: -1,
-                 doubleBorder: false,
-                 copiedCell: false,
-                 borderDisplayMode: false,
-                    formatter: TaxFormats.NumericFormatter2)
+                    "S8Workchart.S8W_FedCCAClaimed",
+                     -1,
+                 -1,
+                 false,
+                 false,
+                 false,
+                    TaxFormats.NumericFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_25_Script),
                 DocElementType.CalculatedField), 0);
             //7    
@@ -183,13 +183,13 @@ namespace TaxElementsEx
                     new System.Drawing.Point(659, 295), // mm /  93mm //        55 y =  14mm              
                     new System.Drawing.Point(815, 671),
                     false, false, false,  true, "Both", 0, "AT13_26", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center,
-                    elementString:"S8Workchart.S8W_FedCCAClaimed",
-                     maxLines: -1,
-                 multiElementCount: -1,
-                 doubleBorder: false,
-                 copiedCell: false,
-                 borderDisplayMode: false,
-                    formatter: TaxFormats.CurrencyFormatter2)
+                    "S8Workchart.S8W_FedCCAClaimed",
+                     -1,
+                 -1,
+                 false,
+                 false,
+                 false,
+                    TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_26_Script),
                 DocElementType.CalculatedField), 0);
             //8 9  
@@ -211,13 +211,13 @@ namespace TaxElementsEx
                     "Both",
                     0,
                     "AUCCEnd1", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center,
-                    elementString:"S8Workchart.S8W_FedUCCEnd", 
-                     maxLines: -1,
-                 multiElementCount: -1,
-                 doubleBorder: false,
-                 copiedCell: false,
-                 borderDisplayMode: false,
-                    formatter: TaxFormats.CurrencyFormatter2)
+                    "S8Workchart.S8W_FedUCCEnd", 
+                     -1,
+                 -1,
+                 false,
+                 false,
+                 false,
+                    TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AUCCEnd1_Script),
                 DocElementType.CalculatedField), 0);
             //9
@@ -234,7 +234,7 @@ namespace TaxElementsEx
                     new System.Drawing.Point(95, 320), // mm //  9 mm
                     new System.Drawing.Point(704, 695),
                     false, false, false, true, "Both", 0, "CCA_ABCol19_2", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center,
-                    formatter: TaxFormats.CurrencyFormatter2)
+                    "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_CCA_ABCol19_2_Script),
                 DocElementType.CalculatedField), 0);
             //10
@@ -264,7 +264,7 @@ namespace TaxElementsEx
                     null,  
                     StringAlignment.Center, 
                     StringAlignment.Near, 
-                    formatter: TaxFormats.TextFormatter2)
+                    "", -1, -1, false, false, false, TaxFormats.TextFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_51_Script),
                 DocElementType.CalculatedField), 0);
             //11
@@ -279,7 +279,7 @@ namespace TaxElementsEx
                     TaxFonts.Font2,
                     new System.Drawing.Point(380, 320), // mm //   mm              
                     new System.Drawing.Point(593, 695),
-                    false, false, false, true, "Both", 0, "AT13_52", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, formatter: TaxFormats.NumericFormatter2)
+                    false, false, false, true, "Both", 0, "AT13_52", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.NumericFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_52_Script),
                 DocElementType.CalculatedField), 0);
             //12
@@ -309,7 +309,7 @@ namespace TaxElementsEx
                     null, 
                     StringAlignment.Far, 
                     StringAlignment.Center, 
-                    formatter: TaxFormats.NumericFormatter2)
+                    "", -1, -1, false, false, false, TaxFormats.NumericFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_53_Script),
                 DocElementType.CalculatedField), 0);
             //13
@@ -339,7 +339,7 @@ namespace TaxElementsEx
                     null, 
                     StringAlignment.Far, 
                     StringAlignment.Center, 
-                    formatter: TaxFormats.CurrencyFormatter2)
+                    "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_54_Script),
                 DocElementType.CalculatedField), 0);
             //14
@@ -356,7 +356,7 @@ namespace TaxElementsEx
                     new System.Drawing.Point(828, 320), // mm //  108mm              
                     new System.Drawing.Point(927, 695),
                     false, false, false, true, "Both", 0, "AUCCEnd2", true, true, 0, null, null, 
-                    StringAlignment.Far, StringAlignment.Center, formatter: TaxFormats.CurrencyFormatter2)
+                    StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AUCCEnd2_Script),
                 DocElementType.CalculatedField), 0);
             //15
@@ -386,7 +386,7 @@ namespace TaxElementsEx
                     null, 
                     StringAlignment.Far, 
                     StringAlignment.Center, 
-                    formatter: TaxFormats.CurrencyFormatter2)
+                    "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_CCA_ABCol19_3_Script),
                 DocElementType.CalculatedField), 0);
             //16
@@ -416,7 +416,7 @@ namespace TaxElementsEx
                     null, 
                     StringAlignment.Center, 
                     StringAlignment.Near, 
-                    formatter: TaxFormats.TextFormatter2)
+                    "", -1, -1, false, false, false, TaxFormats.TextFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_79_Script),
                 DocElementType.CalculatedField), 0);
             //17
@@ -431,7 +431,7 @@ namespace TaxElementsEx
                     TaxFonts.Font2,
                     new System.Drawing.Point(381, 344), // mm //  picked window twice for alberta box 14 and 15              
                     new System.Drawing.Point(594, 719),
-                    false, false, false, true, "Both", 0, "AT13_80", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, formatter: TaxFormats.NumericFormatter2)
+                    false, false, false, true, "Both", 0, "AT13_80", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.NumericFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_80_Script),
                 DocElementType.CalculatedField), 0);
             //18
@@ -447,7 +447,7 @@ namespace TaxElementsEx
                     TaxFonts.Font2,
                     new System.Drawing.Point(489, 344), // mm //  mm              
                     new System.Drawing.Point(702, 719),
-                    false, false, false, true, "Both", 0, "AT13_81", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, formatter: TaxFormats.NumericFormatter2)
+                    false, false, false, true, "Both", 0, "AT13_81", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.NumericFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_81_Script),
                 DocElementType.CalculatedField), 0);
             //19
@@ -465,7 +465,7 @@ namespace TaxElementsEx
                     new System.Drawing.Point(815, 719),
                     false, false, false, true, "Both", 0, "AT13_82", true, true, 0, null, null,
                     StringAlignment.Far, StringAlignment.Center,
-                    formatter: TaxFormats.CurrencyFormatter2)
+                    "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AT13_82_Script),
                 DocElementType.CalculatedField), 0);
             //20
@@ -482,7 +482,7 @@ namespace TaxElementsEx
                     new System.Drawing.Point(828, 344), // mm //  108mm              
                     new System.Drawing.Point(927, 719),
                     false, false, false, true, "Both", 0, "AUCCEnd3", true, true, 0, null, null,
-                    StringAlignment.Far, StringAlignment.Center, formatter: TaxFormats.CurrencyFormatter2)
+                    StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AUCCEnd3_Script),
                 DocElementType.CalculatedField), 0);
             //21
@@ -490,29 +490,29 @@ namespace TaxElementsEx
                 new UserEntryFieldDocumentEx(
                     document: document, 
                     parentDoc: taxPageDocument, 
-                    repeatWithSiblings: true, 
-                    order : 20, 
-                    showInFilingMode : false,
-                    size : new System.Drawing.Size(81, 16), //10mm    
-                    minSize : new System.Drawing.Size(81, 16),                         
-                    font: TaxFonts.Font2,
-                    location: new System.Drawing.Point(391, 419), // mm //  mm              
-                    displayLocation: new System.Drawing.Point(594, 751),
-                    drawBorderNE : false, 
-                    drawBorderSE : false,
-                    borderSize: false,
-                    visible: false, //is Static Field
-                    borders: "Both",
-                    maxChars: 0,
-                    legacyFieldName: "AlbertaRecapture",
-                    customParseFunc: true,
-                    sendToSCAIfActive: true,
-                    showBorder: 0,
-                    backColor: null,
-                    foreColor: null,
-                    backAlignment: StringAlignment.Far,
-                    textAlignment: StringAlignment.Center,
-                    formatter: TaxFormats.NumericFormatter2)             
+                    true, 
+                    20, 
+                    false,
+                    new System.Drawing.Size(81, 16), //10mm    
+                    new System.Drawing.Size(81, 16),                         
+                    TaxFonts.Font2,
+                    new System.Drawing.Point(391, 419), // mm //  mm              
+                    new System.Drawing.Point(594, 751),
+                    false, 
+                    false,
+                    false,
+                    false, //is Static Field
+                    "Both",
+                    0,
+                    "AlbertaRecapture",
+                    true,
+                    true,
+                    0,
+                    null,
+                    null,
+                    StringAlignment.Far,
+                    StringAlignment.Center,
+                    "", -1, -1, false, false, false, TaxFormats.NumericFormatter2)             
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AlbertaRecapture_Script),
                 DocElementType.CalculatedField), 0);
             //22
@@ -528,7 +528,7 @@ namespace TaxElementsEx
                     TaxFonts.Font2,
                     new System.Drawing.Point(669, 419), // mm //  mm              
                     new System.Drawing.Point(815, 751),
-                    false, false, false, true, "Both", 0, "AlbertaCCA", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, formatter: TaxFormats.CurrencyFormatter2)
+                    false, false, false, true, "Both", 0, "AlbertaCCA", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AlbertaCCA_Script),
                 DocElementType.CalculatedField), 0);
             //23
@@ -545,7 +545,7 @@ namespace TaxElementsEx
                     new System.Drawing.Point(499, 420), // mm //  mm              
                     new System.Drawing.Point(702, 752),
                     false, false, false, false, "Both", 0, "AlbertaTLoss", true, true, 0, null, null,
-                    StringAlignment.Far, StringAlignment.Center, formatter: TaxFormats.NumericFormatter2)
+                    StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, false, TaxFormats.NumericFormatter2)
                 , new ScriptExecuteDelegate(AT13_1.AT13_1_AlbertaTLoss_Script),
                 DocElementType.CalculatedField), 0);           
             // Every field above has been attached with AddInnerElement(..., 0), so the page
