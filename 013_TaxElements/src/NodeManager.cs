@@ -54,8 +54,8 @@ namespace TaxElements
         #region Methods
         /// <summary>
         /// A missing file is not an error, and the tree is left as it is. Load errors are collected
-        /// in a local log that is not inspected here, and a root that is not of type "Document" is
-        /// ignored silently.
+        /// in a local log that is not inspected here. The root is read whatever its type (the
+        /// suite's maps name it "Map", the importer "Document"); Save writes it back with that type.
         /// </summary>
         public virtual void ReadFile()
         {
@@ -66,18 +66,15 @@ namespace TaxElements
                 tdm.LoadXmlFile(mapperFile, errors);
 
                 ITaxXmlItem ti = tdm.RootTaxItem;
-                if (ti.Type == "Document")
+                currentNode.Name = ti.Name;
+                currentNode.Type = ti.Type;
+                currentNode.PreScript = ti.GetProperty("PreScript", "");
+                currentNode.PostScript = ti.GetProperty("PostScript", "");
+                foreach (ITaxXmlItem sub in ti.ChildItems)
                 {
-                    currentNode.Name = ti.Name;
-                    currentNode.Type = ti.Type;
-                    currentNode.PreScript = ti.GetProperty("PreScript", "");
-                    currentNode.PostScript = ti.GetProperty("PostScript", "");
-                    foreach (ITaxXmlItem sub in ti.ChildItems)
-                    {
-                        // Each top-level item is loaded as a child of the document node, and the
-                        // node type is chosen by the currentNode override of Load.
-                        currentNode.Load(sub);
-                    }
+                    // Each top-level item is loaded as a child of the document node, and the
+                    // node type is chosen by the currentNode override of Load.
+                    currentNode.Load(sub);
                 }
             }
         }

@@ -343,7 +343,7 @@ namespace Syncfusion.Windows.Forms.Tools
         }
     }
 
-    public class TreeViewAdv : TreeView
+    public class TreeViewAdv : TreeView, System.ComponentModel.ISupportInitialize
     {
         private readonly TreeNodeAdv root;
         private readonly SelectedNodesCollection selectedNodes;
@@ -356,6 +356,14 @@ namespace Syncfusion.Windows.Forms.Tools
             root = new TreeNodeAdv(this);
             selectedNodes = new SelectedNodesCollection(this);
             ShowNodeToolTips = true;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         /// <summary>Controls that show a node's help text and tool tip; the stand-in shows both as the node's tool tip.</summary>
