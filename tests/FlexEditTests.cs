@@ -1,0 +1,81 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using FlexEdit;
+using FlexEditExample;
+using TaxElements;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The FlexEdit designer (TaxElementsXml.dll) as its example host drives it, on copies of the
+    /// shipped suite's page T2_1 and map T2054_Map.
+    /// </summary>
+    public class FlexEditTests : IDisposable
+    {
+        private static readonly string buildShelf = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "BuildShelf"));
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "FlexEditTests_" + Guid.NewGuid().ToString("N"));
+        private readonly ExampleForm form = new ExampleForm(null, null);
+
+        public void Dispose()
+        {
+            form.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        private string Copy(string file, string subFolder)
+        {
+            string copy = Path.Combine(folder, subFolder, Path.GetFileName(file));
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            File.Copy(Path.Combine(buildShelf, file), copy);
+            return copy;
+        }
+
+        [Fact]
+        public void APageIsSavedWithTheAddedElementTheMoveAndEveryPropertyItHeld()
+        {
+            string page = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", "T2_1.xml"), Path.Combine("Federal", "Forms"));
+            form.OpenPage(page);
+            Control added = form.AddElement();
+            IContainer elements = form.Host.CurrentHostControl.DesignerHost.Container;
+            Control corpName = (Control)elements.Components["CorpName"];
+            TypeDescriptor.GetProperties(corpName)["Location"].SetValue(corpName, new Point(210, 90));
+            form.SavePage();
+
+            TaxXmlDocumentManager saved = new TaxXmlDocumentManager();
+            Assert.True(saved.LoadXmlFile(page, new ErrorLog(false)));
+            Assert.Equal("TaxElements.TaxPage", saved.RootTaxItem.Type);
+            Assert.Equal("814, 1054", saved.RootTaxItem.GetProperty("Size"));
+            ITaxXmlItem corp = saved.RootTaxItem.Children["CorpName"];
+            Assert.Equal("TaxElements.FlexUserEntryField", corp.Type);
+            Assert.Equal("210, 90", corp.GetProperty("Location"));
+            Assert.Equal("300, 16", corp.GetProperty("Size"));
+            Assert.Equal("Text", corp.Children["FormatCollection"].GetProperty("Format"));
+            Assert.Equal("60", corp.Children["FormatCollection"].GetProperty("MaximumCharactersText"));
+            Assert.Equal("740, 120", saved.RootTaxItem.Children["IdBox"].GetProperty("Size"));
+            Assert.Equal("60, 40", saved.RootTaxItem.Children[added.Site.Name].GetProperty("Location"));
+        }
+
+        [Fact]
+        public void AMapOpenedInTheMapEditorIsSavedWithItsNodesAndTheChange()
+        {
+            string map = Copy(Path.Combine("MapInfo", "T22025", "T2054_Map.xml"), "MapInfo");
+            form.OpenMap(map);
+            NodeInfo line = form.Map.NodeMgr.CurrentNode.ChildList[0].ChildList[0];
+            TypeDescriptor.GetProperties(line)["Length"].SetValue(line, (short)200);
+            form.SaveMap();
+
+            TaxXmlDocumentManager saved = new TaxXmlDocumentManager();
+            Assert.True(saved.LoadXmlFile(map, new ErrorLog(false)));
+            ITaxXmlItem group = saved.RootTaxItem.Children["T2054"];
+            Assert.Equal("Record", group.GetProperty("GroupType"));
+            ITaxXmlItem element = group.Children["Line100"];
+            Assert.Equal("001", element.GetProperty("LineNumber"));
+            Assert.Equal("Text", element.GetProperty("LineType"));
+            Assert.Equal("200", element.GetProperty("Length"));
+        }
+    }
+}
