@@ -65,9 +65,10 @@ namespace FlexEditExample
             ISelectionService selection = (ISelectionService)hc.HostSurface.GetService(typeof(ISelectionService));
             selection.SelectionChanged += delegate
             {
-                // The grid shows an element's own property list (IFlexElement.Properties).
+                // The grid shows an element's own property list (IFlexElement.Properties), or all
+                // its properties where the element keeps no list for the context the host gives.
                 IFlexElement fe = selection.PrimarySelection as IFlexElement;
-                Grid.SelectedObject = fe != null ? fe.Properties : selection.PrimarySelection;
+                Grid.SelectedObject = fe != null && fe.Properties.GetProperties().Count > 0 ? fe.Properties : selection.PrimarySelection;
             };
         }
 
