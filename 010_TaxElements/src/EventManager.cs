@@ -9,10 +9,13 @@ namespace TaxElements
         public static event UpdateYourSelfEventHandler UpdateYourSelfEvent;
 
         /// <summary>
-        /// A null page and element mean the whole return changed.
+        /// A null page and element mean the whole return changed. The return is recalculated
+        /// first (a new pass, every cell read), so the views that listen show the recalculated
+        /// values and the return holds them.
         /// </summary>
         public static void RaiseUpdateEvent(Document document, string pageName, string elementName, int instance)
         {
+            document.CalculateAll();
             if (UpdateYourSelfEvent != null)
             {
                 UpdateYourSelfEvent(document, new UpdateEvent(document, pageName, elementName, instance));

@@ -42,6 +42,8 @@ namespace LanbeNor
                 GIFIImport o = new GIFIImport(CurrentActiveDocument);
 
                 string importRes = o.ImportFile(fileName);
+                // The imported amounts are recalculated and shown as typed ones are.
+                EventManager.RaiseUpdateEvent(CurrentActiveDocument, null, null, 0);
 
                 MessageBox.Show(importRes, "LanbeNor", MessageBoxButtons.OK);
             }
