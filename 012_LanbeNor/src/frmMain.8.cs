@@ -378,6 +378,8 @@ namespace LanbeNor
 					{
 						doc.SetAppSystemValue(systemEntry,idValues[systemEntry]);
 					}
+					// The return is known by its number, as AddNewReturn sets it.
+					doc.SetAppSystemValue(ReturnElements.SIN, idValues[ReturnElementsT2.FedCorpNumber]);
 
 					//Check if the Fiscal Year End is changed and there is an existing license.
 					if (!String.IsNullOrEmpty(oldSin) && oldFYEnd != (int)doc.GetSystemValue(ReturnElementsT2.FYEnd, 0))
