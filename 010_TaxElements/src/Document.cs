@@ -1230,7 +1230,9 @@ namespace TaxElements
                 TaxFormDocument form = FindForm(formName) as TaxFormDocument;
                 if (form != null)
                 {
-                    form.CancelOverrides(cells[formName]);
+                    // A copy: each cancelled cell leaves the list (RemoveOverridenCellInfo) while
+                    // the form goes through its instances.
+                    form.CancelOverrides(new Dictionary<int, Dictionary<string, Set<string>>>(cells[formName]));
                 }
             }
             cells.Clear();
