@@ -955,7 +955,7 @@ namespace LanbeNor {
             try
             {
                 var url = "https://support.example/help/anydesk";
-                Process.Start(url);
+                LanbeNorSettings.Browser.Open(url);
             }
             catch { }
         }
