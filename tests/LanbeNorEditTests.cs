@@ -26,6 +26,8 @@ namespace Tests
         private DialogResult answer = DialogResult.None;
         // The file typed into a save or open dialog.
         private string saveAsFile;
+        // The buttons pressed, in order, on the next dialog (which is then closed).
+        private string[] press;
 
         public LanbeNorEditTests()
         {
@@ -42,6 +44,8 @@ namespace Tests
             // The disposed window would still answer the page update events of the next test's
             // return (frmMain subscribes to the static event and the program has one window).
             typeof(EventManager).GetField("UpdateYourSelfEvent", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            // Likewise the shared entry control's handler (frmMain.UpdateUI).
+            typeof(ControlFactory).GetField("bt", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
         /// <summary>
@@ -213,9 +217,61 @@ namespace Tests
             Click("gIFIImportToolStripMenuItem");
 
             Assert.Equal(new List<string> { "MessageBoxForm: LanbeNor GIFI import has been processed" }, shown);
-            Assert.Equal(1750m, doc.Get("G1599", "G1599_CashDeposits").GetDecimalValue());
-            Assert.Equal(4200m, doc.Get("G1599", "G1599_AccountsReceivable").GetDecimalValue());
-            Assert.Equal(300m, doc.Get("G1599_1", "G1599_1240").GetDecimalValue());
+            // What the return holds (and saves), page G1599_1 never shown: the totals are there.
+            Assert.Equal(1750m, Held(doc, "G1599", "G1599_CashDeposits"));
+            Assert.Equal(4200m, Held(doc, "G1599", "G1599_AccountsReceivable"));
+            Assert.Equal(300m, Held(doc, "G1599_1", "G1599_1240"));
+            Assert.Equal(6250m, Held(doc, "G1599_1", "G1599_1599"));
+        }
+
+        /// <summary>
+        /// Amounts typed into the cells of page G1599 (into its entry control, which hands them to
+        /// the cell when the user moves on) recalculate at once the subtotals on screen and the
+        /// total current assets (line 1599) of page G1599_1.
+        /// </summary>
+        [Fact]
+        public void TypedAmountsRecalculateTheTotals()
+        {
+            Document doc = NewReturn();
+            main.Show();
+            main.SelectPage("G1599", false);
+
+            Type(doc, "G1599", "G1599_1001", "15000");
+            Type(doc, "G1599", "G1599_1002", "2500");
+            Type(doc, "G1599", "G1599_1060", "8000");
+            Type(doc, "G1599", "G1599_1061", "500");
+
+            Assert.Equal(17500m, Cell(doc, "G1599", "G1599_CashDeposits").Value.GetDecimalValue());
+            Assert.Equal(7500m, Cell(doc, "G1599", "G1599_AccountsReceivable").Value.GetDecimalValue());
+            Assert.Equal(25000m, Held(doc, "G1599_1", "G1599_1599"));
+        }
+
+        /// <summary>
+        /// Cancel Acceptable and Unacceptable Overiding, pressed in View Overridden Cells after the
+        /// cash subtotal was overridden, bring the calculated subtotal back and leave no
+        /// overridden cell.
+        /// </summary>
+        [Fact]
+        public void CancelOverridingBringsTheSubtotalBack()
+        {
+            Document doc = NewReturn();
+            main.Show();
+            main.SelectPage("G1599", false);
+            Type(doc, "G1599", "G1599_1001", "15000");
+            answer = DialogResult.Yes;
+            Type(doc, "G1599", "G1599_CashDeposits", "999");
+            answer = DialogResult.None;
+            Assert.Equal(999m, Cell(doc, "G1599", "G1599_CashDeposits").Value.GetDecimalValue());
+            main.SelectPage("T2_1", false);
+
+            press = new[] { "btnLegOverriding", "btnCancelIllOverriding" };
+            Click("viewOverridenCellsToolStripMenuItem");
+
+            Assert.Equal(15000m, Cell(doc, "G1599", "G1599_CashDeposits").Value.GetDecimalValue());
+            Assert.Empty(doc.LegtimateOverridenCells);
+            Assert.Empty(doc.IllegtimateOverridenCells);
+            // The dialog says so once the cancel has run to its end.
+            Assert.Contains("MessageBoxForm: LanbeNor There are no more overriden cells in this tax return.", shown);
         }
 
         /// <summary>
@@ -252,6 +308,29 @@ namespace Tests
 
             Assert.Single(shown);
             Assert.StartsWith("SettingsUI: ", shown[0]);
+        }
+
+        // The cell's view on its page (found through the page, whatever its form is named).
+        private static UserEntryFieldProxy Cell(Document doc, string page, string cell)
+        {
+            IDocElement pageDoc = ((TaxFormDocument)doc.FindForm(doc.FindFormName(page))).FindPageDoc(page, 0);
+            return (UserEntryFieldProxy)pageDoc.FindElement(cell).View;
+        }
+
+        // The value the return holds for the cell, as it saves it (no calculation on reading).
+        private static decimal Held(Document doc, string page, string cell)
+        {
+            return Cell(doc, page, cell).Document.GetRawValue(page, 0, cell).GetDecimalValue();
+        }
+
+        // Types the text into the cell's entry control and moves on (the control hands the value
+        // to the cell, as when the user tabs out of it).
+        private static void Type(Document doc, string page, string cell, string text)
+        {
+            UserEntryFieldProxy proxy = Cell(doc, page, cell);
+            proxy.GetFocus(null);
+            Field<Control>(proxy.RealTaxControl, "txtInner").Text = text;
+            ControlFactory.UpdateValuesFromCtrlToProxy(true);
         }
 
         private Document NewReturn()
@@ -342,6 +421,27 @@ namespace Tests
                 else if (saveAsFile != null && f.Modal && !closing.Contains(f) && FillSaveDialog(f))
                 {
                     closing.Add(f);
+                }
+                else if (press != null && f.Modal && !closing.Contains(f))
+                {
+                    closing.Add(f);
+                    Form dialog = f;
+                    string[] buttons = press;
+                    press = null;
+                    f.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        try
+                        {
+                            foreach (string b in buttons)
+                            {
+                                Field<Button>(dialog, b).PerformClick();
+                            }
+                        }
+                        finally
+                        {
+                            dialog.Close();
+                        }
+                    }));
                 }
                 else if (f.Modal && !closing.Contains(f) && !(f is LanbeNor.T2ReviewIDMessage) && !(f is GProgressBar))
                 {

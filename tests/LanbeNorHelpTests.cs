@@ -27,6 +27,8 @@ namespace Tests
         private bool fillID;
         // The corporation name typed into the identification dialog when Review ID opens it.
         private string reviewName;
+        // The business number typed there with it, if any.
+        private string reviewBN;
 
         public LanbeNorHelpTests()
         {
@@ -92,6 +94,24 @@ namespace Tests
 
             Assert.Null(reviewName);
             Assert.Equal("Maple Leaf Gadgets Ltd", doc.Get("ID", "sanCalc105").GetStringValue());
+            Assert.Empty(shown);
+        }
+
+        /// <summary>
+        /// A business number changed in Review ID Section becomes the number the return is known
+        /// by (its file name, the open returns, the diagnostics' title).
+        /// </summary>
+        [Fact]
+        public void ReviewIDChangesTheReturnsBusinessNumber()
+        {
+            Document doc = NewReturn();
+
+            reviewName = "Maple Leaf Widgets Ltd";
+            reviewBN = "111111118";
+            Click("reviewIDSectionToolStripMenuItem");
+
+            Assert.Equal("111111118", doc.Sin);
+            Assert.Same(doc, ServiceContainer.Documents.GetSin2DocumentMap()["111111118"]);
             Assert.Empty(shown);
         }
 
@@ -204,6 +224,10 @@ namespace Tests
                     else
                     {
                         Field<TextBox>(id, "txtName").Text = reviewName;
+                        if (reviewBN != null)
+                        {
+                            Field<TextBox>(id, "txtBN").Text = reviewBN;
+                        }
                         reviewName = null;
                     }
                     id.BeginInvoke(new MethodInvoker(Field<Button>(id, "btnOK").PerformClick));
