@@ -41,7 +41,7 @@ namespace Tests
             form.OpenPage(page);
             Control added = form.AddElement();
             IContainer elements = form.Host.CurrentHostControl.DesignerHost.Container;
-            Control corpName = (Control)elements.Components["CorpName"];
+            Control corpName = (Control)elements.Components["seeCalc453"];
             TypeDescriptor.GetProperties(corpName)["Location"].SetValue(corpName, new Point(210, 90));
             form.SavePage();
 
@@ -49,13 +49,13 @@ namespace Tests
             Assert.True(saved.LoadXmlFile(page, new ErrorLog(false)));
             Assert.Equal("TaxElements.TaxPage", saved.RootTaxItem.Type);
             Assert.Equal("814, 1054", saved.RootTaxItem.GetProperty("Size"));
-            ITaxXmlItem corp = saved.RootTaxItem.Children["CorpName"];
+            ITaxXmlItem corp = saved.RootTaxItem.Children["seeCalc453"];
             Assert.Equal("TaxElements.FlexUserEntryField", corp.Type);
             Assert.Equal("210, 90", corp.GetProperty("Location"));
-            Assert.Equal("300, 16", corp.GetProperty("Size"));
+            Assert.Equal("308, 16", corp.GetProperty("Size"));
             Assert.Equal("Text", corp.Children["FormatCollection"].GetProperty("Format"));
             Assert.Equal("60", corp.Children["FormatCollection"].GetProperty("MaximumCharactersText"));
-            Assert.Equal("740, 120", saved.RootTaxItem.Children["IdBox"].GetProperty("Size"));
+            Assert.Equal("8", saved.RootTaxItem.Children["TaxYear"].Children["FormatCollection"].GetProperty("MaximumCharactersText"));
             Assert.Equal("60, 40", saved.RootTaxItem.Children[added.Site.Name].GetProperty("Location"));
         }
 
