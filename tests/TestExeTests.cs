@@ -43,9 +43,9 @@ namespace Tests
 
             // format#id#copies#printOpt, one line per form row of each format.
             string[] lines = File.ReadAllLines(outFile);
-            Assert.Equal(4, lines.Length);
-            Assert.Contains("Complete Return#T2#1#Always", lines);
-            Assert.Contains("Client Copy#T2#2#Always", lines);
+            Assert.Equal(14, lines.Length);
+            Assert.Contains("Complete Return#G1599#1#Always", lines);
+            Assert.Contains("Client Copy#T2_1#2#Always", lines);
             Assert.Contains("Client Copy#S1#1#Never", lines);
         }
 
