@@ -11,9 +11,10 @@ namespace TaxElements
 	/// </summary>
 	public class GProgressBar : System.Windows.Forms.Form
 	{
-		private System.Threading.Thread thProgress;
-		private System.Threading.Thread thDialog;
-		public bool StopProgress = false;
+		private System.Windows.Forms.Timer tmProgress;
+		private int counter = 0;
+		private int increment = 1;
+		private PictureBox lit;
 		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.PictureBox pbxBlobe;
 		private System.Windows.Forms.Label lblMessage;
@@ -48,78 +49,58 @@ namespace TaxElements
 			// TimeDelay takes seconds, so 0.08 gives an 80 ms pause per step and replaces the 100
 			// ms field default.
 			TimeDelay = 0.08f;
-			// Two threads are used: thDialog runs the modal dialog and its message loop, and
-			// thProgress steps the animation.
-			thProgress = new System.Threading.Thread(new System.Threading.ThreadStart(ShowProgress));
-			thDialog = new System.Threading.Thread(new System.Threading.ThreadStart(XShowDilaog));
+			// The window and its animation stay on the thread that makes the bar (the UI thread):
+			// the timer steps the boxes whenever that thread's message loop runs.
+			tmProgress = new System.Windows.Forms.Timer();
+			tmProgress.Tick += new EventHandler(ShowProgress);
 		}
 
 		//callthis to load the Progress bar
 		public void StartProgress()
 		{
-			// A Thread object can be started only once, so a second StartProgress call on the same
-			// form throws ThreadStateException.
-			thDialog.Start();
-			thProgress.Start();
+			// Shown without a loop of its own, and painted at once, since the caller goes on with
+			// its work on this thread.
+			tmProgress.Interval = timeDelay;
+			this.Show();
+			this.Refresh();
+			tmProgress.Start();
 		}
 
-		private void XShowDilaog()
+		private void ShowProgress(object sender, EventArgs e)
 		{
-			// ShowDialog blocks thDialog until the form closes.
-			this.ShowDialog();
-		}
-
-		private void ShowProgress()
-		{
-			int counter = 0;
 			// Must match the pbx1..pbx17 boxes. A number with no matching box finds no control and
-			// skips that step without sleeping.
+			// lights nothing for that step.
 			int colourCount = 17;  //seventeen
-			int increment = 1;
+			counter += increment;
 
-			// The form is closed through its handle, so a stop that comes before the dialog is up
-			// waits for it.
-			while (!IsHandleCreated)
+			// The counter bounces from 1 to 17 and back. On reaching 17 the next step computes
+			// 18, clamps to 17 and reverses, so box 17 lights twice in a row. Box 1 does the
+			// same at the bottom.
+			if (counter > colourCount)
 			{
-				System.Threading.Thread.Sleep(timeDelay);
+				counter = colourCount;
+				increment = -1;
 			}
-			// StopProgress is read once per step, so the loop ends within one delay after a caller
-			// sets it.
-			while (!StopProgress)
+			if (counter < 1)
 			{
-				counter += increment;
-
-				// The counter bounces from 1 to 17 and back. On reaching 17 the next step computes
-				// 18, clamps to 17 and reverses, so box 17 lights twice in a row. Box 1 does the
-				// same at the bottom.
-				if (counter > colourCount)
-				{
-					counter = colourCount;
-					increment = -1;
-				}
-				if (counter < 1)
-				{
-					counter = 1;
-					increment = 1;
-				}
-
-				PictureBox px;
-				// The built name must match the designer's Name property, which Controls.Find
-				// searches on.
-				string pbx = string.Format("pbx{0}", counter);
-				px = PBoxControl(pbx);
-				if (px != null)
-				{
-					// Lights one box for timeDelay ms, then restores the idle colour the designer
-					// gives every box.
-					px.BackColor = SystemColors.ActiveCaption;
-					System.Threading.Thread.Sleep(timeDelay);
-					px.BackColor = SystemColors.GradientInactiveCaption;
-
-				}
+				counter = 1;
+				increment = 1;
 			}
-			// Closing the form ends ShowDialog and lets thDialog finish.
-			XStopProgress();
+
+			// Lights one box for one step, then restores the idle colour the designer gives
+			// every box.
+			if (lit != null)
+			{
+				lit.BackColor = SystemColors.GradientInactiveCaption;
+			}
+			// The built name must match the designer's Name property, which Controls.Find
+			// searches on.
+			string pbx = string.Format("pbx{0}", counter);
+			lit = PBoxControl(pbx);
+			if (lit != null)
+			{
+				lit.BackColor = SystemColors.ActiveCaption;
+			}
 		}
 
 		private PictureBox PBoxControl(string name)
@@ -140,25 +121,6 @@ namespace TaxElements
 			return px;
 		}
 
-		private void XStopProgress()
-		{
-			// InvokeRequired required compares the thread ID of the
-			// calling thread to the thread ID of the creating thread.
-			// If these threads are different, it returns true.
-			if (this.InvokeRequired)
-			{
-				// Invoke runs this on the thread that owns the form's handle and blocks the caller
-				// until it returns.
-				this.Invoke(new MethodInvoker(XStopProgress));
-			}
-			else
-			{
-				thProgress.Abort();
-				thProgress.Join();
-				this.Close();
-			}
-		}
-
 		private void SafeHide()
 		{
 			// InvokeRequired required compares the thread ID of the
@@ -171,6 +133,19 @@ namespace TaxElements
 			}
 		}
 
+
+		public bool StopProgress
+		{
+			// Stops the animation and closes the window, on the caller's thread.
+			set
+			{
+				if (value)
+				{
+					tmProgress.Stop();
+					this.Close();
+				}
+			}
+		}
 
 		public float TimeDelay
 		{

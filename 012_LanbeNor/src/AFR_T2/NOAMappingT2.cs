@@ -86,8 +86,8 @@ namespace LanbeNor.AFR_T2
                 }
 
 
-                // Opens the page in the program associated with .html files.
-                System.Diagnostics.Process.Start(targetPath);
+                // Opens the page in the browser, as the program's other pages are opened.
+                LanbeNorSettings.Browser.Open(targetPath);
             }
             catch (Exception err) { System.Windows.Forms.MessageBox.Show(err.Message); }
         }
