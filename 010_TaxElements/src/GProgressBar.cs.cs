@@ -58,11 +58,11 @@ namespace TaxElements
 		//callthis to load the Progress bar
 		public void StartProgress()
 		{
-			// Shown without a loop of its own, and painted at once, since the caller goes on with
-			// its work on this thread.
+			// Shown without a loop of its own; the window is mapped and painted by the messages
+			// handled here, since the caller goes on with its work on this thread.
 			tmProgress.Interval = timeDelay;
 			this.Show();
-			this.Refresh();
+			Application.DoEvents();
 			tmProgress.Start();
 		}
 
