@@ -83,6 +83,25 @@ namespace LanbeNorSettings
             return node == null ? null : node.Value;
         }
 
+        /// <summary>
+        /// The software approval number the tax services know this product by: product data, read
+        /// from the shipped settings file (a downloaded copy does not replace it).
+        /// </summary>
+        public string FederalApprovalNo
+        {
+            get
+            {
+                XmlDocument shipped = new XmlDocument();
+                string fileName = new LanbeNorSettingsInfo().shippedSettingsFileNameWithPath;
+                if (File.Exists(fileName))
+                {
+                    shipped.Load(fileName);
+                }
+                XmlNode node = shipped.SelectSingleNode("/settings/other/setting[@name='federalApprovalNo']/@value");
+                return node == null ? null : node.Value;
+            }
+        }
+
         #region Web service URLs
         public string EOLWebserviceURL
         {

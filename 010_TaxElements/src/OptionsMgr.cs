@@ -404,6 +404,17 @@ namespace TaxElements
             }
         }
 
+        /// <summary>
+        /// "1" when the program runs as an EFILE (professional) product, "0" for NETFILE.
+        /// </summary>
+        public static string bProfessional
+        {
+            get
+            {
+                return IsNetFile ? "0" : "1";
+            }
+        }
+
         public static bool IsEFile
         {
             get
@@ -483,13 +494,13 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// The software approval number; this build has none.
+        /// The software approval number, read from the settings.
         /// </summary>
         public static string FederalApprovalNo
         {
             get
             {
-                return string.Empty;
+                return LanbeNorSettingsSinglton.Instance.FederalApprovalNo ?? string.Empty;
             }
         }
 

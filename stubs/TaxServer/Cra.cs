@@ -52,6 +52,24 @@ namespace TaxServer
             return null;
         }
 
+        /// <summary>
+        /// The software code (the vendor's approval number) must be the one the settings file
+        /// gives the product (federalApprovalNo).
+        /// </summary>
+        static string SoftwareCodeProblem(string code, string what)
+        {
+            if (string.IsNullOrEmpty(code))
+            {
+                return string.Format("The {0} is missing.", what);
+            }
+            string approved = Program.OtherSetting("federalApprovalNo");
+            if (approved != null && code != approved)
+            {
+                return string.Format("The {0} '{1}' is not a software approval number.", what, code);
+            }
+            return null;
+        }
+
         #region T2 return (CIF)
         /// <summary>
         /// TTXWSClient.MakeRequestPart (CIFSOAP.MakeRequestN): multipart/related, the envelope with
@@ -354,10 +372,7 @@ namespace TaxServer
             else
             {
                 XmlElement root = doc.DocumentElement;
-                if (string.IsNullOrEmpty(Program.Find(root, "SoftwareCode")))
-                {
-                    errors.Add(new Err(4, "The software code is missing."));
-                }
+                Add(errors, 4, SoftwareCodeProblem(Program.Find(root, "SoftwareCode"), "software code"));
                 clientId = Program.Find(root, "ClientId");
                 if (formNumber == "2900" && clientId != null && Regex.IsMatch(clientId, "^[0-9]{9}$"))
                 {
@@ -463,10 +478,7 @@ namespace TaxServer
             else
             {
                 XmlElement root = doc.DocumentElement;
-                if (string.IsNullOrEmpty(Program.Find(root, "SoftwareCode")))
-                {
-                    errors.Add(new Err(3, "The software code is missing."));
-                }
+                Add(errors, 3, SoftwareCodeProblem(Program.Find(root, "SoftwareCode"), "software code"));
                 year = Program.Find(root, "TaxYear");
                 if (year == null || !Regex.IsMatch(year, "^(19|20)[0-9]{2}$"))
                 {
@@ -691,10 +703,7 @@ namespace TaxServer
             {
                 errors.Add(new Err(1, "The Authorization header does not carry the filer's identifier and password."));
             }
-            if (string.IsNullOrEmpty(Program.Find(root, "SoftwareCode")))
-            {
-                errors.Add(new Err(4, "The software code is missing."));
-            }
+            Add(errors, 4, SoftwareCodeProblem(Program.Find(root, "SoftwareCode"), "software code"));
             string clientId = Program.Find(root, "ClientId");
             string bn = clientId != null && formNumber == "2900" && Regex.IsMatch(clientId, "^[0-9]{9}RU[0-9]{4}$") ? clientId.Substring(0, 9) + "RC" + clientId.Substring(11) : clientId;
             Add(errors, 5, Program.BNProblem(bn, "client identifier (business number)"));
@@ -772,9 +781,10 @@ namespace TaxServer
                 return Program.Fault("Client", "eRC59WSMajorError:" + efiler,
                     string.Format("<ns2:SecuritySoapFaultType xmlns:ns2=\"http://www.cra-arc.gc.ca/xmlns/xskl/response/1-0-0\"><ns2:englishMessageText>{0}</ns2:englishMessageText></ns2:SecuritySoapFaultType>", Program.Esc(efiler)));
             }
-            if (string.IsNullOrEmpty(Program.Find(doc.DocumentElement, "softwareID")))
+            string software = SoftwareCodeProblem(Program.Find(doc.DocumentElement, "softwareID"), "vendor credential (softwareID)");
+            if (software != null)
             {
-                errors.Add("The vendor credential (softwareID) is missing.");
+                errors.Add(software);
             }
             if (body == null || !body.HasChildNodes)
             {

@@ -528,13 +528,26 @@ namespace TaxServer
         /// </summary>
         public static string Setting(string webservice, string param)
         {
+            return SettingAt(string.Format("/settings/webservices/webservice[@name='{0}']/param[@name='{1}']/@value", webservice, param));
+        }
+
+        /// <summary>
+        /// A setting of the settings file's "other" group, e.g. "federalApprovalNo"; null when absent.
+        /// </summary>
+        public static string OtherSetting(string name)
+        {
+            return SettingAt(string.Format("/settings/other/setting[@name='{0}']/@value", name));
+        }
+
+        static string SettingAt(string xpath)
+        {
             if (SettingsFile == null || !File.Exists(SettingsFile))
             {
                 return null;
             }
             XmlDocument doc = new XmlDocument();
             doc.Load(SettingsFile);
-            XmlNode node = doc.SelectSingleNode(string.Format("/settings/webservices/webservice[@name='{0}']/param[@name='{1}']/@value", webservice, param));
+            XmlNode node = doc.SelectSingleNode(xpath);
             return node == null ? null : node.Value;
         }
 
