@@ -102,11 +102,6 @@ namespace Tests
             return s;
         }
 
-        /// <summary>
-        /// The approval number a certified build carries; this build has none
-        /// (OptionsMgr.FederalApprovalNo is empty), see the rejected filing below.
-        /// </summary>
-        private const string SoftwareCode = "0000";
         private const string Efiler = "ABC12";
         private const string Password = "secret";
 
@@ -121,19 +116,29 @@ namespace Tests
         }
 
         /// <summary>
-        /// S89FederalCommand.HandleS89Request: the S89 built from the return, sent by S89REST
-        /// (SERSWSClientCKT), the answer handled by HandleResponse1.
+        /// S89FederalCommand.HandleS89Request: the S89 built from the return (a Part 4 row typed
+        /// on page S89_3), sent by S89REST (SERSWSClientCKT) with the approval number of the
+        /// settings, the answer handled by HandleResponse1.
         /// </summary>
         [Fact]
         public void S89IsAcceptedAndReported()
         {
             Document doc = NewReturn(KnownBN);
             doc.IncludeForm("S89");
-            S89REST r = new S89REST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
+            doc.Set("S89_3", 0, "S89Part4_300_1", new TaxValue("Lanbe Sub Inc."));
+            doc.Set("S89_3", 0, "S89Part4_310a_1", new TaxValue("987654321"));
+            doc.Set("S89_3", 0, "S89Part4_310b_1", new TaxValue("0001"));
+            // Dates are held as year and day of the year: 30 June 2025.
+            doc.Set("S89_3", 0, "S89Part4_320_1", new TaxValue(2025.181m));
+            ServiceContainer.Documents.ForceExecution(doc);
+            S89REST r = new S89REST(Efiler, Password, OptionsMgr.FederalApprovalNo, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
             r.s89String = new T2S89(doc).DotCorString;
             string response = r.MakeRequestN();
             new HandleResponse1(doc).ProcessResponse(response);
 
+            Assert.Contains("<Line>300</Line><Row>1</Row><Value>Lanbe Sub Inc.</Value>", r.s89String);
+            Assert.Contains("<Line>310</Line><Row>1</Row><Value>987654321RC0001</Value>", r.s89String);
+            Assert.Contains("<Line>320</Line><Row>1</Row><Value>20250630</Value>", r.s89String);
             Assert.Contains("<common:ClientId>123456782RC0001</common:ClientId>", response);
             Assert.NotEqual("", Confirmation(response));
             Assert.Contains("Confirmation Number        : " + Confirmation(response), Shown("S89 Transmission Report"));
@@ -148,7 +153,7 @@ namespace Tests
         {
             Document doc = NewReturn(KnownBN);
             doc.IncludeForm("T2054");
-            T2054REST r = new T2054REST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
+            T2054REST r = new T2054REST(Efiler, Password, OptionsMgr.FederalApprovalNo, doc.GetSystemText("BN") + doc.Get("T2_1", "RCTSub").GetStringValue());
             r.t2054String = new T2054(doc).DotCorString;
             string response = r.MakeRequestN();
             new T2054HandleResponse(doc).ProcessResponse(response);
@@ -168,7 +173,7 @@ namespace Tests
             Document doc = NewReturn(KnownBN);
             doc.IncludeForm("UHT2900");
             doc.Set("UHT2900_1", 0, "UHTAccountNumber", new TaxValue("0001"));
-            UHTREST r = new UHTREST(Efiler, Password, SoftwareCode, doc.GetSystemText("BN") + "RU" + doc.Get("UHT2900_1", "UHTAccountNumber").GetStringValue());
+            UHTREST r = new UHTREST(Efiler, Password, OptionsMgr.FederalApprovalNo, doc.GetSystemText("BN") + "RU" + doc.Get("UHT2900_1", "UHTAccountNumber").GetStringValue());
             r.uHTString = new UHT(doc).DotCorString;
             string response = r.MakeRequestN();
             new UHTHandleResponse(doc).ProcessResponse(response);
@@ -179,11 +184,11 @@ namespace Tests
         }
 
         /// <summary>
-        /// As the command sends it from this build: no approval number (software code) and an
-        /// unknown business number; the service rejects it and HandleResponse1 reports the errors.
+        /// An unknown business number: the service rejects it and HandleResponse1 reports the
+        /// error.
         /// </summary>
         [Fact]
-        public void S89WithoutSoftwareCodeIsRejected()
+        public void S89WithUnknownBusinessNumberIsRejected()
         {
             Document doc = NewReturn(UnknownBN);
             doc.IncludeForm("S89");
@@ -194,7 +199,6 @@ namespace Tests
 
             Assert.Equal("", Confirmation(response));
             string report = Shown("S89 Transmission Report");
-            Assert.Contains("The software code is missing.", report);
             Assert.Contains("not a known business number", report);
             Assert.Equal("Rejected", doc.Get("EFileInfo_S89_1", "EFILE_S89_Status").GetStringValue());
         }
@@ -232,7 +236,7 @@ namespace Tests
         private class EDocs : LanbeNor.SEREDocsDialog
         {
             public EDocs(Document doc, MelriNex.WebserviceType type)
-                : base(doc, type, Efiler, Password, SoftwareCode)
+                : base(doc, type, Efiler, Password, OptionsMgr.FederalApprovalNo)
             {
             }
 
@@ -315,7 +319,7 @@ namespace Tests
         /// from the return, the representative, phone and authorization level from the preparer
         /// settings and the signing officer from the ID page; ERC59SOAP builds the RC59 request
         /// from it and HandleResponseERC59 reports the answer. The software ID is the approval
-        /// number of a certified build (this build has none).
+        /// number of the settings.
         /// </summary>
         private string SendConsent(string repID, out Document doc)
         {
@@ -325,7 +329,6 @@ namespace Tests
             OptionsMgr.PreparerFirmPhone = "4165550123";
             OptionsMgr.RC59AllowUpdateAccess = "01";
             doc = NewReturn(KnownBN);
-            doc.SetSystemText("FederalApprovalNo", SoftwareCode);
             doc.Set("ID", 0, "Line950", new TaxValue("Lanbe"));
             doc.Set("ID", 0, "Line951", new TaxValue("Ann"));
             doc.IncludeForm("AuthPaperData");
