@@ -157,8 +157,8 @@ namespace TaxServer
             string name = op.LocalName;
             string[] token = Program.UsernameToken(doc);
             string code = null;
-            // The username is the software's approval number (OptionsMgr.FederalApprovalNo), which
-            // this build has none of: the digest under the T2 service key is what is checked.
+            // The username is the software's approval number (OptionsMgr.FederalApprovalNo); the
+            // digest under the T2 service key is what is checked.
             if (Program.DigestProblem(new[] { "-", token[1], token[2], token[3] }, Program.Setting("t2_afr", "scid")) != null) code = "00013";
             if (code != null)
             {
