@@ -40,6 +40,8 @@ namespace Tests
         {
             string infoDir = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "LanbeNor"), OptionsMgr.TaxYear);
             Directory.CreateDirectory(infoDir);
+            // A record left by an interrupted run would count as an earlier activation.
+            File.Delete(Path.Combine(infoDir, string.Format("ActivationInfo_{0}_{1}.txt", OptionsMgr.ProductName, OptionsMgr.YOR)));
             using (LicenseUI_New dialog = new LicenseUI_New(false))
             {
                 Field<TextBox>(dialog, "fName").Text = "Jane";
