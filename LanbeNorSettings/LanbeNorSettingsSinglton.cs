@@ -85,21 +85,28 @@ namespace LanbeNorSettings
 
         /// <summary>
         /// The software approval number the tax services know this product by: product data, read
-        /// from the shipped settings file (a downloaded copy does not replace it).
+        /// once from the shipped settings file (a downloaded copy does not replace it).
         /// </summary>
         public string FederalApprovalNo
         {
             get
             {
-                XmlDocument shipped = new XmlDocument();
-                string fileName = new LanbeNorSettingsInfo().shippedSettingsFileNameWithPath;
-                if (File.Exists(fileName))
-                {
-                    shipped.Load(fileName);
-                }
-                XmlNode node = shipped.SelectSingleNode("/settings/other/setting[@name='federalApprovalNo']/@value");
-                return node == null ? null : node.Value;
+                return federalApprovalNo.Value;
             }
+        }
+
+        readonly Lazy<string> federalApprovalNo = new Lazy<string>(ReadShippedApprovalNo);
+
+        static string ReadShippedApprovalNo()
+        {
+            XmlDocument shipped = new XmlDocument();
+            string fileName = new LanbeNorSettingsInfo().shippedSettingsFileNameWithPath;
+            if (File.Exists(fileName))
+            {
+                shipped.Load(fileName);
+            }
+            XmlNode node = shipped.SelectSingleNode("/settings/other/setting[@name='federalApprovalNo']/@value");
+            return node == null ? null : node.Value;
         }
 
         #region Web service URLs
