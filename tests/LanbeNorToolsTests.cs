@@ -13,9 +13,18 @@ namespace Tests
     /// LanbeNor.exe's return tools: roll forward, form and GIFI import, file properties, overridden
     /// cells, copy/paste page, remove form, forms and steps mode.
     /// </summary>
-    public class LanbeNorToolsTests
+    public class LanbeNorToolsTests : IDisposable
     {
         private bool newReturn;
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "LanbeNorToolsTests_" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(folder))
+            {
+                Directory.Delete(folder, true);
+            }
+        }
 
         /// <summary>
         /// The identification dialog: a new return's is filled in for the fiscal year before this
@@ -73,7 +82,7 @@ namespace Tests
                 main.SelectPage("G1599", false);
                 prior.Set("G1599", 0, "G1599_1001", new TaxValue(42000m));
                 prior.Set("G1599", 0, "G1599_1060", new TaxValue(3000m));
-                string folder = Path.Combine(Path.GetTempPath(), "LanbeNorToolsTests");
+                Directory.CreateDirectory(folder);
                 string fileName = "Maple." + OptionsMgr.FileExtensionPreviousYear;
                 ServiceContainer.Documents.Save(prior, folder, fileName);
                 FindMenuItem(main.MainMenuStrip.Items, "closeToolStripMenuItem").PerformClick();
