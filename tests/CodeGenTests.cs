@@ -45,7 +45,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CheckBoxesRadioButtonsCombosAndScriptLabelsOfAPageAreGeneratedWithTheirScripts()
+        public void CheckBoxesRadioButtonsCombosScriptLabelsAndFunctionFieldsOfAPageAreGeneratedWithTheirScripts()
         {
             string page = Path.Combine(trgFolder, "Pkg", "P1.xml");
             Directory.CreateDirectory(Path.GetDirectoryName(page));
@@ -57,7 +57,11 @@ namespace Tests
                 "<Object type=\"TaxElements.FlexComboBox\" name=\"Cbo\"><Property name=\"Location\">10, 70</Property><Property name=\"Size\">80, 16</Property>" +
                 "<Property name=\"CollectionName\">Countries</Property></Object>" +
                 "<Object type=\"TaxElements.FlexScriptLabel\" name=\"Lbl\"><Property name=\"Location\">10, 100</Property><Property name=\"Size\">170, 16</Property>" +
-                "<Property name=\"Script\">\"Pro\" if GetSystemValue(\"bProfessional\") &gt; 0 else \"Net\"</Property></Object></Object>");
+                "<Property name=\"Script\">\"Pro\" if GetSystemValue(\"bProfessional\") &gt; 0 else \"Net\"</Property></Object>" +
+                "<Object type=\"TaxElements.FunctionField\" name=\"Fn\"><Property name=\"Location\">10, 130</Property><Property name=\"Size\">30, 16</Property>" +
+                "<Property name=\"Script\">GetSystemValue(\"bProfessional\")</Property></Object>" +
+                "<Object type=\"TaxElements.PageFunctionField\" name=\"PgFn\"><Property name=\"Location\">50, 130</Property><Property name=\"Size\">30, 16</Property>" +
+                "<Property name=\"Script\">GetSystemValue(\"bProfessional\")</Property></Object></Object>");
             GenPagesData.logfilepath = Path.Combine(trgFolder, "GenErrors.txt");
             GenPagesData.diagfilePath = Path.Combine(trgFolder, "DiagnosticsList.txt");
             GenPagesData.t2PagesWithDateFieldsFilePath = Path.Combine(trgFolder, "PagesWithDateFields.txt");
@@ -70,6 +74,8 @@ namespace Tests
             Assert.Contains("new TaxRadioButtonDocumentEx(document, page, BaseDocElement.DefaultFont, 0, \"DisplayAndPrint\", true, false, new Size(16, 16), new Point(10, 40), new Point(10, 40), \"P1\", true, false, false, \"RadYes\", null, null, TaxFormats.DefaultFormatter1), null, DocElementType.RadioButton)", pages);
             Assert.Contains("new TaxComboBoxDocumentEx(document, page, 0, new Size(80, 16), new Size(80, 16), BaseDocElement.DefaultFont, new Point(10, 70), new Point(10, 70), 0, 0, 0, false, \"Countries\", \"Cbo\", TaxFormats.DefaultFormatter1), null, null, DocElementType.ComboBox)", pages);
             Assert.Contains("new ScriptExecuteDelegate(P1.P1_Lbl_Script), new ScriptExecuteDelegate(P1.P1_Lbl_Script), DocElementType.ScriptLabel)", pages);
+            Assert.Contains("new NullDocumentEx(document, page, new Size(30, 16), new Point(10, 130), \"Fn\", TaxFormats.DefaultFormatter1), new ScriptExecuteDelegate(P1.P1_Fn_Script), DocElementType.FunctionField)", pages);
+            Assert.Contains("new PageFunctionDocumentEx(document, page, new Size(30, 16), new Point(50, 130), \"PgFn\", true, TaxFormats.DefaultFormatter1), new ScriptExecuteDelegate(P1.P1_PgFn_Script), DocElementType.PageFunctionField)", pages);
             // The scripts are expressions: their values are the elements' values.
             string scripts = File.ReadAllText(Path.Combine(trgFolder, "Pages", "P1.cs"));
             Assert.Contains("Context.Assign(\"P\", \"E\", Context.CurrentMultiple(), Context.GetSystemValue(\"bProfessional\") == 1m);", scripts);

@@ -323,6 +323,10 @@ namespace CodeGen
                 {
                     GenerateScriptLabel(et, fe, pageItem, ctdElements, cl);
                 }
+                else if (fe.Type == DocElementType.FunctionField || fe.Type == DocElementType.PageFunctionField)
+                {
+                    GenerateFunctionField(et, fe, pageItem, ctdElements, cl);
+                }
                 else if (fe.Type == DocElementType.FlexMesh)
                 {
                     if (!meshdic.ContainsKey(fe.Name))
@@ -673,6 +677,21 @@ namespace CodeGen
             });
             lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new TaxLabelDocumentEx({0}), {1}, {2}, DocElementType.ScriptLabel), 0);",
                 args, scriptexecute, frscriptexecute == "null" ? scriptexecute : frscriptexecute)));
+        }
+
+        /// <summary>
+        /// Adds a function field, a NullDocumentEx, or a page function field, a
+        /// PageFunctionDocumentEx registered with the document's page functions (as the XML
+        /// document factory builds a PageFunctionField), with the delegate of its Script.
+        /// </summary>
+        private static void GenerateFunctionField(IElementType et, ITaxXmlItem ci, ITaxXmlItem pageitem, CodeTypeDeclaration ctdElements, List<CodeStatement> lstCodeStatementsPages)
+        {
+            Dictionary<string, string> props = GetProperties(ci);
+            string scriptexecute = GenerateScript(et, props, BaseProperties.Script, ci, pageitem, ctdElements);
+            bool isPageFunc = ci.Type == DocElementType.PageFunctionField;
+            lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new {0}(document, page, {1}, {2}, {3}{4}, {5}), {6}, {7}), 0);",
+                isPageFunc ? "PageFunctionDocumentEx" : "NullDocumentEx", GetSize(props), GetLocation(props), QuotedStr(ci.Name), isPageFunc ? ", true" : "",
+                GetFormatID(ci, props), scriptexecute, isPageFunc ? "DocElementType.PageFunctionField" : "DocElementType.FunctionField")));
         }
 
         private static string GetProp(Dictionary<string, string> props, string key, string def)
