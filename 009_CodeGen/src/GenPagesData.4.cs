@@ -323,7 +323,7 @@ namespace CodeGen
                 {
                     GenerateScriptLabel(et, fe, pageItem, ctdElements, cl);
                 }
-                else if (fe.Type == DocElementType.FunctionField || fe.Type == DocElementType.PageFunctionField)
+                else if (fe.Type == DocElementType.FunctionField || fe.Type == DocElementType.PageFunctionField || fe.Type == DocElementType.FlexArgumentedFunction)
                 {
                     GenerateFunctionField(et, fe, pageItem, ctdElements, cl);
                 }
@@ -681,16 +681,18 @@ namespace CodeGen
 
         /// <summary>
         /// Adds a function field, a NullDocumentEx, or a page function field, a
-        /// PageFunctionDocumentEx registered with the document's page functions (as the XML
-        /// document factory builds a PageFunctionField), with the delegate of its Script.
+        /// PageFunctionDocumentEx registered with the document's page functions (an argumented
+        /// function is not registered, as the XML document factory builds them), with the
+        /// delegate of its Script.
         /// </summary>
         private static void GenerateFunctionField(IElementType et, ITaxXmlItem ci, ITaxXmlItem pageitem, CodeTypeDeclaration ctdElements, List<CodeStatement> lstCodeStatementsPages)
         {
             Dictionary<string, string> props = GetProperties(ci);
             string scriptexecute = GenerateScript(et, props, BaseProperties.Script, ci, pageitem, ctdElements);
-            bool isPageFunc = ci.Type == DocElementType.PageFunctionField;
+            bool isPageFunc = ci.Type != DocElementType.FunctionField;
             lstCodeStatementsPages.Add(new CodeSnippetStatement(string.Format("\t\t\tpage.AddInnerElement(Com.Init(view, new {0}(document, page, {1}, {2}, {3}{4}, {5}), {6}, {7}), 0);",
-                isPageFunc ? "PageFunctionDocumentEx" : "NullDocumentEx", GetSize(props), GetLocation(props), QuotedStr(ci.Name), isPageFunc ? ", true" : "",
+                isPageFunc ? "PageFunctionDocumentEx" : "NullDocumentEx", GetSize(props), GetLocation(props), QuotedStr(ci.Name),
+                isPageFunc ? (ci.Type == DocElementType.PageFunctionField ? ", true" : ", false") : "",
                 GetFormatID(ci, props), scriptexecute, isPageFunc ? "DocElementType.PageFunctionField" : "DocElementType.FunctionField")));
         }
 
