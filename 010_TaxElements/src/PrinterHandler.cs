@@ -280,7 +280,13 @@ namespace TaxElements
                 IDocElement page = pageInfo.Page;
                 if (page != null )
                 {
-                    IPrint printer = new Printable(document, e.Graphics, true);
+                    // Under Mono the printer's graphics (libgdiplus) clips text laid out in a
+                    // rectangle to the rectangle converted from 1/100 inch to points but places the
+                    // text unconverted, so the text falls outside its clip: there a page for the
+                    // printer is painted on a bitmap of the Letter page QueryPageSettings chose
+                    // (816x1056, or 1056x816 landscape) and the image is printed.
+                    Bitmap monoPage = Type.GetType("Mono.Runtime") != null && !((PrintDocument)sender).PrintController.IsPreview ? (e.PageSettings.Landscape ? new Bitmap(1056, 816) : new Bitmap(816, 1056)) : null;
+                    IPrint printer = new Printable(document, monoPage != null ? Graphics.FromImage(monoPage) : e.Graphics, true);
                     // The tray is changed only for pages with a non-default tray name that the
                     // printer actually has.
                     if (pageInfo.PaperSourceName != BaseProperties.DefaultTray)
@@ -296,6 +302,12 @@ namespace TaxElements
                     printer.PageFooter = pageInfo.PageFooter;
 
                     page.Print(printer);
+                    if (monoPage != null)
+                    {
+                        printer.Graphics.Dispose();
+                        e.Graphics.DrawImage(monoPage, new Rectangle(Point.Empty, monoPage.Size));
+                        monoPage.Dispose();
+                    }
                     OnPagePrintingCompletion(this, null);
                 }
             }
