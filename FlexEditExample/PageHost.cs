@@ -201,6 +201,9 @@ namespace FlexEditExample
             this.pageXml = pageXml;
         }
 
+        /// <summary>The page file the page was read from.</summary>
+        public string PageFile { get { return pageXml; } }
+
         /// <summary>Why the load failed (Mono's loader keeps no load errors).</summary>
         public Exception LoadError;
 

@@ -12,7 +12,7 @@ namespace Tests
 {
     /// <summary>
     /// The FlexEdit designer (TaxElementsXml.dll) as its example host drives it, on copies of the
-    /// shipped suite's page T2_1 and map T2054_Map.
+    /// shipped suite's pages T2_1 and S1 and maps T2054_Map and RollForward_Map.
     /// </summary>
     public class FlexEditTests : IDisposable
     {
@@ -60,10 +60,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ThePageOfTheTabShownIsTheOneEditedAndSaved()
+        {
+            string first = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", "T2_1.xml"), Path.Combine("Federal", "Forms"));
+            string second = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", "S1.xml"), Path.Combine("Federal", "Forms"));
+            form.OpenPage(first);
+            form.OpenPage(second);
+            form.Tabs.SelectedIndex = 0;
+            string added = form.AddElement().Site.Name;
+            form.SavePage();
+
+            TaxXmlDocumentManager saved = new TaxXmlDocumentManager();
+            Assert.True(saved.LoadXmlFile(first, new ErrorLog(false)));
+            Assert.True(saved.RootTaxItem.Children.ContainsKey(added));
+            Assert.True(saved.LoadXmlFile(second, new ErrorLog(false)));
+            Assert.False(saved.RootTaxItem.Children.ContainsKey(added));
+        }
+
+        [Fact]
         public void AMapOpenedInTheMapEditorIsSavedWithItsNodesAndTheChange()
         {
             string map = Copy(Path.Combine("MapInfo", "T22025", "T2054_Map.xml"), "MapInfo");
-            form.OpenMap(map);
+            Assert.Null(form.OpenMap(map));
             NodeInfo line = form.Map.NodeMgr.CurrentNode.ChildList[0].ChildList[0];
             TypeDescriptor.GetProperties(line)["Length"].SetValue(line, (short)200);
             form.SaveMap();
@@ -76,6 +94,14 @@ namespace Tests
             Assert.Equal("001", element.GetProperty("LineNumber"));
             Assert.Equal("Text", element.GetProperty("LineType"));
             Assert.Equal("200", element.GetProperty("Length"));
+
+            string rollForward = Copy(Path.Combine("MapInfo", "T22025", "RollForward_Map.xml"), "MapInfo");
+            Assert.Null(form.OpenMap(rollForward));
+            form.SaveMap();
+            Assert.True(saved.LoadXmlFile(rollForward, new ErrorLog(false)));
+            ITaxXmlItem prior = saved.RootTaxItem.Children["G1599"].Children["G1599"].Children["Prior_G1599_1000"];
+            Assert.Equal("G1599_1000", prior.GetProperty("SourceElement"));
+            Assert.NotNull(form.OpenMap(Copy(Path.Combine("MapInfo", "T22025", "T1_XML_Map.xml"), "MapInfo")));
         }
     }
 }

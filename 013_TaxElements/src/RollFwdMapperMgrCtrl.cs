@@ -17,8 +17,7 @@ namespace TaxElements
         public RollFwdMapperMgrCtrl(RollFwdNodeMgr nm)
             : base(nm)
         {
-            // The root is named and typed so that ReadFile accepts it again, since it only loads
-            // files whose root type is "Group".
+            // The root is named and typed as the roll-forward editor saves it.
             NodeMgr.CurrentNode.Name = "RollForward";
             NodeMgr.CurrentNode.Type = "Group";
         }

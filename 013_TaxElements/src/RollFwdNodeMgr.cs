@@ -32,16 +32,13 @@ namespace TaxElements
 
                 ITaxXmlItem _root = _document.RootTaxItem;
 
-                // Only a root of type "Group" is loaded; any other root is ignored without a
-                // message.
-                if (_root.Type == "Group")
+                // The root is read whatever its type (the suite's roll-forward map names it
+                // RollForward, RollFwdMapperMgrCtrl Group); Save writes it back with that type.
+                CurrentNode.Name = _root.Name;
+                CurrentNode.Type = _root.Type;
+                foreach (ITaxXmlItem node in _root.ChildItems)
                 {
-                    CurrentNode.Name = _root.Name;
-                    CurrentNode.Type = _root.Type;
-                    foreach (ITaxXmlItem node in _root.ChildItems)
-                    {
-                        CurrentNode.Load(node);
-                    }
+                    CurrentNode.Load(node);
                 }
             }
 
