@@ -63,9 +63,10 @@ namespace Tests
         /// <summary>
         /// Roll forward, as the start page's link runs it after its file dialog
         /// (frmMain.OpenFile with bRollForward), of a return of last year made with File > New
-        /// and saved by the program (GIFI 1001 = 42,000 and 1060 = 3,000 entered on G1599): the
+        /// and saved by the program (GIFI 1001 = 42,000 and 1060 = 3,000 typed on G1599): the
         /// return of this year stands on its forms with the fiscal year moved on, the
-        /// identification carried, and last year's balances in the GIFI page's prior-year column.
+        /// identification carried, and last year's balances in the GIFI page's prior-year column,
+        /// whose totals follow their lines.
         /// </summary>
         [Fact]
         public void RollForwardCarriesPriorYearReturnIntoThisYear()
@@ -80,8 +81,8 @@ namespace Tests
                 FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
                 Document prior = Current(main);
                 main.SelectPage("G1599", false);
-                prior.Set("G1599", 0, "G1599_1001", new TaxValue(42000m));
-                prior.Set("G1599", 0, "G1599_1060", new TaxValue(3000m));
+                Enter(prior, "G1599_1001", 42000m);
+                Enter(prior, "G1599_1060", 3000m);
                 Directory.CreateDirectory(folder);
                 string fileName = "Maple." + OptionsMgr.FileExtensionPreviousYear;
                 ServiceContainer.Documents.Save(prior, folder, fileName);
@@ -97,7 +98,21 @@ namespace Tests
                 Assert.Equal(42000m, doc.Get("G1599", "Prior_G1599_1001").GetDecimalValue());
                 Assert.Equal(3000m, doc.Get("G1599", "Prior_G1599_1060").GetDecimalValue());
                 Assert.Equal(0m, doc.Get("G1599", "G1599_1001").GetDecimalValue());
+                // The prior-year totals are the page's own calculation of the carried lines.
+                main.SelectPage("G1599", false);
+                Assert.Equal(42000m, doc.Get("G1599", "Prior_G1599_CashDeposits").GetDecimalValue());
+                Enter(doc, "Prior_G1599_1001", 50000m);
+                Assert.Equal(50000m, doc.Get("G1599", "Prior_G1599_CashDeposits").GetDecimalValue());
+                Assert.False(((BaseDocElement)((TaxFormDocument)doc.FindForm("G1599")).FindPageDoc("G1599", 0).FindElement("Prior_G1599_CashDeposits")).OverRiddenCell);
             }
+        }
+
+        // An amount entered into a cell of page G1599 as the cell's view takes what is typed (the
+        // page's calculation pass follows).
+        private static void Enter(Document doc, string cell, decimal amount)
+        {
+            IDocElement page = ((TaxFormDocument)doc.FindForm("G1599")).FindPageDoc("G1599", 0);
+            ((UserEntryFieldProxy)page.FindElement(cell).View).Value = new TaxValue(amount);
         }
 
         private static Document Current(LanbeNor.frmMain main)

@@ -27,7 +27,6 @@ namespace TaxElementsEx
 			pageEles.Add("G1599.Prior_G1599_1005");
 			pageEles.Add("G1599.Prior_G1599_1006");
 			pageEles.Add("G1599.Prior_G1599_1007");
-			pageEles.Add("G1599.Prior_G1599_CashDeposits");
 			pageEles.Add("G1599.Prior_G1599_1060");
 			pageEles.Add("G1599.Prior_G1599_1061");
 			pageEles.Add("G1599.Prior_G1599_1062");
@@ -42,7 +41,6 @@ namespace TaxElementsEx
 			pageEles.Add("G1599.Prior_G1599_1071");
 			pageEles.Add("G1599.Prior_G1599_1072");
 			pageEles.Add("G1599.Prior_G1599_1073");
-			pageEles.Add("G1599.Prior_G1599_AccountsReceivable");
 			pageEles.Add("G1599.Prior_G1599_1120");
 			pageEles.Add("G1599.Prior_G1599_1121");
 			pageEles.Add("G1599.Prior_G1599_1122");
@@ -51,7 +49,6 @@ namespace TaxElementsEx
 			pageEles.Add("G1599.Prior_G1599_1125");
 			pageEles.Add("G1599.Prior_G1599_1126");
 			pageEles.Add("G1599.Prior_G1599_1127");
-			pageEles.Add("G1599.Prior_G1599_Inventories");
 			pageEles.Add("G1599.Prior_G1599_1180");
 			pageEles.Add("G1599.Prior_G1599_1181");
 			pageEles.Add("G1599.Prior_G1599_1182");
@@ -60,25 +57,21 @@ namespace TaxElementsEx
 			pageEles.Add("G1599.Prior_G1599_1185");
 			pageEles.Add("G1599.Prior_G1599_1186");
 			pageEles.Add("G1599.Prior_G1599_1187");
-			pageEles.Add("G1599.Prior_G1599_ShortInvestments");
 			pageEles.Add("G1599_1.Prior_G1599_1240");
 			pageEles.Add("G1599_1.Prior_G1599_1241");
 			pageEles.Add("G1599_1.Prior_G1599_1242");
 			pageEles.Add("G1599_1.Prior_G1599_1243");
 			pageEles.Add("G1599_1.Prior_G1599_1244");
-			pageEles.Add("G1599_1.Prior_G1599_LoanReceivable");
 			pageEles.Add("G1599_1.Prior_G1599_1300");
 			pageEles.Add("G1599_1.Prior_G1599_1301");
 			pageEles.Add("G1599_1.Prior_G1599_1302");
 			pageEles.Add("G1599_1.Prior_G1599_1303");
-			pageEles.Add("G1599_1.Prior_G1599_DueShareholder");
 			pageEles.Add("G1599_1.Prior_G1599_1360");
 			pageEles.Add("G1599_1.Prior_G1599_1380");
 			pageEles.Add("G1599_1.Prior_G1599_1400");
 			pageEles.Add("G1599_1.Prior_G1599_1401");
 			pageEles.Add("G1599_1.Prior_G1599_1402");
 			pageEles.Add("G1599_1.Prior_G1599_1403");
-			pageEles.Add("G1599_1.Prior_G1599_DueRelated");
 			pageEles.Add("G1599_1.Prior_G1599_1460");
 			pageEles.Add("G1599_1.Prior_G1599_1480");
 			pageEles.Add("G1599_1.Prior_G1599_1481");
@@ -87,8 +80,6 @@ namespace TaxElementsEx
 			pageEles.Add("G1599_1.Prior_G1599_1484");
 			pageEles.Add("G1599_1.Prior_G1599_1485");
 			pageEles.Add("G1599_1.Prior_G1599_1486");
-			pageEles.Add("G1599_1.Prior_G1599_OtherCurrent");
-			pageEles.Add("G1599_1.Prior_G1599_1599");
 			source = new PageElement("T2_1", "seeCalc453", "", "");
 			targetPageEle2SourcePageEle["T2_1.seeCalc453"] = source;
 			source = new PageElement("G1599", "G1599_1000", "", "");
@@ -107,8 +98,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1006"] = source;
 			source = new PageElement("G1599", "G1599_1007", "", "");
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1007"] = source;
-			source = new PageElement("G1599", "G1599_CashDeposits", "", "");
-			targetPageEle2SourcePageEle["G1599.Prior_G1599_CashDeposits"] = source;
 			source = new PageElement("G1599", "G1599_1060", "", "");
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1060"] = source;
 			source = new PageElement("G1599", "G1599_1061", "", "");
@@ -137,8 +126,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1072"] = source;
 			source = new PageElement("G1599", "G1599_1073", "", "");
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1073"] = source;
-			source = new PageElement("G1599", "G1599_AccountsReceivable", "", "");
-			targetPageEle2SourcePageEle["G1599.Prior_G1599_AccountsReceivable"] = source;
 			source = new PageElement("G1599", "G1599_1120", "", "");
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1120"] = source;
 			source = new PageElement("G1599", "G1599_1121", "", "");
@@ -155,8 +142,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1126"] = source;
 			source = new PageElement("G1599", "G1599_1127", "", "");
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1127"] = source;
-			source = new PageElement("G1599", "G1599_Inventories", "", "");
-			targetPageEle2SourcePageEle["G1599.Prior_G1599_Inventories"] = source;
 			source = new PageElement("G1599", "G1599_1180", "", "");
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1180"] = source;
 			source = new PageElement("G1599", "G1599_1181", "", "");
@@ -173,8 +158,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1186"] = source;
 			source = new PageElement("G1599", "G1599_1187", "", "");
 			targetPageEle2SourcePageEle["G1599.Prior_G1599_1187"] = source;
-			source = new PageElement("G1599", "G1599_ShortInvestments", "", "");
-			targetPageEle2SourcePageEle["G1599.Prior_G1599_ShortInvestments"] = source;
 			source = new PageElement("G1599_1", "G1599_1240", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1240"] = source;
 			source = new PageElement("G1599_1", "G1599_1241", "", "");
@@ -185,8 +168,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1243"] = source;
 			source = new PageElement("G1599_1", "G1599_1244", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1244"] = source;
-			source = new PageElement("G1599_1", "G1599_LoanReceivable", "", "");
-			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_LoanReceivable"] = source;
 			source = new PageElement("G1599_1", "G1599_1300", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1300"] = source;
 			source = new PageElement("G1599_1", "G1599_1301", "", "");
@@ -195,8 +176,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1302"] = source;
 			source = new PageElement("G1599_1", "G1599_1303", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1303"] = source;
-			source = new PageElement("G1599_1", "G1599_DueShareholder", "", "");
-			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_DueShareholder"] = source;
 			source = new PageElement("G1599_1", "G1599_1360", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1360"] = source;
 			source = new PageElement("G1599_1", "G1599_1380", "", "");
@@ -209,8 +188,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1402"] = source;
 			source = new PageElement("G1599_1", "G1599_1403", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1403"] = source;
-			source = new PageElement("G1599_1", "G1599_DueRelated", "", "");
-			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_DueRelated"] = source;
 			source = new PageElement("G1599_1", "G1599_1460", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1460"] = source;
 			source = new PageElement("G1599_1", "G1599_1480", "", "");
@@ -227,10 +204,6 @@ namespace TaxElementsEx
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1485"] = source;
 			source = new PageElement("G1599_1", "G1599_1486", "", "");
 			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1486"] = source;
-			source = new PageElement("G1599_1", "G1599_OtherCurrent", "", "");
-			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_OtherCurrent"] = source;
-			source = new PageElement("G1599_1", "G1599_1599", "", "");
-			targetPageEle2SourcePageEle["G1599_1.Prior_G1599_1599"] = source;
         }
     }
 }
