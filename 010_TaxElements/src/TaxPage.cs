@@ -714,8 +714,7 @@ namespace TaxElements
             page.InitProperties();
             page.UpdateText();
             // The image proxy is set after InitProperties, so the clone keeps this page's proxy
-            // rather than the document's. Both pages then hold the same proxy, and Dispose on
-            // either one disposes it.
+            // rather than the document's.
             page.imageProxy = this.imageProxy;
             return page;
         }
@@ -1554,13 +1553,9 @@ namespace TaxElements
                 this.BackgroundImage = null;
 
                 this.parentViewElement = null;
-                if (this.imageProxy != null)
-                {
-                    // The page disposes the image proxy, so a proxy shared with a clone becomes
-                    // unusable for the other page.
-                    this.imageProxy.Dispose();
-                    this.imageProxy = null;
-                }
+                // The image proxy is the page document's, shared by every view of the page (a
+                // clone too), so the page only lets go of it.
+                this.imageProxy = null;
 
                 this.docElement = null;
                 this.parentForm = null;

@@ -113,7 +113,10 @@ namespace LanbeNor
             // Paging restarts at the first page because removed overrides change how many pages
             // there are and their order.
             overriddenPages.Clear();
-            panel1.Controls.Clear();
+            // The copy of the page goes with the panel: it draws the page's cell views, which are
+            // released with the return's own page, and left alive it would still be painted.
+            if (currentPage != null)
+                currentPage.Dispose();
 
             currentSeq = 0;
             btnPre.Enabled = false;
@@ -154,7 +157,8 @@ namespace LanbeNor
                 lblPageDesc.Text = pgWdesc.Desc;
 
 
-                panel1.Controls.Clear();
+                if (currentPage != null)
+                    currentPage.Dispose();
                 // create view
                 IViewElement view = (IViewElement)((BaseDocElement)pgDoc).View.Clone();
 

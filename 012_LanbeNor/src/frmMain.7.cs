@@ -283,6 +283,7 @@ namespace LanbeNor
                 {
                     dlgOverridenCells = new OverridenCellsPageUI(CurrentActiveDocument);
                     dlgOverridenCells.ShowDialog();
+                    dlgOverridenCells.Dispose();
                     return;
                 }
             }
