@@ -44,7 +44,6 @@ namespace Tests
         {
             answerer.Stop();
             main.Dispose();
-            typeof(EventManager).GetField("UpdateYourSelfEvent", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             Directory.Delete(source, true);
         }
 

@@ -41,11 +41,6 @@ namespace Tests
         {
             closer.Stop();
             main.Dispose();
-            // The disposed window would still answer the page update events of the next test's
-            // return (frmMain subscribes to the static event and the program has one window).
-            typeof(EventManager).GetField("UpdateYourSelfEvent", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-            // Likewise the shared entry control's handler (frmMain.UpdateUI).
-            typeof(ControlFactory).GetField("bt", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
         /// <summary>

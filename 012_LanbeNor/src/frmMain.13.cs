@@ -142,6 +142,11 @@ namespace LanbeNor
             {
                 components.Dispose();
             }
+            // The static events subscribed to in the constructor would otherwise still reach the
+            // disposed window.
+            OptionsMgr.preferencesChangeEvent -= new PreferenceChangeHandler(OptionsMgr_langChangeEvent);
+            EventManager.UpdateYourSelfEvent -= new UpdateYourSelfEventHandler(EventManager_UpdateYourSelfEvent);
+            ControlFactory.UpdateUIHandler -= new ControlFactory.UpdateUI(UpdateUI);
             base.Dispose(disposing);
         }
 
