@@ -3,6 +3,9 @@
 set -eo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# A native crash ends the run with its stack traces: with gdb backtraces on, Mono's crash reporter
+# forks from inside the crashed malloc and the run hangs instead.
+export MONO_DEBUG=no-gdb-backtrace
 dotnet build LanbeNor.sln -nologo -v q -clp:ErrorsOnly
 # The tests talk to the tax services stand-in, as the program does (a copy already running on
 # the port serves them as well).

@@ -61,6 +61,25 @@ namespace Tests
         }
 
         /// <summary>
+        /// The progress window of Save All, printing and roll forward is shown on the calling
+        /// thread: libgdiplus corrupts memory when a second thread draws text at the same time.
+        /// Once the job is done it is gone.
+        /// </summary>
+        [Fact]
+        public void ProgressWindowRunsOnTheCallingThreadAndIsGoneAfterwards()
+        {
+            ProgressHandler.Show("Saving...");
+            Form progress = null;
+            foreach (Form f in Application.OpenForms)
+            {
+                progress = f is ProgressBarDialogEx ? f : progress;
+            }
+            Assert.False(progress.InvokeRequired);
+            ProgressHandler.Hide();
+            Assert.True(progress.IsDisposed);
+        }
+
+        /// <summary>
         /// File > Close All closes a saved return without asking.
         /// </summary>
         [Fact]

@@ -546,8 +546,13 @@ namespace TaxElements
 
 		private void HideProgressBar()
 		{
-			// Setting DialogResult on a modal form closes it, and ShowDialog returns Cancel.
+			// Setting DialogResult on a modal form closes it, and ShowDialog returns Cancel; the
+			// modeless dialog of ProgressHandler under Mono is hidden.
 			DialogResult = DialogResult.Cancel;
+			if (!Modal)
+			{
+				Hide();
+			}
 		}
 
 		internal void Increment()

@@ -15,6 +15,10 @@ namespace TaxElements
 
         public static bool exitClicked = false;
 
+        // Under Mono, GDI+ (libgdiplus) lays text out through pango, which corrupts memory when two
+        // threads draw text at once; there the dialog is shown, modeless, on the calling thread.
+        static readonly bool onCallingThread = Type.GetType("Mono.Runtime") != null;
+
         public static void Show(string strTitle)
         {
             Show(strTitle, false);
@@ -28,10 +32,15 @@ namespace TaxElements
             progressBarDialog = new ProgressBarDialogEx(strTitle, ewh, showExitButton);
             progressBarDialog.btnExit.Click += new EventHandler(btnExit_Click);
 
+            exitClicked = false;
+            if (onCallingThread)
+            {
+                progressBarDialog.Show();
+                return;
+            }
             // ShowDialog runs on a separate thread with its own message loop, so the calling
             // thread can keep working and send updates.
             Thread t = new Thread(Start);
-            exitClicked = false;
 
             t.Start();
 
@@ -52,7 +61,11 @@ namespace TaxElements
         /// </summary>
         public static void Show()
         {
-            if (progressBarDialog != null)
+            if (progressBarDialog != null && onCallingThread)
+            {
+                progressBarDialog.Show();
+            }
+            else if (progressBarDialog != null)
             {
                 // Reset before starting the thread, otherwise WaitOne would return at once because
                 // of the earlier Set.
@@ -70,7 +83,11 @@ namespace TaxElements
 
         public static void Hide()
         {
-            if (progressBarDialog != null)
+            if (progressBarDialog != null && onCallingThread)
+            {
+                progressBarDialog.Close();
+            }
+            else if (progressBarDialog != null)
             {
                 progressBarDialog.HideProgress();
             }
