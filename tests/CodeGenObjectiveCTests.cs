@@ -51,10 +51,10 @@ namespace Tests
             string groupFile = Path.Combine(trgFolder, "FormGroups.xml");
             File.WriteAllText(groupFile, "<Object type=\"Groups\" name=\"FormGroups\"><Object type=\"Group\" name=\"Return\">");
 
-            GenGroups.GenerateGroupsData(groupFile, trgFolder);
+            Assert.ThrowsAny<Exception>(() => GenGroups.GenerateGroupsData(groupFile, trgFolder));
 
-            // The header and the implementation file are written, the implementation with its
-            // imports only.
+            // The error reaches the caller. The header and the implementation file are written,
+            // the implementation with its imports only.
             string code = File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("Groups", "m")));
             Assert.Contains(Form1.MakeImportName("Groups"), code);
             Assert.DoesNotContain("@implementation", code);

@@ -89,8 +89,8 @@ namespace CodeGenObectiveC
                                     // otherwise empty.
                                     sb.Append("nil");
                                     // bool.Parse accepts only "True" or "False" in any case. Any
-                                    // other text throws, and the outer catch then skips writing
-                                    // the class body.
+                                    // other text throws, and the error is passed on to the
+                                    // caller before the class body is written.
                                     string addEx = (bool.Parse(gpItem.GetProperty("AddAlso", "false"))) ? "TRUE" : "FALSE";
                                     string exWith = gpItem.GetProperty("ExclusiveWith", "");
                                     loadGroupsMeth.Statements.Add(new CodeSnippetStatement(
@@ -105,7 +105,7 @@ namespace CodeGenObectiveC
                                 gen.GenerateCodeFromNamespace(nspace, sw, options);
                                 sw.Flush();
                             }
-                            catch(Exception) {  }
+                            catch(Exception) { throw; }
                         }
                     }
                 }
