@@ -17,6 +17,7 @@ namespace CodeGenObectiveC
     {
         public static void GenerateLinkManagerData(string linkFile, string trgFolder, IElementType et)
         {
+            generated.Clear();
             // The .m and .h files are truncated and recreated on every run.
             string outFile = Path.Combine(trgFolder, Form1.MakeFileName("LinkManagerLoaderImpl", "m"));
             string hdrFile = Path.Combine(trgFolder, Form1.MakeFileName("LinkManagerLoaderImpl", "h"));
@@ -193,8 +194,7 @@ namespace CodeGenObectiveC
         }
 
         /// <summary>
-        /// The list is static, so page.element keys persist across every GenerateLinkManagerData
-        /// call in the process.
+        /// The list is static and is cleared at the start of each GenerateLinkManagerData call.
         /// </summary>
         static List<string> generated = new List<string>();
 
@@ -202,8 +202,19 @@ namespace CodeGenObectiveC
             string targetPage, ITaxXmlItem eleItem, bool tpPresent, IElementType et, string frmName)
         {
             string elmentName = eleItem.Name;
-            // The key omits the form name. The same page and element under a second form, or in a
-            // later run, is skipped entirely.
+            // The page dictionary is created if absent and made current only for the first element
+            // of a page. Later elements are added to the same dic.
+            if (!tpPresent)
+            {
+                loadLinksMeth.Statements.Add(new CodeSnippetStatement(
+                             string.Format("\tif ([links objectForKey:@\"{0}\"] == nil) [links setObject:[[[NSMutableDictionary alloc] init] autorelease] forKey:@\"{0}\"];", targetPage)));
+
+                loadLinksMeth.Statements.Add(new CodeSnippetStatement(
+                        string.Format("\tdic = [links objectForKey:@\"{0}\"];", targetPage)));
+            }
+
+            // The key omits the form name. The same page and element under a second form gets
+            // no link node.
             string genKey = string.Format("{0}.{1}", targetPage, elmentName);
             if (generated.Contains(genKey))
             {
@@ -218,17 +229,6 @@ namespace CodeGenObectiveC
             string allowEdit = (eleItem.GetProperty("Editable", "True") == "True") ? "TRUE" : "FALSE";
 
             List<CodeSnippetStatement> formattedStmts = null;
-
-            // The page dictionary is created and made current only for the first element of a
-            // page. Later elements are added to the same dic.
-            if (!tpPresent)
-            {
-                loadLinksMeth.Statements.Add(new CodeSnippetStatement(
-                             string.Format("\t[links setObject:[[[NSMutableDictionary alloc] init] autorelease] forKey:@\"{0}\"];", targetPage)));
-
-                loadLinksMeth.Statements.Add(new CodeSnippetStatement(
-                        string.Format("\tdic = [links objectForKey:@\"{0}\"];", targetPage)));
-            }
 
             string preScriptDel = "nil";
             if (preScript != null)

@@ -224,10 +224,9 @@ namespace CodeGen
             // first time creating node for current page, add a dictionary
             if (!tpPresent)
             {
-                // Assigning with the indexer rather than Add means a target page that appears
-                // under two source forms resets its dictionary in the generated code, dropping the
-                // entries emitted for the earlier form.
-                loadLinksMeth.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\tLinks[\"{0}\"] = new Dictionary<string, ILinkNode>();", targetPage)));
+                // The dictionary is created only if absent, so a target page that appears under
+                // two source forms keeps the entries emitted for the earlier form.
+                loadLinksMeth.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\tif (!Links.ContainsKey(\"{0}\")) Links[\"{0}\"] = new Dictionary<string, ILinkNode>();", targetPage)));
             }
 
             // Process process function
