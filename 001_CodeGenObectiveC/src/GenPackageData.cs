@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System;
 using System.Text;
+using System.Globalization;
 using CodeGenObectiveC;
 using TaxElements;
 using TaxElementsXml;
@@ -364,13 +365,13 @@ namespace CodeGenObectiveC
                 KeyValuePair<double, double> tempNextVal = tableRows[tmpcount.ToString()];
                 double val2 = tempNextVal.Key;
 
-                // The keys are printed with the current culture's number format, and the result is
-                // inserted as Objective-C source.
-                condition = new CodeSnippetExpression(string.Format("val >= {0} && val < {1}", val1, val2));
+                // The keys and values are printed with the invariant number format, and the result
+                // is inserted as Objective-C source.
+                condition = new CodeSnippetExpression(string.Format(CultureInfo.InvariantCulture, "val >= {0} && val < {1}", val1, val2));
 
                 // A table with a single row produces no range checks at all, so the generated
                 // function returns 0 for every value.
-                CodeStatement statement = new CodeSnippetStatement(string.Format("return {0};", tempVal.Value));
+                CodeStatement statement = new CodeSnippetStatement(string.Format(CultureInfo.InvariantCulture, "return {0};", tempVal.Value));
                 CodeConditionStatement cond = new CodeConditionStatement(condition, statement);
                 statements.Add(cond);
 
@@ -381,8 +382,8 @@ namespace CodeGenObectiveC
                 {
                     // This check is only emitted on the final pass, because it is the one pass
                     // where tmpcount equals Count.
-                    condition = new CodeSnippetExpression(string.Format("val == {0}", val2));
-                    statement = new CodeSnippetStatement(string.Format("return {0};", tempNextVal.Value));
+                    condition = new CodeSnippetExpression(string.Format(CultureInfo.InvariantCulture, "val == {0}", val2));
+                    statement = new CodeSnippetStatement(string.Format(CultureInfo.InvariantCulture, "return {0};", tempNextVal.Value));
                     cond = new CodeConditionStatement(condition, statement);
                     statements.Add(cond);
                 }
@@ -758,9 +759,9 @@ namespace CodeGenObectiveC
                 }
                 else
                 {
-                    // The child is attached to groupVar, while gi.Name is passed as the prefix for
-                    // its variable name.
-                    stmts.AddRange(GenerateEDIGroup(groupVar, gi.Name, childItem, et, ctdElements));
+                    // The child is attached to groupVar, and groupVar is also passed as the prefix
+                    // for its variable name.
+                    stmts.AddRange(GenerateEDIGroup(groupVar, groupVar, childItem, et, ctdElements));
                 }
             }
 
@@ -933,7 +934,7 @@ namespace CodeGenObectiveC
                 cmm.Parameters.Add(new CodeParameterDeclarationExpression("NSMutableDictionary*", "schDataCollection"));
                 t.Members.Add(cmm);
 
-                // Any load or generation error is swallowed. The .m file may then hold only the
+                // Any load or generation error is passed on to the caller. The .m file may then hold only the
                 // imports, while the header is still flushed when its writer is disposed.
                 try
                 {
@@ -980,6 +981,7 @@ namespace CodeGenObectiveC
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
         }

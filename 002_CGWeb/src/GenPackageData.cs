@@ -550,8 +550,8 @@ namespace CGWeb
             for (int i = 1; i < rows.Count; i++)
             {
                 var row = rows[i.ToString()];
-                // Keys are doubles printed with the current culture's default format and then
-                // given an M suffix. The emitted decimal literal depends on that formatting.
+                // Keys are doubles printed with the invariant culture's default format and then
+                // given an M suffix.
                 double key = row.Key;
                 
                 string rn = "\t\t\t\t\treturn {0}M;";
@@ -564,8 +564,8 @@ namespace CGWeb
                 // Example: rows with keys 0, 1000 and 5000 give "val >= 0M && val < 1000M" and
                 // "val >= 1000M && val < 5000M". The first band that matches returns its value, so
                 // overlapping keys resolve to the earlier row.
-                cel = new CodeSnippetExpression(string.Format("val >= {0}M && val < {1}M", key, n_key2));
-                CodeStatement ret_smt = new CodeSnippetStatement(string.Format(rn, row.Value));
+                cel = new CodeSnippetExpression(string.Format(System.Globalization.CultureInfo.InvariantCulture, "val >= {0}M && val < {1}M", key, n_key2));
+                CodeStatement ret_smt = new CodeSnippetStatement(string.Format(System.Globalization.CultureInfo.InvariantCulture, rn, row.Value));
                 CodeConditionStatement libif = new CodeConditionStatement(cel,ret_smt); 
                 ret.Add(libif);
                 
@@ -575,8 +575,8 @@ namespace CGWeb
                 // return 0M.
                 if (indx == rows.Count)
                 {
-                    cel = new CodeSnippetExpression(string.Format("val == {0}M", n_key2));
-                    ret_smt = new CodeSnippetStatement(string.Format(rn, n_key.Value));
+                    cel = new CodeSnippetExpression(string.Format(System.Globalization.CultureInfo.InvariantCulture, "val == {0}M", n_key2));
+                    ret_smt = new CodeSnippetStatement(string.Format(System.Globalization.CultureInfo.InvariantCulture, rn, n_key.Value));
                     libif = new CodeConditionStatement(cel,ret_smt); 
                     ret.Add(libif);
                 }
