@@ -89,14 +89,13 @@ namespace CodeGenObectiveC
 		        		if(_font.Italic)
 		        		{
 			        		// Booleans are upper-cased, so True becomes TRUE, which is valid
-			        		// Objective-C. Size uses the current culture's number format, so a
-			        		// culture with a comma decimal separator would write 8,5 where 8.5 is
-			        		// needed.
+			        		// Objective-C. Size uses the invariant number format, so it is always
+			        		// written with a dot, as in 8.5.
 			        		_lst.Add(new CodeSnippetStatement(
 			                string.Format("if({0}==nil) {0} = [[GenHelper initFont:{1} Size:{2} Bold:{3} Underline:{4} Italic:{5}] retain];",
 			                	cmf2.Name, 
 			                	QuotedStr(_font.FontFamily.Name, true), 
-			                	_font.Size, 
+			                	_font.Size.ToString(System.Globalization.CultureInfo.InvariantCulture), 
 			                	_font.Bold.ToString().ToUpper(), 
 			                	_font.Underline.ToString().ToUpper(), 
 			                	_font.Italic.ToString().ToUpper())));
@@ -107,7 +106,7 @@ namespace CodeGenObectiveC
 			                string.Format("if({0}==nil) {0} = [[GenHelper initFont:{1} Size:{2} Bold:{3} Underline:{4}] retain];",
 			                	cmf2.Name, 
 			                	QuotedStr(_font.FontFamily.Name, true), 
-			                	_font.Size, 
+			                	_font.Size.ToString(System.Globalization.CultureInfo.InvariantCulture), 
 			                	_font.Bold.ToString().ToUpper(), 
 			                	_font.Underline.ToString().ToUpper())));
 		        		}
@@ -255,16 +254,15 @@ namespace CodeGenObectiveC
 		          			ctd.Members.Add(cmp2);
 			        	}
 			        	else{
-					// Unparsable colors fall back to black. R, G, B and A are written as byte
-					// values from 0 to 255, while colorWithDeviceRed expects values from 0.0 to
-					// 1.0.
+					// Unparsable colors fall back to black. R, G, B and A are scaled from byte
+					// values 0 to 255 to the 0.0 to 1.0 range colorWithDeviceRed expects.
 					Color _c = (Color)Convertor.ObjToColor((object)color, Color.Black);
 		          		_lst.Add(new CodeSnippetStatement(string.Format("if({0}==nil) {0} = [[NSColor colorWithDeviceRed:{1} green:{2} blue:{3} alpha:{4}] retain];",  
 		              		cmf2.Name,
-		              		_c.R,
-		              		_c.G,
-		              		_c.B,
-		              		_c.A)));
+		              		(_c.R / 255.0).ToString(System.Globalization.CultureInfo.InvariantCulture),
+		              		(_c.G / 255.0).ToString(System.Globalization.CultureInfo.InvariantCulture),
+		              		(_c.B / 255.0).ToString(System.Globalization.CultureInfo.InvariantCulture),
+		              		(_c.A / 255.0).ToString(System.Globalization.CultureInfo.InvariantCulture))));
 		          			_lst.Add(new CodeSnippetStatement(string.Format("return {0};",cmf2.Name)));
 
 		          			cmp2.GetStatements.AddRange(_lst.ToArray());
