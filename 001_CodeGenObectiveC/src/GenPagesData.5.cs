@@ -45,17 +45,17 @@ namespace CodeGenObectiveC {
             // earlier Replace can consume text that a later one would have matched.
             if (isFrench) {
                 txt1 = ReplaceConstantSpecifiers(txt1);
-                txt1 = txt1.Replace("${0:#.00}", "{0:C}").Replace("{0:#.00} $", "{0:C}").Replace("${0}", "{0:C}").Replace("{0:#,000} $", "{0:C}").Replace("{0:#.00}$", "{0:C}").Replace("{0 :#,000} $", "{0:C}").Replace("{1:#,000} $", "{1:C}").Replace("{0:#0.00}", "{0:C}").Replace("{0:#0.00}", "{0:C}").Replace("{0:#0.00}%", "{0}%").Replace("{0:#0.00} %", "{0}%").Replace("{0:#,000} $", "{0:C}");
+                txt1 = txt1.Replace("${0:#.00}", "{0:C}").Replace("{0:#.00} $", "{0:C}").Replace("${0}", "{0:C}").Replace("{0:#,000} $", "{0:C}").Replace("{0:#.00}$", "{0:C}").Replace("{0 :#,000} $", "{0:C}").Replace("{1:#,000} $", "{1:C}").Replace("{0:#0.00}%", "{0}%").Replace("{0:#0.00} %", "{0}%").Replace("{0:#0.00}", "{0:C}").Replace("{0:#0.00}", "{0:C}").Replace("{0:#,000} $", "{0:C}");
             } else {
                 txt1 = ReplaceConstantSpecifiers(txt1);
-                txt1 = txt1.Replace("$ {0:#.00}", "{0:C}").Replace("{0:#.00} $", "{0:C}").Replace("{0} $", "{0:C}").Replace("${0:#.000}", "{0:C}").Replace("$ {1:#,000}", "{1:C}").Replace("{0:#0.00}", "{0:C}").Replace("${0:#}", "{0}").Replace("$ {0:#.00}", "{0:C}").Replace("{0:#0.00}%", "{0}%").Replace("{0:#0.00} %", "{0}%").Replace("$ {0:#,000}", "{0}%");
+                txt1 = txt1.Replace("$ {0:#.00}", "{0:C}").Replace("{0:#.00} $", "{0:C}").Replace("{0} $", "{0:C}").Replace("${0:#.000}", "{0:C}").Replace("$ {1:#,000}", "{1:C}").Replace("{0:#0.00}%", "{0}%").Replace("{0:#0.00} %", "{0}%").Replace("{0:#0.00}", "{0:C}").Replace("${0:#}", "{0}").Replace("$ {0:#.00}", "{0:C}").Replace("$ {0:#,000}", "{0:C}");
             }
             // Matching runs on the rewritten text, so placeholders produced above, such as {0:C},
-            // are also present in strfmt alongside the new {i} slots.
+            // are also present in strfmt, with braces escaped, alongside the new {i} slots.
             MatchCollection matches = regex.Matches(txt1);
 
             List<string> args = new List<string>();
-            string strfmt = txt1;
+            string strfmt = txt1.Replace("{", "{{").Replace("}", "}}");
             int i = 0;
             foreach (Match mt in matches) {
                 // The regex only matches listed names, so this check mirrors the pattern. Each
@@ -68,7 +68,7 @@ namespace CodeGenObectiveC {
                     }
                     // Replace rewrites every occurrence of the same token at once. A constant used
                     // twice still adds a second argument, and that argument is left unused.
-                    strfmt = strfmt.Replace(mt.Value, sfmt);
+                    strfmt = strfmt.Replace(mt.Value.Replace("{", "{{").Replace("}", "}}"), sfmt);
                     args.Add(gd.GetValueForGen(elename, mt.Groups["name"].Value, mt.Groups["format"].Value, isFrench));
                     i++;
                 }
@@ -77,8 +77,7 @@ namespace CodeGenObectiveC {
             // braces and leftover {0:C} placeholders intact for the runtime formatter.
             if (args.Count > 0) {
                 try {
-                    // If the format fails, for example because of an unbalanced brace or a slot
-                    // index beyond args, the error is logged and txt1 keeps the rewritten text
+                    // If the format fails, the error is logged and txt1 keeps the rewritten text
                     // without constant substitution.
                     txt1 = string.Format(strfmt, args.ToArray());
                 } catch (Exception) {

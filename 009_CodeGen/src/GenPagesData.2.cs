@@ -389,7 +389,7 @@ namespace CodeGen
             MatchCollection matches = regex.Matches(txt1);
             List<string> values = new List<string>();
 
-            string replaced = txt1;
+            string replaced = txt1.Replace("{", "{{").Replace("}", "}}");
             int nCount = 0;
             foreach (Match m in matches)
             {
@@ -403,7 +403,7 @@ namespace CodeGen
                     // Replace swaps every copy of the matched token at once. A constant that
                     // appears twice therefore fills slot 0 in both places, even though a second
                     // value is still added to the list.
-                    replaced = replaced.Replace(m.Value, frm);
+                    replaced = replaced.Replace(m.Value.Replace("{", "{{").Replace("}", "}}"), frm);
                     values.Add(gd.GetValueForGen(elename, m.Groups["name"].Value, m.Groups["format"].Value, isFrench));
                     nCount++;
                 }
