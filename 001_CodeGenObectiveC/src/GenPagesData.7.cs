@@ -396,7 +396,7 @@ namespace CodeGenObectiveC
                     Replace("$ {0:#.00}", "{0:C}").
                     Replace("{0:#0.00}%", "{0:C}%").
                     Replace("{0:#0.00} %", "{0:C}%").
-                    Replace("$ {0:#,000}", "{0:C}%");
+                    Replace("$ {0:#,000}", "{0:C}");
             }
             ret.Append(string.Format("Text:{0}", QuotedStr(ReplaceConstants(ci.Name, engtxt, false), true)));
             ret.Append(" ");

@@ -380,7 +380,7 @@ namespace CodeGen
                     .Replace("$ {0:#.00}", "{0:C}")
                     .Replace("{0:#0.00}%", "{0:C}%")
                     .Replace("{0:#0.00} %", "{0:C}%")
-                    .Replace("$ {0:#,000}", "{0:C}%")
+                    .Replace("$ {0:#,000}", "{0:C}")
                 ;
             }
             // Each matched constant becomes a new positional slot, numbered in the order the
