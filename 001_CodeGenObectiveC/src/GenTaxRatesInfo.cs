@@ -4,6 +4,7 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using TaxElements;
 using System.IO;
+using System.Globalization;
 using TaxElementsXml;
 
 namespace CodeGenObectiveC
@@ -52,8 +53,8 @@ namespace CodeGenObectiveC
                 classDeclaration.Members.Add(loadTaxRatesMethod);
 
                 #region AddMembers
-                // Any failure, whether in loading or parsing, is swallowed. The .m and .h files
-                // are left holding only their imports.
+                // Any failure, whether in loading or parsing, is passed on to the caller. The .m
+                // and .h files are then left holding only their imports.
                 try
                 {
                     TaxXmlDocumentManager man = new TaxXmlDocumentManager();
@@ -66,26 +67,25 @@ namespace CodeGenObectiveC
                     foreach (ITaxXmlItem taxYear in man.RootTaxItem.ChildItems)
                     {
                         string key = taxYear.Name;
-                        // Values are parsed with the current culture and formatted back the same
-                        // way. A culture that uses comma decimals would therefore emit invalid
-                        // Objective-C numbers such as 0,5.
-                        double baseAmt = double.Parse(taxYear.GetProperty("BasicAmount", "0"));
-                        int numberOfRates = int.Parse(taxYear.GetProperty("NoOfRates", "0"));
+                        // Values are parsed and formatted back with the invariant culture, so the
+                        // emitted Objective-C numbers always use a point as decimal separator.
+                        double baseAmt = double.Parse(taxYear.GetProperty("BasicAmount", "0"), CultureInfo.InvariantCulture);
+                        int numberOfRates = int.Parse(taxYear.GetProperty("NoOfRates", "0"), CultureInfo.InvariantCulture);
                         loadTaxRatesMethod.Statements.Add(new CodeSnippetStatement( "[rates removeAllObjects];"));
                         foreach (ITaxXmlItem taxCalItem in taxYear.ChildItems)
                         {
                             // A bracket with no HigherLimit is given 99999999, so it acts as the
                             // open-ended top bracket.
-                            double hL = double.Parse(taxCalItem.GetProperty("HigherLimit", "99999999"));
-                            double taxRate = double.Parse(taxCalItem.GetProperty("TaxRate", "0"));
-                            double preCalTax = double.Parse(taxCalItem.GetProperty("PreCalTax", "0"));
-                            string rateStr = string.Format("[GenHelper initLimitAndRate:{0} rate:{1} preTax:{2}]", hL, taxRate, preCalTax);
+                            double hL = double.Parse(taxCalItem.GetProperty("HigherLimit", "99999999"), CultureInfo.InvariantCulture);
+                            double taxRate = double.Parse(taxCalItem.GetProperty("TaxRate", "0"), CultureInfo.InvariantCulture);
+                            double preCalTax = double.Parse(taxCalItem.GetProperty("PreCalTax", "0"), CultureInfo.InvariantCulture);
+                            string rateStr = string.Format(CultureInfo.InvariantCulture, "[GenHelper initLimitAndRate:{0} rate:{1} preTax:{2}]", hL, taxRate, preCalTax);
                             loadTaxRatesMethod.Statements.Add(new CodeSnippetStatement(string.Format("[rates addObject:{0}];", rateStr)));
                         }
                         // The noOfRates value comes from the XML and is not checked against the
                         // number of child brackets.
-                        string ratesInit = string.Format("[GenHelper initProvincialTaxRates:@\"{0}\" baseAmount:{1} noOfRates:{2} ratesArray:rates]", key, baseAmt, numberOfRates);
-                        loadTaxRatesMethod.Statements.Add(new CodeSnippetStatement(string.Format("[taxRates addObject:{0} forKey:@\"{1}\"];", ratesInit, key)));
+                        string ratesInit = string.Format(CultureInfo.InvariantCulture, "[GenHelper initProvincialTaxRates:@\"{0}\" baseAmount:{1} noOfRates:{2} ratesArray:rates]", key, baseAmt, numberOfRates);
+                        loadTaxRatesMethod.Statements.Add(new CodeSnippetStatement(string.Format("[taxRates setObject:{0} forKey:@\"{1}\"];", ratesInit, key)));
                     }
 
                     CodeGeneratorOptions opts = new CodeGeneratorOptions();
@@ -98,7 +98,7 @@ namespace CodeGenObectiveC
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
 
                 #endregion AddMembers

@@ -56,7 +56,7 @@ namespace CodeGen
                             string prov = item.Name;
                             // Missing BasicAmount or NoOfRates default to 0. NoOfRates is copied
                             // as given and is not checked against the number of bracket children.
-                            double basicAmount = double.Parse(item.GetProperty("BasicAmount","0"));
+                            double basicAmount = double.Parse(item.GetProperty("BasicAmount","0"), System.Globalization.CultureInfo.InvariantCulture);
                             int noOfRates = int.Parse(item.GetProperty("NoOfRates","0"));
 
                             LoadTaxRates.Statements.Add(new CodeSnippetStatement("\t\t\t\trates.Clear();"));
@@ -65,18 +65,17 @@ namespace CodeGen
 
                                 // A bracket without HigherLimit is treated as open-ended, capped
                                 // at 99999999.
-                                double higherLimit = double.Parse(limitAndRate.GetProperty("HigherLimit", "99999999"));
-                                double taxRate = double.Parse(limitAndRate.GetProperty("TaxRate", "0"));
-                                double preCalTax = double.Parse(limitAndRate.GetProperty("PreCalTax", "0"));
-                                // Doubles are formatted with the current culture, so on a locale
-                                // with a decimal comma 0.15 would be written as 0,15, which
-                                // becomes extra constructor arguments.
-                                string limitStr = string.Format("new LimitAndRate({0},{1},{2})", higherLimit, taxRate, preCalTax);
+                                double higherLimit = double.Parse(limitAndRate.GetProperty("HigherLimit", "99999999"), System.Globalization.CultureInfo.InvariantCulture);
+                                double taxRate = double.Parse(limitAndRate.GetProperty("TaxRate", "0"), System.Globalization.CultureInfo.InvariantCulture);
+                                double preCalTax = double.Parse(limitAndRate.GetProperty("PreCalTax", "0"), System.Globalization.CultureInfo.InvariantCulture);
+                                // Doubles are parsed and formatted with the invariant culture, so
+                                // 0.15 is always written as 0.15, whatever the locale.
+                                string limitStr = string.Format(System.Globalization.CultureInfo.InvariantCulture, "new LimitAndRate({0},{1},{2})", higherLimit, taxRate, preCalTax);
                                 LoadTaxRates.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\t\trates.Add({0});", limitStr)));
 
                             }
 
-                            string prvtaxrates = string.Format("new ProvincialTaxRates(\"{0}\",{1},{2},rates.ToArray())", prov, basicAmount, noOfRates);
+                            string prvtaxrates = string.Format(System.Globalization.CultureInfo.InvariantCulture, "new ProvincialTaxRates(\"{0}\",{1},{2},rates.ToArray())", prov, basicAmount, noOfRates);
                             LoadTaxRates.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\t\ttaxRates[\"{0}\"]={1};", prov, prvtaxrates)));
 
 
