@@ -76,8 +76,17 @@ namespace CodeGenObectiveC
             // right after.
             if(File.Exists(bmpName))
             {
-                image = new Bitmap(bmpName);
-                waitEvent.Set();
+                try
+                {
+                    image = new Bitmap(bmpName);
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    waitEvent.Set();
+                }
             }
             else
             {
@@ -154,6 +163,10 @@ namespace CodeGenObectiveC
         /// </summary>
         void IDisposable.Dispose()
         {
+            if (waitEvent != null)
+            {
+                waitEvent.WaitOne();
+            }
             if (image != null)
             {
                 image.Dispose();

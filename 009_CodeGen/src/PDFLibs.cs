@@ -128,8 +128,17 @@ namespace CodeGen
             // A cached bitmap is reused, and no rendering is done.
             if (File.Exists(bmpName))
             {
-                image = new Bitmap(bmpName);
-                waitEvent.Set();
+                try
+                {
+                    image = new Bitmap(bmpName);
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    waitEvent.Set();
+                }
                 return;
             }
 
