@@ -560,8 +560,9 @@ namespace CGWeb
                 donotprint = new CodeSnippetStatement(String.Format("\t\t\tpage.FoundDoNotPrintLine(new Point({0}, {1}));", p1.X, p1.Y));
                 donotprintFr = new CodeSnippetStatement(String.Format("\t\t\tpage.FoundDoNotPrintLine(new Point({0}, {1}));", p2.X, p2.Y));
             }
-            cmmPrintEng.Statements.Add(donotprint);
-            if (bGenerateFrenchPrintStatements())
+            if (donotprint != null)
+                cmmPrintEng.Statements.Add(donotprint);
+            if (donotprintFr != null && bGenerateFrenchPrintStatements())
             {
                 cmmPrintFr.Statements.Add(donotprintFr);
             }
