@@ -239,7 +239,7 @@ namespace CGWeb
                     .Replace("$ {0:#.00}", "{0:C}")
                     .Replace("{0:#0.00}%", "{0:C}%")
                     .Replace("{0:#0.00} %", "{0:C}%")
-                    .Replace("$ {0:#,000}", "{0:C}%");
+                    .Replace("$ {0:#,000}", "{0:C}");
             }
 
             // Each known constant is swapped for a positional placeholder. For "{Rate} and
@@ -248,7 +248,7 @@ namespace CGWeb
             MatchCollection cols = regex.Matches(txt1);
             List<string> reslst = new List<string>();
 
-            string tmptxt = txt1;
+            string tmptxt = txt1.Replace("{", "{{").Replace("}", "}}");
             int indx = 0;
             foreach (Match c in cols)
             {
@@ -262,7 +262,7 @@ namespace CGWeb
                     // Replace swaps every copy of the match text. If the same constant appears
                     // twice, the second match finds nothing left to swap but still adds a value,
                     // and the extra argument is simply ignored by string.Format.
-                    tmptxt = tmptxt.Replace(c.Value, nptxt);
+                    tmptxt = tmptxt.Replace(c.Value.Replace("{", "{{").Replace("}", "}}"), nptxt);
 
                     reslst.Add(gd.GetValueForGen(elename, c.Groups["name"].Value, c.Groups["format"].Value, isFrench));
                     indx++;
@@ -271,8 +271,9 @@ namespace CGWeb
             if (reslst.Count > 0)
             {
 
-                // A format failure, such as stray braces left in the text, is logged. The text is
-                // then returned without the constant values filled in.
+                // Braces of the text were escaped above, so placeholders such as {0:C} are kept
+                // for the runtime formatter. A format failure is logged, and the text is then
+                // returned without the constant values filled in.
                 try
                 {
                     txt1 = string.Format(tmptxt, reslst.ToArray());
