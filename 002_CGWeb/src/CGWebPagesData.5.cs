@@ -460,7 +460,7 @@ namespace CGWeb
 			string refop = QuotedStr(ci.Properties.ContainsKey("RefOpr") ? ci.Properties["RefOpr"] : "def");
 			string scriptpage = QuotedStr(page);
 			string scriptele = QuotedStr(ele);
-			string aggregatortarget = string.Format("{0}RefEle", ci.Name);
+			string aggregatortarget = string.Format("{0}RefEle", FixName(ci.Name));
 			string localscript = string.Format("{0}_{1}",aggregatortarget, scrPropName);
 			// The emitted call aggregates the referenced page using RefOpr ("def" when it is
 			// absent) and the generated <name>RefEle_<prop> method, then assigns the result to
