@@ -909,7 +909,7 @@ namespace CodeGenObectiveC
         /// <summary>
         /// Produces an Objective-C string literal, or nil for null. With append, the literal is an
         /// NSString with the @ prefix; without it, a plain C string. CRLF breaks become \n escapes
-        /// and quotes are backslash-escaped.
+        /// and backslashes and quotes are backslash-escaped.
         /// </summary>
         private static string QuotedStr(string data, bool append)
         {
@@ -918,6 +918,7 @@ namespace CodeGenObectiveC
                 return "nil";
             }
 
+            data = data.Replace(@"\", @"\\");
             string[] a = data.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             StringBuilder sb = new StringBuilder();
             // Blank lines are kept only when text follows them, so trailing CRLFs are dropped. For

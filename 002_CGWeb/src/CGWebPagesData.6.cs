@@ -785,6 +785,7 @@ namespace CGWeb
             if (data == null)
                 return string.Format("\"{0}\"", string.Empty);
             // Only the CRLF pair is split on, so a lone LF stays inside a line as it is.
+            data = data.Replace("\\", "\\\\");
             string[] lines = data.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             StringBuilder sb = new StringBuilder();
             sb.Append(lines[0]);
