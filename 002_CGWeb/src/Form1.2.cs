@@ -87,9 +87,10 @@ namespace CGWeb
 
         public void Gen(bool silent, string[] args)
         {
-            // Every generator, including tax rates and form DA, runs only when the
-            // variables-loader box is checked. With it unchecked, Gen does nothing.
-            if (this.chkLoadVariables.Checked == true)
+            // Gen runs when at least one generator box is checked, and each generator
+            // runs only when its own box is checked. With none checked, Gen does nothing.
+            if (this.chkLoadVariables.Checked || this.chkTaxRates.Checked || this.chkFormGen.Checked
+                || this.chkAmendmentXMLGen.Checked || this.chkFormXMLGen.Checked)
             {
 
 
@@ -191,6 +192,8 @@ namespace CGWeb
                 {
                     if (silent == false)
                         MessageBox.Show(err.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    else
+                        throw;
                 }
             }
         }
