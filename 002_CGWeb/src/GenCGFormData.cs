@@ -86,9 +86,8 @@ namespace CGWeb
 
                             type.Members.Add(pageProperty);
 
-                            // The NOTNIL and NIL properties are added once per page with the same
-                            // names. A form with more than one page therefore produces duplicate
-                            // members.
+                            // The NOTNIL and NIL properties have the same names for every page, so
+                            // they are added only for the first page.
                             GenPageInterface(pageData, type, et);
                         }
                     }
@@ -117,7 +116,8 @@ namespace CGWeb
                     new CodePrimitiveExpression(pageData.PageID))));
             
 
-            type.Members.Add(isNotNilProperty);
+            if (!HasMember(type, "NOTNIL"))
+                type.Members.Add(isNotNilProperty);
 
             CodeMemberProperty isNilProperty = TaxElementsXml.CodeGen.CodeGen.GetCodeMemberPropertyStatic("NIL");
             isNilProperty.HasGet = true;
@@ -126,7 +126,8 @@ namespace CGWeb
                 new CodeMethodInvokeExpression(thisRef, "IsPageElementNonZero", new CodeSnippetExpression("PageElementClientID"),
                     new CodePrimitiveExpression(pageData.PageID), new CodePrimitiveExpression(true))));
 
-            type.Members.Add(isNilProperty);
+            if (!HasMember(type, "NIL"))
+                type.Members.Add(isNilProperty);
 
             foreach (LanbeNor.Interfaces.IElementData eleData in pageData.ElementDataColl)
             {
@@ -153,6 +154,16 @@ namespace CGWeb
                 type.Members.Add(eleProperty);
 
             }
+        }
+
+        private static bool HasMember(CodeTypeDeclaration type, string name)
+        {
+            foreach (CodeTypeMember member in type.Members)
+            {
+                if (member.Name == name)
+                    return true;
+            }
+            return false;
         }
     }
 }
