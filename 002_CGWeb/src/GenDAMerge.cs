@@ -12,8 +12,8 @@ namespace CGWeb
     {
         public static void GenerateMergeFormData(TaxElements.ITaxXmlItem[] itemArr, string trgFolder)
         {
-            // Any exception stops every remaining form and is swallowed, so later files are simply
-            // not generated.
+            // Any exception stops every remaining form and is passed on to the caller, so later
+            // files are not generated.
             try
             {
                 foreach (ITaxXmlItem item in itemArr)
@@ -120,6 +120,7 @@ namespace CGWeb
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
