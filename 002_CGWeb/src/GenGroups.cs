@@ -114,6 +114,7 @@ namespace CGWeb
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
