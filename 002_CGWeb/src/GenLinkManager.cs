@@ -24,8 +24,7 @@ namespace CGWeb
       #region Private Fields
       /// <summary>
       /// Holds the names of generated script methods so a name is only added to the class once. It
-      /// is static and never cleared, so a name added in one run is skipped in every later run in
-      /// the same process, even though that later run writes a new class.
+      /// is static and is cleared at the start of each run, because each run writes a new class.
       /// </summary>
       private static List<string> addedmethods = new List<string>();
       #endregion
@@ -38,9 +37,10 @@ namespace CGWeb
 
         public static void GenerateLinkManagerData(string linkFile, string trgFolder)
         {
-          // Reset on each run so that targets from an earlier file do not carry over. addedmethods
-          // is not reset here.
+          // Reset on each run so that targets and method names from an earlier file do not carry
+          // over.
           ScriptedLinkTargets = new List<string>();
+          addedmethods.Clear();
           string linkFileName = Path.Combine(trgFolder, Form1.MakeFileName("LinkManagerLoader", "cs"));
           // FileMode.Create truncates any existing loader file. If generation throws, the
           // exception is caught inside this block, so the file can be left empty or partly
@@ -249,10 +249,10 @@ namespace CGWeb
           string scriptTxt = null;
 
           // The inner dictionary must exist before the indexer assignment further down. It is
-          // created only on the first source for this key.
+          // created only on the first source for this key, and only if no earlier form created it.
           if (!tpPresent)
           {
-            loadLinksMeth.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\tlinks[\"{0}\"] = new Dictionary<string, ILinkNode>();", targetPage)));
+            loadLinksMeth.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\tif (!links.ContainsKey(\"{0}\")) links[\"{0}\"] = new Dictionary<string, ILinkNode>();", targetPage)));
           }
               
           string procScriptDelegate = "null";
@@ -378,8 +378,8 @@ namespace CGWeb
             delMeth.Parameters.Add(new CodeParameterDeclarationExpression("IScriptContext", "context"));
             delMeth.ReturnType = new CodeTypeReference(typeof(void));
             delMeth.Statements.Add(new CodeSnippetStatement(scriptTxt));
-            // A form name seen in an earlier run keeps that run's method name in addedmethods. The
-            // method is then not added to this class, but the registration still references it.
+            // A method name already added in this run is not added again. The registration still
+            // references the method that was added first.
             if(!addedmethods.Contains(delMeth.Name))
             {
               ctd.Members.Add(delMeth);
