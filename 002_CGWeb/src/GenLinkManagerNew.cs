@@ -22,8 +22,8 @@ namespace CGWeb
     {
       #region Private Fields
       /// <summary>
-      /// Separate from GenLinkManager.addedmethods. It is static and never cleared, so a name added
-      /// in one run is skipped in later runs in the same process.
+      /// Separate from GenLinkManager.addedmethods. It is static and reset at the start of each
+      /// generation run.
       /// </summary>
       private static List<string> addedmethods = new List<string>();
       #endregion
@@ -39,6 +39,7 @@ namespace CGWeb
           // This resets GenLinkManager's list, not this class's ScriptedLinkTargets. This class's
           // list keeps growing across runs.
           GenLinkManager.ScriptedLinkTargets = new List<string>();
+          addedmethods = new List<string>();
           // The subfolder must already exist, because File.Open does not create directories.
           string trgFolder2 = Path.Combine(trgFolder, "LanbeNor.GeneratedT1");
 
