@@ -19,9 +19,8 @@ namespace CGWeb
         public static List<string> LinkTypeElements = new List<string>();
         public static List<string> ScriptedLinkTargets = new List<string>();
         /// <summary>
-        /// Names of static methods already added to a generated class. It is never cleared, so a
-        /// second run in the same process skips methods whose names were seen before, and those
-        /// methods are missing from the new file.
+        /// Names of static methods already added to a generated class. It is cleared at the start
+        /// of each run, so every generated file gets all the methods it calls.
         /// </summary>
         static List<string> addedmethods = new List<string>();
       
@@ -30,6 +29,7 @@ namespace CGWeb
             // This resets the list on GenLinkManager, not this class's own ScriptedLinkTargets,
             // which AddLinkNodeDelegate fills and never clears between runs.
             GenLinkManager.ScriptedLinkTargets = new List<string>();
+            addedmethods.Clear();
             string generatedPath = Path.Combine(trgFolder, "LanbeNor.GeneratedT1");
 
             var loaderCSPath = Path.Combine(generatedPath, Form1.MakeFileName("LinkManagerLoaderV1", "cs"));
