@@ -84,9 +84,9 @@ namespace Tests
             string rateFile = Path.Combine(folder, "WorkSheetRates.xml");
             File.WriteAllText(rateFile, "<Object type=\"Rates\" name=\"Rates\"><Object type=\"Province\" name=\"BC\">");
 
-            Generate("GenTaxRatesInfo", "GenerateTaxRatesData", rateFile, folder, new ElementTypeImpl(null, new Set<string>()));
+            Assert.ThrowsAny<Exception>(() => Generate("GenTaxRatesInfo", "GenerateTaxRatesData", rateFile, folder, new ElementTypeImpl(null, new Set<string>())));
 
-            // the error is swallowed after the usings are written: no class, no rates
+            // the error reaches the caller after the usings are written: no class, no rates
             string code = File.ReadAllText(Path.Combine(folder, CGWeb.Form1.MakeFileName("TaxRatesLoader", "cs")));
             Assert.Contains("using LanbeNor.Core.TaxRates;", code);
             Assert.DoesNotContain("class", code);

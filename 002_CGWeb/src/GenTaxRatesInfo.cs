@@ -61,25 +61,25 @@ namespace CGWeb
                             string provinceName = item.Name;
                             // Missing attributes default to "0". A HigherLimit with no value
                             // defaults to 99999999, which serves as the open-ended top bracket.
-                            double BasicAmount = Double.Parse(item.GetProperty("BasicAmount", "0"));
+                            double BasicAmount = Double.Parse(item.GetProperty("BasicAmount", "0"), System.Globalization.CultureInfo.InvariantCulture);
                             int NoOfRates = int.Parse(item.GetProperty("NoOfRates", "0"));
                             loadRatesMethod.Statements.Add(new CodeSnippetStatement("\t\t\t\trates.Clear();"));
                             foreach (ITaxXmlItem limitAndaRateItem in item.ChildItems)
                             {
                                 //<LimitAndRate HigherLimit="11038" TaxRate="0.0484" PreCalTax="0.00" />
-                                double HigherLimit = Double.Parse(limitAndaRateItem.GetProperty("HigherLimit", "99999999"));
-                                double TaxRate = Double.Parse(limitAndaRateItem.GetProperty("TaxRate", "0"));
-                                double PreCalTax = Double.Parse(limitAndaRateItem.GetProperty("PreCalTax", "0"));
+                                double HigherLimit = Double.Parse(limitAndaRateItem.GetProperty("HigherLimit", "99999999"), System.Globalization.CultureInfo.InvariantCulture);
+                                double TaxRate = Double.Parse(limitAndaRateItem.GetProperty("TaxRate", "0"), System.Globalization.CultureInfo.InvariantCulture);
+                                double PreCalTax = Double.Parse(limitAndaRateItem.GetProperty("PreCalTax", "0"), System.Globalization.CultureInfo.InvariantCulture);
 
-                                // Doubles are formatted with the current culture. Under a culture
-                                // that uses a comma decimal separator, 0.0484 comes out as 0,0484,
-                                // which breaks the argument list in the generated code.
-                                string itemCode = string.Format("new LimitAndRate({0},{1},{2})",
+                                // Doubles are formatted with the invariant culture, so 0.0484 always
+                                // comes out as 0.0484 and the argument list in the generated code
+                                // stays intact.
+                                string itemCode = string.Format(System.Globalization.CultureInfo.InvariantCulture, "new LimitAndRate({0},{1},{2})",
                                     HigherLimit, TaxRate, PreCalTax);
                                 loadRatesMethod.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\t\trates.Add({0});",itemCode)));
                             }
 
-                            string rateCode = string.Format("new ProvincialTaxRates(\"{0}\",{1},{2},rates.ToArray())",
+                            string rateCode = string.Format(System.Globalization.CultureInfo.InvariantCulture, "new ProvincialTaxRates(\"{0}\",{1},{2},rates.ToArray())",
                                 provinceName, BasicAmount, NoOfRates);
                             loadRatesMethod.Statements.Add(new CodeSnippetStatement(string.Format("\t\t\t\ttaxRates[\"{0}\"]={1};",
                                 provinceName, rateCode)));
@@ -95,6 +95,7 @@ namespace CGWeb
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
