@@ -228,7 +228,7 @@ namespace TaxElementsXml.CodeGen
             string replacement = @"context";
             string replaced = Regex.Replace(input, replacePattern, replacement);
 
-            string replacePattern2 = @"\bContext.\b";
+            string replacePattern2 = @"\bContext\.\b";
             string replacement2 = "context.";
             return Regex.Replace(replaced, replacePattern2, replacement2);
         }
