@@ -60,6 +60,7 @@ namespace TaxElementsXml
             }
             catch (Exception)
             {
+                throw;
                  
             }
         }
