@@ -44,6 +44,12 @@ namespace TaxElementsXml
                                 attrList.Add(textReader.Name, textReader.Value);
                             }
                             AddElement(elementName, attrList, xDoc, textReader);
+                            // A Property with no text leaves the reader on its own end tag, which
+                            // the next Read skips, so it is popped here.
+                            if (hasChild && textReader.NodeType == XmlNodeType.EndElement)
+                            {
+                                stack.Pop();
+                            }
                             // The same dictionary is reused per element; clearing it prevents a
                             // duplicate-key exception from Add on the next element.
                             attrList.Clear();
@@ -96,8 +102,12 @@ namespace TaxElementsXml
             else if (tagName == "Property")
             {
                 // Advances to the text child so its value becomes the property value; an empty
-                // Property yields the next node's value instead.
-                reader.Read();
+                // Property stays on its element and yields an empty value.
+                reader.MoveToElement();
+                if (!reader.IsEmptyElement)
+                {
+                    reader.Read();
+                }
                 xDoc.AddProperty(elementName, reader.Value);
             }
         }
