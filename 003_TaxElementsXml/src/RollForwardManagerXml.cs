@@ -102,6 +102,7 @@ namespace TaxElementsXml
                                         if (yearList.Name == version)
                                         {
                                             PageElement targetPageEle = new PageElement(targetPageName2, targetEleName2, null, null);
+                                            targetPageEles.Add(targetPageEle.ID);
                                             string processScript = yearList.GetProperty("ProcessScript");
                                             if (processScript != null)
                                             {
