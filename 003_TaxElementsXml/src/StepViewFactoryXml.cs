@@ -113,6 +113,8 @@ namespace TaxElementsXml
             // The new view comes from the shared factory in ServiceContainer, not necessarily from
             // this instance, and GetView returns null for unmapped types.
             TaxElements.IViewElement newView = ((TaxElements.IViewFactory)TaxElements.ServiceContainer.StepViewFactory).GetView(viewtype);
+            if (newView == null)
+                return;
             newView.ParentTaxForm = view;
             de.View = newView;
             view.AddChild(newView, 0);

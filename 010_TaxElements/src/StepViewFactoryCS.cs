@@ -145,9 +145,10 @@ namespace TaxElements
 			if (view==null) return;
 
 			// The child view is built by the shared step view factory; an unknown viewtype gives
-			// null and the next line then throws.
+			// null, and then nothing changes.
 			IViewElement userEntryView =
 				ServiceContainer.StepViewFactory.GetView(viewtype);
+			if (userEntryView == null) return;
 			userEntryView.ParentTaxForm = view;
 			de.View = userEntryView;
 			// Inserted at index 0, so the newest child comes first in the parent's child list.

@@ -168,9 +168,10 @@ namespace TaxElements
 
 			if (view==null) return;
 
-			// An unknown viewtype yields null and the next line throws a NullReferenceException.
+			// An unknown viewtype yields null, and then nothing changes.
 			IViewElement userEntryView =
 				ServiceContainer.ViewFactory.GetView(viewtype);
+			if (userEntryView == null) return;
 			userEntryView.ParentTaxForm = view;
 			de.View = userEntryView;
 			view.AddChild(userEntryView,0);
