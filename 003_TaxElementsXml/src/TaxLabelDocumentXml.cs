@@ -118,7 +118,7 @@ namespace TaxElementsXml
                     .Replace("$ {0:#.00}", "{0:C}")
                     .Replace("{0:#0.00}%", "{0:C}%")
                     .Replace("{0:#0.00} %", "{0:C}%")
-                    .Replace("$ {0:#,000}", "{0:C}%");
+                    .Replace("$ {0:#,000}", "{0:C}");
 
             }
 
@@ -126,7 +126,7 @@ namespace TaxElementsXml
             // "{0} to {1:C}" with two values.
             MatchCollection matches = regex.Matches(txt1);
             List<string> lstText = new List<string>();
-            string newtxt1 = txt1;
+            string newtxt1 = txt1.Replace("{", "{{").Replace("}", "}}");
             int counter = 0;
             foreach (Match match in matches)
             {
@@ -140,7 +140,7 @@ namespace TaxElementsXml
                     }
                     // Replace swaps every copy of the match text, so a constant repeated in the
                     // label still uses the first index.
-                    newtxt1 = newtxt1.Replace(match.Value, valueFormat);
+                    newtxt1 = newtxt1.Replace(match.Value.Replace("{", "{{").Replace("}", "}}"), valueFormat);
                     lstText.Add(GetValueForGen(match.Groups["name"].Value, match.Groups["format"].Value, isFrench));
                     counter += 1;
                 }
@@ -149,8 +149,8 @@ namespace TaxElementsXml
             {
                 try
                 {
-                    // A brace left in the text that is not a placeholder makes Format throw; the
-                    // label is then returned without substitution.
+                    // The text's own braces, such as a runtime {0:C}, are escaped and kept; if
+                    // Format fails, the label is returned without substitution.
                     txt1 = string.Format(newtxt1, lstText.ToArray());
                 }
                 catch (Exception)
