@@ -187,7 +187,7 @@ namespace TaxElementsXml
                 }
                 catch (Exception )
                 {
-
+                    throw;
                 }
 
             }
