@@ -53,7 +53,7 @@ namespace ScriptInterface
             countryCode0Map.Add("142", "MEX");
             countryCode0Map.Add("154", "NLD");
             countryCode0Map.Add("69", "ETH");
-            countryCode0Map.Add("252", "PSO");
+            countryCode0Map.Add("252", "PSE");
             countryCode0Map.Add("11", "ATA");
             countryCode0Map.Add("44", "TCD");
             countryCode0Map.Add("194", "SVK");
@@ -156,7 +156,7 @@ namespace ScriptInterface
             countryCode0Map.Add("73", "FIN");
             countryCode0Map.Add("161", "NGA");
             countryCode0Map.Add("215", "TKL");
-            countryCode0Map.Add("257", "COG");
+            countryCode0Map.Add("257", "COD");
             countryCode0Map.Add("129", "LUX");
             countryCode0Map.Add("177", "PRI");
             countryCode0Map.Add("144", "MCO");
@@ -207,11 +207,11 @@ namespace ScriptInterface
             countryCode0Map.Add("130", "MAC");
             countryCode0Map.Add("243", "ZWE");
             countryCode0Map.Add("57", "CZE");
-            countryCode0Map.Add("256", "SX");
+            countryCode0Map.Add("256", "SXM");
             countryCode0Map.Add("141", "MYT");
             countryCode0Map.Add("147", "MSR");
             countryCode0Map.Add("151", "NAM");
-            countryCode0Map.Add("179", "RE");
+            countryCode0Map.Add("179", "REU");
             countryCode0Map.Add("156", "NT");
             countryCode0Map.Add("47", "CXR");
             countryCode0Map.Add("198", "ZAF");
@@ -310,7 +310,7 @@ namespace ScriptInterface
             countryCode1Map.Add("MX", "MEX");
             countryCode1Map.Add("NL", "NLD");
             countryCode1Map.Add("ET", "ETH");
-            countryCode1Map.Add("PS", "PSO");
+            countryCode1Map.Add("PS", "PSE");
             countryCode1Map.Add("AQ", "ATA");
             countryCode1Map.Add("TD", "TCD");
             countryCode1Map.Add("SK", "SVK");
@@ -413,7 +413,7 @@ namespace ScriptInterface
             countryCode1Map.Add("FI", "FIN");
             countryCode1Map.Add("NG", "NGA");
             countryCode1Map.Add("TK", "TKL");
-            countryCode1Map.Add("CD", "COG");
+            countryCode1Map.Add("CD", "COD");
             countryCode1Map.Add("LU", "LUX");
             countryCode1Map.Add("PR", "PRI");
             countryCode1Map.Add("MC", "MCO");
@@ -464,11 +464,11 @@ namespace ScriptInterface
             countryCode1Map.Add("MO", "MAC");
             countryCode1Map.Add("ZW", "ZWE");
             countryCode1Map.Add("CZ", "CZE");
-            countryCode1Map.Add("SX", "SX");
+            countryCode1Map.Add("SX", "SXM");
             countryCode1Map.Add("YT", "MYT");
             countryCode1Map.Add("MS", "MSR");
             countryCode1Map.Add("NA", "NAM");
-            countryCode1Map.Add("RE", "RE");
+            countryCode1Map.Add("RE", "REU");
             countryCode1Map.Add("NT", "NT");
             countryCode1Map.Add("CX", "CXR");
             countryCode1Map.Add("ZA", "ZAF");
