@@ -414,8 +414,9 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Chooses a daily interest rate from the purchase-date value by testing thresholds from
-		/// the highest down. Above the top threshold the rate is 11.67. Above the middle one it is
-		/// 8.33. Otherwise the rate is 10 or 0 depending on the two lower tests.
+		/// the highest down. Above the top threshold the rate is 11.67. Above 2000.366 it is 10, and
+		/// above the middle one it is 8.33. Otherwise the rate is 10 or 0 depending on the two lower
+		/// tests.
 		/// </summary>
 		public static void T2042Auto_Farmdailyinterest1_Script(CurrentContextCS Context)
 		{
@@ -425,14 +426,14 @@ namespace TaxElementsEx
 			decimal Farmdailyinterest14 = decimal.Zero;
 			if ( !Farmdailyinterest13 ) {
 				bool Farmdailyinterest15 = Farmdailyinterest11 > new decimal( 1996366, 0, 0, false, (byte)3 );
+				bool Farmdailyinterest17 = Farmdailyinterest11 > new decimal( 2000366, 0, 0, false, (byte)3 );
 				if ( !Farmdailyinterest15 ) {
 					bool Farmdailyinterest16 = Farmdailyinterest11 > new decimal( 1989243, 0, 0, false, (byte)3 );
-					bool Farmdailyinterest17 = Farmdailyinterest11 > new decimal( 2000366, 0, 0, false, (byte)3 );
-					// Both tests here run only when the value is at or below the middle threshold,
-					// so only the lower of the two can actually be true.
+					// This branch runs only when the value is at or below the middle threshold,
+					// so only the lower of the two tests can actually be true.
 					Farmdailyinterest12 = Farmdailyinterest16 || Farmdailyinterest17 ? 10 : 0;
 				}
-				Farmdailyinterest14 = Farmdailyinterest15 ? new decimal( 833, 0, 0, false, (byte)2 )
+				Farmdailyinterest14 = Farmdailyinterest17 ? 10 : Farmdailyinterest15 ? new decimal( 833, 0, 0, false, (byte)2 )
 					: Farmdailyinterest12;
 			}
 			decimal Farmdailyinterest11_1 = Farmdailyinterest13 ? new decimal( 1167, 0, 0, false, (byte)2 )
@@ -451,12 +452,12 @@ namespace TaxElementsEx
 			decimal Farmdailyinterest24 = decimal.Zero;
 			if ( !Farmdailyinterest23 ) {
 				bool Farmdailyinterest25 = Farmdailyinterest21 > new decimal( 1996366, 0, 0, false, (byte)3 );
+				bool Farmdailyinterest27 = Farmdailyinterest21 > new decimal( 2000366, 0, 0, false, (byte)3 );
 				if ( !Farmdailyinterest25 ) {
 					bool Farmdailyinterest26 = Farmdailyinterest21 > new decimal( 1989243, 0, 0, false, (byte)3 );
-					bool Farmdailyinterest27 = Farmdailyinterest21 > new decimal( 2000366, 0, 0, false, (byte)3 );
 					Farmdailyinterest22 = Farmdailyinterest26 || Farmdailyinterest27 ? 10 : 0;
 				}
-				Farmdailyinterest24 = Farmdailyinterest25 ? new decimal( 833, 0, 0, false, (byte)2 )
+				Farmdailyinterest24 = Farmdailyinterest27 ? 10 : Farmdailyinterest25 ? new decimal( 833, 0, 0, false, (byte)2 )
 					: Farmdailyinterest22;
 			}
 			decimal Farmdailyinterest21_1 = Farmdailyinterest23 ? new decimal( 1167, 0, 0, false, (byte)2 )
@@ -474,12 +475,12 @@ namespace TaxElementsEx
 			decimal Farmdailyinterest34 = decimal.Zero;
 			if ( !Farmdailyinterest33 ) {
 				bool Farmdailyinterest35 = Farmdailyinterest31 > new decimal( 1996366, 0, 0, false, (byte)3 );
+				bool Farmdailyinterest37 = Farmdailyinterest31 > new decimal( 2000366, 0, 0, false, (byte)3 );
 				if ( !Farmdailyinterest35 ) {
 					bool Farmdailyinterest36 = Farmdailyinterest31 > new decimal( 1989243, 0, 0, false, (byte)3 );
-					bool Farmdailyinterest37 = Farmdailyinterest31 > new decimal( 2000366, 0, 0, false, (byte)3 );
 					Farmdailyinterest32 = Farmdailyinterest36 || Farmdailyinterest37 ? 10 : 0;
 				}
-				Farmdailyinterest34 = Farmdailyinterest35 ? new decimal( 833, 0, 0, false, (byte)2 )
+				Farmdailyinterest34 = Farmdailyinterest37 ? 10 : Farmdailyinterest35 ? new decimal( 833, 0, 0, false, (byte)2 )
 					: Farmdailyinterest32;
 			}
 			decimal Farmdailyinterest31_1 = Farmdailyinterest33 ? new decimal( 1167, 0, 0, false, (byte)2 )

@@ -65,9 +65,10 @@ namespace TaxElementsEx
             {
                PV_DailyInterest_UL = (( ((decimal ) ((((( ((bool) ((LeaseDate_UL_1 > new decimal(1989243,0,0,false,3)))) ) || ( ((bool) ((LeaseDate_UL_1 > new decimal(2000366,0,0,false,3)))) )))) ? 10 : 0)) ) );
             }
-            // Inside the 2022.366 cap, a date after 1996.366 takes 8.33 and replaces whatever the
-            // inner tier set. Otherwise the inner tier value is kept.
-            PV_DailyInterest_UL = (( ((decimal ) ((((LeaseDate_UL_1 > new decimal(1996366,0,0,false,3)))) ? new decimal(833,0,0,false,2) : PV_DailyInterest_UL)) ) );
+            // Inside the 2022.366 cap, a date after 2000.366 takes 10 and a date after 1996.366
+            // takes 8.33, replacing whatever the inner tier set. Otherwise the inner tier value is
+            // kept.
+            PV_DailyInterest_UL = (( ((decimal ) ((((LeaseDate_UL_1 > new decimal(2000366,0,0,false,3)))) ? 10 : (((LeaseDate_UL_1 > new decimal(1996366,0,0,false,3)))) ? new decimal(833,0,0,false,2) : PV_DailyInterest_UL)) ) );
          }
          bool Purchase_UL_1 = Context.GetValueBool("MotorVehicleExpenses_UL", "Purchase_UL_1");
          // Only the leased/financed flag is multiplied in, so the rate is zero whenever
@@ -87,11 +88,11 @@ namespace TaxElementsEx
             {
                PV_DailyInterest_UL = (( ((decimal ) ((((( ((bool) ((LeaseDate_UL_2 > new decimal(1989243,0,0,false,3)))) ) || ( ((bool) ((LeaseDate_UL_2 > new decimal(2000366,0,0,false,3)))) )))) ? 10 : 0)) ) );
             }
-            PV_DailyInterest_UL = (( ((decimal ) ((((LeaseDate_UL_2 > new decimal(1996366,0,0,false,3)))) ? new decimal(833,0,0,false,2) : PV_DailyInterest_UL)) ) );
+            PV_DailyInterest_UL = (( ((decimal ) ((((LeaseDate_UL_2 > new decimal(2000366,0,0,false,3)))) ? 10 : (((LeaseDate_UL_2 > new decimal(1996366,0,0,false,3)))) ? new decimal(833,0,0,false,2) : PV_DailyInterest_UL)) ) );
          }
          bool Purchase_UL_2 = Context.GetValueBool("MotorVehicleExpenses_UL", "Purchase_UL_2");
-         // Same tiering as vehicle 1: 11.67 after 2022.366, 8.33 after 1996.366, and the result is
-         // zeroed when Purchase_UL_2 is off.
+         // Same tiering as vehicle 1: 11.67 after 2022.366, 10 after 2000.366, 8.33 after
+         // 1996.366, and the result is zeroed when Purchase_UL_2 is off.
          decimal Col_DailyInterest_UL = Context.ToDouble(Purchase_UL_2) * (( ((decimal ) ((((LeaseDate_UL_2 > new decimal(2022366,0,0,false,3)))) ? new decimal(1167,0,0,false,2) : PV_DailyInterest_UL)) ) );
          Context.Assign("MotorVehicleExpenses_UL", "DailyInterest_UL_2", Context.CurrentMultiple(), Col_DailyInterest_UL);
       }
@@ -106,11 +107,11 @@ namespace TaxElementsEx
             {
                PV_DailyInterest_UL = (( ((decimal ) ((((( ((bool) ((LeaseDate_UL_3 > new decimal(1989243,0,0,false,3)))) ) || ( ((bool) ((LeaseDate_UL_3 > new decimal(2000366,0,0,false,3)))) )))) ? 10 : 0)) ) );
             }
-            PV_DailyInterest_UL = (( ((decimal ) ((((LeaseDate_UL_3 > new decimal(1996366,0,0,false,3)))) ? new decimal(833,0,0,false,2) : PV_DailyInterest_UL)) ) );
+            PV_DailyInterest_UL = (( ((decimal ) ((((LeaseDate_UL_3 > new decimal(2000366,0,0,false,3)))) ? 10 : (((LeaseDate_UL_3 > new decimal(1996366,0,0,false,3)))) ? new decimal(833,0,0,false,2) : PV_DailyInterest_UL)) ) );
          }
          bool Purchase_UL_3 = Context.GetValueBool("MotorVehicleExpenses_UL", "Purchase_UL_3");
-         // Same tiering as vehicle 1: 11.67 after 2022.366, 8.33 after 1996.366, and the result is
-         // zeroed when Purchase_UL_3 is off.
+         // Same tiering as vehicle 1: 11.67 after 2022.366, 10 after 2000.366, 8.33 after
+         // 1996.366, and the result is zeroed when Purchase_UL_3 is off.
          decimal Col_DailyInterest_UL = Context.ToDouble(Purchase_UL_3) * (( ((decimal ) ((((LeaseDate_UL_3 > new decimal(2022366,0,0,false,3)))) ? new decimal(1167,0,0,false,2) : PV_DailyInterest_UL)) ) );
          Context.Assign("MotorVehicleExpenses_UL", "DailyInterest_UL_3", Context.CurrentMultiple(), Col_DailyInterest_UL);
       }

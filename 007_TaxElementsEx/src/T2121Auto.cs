@@ -348,7 +348,7 @@ namespace TaxElementsEx {
       if(!BCD220)
       {
         // Inside this branch the date is at most the top threshold. A date above the middle
-        // threshold takes 8.33.
+        // threshold takes 8.33, or 10 when it is also above 2000.366.
         bool BCD223 = FishAutoPDate1 > 1996.366m;       
         if(!BCD223)
         {
@@ -360,7 +360,7 @@ namespace TaxElementsEx {
           var BCD228 = BCD225 || BCD26;        
           BCD219 = BCD228 ? 10 : 0;
         }       
-        BCD222 = BCD223 ? 8.33m : BCD219;
+        BCD222 = BCD223 ? (FishAutoPDate1 > 2000.366m ? 10m : 8.33m) : BCD219;
       }     
       decimal BCD221 = BCD220 ? 11.67m : BCD222;      
       bool FishAutopurchase1 = Context.GetValueBool("T2121Auto", "FishAutopurchase1");      
@@ -385,7 +385,7 @@ namespace TaxElementsEx {
           var BCD240 = BCD237 || BCD238;          
           BCD231 = BCD240 ? 10 : 0;
         }        
-        BCD234 = BCD235 ? 8.33m : BCD231;
+        BCD234 = BCD235 ? (FishAutoPDate1 > 2000.366m ? 10m : 8.33m) : BCD231;
       }     
       decimal BCD233 = BCD232 ? 11.67m : BCD234;     
       bool FishAutopurchase2 = Context.GetValueBool("T2121Auto", "FishAutopurchase2");      
@@ -408,7 +408,7 @@ namespace TaxElementsEx {
           var BCD252 = BCD249 || BCD250;          
           BCD243 = BCD252 ? 10 : 0;
         }        
-        BCD246 = BCD247 ? 8.33m : BCD243;
+        BCD246 = BCD247 ? (FishAutoPDate3 > 2000.366m ? 10m : 8.33m) : BCD243;
       }     
       decimal BCD245 = BCD244 ? 11.67m : BCD246;      
       bool FishAutopurchase3 = Context.GetValueBool("T2121Auto", "FishAutopurchase3");      
