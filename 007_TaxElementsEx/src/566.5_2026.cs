@@ -591,14 +591,13 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Pro-rated share of the 10% rate, expressed in percent. For example, 100 of 365 days
-		/// gives 100/365 × 0.1 × 100 ≈ 2.74. This uses plain division, so a DaysinFY of 0 throws,
-		/// unlike percent2, which uses Context.Divide.
+		/// gives 100/365 × 0.1 × 100 ≈ 2.74. Like percent2, this divides with Context.Divide.
 		/// </summary>
 		public static void S566_5_percent1_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal ergebnis1_Sync_Local193 = 0;ergebnis1_Sync_Local193 = Context.GetValue("S566_5", "seeCalc580");
 			decimal ergebnis1_Sync_Local194 = 0;ergebnis1_Sync_Local194 = Context.GetValue("S566_5", "seeCalc581");
-			decimal Conditional_Divide_Local195 = ergebnis1_Sync_Local193 / ergebnis1_Sync_Local194;
+			decimal Conditional_Divide_Local195 = Context.Divide( ergebnis1_Sync_Local193, ergebnis1_Sync_Local194);
 			decimal Multiply_Local196 = 0;Multiply_Local196 = Conditional_Divide_Local195 * 0.1m;
 			decimal M_16_Number_Local197 = Multiply_Local196 * 100;
 			Context.Assign("S566_5", "percent1", Convert.ToInt32(Context.CurrentMultiple()), (decimal)(M_16_Number_Local197));
@@ -661,15 +660,15 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// The straddling-year amount is taken at 10% and then divided by the blended rate written
-		/// as a fraction. For example, 1,000 × 0.1 / 0.0855 ≈ 1,169.6. When percentInnovation is 0,
-		/// for instance in a year outside the straddle, the division throws.
+		/// as a fraction. For example, 1,000 × 0.1 / 0.0855 ≈ 1,169.6. Like percent2, this divides
+		/// with Context.Divide.
 		/// </summary>
 		public static void S566_5_seeCalc585_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal ergebnis8_Sync_Local213 = 0;ergebnis8_Sync_Local213 = Context.GetValue("S566_5", "seeCalc584");
 			decimal ergebnis4_Sync_Local214 = 0;ergebnis4_Sync_Local214 = Context.GetValue("S566_5", "percentInnovation");
 			decimal M_19_Number_Local215 = ergebnis4_Sync_Local214 / 100;
-			decimal Conditional_DivideM_15M_10_Local216 = 0;Conditional_DivideM_15M_10_Local216 = ergebnis8_Sync_Local213 * 0.1m / M_19_Number_Local215;
+			decimal Conditional_DivideM_15M_10_Local216 = 0;Conditional_DivideM_15M_10_Local216 = Context.Divide( ergebnis8_Sync_Local213 * 0.1m, M_19_Number_Local215);
 			Context.Assign("S566_5", "seeCalc585", Convert.ToInt32(Context.CurrentMultiple()), (decimal)(Conditional_DivideM_15M_10_Local216));
 		}
 
