@@ -569,7 +569,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Center;
 			g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(647, 497, 13, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Impôt de l'Alberta sur le revenu fractionné (remplissez le formulaire T1206)", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 515, 543, 16), sf, true);
+			g.DrawString("Crédit d'impôt supplémentaire de l'Alberta (utilisez la feuille de travail AB428)", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 515, 543, 16), sf, true);
 			sf.Alignment = StringAlignment.Center;
 			g.FillRectangle(Brushes.Black, new RectangleF(596, 515, 46, 16));
 			g.DrawString("61545", TaxFonts.Font6, Brushes.White, new RectangleF(596, 515, 46, 16), sf);
