@@ -713,8 +713,8 @@ namespace TaxElementsEx
             // Column header boxes share the English coordinates, so the longer French wording has
             // to fit the same 112- and 103-pixel widths.
             sf.Alignment = StringAlignment.Center;
-            g.DrawString( "La ligne 60300\ndépasse 200 $\nmais pas 1 100 $", TaxFonts.Font4, Brushes.Black, new RectangleF( 545, 498, 112, 64 ), sf, false );
-            g.DrawString( "La ligne 60300\ndépasse 1 100 $", TaxFonts.Font4, Brushes.Black, new RectangleF( 663, 498, 103, 64 ), sf, false );
+            g.DrawString( "La ligne 60030\ndépasse 200 $\nmais pas 1 100 $", TaxFonts.Font4, Brushes.Black, new RectangleF( 545, 498, 112, 64 ), sf, false );
+            g.DrawString( "La ligne 60030\ndépasse 1 100 $", TaxFonts.Font4, Brushes.Black, new RectangleF( 663, 498, 103, 64 ), sf, false );
             g.DrawString( "La ligne 60030\nne dépasse\npas 200 $", TaxFonts.Font4, Brushes.Black, new RectangleF( 449, 499, 89, 64 ), sf, false );
             sf.Alignment = StringAlignment.Near;
             g.DrawString( "Inscrivez le montant de vos contributions", TaxFonts.Font4, Brushes.Black, new RectangleF( 50, 568, 380, 16 ), sf, true );
