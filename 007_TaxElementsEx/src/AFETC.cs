@@ -712,7 +712,7 @@ namespace TaxElementsEx
 			decimal ACBSeptOver6 = Context.GetValue( "CCTB", "CCTBOver6_Sept" );
 			decimal ACBSept = ACBSeptUnder6 + ACBSeptOver6;
 
-			Context.Assign( "AFETC", "OCBSept", Context.CurrentMultiple( ), ACBSept );
+			Context.Assign( "AFETC", "ACBSept", Context.CurrentMultiple( ), ACBSept );
 
 		}
 		/// <summary>
@@ -861,7 +861,7 @@ namespace TaxElementsEx
 			decimal ACBOctOver6 = Context.GetValue( "CCTB", "CCTBOver6_Oct" );
 			decimal ACBOct = ACBOctUnder6 + ACBOctOver6;
 
-			Context.Assign( "OCB", "OCBOct", Context.CurrentMultiple( ), ACBOct );
+			Context.Assign( "AFETC", "ACBOct", Context.CurrentMultiple( ), ACBOct );
 
 		}
 		/// <summary>
@@ -1178,7 +1178,7 @@ namespace TaxElementsEx
 			decimal ACBNovOver6 = Context.GetValue( "CCTB", "CCTBOver6_Nov" );
 			decimal ACBNov = ACBNovUnder6 + ACBNovOver6;
 
-			Context.Assign( "OCB", "OCBNov", Context.CurrentMultiple( ), ACBNov );
+			Context.Assign( "AFETC", "ACBNov", Context.CurrentMultiple( ), ACBNov );
 
 		}
 		/// <summary>
@@ -1387,7 +1387,7 @@ namespace TaxElementsEx
 			decimal ACBDecOver6 = Context.GetValue( "CCTB", "CCTBOver6_Dec" );
 			decimal ACBDec = ACBDecUnder6 + ACBDecOver6;
 
-			Context.Assign( "OCB", "OCBDec", Context.CurrentMultiple( ), ACBDec );
+			Context.Assign( "AFETC", "ACBDec", Context.CurrentMultiple( ), ACBDec );
 
 		}
 		/// <summary>
@@ -1490,7 +1490,7 @@ namespace TaxElementsEx
 			decimal ACBJanOver6 = Context.GetValue( "CCTB", "CCTBOver6_Jan" );
 			decimal ACBJan = ACBJanUnder6 + ACBJanOver6;
 
-			Context.Assign( "OCB", "OCBJan", Context.CurrentMultiple( ), ACBJan );
+			Context.Assign( "AFETC", "ACBJan", Context.CurrentMultiple( ), ACBJan );
 		}
 
 
@@ -1809,7 +1809,7 @@ namespace TaxElementsEx
 			decimal ACBFebOver6 = Context.GetValue( "CCTB", "CCTBOver6_Feb" );
 			decimal ACBFeb = ACBFebUnder6 + ACBFebOver6;
 
-			Context.Assign( "OCB", "OCBFeb", Context.CurrentMultiple( ), ACBFeb );
+			Context.Assign( "AFETC", "ACBFeb", Context.CurrentMultiple( ), ACBFeb );
 
 		}
 		/// <summary>
@@ -2019,7 +2019,7 @@ namespace TaxElementsEx
 			decimal ACBMarchOver6 = Context.GetValue( "CCTB", "CCTBOver6_March" );
 			decimal ACBMarch = ACBMarchUnder6 + ACBMarchOver6;
 
-			Context.Assign( "OCB", "OCBMarch", Context.CurrentMultiple( ), ACBMarch );
+			Context.Assign( "AFETC", "ACBMarch", Context.CurrentMultiple( ), ACBMarch );
 
 		}
 		/// <summary>
@@ -2230,7 +2230,7 @@ namespace TaxElementsEx
 			decimal ACBAprilOver6 = Context.GetValue( "CCTB", "CCTBOver6_April" );
 			decimal ACBApril = ACBAprilUnder6 + ACBAprilOver6;
 
-			Context.Assign( "OCB", "OCBApril", Context.CurrentMultiple( ), ACBApril );
+			Context.Assign( "AFETC", "ACBApril", Context.CurrentMultiple( ), ACBApril );
 
 		}
 		/// <summary>
@@ -2442,7 +2442,7 @@ namespace TaxElementsEx
 			decimal ACBMayOver6 = Context.GetValue( "CCTB", "CCTBOver6_May" );
 			decimal ACBMay = ACBMayUnder6 + ACBMayOver6;
 
-			Context.Assign( "OCB", "OCBMay", Context.CurrentMultiple( ), ACBMay );
+			Context.Assign( "AFETC", "ACBMay", Context.CurrentMultiple( ), ACBMay );
 
 		}
 		/// <summary>
@@ -2650,7 +2650,7 @@ namespace TaxElementsEx
 			decimal ACBJuneOver6 = Context.GetValue( "CCTB", "CCTBOver6_June" );
 			decimal ACBJune = ACBJuneUnder6 + ACBJuneOver6;
 
-			Context.Assign( "OCB", "OCBJune", Context.CurrentMultiple( ), ACBJune );
+			Context.Assign( "AFETC", "ACBJune", Context.CurrentMultiple( ), ACBJune );
 
 		}
 		/// <summary>
