@@ -932,7 +932,7 @@ namespace TaxElementsEx{
 					g.DrawString("Retour de remplissage automatique",TaxFonts.Font4, Brushes.Black, new RectangleF(47,50,203,16 ),sf);
 					g.DrawString("Date de commencement à partir du déclaration passée",TaxFonts.Font4, Brushes.Black, new RectangleF(392,74,235,32),sf);
 					g.DrawString("Commencement à partir du déclaration passée",TaxFonts.Font4, Brushes.Black, new RectangleF(47,74,203,32 ),sf);
-					g.DrawString("Indicateur - Faillite . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .",TaxFonts.Font4, Brushes.Black, new RectangleF(47,116,537,16 ),sf);
+					g.DrawString("Inadmissible à la production électronique . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .",TaxFonts.Font4, Brushes.Black, new RectangleF(47,116,537,16 ),sf);
 					g.FillUserEntryField(590,116,134,16);
 					g.DrawString("Province de résidence au dossier . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .",TaxFonts.Font4, Brushes.Black, new RectangleF(47,140,537,16 ),sf);
 					g.FillUserEntryField(590,140,134,16);
