@@ -19,7 +19,7 @@ namespace TaxElementsEx
 		{
 					sf.Alignment = StringAlignment.Near;
 		sf.LineAlignment = StringAlignment.Center;
-		g.DrawString("Adresse du siège social", TaxFonts.Font4, Brushes.Navy, new RectangleF(48F, 58F,250F, 17F), sf, false);
+		g.DrawString("Renseignements reçus par remplissage automatique ", TaxFonts.Font4, Brushes.Navy, new RectangleF(48F, 58F,250F, 17F), sf, false);
 		}
 	}
     #endregion
