@@ -9,7 +9,7 @@ namespace TaxElementsEx
 			// multiple.
 			var seeCalc1191_AF =
 			Context.GetValue("S9", "prevValidRowTot"); 
-			Context.Assign("AFR", "sanCalc2961", Context.CurrentMultiple(), seeCalc1191_AF); 
+			Context.Assign("AFR", "seeCalc1191", Context.CurrentMultiple(), seeCalc1191_AF); 
 		}
 	}
 }
