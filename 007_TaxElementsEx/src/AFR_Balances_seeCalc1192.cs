@@ -9,7 +9,7 @@ namespace TaxElementsEx
 			// multiple.
 			var seeCalc1192_AF =
 			Context.GetValue("S9", "CurValidRowTot"); 
-			Context.Assign("AFR", "sanCalc2961", Context.CurrentMultiple(), seeCalc1192_AF); 
+			Context.Assign("AFR", "seeCalc1192", Context.CurrentMultiple(), seeCalc1192_AF); 
 		}
 	}
 }
