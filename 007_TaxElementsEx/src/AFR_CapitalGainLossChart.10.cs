@@ -187,7 +187,7 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void AFR_CapitalGainLossChart_IR_2005_Script(CurrentContextCS Context)
 		{
-			Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+			Context.Assign("AFR_CapitalGainLossChart", "IR_2005", Context.CurrentMultiple(), 0.50m);
 		}
 
 		/// <summary>
