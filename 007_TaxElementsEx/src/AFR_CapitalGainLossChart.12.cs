@@ -375,13 +375,13 @@ namespace TaxElementsEx
         /// </summary>
         public static void AFR_CapitalGainLossChart_IR_2001_Script(CurrentContextCS Context)
         {
-            decimal IR_2015 = (decimal).5;
+            decimal IR_2001 = (decimal).5;
 
             Context.Assign(
                 "AFR_CapitalGainLossChart",
-                "IR_2015",
+                "IR_2001",
                 Context.CurrentMultiple(),
-                IR_2015);
+                IR_2001);
         }
 
         /// <summary>
