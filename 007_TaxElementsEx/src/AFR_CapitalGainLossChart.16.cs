@@ -396,7 +396,7 @@ namespace TaxElementsEx
         {
             // This stores the fixed rate 0.75 as a literal decimal cast. It reads no fields and
             // runs in any order.
-            Context.Assign("AFR_CapitalGainLossChart", "IR_1999",
+            Context.Assign("AFR_CapitalGainLossChart", "IR_1991",
                 Context.CurrentMultiple(), (decimal)0.75);
         }
 
@@ -754,7 +754,7 @@ namespace TaxElementsEx
         public static void AFR_CapitalGainLossChart_IR_1990_Script(
             CurrentContextCS Context)
         {
-            Context.Assign("AFR_CapitalGainLossChart", "IR_1999",
+            Context.Assign("AFR_CapitalGainLossChart", "IR_1990",
                 Context.CurrentMultiple(), (decimal)0.75);
         }
 
