@@ -446,8 +446,8 @@ internal sealed partial class AFR_CapitalGainLossChart
 	{
 		decimal Prev3_87 = Context.GetValue("AFR_CapitalGainLossChart","Prev3_87");
 		decimal Prev2_87 = Context.GetValue("AFR_CapitalGainLossChart","Prev2_87");
-		decimal Prev1_85 = Context.GetValue("AFR_CapitalGainLossChart","Prev1_85");
-		decimal Used1987 = Prev3_87 + Prev2_87 + Prev1_85;
+		decimal Prev1_87 = Context.GetValue("AFR_CapitalGainLossChart","Prev1_87");
+		decimal Used1987 = Prev3_87 + Prev2_87 + Prev1_87;
 		Context.Assign("AFR_CapitalGainLossChart","Used1987",Context.CurrentMultiple(),Used1987);
 	}
 
