@@ -222,7 +222,7 @@ namespace TaxElementsEx
         public static void AFR_CapitalGainLossChart_IR_1985_Script(TaxElements.CurrentContextCS Context)
         {
             // This is a fixed 50% rate; it does not depend on any input.
-            Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_1985", Context.CurrentMultiple(), 0.50m);
         }
 
         //PROCEDURE_ANCHOR
