@@ -157,7 +157,7 @@ namespace TaxElementsEx
 
         public static void AFR_CapitalGainLossChart_IR_2021_Script(CurrentContextCS Context)
         {
-            Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2021", Context.CurrentMultiple(), 0.50m);
         }
 
         public static void AFR_CapitalGainLossChart_UsedSub2021_Script(CurrentContextCS Context)
@@ -383,7 +383,7 @@ namespace TaxElementsEx
 
         public static void AFR_CapitalGainLossChart_IR_2020_Script(CurrentContextCS Context)
         {
-            Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2020", Context.CurrentMultiple(), 0.50m);
         }
 
         public static void AFR_CapitalGainLossChart_Used2020_Script(CurrentContextCS Context)
