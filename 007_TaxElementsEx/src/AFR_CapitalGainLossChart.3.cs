@@ -124,7 +124,7 @@ namespace TaxElementsEx
 
 		public static void AFR_CapitalGainLossChart_IR_2019_Script(CurrentContextCS Context)
 		{
-			Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), new decimal(50, 0, 0, false, 2));
+			Context.Assign("AFR_CapitalGainLossChart", "IR_2019", Context.CurrentMultiple(), new decimal(50, 0, 0, false, 2));
 		}
 
 		/// <summary>
