@@ -101,13 +101,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// The name says 2004, but it writes sanCalc649 on GainLossChart, not a field on
-        /// AFR_CapitalGainLossChart. 0.5 is a fixed value and does not depend on any input.
+        /// This writes the IR_2004 field on AFR_CapitalGainLossChart. 0.5 is a fixed value and
+        /// does not depend on any input.
         /// </summary>
         public static void AFR_CapitalGainLossChart_IR_2004_Script(CurrentContextCS Context)
         {
             decimal v1 = 0.5m;
-            Context.Assign("GainLossChart", "sanCalc649", Context.CurrentMultiple(), v1);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2004", Context.CurrentMultiple(), v1);
         }
 
         /// <summary>
@@ -276,12 +276,12 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// The name says 2003, but it writes IR_2015. It also always assigns 0.5.
+        /// This writes IR_2003. It always assigns 0.5.
         /// </summary>
         public static void AFR_CapitalGainLossChart_IR_2003_Script(CurrentContextCS Context)
         {
             decimal v1 = 0.5m;
-            Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), v1);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2003", Context.CurrentMultiple(), v1);
         }
 
         /// <summary>

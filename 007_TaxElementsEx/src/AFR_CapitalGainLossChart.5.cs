@@ -397,13 +397,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The 2014 inclusion rate is a fixed constant. It is assigned to the sanCalc649 field on
-		/// GainLossChart.
+		/// The 2014 inclusion rate is a fixed constant. It is assigned to the IR_2014 field on
+		/// this chart.
 		/// </summary>
 		public static void AFR_CapitalGainLossChart_IR_2014_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal inclusionRate = 0.50m;
-			Context.Assign("GainLossChart", "sanCalc649", Context.CurrentMultiple(), inclusionRate);
+			Context.Assign("AFR_CapitalGainLossChart", "IR_2014", Context.CurrentMultiple(), inclusionRate);
 		}
 
 		/// <summary>
