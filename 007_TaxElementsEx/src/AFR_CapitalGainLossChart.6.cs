@@ -155,7 +155,7 @@ namespace TaxElementsEx
         public static void AFR_CapitalGainLossChart_IR_2013_Script(CurrentContextCS Context)
         {
             // The inclusion rate is a fixed one half and does not depend on any input.
-            Context.Assign("AFR_CapitalGainLossChart","IR_2015", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart","IR_2013", Context.CurrentMultiple(), 0.50m);
         }
 
         /// <summary>
