@@ -169,14 +169,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This writes a fixed rate of 0.50 to a field on the GainLossChart form, not on
-        /// AFR_CapitalGainLossChart.
+        /// This writes a fixed rate of 0.50 to the IR_2012 field on this chart.
         /// </summary>
         public static void AFR_CapitalGainLossChart_IR_2012_Script(CurrentContextCS Context)
         {
             // The value is written for the current multiple only, so each copy of the form gets
             // its own rate.
-            Context.Assign("GainLossChart", "sanCalc649", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2012", Context.CurrentMultiple(), 0.50m);
         }
 
         public static void AFR_CapitalGainLossChart_UsedSub2011_Script(CurrentContextCS Context)
@@ -199,7 +198,7 @@ namespace TaxElementsEx
         public static void AFR_CapitalGainLossChart_IR_2011_Script(CurrentContextCS Context)
         {
             // This sets a fixed rate of 0.50 for the current multiple.
-            Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2011", Context.CurrentMultiple(), 0.50m);
         }
 
         public static void AFR_CapitalGainLossChart_Used2011_Script(CurrentContextCS Context)
@@ -442,9 +441,9 @@ namespace TaxElementsEx
 
         public static void AFR_CapitalGainLossChart_IR_2010_Script(CurrentContextCS Context)
         {
-            // This writes the same fixed 0.50 rate to the GainLossChart field for the current
+            // This writes the same fixed 0.50 rate to the IR_2010 field for the current
             // multiple.
-            Context.Assign("GainLossChart", "sanCalc649", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2010", Context.CurrentMultiple(), 0.50m);
         }
 
         public static void AFR_CapitalGainLossChart_Used2010_Script(CurrentContextCS Context)
