@@ -116,7 +116,7 @@ namespace TaxElementsEx
     }
     public static void AFR_CapitalGainLossChart_IR_2009_Script(CurrentContextCS Context)
     {
-        Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+        Context.Assign("AFR_CapitalGainLossChart", "IR_2009", Context.CurrentMultiple(), 0.50m);
     }
     public static void AFR_CapitalGainLossChart_Used2009_Script(CurrentContextCS Context)
     {
@@ -271,7 +271,7 @@ namespace TaxElementsEx
     }
     public static void AFR_CapitalGainLossChart_IR_2008_Script(CurrentContextCS Context)
     {
-        Context.Assign("GainLossChart", "sanCalc649", Context.CurrentMultiple(), 0.50m);
+        Context.Assign("AFR_CapitalGainLossChart", "IR_2008", Context.CurrentMultiple(), 0.50m);
     }
     public static void AFR_CapitalGainLossChart_Used2008_Script(CurrentContextCS Context)
     {
