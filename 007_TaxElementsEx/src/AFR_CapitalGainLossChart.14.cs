@@ -12,15 +12,14 @@ namespace TaxElementsEx
 
 		#region IR_1998
 		/// <summary>
-		/// Script: Berechnung für Element IR_1999
+		/// Script: Berechnung für Element IR_1998
 		/// </summary>
 		/// <param name="Context"></param>
 		public static void AFR_CapitalGainLossChart_IR_1998_Script(CurrentContextCS Context)
 		{
-			// Writes the fixed rate 0.75 into element IR_1999 for the current row
-			// (Context.CurrentMultiple()), not into an element named after this script. Every
-			// other row keeps its own value.
-			Context.Assign("AFR_CapitalGainLossChart", "IR_1999", Context.CurrentMultiple(), 0.75M);
+			// Writes the fixed rate 0.75 into element IR_1998 for the current row
+			// (Context.CurrentMultiple()). Every other row keeps its own value.
+			Context.Assign("AFR_CapitalGainLossChart", "IR_1998", Context.CurrentMultiple(), 0.75M);
 		}
 		#endregion
 
@@ -150,9 +149,9 @@ namespace TaxElementsEx
 		/// <param name="Context"></param>
 		public static void AFR_CapitalGainLossChart_IR_1997_Script(CurrentContextCS Context)
 		{
-			// Writes the same fixed rate 0.75 to IR_1999 in the current row, as the IR_1998,
-			// IR_1996 and IR_1995 scripts also do.
-			Context.Assign("AFR_CapitalGainLossChart", "IR_1999", Context.CurrentMultiple(), 0.75M);
+			// Writes the same fixed rate 0.75 to IR_1997 in the current row, as the IR_1998,
+			// IR_1996 and IR_1995 scripts do to their own fields.
+			Context.Assign("AFR_CapitalGainLossChart", "IR_1997", Context.CurrentMultiple(), 0.75M);
 		}
 		#endregion
 
@@ -433,8 +432,8 @@ namespace TaxElementsEx
 		/// <param name="Context"></param>
 		public static void AFR_CapitalGainLossChart_IR_1996_Script(CurrentContextCS Context)
 		{
-			// Assigns the fixed rate 0.75 to IR_1999 in the current row.
-			Context.Assign("AFR_CapitalGainLossChart", "IR_1999", Context.CurrentMultiple(), 0.75M);
+			// Assigns the fixed rate 0.75 to IR_1996 in the current row.
+			Context.Assign("AFR_CapitalGainLossChart", "IR_1996", Context.CurrentMultiple(), 0.75M);
 		}
 		#endregion
 
@@ -463,8 +462,8 @@ namespace TaxElementsEx
 		/// <param name="Context"></param>
 		public static void AFR_CapitalGainLossChart_IR_1995_Script(CurrentContextCS Context)
 		{
-			// Assigns the fixed rate 0.75 to IR_1999 in the current row.
-			Context.Assign("AFR_CapitalGainLossChart", "IR_1999", Context.CurrentMultiple(), 0.75M);
+			// Assigns the fixed rate 0.75 to IR_1995 in the current row.
+			Context.Assign("AFR_CapitalGainLossChart", "IR_1995", Context.CurrentMultiple(), 0.75M);
 		}
 		#endregion
 

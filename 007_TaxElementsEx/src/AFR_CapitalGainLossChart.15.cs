@@ -111,12 +111,12 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This assigns a fixed inclusion rate of 0.75 to the IR_1999 field for the current
+        /// This assigns a fixed inclusion rate of 0.75 to the IR_1994 field for the current
         /// multiple.
         /// </summary>
         public static void AFR_CapitalGainLossChart_IR_1994_Script(CurrentContextCS Context)
         {
-                Context.Assign("AFR_CapitalGainLossChart", "IR_1999", Context.CurrentMultiple(), 0.75M);
+                Context.Assign("AFR_CapitalGainLossChart", "IR_1994", Context.CurrentMultiple(), 0.75M);
         }
 
         /// <summary>
@@ -284,11 +284,11 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This assigns the same fixed 0.75 rate, to IR_1999, as the 1994 script.
+        /// This assigns the same fixed 0.75 rate, to IR_1993, as the 1994 script.
         /// </summary>
         public static void AFR_CapitalGainLossChart_IR_1993_Script(CurrentContextCS Context)
         {
-                Context.Assign("AFR_CapitalGainLossChart", "IR_1999", Context.CurrentMultiple(), 0.75M);
+                Context.Assign("AFR_CapitalGainLossChart", "IR_1993", Context.CurrentMultiple(), 0.75M);
         }
 
         /// <summary>
@@ -445,11 +445,11 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This assigns the fixed 0.75 rate to the IR_1999 field, as the 1993 and 1994 scripts do.
+        /// This assigns the fixed 0.75 rate to the IR_1992 field, as the 1993 and 1994 scripts do.
         /// </summary>
         public static void AFR_CapitalGainLossChart_IR_1992_Script(CurrentContextCS Context)
         {
-                Context.Assign("AFR_CapitalGainLossChart", "IR_1999", Context.CurrentMultiple(), 0.75M);
+                Context.Assign("AFR_CapitalGainLossChart", "IR_1992", Context.CurrentMultiple(), 0.75M);
         }
 
         /// <summary>

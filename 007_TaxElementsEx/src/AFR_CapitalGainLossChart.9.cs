@@ -215,7 +215,7 @@ namespace TaxElementsEx
 
 		public static void AFR_CapitalGainLossChart_IR_2007_Script(CurrentContextCS Context)
 		{
-			Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+			Context.Assign("AFR_CapitalGainLossChart", "IR_2007", Context.CurrentMultiple(), 0.50m);
 		}
 	
 		public static void AFR_CapitalGainLossChart_UsedSub2006_Script(CurrentContextCS Context)
