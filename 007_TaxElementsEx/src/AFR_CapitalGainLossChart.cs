@@ -319,8 +319,8 @@ namespace TaxElementsEx
         }
         public static void AFR_CapitalGainLossChart_IR_2024_Script(CurrentContextCS Context)
         {
-            // A fixed rate of 0.50 is written, and the target field is IR_2015.
-            Context.Assign("AFR_CapitalGainLossChart", "IR_2015", Context.CurrentMultiple(), 0.50m);
+            // A fixed rate of 0.50 is written, and the target field is IR_2024.
+            Context.Assign("AFR_CapitalGainLossChart", "IR_2024", Context.CurrentMultiple(), 0.50m);
         }
         public static void AFR_CapitalGainLossChart_UsedSub2024_Script(CurrentContextCS Context)
         {
