@@ -162,7 +162,7 @@ namespace TaxElementsEx
             // ===========
             // BEGIN Code
             // ===========
-            Context.Assign("AFR_CapitalGainLossChart","IR_2015", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart","IR_2023", Context.CurrentMultiple(), 0.50m);
             // =========
             // END Code
             // =========
@@ -422,7 +422,7 @@ namespace TaxElementsEx
             // ===========
             // BEGIN Code
             // ===========
-            Context.Assign("AFR_CapitalGainLossChart","IR_2015", Context.CurrentMultiple(), 0.50m);
+            Context.Assign("AFR_CapitalGainLossChart","IR_2022", Context.CurrentMultiple(), 0.50m);
             // =========
             // END Code
             // =========
