@@ -255,8 +255,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// This draws the French page. Its coordinates match the English page, so that both
-		/// languages print the same grid. Only the label texts and some label widths (440, 313)
-		/// differ.
+		/// languages print the same grid. Only the label texts differ.
 		/// </summary>
 		static public void AFR_Data_PaintFr (IPrint g, StringFormat sf)
 		{
@@ -266,33 +265,32 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Description", TaxFonts.Font2, Brushes.Black, new RectangleF(48, 84, 720, 32), sf, false);
 			sf.Alignment = StringAlignment.Far;
-			// The label box here is 440 wide instead of 350, so the text spans further left while
-			// still ending before the field at x = 687.
-			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(331, 128 - 1, 440, 17), sf, false);
+			// The label box here is 350 wide, so the text ends just before the field at x = 687.
+			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(331, 128 - 1, 350, 17), sf, false);
 			g.FillUserEntryField(687, 128, 81, 16, false);
-			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(331, 152 - 1, 440, 17), sf, false);
+			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(331, 152 - 1, 350, 17), sf, false);
 			g.FillUserEntryField(687, 152, 81, 16, false);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 202, 440, 16), sf, true);
+			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 202, 281, 16), sf, true);
 			g.FillUserEntryField(687, 202, 81, 16, false);
 			g.FillUserEntryField(339, 203, 81, 16, false);
 			g.FillUserEntryField(426, 203, 81, 16, false);
 			g.FillUserEntryField(513, 203, 81, 16, false);
 			g.FillUserEntryField(600, 203, 81, 16, false);
 			g.FillUserEntryField(687, 203, 81, 16, false);
-			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 227, 440, 16), sf, true);
+			g.DrawString("Y a-t-il eu un changement de contrôle depuis l'année  d'imposition précédente ? ", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 227, 281, 16), sf, true);
 			g.FillUserEntryField(339, 227, 81, 16, false);
 			g.FillUserEntryField(426, 227, 81, 16, false);
 			g.FillUserEntryField(513, 227, 81, 16, false);
 			g.FillUserEntryField(600, 227, 81, 16, false);
 			g.FillUserEntryField(687, 227, 81, 16, false);
-			g.DrawString("Gains ou pertes en capital (montant L moins montant M)", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 251, 313, 16), sf, true);
+			g.DrawString("Gains ou pertes en capital (montant L moins montant M)", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 251, 281, 16), sf, true);
 			g.FillUserEntryField(339, 251, 81, 16, false);
 			g.FillUserEntryField(426, 251, 81, 16, false);
 			g.FillUserEntryField(513, 251, 81, 16, false);
 			g.FillUserEntryField(600, 251, 81, 16, false);
 			g.FillUserEntryField(687, 251, 81, 16, false);
-			g.DrawString("Gains ou pertes en capital (montant L moins montant M)", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 275, 313, 16), sf, true);
+			g.DrawString("Gains ou pertes en capital (montant L moins montant M)", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 275, 281, 16), sf, true);
 			g.FillUserEntryField(339, 275, 81, 16, false);
 			g.FillUserEntryField(426, 275, 81, 16, false);
 			g.FillUserEntryField(513, 275, 81, 16, false);
@@ -311,7 +309,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(513, 403, 81, 16, false);
 			g.FillUserEntryField(600, 403, 81, 16, false);
 			g.FillUserEntryField(687, 403, 81, 16, false);
-			g.DrawString("Moins les gains suivant qui sont inclus dans le montant N : Gain sur les dons d'une action, obligation d'un prêt, d'un titre coté à une bourse prescrite  et autres montants selon l'alinéa 38(a.1) de la Loi de l'impôt sur le revenu ", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 427, 1216, 16), sf, true);
+			g.DrawString("Moins les gains suivant qui sont inclus dans le montant N : Gain sur les dons d'une action, obligation d'un prêt, d'un titre coté à une bourse prescrite  et autres montants selon l'alinéa 38(a.1) de la Loi de l'impôt sur le revenu ", TaxFonts.Font2, Brushes.Black, new RectangleF(52, 427, 281, 16), sf, true);
 			g.FillUserEntryField(339, 427, 81, 16, false);
 			g.FillUserEntryField(426, 427, 81, 16, false);
 			g.FillUserEntryField(513, 427, 81, 16, false);
