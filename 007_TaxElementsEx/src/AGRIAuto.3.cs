@@ -184,9 +184,8 @@ namespace TaxElementsEx {
 			var RoundDays = Context.Minimum(div, 365);
 			var ts_cumul_days = Context.Divide(RoundDays, 365);
 			var tmpfield = Context.Round(tmpTotalGrossCCA * ts_cumul_days, 2);
-			// The result is written to T2125_5 autocca2a, not to the AGRIAuto field that
-			// AGRIautocca2 reads.
-			Context.Assign("T2125_5", "autocca2a", Context.CurrentMultiple(), tmpfield);
+			// The result is written to the AGRIAuto field that AGRIautocca2 reads.
+			Context.Assign("AGRIAuto", "AGRIautocca2a", Context.CurrentMultiple(), tmpfield);
 		}
 
 		public static void AGRIAuto_AGRIautocca3a_Script(CurrentContextCS Context) {
@@ -205,9 +204,8 @@ namespace TaxElementsEx {
 			var RoundDays = Context.Minimum(div, 365);
 			var ts_cumul_days = Context.Divide(RoundDays, 365);
 			var tmpfield = Context.Round(tmpTotalGrossCCA * ts_cumul_days, 2);
-			// The result is written to T2125_5 autocca3a, not to the AGRIAuto field that
-			// AGRIautocca3 reads.
-			Context.Assign("T2125_5", "autocca3a", Context.CurrentMultiple(), tmpfield);
+			// The result is written to the AGRIAuto field that AGRIautocca3 reads.
+			Context.Assign("AGRIAuto", "AGRIautocca3a", Context.CurrentMultiple(), tmpfield);
 		}
 
 
@@ -570,8 +568,8 @@ namespace TaxElementsEx {
 
 			var tmpg = Context.GetRelatedValue("AutoLease", "MonthlyLease2");
 			var tmpyearlylease10000 = (tmpg) * 12;
-			// Vehicles 2 and 3 read from and write to AutoLease, while vehicle 1 uses AGRIAuto.
-			Context.Assign("AutoLease", "YearlyLease2", Context.CurrentMultiple(), tmpyearlylease10000);
+			// Vehicles 2 and 3 read from AutoLease, while vehicle 1 uses AGRIAuto.
+			Context.Assign("AGRIAuto", "AgriYearlyLease2", Context.CurrentMultiple(), tmpyearlylease10000);
 		}
 
 		public static void AGRIAuto_AgriYearlyLease3_Script(CurrentContextCS Context) {
@@ -579,7 +577,7 @@ namespace TaxElementsEx {
 
 			var tmpg = Context.GetRelatedValue("AutoLease", "MonthlyLease3");
 			var tmpyearlylease10000 = (tmpg) * 12;
-			Context.Assign("AutoLease", "YearlyLease3", Context.CurrentMultiple(), tmpyearlylease10000);
+			Context.Assign("AGRIAuto", "AgriYearlyLease3", Context.CurrentMultiple(), tmpyearlylease10000);
 		}
 
 		/// <summary>
@@ -707,9 +705,8 @@ namespace TaxElementsEx {
                 tmplimit = 0;
             }
             var tmpagrimaxcca1 = tmpcaislease ? tmplimit : 0;
-			// The result is written to AutoLease MaxCCALimit2, while AgriLimit2 reads AGRIAuto
-			// AgriMaxCCALimit2.
-			Context.Assign("AutoLease", "MaxCCALimit2", Context.CurrentMultiple(), tmpagrimaxcca1);
+			// The result is written to AGRIAuto AgriMaxCCALimit2, which AgriLimit2 reads.
+			Context.Assign("AGRIAuto", "AgriMaxCCALimit2", Context.CurrentMultiple(), tmpagrimaxcca1);
 		}
 
 		public static void AGRIAuto_AgriMaxCCALimit3_Script(CurrentContextCS Context) {
@@ -724,9 +721,8 @@ namespace TaxElementsEx {
                 tmplimit = 0;
             }
             var tmpagrimaxcca1 = tmpcaislease ? tmplimit : 0;
-			// The result is written to AutoLease MaxCCALimit3, while AgriLimit3 reads AGRIAuto
-			// AgriMaxCCALimit3.
-			Context.Assign("AutoLease", "MaxCCALimit3", Context.CurrentMultiple(), tmpagrimaxcca1);
+			// The result is written to AGRIAuto AgriMaxCCALimit3, which AgriLimit3 reads.
+			Context.Assign("AGRIAuto", "AgriMaxCCALimit3", Context.CurrentMultiple(), tmpagrimaxcca1);
 		}
 
 		public static void AGRIAuto_AgriLimit1_Script(CurrentContextCS Context) {
