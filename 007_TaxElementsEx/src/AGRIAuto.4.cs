@@ -24,8 +24,8 @@ namespace TaxElementsEx
             decimal lDate = Context.GetRelatedValue("AGRIAuto", "CAISleasedate2");
             decimal temp_39250 = Context.GetFunctionValueDouble("T1G", "FuncMaxLeaseAmt", lDate);
 
-            // The result is stored under MaxDeductibleLease2, as written in the script.
-            Context.Assign("AGRIAuto", "MaxDeductibleLease2", Context.CurrentMultiple(), temp_39250);
+            // The result is stored under AgriMaxDeductibleLease2, as written in the script.
+            Context.Assign("AGRIAuto", "AgriMaxDeductibleLease2", Context.CurrentMultiple(), temp_39250);
         }
 
         // MaxDeductibleLease3 (SCRIPT) = @FUNC.T1G.FuncMaxLeaseAmt(AGRIAuto.CAISleasedate3) ;"
@@ -34,8 +34,8 @@ namespace TaxElementsEx
             decimal lDate = Context.GetRelatedValue("AGRIAuto", "CAISleasedate3");
             decimal temp_43606 = Context.GetFunctionValueDouble("T1G", "FuncMaxLeaseAmt", lDate);
 
-            // The result is stored under MaxDeductibleLease3, as written in the script.
-            Context.Assign("AGRIAuto", "MaxDeductibleLease3", Context.CurrentMultiple(), temp_43606);
+            // The result is stored under AgriMaxDeductibleLease3, as written in the script.
+            Context.Assign("AGRIAuto", "AgriMaxDeductibleLease3", Context.CurrentMultiple(), temp_43606);
         }
 
         // sanScrLabel1935 (SCRIPT) = @FORMAT#AutoLease.MaxCCALimit1#
