@@ -271,7 +271,8 @@ namespace TaxElementsEx
             decimal CAISAutoPDate2 = Context.GetValue("AGRIAuto","CAISAutoPDate2");
             decimal num = 0;
             // The ladder is checked from the latest threshold down, and the first one exceeded
-            // fixes the daily rate. After 2022.366 the rate is 11.67. After 1996.366 it is 8.33.
+            // fixes the daily rate. After 2022.366 the rate is 11.67. After 2000.366 it is 10.
+            // After 1996.366 it is 8.33.
             // After 1989.243 it is 10. A date on or before 1989.243, or an empty date of zero,
             // gives 0.
             bool condition = CAISAutoPDate2 > 2022.366m;
@@ -287,7 +288,7 @@ namespace TaxElementsEx
                     bool num3 = CAISAutoPDate2 > 2000.366m;
                     num = condition3 || num3 ? (decimal) 10 : (decimal) 0;
                 }
-                num2 = condition2 ? 8.33m : num;
+                num2 = condition2 ? (CAISAutoPDate2 > 2000.366m ? 10m : 8.33m) : num;
             }
             decimal missing = condition ? 11.67m : num2;
             // The rate is multiplied by the purchase flag, so a leased vehicle always gets a daily
@@ -311,7 +312,7 @@ namespace TaxElementsEx
                     bool num3 = CAISAutoPDate1 > 2000.366m;
                     num = condition3 || num3 ? (decimal) 10 : (decimal) 0;
                 }
-                num2 = condition2 ? 8.33m : num;
+                num2 = condition2 ? (CAISAutoPDate1 > 2000.366m ? 10m : 8.33m) : num;
             }
             decimal missing = condition ? 11.67m : num2;
             bool myBool = Context.GetRelatedValueBool("AGRIAuto","CAISAutopurchase1");
@@ -333,7 +334,7 @@ namespace TaxElementsEx
                     bool num3 = CAISAutoPDate3 > 2000.366m;
                     num = condition3 || num3 ? (decimal) 10 : (decimal) 0;
                 }
-                num2 = condition2 ? 8.33m : num;
+                num2 = condition2 ? (CAISAutoPDate3 > 2000.366m ? 10m : 8.33m) : num;
             }
             decimal missing = condition ? 11.67m : num2;
             bool myBool = Context.GetRelatedValueBool("AGRIAuto","CAISAutopurchase3");
@@ -423,13 +424,13 @@ namespace TaxElementsEx
             decimal AGRIAuto_90 = Context.GetValue("AGRIAuto","AGRIAuto_90");
             decimal CAISautocostaddition3 = Context.GetValue("AGRIAuto","CAISautocostaddition3");
             decimal CAISautogst3 = Context.GetValue("AGRIAuto","CAISautogst3");
-            decimal CAISautogstrebate1 = Context.GetValue("AGRIAuto","CAISautogstrebate1");
+            decimal CAISautogstrebate1 = Context.GetValue("AGRIAuto","CAISautogstrebate3");
             // The cost-addition adjustment comes from a shared function in T1G. Its inputs are the
             // extra line, the cost of additions, GST, and GST rebate, always in that order.
             decimal result = Context.GetFunctionValueDouble("T1G","FuncCarAddotionCost",AGRIAuto_90,CAISautocostaddition3,CAISautogst3,CAISautogstrebate1);
-            // The result is stored under a name different from the one the column 7 line reads for
+            // The result is stored under the name the column 7 line reads for
             // this vehicle.
-            Context.Assign("AGRIAuto","T2125_AutoCostAddAdj_3",Context.CurrentMultiple(),result);
+            Context.Assign("AGRIAuto","AGRI_AutoCostAddAdj_3",Context.CurrentMultiple(),result);
         }
         public static void AGRIAuto_AGRI_AutoCol7_1_Script(CurrentContextCS Context)
         {
@@ -466,9 +467,9 @@ namespace TaxElementsEx
             decimal AGRIAuto_89 = Context.GetValue("AGRIAuto","AGRIAuto_89");
             decimal CAISautocostaddition2 = Context.GetValue("AGRIAuto","CAISautocostaddition2");
             decimal CAISautogst2 = Context.GetValue("AGRIAuto","CAISautogst2");
-            decimal CAISautogstrebate1 = Context.GetValue("AGRIAuto","CAISautogstrebate1");
+            decimal CAISautogstrebate1 = Context.GetValue("AGRIAuto","CAISautogstrebate2");
             decimal result = Context.GetFunctionValueDouble("T1G","FuncCarAddotionCost",AGRIAuto_89,CAISautocostaddition2,CAISautogst2,CAISautogstrebate1);
-            Context.Assign("AGRIAuto","T2125_AutoCostAddAdj_2",Context.CurrentMultiple(),result);
+            Context.Assign("AGRIAuto","AGRI_AutoCostAddAdj_2",Context.CurrentMultiple(),result);
         }
         public static void AGRIAuto_AGRI_AutoCol7_3_Script(CurrentContextCS Context)
         {
