@@ -139,10 +139,8 @@ namespace TaxElementsEx
         ) {
             decimal carryForFwd = Context.GetValue("AT100", "AT100_27");
             bool gt0 = carryForFwd > 0;
-            // Only a value strictly between 0 and 1 passes both tests. For example, 0.5 is
-            // included, while 0 and 1 are not. Whole-number loss amounts never include the page.
-            bool lt1 = carryForFwd < 1;
-            bool included = gt0 && lt1;
+            // Any loss amount above zero includes the page. Zero or a negative amount does not.
+            bool included = gt0;
             bool include = Context.IncludePage(included, "AT271");
 
             Context.Assign("AT100", "AT100_30", Context.CurrentMultiple(), include);
