@@ -48,9 +48,9 @@ namespace TaxElementsEx
 			// An all-zero total leaves this part of the flag false. A nonzero result, positive or
 			// negative, sets it.
 			bool boolean = (value != 0m);
-			Decimal value2 = Context.GetValue("AT112_1", "AT12Line054");
+			Decimal value2 = Context.GetValue("AT112_1", "AT12Line052");
 			bool boolean2 = (value2 != 0m);
-			// The flag turns on when either total, line 050 or line 054, is nonzero. The income
+			// The flag turns on when either total, line 050 or line 052, is nonzero. The income
 			// comparison below can also turn it on.
 			boolean = (boolean || boolean2);
 			Decimal value3 = Context.GetValue("AT112_2", "AlbertaTI");
