@@ -22,7 +22,7 @@ namespace TaxElementsEx
         public static void AT112_2_seeCalc327_Script(CurrentContextCS Context)  //Find 'Get Net Income (AT) from page 1'
         {
             decimal Result = Context.GetValue("T2_3", "Line300");
-            Context.Assign("AT112_1", "seeCalc327", Context.CurrentMultiple(), Result);
+            Context.Assign("AT112_2", "seeCalc327", Context.CurrentMultiple(), Result);
         }
         /// <summary>
         /// Line 054 copies AT12Line054 from page 1. Every Alberta-side total on this page starts
@@ -228,7 +228,7 @@ namespace TaxElementsEx
             decimal v5 = new decimal(0);
             if ((v1 > new decimal(0)))
             {
-                decimal v2 = Context.GetValue("AT173", "AT21Line061");
+                decimal v2 = Context.GetValue("AT173", "AT173_17");
                 Result = v2 * 0.50M;
             }
             else
