@@ -173,7 +173,7 @@ namespace TaxElementsEx
             bool isModRes = modRes > 0;
             bool addedPageInc = additionalPages && isModRes;
             decimal plusExtraPage = (addedPageInc ? 1 : 0);
-            decimal pageCnt = numClaims / 3 + plusExtraPage;
+            decimal pageCnt = Math.Floor(numTotalClaims / 3) + plusExtraPage;
 
             bool retVal = Context.IncludeMultiples("AT13", pageCnt);
             Context.Assign("AT13", "AT13MultiplePageInclude", Context.CurrentMultiple(), retVal);
@@ -783,7 +783,7 @@ namespace TaxElementsEx
             }
 
             returnField = shortYearOne ? (decimal)0 : val_else;
-            Context.Assign("S8", "CCA_AB222_1", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_AB222_1", Context.CurrentMultiple(), returnField);
         }
 
         /// <summary>
@@ -1788,7 +1788,7 @@ namespace TaxElementsEx
 
             returnField = (shortYearOne) ? shortValue :
                                   val_else;
-            Context.Assign("AT13", "CCA_ABCol16_1", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol18_1", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_AT13_93_Script(TaxElements.CurrentContextCS Context)
@@ -1891,7 +1891,7 @@ namespace TaxElementsEx
             }
 
             returnField = (isIndex1_2) ? val_S8_14_1_FedCol8 : val_else;
-            Context.Assign("S8", "CCA_ABCol13_2", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol13_2", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol14_2_Script(TaxElements.CurrentContextCS Context)
@@ -1920,7 +1920,7 @@ namespace TaxElementsEx
             }
 
             returnField = (isIndex1_2) ? val_S8_14_1_FedCol8 : val_else;
-            Context.Assign("S8", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol14_2", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol15_2_Script(TaxElements.CurrentContextCS Context)
@@ -1949,7 +1949,7 @@ namespace TaxElementsEx
             }
 
             returnField = (isIndex1_2) ? val_S8_14_1_FedCol8 : val_else;
-            Context.Assign("S8", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol15_2", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol16_2_Script(TaxElements.CurrentContextCS Context)
@@ -1979,7 +1979,7 @@ namespace TaxElementsEx
 
             returnField = (isIndex1_2) ? val_S8_14_1_FedCol8 : val_else;
 
-            Context.Assign("S8", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol16_2", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol17_2_Script(TaxElements.CurrentContextCS Context)
@@ -2008,7 +2008,7 @@ namespace TaxElementsEx
             }
             returnField = (isIndex1_2) ? val_S8_14_1_FedCol8 : val_else;
 
-            Context.Assign("S8", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol17_2", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol18_2_Script(TaxElements.CurrentContextCS Context)
@@ -2037,7 +2037,7 @@ namespace TaxElementsEx
             }
             returnField = (isIndex1_2) ? val_S8_14_1_FedCol8 : val_else;
 
-            Context.Assign("S8", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol18_2", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_AT13_94_Script(TaxElements.CurrentContextCS Context)
@@ -2168,7 +2168,7 @@ namespace TaxElementsEx
             decimal rowInstance = (startReal * 3) + 3;
             decimal instance = Context.GetFunctionValueDouble("AT13", "GetAT13Instance", new object[] { rowInstance });
             returnField = Context.GetFunctionValueDouble("AT13", "AT13_CCAFunction", new object[] { instance, "S8W_ABCol15New" });
-            Context.Assign("AT13", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol15_3", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol16_3_Script(TaxElements.CurrentContextCS Context)
@@ -2183,7 +2183,7 @@ namespace TaxElementsEx
             decimal instance = Context.GetFunctionValueDouble("AT13", "GetAT13Instance", new object[] { rowInstance });
             returnField = Context.GetFunctionValueDouble("AT13", "AT13_CCAFunction", new object[] { instance, "S8W_ABCol16" });
 
-            Context.Assign("AT13", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol16_3", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol17_3_Script(TaxElements.CurrentContextCS Context)
@@ -2198,7 +2198,7 @@ namespace TaxElementsEx
             decimal instance = Context.GetFunctionValueDouble("AT13", "GetAT13Instance", new object[] { rowInstance });
             returnField = Context.GetFunctionValueDouble("AT13", "AT13_CCAFunction", new object[] { instance, "S8W_ABCol17" });
 
-            Context.Assign("AT13", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol17_3", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_CCA_ABCol18_3_Script(TaxElements.CurrentContextCS Context)
@@ -2213,7 +2213,7 @@ namespace TaxElementsEx
             decimal instance = Context.GetFunctionValueDouble("AT13", "GetAT13Instance", new object[] { rowInstance });
             returnField = Context.GetFunctionValueDouble("AT13", "AT13_CCAFunction", new object[] { instance, "S8W_ABCol18" });
 
-            Context.Assign("AT13", "CCA_ABCol14_3", Context.CurrentMultiple(), returnField);
+            Context.Assign("AT13", "CCA_ABCol18_3", Context.CurrentMultiple(), returnField);
         }
 
         public static void AT13_AT13_207_Script(TaxElements.CurrentContextCS Context)
@@ -2688,7 +2688,7 @@ namespace TaxElementsEx
                 decimal val_claim = (decimal)0;
                 if (fullYear)
                 {
-                    val_S8_14_1_ABCCABalance5Per = Context.GetValue("S8_14_1", "S8_14_1_ABCCABalance5Per");
+                    val_S8_14_1_ABCCABalance5Per = Context.GetValue("S8_14_1", "S8_14_1_ABnetadditions5Per");
                 }
                 else
                 {
@@ -2733,7 +2733,7 @@ namespace TaxElementsEx
                 }
                 else
                 {
-                    decimal rowInstance = (startReal * 11) + 1;
+                    decimal rowInstance = (startReal * 3) + 1;
                     decimal instance = Context.GetFunctionValueDouble("AT13", "GetAT13Instance", new object[] { rowInstance });
                     val_claim = Context.GetFunctionValueDouble("AT13", "AT13_CCAFunction", new object[] { instance, "S8W_ABCCAAmount" });
                 }
@@ -2764,7 +2764,7 @@ namespace TaxElementsEx
             }
             else
             {
-                decimal rowInstance = (startReal * 11) + 2;
+                decimal rowInstance = (startReal * 3) + 2;
                 decimal instance = Context.GetFunctionValueDouble("AT13", "GetAT13Instance", new object[] { rowInstance });
                 val_else = Context.GetFunctionValueDouble("AT13", "AT13_CCAFunction", new object[] { instance, "S8W_ABCCAAmount" });
             }
@@ -2810,7 +2810,7 @@ namespace TaxElementsEx
             decimal returnField = 0;
             decimal startReal = (decimal)Context.CurrentMultiple();
 
-            decimal rowInstance = (startReal * 11) + 3;
+            decimal rowInstance = (startReal * 3) + 3;
             decimal instance = Context.GetFunctionValueDouble("AT13", "GetAT13Instance", new object[] { rowInstance });
             returnField = Context.GetFunctionValueDouble("AT13", "AT13_CCAFunction", new object[] { instance, "S8W_ABCCAAmount" });
             Context.Assign("AT13", "AT13_78", Context.CurrentMultiple(), returnField);
