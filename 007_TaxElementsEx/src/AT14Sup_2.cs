@@ -174,7 +174,7 @@ namespace TaxElementsEx
 			bool val_FYEndstaddle2017 = Context.GetValueBool("S10_Worksheet", "FYEndstaddle2017");
 			bool t_0_4 = (t_0_2) && (val_FYEndstaddle2017);
 			bool expr_0 = Context.IncludePage(t_0_4, "AT18");
-			Context.Assign("AT14Sup_2", "seePageFunctionField23", Context.CurrentMultiple(),expr_0);
+			Context.Assign("AT14Sup_2", "seePageFunctionField24", Context.CurrentMultiple(),expr_0);
 		}
 		public static void AT14Sup_2_seeCalc821_Script(TaxElements.CurrentContextCS Context)
 		{
