@@ -292,9 +292,9 @@ namespace TaxElementsEx
 			var line30 = Context.GetValue("AT173_2", "AT173_2_30");
 			var anyDiffers = subtotal4 + line30;
 			// Both inputs go through ToBool; the sum of the six flags is nonzero when any of them
-			// is set. Because the result is an AND with ABLCDiffers1 from AT173, it is set only
-			// when that flag is also set.
-			var differs = Context.ToBool(previousDiffers) && Context.ToBool(anyDiffers);
+			// is set. Because the result is an OR with ABLCDiffers1 from AT173, it is also set
+			// when that flag is set.
+			var differs = Context.ToBool(previousDiffers) || Context.ToBool(anyDiffers);
 
 			Context.Assign("AT173_2", "ABLCDiffers", Context.CurrentMultiple(), differs);
 		}
@@ -582,9 +582,9 @@ namespace TaxElementsEx
 			var total = Context.Sum("AT173_2", line59, line60, line61, line62, line1411, line68, line69, line70, line71, line1412, line77, line78, line79, line80, line1413, line86, line87, line88, line89, line1414, line95, line96, line97, line98, line1415);
 			var hasAmounts = total != 0;
 
-			// This writes to AT173_2_100 with the same sum as AT173_2_100_Script, so both rules
-			// give the same value to that field.
-			Context.Assign("AT173_2", "AT173_2_100", Context.CurrentMultiple(), hasAmounts);
+			// This uses the same sum as AT173_2_100_Script, so both rules give the same value to
+			// their fields.
+			Context.Assign("AT173_2", "sanFunctionField3", Context.CurrentMultiple(), hasAmounts);
 		}
 
 		public static void AT173_2_AT173_2_100_Script(CurrentContextCS Context)
@@ -862,8 +862,8 @@ namespace TaxElementsEx
 
 		public static void AT173_2_AT173_2_80_Script(CurrentContextCS Context)
 		{
-			// This reads S4_4_140, the same source field as AT173_2_79.
-			var value = Context.GetValue("Sch4_7", "S4_4_140");
+			// This reads S4_4_141, the field after the AT173_2_79 source.
+			var value = Context.GetValue("Sch4_7", "S4_4_141");
 
 			Context.Assign("AT173_2", "AT173_2_80", Context.CurrentMultiple(), value);
 		}
