@@ -1743,11 +1743,12 @@ namespace TaxElementsEx
             decimal d = (decimal) Context.GetValue("AT173_3", "ABNC_Opening20");
             decimal num1 = (decimal) Context.GetValue("T2_3", "AB_NIPreLosses");
             CurrentContextCS o = Context;
-            object[] args = new object[] {d, num1};
+            object[] incomeArgs = new object[] {0, num1};
+            decimal num2 = (decimal) o.Maximum(incomeArgs);
+            object[] args = new object[] {d, num2};
             // The oldest year has nothing ahead of it. It takes the smaller of its opening and
-            // AB_NIPreLosses directly, with no Maximum floor. Example: opening 8,000 and income
-            // 5,000 apply 5,000. If income is −1,000, then −1,000 becomes the applied amount, and
-            // AB173Line169Yr20 goes up by 1,000.
+            // AB_NIPreLosses floored at zero. Example: opening 8,000 and income 5,000 apply
+            // 5,000. If income is −1,000, nothing is applied.
             decimal defaultValue = (decimal) o.Minimum(args);
             Context.Assign("AT173_3", "AB173Line167Yr20", Context.CurrentMultiple(), defaultValue);
         }
@@ -1755,8 +1756,7 @@ namespace TaxElementsEx
         /// <remarks>Script name: AB173Line169Yr20</remarks>
         public static void AT173_3_AB173Line169Yr20_Script(CurrentContextCS Context)
         {
-            // Year 20's balance subtracts WebAT173Expiry21. Its floor at zero also absorbs any
-            // negative applied amount from the step above.
+            // Year 20's balance subtracts WebAT173Expiry21.
             decimal d = (decimal) Context.GetValue("AT173_3", "ABNC_Opening20");
             decimal num1 = decimal.Zero;
             decimal num2 = (decimal) Context.GetValue("AT173_3", "AB173Line159Yr20");
