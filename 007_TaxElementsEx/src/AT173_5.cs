@@ -113,9 +113,8 @@ namespace TaxElementsEx
         public static void AT173_5_AT173_Print5_Script(CurrentContextCS Context)
         {
             decimal temp_d = Context.GetValue("AT173", "PrintABLosses");
-            // The flag is read from the AT173 form and written to the AT173_2 form, not to this
-            // page.
-            Context.Assign("AT173_2", "AT173_Print5", Context.CurrentMultiple(), temp_d);
+            // The flag is read from the AT173 form and written to this page.
+            Context.Assign("AT173_5", "AT173_Print5", Context.CurrentMultiple(), temp_d);
         }
 
         public static void AT173_5_Paint(IPrint g, StringFormat sf)
