@@ -24,7 +24,7 @@ namespace TaxElementsEx
             decimal line23 = Context.GetValue("AT176","AT176_23");
             decimal line021 = Context.GetValue("AT176","AT5Line021");
 
-            decimal allvalues = Context.Sum("AT176",line13,line14,line15,line16,line17,line18,line19,line20,line21,line23,line021);
+            decimal allvalues = Context.Sum("AT176",line13,line14,line15,line16,line17,line18,line19,line20,line21,line021);
             bool valuepresent = (allvalues != 0);
 
             string albertacertified = Context.GetValueStr("AT176_2","AT176_2_6");
