@@ -920,7 +920,7 @@ namespace TaxElementsEx
         /*@<AT18_2_AT18_2>@*/public static void AT18_2_ABABILClaimed_Script(CurrentContextCS Context) /*@</AT18_2_AT18_2>@*/
         {
             // ABABILClaimed - <S18:5_S18:5_113_33>
-            bool anext_ABABILClaimed = Context.Sum("AT18_2",
+            bool anext_ABABILClaimed = AnyNonZero(
                 Context.GetValue("AT18_2", "AT18_2_7"), Context.GetValue("AT18_2", "AT18_2_8"), Context.GetValue("AT18_2", "AT18_2_9"), Context.GetValue("AT18_2", "AT18_2_10"),
                 Context.GetValue("AT18_2", "AT18_2_18"), Context.GetValue("AT18_2", "AT18_2_19"), Context.GetValue("AT18_2", "AT18_2_20"), Context.GetValue("AT18_2", "AT18_2_21"),
                 Context.GetValue("AT18_2", "AT18_2_29"), Context.GetValue("AT18_2", "AT18_2_30"), Context.GetValue("AT18_2", "AT18_2_31"), Context.GetValue("AT18_2", "AT18_2_32"),
@@ -934,10 +934,22 @@ namespace TaxElementsEx
                 Context.GetValue("AT18_2", "AT18_2_117"), Context.GetValue("AT18_2", "AT18_2_118"), Context.GetValue("AT18_2", "AT18_2_119"), Context.GetValue("AT18_2", "AT18_2_120"),
                 Context.GetValue("AT18_2", "AT18_2_128"), Context.GetValue("AT18_2", "AT18_2_129"), Context.GetValue("AT18_2", "AT18_2_130"), Context.GetValue("AT18_2", "AT18_2_131"),
                 Context.GetValue("AT18_2", "AT18_2_133"), Context.GetValue("AT18_2", "AT18_2_134"), Context.GetValue("AT18_2", "AT18_2_135"), Context.GetValue("AT18_2", "AT18_2_136"),
-                Context.GetValue("AT18_2", "ABABIL094")) != 0; 
-            // The schedule counts as claimed when the sum of all amounts, totals and the half loss
-            // is nonzero. A blank schedule sums to 0 and stays unclaimed.
+                Context.GetValue("AT18_2", "ABABIL094")); 
+            // The schedule counts as claimed when any of the amounts, totals or the half loss
+            // is nonzero. A blank schedule has all of them 0 and stays unclaimed.
             Context.Assign("AT18_2", "ABABILClaimed", Context.CurrentMultiple(), anext_ABABILClaimed);
+        }
+
+        private static bool AnyNonZero(params decimal[] values)
+        {
+            foreach (decimal value in values)
+            {
+                if (value != 0)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         /*@<AT18_2_AT18_2>@*/public static void AT18_2_AT18_2_140_Script(CurrentContextCS Context) /*@</AT18_2_AT18_2>@*/
