@@ -26,9 +26,9 @@ namespace TaxElementsEx {
 			decimal f = Context.GetValue("AT192", "A192LineA");
 			decimal f2 = Context.GetValue("AT192", "A192LineB");
 			decimal f3 = Context.GetValue("AT192", "A192LineC");
-			// Prorates A192LineA by B/C using plain decimal division, so a zero A192LineC throws
-			// DivideByZeroException instead of going through Context.Divide.
-			decimal f4 = f * f2 / f3;
+			// Prorates A192LineA by B/C through Context.Divide, which handles a zero in
+			// A192LineC.
+			decimal f4 = Context.Divide(f * f2, f3);
 			Context.Assign("AT192", "A192Line406", Context.CurrentMultiple(), f4);
 		}
 		/// <summary>
