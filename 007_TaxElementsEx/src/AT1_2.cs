@@ -405,9 +405,7 @@ namespace TaxElementsEx
         public static void AT1_2_AT1_2_41_Script(CurrentContextCS Context)
         {
             decimal s_ABInstallments = Context.GetValue("T7B", "ABInstallments");
-            // This script is named after AT1_2_41 but writes to sanCalc47, while Line88A reads
-            // AT1_2_41.
-            Context.Assign("AT1_2", "sanCalc47", Context.CurrentMultiple(), s_ABInstallments);
+            Context.Assign("AT1_2", "AT1_2_41", Context.CurrentMultiple(), s_ABInstallments);
         }
 
         public static void AT1_2_Line88A_Script(CurrentContextCS Context)
@@ -504,9 +502,8 @@ namespace TaxElementsEx
         public static void AT1_2_AT1_103_Script(CurrentContextCS Context)
         {
             string s9562 = Context.GetValueStr("ID", "Line956");
-            // Scripts AT1_103, AT1_101 and AT1_105 all assign to the same AT1_101 field. Whichever
-            // one runs last decides its value.
-            Context.Assign("AT1_2", "AT1_101", Context.CurrentMultiple(), s9562);
+            // Scripts AT1_103, AT1_101 and AT1_105 each assign to their own field.
+            Context.Assign("AT1_2", "AT1_103", Context.CurrentMultiple(), s9562);
         }
 
         public static void AT1_2_AT1_101_Script(CurrentContextCS Context)
@@ -518,7 +515,7 @@ namespace TaxElementsEx
         public static void AT1_2_AT1_105_Script(CurrentContextCS Context)
         {
             string sClientEmail = Context.GetValueStr("ID", "ClientEmail");
-            Context.Assign("AT1_2", "AT1_101", Context.CurrentMultiple(), sClientEmail);
+            Context.Assign("AT1_2", "AT1_105", Context.CurrentMultiple(), sClientEmail);
         }
 
         public static void AT1_2_seeCalc188_Script(CurrentContextCS Context)
@@ -615,8 +612,8 @@ namespace TaxElementsEx
             g.DrawLine(Pens.Black, 769, 281, 769, 281);
             g.DrawString("after March 31, 2006\nand before July 1, 2015", TaxFonts.Font18, Brushes.Black, new RectangleF(45, 282, 85, 43), sf);
             g.DrawString("after\nJune 30, 2015\nand\nbefore July 1, 2019", TaxFonts.Font18, Brushes.Black, new RectangleF(152, 282, 85, 43), sf);
-            g.DrawString("after\nDecember 31, 2019\nand before\nJuly 1, 2020", TaxFonts.Font18, Brushes.Black, new RectangleF(298, 282, 89, 43), sf);
-            g.DrawString("after\nJune 30, 2019\nand before\nJanuary 1, 2020", TaxFonts.Font18, Brushes.Black, new RectangleF(443, 282, 72, 43), sf);
+            g.DrawString("after\nJune 30, 2019\nand before\nJanuary 1, 2020", TaxFonts.Font18, Brushes.Black, new RectangleF(298, 282, 89, 43), sf);
+            g.DrawString("after\nDecember 31, 2019\nand before\nJuly 1, 2020", TaxFonts.Font18, Brushes.Black, new RectangleF(443, 282, 72, 43), sf);
             g.DrawString("Total days in tax year", TaxFonts.Font18, Brushes.Black, new RectangleF(690, 291, 40, 34), sf);
             g.DrawLine(Pens.Black, 773, 294, 773, 294);
             g.DrawString("after\nJune 30, 2020", TaxFonts.Font18, Brushes.Black, new RectangleF(575, 302, 65, 23), sf);
