@@ -809,7 +809,7 @@ namespace TaxElementsEx
 
 			bool lvOrg5 = lvBOrg && lvBOrgType && lvBPAdd && lvBPCity && lvPProv && is_True;
 
-			bool is_True3 = is_True2 ? lvPostalCode : false;
+			bool is_True3 = is_True2 ? lvPostalCode : true;
 
 			// The flag is true unless every organisation field, the country and the postal code
 			// all test blank together.
