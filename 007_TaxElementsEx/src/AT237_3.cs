@@ -124,8 +124,8 @@ namespace TaxElementsEx
         public static void AT237_3_AT237_3_33_Script(CurrentContextCS Context)
         {
             decimal Line340 = Context.GetValue("S12_3","S12Line340");
-            decimal T237_3_32 = Context.GetValue("AT237_3","AT237_3_32");
-            bool AT237_3_33 = (Line340 != T237_3_32);
+            decimal T237_3_30 = Context.GetValue("AT237_3","AT237_3_30");
+            bool AT237_3_33 = (Line340 != T237_3_30);
             Context.Assign("AT237_3", "AT237_3_33", Context.CurrentMultiple(), AT237_3_33);
         }
 

@@ -66,11 +66,11 @@ namespace TaxElementsEx
                                                          "AT237_3_27_Process");
             references["AT237_3_28"] = Reference.MakeList("AT237_3", "ABCDEPoolDiffers");
             references["AT237_3_29"] = Reference.MakeList("AT237_3", "ABCDEPoolDiffers");
-            references["AT237_3_30"] = Reference.MakeList("AT237_3", "AT237_3_36", null, "AT_ELDENIA_Map", "AT237_3_30_Process");
+            references["AT237_3_30"] = Reference.MakeList("AT237_3", "AT237_3_33", "AT237_3_36", null, "AT_ELDENIA_Map",
+                                                         "AT237_3_30_Process");
             references["AT237_3_31"] = Reference.MakeList("AT237_3", "AT237_3_34", "AT237_3_37", null, "AT_ELDENIA_Map",
                                                          "AT237_3_31_Process");
-            references["AT237_3_32"] = Reference.MakeList("AT237_3", "AT237_3_33", "AT237_3_36", null, "AT_ELDENIA_Map",
-                                                         "AT237_3_32_Process");
+            references["AT237_3_32"] = Reference.MakeList("AT237_3", "AT237_3_36", null, "AT_ELDENIA_Map", "AT237_3_32_Process");
             references["AT237_3_33"] = Reference.MakeList("AT237_3", "ABCDEPoolDiffers");
             references["AT237_3_34"] = Reference.MakeList("AT237_3", "ABCDEPoolDiffers");
             references["AT237_3_35"] = Reference.MakeList("AT237_3", "AT237_3_36", null, "AT_ELDENIA_Map", "AT237_3_35_Process");
