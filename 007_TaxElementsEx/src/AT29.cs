@@ -162,21 +162,21 @@ namespace TaxElementsEx
 		}
 		public static void AT29_2_AT29redExtra_Script(CurrentContextCS Context)
 		{
-			// Extra 12% grant on the part of the capped spending above the amount on line 125 or
-			// line 118, depending on AB29Line100. That excess is limited again to AT4970Line113,
-			// and it is floored at 0 so a threshold above the spending never gives a negative
-			// grant.
+			// Extra 12% grant on the amount eligible for it: when AB29Line100 is set, the amount
+			// allocated on AT29_268_1 (of which line 125 is the 12%); otherwise the part of the
+			// capped spending above line 118, floored at 0. That amount is limited again to
+			// AT4970Line113.
 			Context.Assign("AT29_2", "AT29redExtra", Context.CurrentMultiple(), (System.Decimal)(Context.Minimum(new Object[]
 			{
 				Context.GetValue("AT4970", "AT4970Line113"), 
-				Context.Maximum(new Object[]
+				Context.GetValueBool("AT29_2", "AB29Line100") ? Context.GetValue("AT29_3", "AT29_268_1") : Context.Maximum(new Object[]
 				{
 					0, 
 					Context.Minimum(new Object[]
 					{
 						Context.GetValue("AT29_2", "AB29Line108"), 
 						Context.GetValue("AT29_1", "AT29Line031H")
-					}) - (Context.GetValueBool("AT29_2", "AB29Line100") ? Context.GetValue("AT29_2", "AB29Line125") : Context.GetValue("AT29_2", "AB29Line118"))
+					}) - Context.GetValue("AT29_2", "AB29Line118")
 				})
 			}) * 0.12m));
 		}
@@ -198,17 +198,17 @@ namespace TaxElementsEx
 		}
 		public static void AT29_2_AB29Line112H_Script(CurrentContextCS Context)
 		{
-			// Same calculation as AT29redExtra without the AT4970Line113 cap. It uses line 125
-			// when AB29Line100 is set and line 118 otherwise.
-			Context.Assign("AT29_2", "AB29Line112H", Context.CurrentMultiple(), (System.Decimal)(Context.Maximum(new Object[]
+			// Same calculation as AT29redExtra without the AT4970Line113 cap: AT29_268_1 when
+			// AB29Line100 is set, the spending above line 118 otherwise.
+			Context.Assign("AT29_2", "AB29Line112H", Context.CurrentMultiple(), (System.Decimal)((Context.GetValueBool("AT29_2", "AB29Line100") ? Context.GetValue("AT29_3", "AT29_268_1") : Context.Maximum(new Object[]
 			{
 				0, 
 				Context.Minimum(new Object[]
 				{
 					Context.GetValue("AT29_2", "AB29Line108"), 
 					Context.GetValue("AT29_1", "AT29Line031H")
-				}) - (Context.GetValueBool("AT29_2", "AB29Line100") ? Context.GetValue("AT29_2", "AB29Line125") : Context.GetValue("AT29_2", "AB29Line118"))
-			}) * 0.12m));
+				}) - Context.GetValue("AT29_2", "AB29Line118")
+			})) * 0.12m));
 		}
 		public static void AT29_2_AB29Line112_Script(CurrentContextCS Context)
 		{
@@ -231,8 +231,7 @@ namespace TaxElementsEx
 		}
 		public static void AT29_2_AB29Line125_Script(CurrentContextCS Context)
 		{
-			// Line 125 is already an amount of grant (12% of AT29_268_1), not an amount of
-			// spending, yet the 112 lines subtract it from spending.
+			// Line 125 is an amount of grant: 12% of AT29_268_1.
 			Context.Assign("AT29_2", "AB29Line125", Context.CurrentMultiple(), (System.Decimal)(Context.GetValueBool("AT29_2", "AB29Line100") ? Context.GetValue("AT29_3", "AT29_268_1") * 0.12m : 0));
 		}
 		public static void AT29_2_AB29Line126_Script(CurrentContextCS Context)
