@@ -722,7 +722,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT2_2_AT2Linef_Script(TaxElements.CurrentContextCS Context)
         {
-            Decimal value = Context.GetValue("AT2_2", "seeCalc98");
+            Decimal value = Context.GetValue("AT2_2", "seeCalc98") + Context.GetValue("AT2_2", "AT2_2_52");
             Decimal value2 = Context.GetValue("AT2_2", "AT2Linee");
             TaxElements.CurrentContextCS currentContextCS = Context;
             object[] groupReference = new object[]

@@ -50,6 +50,7 @@ namespace TaxElementsEx {
             r["AT2Linee"] = Reference.MakeList("AT2_2", "AT2Linef");
             r["seeCalc298"] = Reference.MakeList("AT2_2", "AT2Lineh", "AT2Linee");
             r["seeCalc98"] = Reference.MakeList("AT2_2", "AT2Linef");
+            r["AT2_2_52"] = Reference.MakeList("AT2_2", "AT2Linef");
             r["seeCalc97"] = Reference.MakeList("AT2_2", "seeCalc98");
             r["AT2_2_51"] = Reference.MakeList("AT2_2", "AT2_2_52");
             r["AT2_2_50"] = Reference.MakeList("AT2_2", "seeCalc97", "AT2_2_51", "seeCalc298");
