@@ -49,7 +49,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line1261_Script(CurrentContextCS Context)
         {
-            bool T7667 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7667 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7644 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7645 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7646 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -128,7 +128,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line1262_Script(CurrentContextCS Context)
         {
-            bool T7672 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7672 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7649 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7650 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7651 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -191,7 +191,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line1263_Script(CurrentContextCS Context)
         {
-            bool T7669 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7669 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7648 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7649 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7650 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -251,7 +251,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line1264_Script(CurrentContextCS Context)
         {
-            bool T7666 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7666 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7647 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7648 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7649 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -308,7 +308,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line1265_Script(CurrentContextCS Context)
         {
-            bool T7665 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7665 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7646 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7647 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7648 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -414,7 +414,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2261_Script(CurrentContextCS Context)
         {
-            bool T7668 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7668 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7645 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7646 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7647 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -486,7 +486,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2262_Script(CurrentContextCS Context)
         {
-            bool T7673 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7673 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7650 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7651 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7652 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -552,7 +552,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2263_Script(CurrentContextCS Context)
         {
-            bool T7671 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7671 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7648 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7649 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7650 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -614,7 +614,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2264_Script(CurrentContextCS Context)
         {
-            bool T7669 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7669 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7646 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7647 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7648 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -674,7 +674,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2265_Script(CurrentContextCS Context)
         {
-            bool T7667 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7667 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7644 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7645 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7646 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -730,7 +730,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2266_Script(CurrentContextCS Context)
         {
-            bool T7664 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7664 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7642 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7643 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7644 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -783,7 +783,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2267_Script(CurrentContextCS Context)
         {
-            bool T7663 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7663 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7640 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7641 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7642 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -834,7 +834,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2268_Script(CurrentContextCS Context)
         {
-            bool T7667 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7667 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7638 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7639 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7640 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -883,7 +883,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line2269_Script(CurrentContextCS Context)
         {
-            bool T7668 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7668 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7638 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7639 = Context.GetValue("AT3_3", "AT3_336_9");
             decimal T7640 = T7638 + T7639;
@@ -930,7 +930,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line22610_Script(CurrentContextCS Context)
         {
-            bool T7665 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7665 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7661 = Context.GetValue("AT3_3", "AT3_336_10");
             decimal T7663 = Context.GetValue("AT3_2", "AT3Line22611");
             decimal T7662 = Context.ToDouble(T7665) - T7661 - T7663;
@@ -974,7 +974,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void AT3_2_AT3Line22611_Script(CurrentContextCS Context)
         {
-            bool T7661 = Context.GetValueBool("AT3", "AT3MaxRequired");
+            decimal T7661 = Context.GetValue("AT3", "AT3MaxRequired");
             decimal T7660 = Context.GetValue("AT3_2", "AT3Line22411");
             decimal T7662 = Context.Minimum(T7661,T7660);
             Context.Assign("AT3_2", "AT3Line22611", Context.CurrentMultiple(), T7662);
