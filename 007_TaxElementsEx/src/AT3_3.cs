@@ -25,7 +25,7 @@ namespace TaxElementsEx {
 		}
 
 		public static void AT3_3_AT3_336_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -76,12 +76,12 @@ namespace TaxElementsEx {
 		}
 
 		/// <summary>
-		/// Carry-forward from the current row is AT3_334 less AT3_336_1, floored at zero. It does
-		/// not read the current-year usable amount AT3_336.
+		/// Carry-forward from the current row is AT3_334 less the current-year usable amount
+		/// AT3_336, floored at zero.
 		/// </summary>
 		public static void AT3_3_AT3_340_Script(CurrentContextCS Context) {
 			var value = Context.GetValue("AT3_3", "AT3_334");
-			var value2 = Context.GetValue("AT3_3", "AT3_336_1");
+			var value2 = Context.GetValue("AT3_3", "AT3_336");
 			var val = value - value2;
 			var value3 = Context.Maximum(0, val);
 			Context.Assign("AT3_3", "AT3_340", Context.CurrentMultiple(), value3);
@@ -116,7 +116,7 @@ namespace TaxElementsEx {
 		/// than year 1 takes the cap before year 1 does.
 		/// </summary>
 		public static void AT3_3_AT3_336_1_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -196,7 +196,7 @@ namespace TaxElementsEx {
 		/// AT3Line1262. Only amounts older than year 2 reduce its cap.
 		/// </summary>
 		public static void AT3_3_AT3_336_2_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -262,7 +262,7 @@ namespace TaxElementsEx {
 		/// remaining cap and the available AT3_335 amount.
 		/// </summary>
 		public static void AT3_3_AT3_336_3_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -319,7 +319,7 @@ namespace TaxElementsEx {
 		/// Year 4 subtracts AT3Line1265 alone from the AT3Line126x group.
 		/// </summary>
 		public static void AT3_3_AT3_336_4_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -373,7 +373,7 @@ namespace TaxElementsEx {
 		/// From year 5 onward no AT3Line126x line reduces the cap.
 		/// </summary>
 		public static void AT3_3_AT3_336_5_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -419,7 +419,7 @@ namespace TaxElementsEx {
 		}
 
 		public static void AT3_3_AT3_336_6_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -467,7 +467,7 @@ namespace TaxElementsEx {
 		/// be computed first.
 		/// </summary>
 		public static void AT3_3_AT3_336_7_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var value3 = Context.GetValue("AT3_3", "AT3_336_8");
@@ -513,7 +513,7 @@ namespace TaxElementsEx {
 		/// used.
 		/// </summary>
 		public static void AT3_3_AT3_336_8_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_3", "AT3_336_9");
 			var num = value + value2;
@@ -556,7 +556,7 @@ namespace TaxElementsEx {
 		/// Year 9 is reduced only by year 10 and the two oldest AT3_2 lines.
 		/// </summary>
 		public static void AT3_3_AT3_336_9_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
 			var value = Context.GetValue("AT3_3", "AT3_336_10");
 			var value2 = Context.GetValue("AT3_2", "AT3Line22611");
 			var value3 = Context.GetValue("AT3_2", "AT3Line22610");
@@ -594,11 +594,11 @@ namespace TaxElementsEx {
 
 		/// <summary>
 		/// Year 10 is the oldest and the first to draw on the cap. It is reduced only by
-		/// AT3Line22411 on AT3_2. Every other year's result depends on this one.
+		/// AT3Line22611 on AT3_2. Every other year's result depends on this one.
 		/// </summary>
 		public static void AT3_3_AT3_336_10_Script(CurrentContextCS Context) {
-			var mAXRequired = Context.GetValueBool("AT3", "AT3MaxRequired");
-			var value = Context.GetValue("AT3_2", "AT3Line22411");
+			var mAXRequired = Context.GetValue("AT3", "AT3MaxRequired");
+			var value = Context.GetValue("AT3_2", "AT3Line22611");
 			var num = Context.ToDouble(mAXRequired) - value;
 			var num2 = Context.Maximum(0, num);
 			var value2 = Context.GetValue("AT3_3", "AT3_335_10");

@@ -109,13 +109,13 @@ namespace TaxElementsEx
             ReferenceData["AT3_340_1"] = Reference.MakeList("AT3_3", "AT3Line340tot", null, "AT_ELDENIA_Map", "AT3_3402_Process");
             // Row 1 is the only AT3_336 row that also lists the unnumbered AT3_340. Its cascade
             // stops at AT3_336.
-            ReferenceData["AT3_336_1"] = Reference.MakeList("AT3", "AT3Line306", null, "AT3_2", "AT3Line2261", null, "AT3_3", "AT3Line336tot", "AT3ValidRow31", "AT3_340_1", "AT3_340", "AT3_336", null, "AT_ELDENIA_Map", "AT3_3362_Process");
+            ReferenceData["AT3_336_1"] = Reference.MakeList("AT3", "AT3Line306", null, "AT3_2", "AT3Line2261", null, "AT3_3", "AT3Line336tot", "AT3ValidRow31", "AT3_340_1", "AT3_336", null, "AT_ELDENIA_Map", "AT3_3362_Process");
             ReferenceData["At3Line3321"] = Reference.MakeList("AT_ELDENIA_Map", "AT3Line3322_Process");
             ReferenceData["AT3ValidRow30"] = Reference.MakeList("AT_ELDENIA_Map", "AT30Row31_Pre");
             ReferenceData["AT3_340"] = Reference.MakeList("AT3_3", "AT3Line340tot", null, "AT_ELDENIA_Map", "AT3_340_Process");
             // The unnumbered AT3_336 is the end of every row's cascade. It points at AT3Line304,
             // the total, and AT3ValidRow30.
-            ReferenceData["AT3_336"] = Reference.MakeList("AT3", "AT3Line304", null, "AT3_3", "AT3Line336tot", "AT3ValidRow30", null, "AT_ELDENIA_Map", "AT3_336_Process");
+            ReferenceData["AT3_336"] = Reference.MakeList("AT3", "AT3Line304", null, "AT3_3", "AT3Line336tot", "AT3ValidRow30", "AT3_340", null, "AT_ELDENIA_Map", "AT3_336_Process");
             ReferenceData["At3Line3320"] = Reference.MakeList("AT_ELDENIA_Map", "AT3Line3321_Process");
             // AT3_334 is the only entry with three AT3 items: AT3Line300, PrintAT3 and a second
             // run. It reaches AT3_336, so a change to it also passes through the cascade root.
