@@ -257,8 +257,8 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row 1 of the last column. It is filled only when AT4970_11 is positive. Its value is 55
-		/// % of AT4970_10, unlike rows 2–10, which apply the prorated 65 % formula.
+		/// Row 1 of the last column. It is filled only when AT4970_11 is positive. Its value applies
+		/// the same prorated 65 % formula as rows 2–10 to AT4970_10.
 		/// </summary>
 		public static void AT4970_AT4970_12_Script(CurrentContextCS Context)
 		{
@@ -268,7 +268,13 @@ namespace TaxElementsEx
 			if (flag1)
 			{
 				decimal num3 = Context.GetValue("AT4970", "AT4970_10");
-				num2 = num3 * 0.55m;
+				decimal num5 = Context.GetSystemValue("DaysinFY");
+				decimal num6 = Context.GetSystemValue("FYEnd");
+				decimal num7 = Context.DaysinPeriod(2013.001m, num6);
+				decimal num8 = Context.DaysinPeriod(Context.GetSystemValue("FYStart"), 2013.365m);
+				decimal num9 = Context.Divide(num3 * 0.05m * Context.Minimum(num5, num7, num8), num5);
+				decimal num10 = Context.Divide(num3 * 0.1m * Context.Minimum(num5, Context.DaysinPeriod(2014.001m, num6)), num5);
+				num2 = Context.Round(num3 * 0.65m - num9 - num10, 2);
 			}
 			decimal num4 = flag1 ? (num2) : (0);
 			Context.Assign("AT4970", "AT4970_12", Context.CurrentMultiple(), num4);
