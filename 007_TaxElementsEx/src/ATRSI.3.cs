@@ -689,7 +689,7 @@ public sealed partial class ATRSI
 
             public static void AT_ELDENIA_AT_S3_AT3_AT3CarryForwardTable3_AT30Row37_AT3_3407_ProcessScript(CurrentContextCS Context)
             {
-                decimal _A = Context.GetValue("AT3_3", "AT3_340_7");
+                decimal _A = Context.GetValue("AT3_3", "AT3_340_6");
                 Context.Assign("P", "E",Context.CurrentMultiple(), _A);
 
             }
