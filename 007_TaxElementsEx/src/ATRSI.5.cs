@@ -542,12 +542,9 @@ namespace TaxElementsEx {
             // below is skipped. On that path the ternary writes "" anyway.
             string value74 = string.Empty;
             if (value4) {
-            // The field is read back as a bool and then turned into text. What reaches the blank
-            // check is therefore whatever FormatText produces for that bool, not the raw stored
-            // text.
-            bool bcheck = Context.GetValueBool("AT293","AT293_7");
-            sValue = Context.FormatText("{0}",bcheck);
-            // A blank formatted answer is replaced by "2". Any non-blank formatted answer is
+            // The field is read back as its stored text, so the blank check sees the raw answer.
+            sValue = Context.GetValueStr("AT293","AT293_7");
+            // A blank answer is replaced by "2". Any non-blank answer is
             // written back unchanged.
             bool value5= Context.IfBlank(sValue);
             value74 = (value5 ? "2" : sValue);
@@ -569,9 +566,8 @@ namespace TaxElementsEx {
             bool value4 = (value4_4 > 0m);
             string value74 = string.Empty;
             if (value4) {
-            bool bcheck = Context.GetValueBool("AT293","AT293_8");
-            sValue = Context.FormatText("{0}",bcheck);
-            // A blank formatted answer becomes "2". Any other formatted answer is kept.
+            sValue = Context.GetValueStr("AT293","AT293_8");
+            // A blank answer becomes "2". Any other answer is kept.
             bool value5= Context.IfBlank(sValue);
             value74 = (value5 ? "2" : sValue);
              }
