@@ -860,7 +860,7 @@ namespace TaxElementsEx
 		public static void AT_ELDENIA_AT_S13_AT13_AT13_CCA_AT13_CCA1_CCA_ABCol11_1_ProcessScript (TaxElements.CurrentContextCS Context)
 		{
 			decimal decValue = Context.GetRelatedValue("AT13", "CCA_ABCol11_1");
-			Context.Assign("AT13", "AT13_19", Context.CurrentMultiple(), decValue );
+			Context.Assign("AT13", "CCA_ABCol11_1", Context.CurrentMultiple(), decValue );
 			
 			return ;
 		}
