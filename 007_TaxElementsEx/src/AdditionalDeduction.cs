@@ -32,9 +32,9 @@ namespace TaxElementsEx
         public static void AdditionalDeduction_ashCalc111_Script(CurrentContextCS Context)
         {
             string PPhone_ = Context.GetSystemText(@"PPhone");
-            // The phone number is written into a field of the Letter_Client form, not into this
-            // form, using this form's current multiple index.
-            Context.Assign(@"Letter_Client", @"ashCalc347", Context.CurrentMultiple(), PPhone_);
+            // The phone number is written into this form's own field, using this form's current
+            // multiple index.
+            Context.Assign(@"AdditionalDeduction", @"ashCalc111", Context.CurrentMultiple(), PPhone_);
         }//AdditionalDeduction_ashCalc111_Script
 
         public static void AdditionalDeduction_ashScrLabel111_Script(CurrentContextCS Context)
@@ -61,9 +61,8 @@ namespace TaxElementsEx
         public static void AdditionalDeduction_ashCalc114_Script(CurrentContextCS Context)
         {
             string FullName_ = Context.GetSystemText(@"FullName");
-            // The full name goes into field RC71_12 of form RC71 rather than into this form's own
-            // field.
-            Context.Assign(@"RC71", @"RC71_12", Context.CurrentMultiple(), FullName_);
+            // The full name goes into this form's own field.
+            Context.Assign(@"AdditionalDeduction", @"ashCalc114", Context.CurrentMultiple(), FullName_);
         }//AdditionalDeduction_ashCalc114_Script
 
         public static void AdditionalDeduction_ashCalc115_Script(CurrentContextCS Context)
