@@ -29,8 +29,8 @@ namespace TaxElementsEx
             // Both branches give the same result as the if above: the cut name when tax is
             // payable, otherwise the full name.
             string TempStr = PayableTaxAmount > new decimal(0) ? RetValue : CompanyName;
-            // This writes to the AT1_1 form, not to AlbertaConsent.
-            Context.Assign("AT1_1","Line10A",Context.CurrentMultiple(),TempStr);
+            // This writes to the seeCalc316 field of AlbertaConsent.
+            Context.Assign("AlbertaConsent","seeCalc316",Context.CurrentMultiple(),TempStr);
         }
         public static void AlbertaConsent_seeCalc379_Script(CurrentContextCS Context)
         {
