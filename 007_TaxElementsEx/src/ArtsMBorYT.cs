@@ -174,7 +174,7 @@ namespace TaxElementsEx {
             // The disabled flag comes from the same dependant that InstanceFromString picks for
             // slot 1, so the name and the flag match.
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("CreditsOptimized", "Arts_DepDiabled1", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled1", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace TaxElementsEx {
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             // This reads the dependant at position 2 of the list.
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled2", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 3;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled3", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 4;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled4", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 5;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled5", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 6;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled6", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -558,7 +558,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 7;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled7", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -620,7 +620,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 8;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled8", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -682,7 +682,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 9;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled9", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -744,7 +744,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 10;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled10", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -806,7 +806,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 11;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled11", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -868,7 +868,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 12;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled12", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -930,7 +930,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 13;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled13", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -992,7 +992,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 14;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled14", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -1054,7 +1054,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 15;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled15", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -1116,7 +1116,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 16;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled16", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -1178,7 +1178,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 17;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled17", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -1240,7 +1240,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 18;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled18", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -1302,7 +1302,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 19;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled19", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
@@ -1364,7 +1364,7 @@ namespace TaxElementsEx {
             decimal decArtsinstance = 20;
             decimal decArtsIndx = Context.InstanceFromString(depArtsInstancesStr, decArtsinstance);
             bool bool_ArtsDep = Context.GetValueBool("Dependant", decArtsIndx, "DepDisabled1");
-            Context.Assign("Fitness_1", "Fitness_DepDiabled", Context.CurrentMultiple(), bool_ArtsDep);
+            Context.Assign("ArtsMBorYT", "Arts_DepDiabled20", Context.CurrentMultiple(), bool_ArtsDep);
         }
 
         /// <summary>
