@@ -57,7 +57,7 @@ namespace TaxElementsEx
         }
         public static void AssociateWorkchart_AssociateName_35_Script(CurrentContextCS Context)
         {
-  var CorpName = Context.GetValueStr("AssociateWorkchart", "Associate_CorpName"); var as35 = Context.LeftString(CorpName, 80); Context.Assign("AssociateWorkchart", "AssociateName_35", Context.CurrentMultiple(), as35);
+  var CorpName = Context.GetValueStr("AssociateWorkchart", "Associate_CorpName"); var as35 = Context.LeftString(CorpName, 35); Context.Assign("AssociateWorkchart", "AssociateName_35", Context.CurrentMultiple(), as35);
         }
         public static void AssociateWorkchart_ValidRelBN_Script(CurrentContextCS Context)
         {
