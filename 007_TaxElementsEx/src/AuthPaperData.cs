@@ -76,7 +76,7 @@ namespace TaxElementsEx
 			string sRacType = Context.GetValueStr("AuthPaperData", "RacType");
 			string sRepId = string.Empty;
 			string sGpId = string.Empty;
-			bool bEqualOpr67 = string.Compare(sRacType, "O3", StringComparison.InvariantCulture) == 0;
+			bool bEqualOpr67 = string.Compare(sRacType, "03", StringComparison.InvariantCulture) == 0;
 			string sRepID = string.Empty;
 			if (!(bEqualOpr67))
 			{
