@@ -767,15 +767,15 @@ namespace TaxElementsEx {
 		public static void AutoLease_autolease1_Script(CurrentContextCS Context) {
 			decimal busleasepaid1 = Context.GetValue("AutoLease", "Busleasepaid1");
 			decimal SEClass1 = Context.GetRelatedValue("T2125_5", "T2124Auto_88");
-			// A class value of 10 or 54 passes the full yearly lease through with no limit; this
-			// check is applied before the 10.1 test, so it wins.
-			bool condition1 = (SEClass1 == 10) || (SEClass1 == 54);
-			bool condition2 = (SEClass1 == 10.1m);
+			// A class value of 10 passes the full yearly lease through with no limit; this
+			// check is applied before the 10.1 and 54 test, so it wins.
+			bool condition1 = (SEClass1 == 10);
+			bool condition2 = (SEClass1 == 10.1m) || (SEClass1 == 54);
 			decimal istleaselimit11 = 0;
 
 			if(!condition1) {
-				// Only a class value of exactly 10.1 reaches the three-way minimum; any other
-				// value that is not 10 or 54 leaves the result at zero.
+				// Only a class value of exactly 10.1 or 54 reaches the three-way minimum; any other
+				// value that is not 10 leaves the result at zero.
 				if(condition2) {
 					decimal istleaselimit1 = Context.GetRelatedValue("AutoLease", "istleaselimit1");
 					decimal Secondleaselimit1 = Context.GetRelatedValue("AutoLease", "Secondleaselimit1");
@@ -797,10 +797,10 @@ namespace TaxElementsEx {
 		public static void AutoLease_autolease2_Script(CurrentContextCS Context) {
 			decimal busleasepaid2 = Context.GetValue("AutoLease", "Busleasepaid2");
 			decimal SEClass2 = Context.GetRelatedValue("T2125_5", "T2124Auto_89");
-			// Same class rule as vehicle 1: 10 or 54 passes the lease through, and only 10.1 gets
+			// Same class rule as vehicle 1: 10 passes the lease through, and only 10.1 or 54 gets
 			// the minimum.
-			bool condition1 = (SEClass2 == 10) || (SEClass2 == 54);
-			bool condition2 = (SEClass2 == 10.1m);
+			bool condition1 = (SEClass2 == 10);
+			bool condition2 = (SEClass2 == 10.1m) || (SEClass2 == 54);
 			decimal istleaselimit22 = 0;
 
 			if(!condition1) {
@@ -821,10 +821,10 @@ namespace TaxElementsEx {
 		public static void AutoLease_autolease3_Script(CurrentContextCS Context) {
 			decimal busleasepaid3 = Context.GetValue("AutoLease", "Busleasepaid3");
 			decimal SEClass3 = Context.GetRelatedValue("T2125_5", "T2124Auto_90");
-			// Same class rule as vehicle 1: 10 or 54 passes the lease through, and only 10.1 gets
+			// Same class rule as vehicle 1: 10 passes the lease through, and only 10.1 or 54 gets
 			// the minimum.
-			bool condition1 = (SEClass3 == 10) || (SEClass3 == 54);
-			bool condition2 = (SEClass3 == 10.1m);
+			bool condition1 = (SEClass3 == 10);
+			bool condition2 = (SEClass3 == 10.1m) || (SEClass3 == 54);
 			decimal istleaselimit33 = 0;
 
 			if(!condition1) {
