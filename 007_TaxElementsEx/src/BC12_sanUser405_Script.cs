@@ -6,8 +6,8 @@ namespace TaxElementsEx
     internal sealed partial class BC12
     {
         /// <summary>
-        /// Writes S12_Address2 into sanCheck33 when the taxpayer opts in. This is the same target
-        /// that sanCheck33_Script and sanUser406_Script write to.
+        /// Writes S12_Address2 into sanUser405 when the taxpayer opts in. This target is separate
+        /// from sanCheck33.
         /// </summary>
         public static void BC12_sanUser405_Script(TaxElements.CurrentContextCS Context)
         {
@@ -15,12 +15,12 @@ namespace TaxElementsEx
             if (Context.GetValueBool("BC12", "BCS12_Yes"))
             {
                 // If not, enter the address of the residence they relate to:
-                Context.Assign("BC12", "sanCheck33", Context.CurrentMultiple(), Context.GetValueStr("S12_1", "S12_Address2"));
+                Context.Assign("BC12", "sanUser405", Context.CurrentMultiple(), Context.GetValueStr("S12_1", "S12_Address2"));
             }
             else
             {
-                // Opted out, so an empty string is written to sanCheck33.
-                Context.Assign("BC12", "sanCheck33", Context.CurrentMultiple(), "");
+                // Opted out, so an empty string is written to sanUser405.
+                Context.Assign("BC12", "sanUser405", Context.CurrentMultiple(), "");
             }
         }
     }
