@@ -2115,7 +2115,7 @@ namespace TaxElementsEx
                 expression = Context.GetValueStr("S12_1", "S12_Address1");
             }
             var expression2 = sKS12Yes ? expression : "";
-            Context.Assign("SKS12_1", "sanCheck33", Context.CurrentMultiple(), expression2);
+            Context.Assign("SKS12_1", "SanUser2342", Context.CurrentMultiple(), expression2);
         }
 
         /// <summary>
@@ -2141,7 +2141,7 @@ namespace TaxElementsEx
                 expression = Context.GetValueStr("S12_1", "S12_Address2");
             }
             var expression2 = sKS12Yes ? expression : "";
-            Context.Assign("SKS12_1", "sanCheck33", Context.CurrentMultiple(), expression2);
+            Context.Assign("SKS12_1", "SanUser2341", Context.CurrentMultiple(), expression2);
         }
 
         /// <summary>
