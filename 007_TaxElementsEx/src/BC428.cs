@@ -69,7 +69,7 @@ namespace TaxElementsEx
 		{
 			decimal n1 = Context.GetValue("T1258", "T1258Line9");
 			decimal n2 = Context.GetValue("T1258", "T1258_33");
-			Context.Assign("T1258", "T1258_35", Context.CurrentMultiple(), n1 + n2);
+			Context.Assign("T1258", "UnusedNBSBITC", Context.CurrentMultiple(), n1 - n2);
 		}
 		public static void T1258_NB6170_Script(CurrentContextCS Context)
 		{
@@ -141,7 +141,7 @@ namespace TaxElementsEx
 		public static void T1206_4_T1206_4_ashCalc20_Script(CurrentContextCS Context)
 		{
 			decimal n1 = Context.GetValue("T1206_3", "T1206_2_12");
-			Context.Assign("T1206_4", "T1206_2_17", Context.CurrentMultiple(), n1);
+			Context.Assign("T1206_4", "T1206_4_ashCalc20", Context.CurrentMultiple(), n1);
 		}
 		public static void T1206_4_T1206_2_13_Script(CurrentContextCS Context)
 		{
