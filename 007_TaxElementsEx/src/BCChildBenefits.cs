@@ -268,7 +268,7 @@ namespace TaxElementsEx
         {
 
             decimal nCCTBUnder6_Aug=Context.GetValue("CCTB","CCTBUnder6_Aug");
-            Context.Assign("CCTB", "BCCTBUnder6_Aug", Context.CurrentMultiple(), nCCTBUnder6_Aug);
+            Context.Assign("BCChildBenefits", "BCCTBUnder6_Aug", Context.CurrentMultiple(), nCCTBUnder6_Aug);
             
         }
 
