@@ -30,8 +30,8 @@ namespace TaxElementsEx
 			sf.LineAlignment = StringAlignment.Center;
 			g.DrawString("Enter any assistance or reimbursements that you have repaid", TaxFonts.Font91, Brushes.Black, new RectangleF(74f, 220f, 396f, 91f), sf, false);
 
-			g.FillUserEntryField(474, 132, 87, 16, true);
-			g.FillUserEntryField(609, 132, 87, 16, true);
+			g.FillUserEntryField(474, 258, 87, 16, true);
+			g.FillUserEntryField(609, 258, 87, 16, true);
 
 			g.DrawString("Partnership allocation", TaxFonts.Font89, Brushes.Navy, new RectangleF(74f, 397f, 331f, 18f), sf, false);
 
