@@ -58,7 +58,7 @@ namespace TaxElementsEx {
 			// The cap is scaled by the exchange rate so it is in the same units as the share
 			// entered on the form. The lower of the entered share and the scaled cap wins.
 			// Example: with a rate of 1 and a share of 1,200,000, the limit is 1,200,000.
-			System.Decimal v3 = 3000000*v2;
+			System.Decimal v3 = 2000000*v2;
 			// If no share is entered and it reads as 0, the limit becomes 0 and so does the
 			// credit.
 			System.Decimal m1 = Context.Minimum(v1, v3);
