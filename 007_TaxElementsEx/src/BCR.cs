@@ -255,10 +255,11 @@ using System.Drawing.Drawing2D;
                   {
 		            valuePM = Context.MidString(timeStr,7,2);
 
-				    // Only a lower-case "pm" or an upper-case "PM" moves the hour to 24-hour form.
+				    // A lower-case "pm" or an upper-case "PM" moves the hour to 24-hour form, with 12
+				    // staying 12; "am" or "AM" turns 12 into 00.
 				    // For example, "03:30 pm" becomes " 15:30". Any other marker keeps the hour as
 				    // typed.
-				    hourPM = (valuePM == "pm") || (valuePM == "PM")  ? onlyhour + 12 : onlyhour;
+				    hourPM = (valuePM == "pm") || (valuePM == "PM")  ? (onlyhour == 12 ? onlyhour : onlyhour + 12) : ((valuePM == "am") || (valuePM == "AM")) && onlyhour == 12 ? 0 : onlyhour;
 				    hour_time_aj = Context.DoubleToStr(hourPM, 0);
 					
 					// Hours up to 9 get a leading zero so the hour is always two digits: "09:05
@@ -325,7 +326,7 @@ using System.Drawing.Drawing2D;
                   {
 		            valuePM = Context.MidString(timeStr,7,2);
 	
-				    hourPM = (valuePM == "pm") || (valuePM == "PM")  ? onlyhour + 12 : onlyhour;
+				    hourPM = (valuePM == "pm") || (valuePM == "PM")  ? (onlyhour == 12 ? onlyhour : onlyhour + 12) : ((valuePM == "am") || (valuePM == "AM")) && onlyhour == 12 ? 0 : onlyhour;
 				    hour_time_aj = Context.DoubleToStr(hourPM, 0);
 					
 					// The same zero padding keeps the end hour two digits wide.
