@@ -87,12 +87,12 @@ namespace TaxElementsEx
                     bool y=ws=="pm";
                     bool z=ws=="PM";
                     bool w1=y||z;
-                    // Only "pm" or "PM" adds 12 hours; any other marker leaves the hour as it is.
+                    // Only "pm" or "PM" adds 12 hours, and 12 pm stays 12; 12 "am" or "AM" becomes 0.
                     // For example, "03:15 pm" gives hour 15, so the label ends in " 15:15".
                     if(w1){
-                        wt=wn+12;
+                        wt=wn%12+12;
                     }
-                    wu=w1?wt:wn;
+                    wu=w1?wt:((wn==12&&(ws=="am"||ws=="AM"))?0:wn);
                     wv=Context.DoubleToStr(wu,0);
                     bool w2=wu<=9;
                     // Hours 0-9 get a leading zero so the time is always two digits, e.g. hour 7
@@ -140,9 +140,9 @@ namespace TaxElementsEx
                     bool z=ws=="PM";
                     bool w1=y||z;
                     if(w1){
-                        wt=wn+12;
+                        wt=wn%12+12;
                     }
-                    wu=w1?wt:wn;
+                    wu=w1?wt:((wn==12&&(ws=="am"||ws=="AM"))?0:wn);
                     wv=Context.DoubleToStr(wu,0);
                     bool w2=wu<=9;
                     if(w2){
