@@ -93,11 +93,11 @@ namespace TaxElementsEx
 					bool flag6 = flag4 || flag5;
 					if (flag6)
 					{
-						// Twelve is added to every afternoon hour. "12:30 pm" therefore becomes
-						// 24:30, and a morning hour of 12 stays 12.
-						value2 = @value + new decimal(12);
+						// Twelve is added to every afternoon hour except 12, and 12 "am" or "AM"
+						// becomes 0.
+						value2 = (@value == new decimal(12)) ? @value : @value + new decimal(12);
 					}
-					d = ((!flag6) ? @value : value2);
+					d = ((!flag6) ? ((@value == new decimal(12) && (text3 == "am" || text3 == "AM")) ? new decimal(0) : @value) : value2);
 					text4 = Context.DoubleToStr(d, new decimal(0));
 					// Hours of 9 or less are padded to two digits, so 3 prints as "03" and 15
 					// prints as "15". The minute text is used exactly as it was sliced and is
@@ -177,9 +177,9 @@ namespace TaxElementsEx
 					bool flag6 = flag4 || flag5;
 					if (flag6)
 					{
-						value2 = @value + new decimal(12);
+						value2 = (@value == new decimal(12)) ? @value : @value + new decimal(12);
 					}
-					d = ((!flag6) ? @value : value2);
+					d = ((!flag6) ? ((@value == new decimal(12) && (text3 == "am" || text3 == "AM")) ? new decimal(0) : @value) : value2);
 					text4 = Context.DoubleToStr(d, new decimal(0));
 					bool flag7 = d <= new decimal(9);
 					if (flag7)
@@ -547,7 +547,7 @@ namespace TaxElementsEx
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 443f, 10f, 16f), sf, false);
 			g.DrawString("Impôt de la partie I à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 464f, 415f, 16f), sf, false);
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 464f, 10f, 16f), sf, false);
-			g.DrawString("Impôt de la partie I à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 482f, 415f, 16f), sf, false);
+			g.DrawString("Impôt de la partie II.2 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 482f, 415f, 16f), sf, false);
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 482f, 10f, 16f), sf, false);
 			g.DrawString("Impôt de la partie III.1 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 501f, 415f, 16f), sf, false);
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 501f, 10f, 16f), sf, false);
@@ -559,9 +559,9 @@ namespace TaxElementsEx
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 557f, 10f, 16f), sf, false);
 			g.DrawString("Impôt de la partie VI.1 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 575f, 415f, 16f), sf, false);
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 575f, 10f, 16f), sf, false);
-			g.DrawString("Impôt de la partie XIII.1 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 594f, 415f, 16f), sf, false);
+			g.DrawString("Impôt de la partie VI.2 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 594f, 415f, 16f), sf, false);
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 594f, 10f, 16f), sf, false);
-			g.DrawString("Impôt de la partie XIII.1 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 613f, 415f, 16f), sf, false);
+			g.DrawString("Impôt de la partie XII.7 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 613f, 415f, 16f), sf, false);
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 613f, 10f, 16f), sf, false);
 			g.DrawString("Impôt de la partie XIII.1 à payer", TaxFonts.Font25, Brushes.Black, new RectangleF(93f, 632f, 415f, 16f), sf, false);
 			g.DrawString("", TaxFonts.Font25, Brushes.Black, new RectangleF(606f, 632f, 10f, 16f), sf, false);
