@@ -350,8 +350,8 @@ namespace TaxElementsEx
             // leaves it out.
             bool fBCWS_BCCharityNot0 = fBCWS_BCCharity > 0;
             bool fBCWS_DonPGI = Context.IncludePage(fBCWS_BCCharityNot0, "Donations");
-            // The result is stored under the ON_WS form name, not BC_WS.
-            Context.Assign("ON_WS", "BCWS_DonPGI", Context.CurrentMultiple(), fBCWS_DonPGI);
+            // The result is stored under the BC_WS form name.
+            Context.Assign("BC_WS", "BCWS_DonPGI", Context.CurrentMultiple(), fBCWS_DonPGI);
         }
 
         public static void BC_WS_BC_SpFarmer_Script(TaxElements.CurrentContextCS Context)
