@@ -13,15 +13,14 @@ namespace TaxElementsEx
 	sealed class B_WS
 	{
 		/// <summary>
-		/// Marital status 2 meets both the "&lt;= 2" and the "&gt;= 2" tests. So status 2 and above
-		/// set the flag to 1 with no further checks. Below 2, the flag is also 1 when the spouse is
-		/// non-resident. Otherwise it takes the MarriedAlone box.
+		/// Status above 2 sets the flag to 1 with no further checks. At 2 or below, the flag is also
+		/// 1 when the spouse is non-resident. Otherwise it takes the MarriedAlone box.
 		/// </summary>
 		public static void B_WS_bLivingAlone_Script(CurrentContextCS Context)
 		{
 			decimal _vMaritalStatus = Context.GetSystemValue("MaritalStatus");
 			bool _b8 = (_vMaritalStatus <= 2m);
-			bool _ba4 = (_vMaritalStatus >= 2m);
+			bool _ba4 = (_vMaritalStatus > 2m);
 			decimal _vbSpNonResident = Context.GetSystemValue("bSpNonResident");
 			bool _ba6 = (_b8 && Context.ToBool(_vbSpNonResident));
 			bool _bbd = false;
