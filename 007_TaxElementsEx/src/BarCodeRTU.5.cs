@@ -646,7 +646,7 @@ namespace TaxElementsEx
             decimal value = Context.GetValue("E2","E2_Line65210");
             // Context.Round is called with 0 decimal places. For example, under the usual rounding
             // 1234.56 would become 1235.
-            Context.Round(value,0);
+            value = Context.Round(value,0);
             Context.Assign("N_3","N_3_8",Context.CurrentMultiple(),value);
         }
     }
