@@ -135,7 +135,7 @@ namespace TaxElementsEx {
 			var PCode2 = string.Empty;
 			if (isValidPC)
 			{
-				PCode2 = Context.GetSystemText("0");
+				PCode2 = PCode;
 			}
 			var PCode3 = isValidPC?PCode2:"";
 			Context.Assign("P", "E", Context.CurrentMultiple(), PCode3);
