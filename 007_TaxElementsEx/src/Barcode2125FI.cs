@@ -111,7 +111,7 @@ namespace TaxElementsEx
 			bool isValid=Context.PostalCode(postalCode);
 			string code=string.Empty;
 			if(isValid)
-				code=Context.GetSystemText("0");
+				code=postalCode;
 			string result=isValid?(code):string.Empty;
 			Context.Assign("P","E",Context.CurrentMultiple(),result);
 		}
