@@ -113,7 +113,7 @@ public sealed partial class BarcodeRTU{
  }
  public static void Barcode_T1__2DBarcode_T1_FreePart_S1_2_Line414G_ValueScript(CurrentContextCS Context) {
     decimal value = Context.GetValue("E2","E2_Line41400");
-    Context.Assign("S1_2","Line423G",Context.CurrentMultiple(),value);
+    Context.Assign("S1_2","Line414G",Context.CurrentMultiple(),value);
  }
  public static void Barcode_T1__2DBarcode_T1_FreePart_S1_2_Line415G_ValueScript(CurrentContextCS Context) {
     decimal value = Context.GetValue("E2","E2_Line41500");
