@@ -86,8 +86,7 @@ public static void Barcode_T1__2DBarcode_T1_FreePart_S11_Line328_ValueScript(Tax
 public static void Barcode_T1__2DBarcode_T1_FreePart_S11_S11_34_ValueScript(TaxElements.CurrentContextCS Context)
 		{
 			decimal S15_127 = Context.GetValue("E2", "E2_Line32700");
-			// Shares the target field S11_34_Process with the routine for line 68965, so the two
-			// values never coexist in the mapper.
+			// Fills the mapper field S11_34_Process for line 32700.
 			Context.Assign("EDIMapper", "S11_34_Process", Context.CurrentMultiple(), S15_127);
 			return;
 		
@@ -173,9 +172,8 @@ public static void Barcode_T1__2DBarcode_T1_FreePart_S15_F68960_ValueScript(TaxE
 public static void Barcode_T1__2DBarcode_T1_FreePart_S15_F68965_ValueScript(TaxElements.CurrentContextCS Context)
 		{
 			decimal S15_115 = Context.GetValue("E2", "E2_Line68965");
-			// Line 68965 goes to the same mapper field, S11_34_Process, as line 32700 does in the
-			// Schedule 11 routine; the later call replaces the earlier value.
-			Context.Assign("EDIMapper", "S11_34_Process", Context.CurrentMultiple(), S15_115);
+			// Line 68965 goes to S15_1 like the other 689xx amounts except 68960.
+			Context.Assign("S15_1", "S15_68965", Context.CurrentMultiple(), S15_115);
 			return;
 		
 }
