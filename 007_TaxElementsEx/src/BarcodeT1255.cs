@@ -103,7 +103,7 @@ namespace TaxElementsEx
 			string val3 = String.Empty;
 			if (val2)
 			{
-				val3 = Context.GetSystemText("0");
+				val3 = val1;
 			}
 			// A postal code that fails Context.PostalCode yields an empty value.
 			string val4 = (val2) ? val3 : "";
@@ -205,7 +205,7 @@ namespace TaxElementsEx
 		{
 			decimal val1 = Context.GetRelatedValue("T2091_WS", "T2091WS_Line3");
 			string val2 = Context.DoubleToStr(val1, new decimal(0));
-			Context.PadLeft(val2, 2, '0');
+			val2 = Context.PadLeft(val2, 2, '0');
 			decimal val3 = Context.GetSystemValue("DeceasedDate");
 			// The text is empty when DeceasedDate is not positive.
 			string val4 = (val3 > new decimal(0)) ? val2 : "";
