@@ -104,9 +104,8 @@ namespace TaxElementsEx
             string defaultPostalCode = string.Empty;
             if (validatePostCode)
             {
-                // An accepted code is not emitted itself; the field receives the system text for
-                // key "0".
-                defaultPostalCode = Context.GetSystemText("0");
+                // An accepted code is emitted as entered on the worksheet.
+                defaultPostalCode = postalCodevalStr;
             }
             string postcode = validatePostCode ? defaultPostalCode : "";
             Context.Assign("P", "E", Context.CurrentMultiple(), postcode);
