@@ -75,7 +75,7 @@ namespace TaxElementsEx
         string SINVar = Context.GetSystemText("SIN");
 
         // Step 10. Sets the value of the SIN data element, to the value it is linked to: 
-        Context.Assign("Page", "Element", Context.CurrentMultiple(), SINVar);
+        Context.Assign("T776_1", "SIN", Context.CurrentMultiple(), SINVar);
       }
 
 
