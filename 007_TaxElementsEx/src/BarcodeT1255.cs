@@ -346,7 +346,7 @@ namespace TaxElementsEx
 			pars.Clear();
 			pars.Add("Alignment", "LEFT");
 			pars.Add("Length", "96");
-			pars.Add("PadChar", " P");
+			pars.Add("PadChar", " ");
 			pars.Add("ValueFormat", "Text");
 			pars.Add("ValueScript", new ScriptExecuteDelegate(Barcode_T1255_T1255_FixedPart_SecondMainWebpageURL_ValueScript));
 			p1.AddElement("SecondMainWebpageURL", pars);

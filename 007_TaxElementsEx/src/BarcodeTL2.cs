@@ -297,7 +297,7 @@ namespace TaxElementsEx
 	//Adding element SecondMainWebpageURL
 	ParamDef.Add("Alignment", "LEFT" );
 	ParamDef.Add("Length", "96" );
-	ParamDef.Add("PadChar", " P" );
+	ParamDef.Add("PadChar", " " );
 	ParamDef.Add("ValueFormat", "Text" );
 	ParamDef.Add("ValueScript", new ScriptExecuteDelegate(Barcode_TL2_TL2_FixedPart_SecondMainWebpageURL_ValueScript) );
 	FixedPartGroup.AddElement("SecondMainWebpageURL",ParamDef);
