@@ -505,7 +505,7 @@ namespace TaxElementsEx
           g.FillUserEntryField(48, 527, 242, 16, true);
           g.FillUserEntryField(296, 527, 250, 16, true);
           g.FillUserEntryField(587, 527, 177, 16, true);
-          g.DrawString("Prénom", TaxFonts.Font6, Brushes.Navy, new RectangleF( 48, 555, 116, 18 ), sf, false);
+          g.DrawString("Date de naissance", TaxFonts.Font6, Brushes.Navy, new RectangleF( 48, 555, 116, 18 ), sf, false);
           g.DrawString("Adresse du conjoint, si différente de la vôtre", TaxFonts.Font6, Brushes.Navy, new RectangleF( 296, 555, 278, 18 ), sf, false);
           g.FillUserEntryField(48, 581, 159, 16, true);
           g.FillUserEntryField(296, 581, 392, 16, true);
