@@ -751,17 +751,17 @@ namespace TaxElementsEx
         public static void Bill_sanUser471_Script(CurrentContextCS Context)
         {
             decimal MyValue = Context.GetSystemValue("MB1005");
-            // The script named sanUser471 stores its value under seeUser497, which the seeUser496
+            // The script named sanUser471 stores its value under sanUser471, which the sanUser470
             // charge reads.
-            Context.Assign("Bill", "seeUser497", Context.CurrentMultiple(), MyValue);
+            Context.Assign("Bill", "sanUser471", Context.CurrentMultiple(), MyValue);
         }
 
         public static void Bill_sanUser472_Script(CurrentContextCS Context)
         {
             bool myIfForm = Context.IfForm("T1005");
-            // The script named sanUser472 stores its flag under seeUser498, the same field the T90
-            // script assigns. Whichever of the two runs last decides the stored value.
-            Context.Assign("Bill", "seeUser498", Context.CurrentMultiple(), myIfForm);
+            // The script named sanUser472 stores its flag under sanUser472, which the sanUser470
+            // charge reads.
+            Context.Assign("Bill", "sanUser472", Context.CurrentMultiple(), myIfForm);
         }
     }
 }
