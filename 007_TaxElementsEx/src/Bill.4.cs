@@ -303,9 +303,9 @@ WG = Context.GetValue("Bill", "sanUser1243");
 decimal WH;
 WH = Context.GetValue("Bill", "sanUser470");
 decimal WI;
-// seeUser554 (WB) is already part of WD, so adding it again here counts it twice in the grand
-// total. TZ is zero and adds nothing.
-WI = WE + TZ + WF + WG + TZ + WB + WH;
+// seeUser554 (WB) is already part of WD, so it is not added again here. TZ is zero and adds
+// nothing.
+WI = WE + TZ + WF + WG + TZ + WH;
 decimal T;
 // This reads the stored results of seeUser499, seeUser505 and seeUser557. Those scripts must run
 // before this one, or the total uses stale values.
