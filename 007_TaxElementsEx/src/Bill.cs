@@ -694,7 +694,7 @@ namespace TaxElementsEx
 		{
 			// $@T4PS
 			decimal T4PS = Context.GetSystemValue("T4PS");
-			Context.Assign("Bill", "seeUser139", Context.CurrentMultiple(), T4PS);
+			Context.Assign("Bill", "seeUser148", Context.CurrentMultiple(), T4PS);
 		}
 
 		public static void Bill_seeUser149_Script(TaxElements.CurrentContextCS Context)
