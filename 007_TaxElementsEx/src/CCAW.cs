@@ -2665,12 +2665,19 @@ namespace TaxElementsEx
         }
         
         /// <summary>
-        /// This half-year value is taken from S8 on every page, with no first-page test. Unlike the
-        /// T2_6 values above, it can be counted on each continuation page in CCAW_246.
+        /// The same first-page rule applies to this half-year value from S8, so it is counted once
+        /// in CCAW_246.
         /// </summary>
         public static void CCAW_AT13C13HalfYear_Script(TaxElements.CurrentContextCS Context)
         {
-            decimal val = Context.GetValue("S8", "CCA8A211");
+            decimal cmp1 = Context.GetValue("CCAW", "AT13PageNo");
+            bool cmp2 = cmp1 == 1;
+            decimal c1325 = 0;
+            if(cmp2)
+            {
+                c1325 = Context.GetValue("S8", "CCA8A211");
+            }
+            decimal val = cmp2? c1325 : 0;
             Context.Assign("CCAW", "AT13C13HalfYear", Context.CurrentMultiple(), val);
         }
         
@@ -2857,7 +2864,7 @@ namespace TaxElementsEx
         }
         
         /// <summary>
-        /// Page total of half-year amounts, including AT13C13HalfYear, which is not limited to the
+        /// Page total of half-year amounts, including AT13C13HalfYear, which is nonzero only on the
         /// first page.
         /// </summary>
         public static void CCAW_CCAW_246_Script(TaxElements.CurrentContextCS Context)
