@@ -58,12 +58,12 @@ internal sealed class CCCum
         // six-per-page capacity changes, this offset has to become capacity - 1.
         decimal CCCum_2_4 = (decimal)(CCCum_2_3) + ((decimal)5);
         // Page count = ceil((CC pages + CCQ pages) / 6), with six dependants per page: adding 5
-        // before dividing turns the division into a round-up, as long as Round(x, 0) rounds the
-        // quotient to the nearest whole. Example: 7 entries give (7 + 5) / 6 = 2 pages, and 6
-        // entries give 11 / 6 ≈ 1.83, which rounds to 2; a bare 7 / 6 would round to 1 and drop
-        // the seventh dependant. Zero entries give 5 / 6 ≈ 0.83, which rounds to 1 page.
+        // before dividing turns the division into a round-up, as long as the quotient is rounded
+        // down to a whole. Example: 7 entries give (7 + 5) / 6 = 2 pages, and 6 entries give
+        // 11 / 6 ≈ 1.83, which rounds down to 1; a bare 7 / 6 would round down to 1 and drop
+        // the seventh dependant. Zero entries still give 1 page.
         decimal CCCum_2_5 = Context.Divide(CCCum_2_4, 6);
-        decimal CCCum_2_6 = Context.Round(CCCum_2_5, 0);
+        decimal CCCum_2_6 = System.Math.Max(1m, System.Math.Floor(CCCum_2_5));
         Context.Assign("CCCum", "CCCum_2", Context.CurrentMultiple(), CCCum_2_6);
     }
 
