@@ -68,9 +68,9 @@ Context.Assign("CCTB","CCTBspClaim",Context.CurrentMultiple(),ValueInLine);
 decimal DOB=Context.GetValue("Dependant","DepDOB1");
 decimal YOR=Context.GetSystemValue("YOR");
 
-// years compares YOR with DOB as they stand. Only when it is 6 or less does the month logic below
+// years compares YOR with the year part of DOB. Only when it is 6 or less does the month logic below
 // run.
-decimal years = YOR-DOB;
+decimal years = YOR-Context.Year(DOB);
 decimal months = 0;
 
 
@@ -719,7 +719,7 @@ decimal _u60A =Context.Divide(_u6o6CheckValue,12);
 
 decimal _13u6o6 = Context.Round(_u60A,2);
 
-decimal DifCalc =(_20u5 + _20o5 - ((CondUnder)?ValueAA:0) - _21o5);
+decimal DifCalc =(_20u5 + _20o5 - ((CondUnder)?ValueAA:0) - ((CondOver)?ValueAB:0));
 
 // Monthly reduction per whole child, spread over DifCalc children. Divide is called with _u6o6,
 // which is 0 when there are no children in the month.
