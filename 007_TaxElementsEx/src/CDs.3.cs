@@ -524,9 +524,10 @@ namespace TaxElementsEx
             decimal d8 = Context.GetValue("CDs", "Yr2Used");
             decimal d9 = Context.GetValue("CDs", "Yr1Used");
             decimal d10 = Context.GetValue("CDs", "UniGiftsUsed6");
-            // Unlike UniGiftsUsed6, CanadaGiftsUsed6 is not subtracted here. Only UniGiftsUsed6 is
-            // taken off the room, so the university line must run first.
-            decimal d11 = d4 - d5 - d6 - d7 - d8 - d9 - d10;
+            decimal d12 = Context.GetValue("CDs", "CanadaGiftsUsed6");
+            // As in UniGiftsUsed6, CanadaGiftsUsed6 is subtracted here. Both UniGiftsUsed6 and
+            // CanadaGiftsUsed6 are taken off the room, so those lines must run first.
+            decimal d11 = d4 - d5 - d6 - d7 - d8 - d9 - d10 - d12;
             decimal min_d = Context.Minimum(d3, d11);
             decimal max_d = Context.Maximum(0, min_d);
             Context.Assign("CDs", "UNGiftsUsed6", Context.CurrentMultiple(), max_d);
