@@ -556,10 +556,10 @@ namespace TaxElementsEx
 			decimal v_TotIn5 = v_In5+v_Xfer5;
 			
 			decimal v_Charities17=Context.GetValue("CDs","Charities17");
-			decimal v_DonUsed4=Context.GetValue("CDs","DonCFDonUsed4");
-			decimal v_CanUsed4=Context.GetValue("CDs","CanadaGiftsUsed4");
-			decimal v_UneUsed4=Context.GetValue("CDs","UniGiftsUsed4");
-			decimal v_UNUsed4=Context.GetValue("CDs","UNGiftsUsed4");
+			decimal v_DonUsed4=Context.GetValue("CDs","DonCFDonUsed5");
+			decimal v_CanUsed4=Context.GetValue("CDs","CanadaGiftsUsed5");
+			decimal v_UneUsed4=Context.GetValue("CDs","UniGiftsUsed5");
+			decimal v_UNUsed4=Context.GetValue("CDs","UNGiftsUsed5");
 			decimal v_Yr1Used=Context.GetValue("CDs","Yr1Used");
 			decimal v_Yr2Used=Context.GetValue("CDs","Yr2Used");
 			decimal v_Yr3Used=Context.GetValue("CDs","Yr3Used");
@@ -620,7 +620,8 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Adds up the T5013 box 183 entries that pass the condition, then adds the cultural and
-		/// ecological gift fields. The result is written to the Donations form, not to CDs.
+		/// ecological gift fields. The result is written to CDs, where Donations_107, Gifts5 and
+		/// Donations_110 read it.
 		/// </summary>
 		public static void CDs_Donations_106_Script(CurrentContextCS Context)
 		{
@@ -629,7 +630,7 @@ namespace TaxElementsEx
 			decimal v_Gifts1 = Context.GetValue("Donations","EcoGifts");
 			decimal v_Donations = v_Gifts+v_Culture+v_Gifts1;
 			
-			Context.Assign("Donations","Donations_106",Context.CurrentMultiple(),v_Donations);
+			Context.Assign("CDs","Donations_106",Context.CurrentMultiple(),v_Donations);
 		}
 
 		/// <summary>
@@ -653,10 +654,10 @@ namespace TaxElementsEx
 			decimal v_TotIn=v_In+v_Xfer;
 			
 			decimal v_Charities17=Context.GetValue("CDs","Charities17");
-			decimal v_DonUsed5=Context.GetValue("CDs","DonCFDonUsed5");
-			decimal v_CanUsed5=Context.GetValue("CDs","CanadaGiftsUsed5");
-			decimal v_UneUsed5=Context.GetValue("CDs","UniGiftsUsed5");
-			decimal v_UNUsed5=Context.GetValue("CDs","UNGiftsUsed5");
+			decimal v_DonUsed5=Context.GetValue("CDs","Donations_77");
+			decimal v_CanUsed5=Context.GetValue("CDs","CanadaGiftsUsed6");
+			decimal v_UneUsed5=Context.GetValue("CDs","UniGiftsUsed6");
+			decimal v_UNUsed5=Context.GetValue("CDs","UNGiftsUsed6");
 			decimal v_Yr1Used=Context.GetValue("CDs","Yr1Used");
 			decimal v_Yr2Used=Context.GetValue("CDs","Yr2Used");
 			decimal v_Yr3Used=Context.GetValue("CDs","Yr3Used");
