@@ -391,11 +391,11 @@ namespace TaxElementsEx
 
 		public static void CDs_Food3_Script(CurrentContextCS Context)
 		{
-			decimal DonFoodIn3 = Context.GetValue("CDs", "DonFoodIn3");
-			decimal DonCFFoodUsed3 = Context.GetValue("CDs", "DonCFFoodUsed3");
-			decimal FoodGiftsXfer3 = Context.GetValue("CDs", "FoodGiftsXfer3");
-			decimal FromCFFoodXfer3 = Context.GetValue("CDs", "FromCFFoodXfer3");
-			decimal StepPres = DonFoodIn3 - DonCFFoodUsed3 - FoodGiftsXfer3 + FromCFFoodXfer3;
+			decimal DonFoodIn4 = Context.GetValue("CDs", "DonFoodIn4");
+			decimal DonCFFoodUsed4 = Context.GetValue("CDs", "DonCFFoodUsed4");
+			decimal FoodGiftsXfer4 = Context.GetValue("CDs", "FoodGiftsXfer4");
+			decimal FromCFFoodXfer4 = Context.GetValue("CDs", "FromCFFoodXfer4");
+			decimal StepPres = DonFoodIn4 - DonCFFoodUsed4 - FoodGiftsXfer4 + FromCFFoodXfer4;
 			Context.Assign("CDs", "Food3", Context.CurrentMultiple(), StepPres);
 
 		}
