@@ -14,8 +14,8 @@ namespace TaxElementsEx
 	
 	//Inputs
 	decimal f_TpGifts = Context.GetValue("CDs","TpGifts");
-	// Same five category totals as CDs_23. This one is stored under "CDs" as CDs_16, while CDs_23
-	// is stored under "Donations".
+	// Same five category totals as CDs_23. This one is stored under "CDs" as CDs_16, and CDs_23
+	// is stored under "CDs" too.
 	decimal f_TpUniGifts = Context.GetValue("CDs","TpUniGifts");
 	decimal f_TpUNGifts = Context.GetValue("CDs","TpUNGifts");
 	decimal f_TpGovtGifts = Context.GetValue("CDs","TpGovtGifts");
@@ -262,7 +262,7 @@ public static void CDs_CDs_23_Script(
 	
 	//Inputs
 	decimal f_TpGifts = Context.GetValue("CDs","TpGifts");
-	// This sum is stored under "Donations" as CDs_23.
+	// This sum is stored under "CDs" as CDs_23.
 	decimal f_TpUniGifts = Context.GetValue("CDs","TpUniGifts");
 	decimal f_TpUNGifts = Context.GetValue("CDs","TpUNGifts");
 	decimal f_TpGovtGifts = Context.GetValue("CDs","TpGovtGifts");
@@ -272,7 +272,7 @@ public static void CDs_CDs_23_Script(
 	decimal f_CDs_23 = ((((f_TpGifts + f_TpUniGifts) + f_TpUNGifts) + f_TpGovtGifts) + f_TpEcoGifts);
 	
 	//Storing
-	Context.Assign("Donations","CDs_23",Context.CurrentMultiple(),f_CDs_23);	
+	Context.Assign("CDs","CDs_23",Context.CurrentMultiple(),f_CDs_23);	
 }
 ///==============================================
 public static void CDs_AllowableDon_Script(
