@@ -232,9 +232,8 @@ namespace TaxElementsEx
 				decimal PartA = TpGifts - BFDonations - FromCurDonXfer;
 				decimal Donations_761 = Context.Maximum(0, PartA);
 
-				// This value is stored under Donations, while the later steps read Donations_76
-				// from CDs.
-				Context.Assign("Donations", "Donations_76", Context.CurrentMultiple(), Donations_761);
+				// This value is stored under CDs, where the later steps read Donations_76.
+				Context.Assign("CDs", "Donations_76", Context.CurrentMultiple(), Donations_761);
 		}
 
 		public static void CDs_FromCurDonXfer_Script(CurrentContextCS Context)
