@@ -103,8 +103,8 @@ namespace TaxElementsEx
             decimal CFLosses_onclYear5_FROM7 = (0);
             //Rule Parsing: 0
             decimal CFLosses_onclYear5_FROM8 = ((decimal)((CFLosses_onclYear5_FROM5 ? CFLosses_onclYear5_FROM6 : CFLosses_onclYear5_FROM7)));
-            //Writing Setting: CFLosses_227
-            Context.Assign("CFLosses","CFLosses_227",Context.CurrentMultiple(),CFLosses_onclYear5_FROM8);
+            //Writing Setting: onclYear5
+            Context.Assign("CFLosses","onclYear5",Context.CurrentMultiple(),CFLosses_onclYear5_FROM8);
         }
 
         /// <summary>
@@ -250,8 +250,8 @@ namespace TaxElementsEx
             decimal CFLosses_onclYear6_FROM7 = (0);
             //Rule Parsing: 0
             decimal CFLosses_onclYear6_FROM8 = ((decimal)((CFLosses_onclYear6_FROM5 ? CFLosses_onclYear6_FROM6 : CFLosses_onclYear6_FROM7)));
-            //Writing Setting: CFLosses_227
-            Context.Assign("CFLosses","CFLosses_227",Context.CurrentMultiple(),CFLosses_onclYear6_FROM8);
+            //Writing Setting: onclYear6
+            Context.Assign("CFLosses","onclYear6",Context.CurrentMultiple(),CFLosses_onclYear6_FROM8);
         }
 
         /// <summary>
@@ -388,8 +388,8 @@ namespace TaxElementsEx
             decimal CFLosses_onclYear7_FROM7 = (0);
             //Rule Parsing: 0
             decimal CFLosses_onclYear7_FROM8 = ((decimal)((CFLosses_onclYear7_FROM5 ? CFLosses_onclYear7_FROM6 : CFLosses_onclYear7_FROM7)));
-            //Writing Setting: CFLosses_227
-            Context.Assign("CFLosses","CFLosses_227",Context.CurrentMultiple(),CFLosses_onclYear7_FROM8);
+            //Writing Setting: onclYear7
+            Context.Assign("CFLosses","onclYear7",Context.CurrentMultiple(),CFLosses_onclYear7_FROM8);
         }
 
         /// <summary>
@@ -521,8 +521,8 @@ namespace TaxElementsEx
             decimal CFLosses_onclYear8_FROM7 = (0);
             //Rule Parsing: 0
             decimal CFLosses_onclYear8_FROM8 = ((decimal)((CFLosses_onclYear8_FROM5 ? CFLosses_onclYear8_FROM6 : CFLosses_onclYear8_FROM7)));
-            //Writing Setting: CFLosses_227
-            Context.Assign("CFLosses","CFLosses_227",Context.CurrentMultiple(),CFLosses_onclYear8_FROM8);
+            //Writing Setting: onclYear8
+            Context.Assign("CFLosses","onclYear8",Context.CurrentMultiple(),CFLosses_onclYear8_FROM8);
         }
 
         /// <summary>
@@ -648,8 +648,8 @@ namespace TaxElementsEx
             decimal CFLosses_onclYear9_FROM7 = (0);
             //Rule Parsing: 0
             decimal CFLosses_onclYear9_FROM8 = ((decimal)((CFLosses_onclYear9_FROM5 ? CFLosses_onclYear9_FROM6 : CFLosses_onclYear9_FROM7)));
-            //Writing Setting: CFLosses_227
-            Context.Assign("CFLosses","CFLosses_227",Context.CurrentMultiple(),CFLosses_onclYear9_FROM8);
+            //Writing Setting: onclYear9
+            Context.Assign("CFLosses","onclYear9",Context.CurrentMultiple(),CFLosses_onclYear9_FROM8);
         }
 
         /// <summary>
