@@ -140,8 +140,7 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// True only when CFLosses_210 is positive and LPLosses is exactly zero. CFLosses_227 is also
-    /// written by ashFunctionField33 and onclYear1, so whichever runs last decides the value.
+    /// True only when CFLosses_210 is positive and LPLosses is exactly zero.
     /// </summary>
     public static void CFLosses_CFLosses_227_Script(CurrentContextCS Context)
     {
@@ -504,9 +503,8 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// Writes CFLosses_141 to CFLosses_227 only when both CFLosses_142 and CFLosses_143 are
-    /// positive; otherwise it writes zero. The target is shared with CFLosses_227_Script and
-    /// onclYear1.
+    /// Writes CFLosses_141 to ashFunctionField33 only when both CFLosses_142 and CFLosses_143 are
+    /// positive; otherwise it writes zero.
     /// </summary>
     public static void CFLosses_ashFunctionField33_Script(CurrentContextCS Context)
     {
@@ -528,7 +526,7 @@ namespace TaxElementsEx
         returnAmount = Context.GetValue("CFLosses", "CFLosses_141");
       }
       tempResult = tempResult01 ? returnAmount : 0;
-      Context.Assign("CFLosses", "CFLosses_227", Context.CurrentMultiple(), tempResult);
+      Context.Assign("CFLosses", "ashFunctionField33", Context.CurrentMultiple(), tempResult);
     }
 
     public static void CFLosses_CFLosses_134_Script(CurrentContextCS Context)
@@ -568,8 +566,8 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// Writes CFLosses_137 to CFLosses_227 only when both CFLosses_138 and CFLosses_139 are
-    /// positive; otherwise it writes zero. It shares that target field with two other scripts.
+    /// Writes CFLosses_137 to onclYear1 only when both CFLosses_138 and CFLosses_139 are
+    /// positive; otherwise it writes zero.
     /// </summary>
     public static void CFLosses_onclYear1_Script(CurrentContextCS Context)
     {
@@ -591,7 +589,7 @@ namespace TaxElementsEx
         returnAmt = Context.GetValue("CFLosses", "CFLosses_137");
       }
       tempResult = tempResult01 ? returnAmt : 0;
-      Context.Assign("CFLosses", "CFLosses_227", Context.CurrentMultiple(), tempResult);
+      Context.Assign("CFLosses", "onclYear1", Context.CurrentMultiple(), tempResult);
     }
 
     /// <summary>
