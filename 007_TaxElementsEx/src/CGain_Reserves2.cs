@@ -17,8 +17,8 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;
 
-			// The English heading names the 2024 reserve, while the French heading at the same
-			// place names the 2025 reserve. Both methods must be checked when the wording changes.
+			// The English heading names the 2024 reserve, as does the French heading at the same
+			// place. Both methods must be checked when the wording changes.
 			g.DrawString("Amount of 2024 reserve for dispositions of QSBCS to your child after 2015, and all other dispositions of QSBCS after 2020 (lines 66850 and 67056 of Form T2017 for 2024)",TaxFonts.Font92,Brushes.Black,new RectangleF(24.0f,81.0f,650.0f,38.0f),sf,false);
 
 			g.DrawString("T5013 Slip (Box 224 and 285)",TaxFonts.Font92,Brushes.Black,new RectangleF(23.0f,130.0f,497.0f,16.0f),sf,false);
@@ -98,7 +98,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;
 
-			g.DrawString("Montant de la provision de 2025 pour des dispositions d'AAPE en faveur de votre enfant après 2015 et des autres dispositions d'AAPE après 2020 (lignes 66850 et 67056 du formulaire T2017 de 2024",TaxFonts.Font92,Brushes.Black,new RectangleF(24.0f,81.0f,650.0f,38.0f),sf,false);
+			g.DrawString("Montant de la provision de 2024 pour des dispositions d'AAPE en faveur de votre enfant après 2015 et des autres dispositions d'AAPE après 2020 (lignes 66850 et 67056 du formulaire T2017 de 2024",TaxFonts.Font92,Brushes.Black,new RectangleF(24.0f,81.0f,650.0f,38.0f),sf,false);
 
 			g.DrawString("Feuillet T5013 (Case 224 et 285)",TaxFonts.Font92,Brushes.Black,new RectangleF(23.0f,130.0f,497.0f,16.0f),sf,false);
 			g.FillUserEntryField(528,130,81,16,true);
