@@ -34,7 +34,7 @@ namespace TaxElementsEx
 			g.DrawString("Feuillet T5013", TaxFonts.Font94, Brushes.Black, new RectangleF(23, 134, 568, 16), sf);
 			g.FillUserEntryField(621, 134, 81, 16);
 
-			g.DrawString("Montant de la dispositions de 2024 pour des dispositions après le 24 juin 2024, autre que les dispositions de la ligne 67055, 67056, 67057 et 66839", TaxFonts.Font94, Brushes.Black, new RectangleF(23, 182, 568, 40), sf);
+			g.DrawString("Montant de la provision de 2024 pour des dispositions après le 24 juin 2024, autre que les dispositions de la ligne 67055, 67056, 67057 et 66839", TaxFonts.Font94, Brushes.Black, new RectangleF(23, 182, 568, 40), sf);
 			g.FillUserEntryField(621, 206, 81, 16);
 		}
 	}

@@ -29,7 +29,7 @@ namespace TaxElementsEx
 
 			// The French label needs a 40-unit-high box, so its entry field drops to y=201 and
 			// sits at x=620 instead of 617.
-			g.DrawString("Montant de la dispositions de 2024 pour des dispositions en faveur de votre enfant après le 24 juin 2024",
+			g.DrawString("Montant de la provision de 2024 pour des dispositions en faveur de votre enfant après le 24 juin 2024",
 			 TaxFonts.Font94, Brushes.Black, new RectangleF(22, 177, 568, 40), sf, false);
 			g.FillUserEntryField(620, 201, 81, 16, true);
 		}
