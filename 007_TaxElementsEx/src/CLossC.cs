@@ -310,7 +310,7 @@ public static void CLossC_NCL24_Script(CurrentContextCS Context) {
 public static void CLossC_CLossC_7_Script(CurrentContextCS Context) {
   decimal tmp0164  = Context.GetValue("CLossC", "NCLPre85");
   decimal tmp0165  = Context.GetValue("CLossC", "NCL85to85");
-  decimal tmp0166  = (tmp0164 + tmp0165);
+  decimal tmp0166  = ((tmp0164 + tmp0165) + Context.GetValue("CLossC", "NCL86and87"));
   decimal tmp0167  = Context.GetValue("CLossC", "NCL88and89");
   decimal tmp0168  = (tmp0166 + tmp0167);
   decimal tmp0169  = Context.GetValue("CLossC", "NCL92to99");
@@ -456,7 +456,7 @@ public static void CLossC_T4037A_8_Script(CurrentContextCS Context) {
   decimal V_55  = 0;
   decimal tmp0200  = Context.GetValue("CLossC", "T4037A_7");
   decimal tmp0201  = Context.GetValue("CLossC", "IR2000");
-  decimal tmp0202  = Context.Divide(1, tmp0201);
+  decimal tmp0202  = Context.Divide(1, (tmp0201 > 1) ? Context.Divide(tmp0201, 100) : tmp0201);
   decimal tmp0203  = (tmp0200 * tmp0202);
   decimal V_56  = Context.Round(tmp0203, 0);
   V_55 = V_56;
@@ -1049,15 +1049,15 @@ public static void CLossC_ActualLossPre2000Adj_Script(CurrentContextCS Context) 
 }
 
 /// <summary>
-/// This period subtracts the same two earlier claims as the 1988-89 period, not the 1988-89 claim
-/// itself. Any change to the claim order has to keep these subtractions consistent.
+/// This period subtracts the three earlier claims, including the 1988-89 claim. Any change to the
+/// claim order has to keep these subtractions consistent.
 /// </summary>
 public static void CLossC_ActualLossPre2000claimed_Script(CurrentContextCS Context) {
   decimal tmp0419  = Context.GetValue("CLossC", "ActualLossPre2000Adj");
   decimal tmp0420  = Context.GetValue("CLossC", "AdjCumNetCLoss");
   decimal tmp0421  = Context.GetValue("CLossC", "ActualLossPre85claimed");
   decimal tmp0422  = Context.GetValue("CLossC", "ActualLossPre88claimed");
-  decimal tmp0423  = ((tmp0420 - tmp0421) - tmp0422);
+  decimal tmp0423  = (((tmp0420 - tmp0421) - tmp0422) - Context.GetValue("CLossC", "ActualLossPre89claimed"));
   decimal tmp0424  = Context.Maximum(0, tmp0423);
   decimal tmp0425  = Context.Minimum(tmp0419, tmp0424);
   decimal V_165  = tmp0425;
@@ -1135,7 +1135,7 @@ public static void CLossC_ActualLoss2000Adj_Script(CurrentContextCS Context) {
 }
 
 /// <summary>
-/// The 2000 period draws on the pool left after the first three period claims.
+/// The 2000 period draws on the pool left after the first four period claims.
 /// </summary>
 public static void CLossC_ActualLoss2000claimed_Script(CurrentContextCS Context) {
   decimal tmp0447  = Context.GetValue("CLossC", "ActualLoss2000Adj");
@@ -1143,7 +1143,7 @@ public static void CLossC_ActualLoss2000claimed_Script(CurrentContextCS Context)
   decimal tmp0449  = Context.GetValue("CLossC", "ActualLossPre85claimed");
   decimal tmp0450  = Context.GetValue("CLossC", "ActualLossPre88claimed");
   decimal tmp0451  = Context.GetValue("CLossC", "ActualLossPre89claimed");
-  decimal tmp0452  = (((tmp0448 - tmp0449) - tmp0450) - tmp0451);
+  decimal tmp0452  = ((((tmp0448 - tmp0449) - tmp0450) - tmp0451) - Context.GetValue("CLossC", "ActualLossPre2000claimed"));
   decimal tmp0453  = Context.Maximum(tmp0452, 0);
   decimal tmp0454  = Context.Minimum(tmp0447, tmp0453);
   decimal V_176  = tmp0454;
@@ -1204,7 +1204,7 @@ public static void CLossC_ActualLossLaterAdj_Script(CurrentContextCS Context) {
 }
 
 /// <summary>
-/// The 2001-2024 period is last and gets whatever remains after the four earlier claims.
+/// The 2001-2024 period is last and gets whatever remains after the five earlier claims.
 /// </summary>
 public static void CLossC_ActualLossLaterclaimed_Script(CurrentContextCS Context) {
   decimal tmp0478  = Context.GetValue("CLossC", "ActualLossLaterAdj");
@@ -1213,7 +1213,7 @@ public static void CLossC_ActualLossLaterclaimed_Script(CurrentContextCS Context
   decimal tmp0481  = Context.GetValue("CLossC", "ActualLossPre88claimed");
   decimal tmp0482  = Context.GetValue("CLossC", "ActualLossPre89claimed");
   decimal tmp0483  = Context.GetValue("CLossC", "ActualLoss2000claimed");
-  decimal tmp0484  = ((((tmp0479 - tmp0480) - tmp0481) - tmp0482) - tmp0483);
+  decimal tmp0484  = (((((tmp0479 - tmp0480) - tmp0481) - tmp0482) - tmp0483) - Context.GetValue("CLossC", "ActualLossPre2000claimed"));
   decimal tmp0485  = Context.Maximum(0, tmp0484);
   decimal tmp0486  = Context.Minimum(tmp0478, tmp0485);
   decimal V_184  = tmp0486;
