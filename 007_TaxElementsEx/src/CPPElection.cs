@@ -20,7 +20,7 @@ namespace TaxElementsEx
 			g.DrawRectangle(Pens.Gray, 570, 90, 90, 18);
 			g.DrawString("Tax-exempt self-employment earnings of a Indian Native on a reserve", TaxFonts.Font89, Brushes.Black, new RectangleF(30f, 121f, 532f, 18f), sf, false);
 			g.DrawRectangle(Pens.Gray, 570, 121, 90, 18);
-			g.DrawString("Enter an amount that is not more than the total from above two figures you want to elect to pay additional CPP contribution", TaxFonts.Font89, Brushes.Black, new RectangleF(30f, 150f, 532f, 38f), sf, false);
+			g.DrawString("Enter an amount that is not more than the lesser of the above two figures you want to elect to pay additional CPP contribution", TaxFonts.Font89, Brushes.Black, new RectangleF(30f, 150f, 532f, 38f), sf, false);
 			// The entry field at y 170 sits on the second line of the 38-high caption that starts
 			// at y 150.
 			g.FillUserEntryField(570, 170, 90, 18, true);
