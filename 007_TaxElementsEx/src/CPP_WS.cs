@@ -876,7 +876,7 @@ namespace  TaxElementsEx {
     decimal diag7 = Context.GetValue("CPP_WS", "S5CPPDate");
     var r230 = diag7 > (decimal)0;
     var r307 = !r306 ? false : r230;
-    Context.Assign("CPP_WS", "T1_D_CP30DateEntered", Context.CurrentMultiple(), r307);
+    Context.Assign("CPP_WS", "T1_D_CP30StopDateEntered", Context.CurrentMultiple(), r307);
     }
     
     /// <summary>
@@ -1458,7 +1458,7 @@ namespace  TaxElementsEx {
     decimal NOA = Context.GetSystemValue("YOR");
     var r145 = yrdiag42 == NOA;
     var r88 = !((r89 && r127 != false && r132 != false && r133 != false && diag50 != false)) ? false : r145;
-    Context.Assign("CPP_WS", "Diag_NonQCButNoCPT30", Context.CurrentMultiple(), r88);
+    Context.Assign("CPP_WS", "Diag_NonQCButNoCPT30_QPP", Context.CurrentMultiple(), r88);
     }
     
     public static void  CPP_WS_Diag_1027_QPP_Script(CurrentContextCS Context)
@@ -1681,7 +1681,7 @@ namespace  TaxElementsEx {
     decimal diag42 = Context.GetValue("CPP_WS", "S5QPPDate");
     var r52 = diag42 > (decimal)0;
     var r131 = !r130 ? false : r52;
-    Context.Assign("CPP_WS", "T1_D_RR50DateEntered", Context.CurrentMultiple(), r131);
+    Context.Assign("CPP_WS", "T1_D_RR50StopDateEntered", Context.CurrentMultiple(), r131);
     }
     
     public static void  CPP_WS_Diag_SENODate_QPP_Script(CurrentContextCS Context)
