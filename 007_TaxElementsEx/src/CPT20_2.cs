@@ -173,10 +173,10 @@ namespace TaxElementsEx
 		}
 		public static void CPT20_2_CPT20_2Print_Script(CurrentContextCS Context)
 		{
-			// The result is written to form CPT20_3, not to this form, so the next page reads this
-			// switch. Any value above zero turns it on, and zero or below turns it off.
+			// The result is written to this form's own print switch. Any value above zero turns it
+			// on, and zero or below turns it off.
 			bool currentValue = (decimal)Context.GetValue("CPT20", "PrintCPT20_2") > 0m;
-			Context.Assign("CPT20_3", "CPT20_2Print", Context.CurrentMultiple(), currentValue);
+			Context.Assign("CPT20_2", "CPT20_2Print", Context.CurrentMultiple(), currentValue);
 		}
 		/// <summary>
 		/// Draws the English page. The StringFormat is shared and changed in place, so each
