@@ -17,7 +17,7 @@ namespace TaxElementsEx
 		public static void CTC_ashScrLabel114_Script(CurrentContextCS Context)
 		{
 			// The kFedtax3 value shown in this label is the same upper bound that
-			// CTC_CTCLimitcur_Script tests working income against.
+			// CTC_CTCLimitcur_Script tests net income against.
 			decimal
 			fedTaxThreshold = Context.GetSystemValue("kFedtax3"),
 			year = Context.GetSystemValue("YOR");
@@ -187,14 +187,16 @@ namespace TaxElementsEx
 			aboveMinimum=(total > 10000);
 			decimal
 			incomeThreshold=Context.GetSystemValue("kFedtax3");
+			decimal
+			netIncome=Context.GetValue("CTC","CTCNI");
 			bool
-			withinThreshold=(total <= incomeThreshold);
+			withinThreshold=(netIncome <= incomeThreshold);
 			decimal
 			lifePrev=new decimal(0);
 			decimal
 			remaining=new decimal(0);
 			// The limit accrues only when three things hold: the CTCCheck box is set, working
-			// income is strictly above 10000, and the same total is at or below the kFedtax3
+			// income is strictly above 10000, and net income (CTCNI) is at or below the kFedtax3
 			// system value. An income of exactly 10000 does not qualify.
 			bool
 			qualifies=((((isChecked) && (aboveMinimum != false)))? (withinThreshold):(false));
