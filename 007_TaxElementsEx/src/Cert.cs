@@ -86,8 +86,8 @@ namespace TaxElementsEx
         // Calculate value: cert_5
         public static void Cert_Cert_5_Script(CurrentContextCS Context)
         {
-            // The RC59 box follows whether the Diags4 form exists, not a form named RC59.
-            bool rc59Exists = Context.IfForm("Diags4");
+            // The RC59 box follows whether the RC59 form exists.
+            bool rc59Exists = Context.IfForm("RC59");
             
         	Context.Assign("Cert","Cert_5",Context.CurrentMultiple(),rc59Exists);
         }
