@@ -22,7 +22,7 @@ namespace TaxElementsEx
             bool TemporaryVariableBoolean_V8 = (TemporaryVariableAmount_V54 != 0);
             // Only the current multiple entry is written, so every entry of the form needs its own
             // run of this script.
-            Context.Assign("Comp3_1", "SanFlexDoNotPrintLine964", Context.CurrentMultiple(), TemporaryVariableBoolean_V8);
+            Context.Assign("Comp3_1", "SanFlexDoNotPrintLine1152", Context.CurrentMultiple(), TemporaryVariableBoolean_V8);
         }
         /// <summary>
         /// Stores the constant 1 every time, with no condition, so the form is always marked for
