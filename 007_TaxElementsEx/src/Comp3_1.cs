@@ -61,7 +61,7 @@ namespace TaxElementsEx
 	
 		public static void Comp3_1_SanFlexDoNotPrintLine914_Script(global::TaxElements.CurrentContextCS Context) {
 			Boolean cond1 = Context.GetValue("Comp3_1", "Comp3_116") + Context.GetValue("Comp3_1", "Comp3_116_1") + Context.GetValue("Comp3_1", "Comp3_116_2") != 0;
-			Context.Assign("Comp3_1", "SanFlexDoNotPrintLine777", Context.CurrentMultiple(), cond1);
+			Context.Assign("Comp3_1", "SanFlexDoNotPrintLine914", Context.CurrentMultiple(), cond1);
 		}
 	
 		public static void Comp3_1_SanFlexDoNotPrintLine916_Script(global::TaxElements.CurrentContextCS Context) {
