@@ -631,7 +631,7 @@ namespace TaxElementsEx {
         }
         /// <summary>
         /// Assigns Comp324. Code 3 reads S1_1_39, code 1 reads S1_1Q_43, and code 2 reads the
-        /// Line326N field.
+        /// S1_1N_39 field.
         /// </summary>
         public static void Comp5_Comp324_Script(TaxElements.CurrentContextCS Context) {
             decimal provinceCode = Context.GetValue("Comp5", "Comp5_NRCreditsProv");
@@ -648,8 +648,8 @@ namespace TaxElementsEx {
                 //SK
                 bool S = provinceCode == 2;
                 if (S) {
-                    // This is the same S1_1N field that Comp326 reads for code 2.
-                    decimal line324S = Context.GetValue("S1_1N", "Line326N");
+                    // This is line 39 of S1_1N, matching the line read from S1_1 for code 3.
+                    decimal line324S = Context.GetValue("S1_1N", "S1_1N_39");
                     feePaidS = line324S; //Issue 10083
                 }
                 else {
