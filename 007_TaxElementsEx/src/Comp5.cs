@@ -54,7 +54,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Reads the OASPension field and stores it under Comp116.
+		/// Reads the OASPension field and stores it under Comp113.
 		/// </summary>
 		public static void Comp5_Comp113_Script( TaxElements.CurrentContextCS Context )
 		{
@@ -62,7 +62,7 @@ namespace TaxElementsEx
 			Decimal dOASPension;
 			dOASPension = Context.GetValue( "T1_3", "OASPension"  );
 			//line113
-			Context.Assign( "Comp5", "Comp116", Context.CurrentMultiple(), dOASPension );
+			Context.Assign( "Comp5", "Comp113", Context.CurrentMultiple(), dOASPension );
 		}
 
 		public static void Comp5_Comp114_Script( TaxElements.CurrentContextCS Context )
