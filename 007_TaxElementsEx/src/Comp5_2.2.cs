@@ -13,8 +13,8 @@ namespace TaxElementsEx
 		public static void Comp5_2_T2_ABLine086_Script(CurrentContextCS Context) {
 			decimal num;
 			num = Context.GetValue("AT1_2","AT1_2_44");
-			// Unlike the other scripts, this writes into the AT1_2 form rather than into Comp5_2.
-			Context.Assign("AT1_2","sanCalc47",Context.CurrentMultiple(),num);
+			// Like the other scripts, this writes into Comp5_2.
+			Context.Assign("Comp5_2","T2_ABLine086",Context.CurrentMultiple(),num);
 		}
 		
 		public static void Comp5_2_T2_ABLine087_Script(CurrentContextCS Context) {
