@@ -304,7 +304,7 @@ namespace TaxElementsEx
 		public static void Comp5_2_T2_Line565_Script(CurrentContextCS Context)
 		{
 			decimal seecf8040c3c664e34976ac2d7b9dd8ec9 = Context.GetValue("S31_8", "S31LineOO");
-			Context.Assign("T2_7", "Line602", Context.CurrentMultiple(), seecf8040c3c664e34976ac2d7b9dd8ec9);
+			Context.Assign("T2_7", "Line565", Context.CurrentMultiple(), seecf8040c3c664e34976ac2d7b9dd8ec9);
 		}
 		public static void Comp5_2_T2_Line602_Script(CurrentContextCS Context)
 		{
