@@ -31,8 +31,7 @@ namespace TaxElementsEx {
             Context.Assign("Condensed_3ON","sanCalc582", Context.CurrentMultiple(),  ptv1 );
         }
         /// <summary>
-        /// Adds the two TotalPayable figures, but the result is stored on Condensed_3, field
-        /// sanCalc218, not on this form.
+        /// Adds the two TotalPayable figures and stores the result in sanCalc585 on this form.
         /// </summary>
         public static void Condensed_3ON_sanCalc585_3ON_Script(CurrentContextCS Context)
         {
@@ -42,7 +41,7 @@ namespace TaxElementsEx {
             ptv1 = Context.GetValue("S1_2","TotalPayableG");
             ptv2 = Context.GetValue("S1_2N","TotalPayableN");
             ptv3 = ptv1 + ptv2;
-            Context.Assign("Condensed_3","sanCalc218", Context.CurrentMultiple(),  ptv3 );
+            Context.Assign("Condensed_3ON","sanCalc585", Context.CurrentMultiple(),  ptv3 );
         }
         public static void Condensed_3ON_sanCalc586_3ON_Script(CurrentContextCS Context)
         {
