@@ -19,7 +19,7 @@ namespace TaxElementsEx {
 			// The test is "not equal to zero", so a negative schedule amount such as -10 sets the
 			// flag the same way a positive one does.
 			bool BoolTemp1 = (TransDecimal0 != 0);
-			Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine123", Context.CurrentMultiple(), BoolTemp1);
+			Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine134", Context.CurrentMultiple(), BoolTemp1);
 		}
 
 
@@ -90,7 +90,7 @@ namespace TaxElementsEx {
 			// GetSchValue, so the flag follows that stored total and not any single schedule line.
 			decimal InterDecimal10 = Context.GetValue("G3450", "G3450_G3450");
 			bool BoolTemp11 = (InterDecimal10 != 0);
-			Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine140", Context.CurrentMultiple(), BoolTemp11);
+			Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine148", Context.CurrentMultiple(), BoolTemp11);
 		}
 
 
