@@ -38,8 +38,8 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// This one reads G1599_1_DFS row 3 and writes to ashCalc2 on CondensedPage1. ashCalc739
-		/// further down also writes to ashCalc2, from G1599_1_OCA row 1. The field holds whichever
-		/// value was assigned last. Check both scripts before moving or renaming either target.
+		/// further down writes G1599_1_OCA row 1 to ashCalc21. The two targets differ by one
+		/// digit. Check both scripts before moving or renaming either target.
 		/// </summary>
 		public static void CondensedPage2_ashCalc748_Script(CurrentContextCS Context)
 		{
@@ -148,7 +148,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The G1599_1_OCA group covers rows 0 to 6. Their amounts go to ashCalc22, ashCalc2,
+		/// The G1599_1_OCA group covers rows 0 to 6. Their amounts go to ashCalc22, ashCalc21,
 		/// ashCalc20, ashCalc19, ashCalc18, ashCalc17 and ashCalc23, all on CondensedPage1.
 		/// </summary>
 		public static void CondensedPage2_ashScrLabel727_Script(CurrentContextCS Context)
@@ -170,12 +170,12 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// OCA row 1 writes to ashCalc2, the same target as DFS row 3 in ashCalc748.
+		/// OCA row 1 writes to ashCalc21, not to ashCalc2, which DFS row 3 fills in ashCalc748.
 		/// </summary>
 		public static void CondensedPage2_ashCalc739_Script(CurrentContextCS Context)
 		{
 			decimal Param0 = Context.GetSchValue("G1599_1_OCA", 1);
-			Context.Assign("CondensedPage1", "ashCalc2", Context.CurrentMultiple(), Param0);
+			Context.Assign("CondensedPage1", "ashCalc21", Context.CurrentMultiple(), Param0);
 		}
 
 		public static void CondensedPage2_ashScrLabel725_Script(CurrentContextCS Context)
