@@ -159,7 +159,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_1_AD", 2);
 
-            Context.Assign("CondensedPage2", "ashCalc33", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc70", Context.CurrentMultiple(), dValue);
         }
         public static void CondensedPage2_ashScrLabel71_Script(CurrentContextCS Context)
         {
@@ -327,7 +327,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_1_AD", 14);
 
-            Context.Assign("CondensedPage2", "ashCalc83", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc90", Context.CurrentMultiple(), dValue);
         }
 
         public static void CondensedPage2_ashScrLabel91_Script(CurrentContextCS Context)
@@ -348,7 +348,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_1_AD", 16);
 
-            Context.Assign("CondensedPage2", "ashCalc80", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc87", Context.CurrentMultiple(), dValue);
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_1_AD", 25);
 
-            Context.Assign("CondensedPage2", "ashCalc97", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc176", Context.CurrentMultiple(), dValue);
         }
         /// <summary>
         /// Row 25 is the last row of G2008_1_AD that this page reads.
@@ -533,7 +533,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_2", 2);
 
-            Context.Assign("CondensedPage2", "ashCalc48", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc125", Context.CurrentMultiple(), dValue);
         }
         public static void CondensedPage2_ashScrLabel124_Script(CurrentContextCS Context)
         {
@@ -745,7 +745,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_2_AD", 5);
 
-            Context.Assign("CondensedPage2", "ashCalc115", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc99", Context.CurrentMultiple(), dValue);
         }
         public static void CondensedPage2_ashScrLabel90_Script(CurrentContextCS Context)
         {
@@ -758,7 +758,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_2_AD", 6);
 
-            Context.Assign("CondensedPage2", "ashCalc114", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc94", Context.CurrentMultiple(), dValue);
         }
         public static void CondensedPage2_ashScrLabel83_Script(CurrentContextCS Context)
         {
@@ -771,7 +771,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_2_AD", 7);
 
-            Context.Assign("CondensedPage2", "ashCalc113", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc91", Context.CurrentMultiple(), dValue);
         }
         public static void CondensedPage2_ashScrLabel45_Script(CurrentContextCS Context)
         {
@@ -784,7 +784,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_2_AD", 8);
 
-            Context.Assign("CondensedPage2", "ashCalc45", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc88", Context.CurrentMultiple(), dValue);
         }
         public static void CondensedPage2_ashScrLabel41_Script(CurrentContextCS Context)
         {
@@ -797,7 +797,7 @@ namespace TaxElementsEx
         {
             decimal dValue = Context.GetSchValue("G2008_2_AD", 9);
 
-            Context.Assign("CondensedPage2", "ashCalc38", Context.CurrentMultiple(), dValue);
+            Context.Assign("CondensedPage2", "ashCalc81", Context.CurrentMultiple(), dValue);
         }
 
         /// <summary>
