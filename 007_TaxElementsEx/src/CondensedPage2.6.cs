@@ -75,7 +75,7 @@ namespace TaxElementsEx
      public static void CondensedPage2_ashCalc189_Script(CurrentContextCS Context)
      {
        decimal mSourceValue = Context.GetSchValue("G2589_LTI", 10);
-       Context.Assign("CondensedPage2", "ashCalc187", Context.CurrentMultiple(), mSourceValue);
+       Context.Assign("CondensedPage2", "ashCalc189", Context.CurrentMultiple(), mSourceValue);
      }
 
      public static void CondensedPage2_ashScrLabel184_Script(CurrentContextCS Context)
@@ -151,7 +151,7 @@ namespace TaxElementsEx
      public static void CondensedPage2_ashCalc183_Script(CurrentContextCS Context)
      {
        decimal mSourceValue = Context.GetSchValue("G2589_LTL", 4);
-       Context.Assign("CondensedPage2", "ashCalc170", Context.CurrentMultiple(), mSourceValue);
+       Context.Assign("CondensedPage2", "ashCalc183", Context.CurrentMultiple(), mSourceValue);
      }
 
      public static void CondensedPage2_ashScrLabel199_Script(CurrentContextCS Context)
