@@ -191,8 +191,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Stores into ashCalc208, which ashCalc275 (line 12) also writes for the same copy of the
-		/// form. The stored value is whichever of the two ran last.
+		/// Stores into ashCalc208, not ashCalc245.
 		/// </summary>
 		public static void CondensedPage2_ashCalc245_Script(CurrentContextCS Context)
 		{
@@ -209,8 +208,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Stores into ashCalc221, which ashCalc286 (line 13) also writes. Renaming the target in
-		/// one script changes which line ends up in that field.
+		/// Stores into ashCalc221, not ashCalc229.
 		/// </summary>
 		public static void CondensedPage2_ashCalc229_Script(CurrentContextCS Context)
 		{
@@ -248,13 +246,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Writes ashCalc221, the same field written by ashCalc229 from line 8.
+		/// Writes its own field, ashCalc286.
 		/// </summary>
 		public static void CondensedPage2_ashCalc286_Script(CurrentContextCS Context)
 		{
 		
 			System.Decimal sumResult = Context.GetSchValue("G3450_G1", 13);
-			Context.Assign("CondensedPage2", "ashCalc221", Context.CurrentMultiple(), sumResult);
+			Context.Assign("CondensedPage2", "ashCalc286", Context.CurrentMultiple(), sumResult);
 		}
 
 		public static void CondensedPage2_ashScrLabel281_Script(CurrentContextCS Context)
@@ -279,7 +277,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Writes ashCalc223, which ashCalc288 (line 15) also writes.
+		/// Writes ashCalc223, not ashCalc205.
 		/// </summary>
 		public static void CondensedPage2_ashCalc205_Script(CurrentContextCS Context)
 		{
@@ -313,13 +311,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Writes ashCalc208, the same field written by ashCalc245 from line 7.
+		/// Writes its own field, ashCalc275.
 		/// </summary>
 		public static void CondensedPage2_ashCalc275_Script(CurrentContextCS Context)
 		{
 		
 			System.Decimal sumResult = Context.GetSchValue("G3450_G1", 12);
-			Context.Assign("CondensedPage2", "ashCalc208", Context.CurrentMultiple(), sumResult);
+			Context.Assign("CondensedPage2", "ashCalc275", Context.CurrentMultiple(), sumResult);
 		}
 
 		public static void CondensedPage2_ashScrLabel284_Script(CurrentContextCS Context)
@@ -330,13 +328,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Writes ashCalc223, shared with ashCalc205 from line 10.
+		/// Writes its own field, ashCalc288.
 		/// </summary>
 		public static void CondensedPage2_ashCalc288_Script(CurrentContextCS Context)
 		{
 		
 			System.Decimal sumResult = Context.GetSchValue("G3450_G1", 15);
-			Context.Assign("CondensedPage2", "ashCalc223", Context.CurrentMultiple(), sumResult);
+			Context.Assign("CondensedPage2", "ashCalc288", Context.CurrentMultiple(), sumResult);
 		}
 
 		public static void CondensedPage2_ashScrLabel283_Script(CurrentContextCS Context)
@@ -445,8 +443,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// G3450_G3 holds lines 0 to 2 here. Line 0's value goes into ashCalc296, which ashCalc215
-		/// also writes.
+		/// G3450_G3 holds lines 0 to 2 here. Line 0's value goes into ashCalc296.
 		/// </summary>
 		public static void CondensedPage2_ashScrLabel292_Script(CurrentContextCS Context)
 		{
@@ -621,15 +618,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Reads the whole-form value G3450_G3450 but stores it into ashCalc296, the same field
-		/// ashCalc296 fills from line 0 of G3450_G3. The stored value depends on which script ran
-		/// last.
+		/// Reads the whole-form value G3450_G3450 and stores it into ashCalc215.
 		/// </summary>
 		public static void CondensedPage2_ashCalc215_Script(CurrentContextCS Context)
 		{
 		
 			System.Decimal sumResult = Context.GetValue("G3450", "G3450_G3450");
-			Context.Assign("CondensedPage2", "ashCalc296", Context.CurrentMultiple(), sumResult);
+			Context.Assign("CondensedPage2", "ashCalc215", Context.CurrentMultiple(), sumResult);
 		}
 
 		/// <summary>
@@ -781,7 +776,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// G3849_G1 line 0 fills ashCalc262. ashCalc264 (G3849_G2 line 0) and ashCalc281 (G3849_G3
-		/// line 0) write that same field as well.
+		/// line 0) fill their own fields.
 		/// </summary>
 		public static void CondensedPage2_ashScrLabel251_Script(CurrentContextCS Context)
 		{
@@ -805,7 +800,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// ashCalc216 is also written by ashCalc263 from G3849_G2 line 1.
+		/// ashCalc263 fills its own field from G3849_G2 line 1.
 		/// </summary>
 		public static void CondensedPage2_ashCalc216_Script(CurrentContextCS Context)
 		{
@@ -822,13 +817,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The target field is ashCalc262, shared with the line 0 scripts of G3849_G1 and G3849_G3.
+		/// The target field is ashCalc264.
 		/// </summary>
 		public static void CondensedPage2_ashCalc264_Script(CurrentContextCS Context)
 		{
 		
 			System.Decimal sumResult = Context.GetSchValue("G3849_G2", 0);
-			Context.Assign("CondensedPage2", "ashCalc262", Context.CurrentMultiple(), sumResult);
+			Context.Assign("CondensedPage2", "ashCalc264", Context.CurrentMultiple(), sumResult);
 		}
 
 		public static void CondensedPage2_ashScrLabel258_Script(CurrentContextCS Context)
@@ -839,13 +834,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The target field is ashCalc216, shared with ashCalc216's own script for G3849_G1 line 1.
+		/// The target field is ashCalc263.
 		/// </summary>
 		public static void CondensedPage2_ashCalc263_Script(CurrentContextCS Context)
 		{
 		
 			System.Decimal sumResult = Context.GetSchValue("G3849_G2", 1);
-			Context.Assign("CondensedPage2", "ashCalc216", Context.CurrentMultiple(), sumResult);
+			Context.Assign("CondensedPage2", "ashCalc263", Context.CurrentMultiple(), sumResult);
 		}
 
 		public static void CondensedPage2_ashScrLabel260_Script(CurrentContextCS Context)
@@ -884,14 +879,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The target field is ashCalc262, the third script writing that field for the current
-		/// copy.
+		/// The target field is ashCalc281.
 		/// </summary>
 		public static void CondensedPage2_ashCalc281_Script(CurrentContextCS Context)
 		{
 		
 			System.Decimal sumResult = Context.GetSchValue("G3849_G3", 0);
-			Context.Assign("CondensedPage2", "ashCalc262", Context.CurrentMultiple(), sumResult);
+			Context.Assign("CondensedPage2", "ashCalc281", Context.CurrentMultiple(), sumResult);
 		}
 	}
 }
