@@ -63,7 +63,7 @@ public static void CondensedPage2_ashScrLabel286_Script(CurrentContextCS Context
 public static void CondensedPage2_ashCalc292_Script(CurrentContextCS Context)
 {
 	decimal Value = Context.GetSchValue("G3849_G3", 5);
-	Context.Assign("CondensedPage2", "ashCalc262", Context.CurrentMultiple(), Value);
+	Context.Assign("CondensedPage2", "ashCalc292", Context.CurrentMultiple(), Value);
 }
 public static void CondensedPage2_ashCalc622_Script(CurrentContextCS Context)
 {
