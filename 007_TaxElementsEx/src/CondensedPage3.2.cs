@@ -109,7 +109,7 @@ namespace TaxElementsEx {
 		public static void CondensedPage3_ashCalc353_Script( TaxElements.CurrentContextCS Context )
 		{
 			decimal val34 = Context.GetSchValue( "G8299_1_G4", 0 );
-			Context.Assign( "CondensedPage2", "ashCalc348", Context.CurrentMultiple(), val34 );
+			Context.Assign( "CondensedPage2", "ashCalc353", Context.CurrentMultiple(), val34 );
 		}
 		public static void CondensedPage3_ashScrLabel345_Script( TaxElements.CurrentContextCS Context )
 		{
@@ -293,7 +293,7 @@ namespace TaxElementsEx {
 		public static void CondensedPage3_ashCalc365_Script( TaxElements.CurrentContextCS Context )
 		{
 			decimal val16 = Context.GetSchValue( "G8299_1_G4", 18 );
-			Context.Assign( "CondensedPage2", "ashCalc360", Context.CurrentMultiple(), val16 );
+			Context.Assign( "CondensedPage2", "ashCalc365", Context.CurrentMultiple(), val16 );
 		}
 		public static void CondensedPage3_ashScrLabel357_Script( TaxElements.CurrentContextCS Context )
 		{
@@ -442,7 +442,7 @@ namespace TaxElementsEx {
 		public static void CondensedPage3_ashCalc385_Script( TaxElements.CurrentContextCS Context )
 		{
 			decimal val1 = Context.GetSchValue( "G8518_G2", 0 );
-			Context.Assign( "CondensedPage2", "ashCalc379", Context.CurrentMultiple(), val1 );
+			Context.Assign( "CondensedPage2", "ashCalc385", Context.CurrentMultiple(), val1 );
 		}
 		public static void CondensedPage3_ashScrLabel377_Script( TaxElements.CurrentContextCS Context )
 		{
@@ -551,7 +551,7 @@ namespace TaxElementsEx {
 		public static void CondensedPage3_ashCalc390_Script( TaxElements.CurrentContextCS Context )
 		{
 			decimal val1991 = Context.GetSchValue( "G8518_G2", 10 );
-			Context.Assign( "CondensedPage2", "ashCalc380", Context.CurrentMultiple(), val1991 );
+			Context.Assign( "CondensedPage2", "ashCalc390", Context.CurrentMultiple(), val1991 );
 		}
 		public static void CondensedPage3_ashScrLabel382_Script( TaxElements.CurrentContextCS Context )
 		{
