@@ -742,8 +742,7 @@ ashScrLabel419__s_0.FormatLabel(ashScrLabel419__a_0);
         #endregion schCopyFieldValueHide419-MacroJava_0
         #region schCalc427-MacroJava_0
         /// <summary>
-        /// Writes G9367_G2 row 0 into ashCalc427. Script ashCalc421 also writes to ashCalc427, so
-        /// whichever of the two runs last sets the field.
+        /// Writes G9367_G2 row 0 into ashCalc427.
         /// </summary>
         public static void CondensedPage3_ashCalc427_Script(TaxElements.CurrentContextCS Context)
         { 
@@ -967,8 +966,7 @@ ashScrLabel413__s_0.FormatLabel(ashScrLabel413__a_0);
         #endregion schCopyFieldValueHide413-MacroJava_0
         #region schCalc421-MacroJava_0
         /// <summary>
-        /// Reads G9367_G4 row 0 but writes to ashCalc427, the same field that ashCalc427's own
-        /// script fills from G9367_G2 row 0.
+        /// Amount for G9367_G4 row 0.
         /// </summary>
         public static void CondensedPage3_ashCalc421_Script(TaxElements.CurrentContextCS Context)
         { 
@@ -976,9 +974,8 @@ ashScrLabel413__s_0.FormatLabel(ashScrLabel413__a_0);
 // Calc
 decimal ashCalc421__o_0;
 ashCalc421__o_0 = Context.GetSchValue("G9367_G4", 0);
-// The target name differs from this script's name, so changing the target also changes what
-// ashCalc427 finally shows.
-Context.Assign("CondensedPage3", "ashCalc427", Context.CurrentMultiple(), ashCalc421__o_0); 
+// The target is this script's own field, ashCalc421.
+Context.Assign("CondensedPage3", "ashCalc421", Context.CurrentMultiple(), ashCalc421__o_0); 
         }
         #endregion schCalc421-MacroJava_0
         #region schCopyFieldValueHide412-MacroJava_0
