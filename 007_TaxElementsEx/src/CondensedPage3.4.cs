@@ -136,7 +136,7 @@ Context.FormatLabel(LocalVar21);
 /// </summary>
 public static void CondensedPage3_ashCalc455_Script(CurrentContextCS Context) {
 decimal LocalVar22 = Context.GetSchValue("G9367_1_G2", 10);
-Context.Assign("CondensedPage2", "ashCalc455", Context.CurrentMultiple(), LocalVar22);
+Context.Assign("CondensedPage3", "ashCalc455", Context.CurrentMultiple(), LocalVar22);
 }
 
 /// <summary>
@@ -205,7 +205,7 @@ Context.FormatLabel(LocalVar31);
 /// </summary>
 public static void CondensedPage3_ashCalc470_Script(CurrentContextCS Context) {
 decimal LocalVar32 = Context.GetSchValue("G9367_1_G2", 15);
-Context.Assign("CondensedPage2", "ashCalc470", Context.CurrentMultiple(), LocalVar32);
+Context.Assign("CondensedPage3", "ashCalc470", Context.CurrentMultiple(), LocalVar32);
 }
 
 public static void CondensedPage3_ashScrLabel461_Script(CurrentContextCS Context) {
