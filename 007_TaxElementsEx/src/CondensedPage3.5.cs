@@ -214,7 +214,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc534_Script(CurrentContextCS Context)
         {
             decimal _curDResult = Context.GetSchValue("G9367_2_G6", 4);
-            Context.Assign("CondensedPage3", "ashCalc461", Context.CurrentMultiple(), _curDResult);
+            Context.Assign("CondensedPage3", "ashCalc534", Context.CurrentMultiple(), _curDResult);
         }
         public static void CondensedPage3_ashScrLabel525_Script(CurrentContextCS Context)
         {
@@ -274,7 +274,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc528_Script(CurrentContextCS Context)
         {
             decimal _curJResult = Context.GetSchValue("G9367_2_G6", 10);
-            Context.Assign("CondensedPage2", "ashCalc455", Context.CurrentMultiple(), _curJResult);
+            Context.Assign("CondensedPage3", "ashCalc528", Context.CurrentMultiple(), _curJResult);
         }
         public static void CondensedPage3_ashScrLabel519_Script(CurrentContextCS Context)
         {
@@ -294,7 +294,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc526_Script(CurrentContextCS Context)
         {
             decimal _curLResult = Context.GetSchValue("G9367_2_G6", 12);
-            Context.Assign("CondensedPage3", "ashCalc468", Context.CurrentMultiple(), _curLResult);
+            Context.Assign("CondensedPage3", "ashCalc526", Context.CurrentMultiple(), _curLResult);
         }
         public static void CondensedPage3_ashScrLabel511_Script(CurrentContextCS Context)
         {
@@ -304,7 +304,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc519_Script(CurrentContextCS Context)
         {
             decimal _curDResult = Context.GetSchValue("G9367_2_G6", 13);
-            Context.Assign("CondensedPage3", "ashCalc467", Context.CurrentMultiple(), _curDResult);
+            Context.Assign("CondensedPage3", "ashCalc519", Context.CurrentMultiple(), _curDResult);
         }
         public static void CondensedPage3_ashScrLabel510_Script(CurrentContextCS Context)
         {
@@ -324,7 +324,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc517_Script(CurrentContextCS Context)
         {
             decimal _curCResult = Context.GetSchValue("G9367_2_G6", 15);
-            Context.Assign("CondensedPage2", "ashCalc517", Context.CurrentMultiple(), _curCResult);
+            Context.Assign("CondensedPage3", "ashCalc517", Context.CurrentMultiple(), _curCResult);
         }
         public static void CondensedPage3_ashScrLabel508_Script(CurrentContextCS Context)
         {
@@ -418,7 +418,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc544_Script(CurrentContextCS Context)
         {
             decimal _curHResult = Context.GetSchValue("G9659_G1", 5);
-            Context.Assign("CondensedPage3", "ashCalc500", Context.CurrentMultiple(), _curHResult);
+            Context.Assign("CondensedPage3", "ashCalc544", Context.CurrentMultiple(), _curHResult);
         }
         public static void CondensedPage3_ashScrLabel534_Script(CurrentContextCS Context)
         {
@@ -472,7 +472,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc559_Script(CurrentContextCS Context)
         {
             decimal _curTResult = Context.GetSchValue("G9659_G2", 0);
-            Context.Assign("CondensedPage3", "ashCalc549", Context.CurrentMultiple(), _curTResult);
+            Context.Assign("CondensedPage3", "ashCalc559", Context.CurrentMultiple(), _curTResult);
         }
         public static void CondensedPage3_ashScrLabel549_Script(CurrentContextCS Context)
         {
@@ -558,7 +558,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc567_Script(CurrentContextCS Context)
         {
             decimal _curPResult = Context.GetSchValue("G9659_G3", 0);
-            Context.Assign("CondensedPage3", "ashCalc549", Context.CurrentMultiple(), _curPResult);
+            Context.Assign("CondensedPage3", "ashCalc567", Context.CurrentMultiple(), _curPResult);
         }
         public static void CondensedPage3_ashScrLabel557_Script(CurrentContextCS Context)
         {
