@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using CodeGenObectiveC;
 using TaxElements;
 using Xunit;
@@ -59,6 +61,49 @@ namespace Tests
             Assert.Contains(Form1.MakeImportName("Groups"), code);
             Assert.DoesNotContain("@implementation", code);
             Assert.True(File.Exists(Path.Combine(trgFolder, Form1.MakeFileName("Groups", "h"))));
+        }
+
+        [Fact]
+        public void RatesOfTheShippedRatesFileAreStoredUnderTheirProvinceWithPointDecimals()
+        {
+            string rateFile = Path.Combine(suite, "CG", "WorkSheetRates.xml");
+            CultureInfo saved = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-CA");
+            try
+            {
+                GenTaxRatesInfo.GenerateTaxRatesData(rateFile, trgFolder, null);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+
+            string code = File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("TaxRatesLoader", "m")));
+            Assert.Contains("[rates addObject:[GenHelper initLimitAndRate:49279 rate:0.0506 preTax:0]];", code);
+            Assert.Contains("[rates addObject:[GenHelper initLimitAndRate:99999999 rate:0.077 preTax:2493.52]];", code);
+            Assert.Contains("[taxRates setObject:[GenHelper initProvincialTaxRates:@\"BC\" baseAmount:12932 noOfRates:2 ratesArray:rates] forKey:@\"BC\"];", code);
+        }
+
+        [Fact]
+        public void LinkNodesOfAPageSharedByTwoFormsGoToThatPagesDictionary()
+        {
+            string linkFile = Path.Combine(trgFolder, "SpouseLink.xml");
+            File.WriteAllText(linkFile,
+                "<Object type=\"Links\" name=\"SpouseLink\">" +
+                "<Object type=\"Form\" name=\"FA\"><Object type=\"Page\" name=\"P1\"><Object type=\"Element\" name=\"E1\"/></Object></Object>" +
+                "<Object type=\"Form\" name=\"FB\"><Object type=\"Page\" name=\"P2\"><Object type=\"Element\" name=\"X\"/></Object>" +
+                "<Object type=\"Page\" name=\"P1\"><Object type=\"Element\" name=\"E1\"/><Object type=\"Element\" name=\"E2\"/></Object></Object>" +
+                "</Object>");
+
+            GenLinkManager.GenerateLinkManagerData(linkFile, trgFolder, null);
+
+            string code = File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("LinkManagerLoaderImpl", "m")));
+            int e2 = code.IndexOf("trgPage:@\"P1\" trgEle:@\"E2\"");
+            Assert.True(e2 > 0, code);
+            // The dictionary current at E2's node is P1's, and P1's dictionary of form FA is kept.
+            Assert.True(code.LastIndexOf("dic = [links objectForKey:@\"P1\"];", e2) > code.LastIndexOf("dic = [links objectForKey:@\"P2\"];", e2), code);
+            Assert.DoesNotContain("\t[links setObject:", code);
+            Assert.Contains("trgPage:@\"P1\" trgEle:@\"E1\"", code);
         }
     }
 }
