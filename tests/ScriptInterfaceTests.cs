@@ -12,5 +12,19 @@ namespace Tests
             Assert.Equal("FRA", CountryCodesMap.CountryCode3("FR"));
             Assert.Equal("xx", CountryCodesMap.CountryCode3("xx"));
         }
+
+        [Fact]
+        public void CountryCode3GivesTheIsoCodesOfPalestineCongoReunionAndSintMaarten()
+        {
+            Assert.Equal("PSE", CountryCodesMap.CountryCode3("PS"));
+            Assert.Equal("PSE", CountryCodesMap.CountryCode3("252"));
+            Assert.Equal("COD", CountryCodesMap.CountryCode3("CD"));
+            Assert.Equal("COD", CountryCodesMap.CountryCode3("257"));
+            Assert.Equal("COG", CountryCodesMap.CountryCode3("CG"));
+            Assert.Equal("REU", CountryCodesMap.CountryCode3("RE"));
+            Assert.Equal("REU", CountryCodesMap.CountryCode3("179"));
+            Assert.Equal("SXM", CountryCodesMap.CountryCode3("SX"));
+            Assert.Equal("SXM", CountryCodesMap.CountryCode3("256"));
+        }
     }
 }
