@@ -10,7 +10,8 @@ namespace Tests
     /// <summary>
     /// The form scripts of TaxElementsEx.dll, loaded by name from the program's folder as
     /// ObjectFactoryCS loads it, run on a Document: AB428's tuition transfer room is line 1 less the
-    /// tuition credits and the two AB428_1 amounts, never below 0.
+    /// tuition credits and the two AB428_1 amounts, never below 0; other forms' scripts run the same
+    /// way, each as the calculated field of a return made of the pages it reads.
     /// </summary>
     public class TaxElementsExTests : IDisposable
     {
@@ -45,7 +46,7 @@ namespace Tests
                 "<Object type=\"TaxElements.FlexUserEntryField\" name=\"AB5856\"><Property name=\"DataEntry\">True</Property></Object>" +
                 "</Object>");
             doc = new Document("123456789", "AB", null);
-            doc.LoadElementsFromXmlNoView(new List<IFormCatalogue> { new AB428Form(new OnePage("AB428", page1), new OnePage("AB428_1", page2)) }, new Factory(roomScript));
+            doc.LoadElementsFromXmlNoView(new List<IFormCatalogue> { new OneForm("AB428", new OnePage("AB428", page1), new OnePage("AB428_1", page2)) }, new Factory(roomScript));
         }
 
         public void Dispose()
@@ -71,6 +72,175 @@ namespace Tests
             Assert.Equal(3000m, Room(20000m, 12000m, 3000m, 2000m));
         }
 
+        /// <summary>
+        /// Runs the script of TaxElementsEx.dll as the calculated field of the page, in a return whose
+        /// one-page forms (each named for its page) hold the entries: "Page.Element", value (decimal,
+        /// bool or string) entered in order; a name without a page is a system value.
+        /// </summary>
+        private TaxValue Calculate(string className, string scriptName, string page, string element, params object[] entries)
+        {
+            string path = Path.Combine(Path.GetDirectoryName(typeof(Document).Assembly.Location), "TaxElementsEx.dll");
+            MethodInfo script = Assembly.LoadFrom(path).GetType("TaxElementsEx." + className).GetMethod(scriptName, BindingFlags.Public | BindingFlags.Static);
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            fields[page] = "<Object type=\"Calculated\" name=\"" + element + "\"><Property name=\"Script\">" + element + "</Property></Object>";
+            for (int i = 0; i < entries.Length; i += 2)
+            {
+                string[] name = ((string)entries[i]).Split('.');
+                if (name.Length == 2)
+                {
+                    string field = "<Object type=\"TaxElements.FlexUserEntryField\" name=\"" + name[1] + "\"><Property name=\"DataEntry\">True</Property></Object>";
+                    fields[name[0]] = fields.ContainsKey(name[0]) ? fields[name[0]] + field : field;
+                }
+            }
+            List<IFormCatalogue> forms = new List<IFormCatalogue>();
+            foreach (KeyValuePair<string, string> pageFields in fields)
+            {
+                string file = Path.Combine(folder, pageFields.Key + ".xml");
+                File.WriteAllText(file, "<Object type=\"TaxElements.TaxStep\" name=\"" + pageFields.Key + "\">" + pageFields.Value + "</Object>");
+                forms.Add(new OneForm(pageFields.Key, new OnePage(pageFields.Key, file)));
+            }
+            // The pages are read afresh: the cache keeps a page by its file, with its old fields.
+            PageLoaderCache.Cache = new PageLoaderCache();
+            using (Document other = new Document("123456789", "AB", null))
+            {
+                other.LoadElementsFromXmlNoView(forms, new Factory((ScriptExecuteDelegate)Delegate.CreateDelegate(typeof(ScriptExecuteDelegate), script)));
+                for (int i = 0; i < entries.Length; i += 2)
+                {
+                    string[] name = ((string)entries[i]).Split('.');
+                    object value = entries[i + 1];
+                    if (name.Length == 1)
+                    {
+                        other.SetSystemValue(name[0], value);
+                        continue;
+                    }
+                    TaxValue entered = value is bool ? new TaxValue((bool)value) : value is string ? new TaxValue((string)value) : new TaxValue(Convert.ToDecimal(value));
+                    other.SetElementValue(name[0], 0, name[1], entered, false);
+                }
+                return other.Get(page, 0, element);
+            }
+        }
+
+        private decimal Amount(string className, string page, string element, params object[] entries)
+        {
+            return Calculate(className, page + "_" + element + "_Script", page, element, entries).GetDecimalValue();
+        }
+
+        /// <summary>
+        /// A vehicle bought from 2001 to 2022 has an interest cap of 10 a day (8.33 from 1997 to
+        /// 2000), on the farm and the AgriStability forms, for each vehicle.
+        /// </summary>
+        [Fact]
+        public void VehicleBoughtFrom2001To2022HasADailyInterestCapOf10()
+        {
+            for (int vehicle = 1; vehicle <= 3; vehicle++)
+            {
+                string n = vehicle.ToString();
+                Assert.Equal(10m, Amount("T2042Auto", "T2042Auto", "Farmdailyinterest" + n, "T2042Auto.FarmAutopurchase" + n, 1m, "T2042Auto.FarmAutoPDate" + n, 2010.150m));
+                Assert.Equal(10m, Amount("AGRIAuto", "AGRIAuto", "CAISdailyinterest" + n, "AGRIAuto.CAISAutoPDate" + n, 2010.100m, "AGRIAuto.CAISAutopurchase" + n, 1m));
+            }
+            Assert.Equal(8.33m, Amount("T2042Auto", "T2042Auto", "Farmdailyinterest1", "T2042Auto.FarmAutopurchase1", 1m, "T2042Auto.FarmAutoPDate1", 1998.150m));
+            Assert.Equal(8.33m, Amount("AGRIAuto", "AGRIAuto", "CAISdailyinterest1", "AGRIAuto.CAISAutoPDate1", 1998.100m, "AGRIAuto.CAISAutopurchase1", 1m));
+        }
+
+        [Fact]
+        public void LossUsedFor1987AddsThe1987Columns()
+        {
+            Assert.Equal(600m, Amount("AFR_CapitalGainLossChart", "AFR_CapitalGainLossChart", "Used1987",
+                "AFR_CapitalGainLossChart.Prev3_87", 100m, "AFR_CapitalGainLossChart.Prev2_87", 200m, "AFR_CapitalGainLossChart.Prev1_87", 300m, "AFR_CapitalGainLossChart.Prev1_85", 5000m));
+        }
+
+        /// <summary>
+        /// An ABIL row with proceeds 100 and cost 900 (loss 800, half loss 400): the amounts,
+        /// totals and half loss add up to 0, yet the schedule is claimed.
+        /// </summary>
+        [Fact]
+        public void AbilClaimedWhenAmountsAddUpToZero()
+        {
+            Assert.True(Calculate("AT18_2", "AT18_2_ABABILClaimed_Script", "AT18_2", "ABABILClaimed",
+                "AT18_2.AT18_2_7", 100m, "AT18_2.AT18_2_8", 900m, "AT18_2.AT18_2_10", -800m,
+                "AT18_2.AT18_2_133", 100m, "AT18_2.AT18_2_134", 900m, "AT18_2.AT18_2_136", -800m,
+                "AT18_2.ABABIL094", -400m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// The oldest Alberta non-capital loss year applies nothing when the income before losses
+        /// is negative, as every younger year.
+        /// </summary>
+        [Fact]
+        public void OldestLossYearAppliesNothingOnNegativeIncome()
+        {
+            Assert.Equal(0m, Amount("AT173_3", "AT173_3", "AB173Line167Yr20", "AT173_3.ABNC_Opening20", 8000m, "T2_3.AB_NIPreLosses", -1000m));
+            Assert.Equal(5000m, Amount("AT173_3", "AT173_3", "AB173Line167Yr20", "AT173_3.ABNC_Opening20", 8000m, "T2_3.AB_NIPreLosses", 5000m));
+        }
+
+        [Fact]
+        public void OldestAT3ClaimIsCappedByTheTaxPayableNotByOne()
+        {
+            Assert.Equal(3000m, Amount("AT3_2", "AT3_2", "AT3Line22611", "AT3.AT3MaxRequired", 5000m, "AT3_2.AT3Line22411", 3000m));
+        }
+
+        [Fact]
+        public void AT2AmountFTakesTheCapitalReductionOfEarlierYears()
+        {
+            Assert.Equal(100000m, Amount("AT2_2", "AT2_2", "AT2Linef", "AT2_2.AT2_2_52", 100000m, "AT2_2.seeCalc98", 0m, "AT2_2.AT2Linee", 60000m));
+        }
+
+        [Fact]
+        public void ManufacturingCreditLimitIsTwoMillion()
+        {
+            Assert.Equal(2000000m, Amount("BCMandPC_1", "BCMandPC_1", "BCMPLimit", "ID.ValidExchangeRate", 1m, "BCMandPC_1.BCMPShLimit", 2500000m));
+        }
+
+        [Fact]
+        public void UnusedSmallBusinessCreditIsLine9LessTheCarryBacks()
+        {
+            Assert.Equal(400m, Amount("T1258", "T1258", "UnusedNBSBITC", "T1258.T1258Line9", 1000m, "T1258.T1258_33", 600m));
+        }
+
+        [Fact]
+        public void CommonLawPartnersLivingTogetherDoNotLiveAlone()
+        {
+            Assert.Equal(0m, Amount("B_WS", "B_WS", "bLivingAlone", "MaritalStatus", 2, "bSpNonResident", 0, "B_WS.MarriedAlone", false));
+        }
+
+        [Fact]
+        public void TrainingLimitNeedsNetIncomeWithinThreshold()
+        {
+            // Working income of 20000 is within the threshold, but net income of 150000 is not.
+            Assert.Equal(0m, Amount("CTC", "CTC", "CTCLimitcur", "kFedtax3", 100000.0, "CTC.CTCTotal", 20000m, "CTC.CTCCheck", 1m, "CTC.CTCNI", 150000m, "CTC.CTCLifePrev", 0m));
+            Assert.Equal(250m, Amount("CTC", "CTC", "CTCLimitcur", "kFedtax3", 100000.0, "CTC.CTCTotal", 20000m, "CTC.CTCCheck", 1m, "CTC.CTCNI", 60000m, "CTC.CTCLifePrev", 0m));
+        }
+
+        [Fact]
+        public void DeductionFor2000TakesTheRateAsPercentage()
+        {
+            // 1000 divided by an inclusion rate of 66.67 % is 1500.
+            Assert.Equal(1500m, Amount("CLossC", "CLossC", "T4037A_8", "CLossC.T4037A_7", 1000m, "CLossC.IR2000", 66.67m));
+        }
+
+        [Fact]
+        public void CulturalGiftsRoomSubtractsOwnYearUses()
+        {
+            // Year 5: room is 1000 less the year-5 uses (300) and the four earlier years (100).
+            Assert.Equal(600m, Amount("CDs", "CDs", "DonCFCultUsed5", "CDs.DonCFCultIn5", 2000m, "CDs.Charities17", 1000m,
+                "CDs.DonCFDonUsed4", 50m, "CDs.DonCFDonUsed5", 300m, "CDs.Yr1Used", 100m));
+            // Current year: year 5's uses are in Yr5Used only; the current-year uses come off too.
+            Assert.Equal(500m, Amount("CDs", "CDs", "Donations_107", "CDs.Donations_106", 2000m, "CDs.Charities17", 1000m,
+                "CDs.DonCFDonUsed5", 300m, "CDs.Yr5Used", 300m, "CDs.Donations_77", 200m));
+        }
+
+        [Fact]
+        public void CertChecksRc59WhenTheReturnHasTheRc59Form()
+        {
+            Assert.True(Calculate("Cert", "Cert_Cert_5_Script", "Cert", "Cert_5", "RC59.RC59Part5Name", "Maple Leaf Widgets Ltd").GetBoolValue());
+        }
+
+        [Fact]
+        public void SaskatchewanComp324IsLine39OfS1_1N()
+        {
+            Assert.Equal(150m, Amount("Comp5", "Comp5", "Comp324", "S1_1N.S1_1N_39", 150m, "S1_1N.Line326N", 40m, "Comp5.Comp5_NRCreditsProv", 2m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
@@ -87,12 +257,14 @@ namespace Tests
             public string PageXMLFilePath { get { return path; } }
         }
 
-        private class AB428Form : IFormCatalogue
+        private class OneForm : IFormCatalogue
         {
+            private readonly string name;
             private readonly List<IPageCatalogue> pages;
 
-            public AB428Form(params IPageCatalogue[] pages)
+            public OneForm(string name, params IPageCatalogue[] pages)
             {
+                this.name = name;
                 this.pages = new List<IPageCatalogue>(pages);
             }
 
@@ -102,12 +274,12 @@ namespace Tests
             public bool IsFederal { get { return false; } }
             public bool IsRequired { get { return false; } }
             public bool Visible { get { return true; } }
-            public string Name { get { return "AB428"; } }
+            public string Name { get { return name; } }
             public List<IPageCatalogue> PagesInForm { get { return pages; } }
             public string Province { get { return "AB"; } }
             public string SectionName { get { return string.Empty; } }
             public string Category { get { return string.Empty; } }
-            public string Title { get { return "AB428"; } }
+            public string Title { get { return name; } }
             public string Description { get { return string.Empty; } }
             public string KeyWords { get { return string.Empty; } }
             public string GetValue(string propname, string language) { return string.Empty; }
