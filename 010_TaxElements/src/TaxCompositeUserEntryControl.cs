@@ -730,7 +730,7 @@ namespace TaxElements {
 			}
 		}
 		bool IFormatable.ValidateData() {
-			return this.Validate();
+			return this.ValidateData();
 		}
 
 		void IFormatable.Focus() {
