@@ -17,6 +17,7 @@ namespace TaxElements
             : base(desc)
         {
             this.fileName = String.Empty;
+            des = desc;
         }
         public override string Description
         {
