@@ -79,8 +79,8 @@ namespace TaxElements
 
         public static DialogResult ShowWithOneButtonCustomText(string textID, string defaultText, string capID, string defaultCap, string firstButtonText, MessageBoxIcon icon)
         {
-            // With OK buttons only the Yes caption is set here.
-            MessageBoxManager.Yes = firstButtonText;
+            // With OK buttons only the OK caption is set here.
+            MessageBoxManager.OK = firstButtonText;
             MessageBoxManager.Register();
 
             DialogResult ret = ShowCustomMessageBox(textID, defaultText, capID, defaultCap, icon, MessageBoxButtons.OK);
