@@ -467,13 +467,18 @@ namespace TaxElements
                     Rectangle rec = new Rectangle(loc, size);
 
                     this.recToIViewElement[rec] = element;
-                    // A duplicate or negative tab index is stored under Count + 1 instead. With
-                    // keys 1, 2, 3 and a second element with index 2, it goes under key 4. That
-                    // key can itself collide with a later real index, which then overwrites it,
-                    // because the indexer replaces the existing entry.
+                    // A duplicate or negative tab index is stored under Count + 1, or the next
+                    // free key above it, instead. With keys 1, 2, 3 and a second element with
+                    // index 2, it goes under key 4; a later real index 4 is then appended in turn.
                     if (tabOrderSequence.ContainsKey(nTabIndex) || nTabIndex < 0)
                     {
-                        tabOrderSequence[tabOrderSequence.Count + 1] = element;
+                        int fallbackKey = tabOrderSequence.Count + 1;
+                        while (tabOrderSequence.ContainsKey(fallbackKey))
+                        {
+                            fallbackKey++;
+                        }
+
+                        tabOrderSequence[fallbackKey] = element;
                     }
                     else
                     {
