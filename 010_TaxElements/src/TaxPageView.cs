@@ -296,13 +296,16 @@ namespace TaxElements
                 // Elements with the same location and size share one rectangle key, so only the
                 // last one is found on hover and click.
                 recToIViewElement[new Rectangle(startLoc, size)] = ve;
-                // Duplicate or negative tab indexes are appended under the key Count + 1 instead
-                // of overwriting an element. Example: with keys 1, 2 and 5 already stored, a
-                // second element with index 2 goes under key 4. That key can itself collide with a
-                // later real index, which then replaces the appended element.
+                // Duplicate or negative tab indexes are appended under the first free key from
+                // Count + 1 upwards instead of overwriting an element. Example: with keys 1, 2 and 5
+                // already stored, a second element with index 2 goes under key 4. A later real index
+                // equal to that key is then appended in turn.
                 if (tabOrderSequence.ContainsKey(tabIdx) || tabIdx < 0)
                 {
-                    tabOrderSequence[tabOrderSequence.Count + 1] = ve;
+                    int freeKey = tabOrderSequence.Count + 1;
+                    while (tabOrderSequence.ContainsKey(freeKey))
+                        freeKey++;
+                    tabOrderSequence[freeKey] = ve;
                 }
                 else
                 {
@@ -399,7 +402,7 @@ namespace TaxElements
         public void PaintMe(IPrint g, bool withPDFBackGround, Size PDFBKGImageSize)
         {
             TaxPageDocument PageDoc = docElement as TaxPageDocument;
-            PageDoc.PaintInnerElements(g, IsPdfBackgroundImage, PDFBKGImageSize);
+            PageDoc.PaintInnerElements(g, withPDFBackGround, PDFBKGImageSize);
         }
 
         /// <summary>
