@@ -536,11 +536,11 @@ namespace TaxElements
 
         public void SetValue(TaxValue value)
         {
-            // Assigns the document's own current value back, not the argument; nothing is written
-            // when the argument equals it.
+            // Assigns the argument to the document; nothing is written when the argument equals
+            // the current value.
             if (this.TaxRadioButtonDocument.BaseValue == value)
                 return;
-            docElement.Value = this.TaxRadioButtonDocument.BaseValue;
+            docElement.Value = value;
         }
 
         public TaxValue Value
