@@ -86,21 +86,20 @@ namespace TaxElements
             if (!string.IsNullOrEmpty(strForm))
             {
                 bool bAdd = false;
-                formName = strForm;
+                string childForm = strForm;
                 TaxFormDocument tfd;
                 try
                 {
                     tfd = stepContainer.GetFormDocument(strForm, ref bAdd);
-                    bFormAdded = bAdd;
                 }
                 catch (Exception)
                 {
                     tfd = null;
                     bAdd = false;
                     MessageBox.Show(string.Format("Invalid form name in script: {0} for {1}", strForm, Name));
-                    formName = null;
+                    childForm = null;
                 }
-                TaxStepShell ts = new TaxStepShell(bAdd, formName, stepContainer, (IParent)this, inst, steps);
+                TaxStepShell ts = new TaxStepShell(bAdd, childForm, stepContainer, (IParent)this, inst, steps);
                 if (tfd != null)
                     tfd.FormChangedEvent += new TaxFormDocument.FormChanged(ts.tfd_FormChangedEvent);
                 return ts;
@@ -176,7 +175,6 @@ namespace TaxElements
         {
             bool bAdd = false;
             TaxFormDocument tfd = stepContainer.GetFormDocument(strForm, ref bAdd);
-            bFormAdded = bAdd;
             int inst = 1;
             if (!bAdd)
                 inst = tfd.GetFormInstanceCount();
