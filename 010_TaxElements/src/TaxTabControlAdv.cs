@@ -31,6 +31,7 @@ namespace TaxElements
 			{
 				if( disposing )
 				{
+					bool baseDisposed = false;
 					try
 					{
 						// Detaching from the parent first means the later clearing works on a
@@ -111,8 +112,9 @@ namespace TaxElements
 							}
 						}
 
-						// Runs only when no step above has thrown; if one throws, the base dispose
-						// is skipped and the stack trace is shown instead.
+						// Runs here when no step above has thrown; if one throws, the base dispose
+						// runs in the catch after the stack trace is shown.
+						baseDisposed = true;
 						base.Dispose( disposing );
 
 						if( sbScrollButtons != null )
@@ -132,6 +134,8 @@ namespace TaxElements
 					catch( Exception localException )
 					{
 						MessageBox.Show( localException.StackTrace );
+						if( !baseDisposed )
+							base.Dispose( disposing );
 					}
 
 					// Set even after a failure, so a second Dispose never retries the cleanup.
