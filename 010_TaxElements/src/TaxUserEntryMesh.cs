@@ -173,7 +173,7 @@ namespace TaxElements
 
         public IViewElement Clone()
         {
-            return new TaxLine();
+            return new TaxUserEntryMesh();
         }
         public void UpdateText()
         {}
