@@ -130,11 +130,8 @@ namespace TaxElements
 			{
 				return TaxValue.NullValue;
 			}
-			// Input that fails validation is stored as null, so an invalid postal code is cleared
-			// instead of kept.
-			if(!PostalCodeValidation.ValidatePostalCode(value.Trim())) {
-				return TaxValue.NullValue;
-			}
+			// Input that fails validation is kept as typed, so Validate can report the invalid
+			// postal code.
 			return new TaxValue(value);
 		}
 		
