@@ -380,6 +380,8 @@ namespace TaxElements
         }
         public override bool Equals(object obj)
         {
+            if (obj is TaxValue)
+                return (this == (TaxValue)obj);
             return (this == obj);
         }
 
@@ -397,7 +399,7 @@ namespace TaxElements
         }
         /// <summary>
         /// Types must match first, so the number 1 and the flag true are unequal. Strings are
-        /// compared through object references, not by content, and types other than Null, Bool,
+        /// compared by content, and types other than Null, Bool,
         /// Double and String always compare unequal.
         /// </summary>
         public static bool operator ==(TaxValue lhs, TaxValue rhs)
@@ -411,7 +413,7 @@ namespace TaxElements
             else if (lhs.IsDouble)
                 return lhs.dbValue == rhs.dbValue;
             else if (lhs.IsString)
-                return lhs.objValue == rhs.objValue;
+                return object.Equals(lhs.objValue, rhs.objValue);
             return false;
         }
 
@@ -463,10 +465,10 @@ namespace TaxElements
 
             if (IsBool == true)
                 return (bValue != prevValue.GetBoolValue());
-            else if (IsDouble)
+            else if (IsDouble || IsScheduleValue)
                 return Math.Abs(dbValue - prevValue.GetDecimalValue()) > 0.0001M;
             else
-                return (objValue != null) && objValue.ToString() != prevValue.GetStringValue();
+                return (objValue != null) && GetStringValue() != prevValue.GetStringValue();
         }
 
         static TaxValue GetBoolValue(bool value)
@@ -511,12 +513,12 @@ namespace TaxElements
         /// </summary>
         internal void EnsureTypeString()
         {
-            if (IsBool || IsNull)
+            if (IsBool || IsNull || IsElementMissing)
             {
                 objValue = string.Empty;
                 bValue = false;
             }
-            else if (IsDouble)
+            else if (IsDouble || IsScheduleValue)
             {
                 if (dbValue == 0)
                     objValue = string.Empty;
