@@ -67,9 +67,9 @@ namespace TaxElements
 
         bool ITaxValue.Compare(ITaxValue iTaxValue)
         {
-            // Equal only when the text forms match exactly, so 0 never matches another zero value,
-            // whose text here would be "0" against an empty string.
-            return dbVal.ToString() == iTaxValue.GetStringValue();
+            // Equal only when the text forms match exactly, both taken from GetStringValue,
+            // so a zero value reads as empty text on each side.
+            return ((ITaxValue)this).GetStringValue() == iTaxValue.GetStringValue();
         }
 
         System.Drawing.Image ITaxValue.GetImageValue()
