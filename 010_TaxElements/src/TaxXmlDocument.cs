@@ -313,8 +313,12 @@ namespace TaxElements
 			TaxXmlDocument Parent = parentItem as TaxXmlDocument;
 			if (Parent.innerItems.ContainsKey(newName))
 				return false;
-			ITaxLoaderDelegate me = this;
-			Parent.innerItems.Remove(name);
+			ITaxXmlItem me = this;
+			string oldKey = name;
+			foreach (KeyValuePair<string, ITaxXmlItem> kv in Parent.innerItems)
+				if (kv.Value == this) { oldKey = kv.Key; break; }
+			if (oldKey != null)
+				Parent.innerItems.Remove(oldKey);
 			me.Name = newName;
 			Parent.innerItems.Add(newName, this);
 			return true;
