@@ -276,12 +276,12 @@ namespace TaxElements
         {
             internal uint Length;
             internal uint MemoryLoad;
-            internal uint TotalPhysical;
-            internal uint AvailablePhysical;
-            internal uint TotalPageFile;
-            internal uint AvailablePageFile;
-            internal uint TotalVirtual;
-            internal uint AvailableVirtual;
+            internal UIntPtr TotalPhysical;
+            internal UIntPtr AvailablePhysical;
+            internal UIntPtr TotalPageFile;
+            internal UIntPtr AvailablePageFile;
+            internal UIntPtr TotalVirtual;
+            internal UIntPtr AvailableVirtual;
         }
 
         [System.Runtime.InteropServices.DllImport("kernel32.dll")]
