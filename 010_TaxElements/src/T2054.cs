@@ -28,11 +28,13 @@ namespace TaxElements
         public string DotCorString{get{ return GetDotCorString(); }}
 
         /// <summary>
-        /// Each read of DotCorString maps again and appends to the same builder, so a second read
-        /// returns the earlier output twice.
+        /// Each read of DotCorString maps again into an emptied builder with a fresh state, so a
+        /// second read returns the same output.
         /// </summary>
         private string GetDotCorString()
         {
+            dotCorStr.Length = 0;
+            corState = new T2054CORState();
             // The SIN and the date and time stamps are captured before mapping. The date uses the
             // format yyyyMMdd and the time uses HHmm, for example 20240315 and 1405.
             sin = lhsDoc.GetSystemText("SIN").ToString();
@@ -44,8 +46,6 @@ namespace TaxElements
         }
         private void ProcessT2054()
         {
-            // The shared corState is passed to every mapping pass, so state set during one pass
-            // carries over into the next.
             T2BaseT2054 t2054 = new T2BaseT2054(corState);
 
             string path = OptionsMgr.MapFilesPath + OptionsMgr.MapFilesName.T2054; 

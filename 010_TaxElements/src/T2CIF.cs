@@ -16,8 +16,8 @@ namespace TaxElements
         string timeHHMM = "";
 
         /// <summary>
-        /// One state per instance, so reading DotCorString twice continues the sequence numbers and
-        /// appends to the same builder, giving a doubled stream.
+        /// Renewed on each read of DotCorString, with the builder emptied, so a second read gives
+        /// the same stream again.
         /// </summary>
         CORState corState = new CORState();
 
@@ -39,6 +39,8 @@ namespace TaxElements
         private string GetDotCorString()
         {
 
+            dotCorStr.Length = 0;
+            corState = new CORState();
             /*Get current date & time*/
             sin = lhsDoc.GetSystemText("SIN").ToString();
             // Date and time are read by separate DateTime.Now calls and can disagree across

@@ -15,8 +15,7 @@ namespace TaxElements
         string timeHHMM = "";
 
         /// <summary>
-        /// A single state is used for the object's whole life, so row counters carry over between
-        /// reads of DotCorString.
+        /// Renewed on each read of DotCorString, so row counters start again on every read.
         /// </summary>
         private S89CORState corState = new S89CORState();
 
@@ -35,8 +34,8 @@ namespace TaxElements
         /// </summary>
         public string DotCorString
         {
-            // Each read runs the mapping again and appends to the same buffer, so a second read
-            // returns the output twice.
+            // Each read runs the mapping again into an emptied buffer, so a second read returns
+            // the same output.
             get
             {
                 return GetDotCorString();
@@ -50,6 +49,8 @@ namespace TaxElements
         /// <returns>The function returns the GenDotCorString</returns>
         private string GetDotCorString()
         {
+            dotCorStr.Length = 0;
+            corState = new S89CORState();
             sin = lhsDoc.GetSystemText("SIN").ToString();
             dateYYYYMMDD = DateTime.Now.ToString("yyyyMMdd");
             timeHHMM = DateTime.Now.ToString("HHmm");
@@ -64,8 +65,6 @@ namespace TaxElements
         /// </summary>
         private void ProcessS89()
         {
-            // A fresh buffer is used for each pass, but it shares corState with every earlier
-            // pass.
             T2BaseS89 baseS89 = new T2BaseS89(corState);
 
             string mapPath = OptionsMgr.MapFilesPath + OptionsMgr.MapFilesName.T2S89;

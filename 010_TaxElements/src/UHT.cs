@@ -31,12 +31,13 @@ namespace TaxElements
         }
       
         /// <summary>
-        /// Each call re-reads SIN and the clock and appends another mapping result to dotCorStr.
-        /// Repeated reads of DotCorString therefore accumulate output, and corState counters keep
-        /// counting across calls.
+        /// Each call re-reads SIN and the clock and rebuilds dotCorStr from a fresh mapping result.
+        /// Repeated reads of DotCorString start from an empty buffer and fresh corState counters.
         /// </summary>
         private string GetDotCorString()
         {
+            this.dotCorStr.Length = 0;
+            this.corState = new UHTCORState();
             this.sin = this.lhsDoc.GetSystemText("SIN").ToString();
             this.dateYYYYMMDD = DateTime.Now.ToString("yyyyMMdd");
             this.timeHHMM = DateTime.Now.ToString("HHmm");
