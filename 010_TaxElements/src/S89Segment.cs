@@ -254,8 +254,8 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// An empty sequence string is written as Row 0; lineNumber and the value are inserted
-        /// without XML escaping.
+        /// An empty sequence string is written as Row 0; the value is XML-escaped before it is
+        /// inserted.
         /// </summary>
         public static string PrepareXmlString(string lineNumber, string segValF, string sqnString)
         {
@@ -264,7 +264,7 @@ namespace TaxElements
             sb.Append("<FieldCode>" + nL);
 	        sb.AppendFormat("<Line>{0}</Line>", lineNumber);
     	    sb.AppendFormat("<Row>{0}</Row>", sqnString == "" ? "0" : sqnString);
-	        sb.AppendFormat("<Value>{0}</Value>", segValF);
+	        sb.AppendFormat("<Value>{0}</Value>", System.Security.SecurityElement.Escape(segValF));
             sb.Append("</FieldCode>");
             sb.Append(nL);
             return sb.ToString();

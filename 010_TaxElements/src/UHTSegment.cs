@@ -253,8 +253,8 @@ namespace TaxElements
         #region ----- XML Processing
 
         /// <summary>
-        /// segValF is inserted as it is, with no escaping, so characters such as &amp; or &lt; in a
-        /// value would break the XML.
+        /// segValF is escaped before it is inserted, so characters such as &amp; or &lt; in a
+        /// value are written as entities.
         /// </summary>
         public static string PrepareXmlString(string lineNumber, string segValF, string sqnString)
         {
@@ -264,7 +264,7 @@ namespace TaxElements
             sb.Append("<FieldCode>" + nL);
             sb.AppendFormat("<Line>{0}</Line>", lineNumber);
             sb.AppendFormat("<Row>{0}</Row>", sqnString == "" ? "0" : sqnString);
-            sb.AppendFormat("<Value>{0}</Value>", segValF);
+            sb.AppendFormat("<Value>{0}</Value>", System.Security.SecurityElement.Escape(segValF));
             sb.Append("</FieldCode>");
             sb.Append(nL);
             return sb.ToString();
