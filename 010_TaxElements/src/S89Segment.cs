@@ -121,7 +121,7 @@ namespace TaxElements
             int length = 0;
             string segValF = segValue.GetStringValue();
             string lineType = segProps["LineType"];            
-            length = segProps.ContainsKey(XMProps.Element.Length) ? Int32.Parse(segProps[XMProps.Element.Length]) : 0;
+            if (segProps.ContainsKey(XMProps.Element.Length)) Int32.TryParse(segProps[XMProps.Element.Length], out length);
             bool allowNegatives = segProps.ContainsKey(XMProps.Element.AllowNegatives) && segProps[XMProps.Element.AllowNegatives].ToUpper().Equals("TRUE");
             segValF = BaseSegment.GetFormattedValue(segValF, lineType, length, allowNegatives, isS89);
             

@@ -108,10 +108,9 @@ namespace TaxElements
             string stringValue = segValue.GetStringValue();
            
             string lType = segProps["LineType"];
-            // A missing Length property becomes 0, and a non-numeric Length throws.
-            length = (segProps.ContainsKey(XMProps.Element.Length)) 
-                        ? int.Parse(segProps[XMProps.Element.Length])
-                        : 0;
+            // A missing or non-numeric Length property becomes 0.
+            if (segProps.ContainsKey(XMProps.Element.Length))
+                int.TryParse(segProps[XMProps.Element.Length], out length);
             bool allowNegatives = (!segProps.ContainsKey(XMProps.Element.AllowNegatives) 
                                 || !segProps[XMProps.Element.AllowNegatives].ToUpper().Equals("TRUE")) ? false : true;
             stringValue = BaseSegment.GetFormattedValue(stringValue, lType, length, allowNegatives, isS89);

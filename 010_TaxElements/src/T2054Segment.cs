@@ -137,7 +137,7 @@ namespace TaxElements
 
             if (segProps.ContainsKey(XMProps.Element.Length))
             {
-                length = Int32.Parse(segProps[XMProps.Element.Length]);
+                Int32.TryParse(segProps[XMProps.Element.Length], out length);
             }
 
             bool negs = (segProps.ContainsKey(XMProps.Element.AllowNegatives) && segProps[XMProps.Element.AllowNegatives].ToUpper().Equals("TRUE"));

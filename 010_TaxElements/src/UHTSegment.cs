@@ -110,7 +110,7 @@ namespace TaxElements
             int len = 0;
             string segValueF = segValue.GetStringValue();
             string lineType = segProps["LineType"];
-            len = segProps.ContainsKey(XMProps.Element.Length) ? int.Parse(segProps[XMProps.Element.Length]) : 0;
+            if (segProps.ContainsKey(XMProps.Element.Length)) int.TryParse(segProps[XMProps.Element.Length], out len);
 
             bool allowNegs = (segProps.ContainsKey(XMProps.Element.AllowNegatives)
                 && segProps[XMProps.Element.AllowNegatives].ToUpper().Equals("TRUE")) ? true : false;

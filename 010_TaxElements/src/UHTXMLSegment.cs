@@ -125,7 +125,7 @@ namespace TaxElements
             string lineType = segProps["LineType"];
             if (segProps.ContainsKey(XMProps.Element.Length))
             {
-                length = int.Parse(segProps[XMProps.Element.Length]);
+                int.TryParse(segProps[XMProps.Element.Length], out length);
             }
             bool hasSign = ((segProps.ContainsKey(XMProps.Element.AllowNegatives) && (segProps[XMProps.Element.AllowNegatives].ToUpper().Equals("TRUE"))) ? true : false);
             val = BaseSegment.GetFormattedValue(val, lineType, length, hasSign, isUHT);

@@ -119,7 +119,7 @@ namespace TaxElements
             string s = segValue.GetStringValue();
             string lineType = segProps["LineType"];
             if (segProps.ContainsKey(XMProps.Element.Length))
-                nlength = int.Parse(segProps[XMProps.Element.Length]);
+                int.TryParse(segProps[XMProps.Element.Length], out nlength);
             var ann = segProps.ContainsKey(XMProps.Element.AllowNegatives) && segProps[XMProps.Element.AllowNegatives].ToUpper().Equals("TRUE");
 
             s = BaseSegment.GetFormattedValue(s, lineType, nlength, ann, isCIF);
