@@ -70,10 +70,7 @@ namespace TaxElements
             if (String.IsNullOrEmpty(value))
                 return TaxValue.NullValue;
 
-            // Invalid addresses become null, so bad input is dropped instead of stored.
-            if (!URLValidation.ValidateURL(value.Trim()))
-                return TaxValue.NullValue;
-
+            // Invalid addresses are kept as typed, so validation can report them.
             TaxValue taxValue = new TaxValue(value);
             return taxValue;
         }
