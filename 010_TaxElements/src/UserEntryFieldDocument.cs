@@ -139,8 +139,9 @@ namespace TaxElements
 		internal override void OnRemoveSchedule(object sender, EventArgs e)
 		{
 			commonSchedule = null;
+			Value = TaxValue.DoubleZero;
 			UserEntryFieldProxy uefProxy = View as UserEntryFieldProxy;
-            // The view is shown as zero, but the field's stored Value is left unchanged.
+            // The view is shown as zero, and the field's stored Value is set to zero as well.
             uefProxy.UpdateRealView(TaxValue.DoubleZero);
 			View.InitializeLayout();
 		}
@@ -193,10 +194,9 @@ namespace TaxElements
 
             if (objectsArray[1] != null)
             {
-								// The stored override is read only when the list has exactly two
-								// entries. With a schedule present the list has three, "0" is used
-								// instead, and the saved override state falls back to no override.
-								string overrideVal =  objectsArray.Count == 2 ? objectsArray[1].ToString() : "0";
+								// The stored override is always the second entry, whether or not a
+								// schedule follows it.
+								string overrideVal =  objectsArray[1].ToString();
 								bool tbool = false;
 								// The override may be stored as a bool or as a numeric code from 0
 								// to 3. Any other integer leaves the flags unchanged, and text
