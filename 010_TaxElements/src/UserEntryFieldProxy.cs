@@ -947,6 +947,8 @@ namespace TaxElements
                         if ( s.Contains( "-" ) )
                         {
                             s = s.Replace( "-", "" );
+                            if ( s.Length < 9 )
+                                return "XXXXX" + ( s.Length > 5 ? s.Substring( 5 ) : "" );
                             s = "XXXXX" + s.Substring( 5, 4 );
                             return SINValidation.FormatStringToSIN( s, false );
                         }
@@ -963,7 +965,7 @@ namespace TaxElements
                         if ( s.Contains( "-" ) )
                         {
                             s = s.Replace( "-", "" );
-                            s = "XXXXX" + s.Substring( 5 );
+                            s = "XXXXX" + ( s.Length > 5 ? s.Substring( 5 ) : "" );
                             return s;
                         }
 
