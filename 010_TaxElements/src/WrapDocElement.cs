@@ -504,7 +504,7 @@ namespace TaxElements
 
         public override string ToString()
         {
-            return innerDocElement.ToString();
+            return innerDocElement != null ? innerDocElement.ToString() : base.ToString();
         }
 
         public override IFormatter Formatter
