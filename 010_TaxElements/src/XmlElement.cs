@@ -21,6 +21,7 @@ namespace TaxElements
         private ScriptExecuteDelegate lineDelegate;
         protected string currNS = "";
         protected bool propagteNS = false;
+        private bool nsPropagateFlagged = false;
 
         internal string currentExecutingScript;
         protected List<string> gg = new List<string>();
@@ -225,14 +226,15 @@ namespace TaxElements
                         {
                             currNS = xProps.GetProperty(XMProps.Element.XmlNS).StrVal;
                             // A value such as "ns:true" means use "ns" and push it down to child
-                            // fields. The stored property is rewritten to "ns", so later passes
-                            // find no ":true" flag and propagteNS stays false.
+                            // fields. The stored property is rewritten to "ns", and the flag is
+                            // remembered so later passes still set propagteNS.
                             string[] arr = currNS.Split(':');
-                            if (arr.Length > 1 && (arr[1].ToUpper().Equals("TRUE")))
+                            if (nsPropagateFlagged || (arr.Length > 1 && (arr[1].ToUpper().Equals("TRUE"))))
                             {
                                 currNS = arr[0];
                                 xProps.AddProperty(XMProps.Element.XmlNS, arr[0]);
                                 propagteNS = true;
+                                nsPropagateFlagged = true;
                             }
 
                         }
