@@ -51,9 +51,8 @@ namespace TaxElements
 			sBuilder.Replace(" ", "");
 			int strlen = sBuilder.Length;
 
-			// Input longer than six characters makes the count negative, and Append then throws
-			// ArgumentOutOfRangeException.
-			sBuilder.Append(' ', 6 - strlen);
+			// Input shorter than six characters is padded with spaces; longer input is left as is.
+			sBuilder.Append(' ', Math.Max(0, 6 - strlen));
 			if (withPdf && string.IsNullOrEmpty(sep))
 			{
 				return sBuilder.ToString().ToUpper();
@@ -81,8 +80,8 @@ namespace TaxElements
 			int strlen = zipcode.Length;
 			StringBuilder sBuilder = new StringBuilder(zipcode);
 
-			// Input longer than seven characters makes the count negative, and Append throws.
-			sBuilder.Append(' ', 7 - strlen);
+			// Input shorter than seven characters is padded with spaces; longer input is left as is.
+			sBuilder.Append(' ', Math.Max(0, 7 - strlen));
 			sBuilder.Insert(3, " ");
 			return sBuilder.ToString().ToUpper();
 		}
