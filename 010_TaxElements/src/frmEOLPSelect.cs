@@ -159,9 +159,10 @@ namespace TaxElements
             foreach (ListViewItem item in list)
             {
                 sin = item.SubItems[0].Text;
-                // Keyed on SIN: two checked rows with the same SIN throw here, and the SIN must
-                // match the key EOLPlus looks up in the file.
-                filesMap.Add(sin, Path.Combine(returnFilesPath, item.SubItems[4].Text));
+                // Keyed on SIN: of two checked rows with the same SIN only the first is kept, and
+                // the SIN must match the key EOLPlus looks up in the file.
+                if (!filesMap.ContainsKey(sin))
+                    filesMap.Add(sin, Path.Combine(returnFilesPath, item.SubItems[4].Text));
             }
             return filesMap;
         }
