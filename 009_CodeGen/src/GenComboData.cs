@@ -863,8 +863,11 @@ namespace CodeGen
                         CodeStatement s3 = new CodeSnippetStatement(String.Format("					 ComboItemInfo ComboItem{0}= new ComboItemInfo(\"{1}\",\"{2}\");", idx, items[1].Replace('\"', ' ').Trim(), items[3].Replace('\"', ' ').Trim()));
                         sts.Add(s3);
                     }
-                    CodeStatement s4 = new CodeSnippetStatement(String.Format("					 lst.Add(ComboItem{0});", idx));
-                    sts.Add(s4);
+                    if (items.Length <= 4)
+                    {
+                        CodeStatement s4 = new CodeSnippetStatement(String.Format("					 lst.Add(ComboItem{0});", idx));
+                        sts.Add(s4);
+                    }
                 }
                
                 // idx advances even for single-field entries that emit nothing, so variable

@@ -735,8 +735,11 @@ namespace Test
 													j, ccitem[1].Replace('"', ' ').Trim(), ccitem[2].Replace('"', ' ').Trim()));
 						statements.Add(crstatement);
 					}
-					CodeSnippetStatement arrstatement = new CodeSnippetStatement(String.Format("\t\t\t\t\t lst.Add(ComboItem{0});", j));
-					statements.Add(arrstatement);
+					if (ccitem.Length <= 3)
+					{
+						CodeSnippetStatement arrstatement = new CodeSnippetStatement(String.Format("\t\t\t\t\t lst.Add(ComboItem{0});", j));
+						statements.Add(arrstatement);
+					}
 				}
 				j++;
 			}
@@ -1525,6 +1528,7 @@ namespace Test
 			this.button3.TabIndex = 6;
 			this.button3.Text = "Copy Properties";
 			this.button3.UseVisualStyleBackColor = true;
+			this.button3.Click += new System.EventHandler(this.button3_Click);
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(359, 169);
