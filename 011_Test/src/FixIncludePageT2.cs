@@ -128,7 +128,7 @@ namespace Test
                     string page = mtch.Groups["page"].Value.Replace("\"", "").Trim();
                     string elem = mtch.Groups["elem"].Value.Replace("\"", "").Trim();
                     int pageindex = GetPageIndex(page, elem);
-                    if (pageindex >= 0)
+                    if (indxtopage.ContainsKey(pageindex))
                     {
                         toRemove = mtch.Value;
                         return string.Format("IncludePage({0}, \"{1}\")", m.Groups["cond"].Value, indxtopage[pageindex]);
@@ -141,17 +141,16 @@ namespace Test
                     Match mtch1 = Regex.Match(currentScript, pattern1);
                     string pageindex = mtch1.Groups["pageindex"].Value;
                     int page = 0;
-                    if (int.TryParse(pageindex, out page))
+                    if (int.TryParse(pageindex, out page) && indxtopage.ContainsKey(page))
                     {
                         toRemove = mtch1.Value;
                         return string.Format("IncludePage({0}, \"{1}\")", m.Groups["cond"].Value, indxtopage[page]);
                     }
-                    // Here val is still 0 and indexes start at 1, so this lookup only succeeds if
-                    // key 0 exists.
-                    return string.Format("IncludePage({0}, \"{1}\")", m.Groups["cond"].Value, indxtopage[val]);
+                    // No page could be resolved here, so the call is left as it is.
+                    return m.Value;
                 }
 
-                return string.Format("IncludePage({0}, \"{1}\")", m.Groups["cond"].Value, indxtopage[val]);
+                return m.Value;
             }
         }
 
