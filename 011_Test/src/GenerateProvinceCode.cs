@@ -309,17 +309,16 @@ namespace Test
             }
             if (!string.IsNullOrEmpty(valuetochange))
             {
-                // Any existing child is taken to mean a FormatCollection exists. If the children
-                // hold something else, the indexer lookup throws.
-                if (desci.ChildItems.Count > 0)
+                // An existing FormatCollection child is reused to hold the property.
+                if (desci.Children.ContainsKey("FormatCollection"))
                 {
                     item = desci.Children["FormatCollection"];
                     item.SetProperty(prop, valuetochange);
                 }
                 else
                 {
-                    // With no children yet, a new FormatCollection composite is created to hold
-                    // the property.
+                    // With no FormatCollection yet, a new FormatCollection composite is created to
+                    // hold the property.
                     item = desci.AddNewCompositeProperty("FormatCollection");
                     item.SetProperty(prop, valuetochange);
                 }
@@ -339,9 +338,9 @@ namespace Test
                 return;
 
             ITaxXmlItem item = null;
-            // Same rule as the renaming copy: having any child item means FormatCollection must
-            // already be one of them.
-            if (desci.ChildItems.Count > 0)
+            // Same rule as the renaming copy: an existing FormatCollection child is reused,
+            // otherwise one is created.
+            if (desci.Children.ContainsKey("FormatCollection"))
             {
                 item = desci.Children["FormatCollection"];
                 item.SetProperty(prop, propValue);
@@ -422,7 +421,11 @@ namespace Test
             if (srcci.ChildItems.Count > 0)
             {
                 foreach (ITaxXmlItem ppp in srcci.ChildItems)
-                    return GetPropertyValue(ppp, prop);
+                {
+                    string childValue = GetPropertyValue(ppp, prop);
+                    if (childValue != null)
+                        return childValue;
+                }
             }
             return null;
         }
