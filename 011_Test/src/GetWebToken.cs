@@ -60,8 +60,8 @@ namespace Test
          int startp = token.IndexOf("access_token\":") + "access_token\":".Length;
          int endp = token.IndexOf(",\"token_type");
          // Also requires access_token to come before token_type in the response; otherwise
-         // Substring would get a negative length and throw.
-         if (startp > 0 && endp > 0)
+         // false is returned.
+         if (startp > 0 && endp > 0 && endp >= startp)
          {
             res = token.Substring(startp, endp - startp);
             return true;
