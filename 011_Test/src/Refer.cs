@@ -21,6 +21,9 @@ namespace Test
             if (string.IsNullOrEmpty(name))
                 return;
 
+            References.AllRefs.Clear();
+            treeView1.Nodes.Clear();
+
             Type t = typeof(PackageData);
             MethodInfo mi = t.GetMethod("GetProvincialPackageData", BindingFlags.Public | BindingFlags.Static);
             IProvincialCatalogue IProvincialData = mi.Invoke(t, new object[] { name }) as IProvincialCatalogue;
@@ -32,8 +35,7 @@ namespace Test
 
             Type r = typeof(ReferenceData);
             Dictionary<string, List<Reference>> t1_3_Refs = null;
-            // The references graph is static, so loading twice adds duplicate children to every
-            // node.
+            // The references graph is static, so it is cleared above before each load.
             foreach (string key in pages.Keys)
             {
                 if (noRefsExt.Contains(key))
@@ -114,16 +116,17 @@ namespace Test
         {
             foreach (References wr in r.childeren)
             {
-                if (path.Contains(wr.Name))
+                bool cyc = path.Contains(wr.Name);
+                if (cyc)
                 {
                     wr.Cyclic = true;
                 }
-                // The flag is sticky, so a node marked cyclic once is shown as a leaf in every
-                // later expansion.
-                int n = (wr.Cyclic ? 1 : 0);
+                // Cyclicity is judged against the current path only, so a node is a leaf
+                // only where it closes a cycle.
+                int n = (cyc ? 1 : 0);
                 TreeNode next = new TreeNode(wr.Name, n, n);
                 root.Nodes.Add(next);
-                if (!wr.Cyclic)
+                if (!cyc)
                 {
                     List<string> pt = new List<string>(path);
                     pt.Add(wr.Name);
