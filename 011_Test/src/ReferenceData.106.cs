@@ -86,6 +86,7 @@ namespace Test {
 			_glo_wkg1["Releve1DT4A"] = Reference.MakeList("RL1_T4A", "QBoxDR1T4A", "BadReleve1T4A" );
 			_glo_wkg1["Releve1ET4A"] = Reference.MakeList("N_4", "N_4_52", null, "RL1_T4A", "QTaxER1T4A", "QIncomeR1T4A", "BadReleve1T4A", "RL1_T4A_117", "RL1_T4A_118", null, "MRQ_XML_Map", "QE4_137_Process" );
 			_glo_wkg1["Releve1FT4A"] = Reference.MakeList("RL1_T4A", "QBoxFR1T4A", "BadReleve1T4A" );
+			_glo_wkg1["RL1_T4A_17"] = Reference.MakeList("RL1_T4A", "CaseORFT4A", "Releve1O154T4A" );
 			_glo_wkg1["CaseORFT4A"] = Reference.MakeList("TP1_D2", "Ligne154p3" );
 			_glo_wkg1["RL1_T4A_19"] = Reference.MakeList("RL1_T4A", "CaseORGT4A", "Releve1O154T4A" );
 			_glo_wkg1["CaseORGT4A"] = Reference.MakeList("TP1_D2", "Ligne154p3" );
