@@ -32,8 +32,8 @@ namespace Test
 			ret["SpLine361"] = TaxElements.Reference.MakeList("S2", new[] { "S2_9", null, "TaxReturn_3", "sanCalc147", "sanScrLabel561", "sanCalc146", "sanScrLabel560",
 					"sanCalc145", "sanScrLabel559", "sanScrLabel558", "sanCalc144", "sanScrLabel557", "sanScrLabel556", "sanScrLabel555", "sanCalc148",
 					"sanCalc143", "sanScrLabel554", "sanScrLabel1292", "sanScrLabel553", "sanScrLabel562", "sanScrLabel552",
-					"sanFlexDoNotPrintLine187", "sanFlexDoNotPrintLine185", null, "T1_XML_Map", "Line_Value",
-					null, "2DBarcode_RTU_Map", "Line_Value"
+					"sanFlexDoNotPrintLine187", "sanFlexDoNotPrintLine185", null, "T1_XML_Map", "Line361_Value",
+					null, "2DBarcode_RTU_Map", "Line361_Value"
 				});
 			ret["SpPension"] = TaxElements.Reference.MakeList("PS2",
 				new[] { "PS2_9", null, "S2", "S2_9", "Line355", null, "TaxReturn_3", "sanCalc147", "sanScrLabel561", "sanCalc146", "sanScrLabel560",
