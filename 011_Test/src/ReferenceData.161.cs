@@ -160,7 +160,7 @@ namespace Test
 			reference ["T1229_123"] =
 				Reference.MakeList ("T1229", "T1229Col2sub3");
 			reference ["T1229_124"] =
-				Reference.MakeList ("T1229", "T1229Colsub3");
+				Reference.MakeList ("T1229", "T1229Col3sub3");
 			reference ["T1229_126"] =
 				Reference.MakeList ("T1229", "T1229Colsub3");
 			reference ["T1229_127"] =
