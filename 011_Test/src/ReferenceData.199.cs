@@ -28,6 +28,7 @@ namespace Test
             refs["seeCalc134"] = Reference.MakeList("T2121S", new string[] { "seeCalc130" });
             refs["seeCalc135"] = Reference.MakeList("T2121S", new string[] { "seeCalc130" });
             refs["seeCalc136"] = Reference.MakeList("T2121S", new string[] { "seeCalc131" });
+            refs["seeCalc115"] = Reference.MakeList("T2121S", new string[] { "seeCalc130" });
             refs["seeCalc116"] = Reference.MakeList("T2121S", new string[] { "seeCalc131" });
             refs["seeCalc117"] = Reference.MakeList("T2121S", new string[] { "seeCalc130" });
             refs["seeCalc118"] = Reference.MakeList("T2121S", new string[] { "seeCalc130" });
