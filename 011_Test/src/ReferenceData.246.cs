@@ -122,6 +122,7 @@ namespace Test
             dictionary["T77715Fuel_15"] = Reference.MakeList("GST370_2", new string[] { "GST370_Fuel14", "GST370_2_102", null, "T777", "T777Line5" });
             dictionary["ExT777Fuel_14"] = Reference.MakeList("GST370_2", new string[] { "GST370_Fuel14" });
             dictionary["ExT777Fuel_15"] = Reference.MakeList("GST370_2", new string[] { "GST370_2_102" });
+            dictionary["ExT777Fuel_13"] = Reference.MakeList("GST370_2", new string[] { "GST370_Fuel_13" });
             dictionary["ExT777Fuel_12"] = Reference.MakeList("GST370_2", new string[] { "GST370_Fuel_12" });
             // This ExT777Fuel_5 entry also lists GST370_Fuel_13, so a change in the _5 column also
             // refreshes that _13 rebate field.
@@ -313,7 +314,7 @@ namespace Test
             dictionary["ExT777Mus_12"] = Reference.MakeList("GST370_2", new string[] { "GST370_Mus_12" });
             dictionary["T7777Mus_5"] = Reference.MakeList("GST370_2", new string[] { "GST370_2_29", null, "T777", "T777MusicInst", null, "VD358_2", "VD358_2_26" });
             dictionary["ExT777CCAMus_14"] = Reference.MakeList("GST370_2", new string[] { "GST370_CCA_Mus14" });
-            dictionary["T77715Mus_14"] = Reference.MakeList("GST370_2", new string[] { "GST370_Musical14" });
+            dictionary["T77715Mus_14"] = Reference.MakeList("GST370_2", new string[] { "GST370_Musical14", null, "T777", "T777MusicInst" });
             dictionary["ExT777CCAMus_15"] = Reference.MakeList("GST370_2", new string[] { "GST370_CCA_Mus14", "GST370_2_130" });
             dictionary["T77715Mus_15"] = Reference.MakeList("GST370_2", new string[] { "GST370_Musical14", "GST370_2_93", null, "T777", "T777MusicInst" });
             dictionary["T7777CCAmus_12"] = Reference.MakeList("GST370_2", new string[] { "GST370_Music_12", null, "T777", "T777MusicCCA" });
