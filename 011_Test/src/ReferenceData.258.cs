@@ -33,7 +33,7 @@ namespace Test
       dict["TP1029836LP_Line14"] = TaxElements.Reference.MakeList("TP1029_8_36_LP", "TP1029836LP_Line15");
       // Line 15 ends the chain on this form. It feeds TP1029836_Ligne462 and the printout, so a
       // change to any earlier line finally reaches both through the chained entries above.
-      dict["TP1029836LP_Line15"] = TaxElements.Reference.MakeList("TP1029_8_36_LP", "TP1029836_Ligne462", "PrintTP1029836LP");
+      dict["TP1029836LP_Line15"] = TaxElements.Reference.MakeList("TP1029_8_36", "TP1029836_Ligne462", null, "TP1029_8_36_LP", "PrintTP1029836LP");
       return dict;
     }
 
