@@ -288,7 +288,10 @@ namespace Test
                                     "TP80AutoSubexp2"
                                     )},
                         {"TP80AutoInterestDed2", Reference.MakeList("TP80_MotorVehicle", 
-                                            "TP80AutoSub3", "TP80AutoSub1"
+                                            "TP80AutoSub1"
+                                    )},
+                        {"TP80AutoInterestDed3", Reference.MakeList("TP80_MotorVehicle", 
+                                            "TP80AutoSub3"
                                     )},
                         {"TP80AutoOther1", Reference.MakeList("TP80_MotorVehicle", 
                                     "TP80AutoSub1"
