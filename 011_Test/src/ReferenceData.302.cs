@@ -181,7 +181,7 @@ namespace Test
 			// This list mixes two counts, CntAnnexeD and CntAnnexeC, and the line TPF_1_X_52
 			// before the null group. Dropping any one of them stops that target from being listed
 			// for TPF_1_X_578.
-			extParent["TPF_1_X_578"] = Reference.MakeList("TPF_1_X", "CntAnnexeD","CntAnnexeC","TPF_1_X_52", "MRQ_XML_Map", "D52_Process");
+			extParent["TPF_1_X_578"] = Reference.MakeList("TPF_1_X", "CntAnnexeD","CntAnnexeC","TPF_1_X_52", null, "MRQ_XML_Map", "D52_Process");
 			extParent["TPF_1_X_140"] = Reference.MakeList("TPF_1_X", "CntAnnexeA");
 			extParent["TPF_1_X_142"] = Reference.MakeList("TPF_1_X", "CntAnnexeC");
 			extParent["TPF_1_X_143"] = Reference.MakeList("TPF_1_X", "CntAnnexeC");
