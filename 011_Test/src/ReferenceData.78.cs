@@ -92,11 +92,11 @@ namespace Test
             Dictionary<String, List<Reference>> dic = new Dictionary<String, List<Reference>>();
             dic["TaichoNo_NT"] = Reference.MakeList(@"T1_2W","T1_2W_4",null,"T1_XML_Map","AboriginalLandResidenceIndicator_Value",null,"2DBarcode_RTU_Map","IDFor_NL_YT_NT_BC_Value"); 
             // The community checkboxes share one pattern: the two Taicho lands error fields, a
-            // per-community sanCheck field on T1_2W, and the XML residency code. NTWS_Martre alone
-            // has no 2D barcode group.
+            // per-community sanCheck field on T1_2W, the XML residency code, and the 2D barcode
+            // residency code.
             dic["NTWS_RaeLakes"] = Reference.MakeList(@"NT_WS","NTWS_TaichoLandsError2","NTWS_TaichoLandsError",null,"T1_2W","sanCheck64",null,"T1_XML_Map","NWTFirstNationResidencyCode_Value",null,"2DBarcode_RTU_Map","NWTFirstNationResidencyCode_Value"); 
             dic["NTWS_Taicho"] = Reference.MakeList(@"NT_WS","NTWS_TaichoLandsError2","NTWS_TaichoLandsError",null,"T1_2W","sanCheck66",null,"T1_XML_Map","NWTFirstNationResidencyCode_Value",null,"2DBarcode_RTU_Map","NWTFirstNationResidencyCode_Value"); 
-            dic["NTWS_Martre"] = Reference.MakeList(@"NT_WS","NTWS_TaichoLandsError2","NTWS_TaichoLandsError",null,"T1_2W","sanCheck62",null,"T1_XML_Map","NWTFirstNationResidencyCode_Value"); 
+            dic["NTWS_Martre"] = Reference.MakeList(@"NT_WS","NTWS_TaichoLandsError2","NTWS_TaichoLandsError",null,"T1_2W","sanCheck62",null,"T1_XML_Map","NWTFirstNationResidencyCode_Value",null,"2DBarcode_RTU_Map","NWTFirstNationResidencyCode_Value"); 
             dic["NTWS_Rae"] = Reference.MakeList(@"NT_WS","NTWS_TaichoLandsError2","NTWS_TaichoLandsError",null,"T1_2W","sanCheck63",null,"T1_XML_Map","NWTFirstNationResidencyCode_Value",null,"2DBarcode_RTU_Map","NWTFirstNationResidencyCode_Value"); 
             dic["NTWS_Snare"] = Reference.MakeList(@"NT_WS","NTWS_TaichoLandsError2","NTWS_TaichoLandsError",null,"T1_2W","sanCheck65",null,"T1_XML_Map","NWTFirstNationResidencyCode_Value",null,"2DBarcode_RTU_Map","NWTFirstNationResidencyCode_Value"); 
             // The Yes answer adds the land residence indicator and barcode ID fields to the
