@@ -15,7 +15,7 @@ namespace Test
         // Entries are set through the indexer, so assigning the same key a second time silently
         // replaces the earlier list instead of merging it.
         Dictionary<string, List<Reference>> dic = new Dictionary<string, List<Reference>>();
-        dic["Ligne86P"] = Reference.MakeList("P_2", "Ligne87P1", "Ligne88P", "TPF_1_X2", "TPF_1_X2_97", "TPF_1_X2_107", "MRQ_XML_Map", "QE5_55_Process");
+        dic["Ligne86P"] = Reference.MakeList("P_2", "Ligne87P1", "Ligne88P", null, "TPF_1_X2", "TPF_1_X2_97", "TPF_1_X2_107", null, "MRQ_XML_Map", "QE5_55_Process");
         dic["P_2_1"] = Reference.MakeList("P_2", "P_2_3", "PrintP2");
         dic["P_2_2"] = Reference.MakeList("P_2", "P_2_4", "PrintP2");
         dic["P_2_3"] = Reference.MakeList("P_2", "P_2_5");
