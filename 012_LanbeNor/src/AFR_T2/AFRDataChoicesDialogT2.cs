@@ -140,9 +140,15 @@ namespace LanbeNor.AFR_T2
                 //update checked count also because this particilar node was made checked
                 checkedNodeCount++;
                 // Checking the group header selects its first child by default. Only the header
-                // adds to the count; the child is set in code and adds nothing.
+                // adds to the count; a child checked before is taken off it, and the child set in
+                // code adds nothing.
                 foreach (TreeNode tc in tn.Nodes)
                 {
+                    if (tc.Checked == true)
+                    {
+                        checkedNodeCount--;
+                    }
+
                     if (tc.Index == 0)
                     {
                         tc.Checked = true;
@@ -179,6 +185,11 @@ namespace LanbeNor.AFR_T2
                 checkedNodeCount++;
                 foreach (TreeNode tc in tn.Nodes)
                 {
+                    if (tc.Checked == true)
+                    {
+                        checkedNodeCount--;
+                    }
+
                     if (tc.Index == 0)
                     {
                         tc.Checked = true;
@@ -191,7 +202,8 @@ namespace LanbeNor.AFR_T2
             }
             else
             {
-                // A leaf adds one to the count. A parent recurses into its children. When a child
+                // A leaf adds one to the count. A parent recurses into its children, skipping
+                // those already checked. When an unchecked child
                 // is a single-choice group, that group picks its first entry.
                 tn.Checked = true;
 
@@ -203,7 +215,10 @@ namespace LanbeNor.AFR_T2
                 {
                     foreach (TreeNode t in tn.Nodes)
                     {
-                        CheckNode(t);
+                        if (!t.Checked)
+                        {
+                            CheckNode(t);
+                        }
                     }
                 }
             }
@@ -211,22 +226,22 @@ namespace LanbeNor.AFR_T2
 
         private void UnCheckNode(TreeNode tn)
         {
-            // A leaf subtracts from the count only while it is still checked, so one leaf can
-            // never lower the count twice.
+            // A leaf subtracts from the count. A parent passes on only to leaves that are still
+            // checked, so one leaf can never lower the count twice.
             if (tn.Nodes.Count == 0)
             {
-                if (tn.Checked)
-                {
-                    tn.Checked = false;
-                    checkedNodeCount--;
-                }
+                tn.Checked = false;
+                checkedNodeCount--;
             }
             else
             {
                 tn.Checked = false;
                 foreach (TreeNode t in tn.Nodes)
                 {
-                    UnCheckNode(t);
+                    if (t.Checked || t.Nodes.Count > 0)
+                    {
+                        UnCheckNode(t);
+                    }
                 }
             }
         }
