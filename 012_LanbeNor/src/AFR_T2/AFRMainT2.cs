@@ -274,7 +274,7 @@ namespace LanbeNor.AFR_T2
                     }
                     else
                     {
-                        tokenA = wsResponse.ResponseData.Substring(pollLiteral.Length);
+                        tokenC = wsResponse.ResponseData.Substring(pollLiteral.Length);
                         // Blocks the calling thread for 4 s before asking again.
                         System.Threading.Thread.Sleep(4000);
                         wsResponse = StartTDDGet(returnDict, t2ReturnBalancesFlag, corpAccountBalancesFlag, corpBNDataFlag, noaDict);
