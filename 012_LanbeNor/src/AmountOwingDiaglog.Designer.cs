@@ -83,7 +83,7 @@ namespace LanbeNor
             this.btnPayNow.TabIndex = 9;
             this.btnPayNow.Text = "Pay Now";
             this.btnPayNow.UseVisualStyleBackColor = true;
-            this.btnPayNow.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnPayNow_MouseClick);
+            this.btnPayNow.Click += new System.EventHandler(this.btnPayNow_Click);
             // 
             // btnPayLater
             // 
@@ -94,7 +94,7 @@ namespace LanbeNor
             this.btnPayLater.TabIndex = 10;
             this.btnPayLater.Text = "Pay Later";
             this.btnPayLater.UseVisualStyleBackColor = true;
-            this.btnPayLater.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnPayLater_MouseClick);
+            this.btnPayLater.Click += new System.EventHandler(this.btnPayLater_Click);
             // 
             // linkLabel1
             // 

@@ -94,17 +94,13 @@ namespace LanbeNor
             Close();
         }
 
-        /// <summary>
-        /// These are wired to MouseClick, not Click, so Enter or Space on the focused button does
-        /// not fire them.
-        /// </summary>
-        private void btnPayNow_MouseClick(object sender, MouseEventArgs e)
+        private void btnPayNow_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start(TaxElements.Mapping.Common.CraURLS.payNowURL);
             Close();
         }
 
-        private void btnPayLater_MouseClick(object sender, MouseEventArgs e)
+        private void btnPayLater_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start(TaxElements.Mapping.Common.CraURLS.arrangeToPayURL);
             Close();
