@@ -79,7 +79,7 @@ namespace LanbeNor
                     string message = "Couldnt create CIF , red diagnostics exist in return. Please clear red diagnostics before creating CIF";
                     TaxMessageBox.Show("CIFFederalCommand.51.Msg", message, "LanbeNor", "LanbeNor", MessageBoxButtons.OK);
 
-                    if (!LanbeNorSettings.TXSettings.IsCERT)
+                    if (LanbeNorSettings.TXSettings.IsCERT)
                     { return; }
                 }
             }
