@@ -35,11 +35,13 @@ namespace LanbeNor {
 		}
 
 		/// <summary>
-		/// Only sets isCIF; dalogType keeps its default, so UserInit chooses title, caption and
-		/// resource from that default value.
+		/// Sets isCIF; when true, dalogType becomes CIF, otherwise it keeps its default, and UserInit
+		/// chooses title, caption and resource from that value.
 		/// </summary>
 		public CRAMsgBox(bool _isCIF) {
 			this.isCIF = _isCIF;
+			if (_isCIF)
+				this.dalogType = CRADialogType.CIF;
 			InitializeComponent();
 			UserInit();
 		}
