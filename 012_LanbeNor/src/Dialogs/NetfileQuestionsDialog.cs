@@ -66,8 +66,8 @@ namespace LanbeNor.Dialogs
 			taxYear								= OptionsMgr.YOR;
 			
 			InitializeComponent();
-			// Answers are captured only when a drop-down closes, so a choice made without opening
-			// the list leaves the stored answer unchanged.
+			// Answers are captured when a drop-down closes and, once the lists are filled, on every
+			// change of the selection, so a choice made with the keys is stored too.
 			cmbPriorYear.DropDownClosed			+= CmbPriorYear_DropDownClosed;
 			cmbFirstTimrFiler.DropDownClosed	+= CmbFirstTimrFiler_DropDownClosed;
 			cmbBalancePay.DropDownClosed		+= CmbBalancePay_DropDownClosed;
@@ -79,6 +79,9 @@ namespace LanbeNor.Dialogs
 
 			InitLabels();
 			InitAnswerCombos();
+			cmbPriorYear.SelectedIndexChanged		+= CmbPriorYear_DropDownClosed;
+			cmbFirstTimrFiler.SelectedIndexChanged	+= CmbFirstTimrFiler_DropDownClosed;
+			cmbBalancePay.SelectedIndexChanged		+= CmbBalancePay_DropDownClosed;
 
 			// The balance question shows only when a balance is due and this is not the
 			// professional version.
@@ -128,11 +131,13 @@ namespace LanbeNor.Dialogs
 		}
 
 		/// <summary>
-		/// Items come from the BindingSource over KeyValuePair entries, so the cast holds only
-		/// after InitCombo has run.
+		/// Items come from the BindingSource over KeyValuePair entries after InitCombo has run; no
+		/// entry selected reads as "0", not selected.
 		/// </summary>
 		private string SelectedValue(object selecteItem)
 		{
+			if (!(selecteItem is KeyValuePair<string, string>))
+				return "0";
 			KeyValuePair<string, string> kvp	= (KeyValuePair<string, string>)selecteItem;
 			string key							= kvp.Key;
 			
