@@ -151,9 +151,9 @@ namespace LanbeNor.Dialogs
 				link		= "https://www.canada.ca/fr/agence-revenu/services/services-electroniques/services-numeriques-particuliers/impotnet-apercu/conditions-avis-confidentialite-impotnet.html";
 			}
 
-			// The Link has no start or length, so it covers the whole label text, making the full
+			// The Link starts at 0 and spans the length of the label text, making the full
 			// caption one clickable link.
-			LinkLabel.Link onlyLink			= new LinkLabel.Link();
+			LinkLabel.Link onlyLink			= new LinkLabel.Link(0, linkText1.Length);
 			onlyLink.LinkData				= link;
 			linkLblMain.Text				= linkText1;
 			linkLblMain.Links.Add(onlyLink);
@@ -170,7 +170,7 @@ namespace LanbeNor.Dialogs
 				link		= "https://www.canada.ca/fr/agence-revenu/services/services-electroniques/services-numeriques-particuliers/impotnet-apercu/conditions-avis-confidentialite-retransmettre.html";
 			}
 
-			LinkLabel.Link onlyLink			= new LinkLabel.Link();
+			LinkLabel.Link onlyLink			= new LinkLabel.Link(0, linkText1.Length);
 			onlyLink.LinkData				= link;
 			linkLblMain.Text				= linkText1;
 			linkLblMain.Links.Add(onlyLink);
