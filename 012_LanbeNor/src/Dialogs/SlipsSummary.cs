@@ -1350,9 +1350,8 @@ namespace LanbeNor.Dialogs
 
             // base page width on widest visible set
             float pageW = (maxVis > 2) ? (maxVis - 2) * 70 + 340 : page.Size.Width;
-            // The height is fixed at 700 for the first page only. Pages created later in this
-            // export keep the library default size, so their width and height can differ from the
-            // first page's.
+            // The height is fixed at 700. Pages created later in this export are given the same
+            // size as the page before them.
             page.Size = new SizeF(pageW, 700);
 
             DrawPageHeaderSimple(doc, page, "Summary of Slips", "Name: " + name, "SIN: " + sin);
@@ -1379,6 +1378,7 @@ namespace LanbeNor.Dialogs
                 {
                     page = doc.CreatePage();
                     page.Orientation = PageOrientation.Landscape;
+                    page.Size = new SizeF(pageW, 700);
                     DrawPageHeaderSimple(doc, page, "Summary of Slips", "Name: " + name, "SIN: " + sin);
                     y = doc.Margins.Top;
                 }
@@ -1639,8 +1639,7 @@ namespace LanbeNor.Dialogs
         }
 
         /// <summary>
-        /// Sections are listed in the same order as the on-screen grids. T5018 is not included
-        /// here.
+        /// Sections are listed in the same order as the on-screen grids.
         /// </summary>
         private List<PrintSection> GetPrintableSections_Cs20()
         {
@@ -1667,6 +1666,7 @@ namespace LanbeNor.Dialogs
 
             AddSectionIfAny(list, "RC210 Summary", GetRC210DataTable(), RC210Cols);
             AddSectionIfAny(list, "T1204 Summary", GetT1204DataTable(), T1204Cols);
+            AddSectionIfAny(list, "T5018 Summary", GetT5018DataTable(), T5018Cols);
 
             return list;
         }
@@ -1984,8 +1984,10 @@ namespace LanbeNor.Dialogs
             // header (paginate first)
             if (!HasRoom(page, y, headerH, doc))
             {
+                SizeF prevSize = page.Size;
                 page = doc.CreatePage();
                 page.Orientation = PageOrientation.Landscape;
+                page.Size = prevSize;
                 DrawPageHeaderSimple(doc, page, headerTitle, headerLeft, headerRight);
                 y = top;
             }
@@ -2010,8 +2012,10 @@ namespace LanbeNor.Dialogs
                 // header row is redrawn so every page's table has column names.
                 if (!HasRoom(page, y, cellH, doc))
                 {
+                    SizeF prevSize = page.Size;
                     page = doc.CreatePage();
                     page.Orientation = PageOrientation.Landscape;
+                    page.Size = prevSize;
                     DrawPageHeaderSimple(doc, page, headerTitle, headerLeft, headerRight);
                     y = top;
 
