@@ -91,6 +91,11 @@ namespace LanbeNor.Dialogs
 				rightButtonLabel = isEnglish?"Cancel":"Annuler";
 				title = isEnglish?"Tax Data Download Webservice":"Webservice de téléchargement des données fiscales";
 			}
+			else if (termsType == CRATermsType.CIF)
+			{
+				middleButtonLabel = isEnglish?"I Agree":"J’accepte";
+				rightButtonLabel = isEnglish?"Cancel":"Annuler";
+			}
 
 			// A button is shown only when its branch gave it a label; for example Efile sets
 			// middle and right, so the left button stays hidden.
