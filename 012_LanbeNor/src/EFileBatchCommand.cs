@@ -91,11 +91,14 @@ namespace LanbeNor {
                 batchFiles = CheckBatchListForExistence(batchFiles);
                 if (EOLValidations.InternetConnectionExists()) {
                     eolResponseList = new List<EOLResponse>();
+                    StringBuilder failedReturns = new StringBuilder();
                     ProgressHandler.Show("Transmitting Tax Return to CRA", true);
                     ProgressHandler.SetMaximum(batchFiles.Count);
                     foreach (KeyValuePair<string, string> kvPair in batchFiles) {
                         ProgressHandler.SetMessage("Processing --> " + kvPair.Value);
-                        ProcessReturn(kvPair);
+                        string error = ProcessReturn(kvPair);
+                        if (error.Length > 0)
+                            failedReturns.Append(kvPair.Value + ": " + error + Environment.NewLine);
                         ProgressHandler.Increment(this, EventArgs.Empty);
                         // The exit check runs after the current return has finished, so that
                         // return is already sent and saved.
@@ -104,13 +107,15 @@ namespace LanbeNor {
                     }
                     ProgressHandler.Hide();
                     EFileUpdate.ShowEfileBatchTransmissionReport(eolResponseList);
+                    if (failedReturns.Length > 0)
+                        MessageBox.Show(failedReturns.ToString(), "LanbeNor", MessageBoxButtons.OK);
                 } else EOLValidations.DisplayNoConnectionMessage();
             } else TaxMessageBox.Show("frmEOL.274_1.Msg", "Either EFiler information has not been entered or it is invalid. Please check EFiler ID and Password then try again", "LanbeNor", "LanbeNor");
         }
 
         /// <summary>
-        /// Returns an error text, or an empty string on success. The batch loop ignores this value;
-        /// only successful transmissions reach the report.
+        /// Returns an error text, or an empty string on success. The batch loop shows any error text
+        /// in a message after the report; only successful transmissions reach the report.
         /// </summary>
         private string ProcessReturn(KeyValuePair<string, string> kvPair) {
             string result = "";
