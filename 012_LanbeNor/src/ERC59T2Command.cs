@@ -58,8 +58,7 @@ namespace LanbeNor
             return (request && !cancellation);
         }
         /// <summary>
-        /// Because cancellation is always false, this returns false even when the form is valid. As
-        /// written, the cancellation branch never runs.
+        /// Returns true when the business authorization cancellation form is valid.
         /// </summary>
         private bool IsValidERC59X()
         {
@@ -71,10 +70,7 @@ namespace LanbeNor
             }
             else
                 request = doc.Get("AuthPaperData", "RC59XValid").GetBoolValue();
-            bool cancellation = false;
-            if (request)
-                return cancellation;
-            return false;
+            return request;
         }
         private bool IsItForCancellation()
         {
@@ -145,9 +141,9 @@ namespace LanbeNor
                     gp.StopProgress = true;
                 }
             }
-            // If the cancellation is valid, the authorization reply is never processed, even when
+            // If the cancellation was sent, the authorization reply is not processed, even when
             // it was sent.
-            if (IsValidERC59X())
+            if (!string.IsNullOrEmpty(erc59XString))
             {
                 if (!string.IsNullOrEmpty(erc59XString))
                 {
