@@ -397,7 +397,7 @@ namespace LanbeNor
     }
 
     /// <summary>
-    /// Returns 1 only when the first argument is "PriorYearReturns", and 0 in every other case.
+    /// Returns 1 when only the first argument is "PriorYearReturns", -1 when only the second is, and 0 otherwise.
     /// </summary>
     public class DiagnosticComparer : IComparer<IDiagnosticInfo>
     {
@@ -405,7 +405,7 @@ namespace LanbeNor
 
         public int Compare(IDiagnosticInfo a, IDiagnosticInfo b)
         {
-            if (a.Name == "PriorYearReturns") return 1; else return 0;
+            return (a.Name == "PriorYearReturns").CompareTo(b.Name == "PriorYearReturns");
         }
 
         #endregion
