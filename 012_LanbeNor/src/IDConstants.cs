@@ -379,9 +379,9 @@ namespace LanbeNor
         {
             get
             {
-                // The French text here names the taxpayer ("contribuable") even though the English
-                // text names the spouse.
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible." : "La province et le code postal inscrit dans l'adresse du contribuable ne sont pas compatibles.";
+                // The French text here names the spouse ("conjoint"), as the English
+                // text does.
+                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible." : "La province et le code postal inscrit dans l'adresse du conjoint ne sont pas compatibles.";
                 return errMsg;
             }
         }
@@ -390,9 +390,9 @@ namespace LanbeNor
         {
             get
             {
-                // The French branch also points to the Taxpayer tab, while the English branch
-                // points to the Spouse's tab.
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible. Go to Spouse's tab to correct the entry" : "La province et le code postal inscrit dans l'adresse du contribuable ne sont pas compatibles. Veuillez se rendre à la fenêtre ID sous l'onglet Contribuable pour corriger les entrées.";
+                // The French branch, like the English branch, points to the
+                // Spouse's tab.
+                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible. Go to Spouse's tab to correct the entry" : "La province et le code postal inscrit dans l'adresse du conjoint ne sont pas compatibles. Veuillez se rendre à la fenêtre ID sous l'onglet Conjoint pour corriger les entrées.";
                 return errMsg;
             }
         }
