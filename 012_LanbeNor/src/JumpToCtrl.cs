@@ -143,7 +143,7 @@ namespace LanbeNor
                 {
                     page = dr["Page"].ToString();
                     element = dr["Element"].ToString();
-                    instanceID = dr["InstanceID"] != null ? Convert.ToInt32(dr["InstanceID"]) : 0;
+                    instanceID = dr["InstanceID"] != null && dr["InstanceID"] != DBNull.Value ? Convert.ToInt32(dr["InstanceID"]) : 0;
                     break;
                 }
             }
