@@ -413,6 +413,7 @@ namespace LanbeNor
             {
 
                 WebResponse response = webRequest.GetResponse();
+                response.Close();
                 webRequest = null;
                 return true;
             }
