@@ -66,6 +66,11 @@ namespace LanbeNor
             }
         }
 
+        private static string Enc(string s)
+        {
+            return s == null ? "" : Uri.EscapeDataString(s);
+        }
+
         public LogSheetEntry()
         {
         }        
@@ -124,8 +129,8 @@ namespace LanbeNor
         #endregion
 
         /// <summary>
-        /// Appends every field as "&amp;key=value" to the caller's builder without encoding, so
-        /// values containing '&amp;' or '=' change the posted fields. bModify is not read. Sale is
+        /// Appends every field as "&amp;key=value" to the caller's builder, with each value
+        /// URL-encoded. bModify is not read. Sale is
         /// never posted. Dates go out as the stored server strings, not as day counts.
         /// </summary>
         public bool GetPostStatement(ref StringBuilder strBld, bool bModify)
@@ -133,39 +138,39 @@ namespace LanbeNor
             
             try
             {
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.PrimaryKey, tpValues.ContainsKey(LogKeyNames.PrimaryKey) ? tpValues[LogKeyNames.PrimaryKey] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AddedBy, tpValues.ContainsKey(LogKeyNames.AddedBy) ? tpValues[LogKeyNames.AddedBy] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ModifiedBy, tpValues.ContainsKey(LogKeyNames.ModifiedBy) ? tpValues[LogKeyNames.ModifiedBy] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FirstName, tpValues.ContainsKey(LogKeyNames.FirstName) ? tpValues[LogKeyNames.FirstName] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.LastName, tpValues.ContainsKey(LogKeyNames.LastName) ? tpValues[LogKeyNames.LastName] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.SIN, tpValues.ContainsKey(LogKeyNames.SIN) ? tpValues[LogKeyNames.SIN] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FileName, tpValues.ContainsKey(LogKeyNames.FileName) ? tpValues[LogKeyNames.FileName] : ""));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.PrimaryKey, Enc(tpValues.ContainsKey(LogKeyNames.PrimaryKey) ? tpValues[LogKeyNames.PrimaryKey] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AddedBy, Enc(tpValues.ContainsKey(LogKeyNames.AddedBy) ? tpValues[LogKeyNames.AddedBy] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ModifiedBy, Enc(tpValues.ContainsKey(LogKeyNames.ModifiedBy) ? tpValues[LogKeyNames.ModifiedBy] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FirstName, Enc(tpValues.ContainsKey(LogKeyNames.FirstName) ? tpValues[LogKeyNames.FirstName] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.LastName, Enc(tpValues.ContainsKey(LogKeyNames.LastName) ? tpValues[LogKeyNames.LastName] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.SIN, Enc(tpValues.ContainsKey(LogKeyNames.SIN) ? tpValues[LogKeyNames.SIN] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FileName, Enc(tpValues.ContainsKey(LogKeyNames.FileName) ? tpValues[LogKeyNames.FileName] : "")));
                 // Absent money fields, Status and the flags are posted as "0" so the server always
                 // gets a number. Absent text and date fields are posted empty.
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AmountPaid, tpValues.ContainsKey(LogKeyNames.AmountPaid) ? tpValues[LogKeyNames.AmountPaid] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AcceptedDate, tpValues.ContainsKey(LogKeyNames.AcceptedDate) ? tpValues[LogKeyNames.AcceptedDate] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.PaymentMethod, tpValues.ContainsKey(LogKeyNames.PaymentMethod) ? tpValues[LogKeyNames.PaymentMethod] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FilingMethod, tpValues.ContainsKey(LogKeyNames.FilingMethod) ? tpValues[LogKeyNames.FilingMethod] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Reviewer, tpValues.ContainsKey(LogKeyNames.Reviewer) ? tpValues[LogKeyNames.Reviewer] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Preparer, tpValues.ContainsKey(LogKeyNames.Preparer) ? tpValues[LogKeyNames.Preparer] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Date, tpValues.ContainsKey(LogKeyNames.Date) ? tpValues[LogKeyNames.Date] : ""));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AmountPaid, Enc(tpValues.ContainsKey(LogKeyNames.AmountPaid) ? tpValues[LogKeyNames.AmountPaid] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AcceptedDate, Enc(tpValues.ContainsKey(LogKeyNames.AcceptedDate) ? tpValues[LogKeyNames.AcceptedDate] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.PaymentMethod, Enc(tpValues.ContainsKey(LogKeyNames.PaymentMethod) ? tpValues[LogKeyNames.PaymentMethod] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FilingMethod, Enc(tpValues.ContainsKey(LogKeyNames.FilingMethod) ? tpValues[LogKeyNames.FilingMethod] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Reviewer, Enc(tpValues.ContainsKey(LogKeyNames.Reviewer) ? tpValues[LogKeyNames.Reviewer] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Preparer, Enc(tpValues.ContainsKey(LogKeyNames.Preparer) ? tpValues[LogKeyNames.Preparer] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Date, Enc(tpValues.ContainsKey(LogKeyNames.Date) ? tpValues[LogKeyNames.Date] : "")));
                 //Location
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Location, tpValues.ContainsKey(LogKeyNames.Location) ? tpValues[LogKeyNames.Location] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ChequeNumberPaidTo, tpValues.ContainsKey(LogKeyNames.ChequeNumberPaidTo) ? tpValues[LogKeyNames.ChequeNumberPaidTo] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ChequeDate, tpValues.ContainsKey(LogKeyNames.ChequeDate) ? tpValues[LogKeyNames.ChequeDate] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.EstimatedRefund, tpValues.ContainsKey(LogKeyNames.EstimatedRefund) ? tpValues[LogKeyNames.EstimatedRefund] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AmountIssued, tpValues.ContainsKey(LogKeyNames.AmountIssued) ? tpValues[LogKeyNames.AmountIssued] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AdditionalFee, tpValues.ContainsKey(LogKeyNames.AdditionalFee) ? tpValues[LogKeyNames.AdditionalFee] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.CCRA, tpValues.ContainsKey(LogKeyNames.CCRA) ? tpValues[LogKeyNames.CCRA] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Difference, tpValues.ContainsKey(LogKeyNames.Difference) ? tpValues[LogKeyNames.Difference] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.DiffChequeNo, tpValues.ContainsKey(LogKeyNames.DiffChequeNo) ? tpValues[LogKeyNames.DiffChequeNo] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.DateDiffChequeIssued, tpValues.ContainsKey(LogKeyNames.DateDiffChequeIssued) ? tpValues[LogKeyNames.DateDiffChequeIssued] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Comment, tpValues.ContainsKey(LogKeyNames.Comment) ? tpValues[LogKeyNames.Comment] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.TaxYear, tpValues.ContainsKey(LogKeyNames.TaxYear) ? tpValues[LogKeyNames.TaxYear] : ""));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Status, tpValues.ContainsKey(LogKeyNames.Status) ? tpValues[LogKeyNames.Status] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FollowUp, tpValues.ContainsKey(LogKeyNames.FollowUp) ? tpValues[LogKeyNames.FollowUp] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.NoSin, tpValues.ContainsKey(LogKeyNames.NoSin) ? tpValues[LogKeyNames.NoSin] : "0"));
-                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ChequeNoChanged, tpValues.ContainsKey(LogKeyNames.ChequeNoChanged) ? tpValues[LogKeyNames.ChequeNoChanged] : "0"));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Location, Enc(tpValues.ContainsKey(LogKeyNames.Location) ? tpValues[LogKeyNames.Location] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ChequeNumberPaidTo, Enc(tpValues.ContainsKey(LogKeyNames.ChequeNumberPaidTo) ? tpValues[LogKeyNames.ChequeNumberPaidTo] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ChequeDate, Enc(tpValues.ContainsKey(LogKeyNames.ChequeDate) ? tpValues[LogKeyNames.ChequeDate] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.EstimatedRefund, Enc(tpValues.ContainsKey(LogKeyNames.EstimatedRefund) ? tpValues[LogKeyNames.EstimatedRefund] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AmountIssued, Enc(tpValues.ContainsKey(LogKeyNames.AmountIssued) ? tpValues[LogKeyNames.AmountIssued] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.AdditionalFee, Enc(tpValues.ContainsKey(LogKeyNames.AdditionalFee) ? tpValues[LogKeyNames.AdditionalFee] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.CCRA, Enc(tpValues.ContainsKey(LogKeyNames.CCRA) ? tpValues[LogKeyNames.CCRA] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Difference, Enc(tpValues.ContainsKey(LogKeyNames.Difference) ? tpValues[LogKeyNames.Difference] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.DiffChequeNo, Enc(tpValues.ContainsKey(LogKeyNames.DiffChequeNo) ? tpValues[LogKeyNames.DiffChequeNo] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.DateDiffChequeIssued, Enc(tpValues.ContainsKey(LogKeyNames.DateDiffChequeIssued) ? tpValues[LogKeyNames.DateDiffChequeIssued] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Comment, Enc(tpValues.ContainsKey(LogKeyNames.Comment) ? tpValues[LogKeyNames.Comment] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.TaxYear, Enc(tpValues.ContainsKey(LogKeyNames.TaxYear) ? tpValues[LogKeyNames.TaxYear] : "")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.Status, Enc(tpValues.ContainsKey(LogKeyNames.Status) ? tpValues[LogKeyNames.Status] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.FollowUp, Enc(tpValues.ContainsKey(LogKeyNames.FollowUp) ? tpValues[LogKeyNames.FollowUp] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.NoSin, Enc(tpValues.ContainsKey(LogKeyNames.NoSin) ? tpValues[LogKeyNames.NoSin] : "0")));
+                strBld.Append(String.Format("&{0}={1}", LogKeyNames.ChequeNoChanged, Enc(tpValues.ContainsKey(LogKeyNames.ChequeNoChanged) ? tpValues[LogKeyNames.ChequeNoChanged] : "0")));
                 
             }
             catch (Exception)
