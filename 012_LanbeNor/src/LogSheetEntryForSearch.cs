@@ -30,11 +30,11 @@ namespace LanbeNor
         /// </summary>
         public string PaidInFull { get { string ret = tpValues.ContainsKey(LogKeyNames.PaidInFull) ? tpValues[LogKeyNames.PaidInFull] : "N"; if (ret == "N ") return "No"; return "Yes"; }  }
         /// <summary>
-        /// Double.Parse throws on an empty or non-numeric value, and ExpectedRefund is empty when
-        /// its key is absent. The result is rounded to 2 places, for example 150.5 - 100.25 gives
+        /// Double.Parse throws on a non-numeric value. An empty ExpectedRefund, as when its key is
+        /// absent, counts as 0. The result is rounded to 2 places, for example 150.5 - 100.25 gives
         /// "50.25".
         /// </summary>
-        public string AmountOutStanding { get { double exp = Double.Parse(Owing); double paid = Double.Parse(TotalPayment); return Math.Round(exp - paid, 2).ToString(); } }
+        public string AmountOutStanding { get { double exp = String.IsNullOrEmpty(Owing) ? 0 : Double.Parse(Owing); double paid = Double.Parse(TotalPayment); return Math.Round(exp - paid, 2).ToString(); } }
         #endregion
     }
 }
