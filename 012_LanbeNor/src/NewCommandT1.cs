@@ -134,6 +134,7 @@ namespace LanbeNor
 						catch (Exception ex)
 						{
 							MessageBox.Show(ex.Message);
+							return;
 						}
 						finally
 						{ 
@@ -141,8 +142,8 @@ namespace LanbeNor
 						}
 
                         #region Doc - Doc 3 - 3
-                        // The header defaults below apply to whichever return is active after
-                        // creation, which is the spouse return when one was added.
+                        // The header defaults below apply to the active return and, when a spouse
+                        // return was added and linked, to both returns of the pair.
                         Document doc = main.CurrentActiveDocument;
                         if (doc != null)
                         {
