@@ -323,7 +323,12 @@ namespace TaxElements
                     // then the path is looked up again so the saved copy is read.
                     reader = GetFileFromResource("TaxElements.Resources.DefaultFormat-T2.fmt");//this loaded from TaxElements.dll
                     formatColl = b.Deserialize(reader) as Dictionary<string, PrintFormatData>;
-                    SaveFormatCollection();//file saved to either Options or Common Data
+                    try
+                    {
+                        SaveFormatCollection();//file saved to either Options or Common Data
+                    }
+                    catch (Exception)
+                    { }
                     fileName = GetFileName(true); //re-read the path for user to load
                 }
                 if (File.Exists(fileName))
@@ -385,13 +390,15 @@ namespace TaxElements
                 BinaryFormatter b = new BinaryFormatter();
                 using (Stream writer = File.Open(fileName, FileMode.OpenOrCreate))
                 {
-                    // Write failures are swallowed, so the caller is not told the settings were
-                    // not saved.
+                    // Write failures reach the caller, so the print format manager can tell the
+                    // user the settings were not saved.
                     b.Serialize(writer, formatColl);
                 }
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
         }
 
         /// <summary>

@@ -134,8 +134,8 @@ namespace LanbeNor
         }
 
         /// <summary>
-        /// Saving happens on every close, whether the user confirmed anything or not. A failed save
-        /// is swallowed so the window still closes.
+        /// Saving happens on every close, whether the user confirmed anything or not. If the save
+        /// fails, the user is told and can keep the window open.
         /// </summary>
         private void PrintFormatManager_FormClosing(object sender,
             FormClosingEventArgs e)
@@ -144,9 +144,14 @@ namespace LanbeNor
             {
                 TaxElements.PrintingInfo.SaveFormatCollection();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                if (MessageBox.Show(this,
+                        ex.Message + Environment.NewLine +
+                        "Close without saving the print format changes?",
+                        this.Text, MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Error) == DialogResult.No)
+                    e.Cancel = true;
             }
         }
 
