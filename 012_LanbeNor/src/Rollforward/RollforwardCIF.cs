@@ -71,9 +71,14 @@ namespace LanbeNor.Rollforward
                     if (!string.IsNullOrEmpty(bn) && bn.Length >= 9)
                     {
                         bn = bn.Substring(0, 9);
+                        taxDoc = null;
                         CreateNewDocumentWithCorpNumber(bn, prov);
                         // taxDoc is set by CreateNewDocumentWithCorpNumber; if creation failed
-                        // there, taxDoc keeps its earlier value.
+                        // there, taxDoc stays null and nothing is imported.
+                        if (taxDoc == null)
+                        {
+                            return;
+                        }
                         taxDoc.SetSystemValue(ReturnElementsT2.BN, bn);
                         taxDoc.SetSystemValue(ReturnElementsT2.CompanyName, corpName);
 
