@@ -42,7 +42,9 @@ namespace LanbeNor
         {
             // same message as in CIF.
             Dictionary<string, Document> mainMap = main.Documents.GetSin2DocumentMap() ;
-            Document currntDoc = mainMap[main.CurrentActiveDocumentDisplayID];
+            Document currntDoc;
+            if (main.CurrentActiveDocumentDisplayID == null || !mainMap.TryGetValue(main.CurrentActiveDocumentDisplayID, out currntDoc))
+                return;
 
             if (currntDoc.GetSystemText(ReturnElementsT2.bAmendedCorp) == "1")
             {
@@ -67,7 +69,7 @@ namespace LanbeNor
                     string message = "Couldnt create S89 , red diagnostics exist in return. Please clear red diagnostics before creating S89";
                     TaxMessageBox.Show("S89FederalCommand.51.Msg", message, "LanbeNor", "LanbeNor", MessageBoxButtons.OK);
 
-                    if (!LanbeNorSettings.TXSettings.IsCERT)
+                    if (LanbeNorSettings.TXSettings.IsCERT)
                     { return; }
                 }
             }
