@@ -69,7 +69,6 @@ namespace LanbeNor
                 {
                     String msg = "Couldnt create S89 , red diagnostics exist in return. Please clear red diagnostics before creating S89";
                     TaxMessageBox.Show("S89FederalCommand.51.Msg", msg, "LanbeNor", "LanbeNor", MessageBoxButtons.OK);
-                    if (LanbeNorSettings.TXSettings.IsCERT == false)
                     return;
                 }
             }

@@ -69,7 +69,6 @@ namespace LanbeNor
                 {
                     String msg = "Couldnt create T2054 , red diagnostics exist in return. Please clear red diagnostics before creating T2054";
                     TaxMessageBox.Show("T2054FederalCommand.51.Msg", msg, "LanbeNor", "LanbeNor", MessageBoxButtons.OK);
-                    if (LanbeNorSettings.TXSettings.IsCERT == false)
                     return;
                 }
             }
