@@ -264,6 +264,7 @@ namespace LanbeNor
 
                             if ((tt1013.processedBatchDocs == null) || (tt1013.processedBatchDocs.Count == 0))
                             {
+                                tt1013.processedBatchDocs = tt1013.processedBatchDocs ?? new Dictionary<string, Documents>();
                                 tt1013.processedBatchDocs.Add(currentDocSIN, main.Documents);//initialize for single transaction
                             }
 
