@@ -79,7 +79,7 @@ namespace LanbeNor
                     string message = "Couldnt create S89 , red diagnostics exist in return. Please clear red diagnostics before creating S89";
                     TaxMessageBox.Show("S89FederalCommand.51.Msg", message, "LanbeNor", "LanbeNor", MessageBoxButtons.OK);
 
-                    if (!LanbeNorSettings.TXSettings.IsCERT)
+                    if (LanbeNorSettings.TXSettings.IsCERT)
                     { return; }
                 }
             }
