@@ -39,13 +39,14 @@ namespace LanbeNor
         }
 
          /// <summary>
-         /// The active return must be in the SIN map, or the lookup throws KeyNotFoundException
-         /// before any check runs.
+         /// When the active return is not in the SIN map, the command does nothing.
          /// </summary>
          void ICommand.Execute()
         {
             Dictionary<string, Document> sin2DocumentMap = main.Documents.GetSin2DocumentMap();
-            Document newDocument = sin2DocumentMap[main.CurrentActiveDocumentDisplayID];
+            Document newDocument;
+            if (main.CurrentActiveDocumentDisplayID == null || !sin2DocumentMap.TryGetValue(main.CurrentActiveDocumentDisplayID, out newDocument))
+                return;
 
             //Check if corporation is amended  or not
             if (newDocument.GetSystemText(ReturnElementsT2.bAmendedCorp) == "1")
