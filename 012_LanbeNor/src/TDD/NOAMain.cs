@@ -161,6 +161,8 @@ namespace LanbeNor.TDD
                 // Must run before HtmlDecode, which would otherwise turn this reference into the
                 // character 0x92 rather than an apostrophe.
                 str = str.Replace("&#x92;", "'");
+                // Keep the XML escapes escaped, so the decoded text still parses as XML.
+                str = str.Replace("&amp;", "&amp;amp;").Replace("&lt;", "&amp;lt;").Replace("&gt;", "&amp;gt;");
             }
             string ret = HttpUtility.HtmlDecode(str);
             return ret;
