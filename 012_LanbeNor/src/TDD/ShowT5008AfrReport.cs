@@ -49,8 +49,8 @@ namespace LanbeNor.TDD
                 // are detail rows grouped by issuer and currency.
                 while ((line = str.ReadLine()) != null)
                 {
-                    // Values are split on every comma with empty fields kept. A data row with more
-                    // fields than the header row throws KeyNotFoundException at the column lookup.
+                    // Values are split on every comma with empty fields kept. Fields of a data row
+                    // beyond the header row's column count are ignored.
                     string[] rowValues = line.Split(new string[] { "," }, StringSplitOptions.None);
                     int columnCount = 0;
                     Dictionary<string, string> rowValueDict = new Dictionary<string, string>();
@@ -63,6 +63,10 @@ namespace LanbeNor.TDD
                             {
                                 vbleColHeaders.Add(item);
                             }
+                        }
+                        else if (columnCount >= rowIndex.Count)
+                        {
+                            break;
                         }
                         else if (csvRowCount == 1)
                         {
