@@ -25,6 +25,7 @@ namespace LanbeNor.TDD
         private AFRWebServer tddWebServer;
         private WebserviceType wsType;
         private bool bNOA = false;
+        private readonly object responseLock = new object();
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblMain;
@@ -103,7 +104,12 @@ namespace LanbeNor.TDD
             // The listener starts before the request is made, so a token sent back in reply is not
             // missed.
             StartWebListner();
-            authResponse = webAuth.MakeAuthorizationRequest();
+            WSResponse reqResponse = webAuth.MakeAuthorizationRequest();
+            lock (responseLock)
+            {
+                if (string.IsNullOrEmpty(authResponse.ResponseData))
+                    authResponse = reqResponse;
+            }
         }
 
         private void StartWebListner()
@@ -130,7 +136,7 @@ namespace LanbeNor.TDD
         private void tddWebServer_TokenFound(object sender, TokenFoundEvent args)
         {
             MethodInvoker action = null;
-            AnalyzeResultForToken(args.Token);
+            lock (responseLock) AnalyzeResultForToken(args.Token);
             if (!string.IsNullOrEmpty(authResponse.ResponseData))
             {
                 if (btnContinue.InvokeRequired)
