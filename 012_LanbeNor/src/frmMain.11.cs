@@ -481,7 +481,7 @@ namespace LanbeNor
 
             // A return already accepted by the service may only be sent again through ReFile.
             // Certification builds skip this check.
-            bool isAccepted = CurrentActiveDocument.GetSystemText("hdrEFileStatus").ToUpper() == ("ACCEPTED");
+            bool isAccepted = CurrentActiveDocument != null && CurrentActiveDocument.GetSystemText("hdrEFileStatus").ToUpper() == ("ACCEPTED");
 
             if (!TXSettings.IsCERT)
             {
