@@ -492,8 +492,8 @@ namespace LanbeNor
                             try
                             {
                                 // If the request throws, the message is shown and the response
-                                // stays null. The not-found check and response handler below then
-                                // receive null.
+                                // stays null, which the not-found check below reports as an
+                                // unavailable service.
                                 strResponse = soap.MakeRequest();
                             }
                             catch (Exception exce)

@@ -611,8 +611,8 @@ namespace LanbeNor
         }
 
         /// <summary>
-        /// Returns true only for a 404 error, which callers treat as a stop; an empty response
-        /// shows a message but still returns false so callers continue to the handler.
+        /// Returns true for an empty response or a 404 error, which callers treat as a stop;
+        /// both cases show a message before returning.
         /// </summary>
         private bool CheckAndDisplay404(string respStr)
         {
@@ -620,6 +620,7 @@ namespace LanbeNor
             string msg = "";
             if (String.IsNullOrEmpty(respStr))
             {
+                ret = true;
                 msg = "This CRA service is not available/responding at the moment. Please try again later.";
                 if (!OptionsMgr.IsEnglish)
                 {
