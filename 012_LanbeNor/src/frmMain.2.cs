@@ -523,7 +523,10 @@ namespace LanbeNor
                                     MutExclFormsDia dia = new MutExclFormsDia(form.Name, alreadyLoadedforms, CurrentActiveDocument.Province);
                                     DialogResult result = dia.ShowDialog();
                                     if (result == DialogResult.Cancel)
+                                    {
+                                        ExecutionState.EndOperation();
                                         return;
+                                    }
                                     foreach (String item in alreadyLoadedforms)
                                     {
                                         currentActiveTaxDoc.RemoveForm(item, FormOrStepMode.Forms, false);
@@ -564,8 +567,8 @@ namespace LanbeNor
                                 ExecutionState.EndOperation();
                             }
 
-                            // Ends the state raised before the mutually exclusive check; if a
-                            // Cancel return happens above, this line is not reached.
+                            // Ends the state raised before the mutually exclusive check; a
+                            // Cancel above ends it before returning.
                             ExecutionState.EndOperation();
 
                             // Spouse linking for the requested form runs only after its group
