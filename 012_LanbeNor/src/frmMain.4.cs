@@ -122,17 +122,17 @@ namespace LanbeNor
             double.TryParse(onebyone[0], out firstdigit);
             double seconddigit = 0;
             double.TryParse(twobytwo[0], out seconddigit);
-            // True when the whole parts match but the fractional parts differ, e.g. forms 2023.5
-            // against file 2023.2. Such a file opens as is and the user is asked to save it under
-            // a new name.
-            if ((int)seconddigit == (int)firstdigit && seconddigit != firstdigit)
-            {
-              bVersionDiffers = true;
-            }
             double f1 = 0;
             double s1 = 0;
             double.TryParse(onebyone[1], out f1);
             double.TryParse(twobytwo[1], out s1);
+            // True when the whole parts match but the fractional parts differ, e.g. forms 2023.5
+            // against file 2023.2. Such a file opens as is and the user is asked to save it under
+            // a new name.
+            if ((int)seconddigit == (int)firstdigit && f1 != s1)
+            {
+              bVersionDiffers = true;
+            }
             // For return years up to 2016, a file with the same major part but a different second
             // part is refused outright. The finally block still runs and resets the UI.
             if (TaxElements.OptionsMgr.YOR <= 2016 && (int)seconddigit == (int)firstdigit && f1 != s1 && !bRollForward)
