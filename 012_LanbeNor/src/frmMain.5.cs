@@ -27,10 +27,9 @@ namespace LanbeNor
                 if (!OptionsMgr.IsEnglish)
                     msg = "Bien que votre déclaration ne soit pas conforme aux exigences de l'ARC, vous avez choisi d'imprimer les codes à barres et d'ignorer les diagnostics. "
                     +"Le traitement de la déclaration peut être retardé en raison de ces diagnostics.";
-                // The OK/Cancel result is ignored. Whenever an error-severity diagnostic exists,
-                // this returns false whichever button is pressed.
-                System.Windows.Forms.MessageBox.Show(msg, "LanbeNor", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning);
-                return false;
+                // Whenever an error-severity diagnostic exists, this returns true only when
+                // the OK button is pressed.
+                return System.Windows.Forms.MessageBox.Show(msg, "LanbeNor", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK;
             }
             return true;
         }
