@@ -327,7 +327,7 @@ namespace LanbeNor
             this.importFormAndMapFilesList.Add("T1273", OptionsMgr.MapFilesName.T1273);
             this.importFormAndMapFilesList.Add("T2042", OptionsMgr.MapFilesName.T2042);
             this.importFormAndMapFilesList.Add("T2121", OptionsMgr.MapFilesName.T2121);
-            this.importFormAndMapFilesList.Add("T2125", OptionsMgr.MapFilesName.T2125);
+            this.importFormAndMapFilesList.Add("T2124", OptionsMgr.MapFilesName.T2125);
             
         }
 
