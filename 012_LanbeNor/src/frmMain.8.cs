@@ -552,7 +552,10 @@ namespace LanbeNor
 		                }
 		            }
 		        }
-		        catch (Exception) { }
+		        catch (Exception ex)
+		        {
+		            MessageBox.Show(ex.Message);
+		        }
 		        finally
 		        {
 		            this.ResumeLayout();
