@@ -720,12 +720,10 @@ namespace LanbeNor
       {
         return;
       }
-      // The warning box offers only OK, so the Cancel branch below does not return through this
-      // dialog as shown.
       bool OMFound = CurrentActiveDocument.LegtimateOverridenCells.Count > 0 || CurrentActiveDocument.IllegtimateOverridenCells.Count > 0;
       if (OMFound)
       {
-        System.Windows.Forms.DialogResult dlg = TaxElements.TaxMessageBox.Show("T2OverridenCellsWarning", "Your return has some overridden values. Revise your return and read all the messages. If there is an error try to fix it.You can efile your return as it is but it might result in delayed processing or rejection of your return", "LanbeNor", "LanbeNor", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+        System.Windows.Forms.DialogResult dlg = TaxElements.TaxMessageBox.Show("T2OverridenCellsWarning", "Your return has some overridden values. Revise your return and read all the messages. If there is an error try to fix it.You can efile your return as it is but it might result in delayed processing or rejection of your return", "LanbeNor", "LanbeNor", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Exclamation);
         if (dlg == System.Windows.Forms.DialogResult.Cancel)
         {
           return;

@@ -728,7 +728,7 @@ namespace LanbeNor {
             bool overriden = CurrentActiveDocument.LegtimateOverridenCells.Count > 0 || CurrentActiveDocument.IllegtimateOverridenCells.Count > 0;
             if (overriden)
             {
-                DialogResult dr1 = TaxMessageBox.Show("T2OverridenCellsWarning", "Your return has some overridden values. Revise your return and read all the messages. If there is an error try to fix it.You can efile your return as it is but it might result in delayed processing or rejection of your return", "LanbeNor", "LanbeNor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dr1 = TaxMessageBox.Show("T2OverridenCellsWarning", "Your return has some overridden values. Revise your return and read all the messages. If there is an error try to fix it.You can efile your return as it is but it might result in delayed processing or rejection of your return", "LanbeNor", "LanbeNor", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr1 == DialogResult.Cancel)
                 {
                     return;
