@@ -394,11 +394,13 @@ namespace LanbeNor
             get
             {
                 // Uses CurrentFormsTabControl, which is non-null for any index above 0, but its
-                // SelectedTab can still be null when the return has no form tab open. Unlike
-                // CurrentActiveForm, this property does not check SelectedIndex >= 0 first.
+                // SelectedTab can still be null when the return has no form tab open, which gives
+                // null.
                 if (tabCtrlReturns.SelectedIndex > 0)
                 {
                     TabPageAdv tabP = CurrentFormsTabControl.SelectedTab;
+                    if (tabP == null)
+                        return null;
                     return tabP.Tag.ToString();
                 }
                 else
