@@ -631,6 +631,7 @@ namespace LanbeNor {
                 catch(InvalidDataException ide) {
                     var shortTitle = Resources.GetLabelFromCode("frmMain.InvalidForm.Msg", "Invalid File");
                     MessageBox.Show(ide.Message, shortTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    ServiceContainer.AddService(typeof(Documents), docs);
                     return null;
                 }
                 // A null result, not an exception, sends the file to the FileOpen reader.
