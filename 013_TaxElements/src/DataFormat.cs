@@ -76,6 +76,10 @@ namespace TaxElements
             ti.SetProperty("PreScript", PreScript);
             ti.SetProperty("ProcessScript", Script);
             ti.SetProperty("PostScript", PostScript);
+            if (TreeNode.Level == 2)
+            {
+                ti.SetProperty("Jurisdiction", Jurisdiction);
+            }
 
             foreach (NodeInfo ni in ChildList)
             {
