@@ -248,14 +248,20 @@ namespace TaxElements
         public string Name
         {
             get { return dialogName; }
-            // When bRenaming is already true, the assignment is silently dropped. This makes a
-            // second set of Name after construction a no-op unless bRenaming is reset elsewhere.
+            // An assignment made while SetDialogName runs is dropped. bRenaming is cleared
+            // afterwards, even when SetDialogName throws.
             set
             {
                 if (!bRenaming)
                 {
-                    SetDialogName(value);
-                    bRenaming = false;
+                    try
+                    {
+                        SetDialogName(value);
+                    }
+                    finally
+                    {
+                        bRenaming = false;
+                    }
                 }
             }
         }
