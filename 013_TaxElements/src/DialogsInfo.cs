@@ -114,7 +114,7 @@ namespace TaxElements
 
         /// <summary>
         /// A read-only index leaves everything unsaved, including open dialog tabs, because the
-        /// per-dialog saves happen inside this loop. Errors are swallowed.
+        /// per-dialog saves happen inside this loop. Errors are passed on to the caller.
         /// </summary>
         public void ValidateAndSave()
         {
@@ -139,6 +139,7 @@ namespace TaxElements
             catch (Exception ex)
             {
                 ex.ToString();
+                throw;
             }
         }
 

@@ -131,6 +131,7 @@ namespace TaxElements
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -839,6 +840,7 @@ namespace TaxElements
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
