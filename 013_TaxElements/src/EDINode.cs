@@ -589,6 +589,7 @@ namespace TaxElements
             if (p.CompareTo("Element") == 0)
             {
                 node.IsLeafNode = true;
+                node.Type = "Element";
                 // The script is built from formula translation keyed on this parent's Name and the
                 // child name. Failures go into errors rather than throwing here.
                 string script = tf.GetTranslatedFormulaForSundFiles(Name, node.Name, errors);
