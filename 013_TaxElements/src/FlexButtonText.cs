@@ -24,10 +24,10 @@ namespace TaxElements
                 string pagename = this.ParentName;
                 string name = this.Site == null ? string.Empty : this.Site.Name;
 
-                // With no translated text stored, the site name is shown. Without a site this
-                // throws.
+                // With no translated text stored, the site name is shown. Without a site an
+                // empty name is shown.
                 if (MlgSupport.GetText(pagename,name) == null)
-                    return this.Site.Name;
+                    return name;
 
                 text = MlgSupport.GetText(pagename,name);
                                 
@@ -93,9 +93,10 @@ namespace TaxElements
                         MlgSupport.RenameElement(Utility.GetPageName(this), oldString, value);
                 }
 
-                // Context help must follow the new name. This needs contextHelp to be set before a
-                // rename.
-                contextHelp.Element = this.Site.Name;
+                // Context help must follow the new name. Help not yet created takes the new name
+                // when it is created.
+                if (contextHelp != null)
+                    contextHelp.Element = this.Site.Name;
                 this.Name = value;
                 nameString = value;
             }
@@ -148,9 +149,10 @@ namespace TaxElements
             }
             else if (context == eContext.Save)
             {
-                // Requires contextHelp to exist already. It is created lazily by the ContextHelp
+                // Skipped when contextHelp does not exist yet. It is created lazily by the ContextHelp
                 // getter.
-                contextHelp.Page = Utility.GetPageName(this);
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
             }
         }
 
