@@ -412,7 +412,8 @@ namespace TaxElements
 				{
 					MlgSupport.RenameElement(Utility.GetPageName(this), strOld, value);
 				}
-				contextHelp.Element = this.Site.Name;
+				if (contextHelp != null)
+					contextHelp.Element = this.Site.Name;
 			}
 		}
 

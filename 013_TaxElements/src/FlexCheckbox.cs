@@ -373,9 +373,10 @@ namespace TaxElements {
                 if (prevname.CompareTo(value) != 0 && Parent != null && Parent.Site != null)
                     MlgSupport.RenameElement(Utility.GetPageName(this), prevname, value);
 
-                // Assumes contextHelp was already created, normally through the ContextHelp getter
-                // or UpdateProperties.
-                contextHelp.Element = Site.Name;
+                // A context help object not yet created takes the site name later, when the
+                // ContextHelp getter or UpdateProperties creates or updates it.
+                if (contextHelp != null)
+                    contextHelp.Element = Site.Name;
                 Name = value;
                 nameString = value;
             }
