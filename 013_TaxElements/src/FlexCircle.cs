@@ -130,7 +130,7 @@ namespace TaxElements
                 }
 
 				// "Propagate" the name change.
-				this.contextHelp.Element = Site.Name;	
+				if (this.contextHelp != null) this.contextHelp.Element = Site.Name;	
                 Name = value;
                 nameString = value;	
 			}
@@ -185,7 +185,7 @@ namespace TaxElements
 			}
 			else if (context == eContext.PropertyChanged)
 			{
-				contextHelp.Page = Utility.GetPageName(this);
+				if (contextHelp != null) contextHelp.Page = Utility.GetPageName(this);
 			}
 		}
 
