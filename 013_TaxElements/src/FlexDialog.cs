@@ -108,8 +108,11 @@ namespace TaxElements
 				this.Site.Name = value;
 				// Context help is tied to the dialog's page and element name, so it follows the
 				// rename.
-				this.contextHelp.Page = this.Site.Name;
-				this.contextHelp.Element = this.Site.Name;
+				if (this.contextHelp != null)
+				{
+					this.contextHelp.Page = this.Site.Name;
+					this.contextHelp.Element = this.Site.Name;
+				}
 
 				if (sOld.CompareTo(value) != 0)
 				{
