@@ -28,9 +28,9 @@ namespace TaxElements
             // A steel-blue line that is 2 pixels high and 736 wide by default.
             this.ForeColor = Color.SteelBlue;
             this.Size = new System.Drawing.Size(736, 2);
-            // The "IsScripted" entry names a property that doesn't exist on this class. The flag
-            // behind it is exposed as DoNotDisplay, which shows the display name IsScripted.
-            _toolProperties.AddProperties(new string[] { "IsScripted", "Script" });
+            // The "DoNotDisplay" entry names the property that holds the flag. The designer
+            // shows it under the display name IsScripted.
+            _toolProperties.AddProperties(new string[] { "DoNotDisplay", "Script" });
         }
        
         [Category("Appearance"), DisplayName("IsScripted"), Description("IsScripted")]
