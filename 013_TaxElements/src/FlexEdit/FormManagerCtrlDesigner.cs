@@ -355,6 +355,7 @@ namespace FlexEdit
             foundNodes.Clear();
 
             fmInfo.SearchNode(searchBy, name, foundNodes);
+            currentSearchIndex = foundNodes.Count > 0 ? 0 : -1;
             if (foundNodes.Count > 0)
             {
                 foreach (TreeNodeAdv tn in foundNodes)
@@ -912,6 +913,8 @@ namespace FlexEdit
                     return "Non-Resident";
                 case "northwest territory":
                     return "Northwest Territory";
+                case "northwest territories":
+                    return "Northwest Territories";
                 case "nova scotia":
                     return "Nova Scotia";
                 case "nunavut":
@@ -1006,8 +1009,7 @@ namespace FlexEdit
             });
 
                 // The key is "Northwest Territories", which matches the folder renamed during
-                // catalog repair. GetSetName returns "Northwest Territory", which does not match
-                // this key.
+                // catalog repair. GetSetName returns this name for the renamed folder.
                 provincialMandatoryPages["Northwest Territories"] = new List<string>();
                 provincialMandatoryPages["Northwest Territories"].AddRange(new string[] { "NT428", "NT428_2", "NT428_3", "NT479", "T1_1", "T1_2W", "T1_4", "T1_5",
                 "S1_1", "S1_2", "S8_9", "NT_WS", "E1", "PS2"
@@ -2203,6 +2205,10 @@ namespace FlexEdit
                 TaxXmlDocumentManager newPageMgr = new TaxXmlDocumentManager();
                 newPageMgr.LoadXmlFile(file, el);
                 string oldPageLoc = FindPageFile(newPageMgr.RootTaxItem.Name, prevCatalog);
+                if (oldPageLoc == null)
+                {
+                    continue;
+                }
 
                 TaxXmlDocumentManager oldPageMgr = new TaxXmlDocumentManager();
                 oldPageMgr.LoadXmlFile(oldPageLoc, el);
@@ -3574,7 +3580,7 @@ namespace FlexEdit
                 currentSearchIndex = -1;
             }
 
-            if (this.treeViewAdv1.SelectedNode != null && (this.treeViewAdv1.SelectedNode.Tag as IFormManagerInfo).Type == NodeType.Page)
+            if (this.treeViewAdv1.SelectedNode != null && this.treeViewAdv1.SelectedNode.Tag is IFormManagerInfo && (this.treeViewAdv1.SelectedNode.Tag as IFormManagerInfo).Type == NodeType.Page)
             {
                 Cursor currCursor = Cursor.Current;
                 Cursor.Current = Cursors.WaitCursor;
@@ -3861,6 +3867,10 @@ namespace FlexEdit
             TaxSubStepInfo subStepInfo = dest.Parent.Tag as TaxSubStepInfo;
             TaxStepInfo srcStepInfo = src.Tag as TaxStepInfo;
             TaxStepInfo destStepInfo = dest.Tag as TaxStepInfo;
+            if (subStepInfo == null)
+            {
+                return;
+            }
             subStepInfo.MoveSteps(srcStepInfo, destStepInfo);
         }
         private void TreeDragDrop_QueryAllowedPositionsForNode(object sender,
