@@ -440,9 +440,10 @@ namespace FlexEdit
             if (Commands.ContainsKey(StandardCommands.Paste))
             {
                 
-                // Needs a DVToolStripMenuItem sender for the click location. A designer verb
-                // sender gives null and throws here.
-                CopyPasteUtil.FindReferencePoint((sender as DVToolStripMenuItem).ClickLocation, sender as DVToolStripMenuItem);
+                // The click location comes from a DVToolStripMenuItem sender. A designer verb
+                // sender has none, so the pasted elements take the fixed offset.
+                DVToolStripMenuItem item = sender as DVToolStripMenuItem;
+                CopyPasteUtil.FindReferencePoint(item != null ? item.ClickLocation : Point.Empty, item);
                 TaxElements.ExecutionState.PastingElement();
 
                 MenuCommand mc = Commands[StandardCommands.Paste];
