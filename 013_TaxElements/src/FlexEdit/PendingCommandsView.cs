@@ -89,19 +89,24 @@ namespace FlexEdit
                 // bCommandExecuted instead of queueing.
                 bIsExecutingCommand = true;
                 bCommandExecuted = true;
-                cd.Execute(RenameService);
-                // The command is removed only if nothing reported a cancel during Execute. A
-                // cancelled command stays listed so it can be run again.
-                if (bCommandExecuted)
+                try
                 {
-                    Nodes.Remove(SelectedNode);
-                    // The saved list is rebuilt from the tree after the removal, so the file never
-                    // keeps an executed command.
-                    SaveXml();
+                    cd.Execute(RenameService);
+                    // The command is removed only if nothing reported a cancel during Execute. A
+                    // cancelled command stays listed so it can be run again.
+                    if (bCommandExecuted)
+                    {
+                        Nodes.Remove(SelectedNode);
+                        // The saved list is rebuilt from the tree after the removal, so the file never
+                        // keeps an executed command.
+                        SaveXml();
+                    }
                 }
-                // This is cleared only after a normal return. If Execute throws, the flag stays
-                // set and later add calls are refused.
-                bIsExecutingCommand = false;
+                finally
+                {
+                    // This is cleared on every exit, including when Execute throws.
+                    bIsExecutingCommand = false;
+                }
             }
 
             base.OnDoubleClick(e);
