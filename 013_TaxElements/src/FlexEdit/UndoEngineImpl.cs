@@ -390,7 +390,8 @@ namespace FlexEdit
         }
         void BringHostInView()
         {
-            if (CurrentPage != null || CurrentDialog != null)
+            object root = ((IDesignerHost)hostSurface.GetService(typeof(IDesignerHost))).RootComponent;
+            if (root is FlexTaxPage || root is FlexDialog)
             {
                 MenuService.SelectTabPage(hostSurface.UITabIndex);
             }
