@@ -314,8 +314,8 @@ namespace TaxElements
             Margin = new Padding(2, 4, 4, 4);
             if (context == eContext.Design)
                 _toolProperties.AddProperties(new string[] { "PageName" });
-            else if (context == eContext.Properties)
-                contextHelp.Page = Utility.GetPageName(this);
+            else if (context == eContext.Properties && ContextHelp != null)
+                ContextHelp.Page = Utility.GetPageName(this);
         }
 
         private FlexText contextHelp;
