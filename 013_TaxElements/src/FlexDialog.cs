@@ -140,9 +140,12 @@ namespace TaxElements
 			// Each added element takes this dialog's set and subset and refreshes its properties
 			// before base raises ControlAdded, so handlers see it already set up.
 			IFlexElement el = e.Control as IFlexElement;
-			el.Set = this.set;
-			el.SubSet = this.subset;
-			el.UpdateProperties(typeof(FlexDialog),eContext.None);
+			if (el != null)
+			{
+				el.Set = this.set;
+				el.SubSet = this.subset;
+				el.UpdateProperties(typeof(FlexDialog),eContext.None);
+			}
 			base.OnControlAdded(e);
 		}
 

@@ -44,8 +44,11 @@ namespace TaxElements
             // and SubSet only at the moment they are added, so changing these later leaves
             // existing children unchanged.
             IFlexElement element =  e.Control as IFlexElement;
-            element.Set = set;
-            element.SubSet = subset;
+            if (element != null)
+            {
+                element.Set = set;
+                element.SubSet = subset;
+            }
 
             base.OnControlAdded(e);
         }
