@@ -491,7 +491,7 @@ namespace TaxElements
                 string t = s + LeaderChar;
                 int w = (int)g.MeasureString(t, this.Font).Width;
 
-                if (w >= width)
+                if (w >= width || string.IsNullOrEmpty(LeaderChar))
                     break;
                 s = t;
             }
@@ -503,7 +503,7 @@ namespace TaxElements
         {
             // When labels are hidden, nothing is drawn at all, including the underline and the
             // base painting.
-            if (!ApplicationState.ShowLabels)
+            if (ApplicationState != null && !ApplicationState.ShowLabels)
             {
                 return;
             }
