@@ -203,6 +203,10 @@ namespace TaxElements
             set
             {
                 _lineType = value;
+                // A line that is not horizontal loses the horizontal line's height cap of 2; the
+                // cap a subclass sets for itself stays.
+                if (value != LineType.Horizontal && MaximumSize == new Size(1000, 2))
+                    MaximumSize = new Size(1000, 0);
                 // Repaints so a style change shows at once.
                 Invalidate();
             }
