@@ -143,9 +143,9 @@ namespace TaxElements
                     return element;
                 else
                 { 
-                    // Unlike the null check above, this call reads Site.Name directly and assumes
-                    // the control is sited.
-                    text = MlgSupport.GetText(Utility.GetPageName(this), Site.Name); 
+                    // Like the null check above, this call uses the page and element name read
+                    // earlier.
+                    text = MlgSupport.GetText(page, element); 
                     return text; 
                 }
                 
