@@ -683,7 +683,8 @@ namespace TaxElements
 			}
 			else if (context == eContext.StepEditing)
 			{
-				contextHelp.Page = Utility.GetPageName(this);
+				if (contextHelp != null)
+					contextHelp.Page = Utility.GetPageName(this);
 			}
 
 			// Runs in every context, so location tracking starts once the element is placed.

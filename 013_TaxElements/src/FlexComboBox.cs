@@ -595,11 +595,11 @@ namespace TaxElements
               }
             }
             
-            // contextHelp is not created here, so it must already exist for the runtime layout
-            // context.
+            // contextHelp is not created here; help that does not exist yet is skipped.
             if ( context == eContext.RuntimeLayout )
             {
-              contextHelp.Page = Utility.GetPageName(this);
+              if ( contextHelp != null )
+                contextHelp.Page = Utility.GetPageName(this);
             }
 
             // Placement for the current language is applied after the properties are set up, once

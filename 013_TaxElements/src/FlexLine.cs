@@ -306,9 +306,10 @@ namespace TaxElements
             }
             else if( context == TaxElementsXml.eContext.Box )
             {
-                // Uses the field rather than ContextHelp, so no instance is created here and
-                // contextHelp must already be set.
-                contextHelp.Page = Utility.GetPageName( this );
+                // Uses the field rather than ContextHelp, so no instance is created here; help
+                // that does not exist yet is skipped.
+                if( null != contextHelp )
+                    contextHelp.Page = Utility.GetPageName( this );
             }
 
             // Language stuff

@@ -248,9 +248,9 @@ namespace TaxElements
             }
             else if (context == eContext.eHelpInit)
             {
-                // Assumes ContextHelp has already been read, since only its getter creates the
-                // object.
-                contextHelp.Page = Utility.GetPageName(this);
+                // Only the ContextHelp getter creates the object; help not created yet is skipped.
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
 
             }
         }

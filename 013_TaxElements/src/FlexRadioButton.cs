@@ -402,9 +402,12 @@ namespace TaxElements
                     MlgSupport.RenameElement(Utility.GetPageName(this), oldName, value);
                 }
 
-                // Throws if context help was never created, because contextHelp is only built by
-                // the ContextHelp getter.
-                contextHelp.Element = Site.Name;
+                // Context help that was never created is skipped; the ContextHelp getter builds it
+                // with the current name.
+                if (contextHelp != null)
+                {
+                    contextHelp.Element = Site.Name;
+                }
             }
         }
 
@@ -757,9 +760,12 @@ namespace TaxElements
             }
             else if (context == eContext.AllPages)
             {
-                // Throws if context help was never created; in this context it is not built on
-                // demand.
-                contextHelp.Page = Utility.GetPageName(this);
+                // Context help that was never created is skipped; in this context it is not built
+                // on demand.
+                if (contextHelp != null)
+                {
+                    contextHelp.Page = Utility.GetPageName(this);
+                }
             }
 
 

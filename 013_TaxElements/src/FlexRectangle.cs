@@ -320,9 +320,10 @@ namespace TaxElements
             }
             else if (context == eContext.Help)
             {
-                // In help context contextHelp must already exist. It is only created by the
-                // ContextHelp getter once the control has a parent.
-                contextHelp.Page = Utility.GetPageName(this);
+                // contextHelp is only created by the ContextHelp getter once the control has a
+                // parent; help not created yet is skipped.
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
             }
                 // Runs for every context, after the captions have been stored.
                 InitLocation();

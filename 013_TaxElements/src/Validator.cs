@@ -195,7 +195,7 @@ namespace TaxElements
         /// <summary>
         /// In the form context the four properties become visible, and repeat calls add no
         /// duplicates. In the step context both texts move to the current page. This reads the
-        /// fields directly, so ContextHelp and ErrorMessage must already have been created.
+        /// fields directly, so a text not created yet is skipped.
         /// </summary>
         void IFlexElement.UpdateProperties(Type parent, eContext context)
         {
@@ -205,8 +205,10 @@ namespace TaxElements
             }
             else if (context == eContext.STEP)
             {
-                contextHelp.Page = Utility.GetPageName(this);
-                errorMessage.Page = Utility.GetPageName(this);
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
+                if (errorMessage != null)
+                    errorMessage.Page = Utility.GetPageName(this);
             }
         }
 
