@@ -411,10 +411,10 @@ namespace TaxElements
             get
             {
                 string pageName = Utility.GetPageName(this);
-                string sName = Site.Name;
+                string sName = Site == null ? string.Empty : Site.Name;
 
-                // Needs a non-null Site. An element with no multilingual entry shows an empty
-                // caption.
+                // Without a site the name is empty. An element with no multilingual entry shows
+                // an empty caption.
                 if (MlgSupport.GetText(pageName, sName)==null)
                     return string.Empty;
 
