@@ -449,7 +449,8 @@ namespace TaxElements
                     MlgSupport.RenameElement(Utility.GetPageName(this), oldName, value);
                 }
                 // also rename the context help.
-                contextHelp.Element = this.Site.Name;
+                if (contextHelp != null)
+                    contextHelp.Element = this.Site.Name;
             }
         }
 
@@ -574,7 +575,8 @@ namespace TaxElements
             }
             else if (context == eContext.Page)
             {
-                contextHelp.Page = Utility.GetPageName(this);
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
             }
 
             // Language initialisation runs last, after Site and Parent are in place, in every
