@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using TaxElementsXml;
@@ -375,32 +376,25 @@ namespace TaxElements
 
         internal void ValidateAndSave(XmlWriter writer)
         {
-            // Keyed by PageNumber so the loops below can walk pages by number; the last page seen
-            // with a given number wins.
-            Dictionary<int, PageInfo> validatePages = new Dictionary<int, PageInfo>();
-            foreach (PageInfo pi in lstPages)
-            {
-                validatePages[pi.PageNumber] = pi;
-            }
+            // Ordered by PageNumber so the loops below walk pages by number; the order is stable,
+            // so pages of the same number keep their list order.
+            List<PageInfo> validatePages = lstPages.OrderBy(pi => pi.PageNumber).ToList();
             if(writer != null)
             {
                 WriteStartObject(writer, "Form", Name);
                 WriteProperties(writer);
-                // Pages are written in PageNumber order, 1 through Count, not in list order.
-                // Numbers must be unique and run from 1 without gaps: a duplicate number
-                // overwrites an earlier entry in validatePages, and a gap throws
-                // KeyNotFoundException. For example, pages numbered 1, 2, 4 give Count 3, so n = 3
-                // is looked up and fails.
-                for (int n = 1; n <= validatePages.Count; n++)
-                    validatePages[n].Unload(writer);
+                // Pages are written in ascending PageNumber order, not in list order. Gaps in the
+                // numbering and a number given twice (a page added after a delete) are allowed.
+                foreach (PageInfo page in validatePages)
+                    page.Unload(writer);
                 writer.WriteEndElement();
             }
             else
             {
                 // With no writer, each page still gets Unload(null) in the same numbered order, so
                 // the same ordering rules apply.
-                for (int n = 1; n <= validatePages.Count; n++)
-                    validatePages[n].Unload(null);
+                foreach (PageInfo page in validatePages)
+                    page.Unload(null);
             }
         }
 
@@ -670,7 +664,8 @@ namespace TaxElements
 
         /// <summary>
         /// Both the tree node and the list entry are removed. Page numbers of the remaining pages
-        /// are not renumbered, so gaps can appear that ValidateAndSave will hit.
+        /// are not renumbered, so gaps can appear, and a page added later can take the number of
+        /// another; ValidateAndSave writes every page, in ascending number order.
         /// </summary>
         internal void DeletePage(PageInfo pi, TreeNodeAdv pagennode)
         {
