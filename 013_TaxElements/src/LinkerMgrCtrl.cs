@@ -118,11 +118,11 @@ namespace TaxElements
         {
             NodeInfo ni = NodeMgr.rootNode.Tag as NodeInfo;
             List<String> pageNodes = new List<String>();
-            if (IsPageAdded(page, ""))
+            if (ni != null)
             {
                 foreach (NodeInfo group in ni.ChildList)
                 {
-                    if (group.Name.CompareTo(page) == 0)
+                    if (IsPageAdded(page, group.Name))
                     {
                         foreach (NodeInfo p in group.ChildList)
                         {
