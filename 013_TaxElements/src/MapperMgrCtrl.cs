@@ -259,11 +259,11 @@ namespace TaxElements
             if (this.NodeMgr is LinkNodeMgr)
             {
                 // Type must not be null here, because CompareTo is called on it. For a form node
-                // this gives "Element.LinkMapper.{name}_Form".
+                // this gives "Form.LinkMapper.{name}".
                 if (this.NodeMgr.CurrentNode.Type.CompareTo("Form") == 0)
                 {
                     SWProcessPro.SetupWrapper(this.NodeMgr.rootNode.Text, this.NodeMgr.CurrentNode.Name
-                        , String.Format("Element.LinkMapper.{0}_Form", 
+                        , String.Format("Form.LinkMapper.{0}", 
                             this.NodeMgr.CurrentNode.Name));
                 }
                 if (this.NodeMgr.CurrentNode.Type.CompareTo("Element") == 0)
