@@ -269,9 +269,11 @@ namespace TaxElements
             NodeInfo ni = new NodeInfo(this,constants);
             ni.Name = ti.Name;
             string strType = ti.Type;
+            ni.Type = strType;
             if (strType.CompareTo("TaxElement") == 0)
             {
                 ni.IsLeafNode = true;
+                ni.Type = "Element";
                 string scri = ti.GetProperty("ImportName", "");
                 string[] nms = scri.Split(',');
                 string script = string.Format("val = GetValue(\"{0}\",\"{1}\")\nAssign(\"{2}\",\"{3}\", CurrentMultiple(), val)",
