@@ -251,7 +251,8 @@ namespace TaxElements
         public void AddNode(String srcElement, String targetElement, String srcPage, String targetPage, string path)
         {
             NodeInfo ni = NodeMgr.rootNode.Tag as NodeInfo;
-            string formName = FormName(path, targetPage);
+            // A page the catalog does not list is grouped under a form named after the page.
+            string formName = FormName(path, targetPage) ?? targetPage;
             // When the page already exists under that form, the link goes into the existing page
             // group, so no second page node is created.
             if (IsPageAdded(targetPage, formName))

@@ -155,7 +155,7 @@ namespace TaxElements
                 _document.LoadXmlFile(catalogPath, _report);
                 ITaxXmlItem _root = _document.RootTaxItem;
                 // The result is null when the file is missing, its root type is not "Catalog", or
-                // no page matches; callers then compare form names against null.
+                // no page matches; AddNode then uses the page name as the form name.
                 if (_root.Type == "Catalog")
                 {
                     foreach (ITaxXmlItem frm in _root.ChildItems)
@@ -227,7 +227,7 @@ namespace TaxElements
         public void AddNode(string srcElement, string targetElement, string srcPage, string targetPage,string path)
         {
             // The source element is from Entry Tax, Get the full formname of the Entry Tax Page name
-            string formName = FormName(path,targetPage);
+            string formName = FormName(path,targetPage) ?? targetPage;
             // When the page already exists under its catalog form, the element is added there
             // instead of creating a duplicate page node.
             if (IsPageAdded(targetPage, formName))
@@ -249,7 +249,7 @@ namespace TaxElements
             if (frmParent == null)
             {
                 // The parent is linked by its constructor; with no catalog match the new form node
-                // is named null.
+                // is named after the page.
                 frmParent = new RollFwdNode(ni, ni.constants);
                 frmParent.Name = formName;
                 frmParent.Type = "Form";
