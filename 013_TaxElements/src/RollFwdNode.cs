@@ -95,6 +95,8 @@ namespace TaxElements
             // write the element properties
             //
             
+            if (!String.IsNullOrEmpty(PreScript)) node.SetProperty("PreScript", PreScript);
+            if (!String.IsNullOrEmpty(PostScript)) node.SetProperty("PostScript", PostScript);
             if (!String.IsNullOrEmpty(Script)) node.SetProperty("ProcessScript", Script);
             // Empty source properties are left out of the XML, which GetSourcePageNodes reads as
             // "same as the target".
