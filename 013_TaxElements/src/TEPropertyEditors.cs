@@ -206,9 +206,10 @@ namespace TaxElements
 
             if (context == eContext.Unload)
             {
-                // On unload the help text's page is refreshed to the current page; contextHelp
-                // must have been created by then or this throws.
-                contextHelp.Page = Utility.GetPageName(this);
+                // On unload the help text's page is refreshed to the current page, if the help
+                // text has been created.
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
             }
 
         }
