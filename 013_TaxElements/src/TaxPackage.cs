@@ -80,6 +80,8 @@ namespace TaxElements
             get
             {
                 string macPages = GetProperty("MacPages");
+                if (macPages == null)
+                    return new string[0];
                 macPages = macPages.Replace("\t", "");
                 macPages = macPages.Replace("\n", "");
                 return macPages.Split(',');
@@ -568,6 +570,7 @@ Editor(typeof(TablesEditor), typeof(UITypeEditor))]
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 

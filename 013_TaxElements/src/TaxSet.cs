@@ -186,7 +186,7 @@ namespace TaxElements
 
         /// <summary>
         /// A read-only set file is left untouched, but the subsets are still saved. An exception
-        /// from any step ends the whole save, and the caller is not told.
+        /// from any step ends the whole save and is passed on to the caller.
         /// </summary>
         public void ValidateAndSave()
         {
@@ -211,6 +211,7 @@ namespace TaxElements
             }
             catch (System.Exception)
             {
+                throw;
             }
 
 
