@@ -329,8 +329,11 @@ namespace TaxElements
                 this.nameString = value;
                 // The contextHelp field is used here, not the ContextHelp property, so it is not
                 // created on demand.
-                contextHelp.Page = this.Site.Name;
-                contextHelp.Element = this.Site.Name;
+                if (contextHelp != null)
+                {
+                    contextHelp.Page = this.Site.Name;
+                    contextHelp.Element = this.Site.Name;
+                }
                 MlgSupport.RenamePage(oldname, value);
             }
         }
@@ -710,7 +713,7 @@ namespace TaxElements
 
             base.OnPaintBackground(e);
 
-            if (!ShowGrid)      return;
+            if (ApplicationState == null || !ShowGrid)      return;
             // No grid is drawn over a background image, whether it comes from a PDF or was set
             // directly.
             if (this.BackgroundImage != null)   return;

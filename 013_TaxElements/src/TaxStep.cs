@@ -240,8 +240,11 @@ namespace TaxElements
 				title.Element = this.Site.Name;
 				shDesc.Page = this.Site.Name;
 				shDesc.Element = this.Site.Name;
-				contextHelp.Page = this.Site.Name;
-				contextHelp.Element = this.Site.Name;
+				if (contextHelp != null)
+				{
+					contextHelp.Page = this.Site.Name;
+					contextHelp.Element = this.Site.Name;
+				}
 				// After the rename, each child element refreshes its properties in runtime
 				// context.
 				foreach (Control c in this.Controls)
