@@ -144,7 +144,7 @@ namespace TaxElements
             }
 
 
-            setNode = new TreeNodeAdv(setName);
+            setNode = new TreeNodeAdv(Name);
             setNode.Tag = this;
             setNode.LeftImageIndices = new int[] { ImageMap.GetImageForPovince(setName) };
 
@@ -261,7 +261,10 @@ namespace TaxElements
                 {
                     Directory.Move(Path.Combine(OptionsMgr.FormFilesPath, GetProperty("Name")), Path.Combine(OptionsMgr.FormFilesPath, value));
                     SetProperty("Name", value);
-                    setNode.Text = value;
+                    if (setNode != null)
+                    {
+                        setNode.Text = value;
+                    }
                 }
                 catch (System.Exception)
                 {
@@ -443,12 +446,12 @@ namespace TaxElements
             {
                 if (subSet.ToLower() == subSetName.ToLower())
                 {
-                    FormInfo f = new FormInfo(name2TaxSubSet[subSet], formName, false);
+                    FormInfo f = new FormInfo(name2TaxSubSet[subSetName], formName, false);
                     f.Multiples = bAllowMultipleInstance;
                     f.Mandatory = bMandatory;
                     f.AddPage(pageName, MenuService);
                     f.Visible = false;
-                    name2TaxSubSet[subSet].AddHiddenFormToCatalog(f);
+                    name2TaxSubSet[subSetName].AddHiddenFormToCatalog(f);
                 }
             }
         }
@@ -474,12 +477,12 @@ namespace TaxElements
             {
                 if (subSet.ToLower() == subSetName.ToLower())
                 {
-                    FormInfo f = new FormInfo(name2TaxSubSet[subSet], formName, false);
+                    FormInfo f = new FormInfo(name2TaxSubSet[subSetName], formName, false);
                     f.Multiples = bAllowMultipleInstance;
                     f.Mandatory = bMandatory;
                     f.AddPage(pageName,MenuService);
                     f.Visible = true;
-                    name2TaxSubSet[subSet].UpdateVisibleFormToCatalog(f);
+                    name2TaxSubSet[subSetName].UpdateVisibleFormToCatalog(f);
                 }
             }
         }
