@@ -954,13 +954,14 @@ namespace TaxElements
                             // "Assign(" followed by the old reference is first swapped for a
                             // placeholder so the general replace below cannot touch it, then every
                             // placeholder is put back with the text of the first such match.
-                            string pattern = "Assign[\\s]*\\([\\s]*" + toreplace;
+                            string pattern = "Assign[\\s]*\\([\\s]*(?:" + toreplace + ")(?!\\w)";
                             Match mp = Regex.Match(scriptString, pattern);
                             string newScriptString = Regex.Replace(scriptString, pattern, "%@@@@@%");
                             // The old reference is used as a regular expression, not as literal
                             // text, so any regex characters it holds, such as "[\\s]*", act as
-                            // patterns.
-                            string updatedString = Regex.Replace(newScriptString, toreplace, replacewith);
+                            // patterns. It matches only where no letter, digit or underscore
+                            // adjoins it, so a longer name that holds the old one is left alone.
+                            string updatedString = Regex.Replace(newScriptString, "(?<!\\w)(?:" + toreplace + ")(?!\\w)", replacewith);
                             string newupdatedString = "";
                             if (mp.Success)
                             {

@@ -245,6 +245,8 @@ namespace TaxElements
 					contextHelp.Page = this.Site.Name;
 					contextHelp.Element = this.Site.Name;
 				}
+				MultipleMessage.Page = this.Site.Name;
+				MultipleMessage.Element = this.Site.Name;
 				// After the rename, each child element refreshes its properties in runtime
 				// context.
 				foreach (Control c in this.Controls)
@@ -510,10 +512,12 @@ namespace TaxElements
 					{
 						string scriptStr = isc.Script;
 						//get rid of assignment field for the moment
-						string pattern = @"Assign[\s]*\([\s]*" + toreplace;
+						// toreplace is a regular expression (as on a page); it matches only where no
+						// letter, digit or underscore adjoins it, so a longer name holding it is kept.
+						string pattern = @"Assign[\s]*\([\s]*(?:" + toreplace + @")(?!\w)";
 						System.Text.RegularExpressions.Match isMatch = System.Text.RegularExpressions.Regex.Match(scriptStr, pattern);
 						string stoppedStr = System.Text.RegularExpressions.Regex.Replace(scriptStr, pattern, "%@@@@@%");
-						string replacedString = System.Text.RegularExpressions.Regex.Replace(stoppedStr, toreplace, replacewith);
+						string replacedString = System.Text.RegularExpressions.Regex.Replace(stoppedStr, @"(?<!\w)(?:" + toreplace + @")(?!\w)", replacewith);
 						string finalStr = "";
 						// Every placeholder is restored with the text of the first match only.
 						if (isMatch.Success == true)
