@@ -25,6 +25,7 @@ namespace Tests
         private readonly Timer closer = new Timer();
         private readonly List<string> shown = new List<string>();
         private string fillBN;
+        private string fillName = "Lanbe Test Inc.";
 
         public LanbeNorConsentTests()
         {
@@ -65,7 +66,7 @@ namespace Tests
                 LanbeNor.IdentificationT2 id = f as LanbeNor.IdentificationT2;
                 if (id != null && fillBN != null)
                 {
-                    FillIdentification(id, fillBN, "Ontario", "Lanbe Test Inc.");
+                    FillIdentification(id, fillBN, "Ontario", fillName);
                     fillBN = null;
                     // Pressed after this tick returns, so the timer goes on closing what OK shows.
                     Button ok = Field<Button>(id, "btnOK");
@@ -181,6 +182,25 @@ namespace Tests
             Assert.Contains("<common:FormNumber>2900</common:FormNumber>", response);
             Assert.Contains(Confirmation(response), Shown("UHT"));
             Assert.Equal(Confirmation(response), doc.Get("EFileInfo_UHT_1", "EFILE_UHT_Confirmation").GetStringValue());
+        }
+
+        /// <summary>
+        /// A corporation name with an ampersand goes into the UHT request as an entity, so the
+        /// service can read the request and files it.
+        /// </summary>
+        [Fact]
+        public void UHTOfANameWithAnAmpersandIsAccepted()
+        {
+            fillName = "Lanbe & Sons Inc.";
+            Document doc = NewReturn(KnownBN);
+            doc.IncludeForm("UHT2900");
+            doc.Set("UHT2900_1", 0, "UHTAccountNumber", new TaxValue("0001"));
+            UHTREST r = new UHTREST(Efiler, Password, OptionsMgr.FederalApprovalNo, doc.GetSystemText("BN") + "RU0001");
+            r.uHTString = new UHT(doc).DotCorString;
+            string response = r.MakeRequestN();
+
+            Assert.Contains("<Value>Lanbe &amp; Sons Inc.</Value>", r.uHTString);
+            Assert.NotEqual("", Confirmation(response));
         }
 
         /// <summary>
