@@ -216,6 +216,49 @@ namespace Tests
         }
 
         /// <summary>
+        /// A mouse click on a node's check box: the tree flips it, then raises AfterCheck as
+        /// ByMouse.
+        /// </summary>
+        private static void Tick(TreeView tree, TreeNode node)
+        {
+            node.Checked = !node.Checked;
+            typeof(TreeView).GetMethod("OnAfterCheck", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { new TreeViewEventArgs(node, TreeViewAction.ByMouse) });
+        }
+
+        /// <summary>
+        /// The Auto-fill data choices ticked and unticked with the mouse: Download is offered
+        /// while something is ticked, also after the BN data and the second tax year end were
+        /// ticked before the whole branch, and not once all is unticked again.
+        /// </summary>
+        [Fact]
+        public void DataChoicesOfferDownloadOnlyWhileSomethingIsTicked()
+        {
+            answerer.Stop();
+            string tye = "<T2ReturnDescription><TaxYearEndYearMonthDay>{0}</TaxYearEndYearMonthDay></T2ReturnDescription>";
+            string choices = "<GetDataChoicesResponse><AvailableReturns>" + string.Format(tye, "2023-12-31") + string.Format(tye, "2024-12-31") + "</AvailableReturns></GetDataChoicesResponse>";
+            using (LanbeNor.AFR_T2.AFRDataChoicesDialogT2 dialog = new LanbeNor.AFR_T2.AFRDataChoicesDialogT2(choices, false))
+            {
+                dialog.Show();
+                TreeView tree = Field<TreeView>(dialog, "treeViewMain");
+                Button download = Field<Button>(dialog, "btnDownload");
+                TreeNode afr = tree.Nodes[0];
+                TreeNode bnData = afr.Nodes["NodeCorpBNData"];
+
+                Tick(tree, bnData);
+                Assert.True(download.Enabled);
+                Tick(tree, bnData);
+                Assert.False(download.Enabled);
+
+                Tick(tree, afr.Nodes["NodeTaxReturnsData"].Nodes[1]);
+                Tick(tree, bnData);
+                Tick(tree, afr);
+                Assert.True(download.Enabled);
+                Tick(tree, afr);
+                Assert.False(download.Enabled);
+            }
+        }
+
+        /// <summary>
         /// A token the sign-in never issued: the access token service refuses it (return code
         /// 204) and the program's handler turns that into the message the user sees.
         /// </summary>
