@@ -107,6 +107,33 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Form import reads the chosen file through frmMain.OpenFileInBackground: a return file
+        /// of another year is refused with a message, and the return the program has open stays
+        /// among its documents.
+        /// </summary>
+        [Fact]
+        public void FileOfAnotherYearReadInTheBackgroundLeavesTheOpenReturn()
+        {
+            using (LanbeNor.frmMain main = new LanbeNor.frmMain())
+            using (Timer answerer = new Timer())
+            {
+                answerer.Interval = 200;
+                answerer.Tick += AnswerDialogs;
+                answerer.Start();
+                newReturn = true;
+                FindMenuItem(main.MainMenuStrip.Items, "newToolStripMenuItem").PerformClick();
+                Document doc = Current(main);
+                doc.SetAppSystemValue(ReturnElements.YOR, (OptionsMgr.YOR - 1).ToString());
+                Directory.CreateDirectory(folder);
+                ServiceContainer.Documents.Save(doc, folder, "Maple." + OptionsMgr.FileExtension);
+
+                Assert.Null(main.OpenFileInBackground(Path.Combine(folder, "Maple." + OptionsMgr.FileExtension)));
+
+                Assert.Contains(doc, ServiceContainer.Documents.GetSin2DocumentMap().Values);
+            }
+        }
+
         // An amount entered into a cell of page G1599 as the cell's view takes what is typed (the
         // page's calculation pass follows).
         private static void Enter(Document doc, string cell, decimal amount)
