@@ -259,6 +259,22 @@ namespace Tests
         }
 
         /// <summary>
+        /// Express NOA of a T1 (NOAMain): the notice's summary, whose text carries an escaped
+        /// ampersand, is shown as the notice gives it.
+        /// </summary>
+        [Fact]
+        public void NoticeSummaryWithAnAmpersandIsShown()
+        {
+            Document doc = NewReturn();
+            object noa = Activator.CreateInstance(typeof(LanbeNor.frmMain).Assembly.GetType("LanbeNor.TDD.NOAMain"), doc);
+            string notice = "<T1Notice><AssessmentSummaryText xml:lang=\"en\">Smith &amp; Sons, we assessed your return.</AssessmentSummaryText></T1Notice>";
+
+            noa.GetType().GetMethod("DisplayAssessmentMessage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(noa, new object[] { notice });
+
+            Assert.Contains(": Smith & Sons, we assessed your return.", string.Join("|", shown));
+        }
+
+        /// <summary>
         /// A token the sign-in never issued: the access token service refuses it (return code
         /// 204) and the program's handler turns that into the message the user sees.
         /// </summary>
