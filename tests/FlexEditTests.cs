@@ -60,6 +60,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ElementsRenamedOnAPageAreSavedUnderTheirNewNames()
+        {
+            string page = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", "EFileInfo_T2054_1.xml"), Path.Combine("Federal", "Forms"));
+            form.OpenPage(page);
+            IContainer elements = form.Host.CurrentHostControl.DesignerHost.Container;
+            Control check = (Control)elements.Components["EfileInfo_T2054Check"];
+            TypeDescriptor.GetProperties(check)["CheckboxName"].SetValue(check, "T2054_Filed");
+            Control status = (Control)elements.Components["EFILE_T2054_Status"];
+            TypeDescriptor.GetProperties(status)["CalculatedFieldName"].SetValue(status, "T2054_FiledStatus");
+            form.SavePage();
+
+            TaxXmlDocumentManager saved = new TaxXmlDocumentManager();
+            Assert.True(saved.LoadXmlFile(page, new ErrorLog(false)));
+            Assert.Equal("TaxElements.FlexCheckbox", saved.RootTaxItem.Children["T2054_Filed"].Type);
+            Assert.Equal("TaxElements.FlexCalculatedField", saved.RootTaxItem.Children["T2054_FiledStatus"].Type);
+            Assert.False(saved.RootTaxItem.Children.ContainsKey("EfileInfo_T2054Check"));
+        }
+
+        [Fact]
         public void ThePageOfTheTabShownIsTheOneEditedAndSaved()
         {
             string first = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", "T2_1.xml"), Path.Combine("Federal", "Forms"));
