@@ -122,5 +122,21 @@ namespace Tests
             Assert.Equal("G1599_1000", prior.GetProperty("SourceElement"));
             Assert.NotNull(form.OpenMap(Copy(Path.Combine("MapInfo", "T22025", "T1_XML_Map.xml"), "MapInfo")));
         }
+
+        [Fact]
+        public void AnImportedMapKeepsItsElementsAsElements()
+        {
+            TaxXmlDocumentManager source = new TaxXmlDocumentManager();
+            Assert.True(source.LoadXmlFile(Copy(Path.Combine("MapInfo", "T22025", "T2054_Map.xml"), "MapInfo"), new ErrorLog(false)));
+            EDINode edi = new EDINode(new TaxElementsXml.GlobalValues());
+            foreach (ITaxXmlItem item in source.RootTaxItem.ChildItems)
+            {
+                edi.LoadImport(item, new TaxElementsXml.TranslateFormula(), new ErrorLog(false));
+            }
+            ITaxXmlItem saved = new TaxXmlDocumentManager().GetNewRootTaxItem("Document", "EDI");
+            edi.ChildList[0].AddtoXML(saved);
+            Assert.Equal("Group", saved.Children["T2054"].Type);
+            Assert.Equal("Element", saved.Children["T2054"].Children["Line100"].Type);
+        }
     }
 }
