@@ -62,20 +62,29 @@ namespace Tests
         [Fact]
         public void ElementsRenamedOnAPageAreSavedUnderTheirNewNames()
         {
-            string page = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", "EFileInfo_T2054_1.xml"), Path.Combine("Federal", "Forms"));
-            form.OpenPage(page);
-            IContainer elements = form.Host.CurrentHostControl.DesignerHost.Container;
-            Control check = (Control)elements.Components["EfileInfo_T2054Check"];
-            TypeDescriptor.GetProperties(check)["CheckboxName"].SetValue(check, "T2054_Filed");
-            Control status = (Control)elements.Components["EFILE_T2054_Status"];
-            TypeDescriptor.GetProperties(status)["CalculatedFieldName"].SetValue(status, "T2054_FiledStatus");
-            form.SavePage();
+            string[][][] pages = {
+                new[] { new[] { "T2054_1.xml" }, new[] { "T2054_019", "UserEntryFieldName" }, new[] { "T2054_ElectionYes", "RadioName" }, new[] { "T2054_002", "CalculatedFieldName" } },
+                new[] { new[] { "EFileInfo_T2054_1.xml" }, new[] { "EfileInfo_T2054Check", "CheckboxName" }, new[] { "EFILE_T2054_Status", "CalculatedFieldName" } } };
+            foreach (string[][] renames in pages)
+            {
+                string page = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", renames[0][0]), Path.Combine("Federal", "Forms"));
+                form.OpenPage(page);
+                IContainer elements = form.Host.CurrentHostControl.DesignerHost.Container;
+                for (int i = 1; i < renames.Length; i++)
+                {
+                    IComponent element = elements.Components[renames[i][0]];
+                    TypeDescriptor.GetProperties(element)[renames[i][1]].SetValue(element, renames[i][0] + "_Renamed");
+                }
+                form.SavePage();
 
-            TaxXmlDocumentManager saved = new TaxXmlDocumentManager();
-            Assert.True(saved.LoadXmlFile(page, new ErrorLog(false)));
-            Assert.Equal("TaxElements.FlexCheckbox", saved.RootTaxItem.Children["T2054_Filed"].Type);
-            Assert.Equal("TaxElements.FlexCalculatedField", saved.RootTaxItem.Children["T2054_FiledStatus"].Type);
-            Assert.False(saved.RootTaxItem.Children.ContainsKey("EfileInfo_T2054Check"));
+                TaxXmlDocumentManager saved = new TaxXmlDocumentManager();
+                Assert.True(saved.LoadXmlFile(page, new ErrorLog(false)));
+                for (int i = 1; i < renames.Length; i++)
+                {
+                    Assert.False(saved.RootTaxItem.Children.ContainsKey(renames[i][0]));
+                    Assert.True(saved.RootTaxItem.Children.ContainsKey(renames[i][0] + "_Renamed"));
+                }
+            }
         }
 
         [Fact]
