@@ -60,6 +60,34 @@ namespace Tests
         }
 
         [Fact]
+        public void ElementsRenamedOnAPageAreSavedUnderTheirNewNames()
+        {
+            string[][][] pages = {
+                new[] { new[] { "T2054_1.xml" }, new[] { "T2054_019", "UserEntryFieldName" }, new[] { "T2054_ElectionYes", "RadioName" }, new[] { "T2054_002", "CalculatedFieldName" } },
+                new[] { new[] { "EFileInfo_T2054_1.xml" }, new[] { "EfileInfo_T2054Check", "CheckboxName" }, new[] { "EFILE_T2054_Status", "CalculatedFieldName" } } };
+            foreach (string[][] renames in pages)
+            {
+                string page = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", renames[0][0]), Path.Combine("Federal", "Forms"));
+                form.OpenPage(page);
+                IContainer elements = form.Host.CurrentHostControl.DesignerHost.Container;
+                for (int i = 1; i < renames.Length; i++)
+                {
+                    IComponent element = elements.Components[renames[i][0]];
+                    TypeDescriptor.GetProperties(element)[renames[i][1]].SetValue(element, renames[i][0] + "_Renamed");
+                }
+                form.SavePage();
+
+                TaxXmlDocumentManager saved = new TaxXmlDocumentManager();
+                Assert.True(saved.LoadXmlFile(page, new ErrorLog(false)));
+                for (int i = 1; i < renames.Length; i++)
+                {
+                    Assert.False(saved.RootTaxItem.Children.ContainsKey(renames[i][0]));
+                    Assert.True(saved.RootTaxItem.Children.ContainsKey(renames[i][0] + "_Renamed"));
+                }
+            }
+        }
+
+        [Fact]
         public void ThePageOfTheTabShownIsTheOneEditedAndSaved()
         {
             string first = Copy(Path.Combine("Forms", "T22025", "Federal", "Forms", "T2_1.xml"), Path.Combine("Federal", "Forms"));
@@ -102,6 +130,22 @@ namespace Tests
             ITaxXmlItem prior = saved.RootTaxItem.Children["G1599"].Children["G1599"].Children["Prior_G1599_1000"];
             Assert.Equal("G1599_1000", prior.GetProperty("SourceElement"));
             Assert.NotNull(form.OpenMap(Copy(Path.Combine("MapInfo", "T22025", "T1_XML_Map.xml"), "MapInfo")));
+        }
+
+        [Fact]
+        public void AnImportedMapKeepsItsElementsAsElements()
+        {
+            TaxXmlDocumentManager source = new TaxXmlDocumentManager();
+            Assert.True(source.LoadXmlFile(Copy(Path.Combine("MapInfo", "T22025", "T2054_Map.xml"), "MapInfo"), new ErrorLog(false)));
+            EDINode edi = new EDINode(new TaxElementsXml.GlobalValues());
+            foreach (ITaxXmlItem item in source.RootTaxItem.ChildItems)
+            {
+                edi.LoadImport(item, new TaxElementsXml.TranslateFormula(), new ErrorLog(false));
+            }
+            ITaxXmlItem saved = new TaxXmlDocumentManager().GetNewRootTaxItem("Document", "EDI");
+            edi.ChildList[0].AddtoXML(saved);
+            Assert.Equal("Group", saved.Children["T2054"].Type);
+            Assert.Equal("Element", saved.Children["T2054"].Children["Line100"].Type);
         }
     }
 }

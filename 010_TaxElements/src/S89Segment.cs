@@ -121,7 +121,7 @@ namespace TaxElements
             int length = 0;
             string segValF = segValue.GetStringValue();
             string lineType = segProps["LineType"];            
-            length = segProps.ContainsKey(XMProps.Element.Length) ? Int32.Parse(segProps[XMProps.Element.Length]) : 0;
+            if (segProps.ContainsKey(XMProps.Element.Length)) Int32.TryParse(segProps[XMProps.Element.Length], out length);
             bool allowNegatives = segProps.ContainsKey(XMProps.Element.AllowNegatives) && segProps[XMProps.Element.AllowNegatives].ToUpper().Equals("TRUE");
             segValF = BaseSegment.GetFormattedValue(segValF, lineType, length, allowNegatives, isS89);
             
@@ -254,8 +254,8 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// An empty sequence string is written as Row 0; lineNumber and the value are inserted
-        /// without XML escaping.
+        /// An empty sequence string is written as Row 0; the value is XML-escaped before it is
+        /// inserted.
         /// </summary>
         public static string PrepareXmlString(string lineNumber, string segValF, string sqnString)
         {
@@ -264,7 +264,7 @@ namespace TaxElements
             sb.Append("<FieldCode>" + nL);
 	        sb.AppendFormat("<Line>{0}</Line>", lineNumber);
     	    sb.AppendFormat("<Row>{0}</Row>", sqnString == "" ? "0" : sqnString);
-	        sb.AppendFormat("<Value>{0}</Value>", segValF);
+	        sb.AppendFormat("<Value>{0}</Value>", System.Security.SecurityElement.Escape(segValF));
             sb.Append("</FieldCode>");
             sb.Append(nL);
             return sb.ToString();

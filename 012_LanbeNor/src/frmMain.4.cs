@@ -122,17 +122,17 @@ namespace LanbeNor
             double.TryParse(onebyone[0], out firstdigit);
             double seconddigit = 0;
             double.TryParse(twobytwo[0], out seconddigit);
-            // True when the whole parts match but the fractional parts differ, e.g. forms 2023.5
-            // against file 2023.2. Such a file opens as is and the user is asked to save it under
-            // a new name.
-            if ((int)seconddigit == (int)firstdigit && seconddigit != firstdigit)
-            {
-              bVersionDiffers = true;
-            }
             double f1 = 0;
             double s1 = 0;
             double.TryParse(onebyone[1], out f1);
             double.TryParse(twobytwo[1], out s1);
+            // True when the whole parts match but the fractional parts differ, e.g. forms 2023.5
+            // against file 2023.2. Such a file opens as is and the user is asked to save it under
+            // a new name.
+            if ((int)seconddigit == (int)firstdigit && f1 != s1)
+            {
+              bVersionDiffers = true;
+            }
             // For return years up to 2016, a file with the same major part but a different second
             // part is refused outright. The finally block still runs and resets the UI.
             if (TaxElements.OptionsMgr.YOR <= 2016 && (int)seconddigit == (int)firstdigit && f1 != s1 && !bRollForward)
@@ -720,12 +720,10 @@ namespace LanbeNor
       {
         return;
       }
-      // The warning box offers only OK, so the Cancel branch below does not return through this
-      // dialog as shown.
       bool OMFound = CurrentActiveDocument.LegtimateOverridenCells.Count > 0 || CurrentActiveDocument.IllegtimateOverridenCells.Count > 0;
       if (OMFound)
       {
-        System.Windows.Forms.DialogResult dlg = TaxElements.TaxMessageBox.Show("T2OverridenCellsWarning", "Your return has some overridden values. Revise your return and read all the messages. If there is an error try to fix it.You can efile your return as it is but it might result in delayed processing or rejection of your return", "LanbeNor", "LanbeNor", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+        System.Windows.Forms.DialogResult dlg = TaxElements.TaxMessageBox.Show("T2OverridenCellsWarning", "Your return has some overridden values. Revise your return and read all the messages. If there is an error try to fix it.You can efile your return as it is but it might result in delayed processing or rejection of your return", "LanbeNor", "LanbeNor", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Exclamation);
         if (dlg == System.Windows.Forms.DialogResult.Cancel)
         {
           return;

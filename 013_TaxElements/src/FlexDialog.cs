@@ -108,8 +108,11 @@ namespace TaxElements
 				this.Site.Name = value;
 				// Context help is tied to the dialog's page and element name, so it follows the
 				// rename.
-				this.contextHelp.Page = this.Site.Name;
-				this.contextHelp.Element = this.Site.Name;
+				if (this.contextHelp != null)
+				{
+					this.contextHelp.Page = this.Site.Name;
+					this.contextHelp.Element = this.Site.Name;
+				}
 
 				if (sOld.CompareTo(value) != 0)
 				{
@@ -137,9 +140,12 @@ namespace TaxElements
 			// Each added element takes this dialog's set and subset and refreshes its properties
 			// before base raises ControlAdded, so handlers see it already set up.
 			IFlexElement el = e.Control as IFlexElement;
-			el.Set = this.set;
-			el.SubSet = this.subset;
-			el.UpdateProperties(typeof(FlexDialog),eContext.None);
+			if (el != null)
+			{
+				el.Set = this.set;
+				el.SubSet = this.subset;
+				el.UpdateProperties(typeof(FlexDialog),eContext.None);
+			}
 			base.OnControlAdded(e);
 		}
 

@@ -143,9 +143,9 @@ namespace TaxElements
                     return element;
                 else
                 { 
-                    // Unlike the null check above, this call reads Site.Name directly and assumes
-                    // the control is sited.
-                    text = MlgSupport.GetText(Utility.GetPageName(this), Site.Name); 
+                    // Like the null check above, this call uses the page and element name read
+                    // earlier.
+                    text = MlgSupport.GetText(page, element); 
                     return text; 
                 }
                 
@@ -248,9 +248,9 @@ namespace TaxElements
             }
             else if (context == eContext.eHelpInit)
             {
-                // Assumes ContextHelp has already been read, since only its getter creates the
-                // object.
-                contextHelp.Page = Utility.GetPageName(this);
+                // Only the ContextHelp getter creates the object; help not created yet is skipped.
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
 
             }
         }

@@ -320,9 +320,10 @@ namespace TaxElements
             }
             else if (context == eContext.Help)
             {
-                // In help context contextHelp must already exist. It is only created by the
-                // ContextHelp getter once the control has a parent.
-                contextHelp.Page = Utility.GetPageName(this);
+                // contextHelp is only created by the ContextHelp getter once the control has a
+                // parent; help not created yet is skipped.
+                if (contextHelp != null)
+                    contextHelp.Page = Utility.GetPageName(this);
             }
                 // Runs for every context, after the captions have been stored.
                 InitLocation();
@@ -410,10 +411,10 @@ namespace TaxElements
             get
             {
                 string pageName = Utility.GetPageName(this);
-                string sName = Site.Name;
+                string sName = Site == null ? string.Empty : Site.Name;
 
-                // Needs a non-null Site. An element with no multilingual entry shows an empty
-                // caption.
+                // Without a site the name is empty. An element with no multilingual entry shows
+                // an empty caption.
                 if (MlgSupport.GetText(pageName, sName)==null)
                     return string.Empty;
 

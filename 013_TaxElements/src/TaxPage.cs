@@ -329,8 +329,11 @@ namespace TaxElements
                 this.nameString = value;
                 // The contextHelp field is used here, not the ContextHelp property, so it is not
                 // created on demand.
-                contextHelp.Page = this.Site.Name;
-                contextHelp.Element = this.Site.Name;
+                if (contextHelp != null)
+                {
+                    contextHelp.Page = this.Site.Name;
+                    contextHelp.Element = this.Site.Name;
+                }
                 MlgSupport.RenamePage(oldname, value);
             }
         }
@@ -710,7 +713,7 @@ namespace TaxElements
 
             base.OnPaintBackground(e);
 
-            if (!ShowGrid)      return;
+            if (ApplicationState == null || !ShowGrid)      return;
             // No grid is drawn over a background image, whether it comes from a PDF or was set
             // directly.
             if (this.BackgroundImage != null)   return;
@@ -951,13 +954,14 @@ namespace TaxElements
                             // "Assign(" followed by the old reference is first swapped for a
                             // placeholder so the general replace below cannot touch it, then every
                             // placeholder is put back with the text of the first such match.
-                            string pattern = "Assign[\\s]*\\([\\s]*" + toreplace;
+                            string pattern = "Assign[\\s]*\\([\\s]*(?:" + toreplace + ")(?!\\w)";
                             Match mp = Regex.Match(scriptString, pattern);
                             string newScriptString = Regex.Replace(scriptString, pattern, "%@@@@@%");
                             // The old reference is used as a regular expression, not as literal
                             // text, so any regex characters it holds, such as "[\\s]*", act as
-                            // patterns.
-                            string updatedString = Regex.Replace(newScriptString, toreplace, replacewith);
+                            // patterns. It matches only where no letter, digit or underscore
+                            // adjoins it, so a longer name that holds the old one is left alone.
+                            string updatedString = Regex.Replace(newScriptString, "(?<!\\w)(?:" + toreplace + ")(?!\\w)", replacewith);
                             string newupdatedString = "";
                             if (mp.Success)
                             {
