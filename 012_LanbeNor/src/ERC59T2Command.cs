@@ -145,11 +145,8 @@ namespace LanbeNor
             // it was sent.
             if (!string.IsNullOrEmpty(erc59XString))
             {
-                if (!string.IsNullOrEmpty(erc59XString))
-                {
-                    HandleResponseERC59 response = new HandleResponseERC59(main.CurrentActiveDocument, MelriNex.WebserviceType.ERC59X);
-                    response.ProcessResponse(erc59XString);
-                }
+                HandleResponseERC59 response = new HandleResponseERC59(main.CurrentActiveDocument, MelriNex.WebserviceType.ERC59X);
+                response.ProcessResponse(erc59XString);
             }
             else
             {
