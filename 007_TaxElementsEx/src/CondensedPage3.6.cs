@@ -155,7 +155,7 @@ namespace TaxElementsEx
 		public static void CondensedPage3_ashCalc581_Script(CurrentContextCS Context )
 		{
 			decimal wstrTB = Context.GetSchValue( "G9659_1_G1" , 2 );
-			Context.Assign( "CondensedPage3" ,"ashCalc565" , Context.CurrentMultiple() , wstrTB );
+			Context.Assign( "CondensedPage3" ,"ashCalc581" , Context.CurrentMultiple() , wstrTB );
 		}
 
 		public static void CondensedPage3_ashScrLabel571_Script(CurrentContextCS Context )
