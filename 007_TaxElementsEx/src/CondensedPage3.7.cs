@@ -21,7 +21,7 @@ namespace TaxElementsEx
 		public static void CondensedPage3_ashCalc691_Script(TaxElements.CurrentContextCS Context) {
 			// Reads the amount for row 0, the same row whose text feeds ashScrLabel681 just above.
 			decimal result = Context.GetSchValue("G9898_1_G1", 0);
-			Context.Assign("CondensedPage3", "ashCalc591", Context.CurrentMultiple(), result);
+			Context.Assign("CondensedPage3", "ashCalc691", Context.CurrentMultiple(), result);
 		}
 		/// <summary>
 		/// Worked pairing for the first block: index 1 gives ashScrLabel680 and ashCalc690. Each
