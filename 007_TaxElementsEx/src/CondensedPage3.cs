@@ -24,10 +24,9 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This script, the Line171 script and the Line176 script all write ashFlexDoNotPrintLine16
-        /// on CondensedPage2, from G8299_G1, G8299_G2 and G8299_G3. The flag holds whatever the
-        /// last of them stored, so a non-zero amount seen earlier is lost if a later script reads
-        /// zero.
+        /// This script, the Line171 script and the Line176 script each write their own flag
+        /// on CondensedPage2, from G8299_G1, G8299_G2 and G8299_G3. Each flag holds only the
+        /// result of its own script.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine169_Script(CurrentContextCS Context)
         {
@@ -35,19 +34,18 @@ namespace TaxElementsEx
             // reading the same schedule field. Changing it here does not affect the scripts that
             // read G8299_G1 with another argument.
             decimal G8299_G1 = Context.GetSchValue("G8299_G1", 0);
-            var ashFlexDoNotPrintLine16 = G8299_G1 != 0;
-            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine16", Context.CurrentMultiple(), ashFlexDoNotPrintLine16);
+            var ashFlexDoNotPrintLine169 = G8299_G1 != 0;
+            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine169", Context.CurrentMultiple(), ashFlexDoNotPrintLine169);
         } 
 
         /// <summary>
-        /// Writes the same CondensedPage2 field as the Line169 and Line176 scripts, so its result
-        /// lasts only if it runs after both.
+        /// Writes its own CondensedPage2 field, separate from the Line169 and Line176 scripts.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine171_Script(CurrentContextCS Context)
         {
             decimal G8299_G2 = Context.GetSchValue("G8299_G2", 0);
-            var ashFlexDoNotPrintLine16 = G8299_G2 != 0;
-            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine16", Context.CurrentMultiple(), ashFlexDoNotPrintLine16);
+            var ashFlexDoNotPrintLine171 = G8299_G2 != 0;
+            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine171", Context.CurrentMultiple(), ashFlexDoNotPrintLine171);
         }
 
         public static void CondensedPage3_ashFlexDoNotPrintLine167_Script(CurrentContextCS Context)
@@ -76,14 +74,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Third script writing CondensedPage2 ashFlexDoNotPrintLine16. If it runs after the
-        /// Line169 and Line171 scripts, G8299_G3 alone decides the flag.
+        /// Writes CondensedPage2 ashFlexDoNotPrintLine176. Whatever order it runs in relative to
+        /// the Line169 and Line171 scripts, G8299_G3 alone decides the flag.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine176_Script(CurrentContextCS Context)
         {
             decimal G8299_G3 = Context.GetSchValue("G8299_G3", 0);
-            var ashFlexDoNotPrintLine16 = G8299_G3 != 0;
-            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine16", Context.CurrentMultiple(), ashFlexDoNotPrintLine16);
+            var ashFlexDoNotPrintLine176 = G8299_G3 != 0;
+            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine176", Context.CurrentMultiple(), ashFlexDoNotPrintLine176);
         }
 
         public static void CondensedPage3_ashFlexDoNotPrintLine178_Script(CurrentContextCS Context)
@@ -108,14 +106,14 @@ namespace TaxElementsEx
         }  
 
         /// <summary>
-        /// Writes the same CondensedPage2 field as the Line182 script, but reads G8299_G6 instead
-        /// of G8299_G4. The later run replaces the earlier result.
+        /// Writes its own CondensedPage2 field, reading G8299_G6 where the Line182 script reads
+        /// G8299_G4. Neither run replaces the other's result.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine186_Script(CurrentContextCS Context)
         {
             decimal G8299_G6 = Context.GetSchValue("G8299_G6", 0);
-            var ashFlexDoNotPrintLine182 = G8299_G6 != 0;
-            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine182", Context.CurrentMultiple(), ashFlexDoNotPrintLine182);
+            var ashFlexDoNotPrintLine186 = G8299_G6 != 0;
+            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine186", Context.CurrentMultiple(), ashFlexDoNotPrintLine186);
         }        
         
         public static void CondensedPage3_ashFlexDoNotPrintLine188_Script(CurrentContextCS Context)
@@ -161,22 +159,22 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// The Line198, Line200 and Line202 scripts all write CondensedPage2
-        /// ashFlexDoNotPrintLine198, from G8299_1_G4 with second arguments 5, 10 and 15. The stored
-        /// flag reflects only the last of them to run.
+        /// The Line198, Line200 and Line202 scripts each write their own CondensedPage2 flag,
+        /// from G8299_1_G4 with second arguments 5, 10 and 15. Each stored flag reflects only its
+        /// own script.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine200_Script(CurrentContextCS Context)
         {
             decimal G8299_G4 = Context.GetSchValue("G8299_1_G4", 10);
-            var ashFlexDoNotPrintLine198 = G8299_G4 != 0;
-            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine198", Context.CurrentMultiple(), ashFlexDoNotPrintLine198);
+            var ashFlexDoNotPrintLine200 = G8299_G4 != 0;
+            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine200", Context.CurrentMultiple(), ashFlexDoNotPrintLine200);
         }
 
         public static void CondensedPage3_ashFlexDoNotPrintLine202_Script(CurrentContextCS Context)
         {
             decimal G8299_G4 = Context.GetSchValue("G8299_1_G4", 15);
-            var ashFlexDoNotPrintLine198 = G8299_G4 != 0;
-            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine198", Context.CurrentMultiple(), ashFlexDoNotPrintLine198);
+            var ashFlexDoNotPrintLine202 = G8299_G4 != 0;
+            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine202", Context.CurrentMultiple(), ashFlexDoNotPrintLine202);
         }
 
         public static void CondensedPage3_ashFlexDoNotPrintLine204_Script(CurrentContextCS Context)
@@ -189,21 +187,20 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Reads the same G8299_1 total as the Line351 script but writes ashFlexDoNotPrintLine384.
-        /// The Line384 script also writes that field, from the G8518 total, so the flag follows
-        /// whichever of the two runs last. For example, a G8299_8299 of 500 and a G8518_8518 of 0
-        /// give true or false depending on order.
+        /// Reads the same G8299_1 total as the Line351 script and writes ashFlexDoNotPrintLine353.
+        /// The Line384 script writes its own field from the G8518 total, so neither flag depends
+        /// on run order. For example, a G8299_8299 of 500 and a G8518_8518 of 0 give true here and
+        /// false there, whatever the order.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine353_Script(CurrentContextCS Context)
         {
             decimal G8299_8299 = Context.GetRelatedValue("G8299_1", "G8299_8299");
-            var ashFlexDoNotPrintLine384 = G8299_8299 != 0;
-            Context.Assign("CondensedPage3", "ashFlexDoNotPrintLine384", Context.CurrentMultiple(), ashFlexDoNotPrintLine384);
+            var ashFlexDoNotPrintLine353 = G8299_8299 != 0;
+            Context.Assign("CondensedPage3", "ashFlexDoNotPrintLine353", Context.CurrentMultiple(), ashFlexDoNotPrintLine353);
         }
 
         /// <summary>
-        /// Shares ashFlexDoNotPrintLine384 with the Line353 script; see there for the run-order
-        /// effect.
+        /// Writes ashFlexDoNotPrintLine384 alone; the Line353 script writes a field of its own.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine384_Script(CurrentContextCS Context)
         {
@@ -301,7 +298,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Reads the same G8518 total as the Line384 script. Both flags start from the same amount,
-        /// but ashFlexDoNotPrintLine384 can still be overwritten by the Line353 script.
+        /// and no other script writes either field.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine228_Script(CurrentContextCS Context)
         {
@@ -648,15 +645,15 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Writes CondensedPage2 ashFlexDoNotPrintLine304, which the Line304 script also writes
-        /// from G9659_G3 with argument 5. The two amounts come from different schedules, and the
-        /// later run wins.
+        /// Writes CondensedPage2 ashFlexDoNotPrintLine312, apart from the Line304 script, which
+        /// writes its own field from G9659_G3 with argument 5. The two amounts come from different
+        /// schedules, and each sets only its own flag.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine312_Script(CurrentContextCS Context)
         {
             decimal G9659_G1 = Context.GetSchValue("G9659_1_G1", 5);
-            var ashFlexDoNotPrintLine304 = G9659_G1 != 0;
-            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine304", Context.CurrentMultiple(), ashFlexDoNotPrintLine304);
+            var ashFlexDoNotPrintLine312 = G9659_G1 != 0;
+            Context.Assign("CondensedPage2", "ashFlexDoNotPrintLine312", Context.CurrentMultiple(), ashFlexDoNotPrintLine312);
         }
 
         public static void CondensedPage3_ashFlexDoNotPrintLine317_Script(CurrentContextCS Context)
@@ -667,14 +664,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Writes CondensedPage3 ashFlexDoNotPrintLine314, which the Line314 and Line362 scripts
-        /// also write, from G9659_1_G1 and G9898_1_G1. Whichever runs last decides the flag.
+        /// Writes CondensedPage3 ashFlexDoNotPrintLine320, apart from the Line314 and Line362
+        /// scripts, which read G9659_1_G1 and G9898_1_G1. Each flag follows its own script.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine320_Script(CurrentContextCS Context)
         {
             decimal G9659_G3 = Context.GetSchValue("G9659_1_G3", 0);
-            var ashFlexDoNotPrintLine314 = G9659_G3 != 0;
-            Context.Assign("CondensedPage3", "ashFlexDoNotPrintLine314", Context.CurrentMultiple(), ashFlexDoNotPrintLine314);
+            var ashFlexDoNotPrintLine320 = G9659_G3 != 0;
+            Context.Assign("CondensedPage3", "ashFlexDoNotPrintLine320", Context.CurrentMultiple(), ashFlexDoNotPrintLine320);
         }
 
         public static void CondensedPage3_ashFlexDoNotPrintLine318_Script(CurrentContextCS Context)
@@ -749,14 +746,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Third script writing CondensedPage3 ashFlexDoNotPrintLine314, here from the G9898
-        /// schedule. Its result replaces the G9659 based ones if it runs later.
+        /// Writes CondensedPage3 ashFlexDoNotPrintLine362, here from the G9898 schedule. Its
+        /// result does not replace the G9659 based ones, whatever the run order.
         /// </summary>
         public static void CondensedPage3_ashFlexDoNotPrintLine362_Script(CurrentContextCS Context)
         {
             decimal G9898_G1 = Context.GetSchValue("G9898_1_G1", 0);
-            var ashFlexDoNotPrintLine314 = G9898_G1 != 0;
-            Context.Assign("CondensedPage3", "ashFlexDoNotPrintLine314", Context.CurrentMultiple(), ashFlexDoNotPrintLine314);
+            var ashFlexDoNotPrintLine362 = G9898_G1 != 0;
+            Context.Assign("CondensedPage3", "ashFlexDoNotPrintLine362", Context.CurrentMultiple(), ashFlexDoNotPrintLine362);
         }
     }
 }
