@@ -21,7 +21,7 @@ namespace TaxElementsEx
             // sets it, and only an exact zero clears it.
             bool bln_val = dcml_val != 0;
 
-            Context.Assign("CondensedPage2","ashFlexDoNotPrintLine318",Context.CurrentMultiple(),bln_val);
+            Context.Assign("CondensedPage2","ashFlexDoNotPrintLine360",Context.CurrentMultiple(),bln_val);
         
         }
 
@@ -379,7 +379,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc309_Script(CurrentContextCS Context)
         {
             decimal decVal = Context.GetSchValue("G8299_G2",5);
-            Context.Assign("CondensedPage2","ashCalc29",Context.CurrentMultiple(),decVal);
+            Context.Assign("CondensedPage2","ashCalc309",Context.CurrentMultiple(),decVal);
         
         }
 
@@ -542,7 +542,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc317_Script(CurrentContextCS Context)
         {
             decimal decVal = Context.GetSchValue("G8299_G3",1);
-            Context.Assign("CondensedPage2","ashCalc303",Context.CurrentMultiple(),decVal);
+            Context.Assign("CondensedPage2","ashCalc317",Context.CurrentMultiple(),decVal);
         
         }
 
@@ -739,7 +739,7 @@ namespace TaxElementsEx
         public static void CondensedPage3_ashCalc332_Script(CurrentContextCS Context)
         {
             decimal decVal = Context.GetSchValue("G8299_G6",0);
-            Context.Assign("CondensedPage2","ashCalc327",Context.CurrentMultiple(),decVal);
+            Context.Assign("CondensedPage2","ashCalc332",Context.CurrentMultiple(),decVal);
         
         }
 
