@@ -20,8 +20,7 @@ namespace TaxElementsEx
 
         public static void Condensed_3YT_sanCalc620_Script(CurrentContextCS Context)
         {
-            // These three scripts all write the same target field on T1_5Y, each from a different
-            // source, so whichever runs last decides the stored value.
+            // Writes the line 421 amount to its target field on T1_5Y.
             decimal rd20 = Context.GetValue("S1_2", "Line421G");
             Context.Assign("T1_5Y", "Line421Y", Context.CurrentMultiple(), rd20);
         }
@@ -29,13 +28,13 @@ namespace TaxElementsEx
         public static void Condensed_3YT_ashCalc468_Script(CurrentContextCS Context)
         {
             decimal rd30 = Context.GetValue("S1_2", "Line428G");
-            Context.Assign("T1_5Y", "Line421Y", Context.CurrentMultiple(), rd30);
+            Context.Assign("Condensed_3YT", "ashCalc468", Context.CurrentMultiple(), rd30);
         }
 
         public static void Condensed_3YT_ashCalc469_Script(CurrentContextCS Context)
         {
             decimal rd40 = Context.GetValue("YT432", "YFNTax");
-            Context.Assign("T1_5Y", "Line421Y", Context.CurrentMultiple(), rd40);
+            Context.Assign("Condensed_3YT", "ashCalc469", Context.CurrentMultiple(), rd40);
         }
 
         public static void Condensed_3YT_sanCalc624_Script(CurrentContextCS Context)
