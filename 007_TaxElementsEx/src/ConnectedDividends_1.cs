@@ -380,7 +380,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_3",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_3_Script: ValidateYear_3
@@ -479,7 +479,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_4",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_4_Script: ValidateYear_4
@@ -578,7 +578,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_5",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_5_Script: ValidateYear_5
@@ -677,7 +677,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_6",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_6_Script: ValidateYear_6
@@ -776,7 +776,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_7",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_7_Script: ValidateYear_7
@@ -875,7 +875,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_8",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_8_Script: ValidateYear_8
@@ -974,7 +974,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_9",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_9_Script: ValidateYear_9
@@ -1073,7 +1073,7 @@ namespace TaxElementsEx
 				d = !k;
 			}
 			bool l = c ? d : false;
-			Context.Assign("ConnectedDividends_1","ValidateBN_1",Context.CurrentMultiple(),l);
+			Context.Assign("ConnectedDividends_1","ValidateBN_10",Context.CurrentMultiple(),l);
 		}
 		
 		/// <summary>ConnectedDividends_1_ValidateYear_10_Script: ValidateYear_10
@@ -1175,7 +1175,7 @@ namespace TaxElementsEx
 		public static void  ConnectedDividends_1_seeCalc1124_Script(TaxElements.CurrentContextCS Context)
 		{
 			System.String a = Context.GetValueStr("ConnectedDividends_1","ConnectedName2");
-			Context.Assign("ConnectedDividends_1","seeCalc1123",Context.CurrentMultiple(),a);
+			Context.Assign("ConnectedDividends_1","seeCalc1124",Context.CurrentMultiple(),a);
 		}
 		
 		/// <summary>ConnectedDividends_1_seeCalc1125_Script: seeCalc1125
@@ -1183,7 +1183,7 @@ namespace TaxElementsEx
 		public static void  ConnectedDividends_1_seeCalc1125_Script(TaxElements.CurrentContextCS Context)
 		{
 			System.String a = Context.GetValueStr("ConnectedDividends_1","ConnectedName3");
-			Context.Assign("ConnectedDividends_1","seeCalc1123",Context.CurrentMultiple(),a);
+			Context.Assign("ConnectedDividends_1","seeCalc1125",Context.CurrentMultiple(),a);
 		}
 		
 		/// <summary>ConnectedDividends_1_seeCalc1126_Script: seeCalc1126
@@ -1191,7 +1191,7 @@ namespace TaxElementsEx
 		public static void  ConnectedDividends_1_seeCalc1126_Script(TaxElements.CurrentContextCS Context)
 		{
 			System.String a = Context.GetValueStr("ConnectedDividends_1","ConnectedName4");
-			Context.Assign("ConnectedDividends_1","seeCalc1123",Context.CurrentMultiple(),a);
+			Context.Assign("ConnectedDividends_1","seeCalc1126",Context.CurrentMultiple(),a);
 		}
 		
 		/// <summary>ConnectedDividends_1_seeCalc1127_Script: seeCalc1127
@@ -1199,7 +1199,7 @@ namespace TaxElementsEx
 		public static void  ConnectedDividends_1_seeCalc1127_Script(TaxElements.CurrentContextCS Context)
 		{
 			System.String a = Context.GetValueStr("ConnectedDividends_1","ConnectedName5");
-			Context.Assign("ConnectedDividends_1","seeCalc1123",Context.CurrentMultiple(),a);
+			Context.Assign("ConnectedDividends_1","seeCalc1127",Context.CurrentMultiple(),a);
 		}
 		
 		/// <summary>ConnectedDividends_1_seeCalc1128_Script: seeCalc1128
@@ -1207,7 +1207,7 @@ namespace TaxElementsEx
 		public static void  ConnectedDividends_1_seeCalc1128_Script(TaxElements.CurrentContextCS Context)
 		{
 			System.String a = Context.GetValueStr("ConnectedDividends_1","ConnectedName6");
-			Context.Assign("ConnectedDividends_1","seeCalc1123",Context.CurrentMultiple(),a);
+			Context.Assign("ConnectedDividends_1","seeCalc1128",Context.CurrentMultiple(),a);
 		}
 		
 		/// <summary>ConnectedDividends_1_seeCalc1129_Script: seeCalc1129
@@ -1215,7 +1215,7 @@ namespace TaxElementsEx
 		public static void  ConnectedDividends_1_seeCalc1129_Script(TaxElements.CurrentContextCS Context)
 		{
 			System.String a = Context.GetValueStr("ConnectedDividends_1","ConnectedName7");
-			Context.Assign("ConnectedDividends_1","seeCalc1123",Context.CurrentMultiple(),a);
+			Context.Assign("ConnectedDividends_1","seeCalc1129",Context.CurrentMultiple(),a);
 		}
 		
 		/// <summary>ConnectedDividends_1_seeCalc1130_Script: seeCalc1130
