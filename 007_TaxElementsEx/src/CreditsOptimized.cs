@@ -144,7 +144,7 @@ namespace TaxElementsEx
             }
 
             dynamic vExplicitTestPageErrorEvent = (isBlank) ? (0) : (vOMITResultExpression);
-            Context.Assign("CreditsOptimizedPE", "MBMaxAmt1", Context.CurrentMultiple(), (vExplicitTestPageErrorEvent));
+            Context.Assign("CreditsOptimized", "MBMaxAmt1", Context.CurrentMultiple(), (vExplicitTestPageErrorEvent));
         }
 
         /// <summary>
@@ -1672,7 +1672,7 @@ namespace TaxElementsEx
         {
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Études postsecondaires de l'enfant - Transfert des frais de scolarité", TaxFonts.Font1, Brushes.Navy, new RectangleF(48, 27, 724, 31), sf);
+            g.DrawString("Montant pour la condition physique", TaxFonts.Font1, Brushes.Navy, new RectangleF(48, 27, 724, 31), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("MB ou Yukon ( Marié ou conjoint de fait seulement) Manitoba: Seulement un conjoint peut réclamer les dépenses pour condition physique. Vous ne pouvez pas fractionner les dépenses entre les deux conjoints.", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 71, 712, 25), sf);
             g.DrawString("Qui souhaite bénéficier du crédit d'impôt pour le bien-être des enfants?", TaxFonts.Font5, Brushes.Navy, new RectangleF(48, 111, 480, 16), sf);
@@ -1807,7 +1807,7 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Center;
             g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 774, 12, 16), sf);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Activités artistiques -f édéral (ligne 37000)", TaxFonts.Font4, Brushes.Black, new RectangleF(51, 798, 584, 16), sf, true);
+            g.DrawString("Condition physique - provincial (ligne 58325)", TaxFonts.Font4, Brushes.Black, new RectangleF(51, 798, 584, 16), sf, true);
             sf.Alignment = StringAlignment.Center;
             g.DrawString("", TaxFonts.Font4, Brushes.Black, new RectangleF(637, 798, 12, 16), sf);
 
