@@ -6,14 +6,14 @@ namespace TaxElementsEx
 	internal sealed class DPayments
 	{
 		/// <summary>
-		/// Copies the revenue-return net income into GSTB so that it is used as the taxpayer's half
-		/// of the family income.
+		/// Copies the revenue-return net income as the taxpayer's half of the family income
+		/// (stcCalc17).
 		/// </summary>
 		public static void DPayments_stcCalc1a_Script(TaxElements.CurrentContextCS Context)
 		{
 			//   //@TP1_3.RevenuNet*
 			decimal ResRetVal = Context.GetValue("TP1_3", "RevenuNet");
-			Context.Assign("GSTB", "TPNetIncome_GST", Context.CurrentMultiple(),  ResRetVal);
+			Context.Assign("DPayments", "stcCalc1a", Context.CurrentMultiple(),  ResRetVal);
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Family income is the taxpayer's net income plus the spouse's net income, both taken from
-		/// GSTB. TPNetIncome_GST is filled by stcCalc1a, so that script has to run first.
+		/// GSTB.
 		/// </summary>
 		public static void DPayments_TPFamilyIncome_Script(TaxElements.CurrentContextCS Context)
 		{
