@@ -220,7 +220,7 @@ namespace TaxElementsEx {
 											if (t6427a_8 == true) {
 												T133_Ec1_186 = 1;
 											} else {
-												bool t6427a_9 = resultZ == " Kangiqsualujjuaq";
+												bool t6427a_9 = resultZ == "Kangiqsualujjuaq";
 												if (t6427a_9 == true) {
 													T133_Ec1_189 = 1;
 												} else {
@@ -243,7 +243,7 @@ namespace TaxElementsEx {
 																	// The innermost branch is the only place a non-match
 																	// sets a 0; every outer level either sets 1 on its
 																	// own match or copies this value outward.
-																	T133_Ec1_158 = resultZ == "Amqui" ? (decimal)1 : (decimal)0;
+																	T133_Ec1_158 = (decimal)0;
 																}
 																T133_Ec1_158 = t6427a_13 == true ? 1 : T133_Ec1_158;
 															}
@@ -635,7 +635,7 @@ namespace TaxElementsEx {
 											if (t6427a_8 == true) {
 												T133_Ec1_186 = 1;
 											} else {
-												bool t6427a_9 = spouseCity == " Kangiqsualujjuaq";
+												bool t6427a_9 = spouseCity == "Kangiqsualujjuaq";
 												if (t6427a_9 == true) {
 													T133_Ec1_189 = 1;
 												} else {
@@ -778,7 +778,7 @@ namespace TaxElementsEx {
 		/// <summary>
 		/// Result is true when any spouse housing part (44a, 44b or 44c) is blank or line 46 is
 		/// zero, and false only when every part is filled and line 46 is non-zero. The value is
-		/// stored in SchD_SpOwner, the same field SchD_SpOwner_Script writes.
+		/// stored in SchD_SpRent.
 		/// </summary>
 		public static void D_WS1_SchD_SpRent_Script(CurrentContextCS Context) {
 			string logement = Context.GetValueStr("D_WS1", "D_WS1Ligne44a");
@@ -808,7 +808,7 @@ namespace TaxElementsEx {
 			} else {
 				result5 = false;
 			}
-			Context.Assign("D_WS1", "SchD_SpOwner", Context.CurrentMultiple(), (result5));
+			Context.Assign("D_WS1", "SchD_SpRent", Context.CurrentMultiple(), (result5));
 		}
 
 		/// <summary>
