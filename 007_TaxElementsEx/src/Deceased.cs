@@ -213,7 +213,7 @@ namespace TaxElementsEx {
 			sf.Alignment = StringAlignment.Near;
 			// This heading rectangle is 449 wide, compared with 238 in English, to fit the longer
 			// text on one line.
-			g.DrawString("Choix d'imposer le revenu dans la déclaration T1 du bénéficiaire décédé", TaxFonts.Font5, Brushes.Navy, new RectangleF(57F, 540F, 449F, 16F), sf, false);
+			g.DrawString("Sélectionnez le type de déclaration facultative", TaxFonts.Font5, Brushes.Navy, new RectangleF(57F, 540F, 449F, 16F), sf, false);
 			sf.Alignment = StringAlignment.Far;
 			g.DrawString("70(2) Déclaration de revenus provenant de droits ou de biens", TaxFonts.Font4, Brushes.Black, new RectangleF(259F, 564F, 468F, 19F), sf, false);
 			g.DrawString("150(4) Déclaration de revenus d'un associé ou d'un propriétaire unique", TaxFonts.Font4, Brushes.Black, new RectangleF(259F, 588F, 468F, 19F), sf, false);
