@@ -378,8 +378,8 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// Provincial version of the suggestion, using the provincial tax and credit totals. Note
-        /// that the result is assigned to T1G, not to DepStudiesP.
+        /// Provincial version of the suggestion, using the provincial tax and credit totals. The
+        /// result is assigned to DepStudiesP.
         /// </summary>
         public static void DepStudiesP_DepStudiesP_ProvTpTutClaimSuggsted_Script(TaxElements.CurrentContextCS Context) {
             decimal result_1 = Context.GetSystemValue("IsLinkedReturn");
@@ -399,7 +399,7 @@ namespace TaxElementsEx {
             decimal Value_1 = Context.GetValue("DepStudiesP", "DepStudiesP_ProvTpTutClaim");
             decimal l_result_2 = Context.Minimum(new Object[] {result_2, Value_1});
             decimal result_3 = Context.Maximum(new Object[] {0, l_result_2});
-            Context.Assign("T1G", "DepStudiesP_ProvTpTutClaimSuggsted", Context.CurrentMultiple(), result_3);
+            Context.Assign("DepStudiesP", "DepStudiesP_ProvTpTutClaimSuggsted", Context.CurrentMultiple(), result_3);
         }
 
         /// <summary>
