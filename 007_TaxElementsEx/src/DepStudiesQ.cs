@@ -76,9 +76,9 @@ namespace TaxElementsEx {
 			// Fills the list with dependant full names; the leading instance number in each entry
 			// is what the link scripts read back.
 			String value = Context.GetDynamicComboXml("Dependant","DepS11Instances", "DepFullName");
-			// Assigned under "DepStudies"/"DepStudies_DepFName1", not under the "DepStudiesQ"
-			// names that the other scripts read.
-			Context.Assign("DepStudies","DepStudies_DepFName1", Context.CurrentMultiple(), value);
+			// Assigned under "DepStudiesQ"/"DepStudiesQ_DepFName1", the names that the other
+			// scripts read.
+			Context.Assign("DepStudiesQ","DepStudiesQ_DepFName1", Context.CurrentMultiple(), value);
 
 		}
 
