@@ -49,9 +49,8 @@ namespace TaxElementsEx {
                 decimal DepValid1 = (decimal) Context.GetValue("Dependant", "DepValid1");
                 decimal YOR = (decimal) Context.GetSystemValue("YOR");
                 decimal DepDOB1 = (decimal) Context.GetValue("Dependant", "DepDOB1");
-                // This subtracts the raw DepDOB1 value, not Year(DepDOB1) as the age-amount
-                // scripts do. The under-65 test therefore depends on how DOB is stored.
-                decimal vzExpr2 = (decimal) ((YOR - DepDOB1));
+                // This subtracts Year(DepDOB1), as the age-amount scripts do.
+                decimal vzExpr2 = (decimal) ((YOR - Context.Year(DepDOB1)));
                 bool vzExpr10 = vzExpr2 < new decimal(65);
                 bool FCACheck = (bool) Context.GetValueBool("Dependant", "FCACheck");
                 bool DepDisabled1 = (bool) Context.GetValueBool("Dependant", "DepDisabled1");
@@ -449,45 +448,42 @@ namespace TaxElementsEx {
             // The string is read as 4-character slots starting at positions 1, 5, 9, …, 41. In
             // each slot the first 3 characters are the claim instance code.
             string vzMidString41 = (string) Context.MidString(Line30500Str, 41, 4);
-            // Taking 3 characters from position 5 of a 4-character slot gives text that runs into
-            // the next slot. This is read as the paired dependant code.
-            string vzMidStringvzInstanceString562 = (string) Context.MidString(vzMidString41, 5, 3);
+            // Each slot is matched on its own first 3 characters, the dependant code.
+            string vzMidStringvzInstanceString562 = (string) Context.MidString(vzMidString41, 1, 3);
             bool vzCondition74 = (bool) (vzMidStringvzInstanceString562 == vzInstanceString0);
             string vzMidString37 = (string) Context.MidString(Line30500Str, 37, 4);
-            string vzMidStringvzInstanceString586 = (string) Context.MidString(vzMidString37, 5, 3);
+            string vzMidStringvzInstanceString586 = (string) Context.MidString(vzMidString37, 1, 3);
             bool vzCondition86 = (bool) (vzMidStringvzInstanceString586 == vzInstanceString0);
             string vzMidStringvzInstanceString590 = (string) Context.MidString(vzMidString37, 1, 3);
             string vzMidString33 = (string) Context.MidString(Line30500Str, 33, 4);
-            string vzMidStringvzInstanceString576 = (string) Context.MidString(vzMidString33, 5, 3);
+            string vzMidStringvzInstanceString576 = (string) Context.MidString(vzMidString33, 1, 3);
             bool vzCondition98 = (bool) (vzMidStringvzInstanceString576 == vzInstanceString0);
             string vzMidStringvzInstanceString5106 = (string) Context.MidString(vzMidString33, 1, 3);
             string vzMidString29 = (string) Context.MidString(Line30500Str, 29, 4);
-            string vzMidStringvzInstanceString5120 = (string) Context.MidString(vzMidString29, 5, 3);
+            string vzMidStringvzInstanceString5120 = (string) Context.MidString(vzMidString29, 1, 3);
             bool vzCondition122 = (bool) (vzMidStringvzInstanceString5120 == vzInstanceString0);
             string vzMidStringvzInstanceString5130 = (string) Context.MidString(vzMidString29, 1, 3);
             string vzMidString25 = (string) Context.MidString(Line30500Str, 25, 4);
-            string vzMidStringvzInstanceString5144 = (string) Context.MidString(vzMidString25, 5, 3);
+            string vzMidStringvzInstanceString5144 = (string) Context.MidString(vzMidString25, 1, 3);
             bool vzCondition146 = (bool) (vzMidStringvzInstanceString5144 == vzInstanceString0);
             string vzMidStringvzInstanceString5154 = (string) Context.MidString(vzMidString25, 1, 3);
             string vzMidString21 = (string) Context.MidString(Line30500Str, 21, 4);
-            string vzMidStringvzInstanceString5168 = (string) Context.MidString(vzMidString21, 5, 3);
+            string vzMidStringvzInstanceString5168 = (string) Context.MidString(vzMidString21, 1, 3);
             bool vzCondition170 = (bool) (vzMidStringvzInstanceString5168 == vzInstanceString0);
             string vzMidStringvzInstanceString5178 = (string) Context.MidString(vzMidString21, 1, 3);
             string vzMidString17 = (string) Context.MidString(Line30500Str, 17, 4);
-            string vzMidStringvzInstanceString5192 = (string) Context.MidString(vzMidString17, 5, 3);
+            string vzMidStringvzInstanceString5192 = (string) Context.MidString(vzMidString17, 1, 3);
             bool vzCondition194 = (bool) (vzMidStringvzInstanceString5192 == vzInstanceString0);
             string vzMidStringvzInstanceString5202 = (string) Context.MidString(vzMidString17, 1, 3);
             string vzMidString13 = (string) Context.MidString(Line30500Str, 13, 4);
-            string vzMidStringvzInstanceString5216 = (string) Context.MidString(vzMidString13, 5, 3);
+            string vzMidStringvzInstanceString5216 = (string) Context.MidString(vzMidString13, 1, 3);
             bool vzCondition218 = (bool) (vzMidStringvzInstanceString5216 == vzInstanceString0);
             string vzMidStringvzInstanceString5226 = (string) Context.MidString(vzMidString13, 1, 3);
             string vzMidString9 = (string) Context.MidString(Line30500Str, 9, 4);
-            string vzMidStringvzInstanceString5240 = (string) Context.MidString(vzMidString9, 5, 3);
+            string vzMidStringvzInstanceString5240 = (string) Context.MidString(vzMidString9, 1, 3);
             bool vzCondition242 = (bool) (vzMidStringvzInstanceString5240 == vzInstanceString0);
             string vzMidStringvzInstanceString5250 = (string) Context.MidString(vzMidString9, 1, 3);
             string vzMidString5 = (string) Context.MidString(Line30500Str, 5, 4);
-            // For the slots at positions 5 and 1, the match is tested against the slot's own first
-            // 3 characters.
             string vzMidStringvzInstanceString5264 = (string) Context.MidString(vzMidString5, 1, 3);
             bool vzCondition266 = (bool) (vzMidStringvzInstanceString5264 == vzInstanceString0);
             string vzMidString1 = (string) Context.MidString(Line30500Str, 1, 4);
