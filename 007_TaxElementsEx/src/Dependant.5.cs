@@ -579,7 +579,7 @@ namespace TaxElementsEx
 
             bool _return = (_GT1 ? S5_281_is_same : false);
 
-            Context.Assign("Dependant", "NotClaimedEligible1", Context.CurrentMultiple(), _return);
+            Context.Assign("Dependant", "NotClaimedEligible1Hidden", Context.CurrentMultiple(), _return);
         }
 
         public static void Dependant_DepFullName_Script(TaxElements.CurrentContextCS Context)
@@ -825,14 +825,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Unlike totTp331Claim, this adds the previous instance's sp331Claim, not the current
-        /// one's. The total therefore lags one instance behind.
+        /// Like totTp331Claim, this adds the current instance's sp331Claim to the previous
+        /// instance's total.
         /// </summary>
         public static void Dependant_totSp331Claim_Script(TaxElements.CurrentContextCS Context)
         {
             decimal _ME1 = Context.GetPrevious("Dependant", "totSp331Claim");
 
-            decimal _ME2 = Context.GetPrevious("Dependant", "sp331Claim");
+            decimal _ME2 = Context.GetValue("Dependant", "sp331Claim");
 
             decimal _return = (_ME1 + _ME2);
 
