@@ -308,9 +308,9 @@ namespace TaxElementsEx
             }
             decimal Date1=LeapYear?LeapDate:Date;
             decimal Age=Date1-Context.GetValue("Dependant", "DepDOB1");
-            // This quarter compares with <= 6, while GST_Jan, GST_July and GST_Oct compare with <
-            // 19. An age of 7.000 gives false here and true in those three.
-            bool LessThanEqual0461=(Age<=new decimal(6));
+            // This quarter compares with < 19, the same as GST_Jan, GST_July and GST_Oct. An age
+            // of 7.000 gives true here and in those three.
+            bool LessThanEqual0461=(Age<new decimal(19));
             Context.Assign("Dependant", "DependantGST_April", Context.CurrentMultiple(), LessThanEqual0461);
         }
 
