@@ -246,7 +246,7 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Despite the field name, the test is an age difference of 6 to 17 inclusive. For example,
+        /// Despite the field name, the test is an age difference of 6 to 11 inclusive. For example,
         /// YOR 2020 with a birth year of 2010 gives 10, which is counted.
         /// </summary>
         public static void DependantSummary_CCTBDep7to11_Script(CurrentContextCS Context)
@@ -260,7 +260,7 @@ namespace TaxElementsEx
             // December counts as a full year older.
             num = systemValue - value;
             bool flag = num >= 6M;
-            bool flag2 = num <= 17M;
+            bool flag2 = num <= 11M;
             // A DepDOB1 of 0 means no date was entered. Such a dependant is never counted, even
             // though the subtraction gives a large age.
             bool flag3 = relatedValue > 0M;
