@@ -623,8 +623,8 @@ namespace TaxElementsEx
                 if (!valBool2)
                 {
                     System.Decimal YAR = Context.GetSystemValue("YAR");
-                    // For example, YAR 2020 gives 2020.242, or 2020.2421 in a leap year.
-                    September18 = YAR + 0.242m;
+                    // For example, YAR 2020 gives 2020.243, or 2020.2431 in a leap year.
+                    September18 = YAR + 0.243m;
                     System.Boolean isLeapYear = Context.IsLeapYear(YAR);
                     if (isLeapYear)
                     {
