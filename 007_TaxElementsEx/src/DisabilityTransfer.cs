@@ -426,9 +426,8 @@ namespace TaxElementsEx {
 			decimal val2 = Context.GetValue( "DisabilityTransfer", "Dis_PLine4" );
 			decimal calc = ( val - val2 );
 			decimal sanCalc534 = Context.Maximum( 0, calc );
-			// This writes to sanCalc534, the same field the federal script assigns, so whichever
-			// of the two runs last sets the value.
-			Context.Assign("DisabilityTransfer", "sanCalc534", Context.CurrentMultiple(), sanCalc534) ; 
+			// This writes to sanCalc664, the provincial counterpart of the federal sanCalc534.
+			Context.Assign("DisabilityTransfer", "sanCalc664", Context.CurrentMultiple(), sanCalc534) ; 
 		}
 		public static void DisabilityTransfer_Dis_PLine5_Script( CurrentContextCS Context ) {
 			decimal val = Context.GetValue( "DisabilityTransfer", "Dis_PLine3" );
@@ -758,9 +757,10 @@ namespace TaxElementsEx {
 			} else {
 				decimal ProvTotalDisAmt = Context.GetValue( "DisabilityTransfer", "ProvTotalDisAmt" );
 				decimal ProvdisOther = Context.GetValue( "DisabilityTransfer", "ProvdisOther" );
-				// The provincial amount is the total less the prorated other claims, floored at 0.
-				// The spouse transfer is not subtracted here.
-				decimal calc = ( ProvTotalDisAmt - ProvdisOther );
+				decimal ProvDisTransferSp = Context.GetValue( "DisabilityTransfer", "ProvDisTransferSp" );
+				// The provincial amount is the total less the prorated other claims and the
+				// prorated spouse transfer, floored at 0.
+				decimal calc = ( ProvTotalDisAmt - ProvdisOther - ProvDisTransferSp );
 				calclProvTpDis = Context.Maximum( 0, calc );
 			}
 			decimal linkCalFedTpDisCalcVal = ( isOptFlag ? calclProvTpDisSuggested : calclProvTpDis );
