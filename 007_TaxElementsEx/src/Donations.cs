@@ -230,11 +230,11 @@ namespace TaxElementsEx {
 		/// 80,000, basic 60,000 and increase 400 give 60,400.
 		/// </summary>
 		public static void Donations_DonLimit_Script(CurrentContextCS Context) {
+			decimal ProvinceX = Context.GetSystemValue("Province");
 			decimal NI_127 = Context.GetValue("T1_4", "NI_127");
 			decimal NIQ_127 = Context.GetValue("T1_4Q", "NIQ_127");
-			// Both net-income fields are added here, unlike DonBasic, which reads only one
-			// depending on province.
-			decimal DonationPart1 = NI_127 + NIQ_127;
+			// Only one net-income field is used, chosen by province as in DonBasic.
+			decimal DonationPart1 = (ProvinceX == 13 || ProvinceX == 12) ? NIQ_127 : NI_127;
 			decimal DonationsBasic = Context.GetValue("Donations", "DonBasic");
 			decimal DonationsIncrease = Context.GetValue("Donations", "DonIncrease");
 			decimal DonationPart2 = DonationsBasic + DonationsIncrease;
