@@ -428,7 +428,7 @@ namespace TaxElementsEx
         public static void E2QC_1_E2QC_PEPE31_Script(CurrentContextCS Context)
         {
             string PEPE31 = Context.GetValueStr("TP_232_1", "TP2321_41_Desc1");
-            Context.Assign("E2QC_1", "E2QC_PEPE41", Context.CurrentMultiple(), PEPE31);
+            Context.Assign("E2QC_1", "E2QC_PEPE31", Context.CurrentMultiple(), PEPE31);
         }
 
         public static void E2QC_1_E2QC_PEPE311_Script(CurrentContextCS Context)
@@ -437,21 +437,21 @@ namespace TaxElementsEx
             // The source date is stored as a decimal and formatted as "yyyyMM". Only year and
             // month reach the output, so the day is dropped.
             string PEPE311_f = Context.FormatDate(PEPE311, "yyyyMM");
-            Context.Assign("E2QC_1", "E2QC_PEPE41", Context.CurrentMultiple(), PEPE311_f);
+            Context.Assign("E2QC_1", "E2QC_PEPE311", Context.CurrentMultiple(), PEPE311_f);
         }
 
         public static void E2QC_1_E2QC_PEPE31A_Script(CurrentContextCS Context)
         {
             decimal PEPE31A = Context.GetValue("TP_232_1", "TP2321_41_ACB1");
             decimal PEPE31A_R = Context.Round(PEPE31A, 2);
-            Context.Assign("E2QC_1", "E2QC_PEPE41", Context.CurrentMultiple(), PEPE31A_R);
+            Context.Assign("E2QC_1", "E2QC_PEPE31A", Context.CurrentMultiple(), PEPE31A_R);
         }
 
         public static void E2QC_1_E2QC_PEPE31B_Script(CurrentContextCS Context)
         {
             decimal PEPE31B = Context.GetValue("TP_232_1", "TP2321_41_Exp1");
             decimal PEPE31B_R = Context.Round(PEPE31B, 2);
-            Context.Assign("E2QC_1", "E2QC_PEPE41", Context.CurrentMultiple(), PEPE31B_R);
+            Context.Assign("E2QC_1", "E2QC_PEPE31B", Context.CurrentMultiple(), PEPE31B_R);
         }
 
         public static void E2QC_1_E2QC_PEPE31C_Script(CurrentContextCS Context)
@@ -569,7 +569,7 @@ namespace TaxElementsEx
         {
             decimal PEPE2 = Context.GetValue("TP_232_1", "TP23212_10");
             // Unlike its neighbours, this value is assigned without rounding to two decimals.
-            Context.Assign("E2QC_1", "E2QC_PEPE41", Context.CurrentMultiple(), PEPE2);
+            Context.Assign("E2QC_1", "E2QC_PEPE2", Context.CurrentMultiple(), PEPE2);
         }
 
         public static void E2QC_1_E2QC_PEPE41_Script(CurrentContextCS Context)
