@@ -427,7 +427,7 @@ namespace TaxElementsEx
 
             decimal decResult = Context.Round(dec, 2);
             // Assign writes to the field named in its second argument, for the current copy only.
-            Context.Assign("E2QC_1", "E2QC_ES184", Context.CurrentMultiple(), decResult);
+            Context.Assign("E2QC_1", "E2QC_ES1841", Context.CurrentMultiple(), decResult);
 
         }
 
