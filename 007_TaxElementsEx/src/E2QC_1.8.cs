@@ -93,7 +93,7 @@ namespace TaxElementsEx
 		{
 			decimal cH_G4_EVVAREL72_Resu = Context.GetValue("G_4","EVVAREL72");
 			decimal cH_Round_Resu = Context.Round(cH_G4_EVVAREL72_Resu,2);
-			Context.Assign("E2QC_1","E2QC_EVVAREL71", Context.CurrentMultiple(),cH_Round_Resu);
+			Context.Assign("E2QC_1","E2QC_EVVAREL72", Context.CurrentMultiple(),cH_Round_Resu);
 		}
 		
 		/// <summary>
