@@ -744,7 +744,7 @@ namespace TaxElementsEx
 			bool bc = Province == 9;
 			decimal Amount = (BC6053 * Context.ToDouble(bc));
 			decimal line = Context.Round(Amount, 0);
-			Context.Assign("E2_Prov", "E2_Line60530", Context.CurrentMultiple(), Amount);
+			Context.Assign("E2_Prov", "E2_Line60530", Context.CurrentMultiple(), line);
 		}
 
 		public static void E2_Prov_E2_Line60330_Script(TaxElements.CurrentContextCS Context)
