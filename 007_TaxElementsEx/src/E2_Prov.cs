@@ -33,7 +33,7 @@ namespace TaxElementsEx
 			// Builds the post-bankruptcy line as PostBNI × FPreBank flag × (province code is 2),
 			// rounded to whole units.
 			decimal context0 = Context.GetValue("BankruptcyWorkchart", "PostBNI");
-			decimal context1 = context0 == 0 ? (decimal) 1 : context0;
+			decimal context1 = context0;
 			// FPreBank acts as a 0/1 multiplier: when the flag is false the line is 0, whatever
 			// PostBNI holds.
 			decimal context2 = (decimal) (Context.GetValueBool("BankruptcyWorkchart", "FPreBank") ? 1 : 0);
@@ -144,7 +144,7 @@ namespace TaxElementsEx
 			decimal context2 = 0;
 			// Only province code 5 takes ON5840. Every other code gives 0.
 			decimal context3 = (context1 ? true : false) ? (Context.GetValue("ON428","ON5840")) : ((context1 ? false : true) ? (context2) : (context2));
-			Context.Assign("PEFile", "E2_Line58185", Context.CurrentMultiple(), context3);
+			Context.Assign("E2_Prov", "E2_Line58185", Context.CurrentMultiple(), context3);
 		}
 		/// <summary>
 ///          Variables () => 
