@@ -65,10 +65,10 @@ namespace TaxElementsEx
 			// becomes 25.6 and 150 becomes 100.
 			decimal res_TP80Fish_1_ToFCD380;
 			res_TP80Fish_1_ToFCD380 = Context.GetRelatedValue("TP80Fish_1", "TP80Fish_38");
-			// The test is a strict less-than, so a source of exactly 100 takes the cap branch and
-			// gives 100, not 10000. Negative sources are also below 100, so they are scaled: -2
+			// The test is a strict less-than, so a source of exactly 1 takes the cap branch and
+			// gives 100. Negative sources are also below 1, so they are scaled: -2
 			// becomes -200.
-			bool tmp_TP80Fish_1_ToFCD380 = (res_TP80Fish_1_ToFCD380 < 100M);
+			bool tmp_TP80Fish_1_ToFCD380 = (res_TP80Fish_1_ToFCD380 < 1M);
 			// This starts at zero only as a placeholder. The ternary below never uses it when the
 			// cap branch is taken.
 			decimal tmp_ = (0M);
