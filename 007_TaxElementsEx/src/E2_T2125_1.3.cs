@@ -262,10 +262,9 @@ namespace TaxElementsEx
         /// </summary>
         public static void E2_T2125_1_E2QC_U24A_Script(CurrentContextCS Context)
         {
-            // This reads E246 with GetValue rather than GetRelatedValue, which every other script
-            // in this file uses. The positivity test therefore depends on what GetValue returns
-            // for TP80_2 in the current context.
-            decimal TP80_2_246 = Context.GetValue("TP80_2", "E246");
+            // This reads E246 with GetRelatedValue, like every other script in this file. The
+            // positivity test therefore depends on the related TP80_2 worksheet of this copy.
+            decimal TP80_2_246 = Context.GetRelatedValue("TP80_2", "E246");
             string A1 = string.Empty;
 
             // The description is fetched only when the amount is above zero. In every other case
@@ -274,7 +273,7 @@ namespace TaxElementsEx
             {
                 // The description text is stored in the TP80_2_51 field, not in a field named
                 // after line 246.
-                A1 = Context.GetValueStr("TP80_2", "TP80_2_51");
+                A1 = Context.GetRelatedValueStr("TP80_2", "TP80_2_51");
             }
 
             // The same positive-amount test is applied again here. For an amount of 0 or -5 the
