@@ -218,7 +218,7 @@ namespace TaxElementsEx
          decimal E2_T776TPPartnershipPercentPar = Context.GetRelatedValue("T776_1", "T776_1_NORRANIAPercent");
          bool less1opT776PartTempNode2_0 = E2_T776TPPartnershipPercentPar < 1;
          decimal E2_T776TPPartnershipPercentTemp_OpToken_1 = E2_T776TPPartnershipPercentPar * Context.ToDouble(less1opT776PartTempNode2_0);
-         Context.Assign("P", "E2_T776TPPartnershipPercent", Context.CurrentMultiple(), E2_T776TPPartnershipPercentTemp_OpToken_1);
+         Context.Assign("E2_T776_1", "E2_T776TPPartnershipPercent", Context.CurrentMultiple(), E2_T776TPPartnershipPercentTemp_OpToken_1);
       }
 
       /// <summary>
@@ -934,7 +934,7 @@ namespace TaxElementsEx
          }
 
          string StNotPFunc_q0_11 = StNotPPrint776 > 0 ? StNotPStreet : "";
-         Context.Assign("TPF_1_Y", "TPF_1_Y_11", Context.CurrentMultiple(), StNotPFunc_q0_11);
+         Context.Assign("E2_T776_1", "E2QCT776_StNo", Context.CurrentMultiple(), StNotPFunc_q0_11);
       }
 
       public static void E2_T776_1_E2QCT776_StName_Script(CurrentContextCS Context) // VS7 E2_T776_1_E2QCT776_StName_Script
