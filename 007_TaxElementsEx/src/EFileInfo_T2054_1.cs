@@ -34,44 +34,44 @@ namespace TaxElementsEx
 			Context.Assign("EfileInformation","NoUCalc2",Context.CurrentMultiple(),seedtext23);
 		}
 		/// <summary>
-		/// The status, date and confirmation scripts each assign an empty string to EFileInfo_S89_1
-		/// fields. Running any of them clears that Schedule 89 value as well.
+		/// The status, date and confirmation scripts each assign an empty string to EFileInfo_T2054_1
+		/// fields. Running any of them clears that T2054 value.
 		/// </summary>
 		public static void EFileInfo_T2054_1_EFILE_T2054_Status_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext24 = "";
-			Context.Assign("EFileInfo_S89_1","EFILE_S89_Status",Context.CurrentMultiple(),"" + seedtext24);
+			Context.Assign("EFileInfo_T2054_1","EFILE_T2054_Status",Context.CurrentMultiple(),"" + seedtext24);
 		}
 		public static void EFileInfo_T2054_1_EFILE_T2054_Date_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext25 = "";
-			Context.Assign("EFileInfo_S89_1","EFILE_S89_Date",Context.CurrentMultiple(),"" + seedtext25);
+			Context.Assign("EFileInfo_T2054_1","EFILE_T2054_Date",Context.CurrentMultiple(),"" + seedtext25);
 		}
 		public static void EFileInfo_T2054_1_EFILE_T2054_Confirmation_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext26 = "";
-			Context.Assign("EFileInfo_S89_1","EFILE_S89_Confirmation",Context.CurrentMultiple(),"" + seedtext26);
+			Context.Assign("EFileInfo_T2054_1","EFILE_T2054_Confirmation",Context.CurrentMultiple(),"" + seedtext26);
 		}
 		public static void EFileInfo_T2054_1_EFILE_T2054_Description_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext27 = "";
-			// Only the description clears a field on this form itself.
+			// Like the status, date and confirmation, the description clears a field on this form itself.
 			Context.Assign("EFileInfo_T2054_1","EFILE_T2054_Description",Context.CurrentMultiple(),"" + seedtext27);
 		}
 		public static void EFileInfo_T2054_1_EDoc_T2054_Status_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext28 = "";
-			Context.Assign("EFileInfo_S89_1","EDoc_S89_Status",Context.CurrentMultiple(),"" + seedtext28);
+			Context.Assign("EFileInfo_T2054_1","EDoc_T2054_Status",Context.CurrentMultiple(),"" + seedtext28);
 		}
 		public static void EFileInfo_T2054_1_EDoc_T2054_Date_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext29 = "";
-			Context.Assign("EFileInfo_S89_1","EDoc_S89_Date",Context.CurrentMultiple(),"" + seedtext29);
+			Context.Assign("EFileInfo_T2054_1","EDoc_T2054_Date",Context.CurrentMultiple(),"" + seedtext29);
 		}
 		public static void EFileInfo_T2054_1_EDoc_T2054_Confirmation_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext30 = "";
-			Context.Assign("EFileInfo_S89_1","EDoc_S89_Confirmation",Context.CurrentMultiple(),"" + seedtext30);
+			Context.Assign("EFileInfo_T2054_1","EDoc_T2054_Confirmation",Context.CurrentMultiple(),"" + seedtext30);
 		}
 		public static void EFileInfo_T2054_1_EDoc_T2054_Description_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -134,14 +134,14 @@ g.DrawString("",TaxFonts.Font1,Brushes.Navy,new Rectangle(419,48,170,16),sf);
 sf.Alignment = StringAlignment.Near;
 g.DrawString("",TaxFonts.Font1,Brushes.Navy,new Rectangle(667,48,103,16),sf);
 //Section one
-g.DrawRectangle(46,129,723,260,2,0,"T1013",TaxFonts.Font3,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
+g.DrawRectangle(46,129,723,260,2,0,"T2054",TaxFonts.Font3,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
 g.DrawString("Statut",TaxFonts.Font1,Brushes.Navy,new Rectangle(57,154,200,16),sf);
 g.DrawString("Date et l'heure",TaxFonts.Font1,Brushes.Navy,new Rectangle(298,154,150,16),sf);
 g.DrawString("Numéro de confirmation",TaxFonts.Font1,Brushes.Navy,new Rectangle(579,154,150,16),sf);
 //End of section one
 //Section Two
-g.DrawRectangle(47,426,723,134,2,0,"Déclaration de revenus et le T1135- Filigrane pour transmission en duplicata",TaxFonts.Font3,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
-g.DrawString("Vous avez indiqué que le formulaire T1135 a été transmis à l'ARC  . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .",TaxFonts.Font2,Brushes.Navy,new Rectangle(58,481,694,65),sf);
+g.DrawRectangle(47,426,723,134,2,0,"T2054- Filigrane pour transmission en duplicata",TaxFonts.Font3,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
+g.DrawString("Vous avez indiqué que le formulaire T2054 a été transmis à l'ARC  . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .",TaxFonts.Font2,Brushes.Navy,new Rectangle(58,481,694,65),sf);
 //End of section two
 //Section Three
 g.DrawRectangle(47,607,723,230,2,0,"",TaxFonts.Font3,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
