@@ -35,28 +35,28 @@ namespace TaxElementsEx
 			Context.Assign("EfileInformation","NoUCalc2",Context.CurrentMultiple(),seedtext34);
 		}
 		/// <summary>
-		/// These four scripts assign empty strings to EFileInfo_S89_1 fields, so they clear the
-		/// same values the Schedule 89 page uses.
+		/// These four scripts assign empty strings to this page's own UHT filing status
+		/// fields.
 		/// </summary>
 		public static void EFileInfo_UHT_1_EFILE_UHT_Status_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext35 = "";
-			Context.Assign("EFileInfo_S89_1","EFILE_S89_Status",Context.CurrentMultiple(),"" + seedtext35);
+			Context.Assign("EFileInfo_UHT_1","EFILE_UHT_Status",Context.CurrentMultiple(),"" + seedtext35);
 		}
 		public static void EFileInfo_UHT_1_EFILE_UHT_Date_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext36 = "";
-			Context.Assign("EFileInfo_S89_1","EFILE_S89_Date",Context.CurrentMultiple(),"" + seedtext36);
+			Context.Assign("EFileInfo_UHT_1","EFILE_UHT_Date",Context.CurrentMultiple(),"" + seedtext36);
 		}
 		public static void EFileInfo_UHT_1_EFILE_UHT_Confirmation_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext37 = "";
-			Context.Assign("EFileInfo_S89_1","EFILE_S89_Confirmation",Context.CurrentMultiple(),"" + seedtext37);
+			Context.Assign("EFileInfo_UHT_1","EFILE_UHT_Confirmation",Context.CurrentMultiple(),"" + seedtext37);
 		}
 		public static void EFileInfo_UHT_1_EFILE_UHT_Description_Script(TaxElements.CurrentContextCS Context)
 		{
 			string seedtext38 = "";
-			Context.Assign("EFileInfo_S89_1","EFILE_S89_Description",Context.CurrentMultiple(),"" + seedtext38);
+			Context.Assign("EFileInfo_UHT_1","EFILE_UHT_Description",Context.CurrentMultiple(),"" + seedtext38);
 		}
 		public static void EFileInfo_UHT_1_Efile_UHTPrint_Script(TaxElements.CurrentContextCS Context)
 		{
