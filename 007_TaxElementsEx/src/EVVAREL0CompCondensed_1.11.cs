@@ -699,11 +699,11 @@ Context.Assign("EVVAREL0CompCondensed_1", "GCondensed_LongTermTotalAssets", Cont
 /// Description: Total long-term assets for the prior period
 /// Type: Assignment
 /// Balance: Debit
-/// References: Taxonomy Variable = EVVAREL0CompCondensed_1.Prior_GCondensed_LongTermTotalAssets, Tax Return Entry Filter = Single Comparative Balance, Tax Return Entry Column = Prior, Tax Return Entry Row = 2599, Tax Return Variable = Prior_EVVAREL0_2599, Tax Return Sequence = EVVAREL0, Tax Return Entry = 2599
+/// References: Taxonomy Variable = EVVAREL0CompCondensed_1.Prior_GCondensed_LongTermTotalAssets, Tax Return Entry Filter = Single Comparative Balance, Tax Return Entry Column = Prior, Tax Return Entry Row = 2589, Tax Return Variable = Prior_EVVAREL0_2589, Tax Return Sequence = EVVAREL0, Tax Return Entry = 2589
 /// </summary>
 public static void EVVAREL0CompCondensed_1_Prior_GCondensed_LongTermTotalAssets_Script(CurrentContextCS Context)
 {
-decimal GetValue_EVVAREL0_2599 = Context.GetValue("EVVAREL0", "Prior_EVVAREL0_2599");
+decimal GetValue_EVVAREL0_2599 = Context.GetValue("EVVAREL0", "Prior_EVVAREL0_2589");
 Context.Assign("EVVAREL0CompCondensed_1", "Prior_GCondensed_LongTermTotalAssets", Context.CurrentMultiple(), GetValue_EVVAREL0_2599);
 }
 
