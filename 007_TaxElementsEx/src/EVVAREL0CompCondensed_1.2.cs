@@ -266,7 +266,7 @@ namespace TaxElementsEx
 			bool conditionSeeFlexDoNotPrintLine = false;
 			if( G_1620 || Prior_G_1620 ) conditionSeeFlexDoNotPrintLine = true;
 
-			Context.Assign("EVVAREL0CompCondensed_1", "seeFlexDoNotPrintLine225", Context.CurrentMultiple(), conditionSeeFlexDoNotPrintLine);
+			Context.Assign("EVVAREL0CompCondensed_1", "seeFlexDoNotPrintLine124", Context.CurrentMultiple(), conditionSeeFlexDoNotPrintLine);
 		}
 		
 		//-------EVVAREL0CompCondensed_1._seeFlexDoNotPrintLine227.Script-------//
