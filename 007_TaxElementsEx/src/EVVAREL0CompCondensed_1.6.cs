@@ -63,7 +63,7 @@ namespace TaxElementsEx
 
         public static void EVVAREL0CompCondensed_1_seeFlexDoNotPrintLine730_Script(CurrentContextCS Context)
         {
-            bool hasAmount = Context.GetValue<decimal>("EVVAREL0CompCondensed_1", "GCondensed_3210", null) != 0m || Context.GetValue<decimal>("EVVAREL0CompCondensed_1", "Prior_GCondensed_3210", null) != 0m;
+            bool hasAmount = Context.GetValue<decimal>("EVVAREL0CompCondensed_1", "GCondensed_3210", null) != 0m || Context.GetValue<decimal>("EVVAREL0CompCondensed_1", "Prior_GCondensed_3201", null) != 0m;
             Context.Assign("EVVAREL0CompCondensed_1", "seeFlexDoNotPrintLine730", Context.CurrentMultiple(), hasAmount);
         }
 

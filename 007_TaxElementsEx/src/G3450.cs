@@ -213,7 +213,7 @@ namespace TaxElementsEx
 		{
 			decimal Field1 = ((decimal)Context.GetValue("G3450", "Prior_G3450_Longterm"));
 			decimal Field2 = ((decimal)Context.GetValue("G3450", "Prior_G3450_G3200"));
-			decimal Field3 = ((decimal)Context.GetValue("G3450", "Prior_G3450_G3210"));
+			decimal Field3 = ((decimal)Context.GetValue("G3450", "Prior_G3450_G3201"));
 			decimal Field4 = ((decimal)Context.GetValue("G3450", "Prior_G3450_DuetoShareholder"));
 			decimal Field5 = ((decimal)Context.GetValue("G3450", "Prior_G3450_DueRelated"));
 			decimal Field6 = ((decimal)Context.GetValue("G3450", "Prior_G3450_OtherLong"));
