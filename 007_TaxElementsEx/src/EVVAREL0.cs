@@ -667,9 +667,7 @@ namespace TaxElementsEx
             g.DrawString("", TaxFonts.Font1, Brushes.Black, new RectangleF(47, 436-0, 389, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(436, 436 - 0, 36, 16));
-            // Line codes on this page are drawn as their own literal values, which are not the
-            // same as the English codes for the same rows.
-            g.DrawString("9899", TaxFonts.Font2, Brushes.White, new RectangleF(436, 436 - 0, 36, 16), sf);
+            g.DrawString("2599", TaxFonts.Font2, Brushes.White, new RectangleF(436, 436 - 0, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(479, 436-0, 15, 16), sf);
 
@@ -688,7 +686,7 @@ namespace TaxElementsEx
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(48, 542-0, 389, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(436, 542 - 0, 36, 16));
-            g.DrawString("9898", TaxFonts.Font2, Brushes.White, new RectangleF(436, 542 - 0, 36, 16), sf);
+            g.DrawString("3460", TaxFonts.Font2, Brushes.White, new RectangleF(436, 542 - 0, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(479, 542-0, 15, 16), sf);
             g.FillUserEntryField(505, 542 - 0, 116, 16, false);
@@ -698,7 +696,7 @@ namespace TaxElementsEx
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 566-0, 389, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(436, 566 - 0, 36, 16));
-            g.DrawString("9898", TaxFonts.Font2, Brushes.White, new RectangleF(436, 566 - 0, 36, 16), sf);
+            g.DrawString("3470", TaxFonts.Font2, Brushes.White, new RectangleF(436, 566 - 0, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(479, 566-0, 15, 16), sf);
             g.FillUserEntryField(505, 566 - 0, 116, 16, false);
@@ -708,7 +706,7 @@ namespace TaxElementsEx
             g.DrawString("", TaxFonts.Font1, Brushes.Black, new RectangleF(47, 590-0, 389, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(436, 590 - 0, 36, 16));
-            g.DrawString("9899", TaxFonts.Font2, Brushes.White, new RectangleF(436, 590 - 0, 36, 16), sf);
+            g.DrawString("3499", TaxFonts.Font2, Brushes.White, new RectangleF(436, 590 - 0, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(479, 590-0, 15, 16), sf);
 
@@ -721,7 +719,7 @@ namespace TaxElementsEx
             g.DrawString("", TaxFonts.Font1, Brushes.Black, new RectangleF(47, 672-0, 389, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(436, 672 - 0, 36, 16));
-            g.DrawString("9970", TaxFonts.Font2, Brushes.White, new RectangleF(436, 672 - 0, 36, 16), sf);
+            g.DrawString("3640", TaxFonts.Font2, Brushes.White, new RectangleF(436, 672 - 0, 36, 16), sf);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(479, 672-0, 15, 16), sf);
 

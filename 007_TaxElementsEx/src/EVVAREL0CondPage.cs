@@ -575,7 +575,7 @@ namespace TaxElementsEx
             g.DrawString("Élément", TaxFonts.Font3, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(52, 231, 347, 16), sf, false);
             g.DrawString("Total de l\'actif à court terme . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 255, 389, 16), sf, false);
             g.DrawString("+", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 255, 15, 16), sf, false);
-            g.DrawString("Total des immobilisations incorporelles . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 272, 389, 16), sf, false);
+            g.DrawString("Total des immobilisations corporelles . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 272, 389, 16), sf, false);
             g.DrawString("+", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 272, 15, 16), sf, false);
             g.DrawString("Total de l\'amortissement cumulé des immobilisations corporelles . . . . . . . . . .", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 290, 389, 16), sf, false);
             g.DrawString("-", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 290, 15, 16), sf, false);
@@ -600,7 +600,7 @@ namespace TaxElementsEx
             g.DrawString("Total de l\'actif (obligatoire) . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font1, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 378, 389, 16), sf, false);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(System.Drawing.Brushes.Black, new System.Drawing.RectangleF(441, 378, 36, 16));
-            g.DrawString("9899", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 378, 36, 16), sf, false);
+            g.DrawString("2599", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 378, 36, 16), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("=", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 378, 15, 16), sf, false);
             g.DrawString("Passif", TaxFonts.Font3, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(52, 399, 364, 16), sf, false);
@@ -611,7 +611,7 @@ namespace TaxElementsEx
             g.DrawString("Dette subordonnée . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 455, 389, 16), sf, false);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(System.Drawing.Brushes.Black, new System.Drawing.RectangleF(441, 455, 36, 16));
-            g.DrawString("9898", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 455, 36, 16), sf, false);
+            g.DrawString("3460", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 455, 36, 16), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("+", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 455, 15, 16), sf, false);
             g.FillUserEntryField(510, 455, 116, 16, false);
@@ -619,7 +619,7 @@ namespace TaxElementsEx
             g.DrawString("Montants en fiducie . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 472, 389, 16), sf, false);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(System.Drawing.Brushes.Black, new System.Drawing.RectangleF(441, 472, 36, 16));
-            g.DrawString("9898", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 472, 36, 16), sf, false);
+            g.DrawString("3470", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 472, 36, 16), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("+", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 472, 15, 16), sf, false);
             g.FillUserEntryField(510, 472, 116, 16, false);
@@ -627,7 +627,7 @@ namespace TaxElementsEx
             g.DrawString("Total du passif (obligatoire) . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font1, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 489, 389, 16), sf, false);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(System.Drawing.Brushes.Black, new System.Drawing.RectangleF(441, 489, 36, 16));
-            g.DrawString("9899", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 489, 36, 16), sf, false);
+            g.DrawString("3499", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 489, 36, 16), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("=", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 489, 15, 16), sf, false);
             g.DrawString("Avoir des actionnaires", TaxFonts.Font3, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(52, 515, 247, 16), sf, false);
@@ -636,7 +636,7 @@ namespace TaxElementsEx
             g.DrawString("Total du passif et l\'avoir des actionnaires   . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font1, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(52, 570, 389, 16), sf, false);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(System.Drawing.Brushes.Black, new System.Drawing.RectangleF(441, 570, 36, 16));
-            g.DrawString("9970", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 570, 36, 16), sf, false);
+            g.DrawString("3640", TaxFonts.Font2, System.Drawing.Brushes.White, new System.Drawing.RectangleF(441, 570, 36, 16), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("=", TaxFonts.Font2, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(484, 570, 15, 16), sf, false);
             g.DrawString("Bénéfices non répartis", TaxFonts.Font3, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(52, 597, 247, 16), sf, false);
