@@ -233,7 +233,7 @@ namespace TaxElementsEx {
             g.DrawLine(Pens.Black,46, 102,768 ,102 );
             g.DrawLine(Pens.Black,46 ,106,768 ,106);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Section 45(3): Changement d'utilisation de la résidence principale en propriété locative",
+            g.DrawString("Section 45(3): Changement d'utilisation d'une propriété locative en résidence principale",
              TaxFonts.Font5,
               Brushes.Navy, new RectangleF(47, 115, 716, 18),sf,false);
             // This paragraph gets 48 of height, against 32 in English, because the French text is
