@@ -122,11 +122,10 @@ internal sealed class Email
         sf.Alignment = StringAlignment.Center;
         sf.LineAlignment = StringAlignment.Center;
         g.DrawString("T2 - DECLARATION DE REVENUS DES SOCIETES", TaxFonts.Font32, Brushes.Navy, new RectangleF(48f, 40f, 717f, 41f), sf, false);
-        // The French page draws the same label in both rows, and these rows do not match the
-        // labels on the English page.
+        // The French page draws the same two labels as the English page, in French.
         sf.Alignment = StringAlignment.Near;
-        g.DrawString("Numéro d'entreprise (NE)", TaxFonts.Font2, Brushes.Black, new RectangleF(61f, 113f, 354f, 16f), sf, false);
-        g.DrawString("Numéro d'entreprise (NE)", TaxFonts.Font2, Brushes.Black, new RectangleF(61f, 156f, 146f, 16f), sf, false);
+        g.DrawString("Courriel déjà inscrit .........................................................", TaxFonts.Font2, Brushes.Black, new RectangleF(61f, 113f, 354f, 16f), sf, false);
+        g.DrawString("Courriel", TaxFonts.Font2, Brushes.Black, new RectangleF(61f, 156f, 146f, 16f), sf, false);
     }
 
 }
