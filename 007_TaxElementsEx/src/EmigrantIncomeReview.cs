@@ -77,7 +77,7 @@ namespace TaxElementsEx
 				if (b5)
 				{
 					// The French heading and the EI and RRSP lines come from system texts, while
-					// the CPP and pension lines are fixed here.
+					// the CPP, pension and OAS lines are fixed here.
 					strYearOfResidence = Context.GetSystemText("ResidencyIncomeEmi");
 					if (CPP)
 					{
@@ -113,7 +113,7 @@ namespace TaxElementsEx
 					if (OAS)
 					{
 						strOasRevenue = strRrspRevenue;
-						string strConCat = Context.Concatenate( strOasRevenue, "\n", strConcatenate2 );
+						string strConCat = Context.Concatenate( strOasRevenue, "\n", " - Pension de la Sécurité de la vieillesse: Ligne 11300" );
 						strOasRevenue1 = strConCat;
 					}
 					strOasRevenue = OAS ? strOasRevenue1 : strRrspRevenue ;
