@@ -140,7 +140,7 @@ namespace TaxElementsEx
 			g.DrawString("Non", TaxFonts.Font92, Brushes.Black, new RectangleF(668, 128, 28, 15), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Total des cotisations versées à vos CELIAPP en 2024 après votre premier retrait admissible", TaxFonts.Font92, Brushes.Black, new RectangleF(31, 161, 573, 16), sf, false);
+			g.DrawString("Total des cotisations versées à vos CELIAPP en 2025 après votre premier retrait admissible", TaxFonts.Font92, Brushes.Black, new RectangleF(31, 161, 573, 16), sf, false);
 			g.FillUserEntryField(643, 163, 87, 16, true);
 
 
