@@ -253,7 +253,7 @@ namespace TaxElementsEx
             decimal FS_Balancesheet_G38 = Context.GetValue("FS_Balancesheet", "FS_Balancesheet_G3849");
             bool Context_Assign2 = FS_Balancesheet_G38 != 0;
             decimal Context_Assign3 = Context.ToDouble(Context_Assign1) + Context.ToDouble(Context_Assign2);
-            Context.Assign("FS_Balancesheet", "seeFlexDoNotPrintLine1635", Context.CurrentMultiple(), Context_Assign3); /*FS_Balancesheet_DoNotPrintLine*/
+            Context.Assign("FS_Balancesheet", "seeFlexDoNotPrintLine1567", Context.CurrentMultiple(), Context_Assign3); /*FS_Balancesheet_DoNotPrintLine*/
 
         }
 
@@ -416,8 +416,8 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Sums long-term investments, loans and assets from G2589 plus EVVAREL0_2590. For example,
-        /// 1000 + 2000 + 3000 + 400 = 6400. The result is stored under the key Otherlongtermassets,
-        /// while the line 1604 flag and the long-term total read the key OtherLongTerm.
+        /// 1000 + 2000 + 3000 + 400 = 6400. The result is stored under the key OtherLongTerm,
+        /// which the line 1604 flag and the long-term total read.
         /// </summary>
         public static void FS_Balancesheet_FS_Balancesheet_OtherLongTerm_Script(CurrentContextCS Context)
         {
@@ -426,7 +426,7 @@ namespace TaxElementsEx
             decimal G2589__2589_LongtermAssets = Context.GetValue("G2589", "G2589_LongtermAssets");
             decimal EVVAREL0__100_2590 = Context.GetValue("EVVAREL0", "EVVAREL0_2590");
             decimal Context_Add4 = G2589__2589_LongInvestments + G2589__2589_LongtermLoans + G2589__2589_LongtermAssets + EVVAREL0__100_2590;
-            Context.Assign("FS_Balancesheet", "FS_Balancesheet_Otherlongtermassets", Context.CurrentMultiple(), Context_Add4); /*FS_Balancesheet_FS_Balancesheet_Otherlongtermassets */
+            Context.Assign("FS_Balancesheet", "FS_Balancesheet_OtherLongTerm", Context.CurrentMultiple(), Context_Add4); /*FS_Balancesheet_FS_Balancesheet_Otherlongtermassets */
         }
 
         /// <summary>
