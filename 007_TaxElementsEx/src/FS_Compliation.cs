@@ -62,9 +62,8 @@ namespace TaxElementsEx
 #region seeScrLabel151_Body
          string sTmp;    //DIMENSION (sTmp)
          sTmp = Context.GetSystemText("PreparerFirmName");    // Firm Name
-         // Writes the firm name into seeScrLabel146, the same target the company-name script above
-         // writes to, so whichever of the two runs last decides what that label holds.
-         Context.Assign( "FS_Compliation" , "seeScrLabel146" , Context.CurrentMultiple() , sTmp  );
+         // Writes the firm name into seeScrLabel151.
+         Context.Assign( "FS_Compliation" , "seeScrLabel151" , Context.CurrentMultiple() , sTmp  );
 #endregion seeScrLabel151_Body
         }
 
