@@ -107,22 +107,22 @@ Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1585", Context.CurrentMultiple(
 
    public static void FS_Notes_seeFlexDoNotPrintLine1587_Script(CurrentContextCS Context)
    {
-decimal FS_BuildingCost = Context.GetValue("FS_Notes", "FS_BuildingCost");
-bool L_EstPres_G2008_1 = (FS_BuildingCost != 0);
+decimal FS_MachineryCost = Context.GetValue("FS_Notes", "FS_MachineryCost");
+bool L_EstPres_G2008_1_1 = (FS_MachineryCost != 0);
 
-// seeFlexDoNotPrintLine1585
+// seeFlexDoNotPrintLine1587
 
-Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1585", Context.CurrentMultiple(), L_EstPres_G2008_1);
+Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1587", Context.CurrentMultiple(), L_EstPres_G2008_1_1);
    }
 
    public static void FS_Notes_seeFlexDoNotPrintLine1589_Script(CurrentContextCS Context)
    {
-decimal FS_BuildingCost = Context.GetValue("FS_Notes", "FS_BuildingCost");
-bool L_EstPres_G2008_1 = (FS_BuildingCost != 0);
+decimal FS_VehicleCost = Context.GetValue("FS_Notes", "FS_VehicleCost");
+bool L_EstPres_G2008_1_2 = (FS_VehicleCost != 0);
 
-// seeFlexDoNotPrintLine1585
+// seeFlexDoNotPrintLine1589
 
-Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1585", Context.CurrentMultiple(), L_EstPres_G2008_1);
+Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1589", Context.CurrentMultiple(), L_EstPres_G2008_1_2);
    }
 
    public static void FS_Notes_seeFlexDoNotPrintLine1593_Script(CurrentContextCS Context)
@@ -150,9 +150,9 @@ Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1595", Context.CurrentMultiple(
 decimal FS_ComputerCost = Context.GetValue("FS_Notes", "FS_ComputerCost");
 bool L_EstPres_G2008_1_5 = (FS_ComputerCost != 0);
 
-// seeFlexDoNotPrintLine1595
+// seeFlexDoNotPrintLine1607
 
-Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1595", Context.CurrentMultiple(), L_EstPres_G2008_1_5);
+Context.Assign("FS_Notes", "seeFlexDoNotPrintLine1607", Context.CurrentMultiple(), L_EstPres_G2008_1_5);
    }
 
    public static void FS_Notes_seeFlexDoNotPrintLine1609_Script(CurrentContextCS Context)
@@ -505,7 +505,7 @@ decimal G2008_1765 = Context.GetValue("G2008_1", "G2008_1764");
 decimal G2008_1767 = Context.GetValue("G2008_1", "G2008_1766");
 decimal G2008_1 = Context.GetValue("G2008_1", "G2008_1778");
 decimal G2008_1781 = Context.GetValue("G2008_1", "G2008_1780");
-decimal L_Mu_G2008_1777_G2008_1765_G2008_1767_G2008_1___2 = G2008_1777 + (G2008_1765 + (G2008_1767 + (G2008_1 + (G2008_1781 + G2008_1))));
+decimal L_Mu_G2008_1777_G2008_1765_G2008_1767_G2008_1___2 = G2008_1777 + (G2008_1765 + (G2008_1767 + (G2008_1 + G2008_1781)));
 
 Context.Assign("FS_Notes", "FS_OtherAssetCost", Context.CurrentMultiple(), L_Mu_G2008_1777_G2008_1765_G2008_1767_G2008_1___2);
    }
@@ -517,7 +517,7 @@ decimal G2008_1766 = Context.GetValue("G2008_1", "G2008_1765");
 decimal G2008_1768 = Context.GetValue("G2008_1", "G2008_1767");
 decimal G2008_1780 = Context.GetValue("G2008_1", "G2008_1779");
 decimal G2008_1782 = Context.GetValue("G2008_1", "G2008_1781");
-decimal L_Mu_G2008_1778_G2008_1766_G2008_1768_G2008_1___2 = G2008_1778 + (G2008_1766 + (G2008_1768 + (G2008_1780 + (G2008_1782 + G2008_1780))));
+decimal L_Mu_G2008_1778_G2008_1766_G2008_1768_G2008_1___2 = G2008_1778 + (G2008_1766 + (G2008_1768 + (G2008_1780 + G2008_1782)));
 
 Context.Assign("FS_Notes", "FS_OtherAssetDep", Context.CurrentMultiple(), L_Mu_G2008_1778_G2008_1766_G2008_1768_G2008_1___2);
    }

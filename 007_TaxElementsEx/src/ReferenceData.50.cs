@@ -39,12 +39,9 @@ namespace TaxElementsEx {
             notesReferences["FS_ComputerCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1607", "seeFlexDoNotPrintLine1646", "FS_ComputersNet");
             notesReferences["FS_SignsCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1595", "seeFlexDoNotPrintLine1646", "FS_SignsNet");
             notesReferences["FS_ToolsCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1593", "seeFlexDoNotPrintLine1646", "FS_ToolsNet");
-            // Vehicle and machinery have no schedule line of their own, only the one shared by all
-            // cost fields.
-            notesReferences["FS_VehicleCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1646", "FS_VehicleNet");
-            notesReferences["FS_MachineryCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1646", "FS_MachineryNet");
-            // Building cost is the only entry with three schedule lines of its own.
-            notesReferences["FS_BuildingCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1589", "seeFlexDoNotPrintLine1587", "seeFlexDoNotPrintLine1585", "seeFlexDoNotPrintLine1646", "FS_BuildingNet");
+            notesReferences["FS_VehicleCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1589", "seeFlexDoNotPrintLine1646", "FS_VehicleNet");
+            notesReferences["FS_MachineryCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1587", "seeFlexDoNotPrintLine1646", "FS_MachineryNet");
+            notesReferences["FS_BuildingCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1585", "seeFlexDoNotPrintLine1646", "FS_BuildingNet");
             notesReferences["FS_DepletableCost"] = Reference.MakeList("FS_Notes", "seeFlexDoNotPrintLine1584", "seeFlexDoNotPrintLine1646", "FS_DepletableNet");
             // Here the shared line comes before "seeFlexDoNotPrintLine1579", unlike every other
             // cost entry, where it follows the field's own lines.
