@@ -319,7 +319,7 @@ g.DrawLine( TaxPens.Regular, 354, 1055, 435, 1055 );
             decimal SYS = Context.GetValue("T3Summary_1", "T3Sum_B24");
             bool c = Context.CurrentMultiple() == 0;
             decimal v = SYS*Context.ToDouble(c);
-            Context.Assign( "FTC_NB", "FTCBus_Income", Context.CurrentMultiple(), v );
+            Context.Assign( "FTC_Bus", "FTCBus_Income", Context.CurrentMultiple(), v );
         }
         public static void FTC_Bus_FTCBus_TSlips_Script( TaxElements.CurrentContextCS Context )
         {
@@ -746,9 +746,9 @@ g.DrawLine( TaxPens.Regular, 354, 1055, 435, 1055 );
         }
         public static void FTC_Bus_FTC_Bus_68_Script( TaxElements.CurrentContextCS Context )
         {
-            // This chains its year from FTC_Bus_51, not from the row just above, so it sits beside
-            // row 55 as a second row one year back from 51.
-            decimal TFT_159 = Context.GetValue("FTC_Bus", "FTC_Bus_51");
+            // This chains its year from FTC_Bus_64, the row just above, so it is the oldest row,
+            // one year back from 64.
+            decimal TFT_159 = Context.GetValue("FTC_Bus", "FTC_Bus_64");
             decimal v = Context.Decrement( TFT_159 );
             Context.Assign( "FTC_Bus", "FTC_Bus_68", Context.CurrentMultiple(), v );
         }
