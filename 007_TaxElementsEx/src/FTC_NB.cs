@@ -660,7 +660,10 @@ namespace TaxElementsEx
         public static void FTC_NB_FTC_NB_19_Script(TaxElements.CurrentContextCS Context)
 		{
 		    decimal FTC_NB_19Set=Context.GetValue("FTC_NB", "FTC_NB_7");
-			Context.Assign("FTC_NB", "FTC_NB_19", Context.CurrentMultiple(), FTC_NB_19Set);
+		    bool FTC_NB_19YesChecked=Context.GetValueBool("FTC_NB", "FTC_NB_6");
+		    decimal FTC_NB_19TaxPaid=Context.GetValue("FTC_NB", "FTCNB_TaxPaid");
+		    decimal FTC_NB_19Result=FTC_NB_19YesChecked ? Context.Minimum(FTC_NB_19TaxPaid, Context.Maximum(0, FTC_NB_19Set)) : 0;
+			Context.Assign("FTC_NB", "FTC_NB_19", Context.CurrentMultiple(), FTC_NB_19Result);
 		}
 
 
@@ -686,7 +689,8 @@ namespace TaxElementsEx
             decimal FTC_NB_21=Context.GetValue("FTC_NB","FTC_NB_17");
             decimal FTC_NB_18=Context.GetValue("FTC_NB","FTC_NB_18");
             decimal FTC_NB_17MinusFTC_NB_18=FTC_NB_21 - FTC_NB_18;
-            // FTC_NB_19 is a copy of the elected amount in FTC_NB_7 alone. The computed "No"
+            // FTC_NB_19 is the elected amount in FTC_NB_7, counted only when "Yes" is checked
+            // and capped at tax paid. The computed "No"
             // amount in Alloc2012 never reaches this subtraction.
             decimal FTC_NB_19=Context.GetValue("FTC_NB","FTC_NB_19");
             decimal FTC_NB_17MinusFTC_NB_18MinusFTC_NB_19=FTC_NB_17MinusFTC_NB_18 - FTC_NB_19;
@@ -1683,13 +1687,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Unused credit: the typed tax paid less the allowed federal credit less this page's
-		/// provincial total, floored at 0. It reads NBFTaxPaid only, so slip tax on the first page
-		/// does not count toward it. Example: 1000 - 600 - 250 gives 150.
+		/// Unused credit: the total tax paid less the allowed federal credit less this page's
+		/// provincial total, floored at 0. It reads FTCNB_TaxPaid, so slip tax on the first page
+		/// counts toward it. Example: 1000 - 600 - 250 gives 150.
 		/// </summary>
 		public static void FTC_NB_FTC_NB_145_Script(TaxElements.CurrentContextCS Context)
         {
-            decimal FTC_NB_TaxPaid=Context.GetValue("FTC_NB","NBFTaxPaid");
+            decimal FTC_NB_TaxPaid=Context.GetValue("FTC_NB","FTCNB_TaxPaid");
             decimal FTC_NB_NBFTCAllowed=Context.GetValue("FTC_NB","NBFTCAllowed");
             decimal FTC_NB_144=Context.GetValue("FTC_NB","FTC_NB_144");
             

@@ -50,7 +50,7 @@ namespace TaxElementsEx
             Result["NBFTIncome"] = Reference.MakeList("FTC_NB", "FTCNB_Income");
             Result["NBFTaxPaid"] = Reference.MakeList("AT201", "AT201_31", "AT201_45", "AT201_59", "AT201_73", "AT201_87",
                 "AT201_101", "AT201_115", null, "FTC_NB", "FTCNB_TaxPaid", "FTC_NB_145");
-            Result["FTC_NB_6"] = Reference.MakeList("FTC_NB", "Alloc2012");
+            Result["FTC_NB_6"] = Reference.MakeList("FTC_NB", "Alloc2012", "FTC_NB_19");
             Result["FTC_NB_7"] = Reference.MakeList("FTC_NB", "Alloc2012", "FTC_NB_19");
             Result["FTC_NB_8"] = Reference.MakeList("FTC_NB", "Alloc2012");
             Result["FTCNB_Income"] = Reference.MakeList("AT201", "AT201_6", "AT201_20", "AT201_34", "AT201_48", "AT201_62",
@@ -61,7 +61,7 @@ namespace TaxElementsEx
             // follow.
             Result["FTCNB_TaxPaid"] = Reference.MakeList("AT201", "AT201_10", "AT201_24", "AT201_38", "AT201_52",
                 "AT201_66", "AT201_80", "AT201_94", "AT201_108", "AT201_17", null, "FTC_NB", "seePageFunctionField63",
-                "S21_ColECalc", "Alloc2012", "FTC_NB_17", "seePageFunctionField56", "FTC_NB_150", null, "S21", "S21_10",
+                "S21_ColECalc", "Alloc2012", "FTC_NB_17", "seePageFunctionField56", "FTC_NB_150", "FTC_NB_19", "FTC_NB_145", null, "S21", "S21_10",
                 "S21_20", "S21_30", "S21_40", "S21_50", null, "S21_4_1", "S21_4_9A");
             Result["FTCNB_IncomeTSlips"] = Reference.MakeList("FTC_NB", "FTCNB_Income");
             Result["FTCNB_TSlips"] = Reference.MakeList("FTC_NB", "FTCNB_TaxPaid");
