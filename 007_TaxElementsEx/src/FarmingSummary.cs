@@ -222,13 +222,9 @@ namespace TaxElementsEx {
 			Context.Assign("FarmingSummary", "seeCalc168", Context.CurrentMultiple(), value);
 		}
 
-		/// <summary>
-		/// The T5003 amount is written under form T2121S, field seeCalc134, rather than under this
-		/// form.
-		/// </summary>
 		public static void FarmingSummary_seeCalc167_Script(CurrentContextCS Context) {
 			var value = Context.GetValue("T5003", "TS141");
-			Context.Assign("T2121S", "seeCalc134", Context.CurrentMultiple(), value);
+			Context.Assign("FarmingSummary", "seeCalc167", Context.CurrentMultiple(), value);
 		}
 
 		/// <summary>
