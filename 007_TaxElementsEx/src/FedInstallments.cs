@@ -80,7 +80,7 @@ namespace TaxElementsEx
 			decimal sanCalc1968 = Context.GetValue("FedInstallments", "FedInst_RefundTrans1");
 			decimal sanCalc1979 = ( sanCalc1969 - sanCalc1968 );
 			decimal sanCalc1967 = Context.Maximum( 0, sanCalc1979 );
-			Context.Assign("FedInstallments", "FedInst_InstallmentBase1", Context.CurrentMultiple(), sanCalc1967);
+			Context.Assign("FedInstallments", "FedInst_Installment1", Context.CurrentMultiple(), sanCalc1967);
 		}
 		#endregion
 
@@ -104,7 +104,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst2", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -173,7 +173,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst3", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -202,7 +202,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2007, sanCalc2013 );
 			}
 			decimal sanCalc2015 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans2", Context.CurrentMultiple(), sanCalc2015);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans3", Context.CurrentMultiple(), sanCalc2015);
 		}
 		#endregion
 
@@ -240,7 +240,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst4", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -266,7 +266,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2027, sanCalc2032 );
 			}
 			decimal sanCalc2034 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2034);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans4", Context.CurrentMultiple(), sanCalc2034);
 		}
 		#endregion
 
@@ -304,7 +304,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst5", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -368,7 +368,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst6", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -395,7 +395,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2069, sanCalc2080 );
 			}
 			decimal sanCalc2082 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2082);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans6", Context.CurrentMultiple(), sanCalc2082);
 		}
 		#endregion
 
@@ -475,7 +475,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst7", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -513,7 +513,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2111, sanCalc2120 );
 			}
 			decimal sanCalc2122 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2122);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans8", Context.CurrentMultiple(), sanCalc2122);
 		}
 		#endregion
 
@@ -542,7 +542,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst8", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -566,7 +566,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst9", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -596,7 +596,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2132, sanCalc2140 );
 			}
 			decimal sanCalc2142 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2142);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans9", Context.CurrentMultiple(), sanCalc2142);
 		}
 		#endregion
 
@@ -634,7 +634,7 @@ namespace TaxElementsEx
 			}
 			decimal sanCalc1953 = ( sanCalc1923 ) ? sanCalc1931 : 0;
 			decimal sanCalc1921 = Context.Round(sanCalc1953, 0 );
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc1921);
+			Context.Assign("FedInstallments", "FedInst_MonthlyInst10", Context.CurrentMultiple(), sanCalc1921);
 		}
 		#endregion
 
@@ -665,7 +665,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2153, sanCalc2161 );
 			}
 			decimal sanCalc2163 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2163);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans10", Context.CurrentMultiple(), sanCalc2163);
 		}
 		#endregion
 
@@ -735,7 +735,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2174, sanCalc2182 );
 			}
 			decimal sanCalc2184 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2184);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans11", Context.CurrentMultiple(), sanCalc2184);
 		}
 		#endregion
 
@@ -826,7 +826,7 @@ namespace TaxElementsEx
 				sanCalc1959 = Context.Minimum( sanCalc2195, sanCalc2202 );
 			}
 			decimal sanCalc2204 = ( sanCalc1940 ) ? sanCalc1959 : 0;
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2204);
+			Context.Assign("FedInstallments", "FedInst_RefundTrans12", Context.CurrentMultiple(), sanCalc2204);
 		}
 		#endregion
 
@@ -848,7 +848,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_sanCalc458_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2170 = Context.GetValue("FedInstallments", "FedInst_InstallmentBase");
-			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc2170);
+			Context.Assign("FedInstallments", "sanCalc458", Context.CurrentMultiple(), sanCalc2170);
 		}
 		#endregion
 
@@ -872,7 +872,7 @@ namespace TaxElementsEx
 			decimal sanCalc2197 = Context.GetValue("FedInstallments", "FedInst_RefundTrans11");
 			decimal sanCalc2220 = Context.GetValue("FedInstallments", "FedInst_RefundTrans12");
 			decimal sanCalc2221 = ( sanCalc1965 + sanCalc2009 + sanCalc2029 + sanCalc2052 + sanCalc2076 + sanCalc2094 + sanCalc2116 + sanCalc2135 + sanCalc2156 + sanCalc2177 + sanCalc2197 + sanCalc2220 );
-			Context.Assign("FedInstallments", "FedInst_RefundTrans", Context.CurrentMultiple(), sanCalc2221);
+			Context.Assign("FedInstallments", "sanCalc459", Context.CurrentMultiple(), sanCalc2221);
 		}
 		#endregion
 
@@ -895,7 +895,7 @@ namespace TaxElementsEx
 			decimal sanCalc1957 = Context.GetValue("FedInstallments", "FedInst_Installment11");
 			decimal sanCalc1920 = Context.GetValue("FedInstallments", "FedInst_Installment12");
 			decimal sanCalc2227 = ( sanCalc1968 + sanCalc1969 + sanCalc1922 + sanCalc1921 + sanCalc1923 + sanCalc1931 + sanCalc1953 + sanCalc1954 + sanCalc1955 + sanCalc1956 + sanCalc1957 + sanCalc1920 );
-			Context.Assign("FedInstallments", "FedInst_Installment12", Context.CurrentMultiple(), sanCalc2227);
+			Context.Assign("FedInstallments", "sanCalc457", Context.CurrentMultiple(), sanCalc2227);
 		}
 		#endregion
 
@@ -915,7 +915,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_Part1_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2245 = Context.GetValue("T2_7", "Line550");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2245);
+			Context.Assign("FedInstallments", "FedInst_Part1", Context.CurrentMultiple(), sanCalc2245);
 		}
 		#endregion
 
@@ -939,7 +939,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_Recapture_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2248 = Context.GetValue("T2_7", "Line602");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2248);
+			Context.Assign("FedInstallments", "FedInst_Recapture", Context.CurrentMultiple(), sanCalc2248);
 		}
 		#endregion
 
@@ -947,7 +947,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_Refundable_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2250 = Context.GetValue("T2_7", "Line604");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2250);
+			Context.Assign("FedInstallments", "FedInst_Refundable", Context.CurrentMultiple(), sanCalc2250);
 		}
 		#endregion
 
@@ -973,7 +973,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_SBD_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2257 = Context.GetValue("T2_4", "Line430");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2257);
+			Context.Assign("FedInstallments", "FedInst_SBD", Context.CurrentMultiple(), sanCalc2257);
 		}
 		#endregion
 
@@ -981,7 +981,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_Investment_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2258 = Context.GetValue("T2_7", "Line620");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2258);
+			Context.Assign("FedInstallments", "FedInst_Investment", Context.CurrentMultiple(), sanCalc2258);
 		}
 		#endregion
 
@@ -989,7 +989,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_Abatement_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2268 = Context.GetValue("T2_7", "Line608");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2268);
+			Context.Assign("FedInstallments", "FedInst_Abatement", Context.CurrentMultiple(), sanCalc2268);
 		}
 		#endregion
 
@@ -997,7 +997,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_Manufacturing_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2269 = Context.GetValue("T2_7", "Line616");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2269);
+			Context.Assign("FedInstallments", "FedInst_Manufacturing", Context.CurrentMultiple(), sanCalc2269);
 		}
 		#endregion
 
@@ -1011,7 +1011,7 @@ namespace TaxElementsEx
 			decimal sanCalc2275 = Context.GetValue("T2_7", "Line636");
 			decimal sanCalc2276 = Context.GetValue("T2_7", "Line632");
 			decimal sanCalc2278 = ( sanCalc2275 + sanCalc2276 );
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2278);
+			Context.Assign("FedInstallments", "FedInst_BusForeign", Context.CurrentMultiple(), sanCalc2278);
 		}
 		#endregion
 
@@ -1024,7 +1024,7 @@ namespace TaxElementsEx
 			decimal sanCalc2282 = Context.GetValue("T2_5", "GTRCLineL");
 			decimal sanCalc2279 = Context.GetValue("T2_5", "GTRLineV");
 			decimal sanCalc2283 = ( sanCalc2282 + sanCalc2279 );
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2283);
+			Context.Assign("FedInstallments", "FedInst_GeneralRate", Context.CurrentMultiple(), sanCalc2283);
 		}
 		#endregion
 
@@ -1032,7 +1032,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_Logging_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2300 = Context.GetValue("T2_7", "Line640");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2300);
+			Context.Assign("FedInstallments", "FedInst_Logging", Context.CurrentMultiple(), sanCalc2300);
 		}
 		#endregion
 
@@ -1040,7 +1040,7 @@ namespace TaxElementsEx
 		public static void FedInstallments_FedInst_InvestmentTax_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal sanCalc2303 = Context.GetValue("T2_7", "Line652");
-			Context.Assign("FedInstallments", "sanCalc456", Context.CurrentMultiple(), sanCalc2303);
+			Context.Assign("FedInstallments", "FedInst_InvestmentTax", Context.CurrentMultiple(), sanCalc2303);
 		}
 		#endregion
 
