@@ -32,8 +32,7 @@ namespace TaxElementsEx
 				bool SU1_187 = iMedical_De1<0;
 				if(SU1_187)
 				{
-					// iMedical_10000 is set to -1 only in this branch, and the else branch below
-					// relies on its initial value of 0.
+					// iMedical_10000 is set to -1 only in this branch.
 					iMedical_10000 = -1;
 				}
 				else
@@ -51,9 +50,8 @@ namespace TaxElementsEx
 				{
 					Medical_Different_Expenses_1=Context.GetValue("Medical_Expenses",SU1_188,"MedDepInst");
 				}
-				// In this branch iMedical_10000 keeps its initial 0, so a dependant missing from
-				// the list yields 0 here rather than the -1 used for province 13.
-				MedInstance = SU1_189?iMedical_10000:Medical_Different_Expenses_1;
+				// A dependant missing from the list yields -1 here, as for province 13.
+				MedInstance = SU1_189?(decimal)-1.0:Medical_Different_Expenses_1;
 			}
 			// Only one branch runs, and the other instance variable stays 0, so this picks the
 			// result of the branch that ran.

@@ -113,10 +113,8 @@ static public void FederalMedicalSummary_FuncDepInst_Script(CurrentContextCS Con
             LQ31a_Under18_DepTotAmt = Context.GetValue("Medical_Expenses", LQ31a_Over18_DepMedSrce, "MedDepInst") ;
           }
 
-        // When the row is missing here, the result is LReturnVal_QC, which is still 0 in this
-        // branch. So outside Quebec a missing row gives 0, while Quebec gives -1. Callers that
-        // treat either value as "no dependant" must handle both.
-        LReturnVal_Else = LQ31a_Under18_DepMedNotFound ? LReturnVal_QC : LQ31a_Under18_DepTotAmt;
+        // A missing row yields -1 here, as in the Quebec branch.
+        LReturnVal_Else = LQ31a_Under18_DepMedNotFound ? -1 : LQ31a_Under18_DepTotAmt;
         LReturnVal = LReturnVal_Else ;
       }
 
