@@ -63,7 +63,7 @@ namespace TaxElementsEx
             // the same either way.
             decimal assignValue = util ? assign : 0;
 
-            Context.Assign("FederalDisabilitySummary", "Dep316AmtFunc", Context.CurrentMultiple(),
+            Context.Assign("FederalDisabilitySummary", "Dep316BaseAmtFunc", Context.CurrentMultiple(),
                assignValue);
         }
 
@@ -227,7 +227,7 @@ namespace TaxElementsEx
             decimal x = Context.GetValue("FederalDisabilitySummary", "FedDepDisabilityLine3");
             decimal y = Context.GetValue("FederalDisabilitySummary", "FedDepDisabilityLine7");
             decimal result = Context.Minimum(x, y);
-            Context.Assign("FederalDisabilitySummary", "FedDepDisabilityLine8", Context.CurrentMultiple(),
+            Context.Assign("FederalDisabilitySummary", "FederalDisabilityLine318", Context.CurrentMultiple(),
                result);
         }
 
@@ -256,7 +256,7 @@ namespace TaxElementsEx
 
             string firstName = Context.GetValueStr("Dependant", index, "DepFName1");
 
-            Context.Assign("FederalInfirmSummary", "FlexCalculatedField728", Context.CurrentMultiple(), firstName);
+            Context.Assign("FederalDisabilitySummary", "FlexCalculatedField728", Context.CurrentMultiple(), firstName);
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace TaxElementsEx
 
             string firstName = Context.GetValueStr("Dependant", index, "DepFName1");
 
-            Context.Assign("FederalInfirmSummary", "S5_Line315firstname2", Context.CurrentMultiple(),   firstName);
+            Context.Assign("FederalDisabilitySummary", "FlexCalculatedField944", Context.CurrentMultiple(),   firstName);
         }
 
         /// <summary>
