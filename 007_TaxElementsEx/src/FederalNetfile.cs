@@ -273,7 +273,7 @@ namespace TaxElementsEx
 		public static void FederalNetfile_OFC_WS_21_Script(TaxElements.CurrentContextCS Context)
 		{
 			Decimal value = Context.GetValue("T1_3", "Line152");
-			Context.Assign("OFC_WS", "OFC_WS_21", Context.CurrentMultiple(), value);
+			Context.Assign("FederalNetfile", "OFC_WS_21", Context.CurrentMultiple(), value);
 		}
 
 		/// <summary>
@@ -343,8 +343,7 @@ namespace TaxElementsEx
 			Decimal ccRoyalties = Context.GetValue("FederalNetfile", "CCRoyalties");
 			Decimal eiLine6 = Context.GetValue("FederalNetfile", "EILine6");
 			Decimal eiLine7 = Context.GetValue("FederalNetfile", "EILine7");
-			// OFC_WS_21 is read from FederalNetfile here, while its script assigns it on OFC_WS.
-			// The total therefore depends on what FederalNetfile holds for that name.
+			// OFC_WS_21 is read from FederalNetfile here, where its script assigns it.
 			Decimal ofcWs21 = Context.GetValue("FederalNetfile", "OFC_WS_21");
 			Decimal earnedIncome = Context.GetValue("FederalNetfile", "FederalNetfile_earnedIncome");
 			Decimal provCovid = Context.GetValue("FederalNetfile", "FederalNetfile_ProvCovid");
@@ -758,11 +757,11 @@ namespace TaxElementsEx
 			g.FillUserEntryField(596, 700, 160, 16, true);
 			g.DrawRectangle(47, 751, 726, 539, 2, 0, "T778/T929 Calcul du revenu gagné ( la garde d'enfants et déductions pour  services de  soutien aux handicapées", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			g.DrawString("Revenus d'emploi (incluant les pourboires et les gratifications)", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 786f, 593f, 16f), sf, true);
-			g.DrawString("Revenus d'emploi (incluant les pourboires et les gratifications)", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 786f, 593f, 16f), sf, true);
-			g.DrawString("Partie non imposable de l'allocation  versée à titre de volontaire des services d'urgence", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 810f, 593f, 16f), sf, true);
-			g.DrawString("Revenu net d'un travail indépendant (excluant les pertes)", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 835f, 593f, 16f), sf, true);
-			g.DrawString("Partie imposable des bourses d'études, de perfect.d'entretien et d'autres récompenses semblables", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 859f, 593f, 16f), sf, true);
-			g.DrawString("Prestations d'invalidité incluses à la ligne 11400", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 883f, 593f, 16f), sf, true);
+			g.DrawString("Redevances : œuvre ou invention dont vous êtes l'auteur ou l'inventeur", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 810f, 593f, 16f), sf, true);
+			g.DrawString("Partie non imposable de l'allocation  versée à titre de volontaire des services d'urgence", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 835f, 593f, 16f), sf, true);
+			g.DrawString("Revenu net d'un travail indépendant (excluant les pertes)", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 859f, 593f, 16f), sf, true);
+			g.DrawString("Partie imposable des bourses d'études, de perfect.d'entretien et d'autres récompenses semblables", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 883f, 593f, 16f), sf, true);
+			g.DrawString("Prestations d'invalidité incluses à la ligne 11400", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 907f, 593f, 16f), sf, true);
 			g.DrawString("Prestation canadiennes d'urgence (PCU) (Case 197)", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 931f, 593f, 16f), sf, true);
 			g.DrawString("Prestation canadiennes d'urgence pour les étudiants (PCUE) (Case 198)", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 955f, 593f, 16f), sf, true);
 			g.DrawString("Prestation canadiennes d'urgence pour les étudiants (PCUE) admissibles ayant\nun handicap ou ceux qui ont des enfants ou autres personnes à charge (case 199)", TaxFonts.Font4, Brushes.Black, new RectangleF(65f, 979f, 593f, 32f), sf, true);
@@ -810,7 +809,7 @@ namespace TaxElementsEx
 			// Amount-column underlines, placed under the French row positions rather than the
 			// English ones.
 			g.DrawLine(TaxPens.Regular, 668, 801, 755, 801);
-			g.DrawLine(TaxPens.Regular, 668, 801, 755, 801);
+			g.DrawLine(TaxPens.Regular, 668, 922, 755, 922);
 			g.DrawLine(TaxPens.Regular, 668, 825, 755, 825);
 			g.DrawLine(TaxPens.Regular, 668, 850, 755, 850);
 			g.DrawLine(TaxPens.Regular, 668, 874, 755, 874);
