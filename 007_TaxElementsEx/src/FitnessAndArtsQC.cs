@@ -2050,9 +2050,9 @@ namespace TaxElementsEx
 			   g.DrawString("-", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(646f, 775f, 12f, 16f), sf, false);
 			   g.FillUserEntryField(661, 775, 106, 16, false);
 			sf.Alignment = System.Drawing.StringAlignment.Far;
-			   g.DrawString(" Dépenses totales", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(424f, 733f, 225f, 16f), sf, false);
+			   g.DrawString(" Dépenses totales", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(424f, 799f, 225f, 16f), sf, false);
 			sf.Alignment = System.Drawing.StringAlignment.Center;
-			   g.DrawString("=", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(648f, 733f, 12f, 16f), sf, false);
+			   g.DrawString("=", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(648f, 799f, 12f, 16f), sf, false);
 			sf.Alignment = System.Drawing.StringAlignment.Far;
 			   g.DrawString("Taux applicable", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(549f, 823f, 97f, 16f), sf, false);
 			sf.Alignment = System.Drawing.StringAlignment.Center;
