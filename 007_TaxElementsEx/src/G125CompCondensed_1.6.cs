@@ -477,7 +477,7 @@ namespace TaxElementsEx
             decimal Prior_GCondensed_G9898 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_G9898");
             bool v2 = Prior_GCondensed_G9898 != 0;
             bool v3 = v ? true : v2;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine407", Context.CurrentMultiple(), v3);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine405", Context.CurrentMultiple(), v3);
         }
 
         /// <summary>
