@@ -123,7 +123,7 @@ namespace TaxElementsEx
             bool h31 = Context.GetValue("G125CompCondensed_1", "GCondensed_8047") != (decimal)(0);
             bool h32 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8047") != (decimal)(0);
             bool h33 = h31 ? true : h32;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h33);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine874", Context.CurrentMultiple(), h33);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine876_Script(CurrentContextCS Context)
@@ -131,7 +131,7 @@ namespace TaxElementsEx
             bool h34 = Context.GetValue("G125CompCondensed_1", "GCondensed_8048") != (decimal)(0);
             bool h35 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8048") != (decimal)(0);
             bool h36 = h34 ? true : h35;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h36);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine876", Context.CurrentMultiple(), h36);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine878_Script(CurrentContextCS Context)
@@ -139,7 +139,7 @@ namespace TaxElementsEx
             bool h37 = Context.GetValue("G125CompCondensed_1", "GCondensed_8049") != (decimal)(0);
             bool h38 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8049") != (decimal)(0);
             bool h39 = h37 ? true : h38;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h39);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine878", Context.CurrentMultiple(), h39);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine880_Script(CurrentContextCS Context)
@@ -147,7 +147,7 @@ namespace TaxElementsEx
             bool h40 = Context.GetValue("G125CompCondensed_1", "GCondensed_8050") != (decimal)(0);
             bool h41 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8050") != (decimal)(0);
             bool h42 = h40 ? true : h41;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h42);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine880", Context.CurrentMultiple(), h42);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine882_Script(CurrentContextCS Context)
@@ -155,7 +155,7 @@ namespace TaxElementsEx
             bool h43 = Context.GetValue("G125CompCondensed_1", "GCondensed_8051") != (decimal)(0);
             bool h44 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8051") != (decimal)(0);
             bool h45 = h43 ? true : h44;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h45);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine882", Context.CurrentMultiple(), h45);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine884_Script(CurrentContextCS Context)
@@ -163,7 +163,7 @@ namespace TaxElementsEx
             bool h46 = Context.GetValue("G125CompCondensed_1", "GCondensed_8052") != (decimal)(0);
             bool h47 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8052") != (decimal)(0);
             bool h48 = h46 ? true : h47;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h48);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine884", Context.CurrentMultiple(), h48);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine886_Script(CurrentContextCS Context)
@@ -171,7 +171,7 @@ namespace TaxElementsEx
             bool h49 = Context.GetValue("G125CompCondensed_1", "GCondensed_8053") != (decimal)(0);
             bool h50 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8053") != (decimal)(0);
             bool h51 = h49 ? true : h50;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h51);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine886", Context.CurrentMultiple(), h51);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine890_Script(CurrentContextCS Context)
@@ -179,7 +179,7 @@ namespace TaxElementsEx
             bool h52 = Context.GetValue("G125CompCondensed_1", "GCondensed_8089") != (decimal)(0);
             bool h53 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8089") != (decimal)(0);
             bool h54 = h52 ? true : h53;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h54);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine890", Context.CurrentMultiple(), h54);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine894_Script(CurrentContextCS Context)
@@ -187,7 +187,7 @@ namespace TaxElementsEx
             bool h55 = Context.GetValue("G125CompCondensed_1", "GCondensed_8090") != (decimal)(0);
             bool h56 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8090") != (decimal)(0);
             bool h57 = h55 ? true : h56;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h57);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine894", Context.CurrentMultiple(), h57);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace TaxElementsEx
             bool h58 = Context.GetValue("G125CompCondensed_1", "GCondensed_8090_A") != (decimal)(0);
             bool h59 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8090_A") != (decimal)(0);
             bool h60 = h58 ? true : h59;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h60);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine896", Context.CurrentMultiple(), h60);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine898_Script(CurrentContextCS Context)
@@ -208,7 +208,7 @@ namespace TaxElementsEx
             bool h61 = Context.GetValue("G125CompCondensed_1", "GCondensed_8091") != (decimal)(0);
             bool h62 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8091") != (decimal)(0);
             bool h63 = h61 ? true : h62;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h63);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine898", Context.CurrentMultiple(), h63);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace TaxElementsEx
             bool h64 = Context.GetValue("G125CompCondensed_1", "GCondensed_8091_A") != (decimal)(0);
             bool h65 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8091_A") != (decimal)(0);
             bool h66 = h64 ? true : h65;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h66);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine900", Context.CurrentMultiple(), h66);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine902_Script(CurrentContextCS Context)
@@ -228,7 +228,7 @@ namespace TaxElementsEx
             bool h67 = Context.GetValue("G125CompCondensed_1", "GCondensed_8092") != (decimal)(0);
             bool h68 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8092") != (decimal)(0);
             bool h69 = h67 ? true : h68;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h69);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine902", Context.CurrentMultiple(), h69);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine904_Script(CurrentContextCS Context)
@@ -236,7 +236,7 @@ namespace TaxElementsEx
             bool h70 = Context.GetValue("G125CompCondensed_1", "GCondensed_8093") != (decimal)(0);
             bool h71 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8093") != (decimal)(0);
             bool h72 = h70 ? true : h71;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h72);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine904", Context.CurrentMultiple(), h72);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine906_Script(CurrentContextCS Context)
@@ -244,7 +244,7 @@ namespace TaxElementsEx
             bool h73 = Context.GetValue("G125CompCondensed_1", "GCondensed_8094") != (decimal)(0);
             bool h74 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8094") != (decimal)(0);
             bool h75 = h73 ? true : h74;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h75);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine906", Context.CurrentMultiple(), h75);
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace TaxElementsEx
             bool h76 = Context.GetValue("G125CompCondensed_1", "GCondensed_8094_A") != (decimal)(0);
             bool h77 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8094_A") != (decimal)(0);
             bool h78 = h76 ? true : h77;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h78);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine908", Context.CurrentMultiple(), h78);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine910_Script(CurrentContextCS Context)
@@ -264,7 +264,7 @@ namespace TaxElementsEx
             bool h79 = Context.GetValue("G125CompCondensed_1", "GCondensed_8095") != (decimal)(0);
             bool h80 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8095") != (decimal)(0);
             bool h81 = h79 ? true : h80;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h81);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine910", Context.CurrentMultiple(), h81);
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace TaxElementsEx
             bool h82 = Context.GetValue("G125CompCondensed_1", "GCondensed_8096_A") != (decimal)(0);
             bool h83 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8096_A") != (decimal)(0);
             bool h84 = h82 ? true : h83;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h84);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine912", Context.CurrentMultiple(), h84);
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace TaxElementsEx
             bool h85 = Context.GetValue("G125CompCondensed_1", "GCondensed_8096") != (decimal)(0);
             bool h86 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8096") != (decimal)(0);
             bool h87 = h85 ? true : h86;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h87);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine914", Context.CurrentMultiple(), h87);
         }
 
         public static void G125CompCondensed_1_seeFlexDoNotPrintLine916_Script(CurrentContextCS Context)
@@ -295,7 +295,7 @@ namespace TaxElementsEx
             bool h88 = Context.GetValue("G125CompCondensed_1", "GCondensed_8097") != (decimal)(0);
             bool h89 = Context.GetValue("G125CompCondensed_1", "Prior_GCondensed_8097") != (decimal)(0);
             bool h90 = h88 ? true : h89;
-            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine872", Context.CurrentMultiple(), h90);
+            Context.Assign("G125CompCondensed_1", "seeFlexDoNotPrintLine916", Context.CurrentMultiple(), h90);
         }
 
         /// <summary>
