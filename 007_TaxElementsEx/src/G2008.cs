@@ -155,7 +155,7 @@ namespace TaxElementsEx
 			decimal PrintEVVAREL0 = Context.GetValue("EVVAREL0","PrintEVVAREL0");
 			// Stores true only when PrintEVVAREL0 is positive. A zero or negative value gives false.
 			bool Value = (PrintEVVAREL0 > 0);
-			Context.Assign("G2008","PrintG2008",Context.CurrentMultiple(),Value);
+			Context.Assign("G2008","seeFunctionField8",Context.CurrentMultiple(),Value);
 		}
 		public static void G2008_sanCalc21_Script(TaxElements.CurrentContextCS Context)
 		{
