@@ -85,9 +85,9 @@ namespace TaxElementsEx
             // Total shareholders' equity
             decimal G3620 = Context.GetValue("G3620", "G3620_G3620");
             
-            // The flag is true only for a strictly positive total, so a zero total, or a negative
-            // one from a large deficit, marks the page as not printing.
-            bool hasEntry = G3620 > 0;
+            // The flag is true for any non-zero total, positive or negative, so only a zero
+            // total marks the page as not printing.
+            bool hasEntry = G3620 != 0;
 
             // PrintG3620 is also assigned by G3620_PrintG3620_Script with a constant 1, so
             // whichever of the two runs last decides the stored value.
