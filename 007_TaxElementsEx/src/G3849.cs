@@ -31,10 +31,11 @@ namespace TaxElementsEx
         public static void G3849_Prior_G3849_G3680_Script(TaxElements.CurrentContextCS Context)
         {
             
-            // The prior-year figure takes Prior_G140_G9999 as it stands, with no second amount
-            // subtracted as in the current-year script.
+            // The prior-year figure is Prior_G140_G9999 less Prior_G140_G9998, as in the
+            // current-year script.
             decimal memCalc_3 = Context.GetValue("G140","Prior_G140_G9999");
-            Context.Assign("G3849", "Prior_G3849_G3680", Context.CurrentMultiple(), memCalc_3);
+            decimal memCalc_3b = Context.GetValue("G140","Prior_G140_G9998");
+            Context.Assign("G3849", "Prior_G3849_G3680", Context.CurrentMultiple(), memCalc_3-memCalc_3b);
         }
         /// <summary>
         /// Detail script for G3849_seePageFunctionField4
