@@ -172,12 +172,12 @@ namespace TaxElementsEx
           // This sum matches the eight G9367_2 terms of the grand total in
           // G9367_2_G9367_9367_Script. Keep both lists in step when a line is added.
           decimal numeric266 = G9367_Salaries + G9367_9110 + G9367_Supplies + G9367_Computer + G9367_9180 + G9367_Travel + G9367_Utilities + G9367_OtherExpenses;
-          // The print flag here is true only when the sum of the eight lines is strictly positive,
+          // The flag here is true only when the sum of the eight lines is strictly positive,
           // so entries can cancel out. For example, Salaries 500 plus OtherExpenses -500 gives 0,
-          // and the page is flagged not to print.
+          // and the flag is false.
           bool tmp_numeric266_cmp = (bool) (numeric266 > new decimal(0));
 
-          Context.Assign("G9367_2", "PrintG9367_2", Context.CurrentMultiple(), tmp_numeric266_cmp);
+          Context.Assign("G9367_2", "seeFunctionField19", Context.CurrentMultiple(), tmp_numeric266_cmp);
        }
 
         // G9367_2_G9367_OtherExpenses_Script
@@ -334,11 +334,10 @@ namespace TaxElementsEx
           decimal bit399 = Context.ToDouble(tmp_value_cmp) + Context.ToDouble(tmp_value_cmp_bln1) + Context.ToDouble(tmp_value_cmp_bln2) + Context.ToDouble(tmp_value_cmp_bln3) + Context.ToDouble(tmp_value_cmp_bln4) + Context.ToDouble(tmp_value_cmp_bln5) + Context.ToDouble(tmp_value_cmp_bln6) + Context.ToDouble(tmp_value_cmp_bln7);
           // Each non-zero line counts as 1 whatever its sign, so a single -100 entry gives bit399
           // = 1 and the flag is true. This differs from the positive-sum rule in
-          // G9367_2_seeFunctionField19_Script for the same PrintG9367_2 field. Whichever of the
-          // two scripts runs last decides the stored value.
+          // G9367_2_seeFunctionField19_Script, which writes its own field.
           bool tmp_bit399_cmp = (bool) (bit399 > new decimal(0));
 
-          // This writes the same field as G9367_2_seeFunctionField19_Script.
+          // Only this script writes the PrintG9367_2 field.
           Context.Assign("G9367_2", "PrintG9367_2", Context.CurrentMultiple(), tmp_bit399_cmp);
        }
 
