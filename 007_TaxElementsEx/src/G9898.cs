@@ -117,7 +117,7 @@ namespace TaxElementsEx
             // their separators in place.
             Context.Assign("S141", "S141_38", Context.CurrentMultiple(),
            
-      (Context.Concatenate("Version: ",(Context.GetSystemText("FormsVersion")),"-",(Context.GetSystemText("FormsBuild")))," ",(Context.GetSystemText("FederalApprovalNo"))));
+      (Context.Concatenate("Version: ",(Context.GetSystemText("FormsVersion")),"-",(Context.GetSystemText("FormsBuild"))," ",(Context.GetSystemText("FederalApprovalNo")))));
     }      
             
     public static void G9898_seeScrLabel20_Script(CurrentContextCS Context)
