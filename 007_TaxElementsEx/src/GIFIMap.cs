@@ -58,133 +58,133 @@ namespace TaxElementsEx
             AttributeList.Add("CellName", "G1599_1000");
             AttributeList.Add("LineNumber", "1000");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL00", AttributeList);
+            groupElement.AddElement("G1000", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1001");
             AttributeList.Add("LineNumber", "1001");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL01", AttributeList);
+            groupElement.AddElement("G1001", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1002");
             AttributeList.Add("LineNumber", "1002");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL02", AttributeList);
+            groupElement.AddElement("G1002", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1003");
             AttributeList.Add("LineNumber", "1003");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL03", AttributeList);
+            groupElement.AddElement("G1003", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1004");
             AttributeList.Add("LineNumber", "1004");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL04", AttributeList);
+            groupElement.AddElement("G1004", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1005");
             AttributeList.Add("LineNumber", "1005");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL05", AttributeList);
+            groupElement.AddElement("G1005", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1006");
             AttributeList.Add("LineNumber", "1006");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL06", AttributeList);
+            groupElement.AddElement("G1006", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1007");
             AttributeList.Add("LineNumber", "1007");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL07", AttributeList);
+            groupElement.AddElement("G1007", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1060");
             AttributeList.Add("LineNumber", "1060");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL60", AttributeList);
+            groupElement.AddElement("G1060", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1061");
             AttributeList.Add("LineNumber", "1061");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL61", AttributeList);
+            groupElement.AddElement("G1061", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1062");
             AttributeList.Add("LineNumber", "1062");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL62", AttributeList);
+            groupElement.AddElement("G1062", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1063");
             AttributeList.Add("LineNumber", "1063");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL63", AttributeList);
+            groupElement.AddElement("G1063", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1064");
             AttributeList.Add("LineNumber", "1064");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL64", AttributeList);
+            groupElement.AddElement("G1064", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1065");
             AttributeList.Add("LineNumber", "1065");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL65", AttributeList);
+            groupElement.AddElement("G1065", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1066");
             AttributeList.Add("LineNumber", "1066");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL66", AttributeList);
+            groupElement.AddElement("G1066", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1067");
             AttributeList.Add("LineNumber", "1067");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL67", AttributeList);
+            groupElement.AddElement("G1067", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1068");
             AttributeList.Add("LineNumber", "1068");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL68", AttributeList);
+            groupElement.AddElement("G1068", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1069");
             AttributeList.Add("LineNumber", "1069");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL69", AttributeList);
+            groupElement.AddElement("G1069", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1070");
             AttributeList.Add("LineNumber", "1070");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL70", AttributeList);
+            groupElement.AddElement("G1070", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1071");
             AttributeList.Add("LineNumber", "1071");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL71", AttributeList);
+            groupElement.AddElement("G1071", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1072");
             AttributeList.Add("LineNumber", "1072");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL72", AttributeList);
+            groupElement.AddElement("G1072", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1073");
             AttributeList.Add("LineNumber", "1073");
             AttributeList.Add("PageName", "G1599");
-            groupElement.AddElement("EVVAREL73", AttributeList);
+            groupElement.AddElement("G1073", AttributeList);
 
             AttributeList.Clear();
             AttributeList.Add("CellName", "G1599_1120");
