@@ -210,24 +210,22 @@ namespace TaxElementsEx
             decimal x = Context.Divide(w, new decimal(105));
             decimal y = Context.Round(x, 2);
             decimal z = Context.GetValue("GST370", "GST370_HST12CCA");
-            // Share of HST12CCA at 12/112. For example, 112 * 12 / 112 = 12.00.
-            decimal a = z * new decimal(12);
-            decimal b = Context.Divide(a, new decimal(112));
+            // Share of HST12CCA at 13/113, the rate of its column 3B (line 9).
+            decimal a = z * new decimal(13);
+            decimal b = Context.Divide(a, new decimal(113));
             decimal c = Context.Round(b, 2);
             decimal d = Context.GetValue("GST370", "GST370_HST13CCA");
-            // Share of HST13CCA at 13/113. For example, 113 * 13 / 113 = 13.00.
-            decimal e = d * new decimal(13);
-            decimal f = Context.Divide(e, new decimal(113));
-            decimal g = Context.Round(f, 2);
+            // Share of HST13CCA at 14/114, the rate of its column 3C (line 10).
             decimal h = d * new decimal(14);
             decimal i = Context.Divide(h, new decimal(114));
             decimal j = Context.Round(i, 2);
-            decimal k = d * new decimal(15);
+            decimal n = Context.GetValue("GST370", "GST370_9");
+            decimal k = n * new decimal(15);
             decimal l = Context.Divide(k, new decimal(115));
             decimal m = Context.Round(l, 2);
-            // All five rounded parts go into one total that is used as CFD_CCA. CFDLine104
-            // subtracts this total from the overall rebate.
-            decimal results = y + c + g + j + m;
+            // The rounded parts for the GST amount and each HST column go into one total that is
+            // used as CFD_CCA. CFDLine104 subtracts this total from the overall rebate.
+            decimal results = y + c + j + m;
             Context.Assign("GST370", "CFD_CCA", Context.CurrentMultiple(), results);
         }
 
