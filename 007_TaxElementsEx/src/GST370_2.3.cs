@@ -744,8 +744,8 @@ else
 }
 	anon_166 = (province_13) ? MDClaim_QC : MDClaim;
 }
-	decimal GST370_Mus_12 = (anon_164) ? anon_166 : 0;
-		Context.Assign("GST370_2", "GST370_Mus_12", Context.CurrentMultiple(), GST370_Mus_12);
+	decimal LabourGST13 = (anon_164) ? anon_166 : 0;
+		Context.Assign("GST370_2", "LabourGST13", Context.CurrentMultiple(), LabourGST13);
 	
 	}
 
