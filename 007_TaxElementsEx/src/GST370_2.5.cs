@@ -428,7 +428,11 @@ Context.Assign("GST370_2", "GST370_Oth_12", Context.CurrentMultiple(), T777Perso
 		/// </summary>
 		public static void  GST370_2_T777Homeoffice_Script(TaxElements.CurrentContextCS Context)
 		{
-			decimal T7777period0003 = Context.GetValue("T777WS", "T777Line23PersUse");
+			decimal T777AfterTerritoryLocator0 = Context.GetSystemValue("Province");
+			bool T777AfterTerritoryLocator0IsQC = T777AfterTerritoryLocator0 == 13;
+			decimal T7777period0003 = T777AfterTerritoryLocator0IsQC
+				? Context.GetValue("T777QC_3", "T777Line23PersUse_QC")
+				: Context.GetValue("T777WS", "T777Line23PersUse");
 			decimal T7777oused0003 = 1 - T7777period0003;
 			TaxElements.CurrentContextCS argContext0002 = Context;
 			// Without the floor, a personal-use entry above 1 would produce a negative share that
