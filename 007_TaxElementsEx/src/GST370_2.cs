@@ -685,12 +685,12 @@ namespace TaxElementsEx
         }
         public static void GST370_2_GST370MealsEx_Script(TaxElements.CurrentContextCS Context)
         {
-            // The result of this Quebec read is discarded. Only the T777WS check drives this cell,
-            // whatever the province.
-            Context.GetRelatedValueBool("T777QC_1", "GST370Check_QC");
+            // Both checks are read, and the province's statement decides which one drives this
+            // cell.
+            bool flagFileName = Context.GetRelatedValueBool("T777QC_1", "GST370Check_QC");
             bool flagExtFile = Context.GetRelatedValueBool("T777WS", "GST370Check");
-            // This reduces to flagExtFile itself: true stays true and false stays false.
-            bool flagAccount = flagExtFile ? true : flagExtFile;
+            // This takes the check from the Quebec statement for Quebec and from T777WS otherwise.
+            bool flagAccount = Context.GetSystemValue("Province") == 13 ? flagFileName : flagExtFile;
             decimal readVar1 = 0;
             decimal MealAccount = 0;
             // The flag becomes 1 or 0, so the tests below read as "check set".
