@@ -347,7 +347,7 @@ namespace TaxElementsEx
 				TaxFonts.Font12, Brushes.Black, new RectangleF(47, 505, 632, 16), sf, true);
 			g.DrawString("6", TaxFonts.Font4, Brushes.Black, new RectangleF(768, 505, 15, 16), sf, false);
 
-			g.DrawString("Multipliez la ligne 3 de la colonne D par 7/107",
+			g.DrawString("Multipliez la ligne 3 de la colonne C par 8/108",
 				TaxFonts.Font12, Brushes.Black, new RectangleF(48, 526, 632, 16), sf, true);
 			g.DrawString("7", TaxFonts.Font4, Brushes.Black, new RectangleF(768, 526, 15, 16), sf, false);
 
