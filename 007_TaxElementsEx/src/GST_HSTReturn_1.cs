@@ -399,12 +399,12 @@ namespace TaxElementsEx
         }
         /// <summary>
         /// Takes the JulianDate system value as is; the form name passed to Assign here is
-        /// "HST_GSTReturn_1".
+        /// "GST_HSTReturn_1".
         /// </summary>
         public static void GST_HSTReturn_1_GST_Date_Script(CurrentContextCS Context)
         {
             decimal dVar_2 = Context.GetSystemValue("JulianDate");
-            Context.Assign("HST_GSTReturn_1", "GST_Date", Context.CurrentMultiple(), dVar_2);
+            Context.Assign("GST_HSTReturn_1", "GST_Date", Context.CurrentMultiple(), dVar_2);
         }
         /// <summary>
         /// HST_Print1 is true only when line 101 is strictly greater than zero; zero or a negative
