@@ -32,7 +32,7 @@ namespace TaxElementsEx
 		}
 		public static void S566_S566_27_Script(CurrentContextCS Context)
 		{
-			Context.Assign("S566","S566_5PGI",Context.CurrentMultiple(),Context.IncludePage(1,"S566_4"));
+			Context.Assign("S566","S566_27",Context.CurrentMultiple(),Context.IncludePage(1,"S566_4"));
 		}
 		public static void S566_S566_38_Script(CurrentContextCS Context)
 		{
@@ -243,7 +243,7 @@ namespace TaxElementsEx
 			// The limit is the base amount times line 410 / 25,000,000, rounded and capped at
 			// 3,000,000. For example, a base of 3,000,000 with line 410 at 12,500,000 gives
 			// 1,500,000. The divisor is 0 if ValidExchangeRate is 0.
-			Context.Assign("S566_2","S566Line415",Context.CurrentMultiple(),Context.Minimum(3000000 * Context.GetValue("ID","ValidExchangeRate"),Context.Round(Context.GetValue("S566_2","S566_2_12") * Context.GetValue("S566_2","S566Line410") / (25000000 * Context.GetValue("ID","ValidExchangeRate")),0)) * Context.ToDouble(Context.GetValueBool("S566_2","S566_2_8")));
+			Context.Assign("S566_2","S566Line415",Context.CurrentMultiple(),Context.Minimum(3000000 * Context.GetValue("ID","ValidExchangeRate"),Context.Round(Context.Divide(Context.GetValue("S566_2","S566_2_12") * Context.GetValue("S566_2","S566Line410"),25000000 * Context.GetValue("ID","ValidExchangeRate")),0)) * Context.ToDouble(Context.GetValueBool("S566_2","S566_2_8")));
 		}
 		public static void S566_2_S566_2_17_Script(CurrentContextCS Context)
 		{
