@@ -112,10 +112,10 @@ decimal vA = Context.GetValue("HST_GSTReturn_1", "GST_Line109Check");
 decimal vB = Context.GetValue("HST_GSTReturn_1", "GST_Line112");
 decimal vTemp1 = vA - vB;
 decimal vRez1 = ((vTemp1 < 0) ? vTemp1 * -1: vTemp1);
-// Line 113A's magnitude is written to another form, HST_GSTReturn_UL, field GST_Line113A_UL, not
-// to HST_GSTReturn_1 like every other script here. Its sign still goes to GST_Line113ANum on this
-// form, so the sign and the amount of line 113 A end up in different places.
-Context.Assign("HST_GSTReturn_UL","GST_Line113A_UL",Context.CurrentMultiple(), vRez1);
+// Line 113A's magnitude is written to HST_GSTReturn_1, field GST_Line113A, like every other
+// script here. Its sign goes to GST_Line113ANum on this form, so the sign and the amount of
+// line 113 A stay on the same form.
+Context.Assign("HST_GSTReturn_1","GST_Line113A",Context.CurrentMultiple(), vRez1);
 }
 /// <summary>
 /// This keeps the signed 113 A value, signed 109 minus 112. The 113 C, 114 and 115 scripts read it
