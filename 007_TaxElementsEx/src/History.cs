@@ -1360,7 +1360,7 @@ namespace TaxElementsEx {
 
 		/// <summary>
 		/// A plain signed total, so gains and losses offset each other. This differs from the T657
-		/// totals above, which clamp each year at zero. The years read run from 1985 through 2023.
+		/// totals above, which clamp each year at zero. The years read run from 1985 through 2024.
 		/// </summary>
 		public static void History_InvestmentTotal_Script(CurrentContextCS Context) 
 		{ 
@@ -1404,7 +1404,8 @@ namespace TaxElementsEx {
 			decimal History36 = Context.GetValue("History","Investment2014");
 			decimal History37 = Context.GetValue("History","Investment2015");
 			decimal History38 = Context.GetValue("History","Investment2016");
-			decimal Sum155 = History + History1 + History2 + History3 + History4 + History5 + History6 + History7 + History8 + History9 + History10 + History11 + History12 + History13 + History14 + History15 + History16 + History17 + History18 + History19 + History20 + History21 + History22 + History23 + History24 + History25 + History26 + History27 + History28 + History29 + History30 + History31 + History32 + History33 + History34 + History35 + History36 + History37 + History38;
+			decimal History39 = Context.GetValue("History","Investment2024");
+			decimal Sum155 = History + History1 + History2 + History3 + History4 + History5 + History6 + History7 + History8 + History9 + History10 + History11 + History12 + History13 + History14 + History15 + History16 + History17 + History18 + History19 + History20 + History21 + History22 + History23 + History24 + History25 + History26 + History27 + History28 + History29 + History30 + History31 + History32 + History33 + History34 + History35 + History36 + History37 + History38 + History39;
 			Context.Assign("History","InvestmentTotal",Context.CurrentMultiple(),Sum155);
 		}
 
