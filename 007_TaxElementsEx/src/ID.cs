@@ -916,7 +916,7 @@ namespace TaxElementsEx
                 decimal T3SummaryForeignNonBusinessIncome = Context.GetValue("T3Summary_1","T3Sum_B25");    
                 decimal T5SummaryForeignNonBusinessIncome = Context.GetValue("T5Summary_1","T5Sum_B16");    
                 decimal T5SummaryForeignBusinessInvestmentIncome = Context.GetValue("T5Summary_1","T5Sum_B15");    
-                decimal foreignIncomes = T3SummaryForeignNonBusinessIncome + T5SummaryForeignNonBusinessIncome + T5SummaryForeignBusinessInvestmentIncome + T5SummaryForeignNonBusinessIncome;
+                decimal foreignIncomes = T3SummaryForeignNonBusinessIncome + T5SummaryForeignNonBusinessIncome + T5SummaryForeignBusinessInvestmentIncome + T3SummaryForeignBusinessIncome;
                 bool NB_Page = (foreignIncomes > 0);
                 bool Include_NB_Page = Context.IncludePage(NB_Page, "FTC_NB");
   
