@@ -194,13 +194,13 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPName2_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",2);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 		
+			string EPOPName2=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",2);
+			Context.Assign("ImmediateExpensing","EPOPName2",Context.CurrentMultiple(),EPOPName2); 		
 		}
 		public static void ImmediateExpensing_EPOPID2_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",2);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID2=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",2);
+			Context.Assign("ImmediateExpensing","EPOPID2",Context.CurrentMultiple(),EPOPID2);
 		}
 		/// <summary>
 		/// Returns the identification number for row I, using the same pair arithmetic as
@@ -273,13 +273,13 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPName3_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",3);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 		
+			string EPOPName3=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",3);
+			Context.Assign("ImmediateExpensing","EPOPName3",Context.CurrentMultiple(),EPOPName3); 		
 		}
 		public static void ImmediateExpensing_EPOPID3_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",3);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID3=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",3);
+			Context.Assign("ImmediateExpensing","EPOPID3",Context.CurrentMultiple(),EPOPID3);
 		}	
 	/// <summary>
 	/// Returns the limit percentage assigned to row I, using the same pair layout. The value is a
@@ -392,13 +392,13 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPName4_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",4);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 		
+			string EPOPName4=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",4);
+			Context.Assign("ImmediateExpensing","EPOPName4",Context.CurrentMultiple(),EPOPName4); 		
 		}
 		public static void ImmediateExpensing_EPOPID4_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",4);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID4=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",4);
+			Context.Assign("ImmediateExpensing","EPOPID4",Context.CurrentMultiple(),EPOPID4);
 		}
 	/// <summary>
 	/// Returns the fiscal-period end for row I, using the same pair layout. The nested branches
@@ -492,13 +492,13 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPName5_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",5);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 		
+			string EPOPName5=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",5);
+			Context.Assign("ImmediateExpensing","EPOPName5",Context.CurrentMultiple(),EPOPName5); 		
 		}
 		public static void ImmediateExpensing_EPOPID5_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",5);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID5=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",5);
+			Context.Assign("ImmediateExpensing","EPOPID5",Context.CurrentMultiple(),EPOPID5);
 		}	
 		public static void ImmediateExpensing_EPOPPer6_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -507,13 +507,13 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPName6_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",6);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 		
+			string EPOPName6=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",6);
+			Context.Assign("ImmediateExpensing","EPOPName6",Context.CurrentMultiple(),EPOPName6); 		
 		}
 		public static void ImmediateExpensing_EPOPID6_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",6);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID6=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",6);
+			Context.Assign("ImmediateExpensing","EPOPID6",Context.CurrentMultiple(),EPOPID6);
 		}
 		public static void ImmediateExpensing_EPOPPer7_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -522,13 +522,13 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPName7_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",7);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 		
+			string EPOPName7=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",7);
+			Context.Assign("ImmediateExpensing","EPOPName7",Context.CurrentMultiple(),EPOPName7); 		
 		}
 		public static void ImmediateExpensing_EPOPID7_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",7);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID7=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",7);
+			Context.Assign("ImmediateExpensing","EPOPID7",Context.CurrentMultiple(),EPOPID7);
 		}							
 		public static void ImmediateExpensing_EPOPPer8_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -537,18 +537,18 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPName8_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",8);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 		
+			string EPOPName8=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",8);
+			Context.Assign("ImmediateExpensing","EPOPName8",Context.CurrentMultiple(),EPOPName8); 		
 		}
 		public static void ImmediateExpensing_EPOPID8_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",8);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID8=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",8);
+			Context.Assign("ImmediateExpensing","EPOPID8",Context.CurrentMultiple(),EPOPID8);
 		}
 		public static void ImmediateExpensing_EPOPName9_Script(TaxElements.CurrentContextCS Context)
 		{
-			string EPOPName1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",9);
-			Context.Assign("ImmediateExpensing","EPOPName1",Context.CurrentMultiple(),EPOPName1); 
+			string EPOPName9=Context.GetFunctionValueString("ImmediateExpensing","FuncBNameStr",9);
+			Context.Assign("ImmediateExpensing","EPOPName9",Context.CurrentMultiple(),EPOPName9); 
 		}
 		public static void ImmediateExpensing_EPOPPer9_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -557,8 +557,8 @@ internal sealed class ImmediateExpensing
 		}
 		public static void ImmediateExpensing_EPOPID9_Script(TaxElements.CurrentContextCS Context)	
 		{
-			string EPOPID1=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",9);
-			Context.Assign("ImmediateExpensing","EPOPID1",Context.CurrentMultiple(),EPOPID1);
+			string EPOPID9=Context.GetFunctionValueString("ImmediateExpensing","FuncBNumberStr",9);
+			Context.Assign("ImmediateExpensing","EPOPID9",Context.CurrentMultiple(),EPOPID9);
 		}
 	/// <summary>
 	/// Totals only rows 10 to 17. Rows 1 to 9 are filled from the forms by the functions above,
