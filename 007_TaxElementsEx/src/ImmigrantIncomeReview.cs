@@ -73,7 +73,7 @@ namespace TaxElementsEx {
 						new20_ss = (bprivatePension ? new18_ss : new16_ss);
 						new21_ss = Context.Concatenate(new20_ss, "\n", new19_ss);
 						new22_ss = (bemploymentInsurance ? new21_ss : new20_ss);
-						new23_ss = Context.Concatenate(new22_ss, "\n", new19_ss);
+						new23_ss = Context.Concatenate(new22_ss, "\n", " - Pension de la Sécurité de la vieillesse: Ligne 11300");
 						new24_ss = (boldage ? new23_ss : new22_ss);
 						new26_ss = new24_ss;
 					} else {
