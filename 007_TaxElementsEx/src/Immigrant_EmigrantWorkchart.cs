@@ -656,8 +656,8 @@ decimal fa_379=(Context.ToDouble(fa_377))*(fa_378);
 Context.Assign("Immigrant_EmigrantWorkchart","Immi_SPField5267Nil",Context.CurrentMultiple(),fa_379);
 }
 /// <summary>
-/// The result depends only on the E2 Field5522Conditions flag and the spousal condition, because
-/// fa_384 is reassigned before use. It is 1 only when both are true.
+/// The result is 1 only when the E2 Field5522Conditions flag and the spousal condition hold, and
+/// Immi_FieldFirst is above 0 while NIL is checked.
 /// </summary>
 public static void Immigrant_EmigrantWorkchart_IMMI_SP5267Error_Script(CurrentContextCS Context)
 {
@@ -667,8 +667,8 @@ bool fa_382=Context.GetValueBool("Immigrant_EmigrantWorkchart","SP_Filed5267Nil"
 bool fa_383=((fa_382)==(Context.ToBool(1)));
 bool fa_384=((fa_381)&&(fa_383));
 decimal fa_385=Context.GetValue("Immigrant_EmigrantWorkchart","TPImmigrantSpousalCond");
-fa_384=Context.GetValueBool("E2","Field5522Conditions");
-bool fa_386=((Context.ToBool(fa_385))&&(fa_384));
+bool fa_389=Context.GetValueBool("E2","Field5522Conditions");
+bool fa_386=((Context.ToBool(fa_385))&&(fa_389));
 decimal fa_387=(Context.ToDouble(fa_384))*(Context.ToDouble(fa_386));
 Context.Assign("Immigrant_EmigrantWorkchart","IMMI_SP5267Error",Context.CurrentMultiple(),fa_387);
 }
