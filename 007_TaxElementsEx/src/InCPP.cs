@@ -57,7 +57,7 @@ namespace TaxElementsEx
 			g.DrawString("Oui", TaxFonts.Font91, Brushes.Black, new RectangleF((float)142, (float)362, (float)200, (float)18), sf, false);
 			g.DrawString("Non", TaxFonts.Font91, Brushes.Black, new RectangleF((float)400, (float)363, (float)200, (float)18), sf, false);
 			g.DrawString("Si oui, inscrivez la date effective.", TaxFonts.Font91, Brushes.Black, new RectangleF((float)73, (float)390, (float)527, (float)18), sf, false);
-			g.DrawString("Si vous souhaitez révoquer le choix fait dans une année antérieure de cesser de cotiser au RPC sur vos revenus d\'emploi et recommencer sa contribution sur le premier jour du mois, inscrivez  la date effective.", TaxFonts.Font91, Brushes.Black, new RectangleF((float)73, (float)416, (float)527, (float)61), sf, false);
+			g.DrawString("Si vous souhaitez révoquer le choix fait dans une année antérieure de cesser de cotiser au RPC sur vos revenus d\'emploi autonome et recommencer sa contribution sur le premier jour du mois, inscrivez  la date effective.", TaxFonts.Font91, Brushes.Black, new RectangleF((float)73, (float)416, (float)527, (float)61), sf, false);
 		}
 	}
 }
