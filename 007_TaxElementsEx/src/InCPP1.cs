@@ -65,7 +65,7 @@ namespace TaxElementsEx
             g.DrawString("Non", TaxFonts.Font91, Brushes.Black, new RectangleF(399f, 347f, 38f, 18f), sf, false);
             g.DrawString("Si oui, inscrivez la date ou le choix va prendre effet.", TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 386f, 527f, 18f), sf, false);
             g.FillUserEntryField(615, 388, 81, 16, true);
-            g.DrawString("Si vous souhaitez révoquer le choix fait dans une année antérieure de cesser de cotiser au RPC sur vos revenus d'emploi et recommencer sa contribution sur le premier jour du mois, inscrivez la date effective.", TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 412f, 527f, 64f), sf, false);
+            g.DrawString("Si vous souhaitez révoquer le choix fait dans une année antérieure de cesser de cotiser au RPC sur vos revenus d'emploi autonome et recommencer sa contribution sur le premier jour du mois, inscrivez la date effective.", TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 412f, 527f, 64f), sf, false);
             g.FillUserEntryField(615, 460, 81, 16, true);
         }
     }
