@@ -303,9 +303,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Totals the five taxable support amounts and assigns the result to mdLine156, the same
-		/// field that Income_mdLine156 writes. The total that remains depends on which of the two
-		/// scripts runs last.
+		/// Totals the five taxable support amounts and assigns the result to mdLine128.
 		/// </summary>
 		public static void Income_mdLine128_Script(CurrentContextCS Context)
 		{
@@ -315,7 +313,7 @@ namespace TaxElementsEx
 			decimal Line19664 = Context.GetValue("Income", "supportTaxable4");
 			decimal Line19665 = Context.GetValue("Income", "supportTaxable5");
 			decimal dSum = (decimal)(Line19661 + Line19662 + Line19663 + Line19664 + Line19665);
-			Context.Assign("Income", "mdLine156", Context.CurrentMultiple(), dSum);
+			Context.Assign("Income", "mdLine128", Context.CurrentMultiple(), dSum);
 
 		}
 
@@ -407,8 +405,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The ashCalc scripts each copy one T4A box total from T4ASum_1. Only ashCalc27 writes its
-		/// own field, and the others all assign ashCalc31.
+		/// The ashCalc scripts each copy one T4A box total from T4ASum_1 into their own field.
 		/// </summary>
 		public static void Income_ashCalc27_Script(CurrentContextCS Context)
 		{
@@ -431,7 +428,7 @@ namespace TaxElementsEx
 
 			decimal T4ASum061 = Context.GetValue("T4ASum_1", "T4ABox199Total");
 
-			Context.Assign("Income", "ashCalc31", Context.CurrentMultiple(), T4ASum061);
+			Context.Assign("Income", "ashCalc51", Context.CurrentMultiple(), T4ASum061);
 		}
 
 		public static void Income_ashCalc151_Script(CurrentContextCS Context)
@@ -439,7 +436,7 @@ namespace TaxElementsEx
 
 			decimal T4ASum038 = Context.GetValue("T4ASum_1", "T4ABox200Total");
 
-			Context.Assign("Income", "ashCalc31", Context.CurrentMultiple(), T4ASum038);
+			Context.Assign("Income", "ashCalc151", Context.CurrentMultiple(), T4ASum038);
 		}
 
 		public static void Income_ashCalc152_Script(CurrentContextCS Context)
@@ -447,7 +444,7 @@ namespace TaxElementsEx
 
 			decimal T4ASum040 = Context.GetValue("T4ASum_1", "T4ABox202Total");
 
-			Context.Assign("Income", "ashCalc31", Context.CurrentMultiple(), T4ASum040);
+			Context.Assign("Income", "ashCalc152", Context.CurrentMultiple(), T4ASum040);
 		}
 
 		public static void Income_ashCalc153_Script(CurrentContextCS Context)
@@ -455,7 +452,7 @@ namespace TaxElementsEx
 
 			decimal T4ASum041 = Context.GetValue("T4ASum_1", "T4ABox203Total");
 
-			Context.Assign("Income", "ashCalc31", Context.CurrentMultiple(), T4ASum041);
+			Context.Assign("Income", "ashCalc153", Context.CurrentMultiple(), T4ASum041);
 		}
 
 		public static void Income_ashCalc175_Script(CurrentContextCS Context)
@@ -463,7 +460,7 @@ namespace TaxElementsEx
 
 			decimal T4ASum043 = Context.GetValue("T4ASum_1", "T4ABox204Total");
 
-			Context.Assign("Income", "ashCalc31", Context.CurrentMultiple(), T4ASum043);
+			Context.Assign("Income", "ashCalc175", Context.CurrentMultiple(), T4ASum043);
 		}
 
 		public static void Income_ashCalc442_Script(CurrentContextCS Context)
@@ -471,7 +468,7 @@ namespace TaxElementsEx
 
 			decimal T4ASum045 = Context.GetValue("T4ASum_1", "T4ABox205s");
 
-			Context.Assign("Income", "ashCalc31", Context.CurrentMultiple(), T4ASum045);
+			Context.Assign("Income", "ashCalc442", Context.CurrentMultiple(), T4ASum045);
 		}
 
 		public static void Income_ashCalc459_Script(CurrentContextCS Context)
@@ -479,7 +476,7 @@ namespace TaxElementsEx
 
 			decimal T4ASum053 = Context.GetValue("T4ASum_1", "T4ABox211s");
 
-			Context.Assign("Income", "ashCalc31", Context.CurrentMultiple(), T4ASum053);
+			Context.Assign("Income", "ashCalc459", Context.CurrentMultiple(), T4ASum053);
 		}
 
 		/// <summary>
