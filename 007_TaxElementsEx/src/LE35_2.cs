@@ -118,13 +118,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Only the system exemption constant is assigned here; the proration value read above does
-        /// not affect the result.
+        /// The system exemption constant is scaled by the proration value read above and rounded
+        /// to cents.
         /// </summary>
         public static void LE35_2_LE35Ligne35_Script(CurrentContextCS Context)
         {
             decimal num2 = Context.GetValue("TT_WS", "FedS8QCProrartion");
-            decimal num = Context.GetSystemValue("kCPPExemption");
+            decimal num = Context.Round(Context.GetSystemValue("kCPPExemption") * num2, 2);
             Context.Assign("LE35_2", "LE35Ligne35", Context.CurrentMultiple(), num);
         }
         public static void LE35_2_LE35Ligne36_Script(CurrentContextCS Context)
