@@ -261,24 +261,24 @@ namespace TaxElementsEx
 			// Ligne 3
 			decimal? f = Context.GetValue("LE35_1", "LE35Ligne3");
 
-      // Ligne 50 = Ligne 3
-			Context.Assign("LE35_3", "LE35Ligne50", Context.CurrentMultiple(), f);
+      // Ligne 48_44 = Ligne 3
+			Context.Assign("LE35_3", "LE35Ligne48_44", Context.CurrentMultiple(), f);
 		}
     public static void LE35_3_LE35Ligne48_45_Script(CurrentContextCS Context) 
     {
 			// Ligne 1
 			decimal? f = Context.GetValue("LE35_1", "LE35Ligne1");
 
-      // Ligne 50 = Ligne 1
-			Context.Assign("LE35_3", "LE35Ligne50", Context.CurrentMultiple(), f);
+      // Ligne 48_45 = Ligne 1
+			Context.Assign("LE35_3", "LE35Ligne48_45", Context.CurrentMultiple(), f);
 		}  
     public static void LE35_3_LE35Ligne48_46_Script(CurrentContextCS Context) 
     {
 			// Ligne 7
 			decimal? f = Context.GetValue("LE35_1", "LE35Ligne7");
 
-      // Ligne 50 = Ligne 7
-			Context.Assign("LE35_3", "LE35Ligne50", Context.CurrentMultiple(), f);
+      // Ligne 48_46 = Ligne 7
+			Context.Assign("LE35_3", "LE35Ligne48_46", Context.CurrentMultiple(), f);
 		}    
     public static void LE35_3_LE35Ligne48_47a_Script(CurrentContextCS Context) 
     {
@@ -366,8 +366,8 @@ namespace TaxElementsEx
 			// Ligne 7
 			decimal? f = Context.GetValue("LE35_1", "LE35Ligne7");
 
-      // Ligne 50 = Ligne 7
-			Context.Assign("LE35_3", "LE35Ligne50", Context.CurrentMultiple(), f);
+      // Ligne 48_52 = Ligne 7
+			Context.Assign("LE35_3", "LE35Ligne48_52", Context.CurrentMultiple(), f);
 		}   
     public static void LE35_3_LE35Ligne48_53_Script(CurrentContextCS Context) 
     {
@@ -399,8 +399,8 @@ namespace TaxElementsEx
       // Ligne 48_54
 			decimal s = Context.Minimum(f, g);
 
-			// Ligne 50 = min( Ligne 48_48 ; Ligne 48_53)
-			Context.Assign("LE35_3", "LE35Ligne50", Context.CurrentMultiple(), s);
+			// Ligne 48_54 = min( Ligne 48_48 ; Ligne 48_53)
+			Context.Assign("LE35_3", "LE35Ligne48_54", Context.CurrentMultiple(), s);
 		}
 
     public static void LE35_3_LE35Ligne48_55_Script(CurrentContextCS Context) 
@@ -414,8 +414,8 @@ namespace TaxElementsEx
       // Ligne 48_55
 			decimal s = Context.Minimum(f, g);
 
-			// Ligne 50 = min( Ligne 48_15 ; Ligne 48_20)
-			Context.Assign("LE35_3", "LE35Ligne50", Context.CurrentMultiple(), s);
+			// Ligne 48_55 = min( Ligne 48_15 ; Ligne 48_20)
+			Context.Assign("LE35_3", "LE35Ligne48_55", Context.CurrentMultiple(), s);
 		}       
 
     /// <summary>
@@ -464,8 +464,8 @@ namespace TaxElementsEx
 			// Ligne 48_57
 			decimal s = f.Value - g.Value;
 
-			// Ligne 50 = max( Ligne 48_43 - Ligne 48_56 ; 0)
-			Context.Assign("LE35_3", "LE35Ligne50", Context.CurrentMultiple(), Context.Maximum(0, s));
+			// Ligne 48_57 = max( Ligne 48_43 - Ligne 48_56 ; 0)
+			Context.Assign("LE35_3", "LE35Ligne48_57", Context.CurrentMultiple(), Context.Maximum(0, s));
 		}   
 
 
