@@ -287,17 +287,16 @@ namespace TaxElementsEx
       {
         decimal decimal3 = Context.GetValue("LE35_4", "LE35Ligne53");
         decimal decimal4 = Context.GetValue("LE35_4", "LE35Ligne55");
-        // LE35Ligne55 already contains LE35Ligne53, so LE35Ligne53 enters this sum twice as
-        // written.
-        decimal decimal5 = decimal3 + decimal4;
+        // LE35Ligne55 already contains LE35Ligne53, so LE35Ligne53 is not added to it again.
+        decimal decimal5 = decimal4;
         decimal decimal6 = Context.GetValue("LE35_4", "LE35Ligne52");
         decimal decimal7 = decimal5 - decimal6;
         decimal decimal8 = Context.Maximum(0, decimal7);
         decimal decimal9 = Context.GetValue("LE35_4", "LE35Ligne61");
         decimal decimal10 = Context.Minimum(decimal8, decimal9);
-        // Rate-based branch: (LE35Ligne53 + LE35Ligne55 - LE35Ligne52) floored at 0, capped at
+        // Rate-based branch: (LE35Ligne55 - LE35Ligne52) floored at 0, capped at
         // LE35Ligne61, times the system rate, then halved and rounded to 2 decimals. For example,
-        // 53 = 100, 55 = 300, 52 = 150 and 61 = 168.07 gives min(250, 168.07) = 168.07 before the
+        // 55 = 400, 52 = 150 and 61 = 168.07 gives min(250, 168.07) = 168.07 before the
         // rate.
         decimal decimal11 = Context.GetSystemValue("kQcQPPSefEmplCalcRate");
         decimal decimal12 = decimal10 * decimal11;
