@@ -220,7 +220,7 @@ internal sealed class LE35_6{
 	{
 		decimal b1 = Context.GetValue("LE35_5","LE35Ligne97");
 		decimal v = b1;
-		Context.Assign("LE35_6","LE35Ligne107_27",Context.CurrentMultiple(),v);
+		Context.Assign("LE35_6","LE35Ligne107_11a",Context.CurrentMultiple(),v);
 	}
 	//TaxElementsEx.LE35_6
 	public static void LE35_6_LE35Ligne107_27_Script(TaxElements.CurrentContextCS Context)
