@@ -94,7 +94,7 @@ namespace TaxElementsEx
     {
       decimal result = Context.GetValue("LE35_7", "LE35Ligne107_41a");
 
-      Context.Assign("LE35_7", "LE35Ligne110", Context.CurrentMultiple(), result);
+      Context.Assign("LE35_7", "LE35Ligne107_41", Context.CurrentMultiple(), result);
     }
 
     // ------------- Script LE35_7_LE35Ligne107_42_Script ----------------
@@ -108,7 +108,7 @@ namespace TaxElementsEx
       // larger of the two, so the difference is floored at zero.
       decimal result = Context.Maximum(multiplicationexpression_2020_7991, 0);
 
-      Context.Assign("LE35_7", "LE35Ligne110", Context.CurrentMultiple(), result);
+      Context.Assign("LE35_7", "LE35Ligne107_42", Context.CurrentMultiple(), result);
     }
 
     // ------------- Script LE35_7_LE35Ligne107_1_Script ----------------
@@ -137,7 +137,7 @@ namespace TaxElementsEx
       // rounds to 98.76.
       decimal result = Context.Round(operationexpression_2020_8000, 2);
 
-      Context.Assign("LE35_7", "LE35Ligne110", Context.CurrentMultiple(), result);
+      Context.Assign("LE35_7", "LE35Ligne107_2a", Context.CurrentMultiple(), result);
     }
 
     // ------------- Script LE35_7_LE35Ligne107_2_Script ----------------
@@ -159,7 +159,7 @@ namespace TaxElementsEx
       // A plain sum with no floor or rounding. Negative inputs reduce the total.
       decimal result = (param2018 + param2005 + param1776);
 
-      Context.Assign("LE35_7", "LE35Ligne110", Context.CurrentMultiple(), result);
+      Context.Assign("LE35_7", "LE35Ligne107_49", Context.CurrentMultiple(), result);
     }
 
     // ------------- Script LE35_7_LE35Ligne107_50_Script ----------------
@@ -204,7 +204,7 @@ namespace TaxElementsEx
       // example, 200.25 gives 400.50.
       decimal result = (param2020 * param2014);
 
-      Context.Assign("LE35_7", "LE35Ligne110", Context.CurrentMultiple(), result);
+      Context.Assign("LE35_7", "LE35Ligne107_53", Context.CurrentMultiple(), result);
     }
 
     // ------------- Script LE35_7_LE35Ligne110_Script ----------------
@@ -316,7 +316,7 @@ namespace TaxElementsEx
     {
       decimal result = Context.GetValue("LE35_5", "LE35Ligne78_1");
 
-      Context.Assign("LE35_1", "LE35Ligne116", Context.CurrentMultiple(), result);
+      Context.Assign("LE35_7", "LE35Ligne117", Context.CurrentMultiple(), result);
     }
 
     // ------------- Script LE35_7_LE35Ligne118a_Script ----------------
