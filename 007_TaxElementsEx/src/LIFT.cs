@@ -292,7 +292,7 @@ internal sealed class LIFT
 		decimal line17 = Context.GetValue("LIFT", "LiftLine17");
 		decimal line19 = line17 * (decimal).05;
 		var line19_Round = Context.Round(line19, 2);
-		Context.Assign("LIFT", "Lift_Line14", Context.CurrentMultiple(), line19_Round); //Lift_Line14:LIFT_Lift_Line19_Script
+		Context.Assign("LIFT", "Lift_Line19", Context.CurrentMultiple(), line19_Round); //Lift_Line19:LIFT_Lift_Line19_Script
 
 	}
 
