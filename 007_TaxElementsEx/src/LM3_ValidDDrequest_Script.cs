@@ -21,13 +21,13 @@ namespace TaxElementsEx
             string variable5 = Context.GetValueStr("LM3", "Ligne516");
             decimal length2 = (decimal)Context.Length(variable5);
             bool institutionOk = length2 == 3M;
-            // True when either the transit or the institution code has its expected length.
-            bool codesOk = transitOk || institutionOk;
+            // True when both the transit and the institution code have their expected length.
+            bool codesOk = transitOk && institutionOk;
             string variable6 = Context.GetValueStr("LM3", "Ligne517");
             decimal length3 = (decimal)Context.Length(variable6);
             bool accountPresent = length3 != 0M;
-            // Either condition suffices here: a matching code length or a non-empty account.
-            bool expression2 = codesOk || accountPresent;
+            // Both conditions are required here: matching code lengths and a non-empty account.
+            bool expression2 = codesOk && accountPresent;
             bool value = expression1 && expression2;
             Context.Assign("LM3", "ValidDDrequest", Context.CurrentMultiple(), value);
         }
