@@ -262,12 +262,12 @@ namespace TaxElementsEx
             g.FillUserEntryField(497, 74, 240, 16, true);
             g.DrawString("No d'inscription d'une société de personnes (T5013)  ", TaxFonts.Font4, Brushes.Black, new RectangleF(112f, 90f, 375f, 16f), sf, true);
             g.FillUserEntryField(497, 90, 240, 16, true);
-            g.DrawString("Ligne 23 : Nos d'inscription d'une société de personnes pour un revenu d'entreprise", TaxFonts.Font4, Brushes.Black, new RectangleF(70f, 109f, 461f, 15f), sf);
+            g.DrawString("Ligne 23 : Nos d'inscription d'une société de personnes pour un revenu agricole", TaxFonts.Font4, Brushes.Black, new RectangleF(70f, 109f, 461f, 15f), sf);
             g.DrawString("No d'inscription d'une société de personnes (Relevé 15)  ", TaxFonts.Font4, Brushes.Black, new RectangleF(112f, 125f, 375f, 16f), sf, true);
             g.FillUserEntryField(497, 125, 240, 16, true);
             g.DrawString("No d'inscription d'une société de personnes (T5013) ", TaxFonts.Font4, Brushes.Black, new RectangleF(112f, 141f, 375f, 16f), sf, true);
             g.FillUserEntryField(497, 141, 240, 16, true);
-            g.DrawString("Ligne 24 : Revenu agricole", TaxFonts.Font4, Brushes.Black, new RectangleF(70f, 159f, 416f, 15f), sf);
+            g.DrawString("Ligne 24 : Revenu de pêche", TaxFonts.Font4, Brushes.Black, new RectangleF(70f, 159f, 416f, 15f), sf);
             g.DrawString("No d'inscription d'une société de personnes (Relevé 15) ", TaxFonts.Font4, Brushes.Black, new RectangleF(112f, 175f, 375f, 16f), sf, true);
             g.FillUserEntryField(497, 175, 240, 16, true);
             g.DrawString("No d'inscription d'une société de personnes (T5013)  ", TaxFonts.Font4, Brushes.Black, new RectangleF(112f, 191f, 375f, 16f), sf, true);
