@@ -107,7 +107,7 @@ namespace TaxElementsEx
         public static void LOI_HBP_sanCalc2492_Script(CurrentContextCS Context)
         {
             string DeceasedSpSIN = Context.GetValueStr("T1_D_2", "DeceasedSpSIN");
-            Context.Assign("T1_D_2", "DeceasedSpSIN", Context.CurrentMultiple(), DeceasedSpSIN);
+            Context.Assign("LOI_HBP", "sanCalc2492", Context.CurrentMultiple(), DeceasedSpSIN);
         }
         /// <summary>
         /// The name parts are joined with a trailing space only after non-blank parts, so blank
