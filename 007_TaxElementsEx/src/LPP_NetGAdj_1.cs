@@ -86,18 +86,18 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Line 8 copies 8a unchanged, so any negative value from 8a carries into line 9a.
+        /// Line 8 is 8a with a lower bound of 0, so a negative 8a is stored as 0.
         /// </summary>
         public static void LPP_NetGAdj_1_LPP_NetGAdj_L8_Script(CurrentContextCS Context)
         {
             decimal LPP_NetGAdj_1_LPP_NetGAdj_L8a = Context.GetValue("LPP_NetGAdj_1", "LPP_NetGAdj_L8a");
 
-            Context.Assign("LPP_NetGAdj_1", "LPP_NetGAdj_L8", Context.CurrentMultiple(), LPP_NetGAdj_1_LPP_NetGAdj_L8a);
+            Context.Assign("LPP_NetGAdj_1", "LPP_NetGAdj_L8", Context.CurrentMultiple(), Context.Maximum(0, LPP_NetGAdj_1_LPP_NetGAdj_L8a));
         }
 
         /// <summary>
-        /// Line 9a is line 2 minus line 8, again with no lower bound. For example, 3,000 - (-500) =
-        /// 3,500.
+        /// Line 9a is line 2 minus line 8, with no lower bound. For example, 3,000 - 3,500 =
+        /// -500.
         /// </summary>
         public static void LPP_NetGAdj_1_LPP_NetGAdj_L9a_Script(CurrentContextCS Context)
         {
@@ -110,17 +110,17 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Line 9 copies 9a unchanged.
+        /// Line 9 is 9a with a lower bound of 0, so a negative 9a is stored as 0.
         /// </summary>
         public static void LPP_NetGAdj_1_LPP_NetGAdj_L9_Script(CurrentContextCS Context)
         {
             decimal LPP_NetGAdj_1_LPP_NetGAdj_L9a = Context.GetValue("LPP_NetGAdj_1", "LPP_NetGAdj_L9a");
 
-            Context.Assign("LPP_NetGAdj_1", "LPP_NetGAdj_L9", Context.CurrentMultiple(), LPP_NetGAdj_1_LPP_NetGAdj_L9a);
+            Context.Assign("LPP_NetGAdj_1", "LPP_NetGAdj_L9", Context.CurrentMultiple(), Context.Maximum(0, LPP_NetGAdj_1_LPP_NetGAdj_L9a));
         }
 
         /// <summary>
-        /// Line 10 is line 1 minus line 9, passed through Context.Maximum together with 0. For
+        /// Line 10 is line 1 minus line 9 with no lower bound, so it can be negative. For
         /// example, 4,000 - 3,500 = 500.
         /// </summary>
         public static void LPP_NetGAdj_1_LPP_NetGAdj_L10_Script(CurrentContextCS Context)
@@ -129,7 +129,7 @@ namespace TaxElementsEx
             decimal LPP_NetGAdj_1_LPP_NetGAdj_L9 = Context.GetValue("LPP_NetGAdj_1", "LPP_NetGAdj_L9");
 
             decimal result = LPP_NetGAdj_1_LPP_NetGAdj_L1 - LPP_NetGAdj_1_LPP_NetGAdj_L9;
-            decimal LPP_NetGAdj_1_LPP_NetGAdj_L10 = Context.Maximum(0, result);
+            decimal LPP_NetGAdj_1_LPP_NetGAdj_L10 = result;
 
             Context.Assign("LPP_NetGAdj_1", "LPP_NetGAdj_L10", Context.CurrentMultiple(), LPP_NetGAdj_1_LPP_NetGAdj_L10);
         }
