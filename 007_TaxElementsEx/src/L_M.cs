@@ -112,10 +112,9 @@ namespace TaxElementsEx {
 
 		public static void L_M_Ligne22L_Script( CurrentContextCS Context ) {
 			decimal TP801Ligne156 = Context.GetValue("TP80_1", "TP801Ligne156");
-			decimal multiply0 = TP801Ligne156 * 0;
 			decimal TP80_2Ligne156 = Context.GetValue("TP80_2", "TP80Ligne156");
 			decimal conditional0;
-			if (multiply0 > 0) {
+			if (TP801Ligne156 > 0) {
 				conditional0 = TP801Ligne156;
 			} else {
 				conditional0 = TP80_2Ligne156;
