@@ -127,8 +127,7 @@ namespace TaxElementsEx
     }
     
     /// <summary>
-    /// Shows the sales tax paragraph when T2_LetterGSt is set. Two scripts assign that field, so
-    /// the value shown is whichever of them ran last.
+    /// Shows the sales tax paragraph when T2_LetterGSt is set.
     /// </summary>
     public static void Letter_Client_seeFlexDoNotPrintLine23_Script(CurrentContextCS Context)
     {
@@ -770,9 +769,8 @@ namespace TaxElementsEx
     }
     
     /// <summary>
-    /// Also writes T2_LetterGSt, here from the net tax: GST less input tax credits less
-    /// instalments, set when the result is negative. For example, 1,000 - 700 - 500 = -200 sets it.
-    /// This overwrites the value from the balance script.
+    /// Sets T2_LetterGSt_Refund from the net tax: GST less input tax credits less instalments,
+    /// set when the result is negative. For example, 1,000 - 700 - 500 = -200 sets it.
     /// </summary>
     public static void Letter_Client_T2_LetterGSt_Refund_Script(CurrentContextCS Context)
     {
@@ -781,7 +779,7 @@ namespace TaxElementsEx
       decimal v31 = Context.GetValue("Comp5_2", "Prof_Installments");
       decimal v33 = v29 - v30 - v31;
       bool v34 = v33 < 0m;
-      Context.Assign("Letter_Client", "T2_LetterGSt", Context.CurrentMultiple(), v34);
+      Context.Assign("Letter_Client", "T2_LetterGSt_Refund", Context.CurrentMultiple(), v34);
     }
     
     public static void Letter_Client_seeScrLabel112_Script(CurrentContextCS Context)
