@@ -21,7 +21,7 @@ namespace TaxElementsEx
 			// Despite its name, this is an OR. The band prints when either the federal or the
 			// provincial confirmation is present, and is hidden only when both are blank.
 			bool AND10 = Unnamed9 || Unnamed10;
-			Context.Assign("ClientLetterN_1", "sanFlexDoNotPrintLine554", Context.CurrentMultiple(), AND10);
+			Context.Assign("Letter_ClientN_1", "sanFlexDoNotPrintLine554", Context.CurrentMultiple(), AND10);
 		}
 		public static void Letter_ClientN_1_sanFlexDoNotPrintLine362_Script(CurrentContextCS Context)
 		{
