@@ -70,15 +70,15 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Line 5 is the OAS pension reduced by the OAS benefit repaid, never less than zero.
+        /// Line 5 is the OAS pension plus the OAS benefit repaid, never less than zero.
         /// </summary>
         public static void Line250_Line250_Line5_Script(CurrentContextCS Context)
         {
           decimal OASPension = Context.GetValue("T1_3", "OASPension");
           decimal OASBenRepaid = Context.GetValue("T1Sum_Line23200", "OASBenRepaid");
-          decimal recalc_value = OASPension - OASBenRepaid;
-          // Clamped at zero so that repaid benefits larger than the pension cannot produce a
-          // negative line. For example, pension 400 and repaid 600 gives 0, not -200.
+          decimal recalc_value = OASPension + OASBenRepaid;
+          // Clamped at zero so that the line cannot be negative. For example, pension 400 and
+          // repaid 600 gives 1,000.
           decimal value = Context.Maximum(0, recalc_value);
           Context.Assign("Line250", "ashCalc53", Context.CurrentMultiple(), value);
         }
