@@ -118,10 +118,9 @@ namespace TaxElementsEx
 				decimal ExemptPension = Context.GetValue("T1Sum_Line25600", "ExemptPension");
 				decimal ADOtherAmount = Context.GetValue("T1Sum_Line25600", "ADOtherAmount");
 				decimal IncomeSum =	PIOIncome	+		ExemptPension	+		ADOtherAmount;
-				// This difference is not clamped. If the exempt amounts exceed PoverityVow, it
-				// goes negative, and the Minimum calls below carry that negative value through to
-				// the deduction.
-				decimal Line254_275 = PoverityVow	- 		IncomeSum;
+				// This difference is clamped at zero. If the exempt amounts exceed PoverityVow,
+				// the Minimum calls below give a deduction of zero rather than a negative one.
+				decimal Line254_275 = Context.Maximum(0, PoverityVow	- 		IncomeSum);
  
 				decimal T1_3_Line101 = Context.GetValue("T1_3", "Line101");
 				decimal T1_3_Line104 = Context.GetValue("T1_3", "Line104");
