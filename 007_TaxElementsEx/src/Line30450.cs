@@ -401,9 +401,9 @@ namespace TaxElementsEx {
 		public static void Line30450_Line30450_TPClaimedProv_Script(TaxElements.CurrentContextCS Context) {
 			bool i0 = Context.GetValueBool("Line30450", "Line30450_TPClaimed");
 
-			// The value is stored under this name on the CreditsOptimized form. The next script
+			// The value is stored under this name on the Line30450 form. The next script
 			// reads it from Line30450.
-			Context.Assign("CreditsOptimized", "Line30450_TPClaimedProv", Context.CurrentMultiple(), i0);
+			Context.Assign("Line30450", "Line30450_TPClaimedProv", Context.CurrentMultiple(), i0);
 		}
 
 		public static void Line30450_Line30450_SPClaimedProv_Script(TaxElements.CurrentContextCS Context) {
