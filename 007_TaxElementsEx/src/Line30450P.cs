@@ -627,7 +627,7 @@ namespace TaxElementsEx
 			}
 
 			decimal val = conditionalPrc ? ets315Amount : 0;
-			Context.Assign("Line30450", "Line30450_PETSAmt", Context.CurrentMultiple(), val);
+			Context.Assign("Line30450P", "Line30450P_PETSAmt", Context.CurrentMultiple(), val);
 		}
 
 		public static void Line30450P_Line30450P_PTotalCaregvr_Script(CurrentContextCS Context)
