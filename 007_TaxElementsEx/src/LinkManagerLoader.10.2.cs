@@ -22,7 +22,7 @@ namespace TaxElementsEx
 			decimal SPRaw = Context.GetSPRaw("S3QFP", "S3_QFP_QBTPercent");
 			decimal calculatedSP = Context.If(OverridenSP, SPRaw, defaultCalc);
 			decimal Result = Context.If(tp, calculatedTP, calculatedSP);
-			Context.Assign("LinkMapper", "S3_QFP_QBTPercent", Context.CurrentMultiple(), Result);
+			Context.Assign("S3QFP", "S3_QFP_QBTPercent", Context.CurrentMultiple(), Result);
 		}
 	}
 }
