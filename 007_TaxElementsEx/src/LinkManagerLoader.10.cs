@@ -14,19 +14,19 @@ namespace TaxElementsEx
         {
             bool toggleIsT = Context.IsTP();
             bool t_Override = Context.IsTPOverriden("Line30450","Line30450_TPClaimedProv");
-            bool t_Value = Context.GetTPRawBool("Line30450","Line30450_TPClaimed");
+            bool t_Value = Context.GetTPRawBool("Line30450","Line30450_TPClaimedProv");
             bool s_Override = Context.IsSPOverriden("Line30450","Line30450_TPClaimedProv");
-            bool s_Value = Context.GetSPRawBool("Line30450","Line30450_TPClaimed");
+            bool s_Value = Context.GetSPRawBool("Line30450","Line30450_TPClaimedProv");
             bool val2 = (s_Value == false);
             bool val3 = true;
             // Taxpayer branch: the taxpayer's own override comes first. Next, a spouse override
-            // gives the inverse of the spouse's TPClaimed. Otherwise the result is true.
+            // gives the inverse of the spouse's TPClaimedProv. Otherwise the result is true.
             bool val1 = Context.If(s_Override, val2, val3);
             bool val4 = Context.If(t_Override, t_Value, val1);
             bool val5 = (t_Value == false);
             bool val6 = false;
             // Spouse branch: the spouse's own override comes first. Next, a taxpayer override
-            // gives the inverse of the taxpayer's TPClaimed. Otherwise the result is false.
+            // gives the inverse of the taxpayer's TPClaimedProv. Otherwise the result is false.
             bool val0 = Context.If(t_Override, val5, val6);
             // The two branches mirror each other, so when only one partner has overridden, exactly
             // one of the two returns ends up claiming.
