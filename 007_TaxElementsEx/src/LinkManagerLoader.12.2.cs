@@ -22,7 +22,7 @@ namespace TaxElementsEx
 			decimal SPRaw = Context.GetSPRaw("S3QSBC", "S3_QSBC_TPShare");
 			decimal calculatedSP = Context.If(OverridenSP, SPRaw, defaultCalc);
 			decimal Result = Context.If(tp, calculatedTP, calculatedSP);
-			Context.Assign("LinkMapper", "S3_QSBC_TPShare", Context.CurrentMultiple(), Result);
+			Context.Assign("S3QSBC", "S3_QSBC_TPShare", Context.CurrentMultiple(), Result);
 		}
 	}
 }
