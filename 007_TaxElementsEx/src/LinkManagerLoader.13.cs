@@ -812,8 +812,8 @@ namespace TaxElementsEx
 		
 		public static void S4_S4_ForeignCurrency4_ProcessScript(TaxElements.CurrentContextCS Context)
 		{
-			string S4_ForeignCurrency3 = Context.GetRelatedValueStr("S4","S4_ForeignCurrency3");
-			Context.Assign("LinkMapper","S4Split1", Context.CurrentMultiple(), S4_ForeignCurrency3);
+			string S4_ForeignCurrency4 = Context.GetRelatedValueStr("S4","S4_ForeignCurrency4");
+			Context.Assign("LinkMapper","S4Split1", Context.CurrentMultiple(), S4_ForeignCurrency4);
 		}
 			
 
