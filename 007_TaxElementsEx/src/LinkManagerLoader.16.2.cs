@@ -23,7 +23,7 @@ namespace TaxElementsEx
 			decimal SPRaw = Context.GetSPRaw("S3RealEstate", "S3_Real_TPShare");
 			decimal calculatedSP = Context.If(OverridenSP, SPRaw, defaultCalc);
 			decimal Result = Context.If(tp, calculatedTP, calculatedSP);
-			Context.Assign("LinkMapper", "S3RealEstate", Context.CurrentMultiple(), Result);
+			Context.Assign("LinkMapper", "S3_Real_TPShare", Context.CurrentMultiple(), Result);
 		}
 		
 		
