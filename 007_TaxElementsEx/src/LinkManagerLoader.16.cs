@@ -677,7 +677,7 @@ namespace TaxElementsEx
         {
             //Automatically generated - Do not edit
             bool uoAutoShare = Context.GetRelatedValueBool("T2121Auto","FishAutoShare2");
-            bool uoPartnerShare = Context.GetRelatedValueBool("T2121Auto","PartnerShare3");
+            bool uoPartnerShare = Context.GetRelatedValueBool("T2121Auto","PartnerShare2");
             bool Result = (bool)(uoAutoShare || uoPartnerShare);
             Context.Assign("LinkMapper","Fishinglease2",Context.CurrentMultiple(),Result);
         }
