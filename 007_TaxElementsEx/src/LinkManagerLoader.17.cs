@@ -533,11 +533,11 @@ namespace TaxElementsEx {
     }
 
     /// <summary>
-    /// The row name and the flag name are the same here. The FarmAutoShare3 row is assigned the
-    /// value read from FarmAutoShare3 itself.
+    /// The FarmAutoShare3 row holds the question itself, so it stays shown whatever its answer,
+    /// like the share questions for vehicles 1 and 2.
     /// </summary>
     public static void T2042Auto_FarmAutoShare3_ConditionScript(CurrentContextCS Context) {
-      bool laCondition = Context.GetValueBool("T2042Auto", "FarmAutoShare3");
+      bool laCondition = true;
       Context.Assign("LinkMapper", "FarmAutoShare3", Context.CurrentMultiple(), laCondition);
     }
 
