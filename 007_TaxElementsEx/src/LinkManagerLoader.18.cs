@@ -312,7 +312,7 @@ namespace TaxElementsEx
         public static void T776_2_Additions7_ConditionScript(CurrentContextCS Context)
         {
             bool bShareCCAT776 = Context.GetRelatedValueBool(@"T776_2", "ShareCCAT776");
-            Context.Assign(@"LinkMapper", @"T776_Additions1", Context.CurrentMultiple(), bShareCCAT776);
+            Context.Assign(@"LinkMapper", @"T776_Additions7", Context.CurrentMultiple(), bShareCCAT776);
         }
 
         public static void T776_2_T776DIEP1_ConditionScript(CurrentContextCS Context)
@@ -480,7 +480,7 @@ namespace TaxElementsEx
         public static void T776_2_T776DIEP_POD7_ConditionScript(CurrentContextCS Context)
         {
             bool bShareCCAT776 = Context.GetRelatedValueBool(@"T776_2", "ShareCCAT776");
-            Context.Assign(@"LinkMapper", @"T776_TLoss7", Context.CurrentMultiple(), bShareCCAT776);
+            Context.Assign(@"LinkMapper", @"T776_RentalAII8", Context.CurrentMultiple(), bShareCCAT776);
         }
 
         public static void T776_2_T776_2_12_ConditionScript(CurrentContextCS Context)
