@@ -331,7 +331,7 @@ Context.Assign("LinkMapper","ONMonthsdata1",Context.CurrentMultiple(),IF_Conditi
 
 bool ON6089 = Context.GetValueBool("SeniorsGrantandEnergyCredit_2","ON6089");
 bool IF_Condition = !ON6089;
-Context.Assign("LinkMapper","ONAddressdata1",Context.CurrentMultiple(),IF_Condition);
+Context.Assign("LinkMapper","ONdataRates1",Context.CurrentMultiple(),IF_Condition);
 
             }
 
@@ -379,7 +379,7 @@ Context.Assign("LinkMapper","ONMonthsdata2",Context.CurrentMultiple(),IF_Conditi
 
 bool ON6089 = Context.GetValueBool("SeniorsGrantandEnergyCredit_2","ON6089");
 bool IF_Condition = !ON6089;
-Context.Assign("LinkMapper","ONAddressdata2",Context.CurrentMultiple(),IF_Condition);
+Context.Assign("LinkMapper","ONdataRates2",Context.CurrentMultiple(),IF_Condition);
 
             }
 
