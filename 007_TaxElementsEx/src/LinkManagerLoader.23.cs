@@ -580,7 +580,7 @@ namespace TaxElementsEx {
           decimal c7 = Context.If(c5, c6, c3);
           decimal c8 = Context.If(bIsTP, c4, c7);
           // Beginning of automatically added code
-          Context.Assign("LinkMapper", "S3LPP", Context.CurrentMultiple(), c8);
+          Context.Assign("LinkMapper", "S3_LPP_TPShare", Context.CurrentMultiple(), c8);
         }
       
         /// <summary>
@@ -648,7 +648,7 @@ namespace TaxElementsEx {
           decimal c7 = Context.If(c5, c6, c3);
           decimal c8 = Context.If(bIsTP, c4, c7);
           // Beginning of automatically added code
-          Context.Assign("LinkMapper", "S3QFish", Context.CurrentMultiple(), c8);
+          Context.Assign("LinkMapper", "S3_QFish_TPShare", Context.CurrentMultiple(), c8);
         }
       
         /// <summary>
@@ -705,7 +705,7 @@ namespace TaxElementsEx {
           decimal c7 = Context.If(c5, c6, c3);
           decimal c8 = Context.If(bIsTP, c4, c7);
           // Beginning of automatically added code
-          Context.Assign("LinkMapper", "S3QFP", Context.CurrentMultiple(), c8);
+          Context.Assign("LinkMapper", "S3_QFP_TPShare", Context.CurrentMultiple(), c8);
         }
     }
 }
