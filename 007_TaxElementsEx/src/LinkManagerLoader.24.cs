@@ -26,7 +26,7 @@ namespace TaxElementsEx
 			bool NOT_calculated_SP = !calculated_SP;
 			bool calculatedTP = Context.If(OvderidenSP, NOT_calculated_SP, calculated_TP);
 			bool Result = Context.If(tp, calculatedTP, calculated_SP);
-			Context.Assign("LinkMapper", "ProvTutReqBySpouse", Context.CurrentMultiple(), Result);
+			Context.Assign("GSTB", "GSTCheck", Context.CurrentMultiple(), Result);
 		}
 	}
 }
