@@ -27,7 +27,7 @@ namespace TaxElementsEx
 			// the spouse's value, which replaces any taxpayer override.
 			bool calculatedTP = Context.If(OvderidenSP, NOT_calculated_SP, calculated_TP);
 			bool Result = Context.If(tp, calculatedTP, calculated_SP);
-			Context.Assign("LinkMapper", "ProvTutReqBySpouse", Context.CurrentMultiple(), Result);
+			Context.Assign("OST", "ONSalesCheck", Context.CurrentMultiple(), Result);
 		}
 	}
 }
