@@ -606,7 +606,7 @@ namespace TaxElementsEx
 			// stand as typed, even if they disagree.
 			var b14 = Context.If(b1,b9,b13);
 
-			Context.Assign("LinkMapper", "Line31800_FullName", Context.CurrentMultiple(), b14);
+			Context.Assign("LinkMapper", "Line31800_TPClaimed", Context.CurrentMultiple(), b14);
 		}
 		// Line30450P_FedCgSpP_ProcessScript
 		
