@@ -263,7 +263,7 @@ namespace TaxElementsEx {
             // other person's override is not consulted here.
             decimal LocalConditionExpression_30280 = Context.If(LinkMapper_NB_WS_NB_60360TPClaim_OverrideFlag_SP, LinkMapper_NB_WS_NB_60360TPClaim_Value_SP, LocalProcessScript_1);
             decimal LocalConditionExpression_48858 = Context.If(HasTP, LocalConditionExpression_25279, LocalConditionExpression_30280);
-            Context.Assign("YT_WS", "NB_60360TPClaim", Context.CurrentMultiple(), LocalConditionExpression_48858);
+            Context.Assign("NB_WS", "NB_60360TPClaim", Context.CurrentMultiple(), LocalConditionExpression_48858);
         }
         /// <summary>
         /// Whether the NB claim applies to the taxpayer or the spouse. The override and bankruptcy
