@@ -156,9 +156,9 @@ namespace TaxElementsEx
                 }
                 iF_T1_Full11Logic = (box14Zero_Logic ? 100m : mB479_2b_MB6130_val1); // IF -- C
             }
-            // T1CBox14Full takes priority. Its value of 101 overrides whatever the inner branch
+            // T1CBox14Full takes priority. Its value of 100 overrides whatever the inner branch
             // computed.
-            var iF_T1_Full12Logic = (iF_T1_Full08Logic ? 101m : iF_T1_Full11Logic); // IF -- C
+            var iF_T1_Full12Logic = (iF_T1_Full08Logic ? 100m : iF_T1_Full11Logic); // IF -- C
             var mB_WS_MB61255_val = Context.GetValue("MB_WS", "MB61255PreCond"); // (ApplyRate)(Round)
             var multip_023Logic = iF_T1_Full12Logic * mB_WS_MB61255_val; // (Multiply) -- C
             var iF_Provin_09Logic = (Context.GetSystemValue("Province") == 6m); // IF -- C

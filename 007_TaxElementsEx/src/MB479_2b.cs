@@ -224,11 +224,11 @@ namespace TaxElementsEx
           // If neither record has the zero-box flag, num7 stays 0.
           num7 = (Decimal) ((num6 > new Decimal(0) ? flag11 : flag10) ? 100 : 0);
         }
-        num8 = flag13 ? new Decimal(101) : num7;
+        num8 = flag13 ? new Decimal(100) : num7;
       }
       // The value multiplied below is the capped box 14 number when it is positive. Otherwise it
-      // is the fallback from the flag checks: 101 when a full-box flag is set, 100 when a zero-box
-      // flag is set, and 0 when neither is set.
+      // is the fallback from the flag checks: 100 when a full-box or a zero-box flag is set, and 0
+      // when neither is set.
       Decimal num9 = flag12 ? num5 : num8;
       Decimal num10 = Context.GetValue("MB_WS", "MB61255PreCond");
       // MB61255PreCond gates the whole result by multiplication. A value of 0 forces MB6130 to 0
@@ -247,8 +247,7 @@ namespace TaxElementsEx
       decimal val1 = Context.GetValue("MB479_2b", "MB6130");
       decimal val2 = Context.GetValue("MB479_2b", "MB479_3_10");
       // A positive MB6130 is treated as a percentage of the line 55 amount. For example, 40 with
-      // 600 gives 600 × 40 / 100 = 240. A value of 100 keeps the full amount, and 101 gives 1.01
-      // times the amount.
+      // 600 gives 600 × 40 / 100 = 240. A value of 100 keeps the full amount.
       bool flag = val1 > new Decimal(0);
       decimal num1 = 0;
       if (flag)

@@ -641,9 +641,8 @@ namespace TaxElementsEx
 				// When Box14Zero is set the line is 100 and MB6130 is not read at all.
 				_t_197 = _t_198 ? 100 : _t_195;
 			}
-			// When T1CBox14Full is set the line becomes 101, one above the cap applied below, so
-			// that case stays distinct from any value taken from MB6130 or from Box14Zero.
-			decimal _t_199 = _t_196 ? 101 : _t_197;
+			// When T1CBox14Full is set the line becomes 100, the full box 14 amount.
+			decimal _t_199 = _t_196 ? 100 : _t_197;
 			decimal _t_207 = Context.GetValue((string) "T1_3", (string) "Welfare");
 			bool _t_208 = _t_207 > 0;
 			// The result is kept only when T1_3 Welfare is above zero. A Welfare of 0 or less
