@@ -868,7 +868,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center; // Top, Bottom, Center
 			g.FillRectangle(Brushes.Black, new RectangleF(476, 621, 46, 16));
-			g.DrawString("63100", TaxFonts.Font6, Brushes.White, new RectangleF(476, 621, 46, 16), sf, false); // "63100" 
+			g.DrawString("61495", TaxFonts.Font6, Brushes.White, new RectangleF(476, 621, 46, 16), sf, false); // "61495" 
 			g.DrawString(" x 15 % =", TaxFonts.Font3, Brushes.Black, new RectangleF(608, 621, 54, 16), sf, true); // " x 15 % =" 
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("79", TaxFonts.Font6, Brushes.Black, new RectangleF(749, 621, 19, 16), sf, false); // "79"
@@ -884,7 +884,7 @@ namespace TaxElementsEx
 			g.DrawString("61496", TaxFonts.Font6, Brushes.White, new RectangleF(616, 656, 46, 16), sf, false); // "61496" 
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("80", TaxFonts.Font6, Brushes.Black, new RectangleF(749, 656, 19, 16), sf, false); // "80"
-			g.DrawString("Ligne 78 plus ligne 79\nInscrivez ce montant à la ligne 47900 de votre déclaration.", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 676, 610, 32), sf, true); // "Ligne 78 plus ligne 79" & vbLf & "Inscrivez ce montant à la ligne 47900 de votre déclaration."
+			g.DrawString("Additionnez les lignes 78 à 80.\nInscrivez ce montant à la ligne 47900 de votre déclaration.", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 676, 610, 32), sf, true); // "Additionnez les lignes 78 à 80." & vbLf & "Inscrivez ce montant à la ligne 47900 de votre déclaration."
 			sf.Alignment = StringAlignment.Far;
 			g.DrawString("Crédits du Manitoba", TaxFonts.Font6, Brushes.Black, new RectangleF(534, 692, 124, 16), sf, true); // "Crédits du Manitoba"
 			sf.Alignment = StringAlignment.Near;
@@ -964,7 +964,7 @@ namespace TaxElementsEx
 			g.DrawLine(TaxPens.Regular, 665, 671, 746, 671); // T 
 			g.DrawLine(TaxPens.Regular, 728, 656, 728, 672); // L 
 
-			// "Ligne 78 plus ligne 79" & vbLf & "Inscrivez ce montant à la ligne 47900 de votre déclaration."
+			// "Additionnez les lignes 78 à 80." & vbLf & "Inscrivez ce montant à la ligne 47900 de votre déclaration."
 			g.DrawLine(TaxPens.Regular, 665, 707, 746, 707); // T 
 			g.DrawLine(TaxPens.Regular, 728, 692, 728, 708); // L 
 		}
