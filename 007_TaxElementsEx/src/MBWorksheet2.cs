@@ -121,7 +121,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Line 5 is line 1 minus line 4a, floored at zero. Example: 5,000 − 2,000 = 3,000, and
-		/// 1,000 − 2,000 gives 0. SanCalc28 later replaces this field with the capped total.
+		/// 1,000 − 2,000 gives 0.
 		/// </summary>
 		public static void MBWorksheet2_MBWS_DisabilityLine5_Script
 		(TaxElements.CurrentContextCS Context)
@@ -161,12 +161,7 @@ namespace TaxElementsEx
 			decimal T190 = Context.GetSystemValue("kPMBdisabilitysupp");
 			decimal T1141 = (T443 + T190);
 			decimal T107 = Context.Minimum(T865, T1141);
-			// This overwrites MBWS_DisabilityLine5, the field DisabilityLine5_Script also assigns,
-			// with the combined and capped total. The stored value therefore depends on which of
-			// the two scripts runs last. If this script runs first, the later plain line 5 result
-			// replaces the cap. Example: line 1a of 3,000 and line 5 of 7,000 with constants
-			// summing to 9,000 store 9,000, not 10,000.
-			Context.Assign("MBWorksheet2", "MBWS_DisabilityLine5", Context.CurrentMultiple(), T107);
+			Context.Assign("MBWorksheet2", "SanCalc28", Context.CurrentMultiple(), T107);
 		}
 
 		/// <summary>
