@@ -110,13 +110,19 @@ namespace TaxElementsEx
         /// <summary>
         /// Column 3 (contributions above 750) takes the full MB61794DE amount only when it is
         /// strictly greater than 750. At exactly 750 this column is 0 and column 2 holds the
-        /// amount. Unlike columns 1 and 2, this column does not read the pre-bankruptcy or
-        /// died-in-year flags.
+        /// amount. The same flags as columns 1 and 2 force 0.
         /// </summary>
         static public void MBWorksheet3_MBWS_Co3Line1_Script(CurrentContextCS Context)
         {
-            decimal MB61794DE = Context.GetValue("MB_WS", "MB61794DE");
-            decimal ret2 = (MB61794DE > 750) ? MB61794DE : 0;
+            decimal PreBankruptcy = Context.GetValue("BankruptcyWorkchart", "PreBankruptcyReturn");
+            bool value_313 = Context.GetValueBool("E2", "TPDiedinYear");
+            bool a = (Context.ToBool(PreBankruptcy) || value_313);
+            decimal ret2 = 0;
+            if (!a)
+            {
+                decimal MB61794DE = Context.GetValue("MB_WS", "MB61794DE");
+                ret2 = (MB61794DE > 750) ? MB61794DE : 0;
+            }
             Context.Assign("MBWorksheet3", "MBWS_Co3Line1", Context.CurrentMultiple(), ret2);
         }
 
