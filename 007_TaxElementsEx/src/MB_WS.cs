@@ -368,10 +368,9 @@ namespace TaxElementsEx
 				MBBox185 = T5013Box185 * Context.ToDouble(IsMB);
 			}
 			decimal Result = BC47 ? 0 : MBBox185;
-			// The result is written under the PEI_WS form name, while MB_WS_MB61794DE_Script reads
-			// T5013B185MB from MB_WS. The two form names must refer to the same field for the
-			// total to include it.
-			Context.Assign("PEI_WS", "T5013B185MB", Context.CurrentMultiple(), Result);
+			// The result is written under the MB_WS form name, where MB_WS_MB61794DE_Script reads
+			// T5013B185MB for the total.
+			Context.Assign("MB_WS", "T5013B185MB", Context.CurrentMultiple(), Result);
 		}
 
 		/// <summary>
