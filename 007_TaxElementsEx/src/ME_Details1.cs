@@ -27,10 +27,9 @@ namespace TaxElementsEx
             g.FillUserEntryField(197, 136, 177, 18, true);
             // Province
             g.DrawString("Province", TaxFonts.Font91, Brushes.Black, new RectangleF(73f, 162f, 122f, 18f), sf);
+            g.FillUserEntryField(197, 162, 95, 18, true);
             // Postal code
             g.DrawString("Postal code", TaxFonts.Font91, Brushes.Black, new RectangleF(294f, 162f, 102f, 18f), sf);
-            // In the old address, the Province label has no entry field beside it, unlike the new
-            // address block below.
             g.FillUserEntryField(398, 162, 64, 18, true);
 
             // New Residence (Title)
@@ -67,6 +66,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(197, 136, 177, 18, true);
             // Province
             g.DrawString("Province", TaxFonts.Font91, Brushes.Black, new RectangleF(73f, 162f, 122f, 18f), sf);
+            g.FillUserEntryField(197, 162, 95, 18, true);
             // Postal code
             g.DrawString("Code postal", TaxFonts.Font91, Brushes.Black, new RectangleF(294f, 162f, 102f, 18f), sf);
             g.FillUserEntryField(398, 162, 64, 18, true);
