@@ -178,7 +178,7 @@ namespace TaxElementsEx
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP_965_39_4_TP965_39_4_DD27_ProcessScript(CurrentContextCS Context)
 		{
 			decimal num = Context.GetValue("E2QC_2", "E2QC_DD27");
-			Context.Assign("TP965_39_4", "TP965_39_4_8", Context.CurrentMultiple(), num);
+			Context.Assign("TP965_39_4", "TP965_39_4_DD27", Context.CurrentMultiple(), num);
 		}
 
 		/// <summary>
