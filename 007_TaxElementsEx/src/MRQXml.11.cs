@@ -148,7 +148,7 @@ namespace TaxElementsEx
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP1029_AE_1_AE2060_ProcessScript(TaxElements.CurrentContextCS Context)
         {
 			decimal val = Context.GetValue("E2QC_2", "E2QC_AE2060");
-			Context.Assign("TP1029_AE_5", "TP1029AE_204", Context.CurrentMultiple(), val);
+			Context.Assign("TP1029_AE_5", "TP1029AE_206", Context.CurrentMultiple(), val);
         }
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP1029_AE_1_AE2100_ProcessScript(TaxElements.CurrentContextCS Context)
