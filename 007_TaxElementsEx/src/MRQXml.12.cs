@@ -100,7 +100,7 @@ namespace TaxElementsEx {
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP752_HA_HA35_ProcessScript(TaxElements.CurrentContextCS Context) {
             decimal value = Context.GetValue("E2QC_2", "E2QC_HA35");
-            Context.Assign("TP752_HA_2", "HA36", Context.CurrentMultiple(), value);
+            Context.Assign("TP752_HA_2", "HA35", Context.CurrentMultiple(), value);
         }
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP752_HA_HA36_ProcessScript(TaxElements.CurrentContextCS Context) {
@@ -315,7 +315,7 @@ namespace TaxElementsEx {
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP1029_SA_SA46_ProcessScript(TaxElements.CurrentContextCS Context) {
             decimal value = Context.GetValue("E2QC_2", "E2QC_SA46");
-            Context.Assign("TP1029_SA_2", "TP1029SA_30", Context.CurrentMultiple(), value);
+            Context.Assign("TP1029_SA_2", "TP1029SA_46", Context.CurrentMultiple(), value);
         }
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP1029_SA_SA48_ProcessScript(TaxElements.CurrentContextCS Context) {
@@ -335,7 +335,7 @@ namespace TaxElementsEx {
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP1029_SA_SA54_ProcessScript(TaxElements.CurrentContextCS Context) {
             decimal value = Context.GetValue("E2QC_2", "E2QC_SA54");
-            Context.Assign("TP1029_SA_2", "TP1029SA_50", Context.CurrentMultiple(), value);
+            Context.Assign("TP1029_SA_2", "TP1029SA_54", Context.CurrentMultiple(), value);
         }
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP1029_SA_SA56_ProcessScript(TaxElements.CurrentContextCS Context) {
