@@ -338,7 +338,7 @@ namespace TaxElementsEx
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Conjoint_QE5_26a_ProcessScript(TaxElements.CurrentContextCS Context)
 		{
 			decimal TP = Context.GetValue("E2QC_1", "E2QC_B3451"); 
-			Context.Assign("QE5", "QE5_26", Context.CurrentMultiple(), TP);
+			Context.Assign("QE5", "QE5_26a", Context.CurrentMultiple(), TP);
 		}
 		
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Conjoint_QE5_26_ProcessScript(TaxElements.CurrentContextCS Context)
@@ -350,7 +350,7 @@ namespace TaxElementsEx
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Conjoint_LigneB3481_ProcessScript(TaxElements.CurrentContextCS Context)
 		{
 			decimal TP = Context.GetValue("E2QC_1", "E2QC_B3481"); 
-			Context.Assign("B_1", "LigneB3471", Context.CurrentMultiple(), TP);
+			Context.Assign("B_1", "LigneB3481", Context.CurrentMultiple(), TP);
 		}
 		
 		/// <summary>
