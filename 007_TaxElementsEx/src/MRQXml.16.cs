@@ -438,9 +438,8 @@ namespace TaxElementsEx
 			// Sum of Quebec_Dep_39 and Quebec_Dep_46 for this dependant, with no clamping.
 			// Example: 300 + 200 = 500.
 			res = (x4+x5);
-			// This also targets QE6_28, not a field named after A14, so it competes with the
-			// QE6_28 and QE6_A18 scripts for that field.
-			Context.Assign("QE6","QE6_28",Context.CurrentMultiple(), res);
+			// This targets its own A14 field.
+			Context.Assign("QE6","QE6_A14",Context.CurrentMultiple(), res);
 		}
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Enfant_mineur_QE6_29_ProcessScript(CurrentContextCS Context)
 		{
@@ -480,9 +479,8 @@ namespace TaxElementsEx
 			x10 = Context.Maximum(0, x9);
 			decimal res;
 			res = x10;
-			// This writes to QE6_28, the same field the QE6_28 and QE6_A14 scripts assign, so
-			// whichever of the three runs last decides what the field holds.
-			Context.Assign("QE6","QE6_28",Context.CurrentMultiple(), res);
+			// This writes to its own A18 field.
+			Context.Assign("QE6","QE6_A18",Context.CurrentMultiple(), res);
 		}
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Enfant_mineur_QE6_31_ProcessScript(CurrentContextCS Context)
 		{
