@@ -1406,7 +1406,7 @@ namespace TaxElementsEx
 
             qe8_U12 = Context.GetRelatedValueStr("E2_T2125_1", "E2QC_U12");
 
-            Context.Assign("QE8", "QE8_24", Context.CurrentMultiple(), qe8_U12);
+            Context.Assign("QE8", "QE8_U12", Context.CurrentMultiple(), qe8_U12);
         }
 
         /// <summary>
