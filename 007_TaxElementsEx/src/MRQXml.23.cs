@@ -88,13 +88,13 @@ namespace TaxElementsEx {
 			Context.Assign("QE8", "QE8_45", Context.CurrentMultiple(), f);
 		}
 		/// <summary>
-		/// This script reads the text value with GetValueStr, while the other text scripts (QE8_52
-		/// and QE8_78) use GetRelatedValueStr. The two calls are not interchangeable without
+		/// This script reads the text value with GetRelatedValueStr, like the other text scripts (QE8_52
+		/// and QE8_78). The two calls are not interchangeable without
 		/// checking which business instance each one reads from.
 		/// </summary>
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_46_ProcessScript(CurrentContextCS Context)
 		{
-			string f = Context.GetValueStr("E2_T2125_1", "E2QC_U12A");
+			string f = Context.GetRelatedValueStr("E2_T2125_1", "E2QC_U12A");
 			
 			Context.Assign("QE8", "QE8_46", Context.CurrentMultiple(), f);
 		}
