@@ -97,42 +97,42 @@ namespace TaxElementsEx
         {
             decimal QE8_U4031;
             QE8_U4031 = Context.GetRelatedValue("E2_T2125_1", "E2QC_U4031");
-            Context.Assign("QE8", "QE8_123", Context.CurrentMultiple(), QE8_U4031);
+            Context.Assign("QE8", "QE8_U4031", Context.CurrentMultiple(), QE8_U4031);
 
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_U4131_ProcessScript(global::TaxElements.CurrentContextCS Context)
         {
             decimal QE8_U4131;
             QE8_U4131 = Context.GetRelatedValue("E2_T2125_1", "E2QC_U4131");
-            Context.Assign("QE8", "QE8_123", Context.CurrentMultiple(), QE8_U4131);
+            Context.Assign("QE8", "QE8_U4131", Context.CurrentMultiple(), QE8_U4131);
 
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_U4231_ProcessScript(global::TaxElements.CurrentContextCS Context)
         {
             decimal QE8_U4231;
             QE8_U4231 = Context.GetRelatedValue("E2_T2125_1", "E2QC_U4231");
-            Context.Assign("QE8", "QE8_123", Context.CurrentMultiple(), QE8_U4231);
+            Context.Assign("QE8", "QE8_U4231", Context.CurrentMultiple(), QE8_U4231);
 
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_U4331_ProcessScript(global::TaxElements.CurrentContextCS Context)
         {
             decimal QE8_U4331;
             QE8_U4331 = Context.GetRelatedValue("E2_T2125_1", "E2QC_U4331");
-            Context.Assign("QE8", "QE8_123", Context.CurrentMultiple(), QE8_U4331);
+            Context.Assign("QE8", "QE8_U4331", Context.CurrentMultiple(), QE8_U4331);
 
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_U4431_ProcessScript(global::TaxElements.CurrentContextCS Context)
         {
             decimal QE8_U4431;
             QE8_U4431 = Context.GetRelatedValue("E2_T2125_1", "E2QC_U4431");
-            Context.Assign("QE8", "QE8_123", Context.CurrentMultiple(), QE8_U4431);
+            Context.Assign("QE8", "QE8_U4431", Context.CurrentMultiple(), QE8_U4431);
 
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_U4531_ProcessScript(global::TaxElements.CurrentContextCS Context)
         {
             decimal QE8_U4531;
             QE8_U4531 = Context.GetRelatedValue("E2_T2125_1", "E2QC_U4531");
-            Context.Assign("QE8", "QE8_123", Context.CurrentMultiple(), QE8_U4531);
+            Context.Assign("QE8", "QE8_U4531", Context.CurrentMultiple(), QE8_U4531);
 
         }
 
@@ -371,14 +371,10 @@ namespace TaxElementsEx
 			QE8_132 = Context.GetRelatedValue("E2_T2125_1","E2QC_U512");
 			Context.Assign("QE8","QE8_132",Context.CurrentMultiple(),QE8_132);
 		}
-		 /// <summary>
-		 /// This text entry is read with GetValueStr, not with GetRelatedValueStr as used for the
-		 /// other text entries.
-		 /// </summary>
 		 public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_136_ProcessScript(global::TaxElements.CurrentContextCS Context)
 		{
 			string QE8_136;
-			QE8_136 = Context.GetValueStr("E2_T2125_1","E2QC_U51A");
+			QE8_136 = Context.GetRelatedValueStr("E2_T2125_1","E2QC_U51A");
 			Context.Assign("QE8","QE8_136",Context.CurrentMultiple(),QE8_136);
 		}
 		 public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_U514_ProcessScript(global::TaxElements.CurrentContextCS Context)
@@ -439,8 +435,8 @@ namespace TaxElementsEx
 		 public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_U52A_ProcessScript(global::TaxElements.CurrentContextCS Context)
 		{
 			string QE8_136;
-			QE8_136 = Context.GetValueStr("E2_T2125_1","E2QC_U52A");
-			Context.Assign("QE8","QE8_136",Context.CurrentMultiple(),QE8_136);
+			QE8_136 = Context.GetRelatedValueStr("E2_T2125_1","E2QC_U52A");
+			Context.Assign("QE8","QE8_U52A",Context.CurrentMultiple(),QE8_136);
 		}
 		 public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_80_Informations_financieres_TP_80_QE8_145_ProcessScript(global::TaxElements.CurrentContextCS Context)
 		{
