@@ -267,7 +267,7 @@ namespace TaxElementsEx
             // Any positive count turns the flag on. The number of copies beyond one does not
             // change the result.
             bool TP_21_4_39_PartD_Pre = repetitions > 0;
-            Context.Assign("TP_21_4_39_PartA", "TP_21_4_39_PartD_Pre", Context.CurrentMultiple(), TP_21_4_39_PartD_Pre);
+            Context.Assign("TP_21_4_39_PartD", "TP_21_4_39_PartD_Pre", Context.CurrentMultiple(), TP_21_4_39_PartD_Pre);
         }
         #endregion "EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_21_4_39_1A_TP_21_4_39_PartD_PreScript"
 
