@@ -31,12 +31,12 @@ namespace TaxElementsEx
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_TP4511_ProcessScript(TaxElements.CurrentContextCS Context)
         {
                 var myVar = Context.GetValue("E2QC_1", "E2QC_TP4511");
-                Context.Assign("QE3", "QE3_147", Context.CurrentMultiple(), myVar);
+                Context.Assign("QE3", "QE3_TP4511", Context.CurrentMultiple(), myVar);
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_TP4512_ProcessScript(TaxElements.CurrentContextCS Context)
         {
                 var myVar = Context.GetValue("E2QC_1", "E2QC_TP4512");
-                Context.Assign("QE3", "QE3_147", Context.CurrentMultiple(), myVar);
+                Context.Assign("QE3", "QE3_TP4512", Context.CurrentMultiple(), myVar);
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_148_ProcessScript(TaxElements.CurrentContextCS Context)
         {
@@ -428,7 +428,7 @@ namespace TaxElementsEx
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_AnnexeB_LigneB16_ProcessScript(TaxElements.CurrentContextCS Context)
         {
             var myVar = Context.GetValue("E2QC_1", "E2QC_B16");
-            Context.Assign("MRQEDIMapper", "LigneB15_Process", Context.CurrentMultiple(), myVar);
+            Context.Assign("MRQEDIMapper", "LigneB16_Process", Context.CurrentMultiple(), myVar);
         }
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_AnnexeB_LigneB18_ProcessScript(TaxElements.CurrentContextCS Context)
         {
