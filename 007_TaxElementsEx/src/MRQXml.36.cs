@@ -53,7 +53,7 @@ namespace TaxElementsEx
 	// The description is read as a string through GetValueStr, unlike the other fields, which are
 	// read as decimals. The (decimal) cast on GetValue assumes a numeric value.
 	String v1 = (String)Context.GetValueStr("S3QFish",(decimal)Context.CurrentMultiple(),"S3_QFish_Description");
-	Context.Assign("Actions","GC540",Context.CurrentMultiple(),v1);
+	Context.Assign("Biens_entreprise","GC540",Context.CurrentMultiple(),v1);
 
 }
 
