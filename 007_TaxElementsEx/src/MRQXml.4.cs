@@ -22,7 +22,7 @@ namespace TaxElementsEx
 			decimal v = Context.GetValue("E2QC_1","E2QC_F43300");
 
 			//---------------  Update the Field Value
-			Context.Assign ("QE4" , "QE4_17" , Context.CurrentMultiple() , v) ;
+			Context.Assign ("QE4" , "QE4_F433" , Context.CurrentMultiple() , v) ;
             
 		}
 
@@ -281,7 +281,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES49");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES42" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES49" , Context.CurrentMultiple() , v);
 
 }
 
@@ -290,7 +290,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES50");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES42" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES50" , Context.CurrentMultiple() , v);
 
 }
 
@@ -329,7 +329,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES85");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES42" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES85" , Context.CurrentMultiple() , v);
 
 }
 
@@ -347,7 +347,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES96");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES42" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES96" , Context.CurrentMultiple() , v);
 
 }
 
@@ -356,7 +356,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES98");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES42" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES98" , Context.CurrentMultiple() , v);
 
 }
 
@@ -440,10 +440,6 @@ Context.Assign ("E" , "ES1712" , Context.CurrentMultiple() , v) ;
 
 }
 
-/// <summary>
-/// "ES184" is addressed by its own handler here. Any other handler that assigns the same target at
-/// the same entry overwrites it, and the last one to run decides the stored value.
-/// </summary>
 public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_AnnexeE_ES184_ProcessScript (TaxElements.CurrentContextCS Context)
 {
     decimal v = Context.GetValue("E2QC_1","E2QC_ES184"); 
@@ -458,7 +454,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES1841");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES184" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES1841" , Context.CurrentMultiple() , v);
 
 }
 
@@ -517,7 +513,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES109");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES108" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES109" , Context.CurrentMultiple() , v);
 
 }
 
@@ -659,7 +655,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES137");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES42" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES137" , Context.CurrentMultiple() , v);
 
 }
 
@@ -668,7 +664,7 @@ public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Inf
     decimal v = Context.GetValue("E2QC_1","E2QC_ES138");
 
 //---------------  Update the Field Value
-Context.Assign ("E" , "ES42" , Context.CurrentMultiple() , v);
+Context.Assign ("E" , "ES138" , Context.CurrentMultiple() , v);
 
 }
 
