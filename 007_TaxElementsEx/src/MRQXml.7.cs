@@ -118,7 +118,7 @@ namespace TaxElementsEx
         {
             decimal Var = Context.GetValue("E2QC_1", "E2QC_V461");
 
-            Context.Assign("V_2", "V_Ligne46", Context.CurrentMultiple(), Var);
+            Context.Assign("V_2", "V_Ligne461", Context.CurrentMultiple(), Var);
         }
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_AnnexeV_LigneV46_ProcessScript(CurrentContextCS Context)
