@@ -953,7 +953,7 @@ namespace TaxElementsEx
 
                 var _temp_2 = Context.GetValue("E2QC_2", "E2QC_X551");
 
-                Context.Assign("TP59_3", "TP59_2_53", Context.CurrentMultiple(), _temp_2);
+                Context.Assign("TP59_2", "TP59_22_53", Context.CurrentMultiple(), _temp_2);
 
             }
         }
