@@ -194,8 +194,8 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// QE3_93 is also written by the TP2481 script below, which copies text. Both scripts write
-        /// the same field of the same entry, so whichever runs later decides what QE3_93 holds.
+        /// QE3_93 holds the TP248 amount. The text from companion field TP2481 goes into
+        /// QE3_TP2481 in the script below.
         /// </summary>
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_93_ProcessScript(CurrentContextCS Context)
         {
@@ -204,14 +204,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This writes text into QE3_93, the same field the TP248 script above fills with a
-        /// decimal. The script that runs later sets the final content, so changing the run order
-        /// changes the result.
+        /// This writes text into QE3_TP2481, separate from the QE3_93 amount that the TP248 script
+        /// above fills.
         /// </summary>
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_TP2481_ProcessScript(CurrentContextCS Context)
         {
             string value = Context.GetValueStr("E2QC_1", "E2QC_TP2481");
-            Context.Assign("QE3", "QE3_93", Context.CurrentMultiple(), value);
+            Context.Assign("QE3", "QE3_TP2481", Context.CurrentMultiple(), value);
         }
 
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_94_ProcessScript(CurrentContextCS Context)
@@ -359,8 +358,8 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// QE3_103 is filled from two sources: this decimal from TP289, and the text from TP289A in
-        /// the next script. The script that runs later determines the stored content.
+        /// QE3_103 is filled with this decimal from TP289. The text from TP289A goes into
+        /// QE3_TP289A in the next script.
         /// </summary>
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_TP289_ProcessScript(CurrentContextCS Context)
         {
@@ -369,13 +368,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This writes text into QE3_103, the same field the TP289 script fills with an amount.
-        /// Keep the two scripts' relative order stable if the final content matters.
+        /// This writes text into QE3_TP289A, separate from the QE3_103 amount that the TP289
+        /// script fills.
         /// </summary>
         public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_QE3_TP289A_ProcessScript(CurrentContextCS Context)
         {
             string value = Context.GetValueStr("E2QC_1", "E2QC_TP289A");
-            Context.Assign("QE3", "QE3_103", Context.CurrentMultiple(), value);
+            Context.Assign("QE3", "QE3_TP289A", Context.CurrentMultiple(), value);
         }
 
         /// <summary>
