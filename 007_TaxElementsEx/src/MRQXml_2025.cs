@@ -129,7 +129,7 @@ namespace TaxElementsEx
 		{
 			decimal vValue;
 			vValue = Context.GetValue("E2QC_2", "E2QC_QF6");
-			Context.Assign("TP78", "TP78_44", Context.CurrentMultiple(), vValue);
+			Context.Assign("TP78", "TP78_QF6", Context.CurrentMultiple(), vValue);
 		}
 
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP_78_TP78_46_ProcessScript(CurrentContextCS Context)
@@ -337,7 +337,7 @@ namespace TaxElementsEx
 		{
 			decimal vValue;
 			vValue = Context.GetValue("E2QC_2", "E2QC_QF39");
-			Context.Assign("TP78_2", "TP78_2_102", Context.CurrentMultiple(), vValue);
+			Context.Assign("TP78_2", "TP78_2_QF39", Context.CurrentMultiple(), vValue);
 		}
 
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP_78_TP78_2_104_ProcessScript(CurrentContextCS Context)
@@ -373,14 +373,14 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// This rule writes to section TP78_2. The neighbouring rules for the QFA, QFB, QFC and QFD
-		/// amount fields write to section TP78_3.
+		/// This rule writes to section TP78_3, as do the neighbouring rules for the QFA, QFB, QFC
+		/// and QFD amount fields.
 		/// </summary>
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP_78_TP78_2_QFA3_ProcessScript(CurrentContextCS Context)
 		{
 			decimal vValue;
 			vValue = Context.GetValue("E2QC_2", "E2QC_QFA3");
-			Context.Assign("TP78_2", "TP78_2_23", Context.CurrentMultiple(), vValue);
+			Context.Assign("TP78_3", "TP78_2_23", Context.CurrentMultiple(), vValue);
 		}
 
 		/// <summary>
@@ -457,7 +457,7 @@ namespace TaxElementsEx
 		{
 			decimal vValue;
 			vValue = Context.GetValue("E2QC_2", "E2QC_QFC31");
-			Context.Assign("TP78_3", "TP78_2_Col312", Context.CurrentMultiple(), vValue);
+			Context.Assign("TP78_3", "TP78_2_Col313", Context.CurrentMultiple(), vValue);
 		}
 
 		public static void EDIQ_TP_1D_Declaration_Formulaire_TP_1D_TP_1D_Particulier_Informations_financieres_TP_78_TP78_2_90_ProcessScript(CurrentContextCS Context)
