@@ -588,7 +588,7 @@ namespace TaxElementsEx
             bool b12 = false;
             b12 = Context.IfBlank(s1);
             bool b13 = !b12;
-            bool b14 = b12 && b13;
+            bool b14 = b13;
             bool b15 = b11 && b14;
             bool b17 = false;
             bool b18 = false;
@@ -1143,8 +1143,9 @@ namespace TaxElementsEx
             bool b3 = s1 == /*'2'*/"2";
             bool b5 = s1 == /*'4'*/"4";
             bool b7 = s1 == /*'9'*/"9";
-            // This row totals types 1, 2, 4 and 9.
-            bool b8 = b1 || b3 || b5 || b7;
+            bool b9 = s1 == /*'10'*/"10";
+            // This row totals types 1, 2, 4, 9 and 10.
+            bool b8 = b1 || b3 || b5 || b7 || b9;
             decimal n1 = /*0*/0;
             if (b8)
             {
@@ -1733,7 +1734,7 @@ namespace TaxElementsEx
             decimal n17 = Context.GetValue("MedicalExpenses", "QcMaxFedAttendant");
             decimal n18 = 0;
             n18 = Context.Minimum(n16, n17);
-            Context.Assign("Medical_Expenses", "QattnWoutDisExp", Context.CurrentMultiple(), n18/*n18*/);
+            Context.Assign("MedicalExpenses", "QattnWoutDisExp", Context.CurrentMultiple(), n18/*n18*/);
         }
         /// <summary>
         /// Returns row N's type 5 amount only when the patient is disabled.
