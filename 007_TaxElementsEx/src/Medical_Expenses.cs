@@ -1392,7 +1392,7 @@ namespace TaxElementsEx
 
             string metype = "1";
 
-            Context.Assign("Medical_Expenses", "METype1", Context.CurrentMultiple(), metype);
+            Context.Assign("Medical_Expenses", "METype3", Context.CurrentMultiple(), metype);
         }
 
         // [CALCULATION:Medical_Expenses.NSFertRow3]
@@ -1423,7 +1423,7 @@ namespace TaxElementsEx
             }
             decimal wouldBeFertMedInst = yesWithClaimingTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row3Exp", Context.CurrentMultiple(), wouldBeFertMedInst);
+            Context.Assign("Medical_Expenses", "NSFertRow3", Context.CurrentMultiple(), wouldBeFertMedInst);
         }
 
         // [CALCULATION:Medical_Expenses.Row4Exp]
@@ -1504,7 +1504,7 @@ namespace TaxElementsEx
             }
             decimal wouldBeFertMedInst = yesWithClaimingTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row4Exp", Context.CurrentMultiple(), wouldBeFertMedInst);
+            Context.Assign("Medical_Expenses", "NSFertRow4", Context.CurrentMultiple(), wouldBeFertMedInst);
         }
 
         // [CALCULATION:Medical_Expenses.Row5Exp]
@@ -1584,7 +1584,7 @@ namespace TaxElementsEx
             }
             decimal wouldBeFertMedInst = yesWithClaimingTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row5Exp", Context.CurrentMultiple(), wouldBeFertMedInst);
+            Context.Assign("Medical_Expenses", "NSFertRow5", Context.CurrentMultiple(), wouldBeFertMedInst);
         }
 
         // [CALCULATION:Medical_Expenses.Row6Exp]
@@ -1664,7 +1664,7 @@ namespace TaxElementsEx
             }
             decimal wouldBeFertMedInst = yesWithClaimingTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row6Exp", Context.CurrentMultiple(), wouldBeFertMedInst);
+            Context.Assign("Medical_Expenses", "NSFertRow6", Context.CurrentMultiple(), wouldBeFertMedInst);
         }
 
         // [CALCULATION:Medical_Expenses.Row7Exp]
@@ -1745,7 +1745,7 @@ namespace TaxElementsEx
             }
             decimal checkForFertMedInst = yesWithClaimingTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row7Exp", Context.CurrentMultiple(), checkForFertMedInst);
+            Context.Assign("Medical_Expenses", "NSFertRow7", Context.CurrentMultiple(), checkForFertMedInst);
         }
 
         // [CALCULATION:Medical_Expenses.Row8Exp]
@@ -1826,7 +1826,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = condition1AndClaimedTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row8Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow8", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [CALCULATION:Medical_Expenses.Row9Exp]
@@ -1907,7 +1907,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = condition1AndClaimedTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row9Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow9", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [CALCULATION:Medical_Expenses.Row10Exp]
@@ -1988,7 +1988,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = condition1AndClaimedTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row10Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow10", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [CALCULATION:Medical_Expenses.Row11Exp]
@@ -2069,7 +2069,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = condition1AndClaimedTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row11Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow11", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [CALCULATION:Medical_Expenses.Row12Exp]
@@ -2150,7 +2150,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = condition1AndClaimedTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row12Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow12", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [CALCULATION:Medical_Expenses.Row13Exp]
@@ -2230,7 +2230,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = condition1AndClaimedTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row13Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow13", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [CALCULATION:Medical_Expenses.Row14Exp]
@@ -2311,7 +2311,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = conditionBothCond ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row14Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow14", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [CALCULATION:Medical_Expenses.Row15Exp]
@@ -2392,7 +2392,7 @@ namespace TaxElementsEx
             }
             decimal finalFertCheck = condition1AndClaimedTp ? fertMedInstance : 0m;
 
-            Context.Assign("Medical_Expenses", "Row15Exp", Context.CurrentMultiple(), finalFertCheck);
+            Context.Assign("Medical_Expenses", "NSFertRow15", Context.CurrentMultiple(), finalFertCheck);
         }
 
         // [SANCALC:Medical_Expenses.sanCalc2490] [SANCALC:Medical_Expenses.sanCalc2490]
@@ -2459,21 +2459,21 @@ namespace TaxElementsEx
             // fertility amount for the whole return.
             decimal previousFertMedAmount = Context.GetPrevious("Medical_Expenses", "NSFertExp");
 
-            decimal nsFert1 = Context.GetValue("Medical_Expenses", "Row1Exp");
-            decimal nsFert2 = Context.GetValue("Medical_Expenses", "Row2Exp");
-            decimal nsFert3 = Context.GetValue("Medical_Expenses", "Row3Exp");
-            decimal nsFert4 = Context.GetValue("Medical_Expenses", "Row4Exp");
-            decimal nsFert5 = Context.GetValue("Medical_Expenses", "Row5Exp");
-            decimal nsFert6 = Context.GetValue("Medical_Expenses", "Row6Exp");
-            decimal nsFert7 = Context.GetValue("Medical_Expenses", "Row7Exp");
-            decimal nsFert8 = Context.GetValue("Medical_Expenses", "Row8Exp");
-            decimal nsFert9 = Context.GetValue("Medical_Expenses", "Row9Exp");
-            decimal nsFert10 = Context.GetValue("Medical_Expenses", "Row10Exp");
-            decimal nsFert11 = Context.GetValue("Medical_Expenses", "Row11Exp");
-            decimal nsFert12 = Context.GetValue("Medical_Expenses", "Row12Exp");
-            decimal nsFert13 = Context.GetValue("Medical_Expenses", "Row13Exp");
-            decimal nsFert14 = Context.GetValue("Medical_Expenses", "Row14Exp");
-            decimal nsFert15 = Context.GetValue("Medical_Expenses", "Row15Exp");
+            decimal nsFert1 = Context.GetValue("Medical_Expenses", "NSFertRow1");
+            decimal nsFert2 = Context.GetValue("Medical_Expenses", "NSFertRow2");
+            decimal nsFert3 = Context.GetValue("Medical_Expenses", "NSFertRow3");
+            decimal nsFert4 = Context.GetValue("Medical_Expenses", "NSFertRow4");
+            decimal nsFert5 = Context.GetValue("Medical_Expenses", "NSFertRow5");
+            decimal nsFert6 = Context.GetValue("Medical_Expenses", "NSFertRow6");
+            decimal nsFert7 = Context.GetValue("Medical_Expenses", "NSFertRow7");
+            decimal nsFert8 = Context.GetValue("Medical_Expenses", "NSFertRow8");
+            decimal nsFert9 = Context.GetValue("Medical_Expenses", "NSFertRow9");
+            decimal nsFert10 = Context.GetValue("Medical_Expenses", "NSFertRow10");
+            decimal nsFert11 = Context.GetValue("Medical_Expenses", "NSFertRow11");
+            decimal nsFert12 = Context.GetValue("Medical_Expenses", "NSFertRow12");
+            decimal nsFert13 = Context.GetValue("Medical_Expenses", "NSFertRow13");
+            decimal nsFert14 = Context.GetValue("Medical_Expenses", "NSFertRow14");
+            decimal nsFert15 = Context.GetValue("Medical_Expenses", "NSFertRow15");
             decimal totalNsFert = nsFert1 + nsFert2 + nsFert3 + nsFert4 + nsFert5 + nsFert6 + nsFert7 + nsFert8 + nsFert9 + nsFert10 + nsFert11 + nsFert12 + nsFert13 + nsFert14 + nsFert15;
 
             bool tpClaimed = Context.GetValueBool("Medical_Expenses", "TPMClaimed");
