@@ -305,7 +305,7 @@ namespace TaxElementsEx
 			// line, near 2034, sits level with the entry fields. LineAlignment is never reset
 			// after this, so anything added below would be bottom-aligned too.
 			sf.LineAlignment = System.Drawing.StringAlignment.Far;
-			g.DrawString("Eligible leasing cost\n(amount 6 or amount 7, whichever is less) –\nEnter this amount on amount 8 of Chart A above", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(64f, 2002f, 316f, 48f), sf, true);
+			g.DrawString("Eligible leasing cost\n(amount 6 or amount 7, whichever is less) –\nEnter this amount on amount 7 of Chart A above", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(64f, 2002f, 316f, 48f), sf, true);
 			g.FillUserEntryField(381, 2034, 81, 16, false);
 			g.FillUserEntryField(525, 2034, 81, 16, false);
 			g.FillUserEntryField(664, 2034, 81, 16, false);

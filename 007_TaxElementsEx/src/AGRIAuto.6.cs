@@ -582,7 +582,7 @@ namespace TaxElementsEx
             // 48-high box (2002 + 48 = 2050). That bottom lines up with the entry fields at 2034,
             // whose 16 px height ends at 2050. This setting is left in sf when the method returns.
             sf.LineAlignment = StringAlignment.Far;
-            g.DrawString("Frais de location admissibles (montant 6 ou montant 7, selon le moins élevé des deux) - Inscrivez ce montant au montant 8 du tableau A ci-dessus.", TaxFonts.Font4, Brushes.Black, new RectangleF(64, 2002, 316, 48), sf, true);
+            g.DrawString("Frais de location admissibles (montant 6 ou montant 7, selon le moins élevé des deux) - Inscrivez ce montant au montant 7 du tableau A ci-dessus.", TaxFonts.Font4, Brushes.Black, new RectangleF(64, 2002, 316, 48), sf, true);
             g.FillUserEntryField(381, 2034, 81, 16, false);
             g.FillUserEntryField(525, 2034, 81, 16, false);
             g.FillUserEntryField(664, 2034, 81, 16, false);

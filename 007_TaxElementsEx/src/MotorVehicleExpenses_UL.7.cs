@@ -305,7 +305,7 @@ namespace TaxElementsEx
 			g.DrawString("7", TaxFonts.Font6, Brushes.Black, new RectangleF(750, 2409, 12, 15), sf, false);
 			// This label has three lines, so its rectangle is 48 tall. Its entry fields are placed
 			// at 2464, level with the last of the three text lines rather than the first.
-			g.DrawString("Eligible leasing cost\n(amount 6 or amount 7, whichever is less) –\nEnter this amount on amount 8 of Chart A above", TaxFonts.Font4, Brushes.Black, new RectangleF(46, 2432, 357, 48), sf, true);
+			g.DrawString("Eligible leasing cost\n(amount 6 or amount 7, whichever is less) –\nEnter this amount on amount 9 of Chart A above", TaxFonts.Font4, Brushes.Black, new RectangleF(46, 2432, 357, 48), sf, true);
 			g.FillUserEntryField(409, 2464, 81, 16, false);
 			g.FillUserEntryField(536, 2464, 81, 16, false);
 			g.FillUserEntryField(666, 2464, 81, 16, false);

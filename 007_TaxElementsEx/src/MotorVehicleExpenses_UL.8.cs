@@ -323,7 +323,7 @@ namespace TaxElementsEx {
 			g.DrawString("7", TaxFonts.Font6, Brushes.Black, new RectangleF(750, 2409, 12, 15), sf, false);
 			// This label is 48 units tall so that it can wrap onto three lines. Its entry fields
 			// sit at y = 2464, level with the last line of the text rather than the first.
-			g.DrawString("Frais de location admissibles (montant 6 ou montant 7, selon le moins élevé des deux) - Inscrivez ce montant au montant 8 du tableau A ci-dessus.", TaxFonts.Font4, Brushes.Black, new RectangleF(46, 2432, 357, 48), sf, true);
+			g.DrawString("Frais de location admissibles (montant 6 ou montant 7, selon le moins élevé des deux) - Inscrivez ce montant au montant 9 du tableau A ci-dessus.", TaxFonts.Font4, Brushes.Black, new RectangleF(46, 2432, 357, 48), sf, true);
 			g.FillUserEntryField(409, 2464, 81, 16, false);
 			g.FillUserEntryField(536, 2464, 81, 16, false);
 			g.FillUserEntryField(666, 2464, 81, 16, false);
