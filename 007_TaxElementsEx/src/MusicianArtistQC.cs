@@ -79,9 +79,9 @@ namespace TaxElementsEx {
          g.DrawString(@"Primes d’assurance",
          TaxFonts.Font89,Brushes.Black,new RectangleF((float)22.0,(float)206.0,(float)550.0,(float)16.0),sf);
          g.FillUserEntryField(588,206,81,16,true);
-         // The French section heading reuses the insurance premiums text in Font5 navy at the
-         // position of the English "CCA Allowance".
-         g.DrawString(@"Primes d’assurance",
+         // The French section heading uses Font5 navy at the position of the English
+         // "CCA Allowance".
+         g.DrawString(@"Déduction pour amortissement",
          TaxFonts.Font5,Brushes.Navy,new RectangleF((float)22.0,(float)245.0,(float)550.0,(float)16.0),sf);
          g.DrawString(@"Date d'acquisition",
          TaxFonts.Font89,Brushes.Black,new RectangleF((float)22.0,(float)275.0,(float)550.0,(float)18.0),sf);
