@@ -357,9 +357,9 @@ namespace TaxElementsEx
         public static void NB428_3_NB428Print3_Script(TaxElements.CurrentContextCS Context)
         {
             decimal NB428Print = Context.GetValue("NB428", "NBPrint");
-            // The result is written to the NB428_2 form, not to NB428_3; it copies NB428.NBPrint
+            // The result is written to the NB428_3 form; it copies NB428.NBPrint
             // under the field name NB428Print3.
-            Context.Assign("NB428_2", "NB428Print3", Context.CurrentMultiple(), NB428Print);
+            Context.Assign("NB428_3", "NB428Print3", Context.CurrentMultiple(), NB428Print);
         }
         public static void NB428_3_SanScrLabel2286_Script(TaxElements.CurrentContextCS Context)
 {
