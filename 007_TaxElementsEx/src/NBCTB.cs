@@ -95,9 +95,8 @@ namespace TaxElementsEx
             Decimal val = Context.Divide(Val0, 12);
             // Unlike the other reductions, this one is rounded to cents before it is stored.
             Decimal result = Context.Round(val, 2);
-            // The result is written to a different form than the one the basic-amount scripts read
-            // it from.
-            Context.Assign("BCChildBenefits", "NBFamilyWorkingIncomeRed", Context.CurrentMultiple(), result);
+            // The result is written to the same form the basic-amount scripts read it from.
+            Context.Assign("NBCTB", "NBFamilyWorkingIncomeRed", Context.CurrentMultiple(), result);
         }
         /// <summary>
         /// The July basic amount is the child count less half a child per shared child, times the
