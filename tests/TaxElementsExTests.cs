@@ -241,6 +241,13 @@ namespace Tests
             Assert.Equal(150m, Amount("Comp5", "Comp5", "Comp324", "S1_1N.S1_1N_39", 150m, "S1_1N.Line326N", 40m, "Comp5.Comp5_NRCreditsProv", 2m));
         }
 
+        [Fact]
+        public void QuebecNorthernVillagesAreFlaggedAndOtherTownsAreNot()
+        {
+            Assert.Equal(1m, Amount("D_WS1", "D_WS1", "D_WS1Northern", "D_WS1.D_WS1Ligne13No", true, "D_WS1.D_WS1City", "Kangiqsualujjuaq"));
+            Assert.Equal(0m, Amount("D_WS1", "D_WS1", "D_WS1Northern", "D_WS1.D_WS1Ligne13No", true, "D_WS1.D_WS1City", "Amqui"));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
