@@ -248,6 +248,13 @@ namespace Tests
             Assert.Equal(0m, Amount("D_WS1", "D_WS1", "D_WS1Northern", "D_WS1.D_WS1Ligne13No", true, "D_WS1.D_WS1City", "Amqui"));
         }
 
+        [Fact]
+        public void ChildUnder19CountsForTheAprilGstQuarter()
+        {
+            // Born on day 100 of 2014: about 9 on 1 April 2023.
+            Assert.True(Calculate("Dependant", "Dependant_DependantGST_April_Script", "Dependant", "DependantGST_April", "YAR1", 2023m, "YAR", 2023m, "Dependant.DepDOB1", 2014.100m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
