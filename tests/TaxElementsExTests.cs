@@ -320,6 +320,13 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ProvincialDisabilityClaimIsTheTotalLessOtherClaimsAndTheSpouseTransfer()
+        {
+            Assert.Equal(1500m, Amount("DisabilityTransfer", "DisabilityTransfer", "calclProvTpDis", "T1G.OptFlag", false,
+                "DisabilityTransfer.ProvTotalDisAmt", 6000m, "DisabilityTransfer.ProvdisOther", 1500m, "DisabilityTransfer.ProvDisTransferSp", 3000m));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
