@@ -327,6 +327,12 @@ namespace Tests
                 "DisabilityTransfer.ProvTotalDisAmt", 6000m, "DisabilityTransfer.ProvdisOther", 1500m, "DisabilityTransfer.ProvDisTransferSp", 3000m));
         }
 
+        [Fact]
+        public void PostBankruptcyLineIsZeroWithNoPostBankruptcyIncome()
+        {
+            Assert.Equal(0m, Amount("E2_Prov", "E2_Prov", "E2_Line54610", "BankruptcyWorkchart.PostBNI", 0m, "BankruptcyWorkchart.FPreBank", true, "Province", 2));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
