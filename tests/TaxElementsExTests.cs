@@ -333,6 +333,12 @@ namespace Tests
             Assert.Equal(0m, Amount("E2_Prov", "E2_Prov", "E2_Line54610", "BankruptcyWorkchart.PostBNI", 0m, "BankruptcyWorkchart.FPreBank", true, "Province", 2));
         }
 
+        [Fact]
+        public void OtherAssetDepreciationCountsEachLineOnce()
+        {
+            Assert.Equal(100m, Amount("FS_Notes", "FS_Notes", "FS_OtherAssetDep", "G2008_1.G2008_1779", 100m));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
