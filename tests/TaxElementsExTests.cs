@@ -255,6 +255,13 @@ namespace Tests
             Assert.True(Calculate("Dependant", "Dependant_DependantGST_April_Script", "Dependant", "DependantGST_April", "YAR1", 2023m, "YAR", 2023m, "Dependant.DepDOB1", 2014.100m).GetBoolValue());
         }
 
+        [Fact]
+        public void SectionTwentyTwelveElectionCountsOnlyWhenYesAndUpToTaxPaid()
+        {
+            Assert.Equal(0m, Amount("FTC_NB", "FTC_NB", "FTC_NB_19", "FTC_NB.FTC_NB_7", 500m, "FTC_NB.FTC_NB_6", false, "FTC_NB.FTCNB_TaxPaid", 1000m));
+            Assert.Equal(500m, Amount("FTC_NB", "FTC_NB", "FTC_NB_19", "FTC_NB.FTC_NB_7", 800m, "FTC_NB.FTC_NB_6", true, "FTC_NB.FTCNB_TaxPaid", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
