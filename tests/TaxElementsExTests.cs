@@ -262,6 +262,13 @@ namespace Tests
             Assert.Equal(500m, Amount("FTC_NB", "FTC_NB", "FTC_NB_19", "FTC_NB.FTC_NB_7", 800m, "FTC_NB.FTC_NB_6", true, "FTC_NB.FTCNB_TaxPaid", 500m));
         }
 
+        [Fact]
+        public void CcaTaxTakesEachHstColumnOnceAtItsRate()
+        {
+            // Column 3C at 14/114 (1140 gives 140), column 3D at 15/115 (1150 gives 150).
+            Assert.Equal(290m, Amount("GST370", "GST370", "CFD_CCA", "GST370.GST370_HST13CCA", 1140m, "GST370.GST370_9", 1150m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
