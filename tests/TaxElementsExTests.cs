@@ -269,6 +269,12 @@ namespace Tests
             Assert.Equal(290m, Amount("GST370", "GST370", "CFD_CCA", "GST370.GST370_HST13CCA", 1140m, "GST370.GST370_9", 1150m));
         }
 
+        [Fact]
+        public void PriorYearNetIncomeLeavesOutOtherComprehensiveIncome()
+        {
+            Assert.Equal(42000m, Amount("G3849", "G3849", "Prior_G3849_G3680", "G140.Prior_G140_G9999", 50000m, "G140.Prior_G140_G9998", 8000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
