@@ -359,6 +359,12 @@ namespace Tests
             Assert.Equal(100m, Amount("FS_Notes", "FS_Notes", "FS_OtherAssetDep", "G2008_1.G2008_1779", 100m));
         }
 
+        [Fact]
+        public void QuebecPensionExemptionIsProrated()
+        {
+            Assert.Equal(1750m, Amount("LE35_2", "LE35_2", "LE35Ligne35", "TT_WS.FedS8QCProrartion", 0.5m, "kCPPExemption", 3500m));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
