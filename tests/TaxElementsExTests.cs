@@ -365,6 +365,12 @@ namespace Tests
             Assert.Equal(1750m, Amount("LE35_2", "LE35_2", "LE35Ligne35", "TT_WS.FedS8QCProrartion", 0.5m, "kCPPExemption", 3500m));
         }
 
+        [Fact]
+        public void OasLineOfOtherPaymentsAddsTheRecoveredOverpayment()
+        {
+            Assert.Equal(1000m, Amount("Line250", "Line250", "Line250_Line5", "T1_3.OASPension", 400m, "T1Sum_Line23200.OASBenRepaid", 600m));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
