@@ -371,6 +371,12 @@ namespace Tests
             Assert.Equal(1000m, Amount("Line250", "Line250", "Line250_Line5", "T1_3.OASPension", 400m, "T1Sum_Line23200.OASBenRepaid", 600m));
         }
 
+        [Fact]
+        public void PositiveTP80_1BusinessIncomeIsUsedOnLigne22L()
+        {
+            Assert.Equal(500m, Amount("L_M", "L_M", "Ligne22L", "TP80_1.TP801Ligne156", 500m, "TP80_2.TP80Ligne156", 100m));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
