@@ -377,6 +377,12 @@ namespace Tests
             Assert.Equal(500m, Amount("L_M", "L_M", "Ligne22L", "TP80_1.TP801Ligne156", 500m, "TP80_2.TP80Ligne156", 100m));
         }
 
+        [Fact]
+        public void ManitobaFullBox14FlagGivesOneHundredPercent()
+        {
+            Assert.Equal(100m, Amount("MB479_2b", "MB479_2b", "MB6130", "MB_WS.T1CBox14Full", true, "MB_WS.MB61255PreCond", 1m, "Province", 6));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
