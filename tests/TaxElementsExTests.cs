@@ -383,6 +383,13 @@ namespace Tests
             Assert.Equal(100m, Amount("MB479_2b", "MB479_2b", "MB6130", "MB_WS.T1CBox14Full", true, "MB_WS.MB61255PreCond", 1m, "Province", 6));
         }
 
+        [Fact]
+        public void ManitobaPoliticalColumn3IsZeroWhenTheTaxpayerDiedInTheYear()
+        {
+            Assert.Equal(1000m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", false));
+            Assert.Equal(0m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", true));
+        }
+
         private class Factory : IDocFactory
         {
             private readonly ScriptExecuteDelegate script;
