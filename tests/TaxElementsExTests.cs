@@ -275,6 +275,13 @@ namespace Tests
             Assert.Equal(42000m, Amount("G3849", "G3849", "Prior_G3849_G3680", "G140.Prior_G140_G9999", 50000m, "G140.Prior_G140_G9998", 8000m));
         }
 
+        [Fact]
+        public void DisabledDependantChosenAsPatientIsDisabled()
+        {
+            Assert.True(Calculate("MedicalExpenses", "MedicalExpenses_QIsPatientDisabled_Script", "MedicalExpenses", "QIsPatientDisabled",
+                "MedicalExpenses.QMedDep", "Anna", "MedicalExpenses.QMedDepInst", 1m, "Dependant.DepDisabled1", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
