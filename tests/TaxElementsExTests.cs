@@ -282,6 +282,12 @@ namespace Tests
                 "MedicalExpenses.QMedDep", "Anna", "MedicalExpenses.QMedDepInst", 1m, "Dependant.DepDisabled1", true).GetBoolValue());
         }
 
+        [Fact]
+        public void FertilityTotalAddsTheFertilityRowsNotTheGeneralRows()
+        {
+            Assert.Equal(700m, Amount("Medical_Expenses", "Medical_Expenses", "NSFertExp", "Medical_Expenses.NSFertRow1", 700m, "Medical_Expenses.Row1Exp", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
