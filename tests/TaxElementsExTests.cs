@@ -288,6 +288,56 @@ namespace Tests
             Assert.Equal(700m, Amount("Medical_Expenses", "Medical_Expenses", "NSFertExp", "Medical_Expenses.NSFertRow1", 700m, "Medical_Expenses.Row1Exp", 100m));
         }
 
+        [Fact]
+        public void ProvincialDisabilityClaimIsTheTotalLessOtherClaimsAndTheSpouseTransfer()
+        {
+            Assert.Equal(1500m, Amount("DisabilityTransfer", "DisabilityTransfer", "calclProvTpDis", "T1G.OptFlag", false,
+                "DisabilityTransfer.ProvTotalDisAmt", 6000m, "DisabilityTransfer.ProvdisOther", 1500m, "DisabilityTransfer.ProvDisTransferSp", 3000m));
+        }
+
+        [Fact]
+        public void PostBankruptcyLineIsZeroWithNoPostBankruptcyIncome()
+        {
+            Assert.Equal(0m, Amount("E2_Prov", "E2_Prov", "E2_Line54610", "BankruptcyWorkchart.PostBNI", 0m, "BankruptcyWorkchart.FPreBank", true, "Province", 2));
+        }
+
+        [Fact]
+        public void OtherAssetDepreciationCountsEachLineOnce()
+        {
+            Assert.Equal(100m, Amount("FS_Notes", "FS_Notes", "FS_OtherAssetDep", "G2008_1.G2008_1779", 100m));
+        }
+
+        [Fact]
+        public void QuebecPensionExemptionIsProrated()
+        {
+            Assert.Equal(1750m, Amount("LE35_2", "LE35_2", "LE35Ligne35", "TT_WS.FedS8QCProrartion", 0.5m, "kCPPExemption", 3500m));
+        }
+
+        [Fact]
+        public void OasLineOfOtherPaymentsAddsTheRecoveredOverpayment()
+        {
+            Assert.Equal(1000m, Amount("Line250", "Line250", "Line250_Line5", "T1_3.OASPension", 400m, "T1Sum_Line23200.OASBenRepaid", 600m));
+        }
+
+        [Fact]
+        public void PositiveTP80_1BusinessIncomeIsUsedOnLigne22L()
+        {
+            Assert.Equal(500m, Amount("L_M", "L_M", "Ligne22L", "TP80_1.TP801Ligne156", 500m, "TP80_2.TP80Ligne156", 100m));
+        }
+
+        [Fact]
+        public void ManitobaFullBox14FlagGivesOneHundredPercent()
+        {
+            Assert.Equal(100m, Amount("MB479_2b", "MB479_2b", "MB6130", "MB_WS.T1CBox14Full", true, "MB_WS.MB61255PreCond", 1m, "Province", 6));
+        }
+
+        [Fact]
+        public void ManitobaPoliticalColumn3IsZeroWhenTheTaxpayerDiedInTheYear()
+        {
+            Assert.Equal(1000m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", false));
+            Assert.Equal(0m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", true));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
@@ -351,56 +401,6 @@ namespace Tests
             {
                 script(Context);
             }
-        }
-
-        [Fact]
-        public void ProvincialDisabilityClaimIsTheTotalLessOtherClaimsAndTheSpouseTransfer()
-        {
-            Assert.Equal(1500m, Amount("DisabilityTransfer", "DisabilityTransfer", "calclProvTpDis", "T1G.OptFlag", false,
-                "DisabilityTransfer.ProvTotalDisAmt", 6000m, "DisabilityTransfer.ProvdisOther", 1500m, "DisabilityTransfer.ProvDisTransferSp", 3000m));
-        }
-
-        [Fact]
-        public void PostBankruptcyLineIsZeroWithNoPostBankruptcyIncome()
-        {
-            Assert.Equal(0m, Amount("E2_Prov", "E2_Prov", "E2_Line54610", "BankruptcyWorkchart.PostBNI", 0m, "BankruptcyWorkchart.FPreBank", true, "Province", 2));
-        }
-
-        [Fact]
-        public void OtherAssetDepreciationCountsEachLineOnce()
-        {
-            Assert.Equal(100m, Amount("FS_Notes", "FS_Notes", "FS_OtherAssetDep", "G2008_1.G2008_1779", 100m));
-        }
-
-        [Fact]
-        public void QuebecPensionExemptionIsProrated()
-        {
-            Assert.Equal(1750m, Amount("LE35_2", "LE35_2", "LE35Ligne35", "TT_WS.FedS8QCProrartion", 0.5m, "kCPPExemption", 3500m));
-        }
-
-        [Fact]
-        public void OasLineOfOtherPaymentsAddsTheRecoveredOverpayment()
-        {
-            Assert.Equal(1000m, Amount("Line250", "Line250", "Line250_Line5", "T1_3.OASPension", 400m, "T1Sum_Line23200.OASBenRepaid", 600m));
-        }
-
-        [Fact]
-        public void PositiveTP80_1BusinessIncomeIsUsedOnLigne22L()
-        {
-            Assert.Equal(500m, Amount("L_M", "L_M", "Ligne22L", "TP80_1.TP801Ligne156", 500m, "TP80_2.TP80Ligne156", 100m));
-        }
-
-        [Fact]
-        public void ManitobaFullBox14FlagGivesOneHundredPercent()
-        {
-            Assert.Equal(100m, Amount("MB479_2b", "MB479_2b", "MB6130", "MB_WS.T1CBox14Full", true, "MB_WS.MB61255PreCond", 1m, "Province", 6));
-        }
-
-        [Fact]
-        public void ManitobaPoliticalColumn3IsZeroWhenTheTaxpayerDiedInTheYear()
-        {
-            Assert.Equal(1000m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", false));
-            Assert.Equal(0m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", true));
         }
 
         private class Factory : IDocFactory
