@@ -241,6 +241,103 @@ namespace Tests
             Assert.Equal(150m, Amount("Comp5", "Comp5", "Comp324", "S1_1N.S1_1N_39", 150m, "S1_1N.Line326N", 40m, "Comp5.Comp5_NRCreditsProv", 2m));
         }
 
+        [Fact]
+        public void QuebecNorthernVillagesAreFlaggedAndOtherTownsAreNot()
+        {
+            Assert.Equal(1m, Amount("D_WS1", "D_WS1", "D_WS1Northern", "D_WS1.D_WS1Ligne13No", true, "D_WS1.D_WS1City", "Kangiqsualujjuaq"));
+            Assert.Equal(0m, Amount("D_WS1", "D_WS1", "D_WS1Northern", "D_WS1.D_WS1Ligne13No", true, "D_WS1.D_WS1City", "Amqui"));
+        }
+
+        [Fact]
+        public void ChildUnder19CountsForTheAprilGstQuarter()
+        {
+            // Born on day 100 of 2014: about 9 on 1 April 2023.
+            Assert.True(Calculate("Dependant", "Dependant_DependantGST_April_Script", "Dependant", "DependantGST_April", "YAR1", 2023m, "YAR", 2023m, "Dependant.DepDOB1", 2014.100m).GetBoolValue());
+        }
+
+        [Fact]
+        public void SectionTwentyTwelveElectionCountsOnlyWhenYesAndUpToTaxPaid()
+        {
+            Assert.Equal(0m, Amount("FTC_NB", "FTC_NB", "FTC_NB_19", "FTC_NB.FTC_NB_7", 500m, "FTC_NB.FTC_NB_6", false, "FTC_NB.FTCNB_TaxPaid", 1000m));
+            Assert.Equal(500m, Amount("FTC_NB", "FTC_NB", "FTC_NB_19", "FTC_NB.FTC_NB_7", 800m, "FTC_NB.FTC_NB_6", true, "FTC_NB.FTCNB_TaxPaid", 500m));
+        }
+
+        [Fact]
+        public void CcaTaxTakesEachHstColumnOnceAtItsRate()
+        {
+            // Column 3C at 14/114 (1140 gives 140), column 3D at 15/115 (1150 gives 150).
+            Assert.Equal(290m, Amount("GST370", "GST370", "CFD_CCA", "GST370.GST370_HST13CCA", 1140m, "GST370.GST370_9", 1150m));
+        }
+
+        [Fact]
+        public void PriorYearNetIncomeLeavesOutOtherComprehensiveIncome()
+        {
+            Assert.Equal(42000m, Amount("G3849", "G3849", "Prior_G3849_G3680", "G140.Prior_G140_G9999", 50000m, "G140.Prior_G140_G9998", 8000m));
+        }
+
+        [Fact]
+        public void DisabledDependantChosenAsPatientIsDisabled()
+        {
+            Assert.True(Calculate("MedicalExpenses", "MedicalExpenses_QIsPatientDisabled_Script", "MedicalExpenses", "QIsPatientDisabled",
+                "MedicalExpenses.QMedDep", "Anna", "MedicalExpenses.QMedDepInst", 1m, "Dependant.DepDisabled1", true).GetBoolValue());
+        }
+
+        [Fact]
+        public void FertilityTotalAddsTheFertilityRowsNotTheGeneralRows()
+        {
+            Assert.Equal(700m, Amount("Medical_Expenses", "Medical_Expenses", "NSFertExp", "Medical_Expenses.NSFertRow1", 700m, "Medical_Expenses.Row1Exp", 100m));
+        }
+
+        [Fact]
+        public void ProvincialDisabilityClaimIsTheTotalLessOtherClaimsAndTheSpouseTransfer()
+        {
+            Assert.Equal(1500m, Amount("DisabilityTransfer", "DisabilityTransfer", "calclProvTpDis", "T1G.OptFlag", false,
+                "DisabilityTransfer.ProvTotalDisAmt", 6000m, "DisabilityTransfer.ProvdisOther", 1500m, "DisabilityTransfer.ProvDisTransferSp", 3000m));
+        }
+
+        [Fact]
+        public void PostBankruptcyLineIsZeroWithNoPostBankruptcyIncome()
+        {
+            Assert.Equal(0m, Amount("E2_Prov", "E2_Prov", "E2_Line54610", "BankruptcyWorkchart.PostBNI", 0m, "BankruptcyWorkchart.FPreBank", true, "Province", 2));
+        }
+
+        [Fact]
+        public void OtherAssetDepreciationCountsEachLineOnce()
+        {
+            Assert.Equal(100m, Amount("FS_Notes", "FS_Notes", "FS_OtherAssetDep", "G2008_1.G2008_1779", 100m));
+        }
+
+        [Fact]
+        public void QuebecPensionExemptionIsProrated()
+        {
+            Assert.Equal(1750m, Amount("LE35_2", "LE35_2", "LE35Ligne35", "TT_WS.FedS8QCProrartion", 0.5m, "kCPPExemption", 3500m));
+        }
+
+        [Fact]
+        public void OasLineOfOtherPaymentsAddsTheRecoveredOverpayment()
+        {
+            Assert.Equal(1000m, Amount("Line250", "Line250", "Line250_Line5", "T1_3.OASPension", 400m, "T1Sum_Line23200.OASBenRepaid", 600m));
+        }
+
+        [Fact]
+        public void PositiveTP80_1BusinessIncomeIsUsedOnLigne22L()
+        {
+            Assert.Equal(500m, Amount("L_M", "L_M", "Ligne22L", "TP80_1.TP801Ligne156", 500m, "TP80_2.TP80Ligne156", 100m));
+        }
+
+        [Fact]
+        public void ManitobaFullBox14FlagGivesOneHundredPercent()
+        {
+            Assert.Equal(100m, Amount("MB479_2b", "MB479_2b", "MB6130", "MB_WS.T1CBox14Full", true, "MB_WS.MB61255PreCond", 1m, "Province", 6));
+        }
+
+        [Fact]
+        public void ManitobaPoliticalColumn3IsZeroWhenTheTaxpayerDiedInTheYear()
+        {
+            Assert.Equal(1000m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", false));
+            Assert.Equal(0m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", true));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
