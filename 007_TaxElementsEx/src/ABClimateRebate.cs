@@ -1081,7 +1081,7 @@ namespace TaxElementsEx {
 	public static void ABClimateRebate_ABClimateRebate_IncomeOverBase_Oct_Script(CurrentContextCS Context)
 	{
 
-	// The October, January and April lines use GSTB GSTB_FamilyIncome2 for all three dates, while
+	// The October, January and April lines use the GSTB family income of their own date, while
 	// July uses ABClimateRebate_FamilyIncome1.
 	var GSTB_FamilyIncome2 = Context.GetValue("GSTB", "GSTB_FamilyIncome2");
 	var ABClimateRebate_BaseAMTOct = Context.GetValue("ABClimateRebate", "ABClimateRebate_BaseAMTOct");
@@ -1097,9 +1097,9 @@ namespace TaxElementsEx {
 	public static void ABClimateRebate_ABClimateRebate_IncomeOverBase_Jan_Script(CurrentContextCS Context)
 	{
 
-	var GSTB_FamilyIncome2 = Context.GetValue("GSTB", "GSTB_FamilyIncome2");
+	var GSTB_FamilyIncome3 = Context.GetValue("GSTB", "GSTB_FamilyIncome3");
 	var ABClimateRebate_BaseAMTJan = Context.GetValue("ABClimateRebate", "ABClimateRebate_BaseAMTJan");
-	var sanCalc1369 = (GSTB_FamilyIncome2 - ABClimateRebate_BaseAMTJan);
+	var sanCalc1369 = (GSTB_FamilyIncome3 - ABClimateRebate_BaseAMTJan);
 	var sanCalc1638 = Context.Maximum(0, sanCalc1369);
 	var sanCalc701 = Context.Divide(sanCalc1638, 4);
 	var sanCalc845 = Context.Round(sanCalc701, 2);
@@ -1111,9 +1111,9 @@ namespace TaxElementsEx {
 	public static void ABClimateRebate_ABClimateRebate_IncomeOverBase_April_Script(CurrentContextCS Context)
 	{
 
-	var GSTB_FamilyIncome2 = Context.GetValue("GSTB", "GSTB_FamilyIncome2");
+	var GSTB_FamilyIncome4 = Context.GetValue("GSTB", "GSTB_FamilyIncome4");
 	var ABClimateRebate_BaseAMTApril = Context.GetValue("ABClimateRebate", "ABClimateRebate_BaseAMTApril");
-	var sanCalc1370 = (GSTB_FamilyIncome2 - ABClimateRebate_BaseAMTApril);
+	var sanCalc1370 = (GSTB_FamilyIncome4 - ABClimateRebate_BaseAMTApril);
 	var sanCalc1639 = Context.Maximum(0, sanCalc1370);
 	var sanCalc702 = Context.Divide(sanCalc1639, 4);
 	var sanCalc850 = Context.Round(sanCalc702, 2);

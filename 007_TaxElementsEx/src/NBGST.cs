@@ -1065,7 +1065,7 @@ namespace TaxElementsEx
 
 		public static void NBGST_NBGST_IncomeOverBase_Jan_Script(CurrentContextCS Context)
 		{
-			decimal nBGST_FamilyIncome = Context.GetValue("NBGST", "NBGST_FamilyIncome2");
+			decimal nBGST_FamilyIncome = Context.GetValue("NBGST", "NBGST_FamilyIncome3");
 			decimal nBGST_BaseAMTJan = Context.GetValue("NBGST", "NBGST_BaseAMTJan");
 			decimal operand = nBGST_FamilyIncome - nBGST_BaseAMTJan;
 			decimal operand2 = Context.Maximum(new object[]
@@ -1080,7 +1080,7 @@ namespace TaxElementsEx
 
 		public static void NBGST_NBGST_IncomeOverBase_April_Script(CurrentContextCS Context)
 		{
-			decimal nBGST_FamilyIncome = Context.GetValue("NBGST", "NBGST_FamilyIncome2");
+			decimal nBGST_FamilyIncome = Context.GetValue("NBGST", "NBGST_FamilyIncome4");
 			decimal nBGST_BaseAMTApril = Context.GetValue("NBGST", "NBGST_BaseAMTApril");
 			decimal operand = nBGST_FamilyIncome - nBGST_BaseAMTApril;
 			decimal operand2 = Context.Maximum(new object[]

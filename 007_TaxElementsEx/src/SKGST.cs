@@ -961,9 +961,9 @@ namespace TaxElementsEx
 
 		public static void SKGST_SKGST_IncomeOverBase_Jan_Script(TaxElements.CurrentContextCS Context)
 		{
-            decimal SKGST_FamilyIncome2 = Context.GetValue("SKGST", "SKGST_FamilyIncome2");
+            decimal SKGST_FamilyIncome3 = Context.GetValue("SKGST", "SKGST_FamilyIncome3");
             decimal SKGST_BaseAMTJan = Context.GetValue("SKGST", "SKGST_BaseAMTJan");
-            decimal subtract = (SKGST_FamilyIncome2 - SKGST_BaseAMTJan);
+            decimal subtract = (SKGST_FamilyIncome3 - SKGST_BaseAMTJan);
             decimal maximum = Context.Maximum(0, subtract);
             // This uses the same quarterly split as July: the excess income is floored at zero,
             // divided by 4, and rounded to 2 places.
@@ -974,9 +974,9 @@ namespace TaxElementsEx
 
 		public static void SKGST_SKGST_IncomeOverBase_April_Script(TaxElements.CurrentContextCS Context)
 		{
-            decimal SKGST_FamilyIncome2 = Context.GetValue("SKGST", "SKGST_FamilyIncome2");
+            decimal SKGST_FamilyIncome4 = Context.GetValue("SKGST", "SKGST_FamilyIncome4");
             decimal SKGST_BaseAMTApril = Context.GetValue("SKGST", "SKGST_BaseAMTApril");
-            decimal subtract = (SKGST_FamilyIncome2 - SKGST_BaseAMTApril);
+            decimal subtract = (SKGST_FamilyIncome4 - SKGST_BaseAMTApril);
             decimal maximum = Context.Maximum(0, subtract);
             // This uses the same quarterly split as July: the excess income is floored at zero,
             // divided by 4, and rounded to 2 places.
