@@ -481,7 +481,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Far;
 			sf.LineAlignment = StringAlignment.Center;
 			g.DrawString("Frais de scolarité et montant relatif aux études provinciaux inutilisés disponibles pour " +
-				"reporter à une année future", TaxFonts.Font6, Brushes.Black, new RectangleF(304, 474, 646, 16), sf, true);
+				"reporter à une année future", TaxFonts.Font6, Brushes.Black, new RectangleF(304, 474, 354, 32), sf, true);
 
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("18", TaxFonts.Font6, Brushes.Black, new RectangleF(758, 490, 24, 16), sf);
