@@ -385,8 +385,8 @@ public static void NBWorksheet2_PaintFr(IPrint g, StringFormat sf) {
     g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(658f, 567f, 15f, 15f), sf, false);
     sf.Alignment=StringAlignment.Near;
     sf.LineAlignment=StringAlignment.Center;
-    // The maximum amount is fixed text here too, and it is set independently of the English page.
-    g.DrawString("(maximum  $15,433)", TaxFonts.Font6, Brushes.Black, new RectangleF(532f, 589f, 125f, 16f), sf, false);
+    // The maximum amount is fixed text here too, the same as on the English page.
+    g.DrawString("(maximum  $15,849)", TaxFonts.Font6, Brushes.Black, new RectangleF(532f, 589f, 125f, 16f), sf, false);
     g.DrawString("7", TaxFonts.Font6, Brushes.Black, new RectangleF(758f, 589f, 15f, 15f), sf, false);
     g.DrawString("Ligne 1 plus ligne 6", TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 590f, 610f, 16f), sf, true);
     sf.Alignment=StringAlignment.Center;
