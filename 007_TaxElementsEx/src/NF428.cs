@@ -897,7 +897,7 @@ namespace TaxElementsEx
 			 decimal raterTT_WS_Residency = Context.GetValue("TT_WS", "Residency");
 			 decimal calcvalsanScrCalc517 = sysPNLSpousalbaseamt * raterTT_WS_Residency;
 			 decimal roundvalsanScrCalc517 = Context.Round(calcvalsanScrCalc517, 2);
-			 Context.Assign("NF428", "sanCalc517", Context.CurrentMultiple(), roundvalsanScrCalc517);
+			 Context.Assign("NF428", "sanCalc550", Context.CurrentMultiple(), roundvalsanScrCalc517);
 		 }	
 		 
 		 public static void NF428_sanCalc549_Script(CurrentContextCS Context)
