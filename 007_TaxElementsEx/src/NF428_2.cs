@@ -121,7 +121,7 @@ namespace TaxElementsEx
             decimal NF428_2_31 = Context.GetValue("NF428_2", "NF428_2_31");
             decimal NFLine46 = Context.GetValue("NF428_2", "NFLine46");
             decimal Calc = NF428_2_31 + NFLine46;
-            Context.Assign("NF428_2", "NFLine47", Context.CurrentMultiple(), Calc);
+            Context.Assign("NF428_2", "NFPreFTC", Context.CurrentMultiple(), Calc);
         }
 
         public static void NF428_2_NFLine51_Script(TaxElements.CurrentContextCS Context)
