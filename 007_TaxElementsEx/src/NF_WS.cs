@@ -138,7 +138,7 @@ public static void NF_WS_T5013B185NL_Script(CurrentContextCS Context)
 				// Multiplying by the converted flag keeps box 185 only when Province is 1 and
 				// gives 0 otherwise, so no separate branch is needed.
 				Eval_278 = Province==1;
-				NF_WS_T5013B185NL = (T5013Summary * Context.ToDouble(Eval_278));
+				NF_WS_T5013B185NL = (T5013Summary * (decimal)Context.ToDouble(Eval_278));
 			}
 			
 			// With FlagMJ set, nothing is read and 0 is assigned.
