@@ -65,7 +65,7 @@ namespace TaxElementsEx
             decimal RateAmount9 = 0.16977m;
             decimal RateAmount10 = 0.18948m;
             decimal RateAmount11 = 0.20919m;
-            decimal RateAmount12 = 2.289m;
+            decimal RateAmount12 = 0.2289m;
             decimal RateAmount13 = 0.24861m;
             decimal RateAmount14 = 0.26832m;
             decimal RateAmount15 = 0.28803m;
