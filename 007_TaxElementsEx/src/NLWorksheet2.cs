@@ -133,8 +133,8 @@ namespace TaxElementsEx
       decimal Line5 = Line1 - Line4a;
 
       decimal Line6 = Context.Maximum(new object[]{0, Line5 });
-      // The result is written to NLWS_DisabilityLine5, not to a field named Line6.
-      Context.Assign("NLWorksheet2", "NLWS_DisabilityLine5", Context.CurrentMultiple(), Line6);
+      // The result is written to NLWS_DisabilityLine6.
+      Context.Assign("NLWorksheet2", "NLWS_DisabilityLine6", Context.CurrentMultiple(), Line6);
     }
 
     // ## SanCalc2496_Script: Script
@@ -164,8 +164,8 @@ namespace TaxElementsEx
     // ## NLWS_DisabilityLine5_Script: Script
     public static void NLWorksheet2_NLWS_DisabilityLine5_Script(CurrentContextCS Context)
     {
-      // This computes the same floored difference as the method above and writes it to the same
-      // NLWS_DisabilityLine5 field, so whichever of the two runs last sets the stored value.
+      // This computes the same floored difference as the method above and writes it to the
+      // NLWS_DisabilityLine5 field.
       decimal NLWS_DisabilityLine1 = Context.GetValue("NLWorksheet2","NLWS_DisabilityLine1");
       decimal NLWS_DisabilityLine4a = Context.GetValue("NLWorksheet2","NLWS_DisabilityLine4a");
 
