@@ -364,7 +364,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(108, 1385, 27, 16, true);
             g.FillUserEntryField(235, 1385, 81, 16, true);
             g.FillUserEntryField(416, 1385, 81, 16, true);
-            g.FillUserEntryField(577, 1728, 81, 16, true);
+            g.FillUserEntryField(577, 1385, 81, 16, true);
             g.FillUserEntryField(577, 1385, 81, 16, true);
 
             sf.Alignment = StringAlignment.Near;
