@@ -35,7 +35,7 @@ namespace TaxElementsEx
 			decimal NR6_GR1 = Context.GetValue("NR6Detailes_1", "NR6_GR1");
 			decimal NR6_E1 = Context.GetValue("NR6Detailes_1", "NR6_E1");
 			decimal NetIncome1 = NR6_GR1 - NR6_E1;
-			Context.Assign("NR6Detailes_1", "NetIncome1", Context.CurrentMultiple(), NetIncome1);
+			Context.Assign("NR6Detailes_1", "NR6_NI_1", Context.CurrentMultiple(), NetIncome1);
 		}
 		/// <summary>
 		/// Running total of gross rents across property instances. GetPrevious supplies the sum
