@@ -838,7 +838,7 @@ namespace TaxElementsEx
 			g.DrawString("Additionnez les lignes 56 à 58.", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 222f, 590f, 16f), sf, true);
 			g.DrawString("-", TaxFonts.Font4, Brushes.Black, new RectangleF(645f, 222f, 13f, 16f), sf, false);
 			g.DrawString("59", TaxFonts.Font6, Brushes.Black, new RectangleF(748f, 223f, 19f, 15f), sf, false);
-			g.DrawString("Ligne 56 moins ligne 59 (si négatif, inscrivez « 0 »)", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 241f, 590f, 16f), sf, true);
+			g.DrawString("Ligne 55 moins ligne 59 (si négatif, inscrivez « 0 »)", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 241f, 590f, 16f), sf, true);
 			g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(645f, 241f, 13f, 16f), sf, false);
 			g.DrawString("60", TaxFonts.Font6, Brushes.Black, new RectangleF(748f, 241f, 19f, 15f), sf, false);
 			g.DrawString("Impôt additionnel de la Nouvelle-Écosse relatif à l'impôt minimum:", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 260f, 391f, 16f), sf, false);
@@ -854,7 +854,7 @@ namespace TaxElementsEx
 			g.DrawString("Crédit provincial pour impôt étranger (remplissez le formulaire T2036) ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 319f, 590f, 16f), sf, true);
 			g.DrawString("-", TaxFonts.Font4, Brushes.Black, new RectangleF(645f, 319f, 13f, 16f), sf, false);
 			g.DrawString("63", TaxFonts.Font6, Brushes.Black, new RectangleF(748f, 320f, 19f, 15f), sf, false);
-			g.DrawString("Ligne 58 moins ligne 59 (si négatif, inscrivez « 0 »)", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 338f, 590f, 16f), sf, true);
+			g.DrawString("Ligne 62 moins ligne 63 (si négatif, inscrivez « 0 »)", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 338f, 590f, 16f), sf, true);
 			g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(645f, 338f, 13f, 16f), sf, false);
 			g.DrawString("64", TaxFonts.Font6, Brushes.Black, new RectangleF(748f, 338f, 19f, 15f), sf, false);
 			g.DrawString("Réduction de l'impôt de la Nouvelle-Écosse pour les personnes à faible revenu", TaxFonts.Font5, Brushes.Navy, new RectangleF(48f, 372f, 550f, 16f), sf, false);
@@ -883,7 +883,7 @@ namespace TaxElementsEx
 			g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(542f, 637f, 13f, 16f), sf, false);
 			g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(645f, 637f, 13f, 16f), sf, false);
 			g.DrawString("69", TaxFonts.Font6, Brushes.Black, new RectangleF(746f, 637f, 19f, 15f), sf, false);
-			g.DrawString("Additionnez les montants de la ligne 65 des colonnes 1 et 2, s'il y a lieu.\nInscrivez le résultat à la ligne 74.", TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 655f, 452f, 32f), sf, true);
+			g.DrawString("Additionnez les montants de la ligne 69 des colonnes 1 et 2, s'il y a lieu.\nInscrivez le résultat à la ligne 79.", TaxFonts.Font4, Brushes.Black, new RectangleF(51f, 655f, 452f, 32f), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.DrawString("Revenu familial rajusté", TaxFonts.Font6, Brushes.Black, new RectangleF(405f, 671f, 253f, 16f), sf, true);
 			sf.Alignment = StringAlignment.Near;
