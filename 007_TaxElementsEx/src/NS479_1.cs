@@ -1459,9 +1459,9 @@ namespace TaxElementsEx
 			g.DrawString("Colonne B\nToutes les dépenses admissibles par enfant pour l'année",TaxFonts.Font22,Brushes.Navy,new RectangleF(308f,355f,90f,51f),sf);
 			g.DrawString("Colonne C\nL'assistance reçu ou à recevoir pour le montant de la colonne B",TaxFonts.Font22,Brushes.Navy,new RectangleF(400f,355f,93f,51f),sf);
 			g.DrawString("Colonne D\nColonne B moins  colonne C ",TaxFonts.Font22,Brushes.Navy,new RectangleF(496f,355f,81f,51f),sf);
-			// The headers for columns E and F on the French page reuse the text of column D.
-			g.DrawString("Colonne D\nColonne B moins  colonne C ",TaxFonts.Font22,Brushes.Navy,new RectangleF(575f,355f,78f,51f),sf);
-			g.DrawString("Colonne D\nColonne B moins  colonne C ",TaxFonts.Font22,Brushes.Navy,new RectangleF(670f,355f,69f,51f),sf);
+			// The headers for columns E and F on the French page follow the header of column D.
+			g.DrawString("Colonne E\nMontants de la colonne D demandés par d'autres",TaxFonts.Font22,Brushes.Navy,new RectangleF(575f,355f,78f,51f),sf);
+			g.DrawString("Colonne F\nColonne D moins colonne E",TaxFonts.Font22,Brushes.Navy,new RectangleF(670f,355f,69f,51f),sf);
 			g.FillUserEntryField(323,410,69,16);
 			g.FillUserEntryField(404,410,69,16);
 			g.FillUserEntryField(584,410,69,16);
