@@ -14,9 +14,9 @@ namespace TaxElementsEx
             decimal SPCCTBLine5 = Context.GetValue("CCTB", "SPCCTBLine5");
             decimal kPNSCCTBBasicRed = Context.GetSystemValue("kPNSCCTBBasicRed");
             decimal FamilySpousalIncome = TPCCTBLine5 + SPCCTBLine5;
-            // Condition is true above the threshold, which sets NSRed to 0 and makes the reduction
+            // Condition is true at or below the threshold, which sets NSRed to 0 and makes the reduction
             // 0.
-            bool Condition = FamilySpousalIncome > kPNSCCTBBasicRed;
+            bool Condition = FamilySpousalIncome <= kPNSCCTBBasicRed;
             decimal ExceedThreshold = 0;
             decimal NSRed__16_ = 0;
             decimal NSRed__15_ = 0;
