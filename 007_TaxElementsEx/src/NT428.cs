@@ -578,7 +578,7 @@ namespace TaxElementsEx
 			decimal V = Context.GetValue("Dependant", "InLieu");
 			decimal V2 = --V;
 			decimal V3 = Context.GetValue("Dependant", V2, "DepTosiAdjInkm");
-			Context.Assign("NT428", "NT428_3", Context.CurrentMultiple(), V3);
+			Context.Assign("NT428", "sanCalc37", Context.CurrentMultiple(), V3);
 		}
 		
 		/// <summary>
