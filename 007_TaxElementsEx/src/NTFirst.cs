@@ -57,7 +57,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			// This row sits at the same position as the English Délînê question, so its answer
 			// lands in the same checkbox slot.
-			g.DrawString("Avez-vous résidé dans une des collectivités tłįchǫ ou sur les terres tłįchǫ au 31 décembre 2025 ", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 264f, 431f, 38f), sf, false);
+			g.DrawString("Avez-vous résidé sur les terres visées par le règlement de Délînê ou dans la Communauté de Délînê au 31 décembre 2025 ?", TaxFonts.Font89, Brushes.Black, new RectangleF(72f, 264f, 431f, 38f), sf, false);
 			sf.Alignment = StringAlignment.Far;
 			g.DrawString("Oui", TaxFonts.Font89, Brushes.Black, new RectangleF(517f, 264f, 27f, 18f), sf, false);
 			g.DrawString("Non", TaxFonts.Font89, Brushes.Black, new RectangleF(572f, 264f, 34f, 18f), sf, false);
