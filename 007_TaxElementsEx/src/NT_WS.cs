@@ -80,9 +80,9 @@ namespace TaxElementsEx {
         }
 
         public static void NT_WS_NTDelineCitizenAnswer_Script(TaxElements.CurrentContextCS Context) {
-            // The gate reads the Tłįchǫ Yes box and then tests the Délînê citizenship boxes.
-            // Unlike DelineQuestion, it does not depend on the Délînê residency answer.
-            var vb1 = Context.GetValueBool("NT_WS", "TaichoYes_NT") == Context.ToBool(1m);
+            // The gate reads the Délînê Yes box and then tests the Délînê citizenship boxes.
+            // Like DelineQuestion, it depends on the Délînê residency answer.
+            var vb1 = Context.GetValueBool("NT_WS", "DelineYes_NT") == Context.ToBool(1m);
             var vb3 = false;
 
             if (vb1) {
