@@ -72,10 +72,10 @@ namespace TaxElementsEx
         public static void
         NU479_2_NU479_Print2_Script(TaxElements.CurrentContextCS Context)
         {
-            // Copies the NU479Element value into the print field of NU479, for the current
+            // Copies the NU479Element value into the print field of NU479_2, for the current
             // multiple.
             Decimal NU479_2_NU479_Print2 = Context.GetValue(@"NU479", @"NU479Element");
-            Context.Assign(@"NU479", @"NU479_Print2", Context.CurrentMultiple(), NU479_2_NU479_Print2);
+            Context.Assign(@"NU479_2", @"NU479_Print2", Context.CurrentMultiple(), NU479_2_NU479_Print2);
         }
 
         public static void
