@@ -30,7 +30,7 @@ namespace TaxElementsEx
             }
             decimal Temp0_WorkingIncome = IsCommonLaw != false ? SpousalIncome : CCEIncome;
             decimal NUCBWorkingSupp = Context.Divide(Context.Maximum(0, Context.Minimum(Temp0_WorkingIncome, 10000) - (3955.0M)), (6045.0M));
-            Context.Assign("AFETC", "NUCBWorkingSupp", Context.CurrentMultiple(), NUCBWorkingSupp);
+            Context.Assign("NUCB", "NUCBWorkingSupp", Context.CurrentMultiple(), NUCBWorkingSupp);
         }
         public static void NUCB_NUCBFamilyBasicRed_Script(CurrentContextCS Context)
         {
