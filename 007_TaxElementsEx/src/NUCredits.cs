@@ -22,7 +22,7 @@ namespace TaxElementsEx
             Context.SetSequenceIf(lynCheck136, "NU479", new string[] { "NUCredits1" });
 
             bool NUOrgan = Context.GetStepValueBool("NUCredits", "NUOrgan");
-            Context.SetSequenceIf(NUOrgan, "T1_D", new string[]{ "ONOrgan" });
+            Context.SetSequenceIf(NUOrgan, "T1_D", new string[]{ "NUOrgan" });
         }
 
 		// script-flexiblelabel
