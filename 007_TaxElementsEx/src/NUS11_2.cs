@@ -77,7 +77,7 @@ namespace TaxElementsEx
             // clamped here.
             System.Decimal NUNS11Line12 = Context.GetValue("NU428", "NUTuitionCredits");
 
-            Context.Assign("NUS11_2", "NUS11Line12", Context.CurrentMultiple(), NUNS11Line12);
+            Context.Assign("NUS11_2", "NUNS11Line12", Context.CurrentMultiple(), NUNS11Line12);
             return;
         }
 
