@@ -36,7 +36,7 @@ namespace TaxElementsEx
 			}
 			// A bBankrupt of zero or less keeps the unscaled amount d.
 			decimal result = (bBankrupt > new decimal(0)) ? value : d;
-			Context.Assign("NUWorksheet2", "NUWS_DisabilityLine1", Context.CurrentMultiple(), result);
+			Context.Assign("NUWorksheet2", "ashCalc10", Context.CurrentMultiple(), result);
 		}
 
 		/// <summary>
@@ -180,9 +180,8 @@ namespace TaxElementsEx
             {
                 num, num2
             });
-            // Assigns to NUWS_DisabilityLine5, which is also the field read in the line above. The
-            // value stored depends on whether this script runs before or after the Line5 script.
-            Context.Assign("NUWorksheet2", "NUWS_DisabilityLine5", Context.CurrentMultiple(), value3);
+            // Stores the capped total in ashCalc11.
+            Context.Assign("NUWorksheet2", "ashCalc11", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>
