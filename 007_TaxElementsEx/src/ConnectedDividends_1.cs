@@ -18,9 +18,9 @@ namespace TaxElementsEx
 			// "03:04,", so the length divided by 6 counts the entries.
 			System.String b = Context.GetValueStr("ConnectedDividends_1","CDValidRowSeq");
 			decimal c = Context.Length(b);
-			// Worked numbers: two entries give (12 + 1) / 6 ≈ 2.17. An empty list gives (0 + 1) /
-			// 6 ≈ 0.17. Both results are above zero.
-			decimal d = c + 1;
+			// Worked numbers: two entries give 12 / 6 = 2. An empty list gives 0 / 6 = 0, so an empty
+			// list leaves the page out.
+			decimal d = c;
 			decimal e = d / 6;
 			decimal f = 0;
 			bool g = e > f;

@@ -20,9 +20,9 @@ namespace TaxElementsEx
         {
             string label = Context.GetValueStr("NonConnectedDividends_1", "NCDValidRowSeq");
             decimal labelLength = Convert.ToDecimal(Context.Length(label));
-            // Adding 1 before dividing keeps the quotient above zero even when the sequence is
-            // empty: (0 + 1) / 6 is about 0.17 in decimal division, and 0.17 > 0.
-            decimal myVar = labelLength + 1;
+            // The quotient is zero only when the sequence is empty, so an empty sequence leaves
+            // the page out.
+            decimal myVar = labelLength;
             // Each row entry appended by NCDValidRowSeq is six characters ("03:01," for example),
             // so dividing by 6 relates the length to the number of entries.
             decimal myVar1 = myVar / 6;
