@@ -84,9 +84,9 @@ namespace TaxElementsEx
             
             g.DrawString("Désignation du remboursement du crédit d'impôt à l'investissement", TaxFonts.Font89, Brushes.Navy, new RectangleF(37, 336, 500, 18), sf);
 
-            // This outline keeps the English y of 347 even though its French label row starts at
+            // This outline's y of 364 is 2 below its French label row, which starts at
             // 362.
-            g.DrawRectangle(Pens.Gray, 617, 347, 81, 16);
+            g.DrawRectangle(Pens.Gray, 617, 364, 81, 16);
             g.DrawString("Remboursement maximum de l'année en cours", TaxFonts.Font89, Brushes.Black, new RectangleF(37, 362, 500, 18), sf);
 
 
