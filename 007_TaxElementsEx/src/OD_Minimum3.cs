@@ -62,7 +62,7 @@ namespace TaxElementsEx
 
             g.DrawString("Certains gains en capital reçus d'une succession soumis à l'imposition à taux progressifs (pour en savoir plus, communiquez avec son représentant légal)", TaxFonts.Font92, Brushes.Black, new RectangleF(72, 179, 534, 40), sf);
             g.FillUserEntryField(612, 203, 81, 16, true);
-            g.DrawString("Net capital losses", TaxFonts.Font89, Brushes.Navy, new RectangleF(72, 268, 534, 18), sf);
+            g.DrawString("Pertes en capital nettes", TaxFonts.Font89, Brushes.Navy, new RectangleF(72, 268, 534, 18), sf);
 
             g.DrawString("Si vous avez déclaré des pertes en capital nettes subies au cours d'une autre année à la ligne 25300 de votre déclaration 2024, indiquez la différence entre ces pertes et les pertes déductibles aux fins de l'IMR.", TaxFonts.Font92, Brushes.Black, new RectangleF(72, 294, 534, 60), sf);
             g.FillUserEntryField(612, 338, 81, 16, true);
