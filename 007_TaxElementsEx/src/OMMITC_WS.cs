@@ -170,14 +170,14 @@ namespace TaxElementsEx
     public static void OMMITC_WS_PaintFr(TaxElements.IPrint g, System.Drawing.StringFormat sf) {
         sf.Alignment = StringAlignment.Center;
         sf.LineAlignment = StringAlignment.Center;
-        g.DrawString("Section 2 : Crédits et dégrèvements d'impôts provinciaux et territoriaux", TaxFonts.Font3, Brushes.Navy, new RectangleF( 124f, 38f, 525f, 17f ), sf, false);
+        g.DrawString("Feuille de travail du CII pour la fabrication en Ontario", TaxFonts.Font3, Brushes.Navy, new RectangleF( 124f, 38f, 525f, 17f ), sf, false);
         sf.Alignment = StringAlignment.Near;
-        g.DrawString("Impôt de base de l'Ontario \u00AD annexe 500", TaxFonts.Font2, Brushes.Black, new RectangleF( 48f, 75f, 716f, 77f ), sf, false);
-        g.DrawString("Impôt de base de l'Ontario \u00AD annexe 500", TaxFonts.Font2, Brushes.Black, new RectangleF( 48f, 160f, 716f, 143f ), sf, false);
+        g.DrawString("Ce crédit est un crédit d'impôt remboursable de 10 % sur le revenu des sociétés pour les investissements admissibles d'au plus 20 millions de dollars par année d'imposition effectués par des sociétés admissibles, pour un crédit maximal de 2 millions de dollars par année.  Les sociétés admissibles seront des SPCC qui ont un établissement stable en Ontario. Le plafond de 20 millions de dollars sera partagé par un groupe de sociétés associées et sera calculé au prorata pour les années d'imposition abrégées.", TaxFonts.Font2, Brushes.Black, new RectangleF( 48f, 75f, 716f, 77f ), sf, false);
+        g.DrawString("Une société admissible peut demander les investissements en capital dans les catégories de déduction pour amortissement suivantes.\n\nCatégorie 1 : Pour les bâtiments acquis, construits ou rénovés et utilisés pour la fabrication ou la transformation en Ontario qui deviennent prêts à être mis en service le 23 mars 2023 ou après et qui sont admissibles à la déduction pour amortissement supplémentaire de 6 % permise par la Loi de l'impôt sur le revenu fédérale pour les bâtiments de fabrication ou de transformation.\n\nCatégorie 53 : Pour les machines et le matériel qui seront utilisés dans la fabrication ou la transformation de biens en Ontario et qui sont acquis et deviennent prêts à être mis en service le 23 mars 2023 ou après. Pour les biens acquis après 2025, les investissements admissibles seront les biens décrits à l'alinéa a) de la catégorie 43.", TaxFonts.Font2, Brushes.Black, new RectangleF( 48f, 160f, 716f, 143f ), sf, false);
         sf.Alignment = StringAlignment.Center;
-        g.DrawString("Dons aux Nations Unies  ", TaxFonts.Font36, Brushes.Black, new RectangleF( 63f, 323f, 57f, 48f ), sf, false);
-        g.DrawString("Dons au Canada", TaxFonts.Font17, Brushes.Black, new RectangleF( 126f, 323f, 469f, 48f ), sf, false);
-        g.DrawString("Dons aux Nations Unies  ", TaxFonts.Font36, Brushes.Black, new RectangleF( 601f, 323f, 81f, 48f ), sf, false);
+        g.DrawString("Catégorie", TaxFonts.Font36, Brushes.Black, new RectangleF( 63f, 323f, 57f, 48f ), sf, false);
+        g.DrawString("Description de l'investissement en capital pour les biens des catégories 1 et 53", TaxFonts.Font17, Brushes.Black, new RectangleF( 126f, 323f, 469f, 48f ), sf, false);
+        g.DrawString("Dépense", TaxFonts.Font36, Brushes.Black, new RectangleF( 601f, 323f, 81f, 48f ), sf, false);
         g.FillUserEntryField(63,394,57,16, true);
         g.FillUserEntryField(126,394,469,16, true);
         g.FillUserEntryField(601,394,81,16, true);
@@ -194,11 +194,11 @@ namespace TaxElementsEx
         g.FillUserEntryField(126,490,469,16, true);
         g.FillUserEntryField(601,490,81,16, true);
         sf.Alignment = StringAlignment.Near;
-        g.DrawString("Déduction accordée aux petites entreprises - total des montants 5 et 6", TaxFonts.Font6, Brushes.Navy, new RectangleF( 451f, 515f, 345f, 15f ), sf, false);
+        g.DrawString("Total (maximum 20 000 000)", TaxFonts.Font6, Brushes.Navy, new RectangleF( 451f, 515f, 144f, 15f ), sf, false);
         g.FillUserEntryField(601,538,81,16, true);
-        g.DrawString("Déduction accordée aux petites entreprises - total des montants 5 et 6", TaxFonts.Font6, Brushes.Navy, new RectangleF( 264f, 539f, 345f, 15f ), sf, false);
-        g.DrawString("Déduction accordée aux petites entreprises - total des montants 5 et 6", TaxFonts.Font6, Brushes.Navy, new RectangleF( 450f, 563f, 345f, 15f ), sf, false);
-        g.DrawString("Déduction accordée aux petites entreprises - total des montants 5 et 6", TaxFonts.Font6, Brushes.Navy, new RectangleF( 313f, 587f, 345f, 15f ), sf, false);
+        g.DrawString("Plafond des dépenses (en $) utilisé par d'autres sociétés associées", TaxFonts.Font6, Brushes.Navy, new RectangleF( 264f, 539f, 331f, 15f ), sf, false);
+        g.DrawString("Dépenses admissibles", TaxFonts.Font6, Brushes.Navy, new RectangleF( 450f, 563f, 144f, 15f ), sf, false);
+        g.DrawString("Crédit d'impôt pour la fabrication en Ontario", TaxFonts.Font6, Brushes.Navy, new RectangleF( 313f, 587f, 281f, 15f ), sf, false);
         g.DrawLine(TaxPens.Regular, 602, 529, 682, 529);
         g.DrawLine(TaxPens.Regular, 601, 577, 681, 577);
         g.DrawLine(TaxPens.Regular, 601, 601, 681, 601);
