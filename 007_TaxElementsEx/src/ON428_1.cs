@@ -638,15 +638,15 @@ namespace TaxElementsEx
 	  }
 
 	/// <summary>
-	/// This writes the unrounded line 40427 amount into ON6154, the same field the next script
-	/// writes. Whichever runs last decides the stored value.
+	/// This writes the unrounded line 40427 amount into its own field, timCalc273. ON6154 is
+	/// written only by the next script.
 	/// </summary>
 	public static void ON428_1_timCalc273_Script( CurrentContextCS Context )
 
 	  {
 	decimal f = Context.GetValue( "S1_2", "Line427G" );
 
-		Context.Assign( "ON428_1", "ON6154", Context.CurrentMultiple(), f );
+		Context.Assign( "ON428_1", "timCalc273", Context.CurrentMultiple(), f );
 		
 	  }
 
