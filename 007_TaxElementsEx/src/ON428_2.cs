@@ -50,9 +50,9 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The surtax rate on the next dollar: 0.36 once the second tier applies, 0.2 when only the
+		/// The surtax rate on the next dollar: 0.56 once the second tier applies, 0.2 when only the
 		/// first tier applies, and 0 otherwise. The second tier is checked first, so an amount in
-		/// both tiers reports 0.36.
+		/// both tiers reports both rates stacked, 0.2 + 0.36 = 0.56.
 		/// </summary>
 		public static void ON428_2_ONSurtaxMarginal_Script(CurrentContextCS Context)
 		{
@@ -69,7 +69,7 @@ namespace TaxElementsEx
 				CDec2 = temp1 > 0 ? 0.2M : 0;
 			}
 
-			decimal CDec1 = Num1 > 0 ? 0.36M : CDec2;
+			decimal CDec1 = Num1 > 0 ? 0.2M + 0.36M : CDec2;
 
 			Context.Assign("ON428_2", "ONSurtaxMarginal", Context.CurrentMultiple(), CDec1);
 
