@@ -139,8 +139,8 @@ internal sealed class ON428_3 {
     }
     /// <summary>
     /// The premium total sums every bracket result. At most one bracket test is true for any
-    /// income, so only one term is nonzero. The top-bracket term uses plain taxable income rather
-    /// than OHIPInkm, so it can be nonzero alongside another bracket.
+    /// income, so only one term is nonzero. The top-bracket
+    /// test uses OHIPInkm as well, so it cannot be nonzero alongside another bracket.
     /// </summary>
     public static void ON428_3_OHP_Script(CurrentContextCS Context) {
         decimal a = Context.GetValue("ON428_3","ON428_3_18");
@@ -461,11 +461,11 @@ internal sealed class ON428_3 {
         Context.Assign("ON428_3","ON428_3_38",Context.CurrentMultiple(),e);
     }
     /// <summary>
-    /// The top bracket tests TaxableIncomeG directly and skips both the OHIPInkm sum and the
-    /// Province 12 check that the other brackets apply.
+    /// The top bracket tests the OHIPInkm sum like the other brackets, but skips the
+    /// Province 12 check that they apply.
     /// </summary>
     public static void ON428_3_ON428_3_39_Script(CurrentContextCS Context) {
-        decimal a = Context.GetValue("T1_4G","TaxableIncomeG");
+        decimal a = Context.GetValue("ON428_3","OHIPInkm");
         decimal b = (a > 200600 ? 900 : 0);
         Context.Assign("ON428_3","ON428_3_39",Context.CurrentMultiple(),b);
     }
