@@ -275,8 +275,8 @@ namespace TaxElementsEx {
       public static void ON479_ONUser6327_Script(CurrentContextCS Context) {
          // ON479_ONUser6327
          string ONdataUser6327 = Context.GetValueStr("ON_WS", "ONdataUser6327");
-         // The worksheet value is copied to the ON479_2 form, not to ON479.
-         Context.Assign("ON479_2", "ONUser6327",Context.CurrentMultiple(), ONdataUser6327);;
+         // The worksheet value is copied to the ON479 form.
+         Context.Assign("ON479", "ONUser6327",Context.CurrentMultiple(), ONdataUser6327);;
       }
 
       public static void ON479_SnrMedLine12_Script(CurrentContextCS Context) {
@@ -362,7 +362,7 @@ namespace TaxElementsEx {
          bool boolSEEarnings = Convert.ToBoolean(SEEarnings != 0);
          decimal GrossNORRANIA = Context.GetValue("T1_3", "GrossNORRANIA");
          bool boolGrossNORRANIA = Convert.ToBoolean(GrossNORRANIA != 0);
-         Context.Assign("ON479_2", "OntSE",Context.CurrentMultiple(), boolSEEarnings || boolGrossNORRANIA);;
+         Context.Assign("ON479", "OntSE",Context.CurrentMultiple(), boolSEEarnings || boolGrossNORRANIA);;
       }
 
       public static void ON479_ON479_Activity_Line1_Script(CurrentContextCS Context) {
