@@ -15,7 +15,7 @@ namespace TaxElementsEx
 		#region Script
 
 		/// <summary>
-		/// Column 1 of line 1 receives the contribution amount only when it is 486.62 or less and
+		/// Column 1 of line 1 receives the contribution amount only when it is 500.05 or less and
 		/// there is no pre-bankruptcy return. Otherwise it receives 0, so at most one of the three
 		/// columns is nonzero.
 		/// </summary>
@@ -31,7 +31,7 @@ namespace TaxElementsEx
 			if (!(BankruptcyWorkchart_PreBankruptcyReturn > 0.00m))
 				{
 				ONdata6310 = Context.GetValue("ON_WS","ONdata6310");
-				calc892303829 = (ONdata6310 <= 486.62m)? ONdata6310: 0;
+				calc892303829 = (ONdata6310 <= 500.05m)? ONdata6310: 0;
 				}
 			// This repeats the bankruptcy test, so the result is 0 whenever PreBankruptcyReturn is
 			// positive, regardless of calc892303829.
@@ -43,7 +43,7 @@ namespace TaxElementsEx
 
 
 		/// <summary>
-		/// Column 2 of line 1 takes the amount only when it is above 486.62 and at most 1622.08.
+		/// Column 2 of line 1 takes the amount only when it is above 500.05 and at most 1666.82.
 		/// For example, 1000.00 is assigned and 300.00 gives 0.
 		/// </summary>
 		public static void ON479_Worksheet_OWS_Co2Line1_Script(CurrentContextCS Context)
@@ -57,9 +57,9 @@ namespace TaxElementsEx
 				{
 				ONdata6310 = Context.GetValue("ON_WS","ONdata6310");
 				// The lower bound is strict and the upper bound is inclusive. This matches column
-				// 1's inclusive 486.62 and column 3's strict 1622.08, so no amount falls into two
+				// 1's inclusive 500.05 and column 3's strict 1666.82, so no amount falls into two
 				// columns or into none.
-				calc1828598989 = (ONdata6310 > 486.62m && ONdata6310 <= 1622.08m)? ONdata6310: 0;
+				calc1828598989 = (ONdata6310 > 500.05m && ONdata6310 <= 1666.82m)? ONdata6310: 0;
 				}
 			decimal val178049418 = (BankruptcyWorkchart_PreBankruptcyReturn > 0.00m)? 0: (calc1828598989);
 
@@ -69,7 +69,7 @@ namespace TaxElementsEx
 
 
 		/// <summary>
-		/// Column 3 of line 1 takes the amount only when it exceeds 1622.08. The same bankruptcy
+		/// Column 3 of line 1 takes the amount only when it exceeds 1666.82. The same bankruptcy
 		/// rule forces 0.
 		/// </summary>
 		public static void ON479_Worksheet_OWS_Co3Line1_Script(CurrentContextCS Context)
@@ -82,7 +82,7 @@ namespace TaxElementsEx
 			if (!(BankruptcyWorkchart_PreBankruptcyReturn > 0.00m))
 				{
 				ONdata6310 = Context.GetValue("ON_WS","ONdata6310");
-				calc754221750 = (ONdata6310 > 1622.08m)? ONdata6310: 0;
+				calc754221750 = (ONdata6310 > 1666.82m)? ONdata6310: 0;
 				}
 			decimal val1904392163 = (BankruptcyWorkchart_PreBankruptcyReturn > 0.00m)? 0: (calc754221750);
 
@@ -120,7 +120,7 @@ namespace TaxElementsEx
 			// must stay 0 rather than become -500.05 before the floor.
 			decimal val1331598636 = (ONdata6310_3 > 0.00m)? (calc600140615): 0;
 
-			// Maximum(0, ...) also clears the case where line 1 lies between 486.62 and 500.05.
+			// Maximum(0, ...) keeps the result from going below 0.
 			// For example, 490.00 minus 500.05 is -10.05, which becomes 0.
 			Context.Assign("ON479_Worksheet","OWS_Co2Line3",Context.CurrentMultiple(),Context.Maximum(0,val1331598636));
 
@@ -136,8 +136,7 @@ namespace TaxElementsEx
 
 			decimal ONdata6310_2 = Context.GetValue("ON479_Worksheet","OWS_Co3Line1");
 
-			// A line 1 between 1622.08 and 1666.82 goes negative here and is cleared by the
-			// Maximum below.
+			// A negative result here is cleared by the Maximum below.
 			decimal calc325843809 = ONdata6310_2 - 1666.82m;
 
 			decimal val1287273252 = (ONdata6310_2 > 0.00m)? (calc325843809): 0;
