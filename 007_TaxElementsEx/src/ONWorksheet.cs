@@ -387,9 +387,8 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// Adds ONWS_Line1 to the supplement, caps the sum at 16305, and writes the result back into
-    /// ONWS_DisabilityLine5. It must run after the DisabilityLine5 script, or that script will
-    /// overwrite this result.
+    /// Adds ONWS_Line1 to the supplement on ONWS_DisabilityLine5, caps the sum at 16305, and
+    /// stores the result in its own field, SanCalc39.
     /// </summary>
     public static void ONWorksheet_SanCalc39_Script(CurrentContextCS Context)
     { 
@@ -401,7 +400,7 @@ namespace TaxElementsEx
       // Example: 10,000.00 + 3,500.00 = 13,500.00 stays under the cap. A sum of 17,000.00 becomes
       // 16,305.
       decimal decLine5a = Context.Minimum(16305, decLine5Tmp);
-      Context.Assign("ONWorksheet", "ONWS_DisabilityLine5", Context.CurrentMultiple(), decLine5a);
+      Context.Assign("ONWorksheet", "SanCalc39", Context.CurrentMultiple(), decLine5a);
       return;
     }
 
@@ -441,8 +440,7 @@ namespace TaxElementsEx
       // greater-than-zero test, so grouping does not change the result.
       bool bLine7c5zOr = (bLine7IF || bLine5zIF);
 
-      // This reads ONWS_DisabilityLine5 after any capping by SanCalc39, if that script has already
-      // run.
+      // This reads the supplement on ONWS_DisabilityLine5.
       decimal decLine5b = Context.GetValue("ONWorksheet", "ONWS_DisabilityLine5");
       bool bLine5bIF = (decLine5b > 0);
 
