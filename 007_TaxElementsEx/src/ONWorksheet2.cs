@@ -466,9 +466,9 @@ namespace TaxElementsEx
             g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(659f, 310f, 15f, 15f), sf);
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            // This fixed maximum differs from the one in the English layout. Each language carries
+            // This fixed maximum must match the one in the English layout. Each language carries
             // its own literal.
-            g.DrawString("(maximum  $15,860)", TaxFonts.Font6, Brushes.Black, new RectangleF(531f, 332f, 125f, 16f), sf);
+            g.DrawString("(maximum  $16,305)", TaxFonts.Font6, Brushes.Black, new RectangleF(531f, 332f, 125f, 16f), sf);
             g.DrawString("7", TaxFonts.Font6, Brushes.Black, new RectangleF(758f, 332f, 15f, 15f), sf);
             g.DrawString("Ligne 1 plus ligne 6", TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 333f, 610f, 16f), sf, true);
             sf.Alignment = StringAlignment.Center;
