@@ -17,7 +17,7 @@ namespace TaxElementsEx
                 // The comparison yields a boolean, and multiplying by its numeric form zeroes the
                 // box amount for any other province.
                 var v3 = v2 == 5;
-                v0 = v1 * Context.ToDouble(v3);
+                v0 = (decimal)v1 * (decimal)Context.ToDouble(v3);
             }
             // Repeats the FlagMJ test, so a true flag forces zero even though v0 already stays
             // zero on that path.
