@@ -82,7 +82,7 @@ namespace TaxElementsEx
 			// The same positive test is repeated here. This keeps OSTC at zero when the month is
 			// not eligible, even though OSTC_Incurred already defaults to zero.
 			decimal OSTC = ((OSTEligibleTP_June > ((decimal)0M)) ? OSTC_Incurred : ((decimal)0M));
-			Context.Assign("OST", "OST_OSTC1", Context.CurrentMultiple(), OSTC);
+			Context.Assign("OST", "OST_OSTC12", Context.CurrentMultiple(), OSTC);
 		}
 		
 		/// <summary>
@@ -351,7 +351,7 @@ namespace TaxElementsEx
 			decimal y = Context.GetSystemValue("YAR");
 			// This cut-off is built from YAR1 and the offset shown, using the same leap rule as
 			// the other months.
-			decimal sYearDate = yar + ((decimal)121M/(decimal)1000M);
+			decimal sYearDate = yar + ((decimal)152M/(decimal)1000M);
 			bool yr = (bool)Context.IsLeapYear(y);
 			decimal leapq = ((decimal)0M);
 			if (yr)
@@ -479,7 +479,7 @@ namespace TaxElementsEx
 				_basic = OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTBasic_3", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		public static void OST_OSTBasic_4_Script(TaxElements.CurrentContextCS Context)
@@ -496,7 +496,7 @@ namespace TaxElementsEx
 				_basic = OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTBasic_4", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		public static void OST_OSTBasic_5_Script(TaxElements.CurrentContextCS Context)
@@ -513,7 +513,7 @@ namespace TaxElementsEx
 				_basic = OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTBasic_5", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		public static void OST_OSTBasic_6_Script(TaxElements.CurrentContextCS Context)
@@ -530,7 +530,7 @@ namespace TaxElementsEx
 				_basic = OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTBasic_6", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		/// <summary>
@@ -604,7 +604,7 @@ namespace TaxElementsEx
 				_basic = cs2148 * OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTSpouse_2", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		public static void OST_OSTSpouse_3_Script(TaxElements.CurrentContextCS Context)
@@ -626,7 +626,7 @@ namespace TaxElementsEx
 				_basic = cs2149 * OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTSpouse_3", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		public static void OST_OSTSpouse_4_Script(TaxElements.CurrentContextCS Context)
@@ -648,7 +648,7 @@ namespace TaxElementsEx
 				_basic = cs2150 * OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTSpouse_4", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		public static void OST_OSTSpouse_5_Script(TaxElements.CurrentContextCS Context)
@@ -670,7 +670,7 @@ namespace TaxElementsEx
 				_basic = cs2151 * OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTSpouse_5", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		public static void OST_OSTSpouse_6_Script(TaxElements.CurrentContextCS Context)
@@ -692,7 +692,7 @@ namespace TaxElementsEx
 				_basic = cs2152 * OSTrate * ostcond;
 			}
 			decimal OSTBasic = ((OSTcond) ? _basic : ((decimal)0M));
-			Context.Assign("OST", "OSTBasic", Context.CurrentMultiple(), OSTBasic);
+			Context.Assign("OST", "OSTSpouse_6", Context.CurrentMultiple(), OSTBasic);
 		}
 		
 		/// <summary>
@@ -746,7 +746,7 @@ namespace TaxElementsEx
 			decimal passCon = ((cs2126) ? rOw2 : ((decimal)0M));
 			decimal kPONOSTrate = Context.GetSystemValue("kPONOSTrate");
 			decimal OST_Eligible_1 = passCon * kPONOSTrate;
-			Context.Assign("OST", "OSTEligible_1", Context.CurrentMultiple(), OST_Eligible_1);
+			Context.Assign("OST", "OSTEligible_2", Context.CurrentMultiple(), OST_Eligible_1);
 		}
 		
 		public static void OST_OSTEligible_3_Script(TaxElements.CurrentContextCS Context)
@@ -768,7 +768,7 @@ namespace TaxElementsEx
 			decimal passCon = ((cs2154) ? rOw3 : ((decimal)0M));
 			decimal kPONOSTrate = Context.GetSystemValue("kPONOSTrate");
 			decimal OST_Eligible_1 = passCon * kPONOSTrate;
-			Context.Assign("OST", "OSTEligible_1", Context.CurrentMultiple(), OST_Eligible_1);
+			Context.Assign("OST", "OSTEligible_3", Context.CurrentMultiple(), OST_Eligible_1);
 		}
 		
 		public static void OST_OSTEligible_4_Script(TaxElements.CurrentContextCS Context)
@@ -812,7 +812,7 @@ namespace TaxElementsEx
 			decimal passCon = ((cs2162) ? rOw5 : ((decimal)0M));
 			decimal kPONOSTrate = Context.GetSystemValue("kPONOSTrate");
 			decimal OST_Eligible_1 = passCon * kPONOSTrate;
-			Context.Assign("OST", "OSTEligible_1", Context.CurrentMultiple(), OST_Eligible_1);
+			Context.Assign("OST", "OSTEligible_5", Context.CurrentMultiple(), OST_Eligible_1);
 		}
 
 		public static void OST_OSTEligible_6_Script(TaxElements.CurrentContextCS Context)
