@@ -403,7 +403,7 @@ namespace TaxElementsEx
 				decimal singleAmount = 0;
 				if (useCoupleAmount)
 				{
-				coupleAmount = Context.GetSystemValue("kPONSenior");
+				coupleAmount = Context.GetSystemValue("kPOSTCouple");
 				}
 				else
 				{
@@ -444,7 +444,7 @@ namespace TaxElementsEx
 				decimal baseAmount = useCoupleAmount ? coupleAmount : singleAmount;
 				decimal condition = Context.GetValue("OST", "ostcond");
 				decimal baseIncome = baseAmount * condition;
-				Context.Assign("OST", "OSTBaseIncome", Context.CurrentMultiple(), baseIncome);
+				Context.Assign("OST", "OSTBaseIncome2", Context.CurrentMultiple(), baseIncome);
 		}
 
 		/// <summary>
@@ -586,7 +586,7 @@ namespace TaxElementsEx
 				decimal excess = Context.Maximum(0, difference);
 				decimal condition = Context.GetValue("OST", "ostcond");
 				decimal result = excess * condition;
-				Context.Assign("OST", "OSTFamilyNIOverBase", Context.CurrentMultiple(), result);
+				Context.Assign("OST", "OSTFamilyNIOverBase2", Context.CurrentMultiple(), result);
 		}
 
 		/// <summary>
@@ -662,7 +662,7 @@ namespace TaxElementsEx
         {
 				decimal excess = Context.GetValue("OST", "OSTFamilyNIOverBase2");
 				decimal reduction = excess * new decimal(4, 0, 0, false, 2);
-				Context.Assign("OST", "OSTBasicReduction", Context.CurrentMultiple(), reduction);
+				Context.Assign("OST", "OSTBasicReduction2", Context.CurrentMultiple(), reduction);
 		}
 
 		/// <summary>
@@ -730,7 +730,7 @@ namespace TaxElementsEx
 				decimal reduction = Context.GetValue("OST", "OSTBasicReduction2");
 				decimal difference = subtotal - reduction;
 				decimal total = Context.Maximum(0, difference);
-				Context.Assign("OST", "OSTTotal", Context.CurrentMultiple(), total);
+				Context.Assign("OST", "OSTTotal_2", Context.CurrentMultiple(), total);
 		}
 
 		/// <summary>
