@@ -19,9 +19,9 @@ namespace TaxElementsEx
             // below, selects the kPOSTCouple threshold instead of kPOSTSingle.
             decimal dMaritalStatus = Context.GetSystemValue("MaritalStatus");			//@If(@GetSystemValue(MaritalStatus)<=2)
             bool b0 = dMaritalStatus <= 2;
-            // This counts Dependant records whose DependantUnder19_March1 equals 0, using the
+            // This counts Dependant records whose DependantUnder19_March1 equals 1, using the
             // condition arguments as written. Any count above zero selects the couple threshold.
-            decimal DependantUnder19_March1 = Context.SumAllCondionally("Dependant", "DependantUnder19_March1", "", "=", 0);	//@If(@SumAllConditionally(Dependant,DependantUnder19_March1,;,=,1)>0)
+            decimal DependantUnder19_March1 = Context.SumAllCondionally("Dependant", "DependantUnder19_March1", "", "=", 1);	//@If(@SumAllConditionally(Dependant,DependantUnder19_March1,;,=,1)>0)
             bool b1 = DependantUnder19_March1 > 0;
             bool b2 = b0 || b1;
             decimal Data3473 = 0;
@@ -55,7 +55,7 @@ namespace TaxElementsEx
             decimal dMaritalStatus = Context.GetSystemValue("MaritalStatus");			//@If(@GetSystemValue(MaritalStatus)<=2)
             bool b0 = dMaritalStatus <= 2;
             // Same rule as the March method, using the April dependant field.
-            decimal DependantUnder19_April1 = Context.SumAllCondionally("Dependant", "DependantUnder19_April1", "", "=", 0);	//@If(@SumAllConditionally(Dependant,DependantUnder19_April1,;,=,1)>0)
+            decimal DependantUnder19_April1 = Context.SumAllCondionally("Dependant", "DependantUnder19_April1", "", "=", 1);	//@If(@SumAllConditionally(Dependant,DependantUnder19_April1,;,=,1)>0)
             bool b1 = DependantUnder19_April1 > 0;
             bool b2 = b0 || b1;
             decimal Data6473 = 0;
@@ -83,7 +83,7 @@ namespace TaxElementsEx
             decimal dMaritalStatus = Context.GetSystemValue("MaritalStatus");			//@If(@GetSystemValue(MaritalStatus)<=2)
             bool b0 = dMaritalStatus <= 2;
             // Same rule as the March method, using the May dependant field.
-            decimal DependantUnder19_May1 = Context.SumAllCondionally("Dependant", "DependantUnder19_May1", "", "=", 0);	//@If(@SumAllConditionally(Dependant,DependantUnder19_May1,;,=,1)>0)
+            decimal DependantUnder19_May1 = Context.SumAllCondionally("Dependant", "DependantUnder19_May1", "", "=", 1);	//@If(@SumAllConditionally(Dependant,DependantUnder19_May1,;,=,1)>0)
             bool b1 = DependantUnder19_May1 > 0;
             bool b2 = b0 || b1;
             decimal Data7473 = 0;
@@ -111,7 +111,7 @@ namespace TaxElementsEx
             decimal dMaritalStatus = Context.GetSystemValue("MaritalStatus");			//@If(@GetSystemValue(MaritalStatus)<=2)
             bool b0 = dMaritalStatus <= 2;
             // Same rule as the March method, using the June dependant field.
-            decimal DependantUnder19_June1 = Context.SumAllCondionally("Dependant", "DependantUnder19_June1", "", "=", 0);	//@If(@SumAllConditionally(Dependant,DependantUnder19_June1,;,=,1)>0)
+            decimal DependantUnder19_June1 = Context.SumAllCondionally("Dependant", "DependantUnder19_June1", "", "=", 1);	//@If(@SumAllConditionally(Dependant,DependantUnder19_June1,;,=,1)>0)
             bool b1 = DependantUnder19_June1 > 0;
             bool b2 = b0 || b1;
             decimal Data8473 = 0;
