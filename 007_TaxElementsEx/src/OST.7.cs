@@ -264,8 +264,8 @@ namespace TaxElementsEx
 	decimal kPONPropCompYonge = 0m;
 	decimal kPONPropCompSenior = 0m;
 	if (_Age){
-		// The value is read under the key kPONPropCompYonge.
-		kPONPropCompYonge = Context.GetSystemValue("kPONPropCompYonge");
+		// The value is read under the key kPONPropCompYoung.
+		kPONPropCompYonge = Context.GetSystemValue("kPONPropCompYoung");
 	} else {
 		kPONPropCompSenior = Context.GetSystemValue("kPONPropCompSenior");
 	}
