@@ -387,7 +387,7 @@ namespace TaxElementsEx
 		public static void OST_OEPTS_Homeenergy7_Script(CurrentContextCS Context)
 		{
 			var loc2 = Context.GetValue("SeniorsGrantandEnergyCredit_2", "ON6121");
-			var loc3 = Context.GetValue("OST", "OEPTCEligibleTP_July");
+			var loc3 = Context.GetValue("OST", "OEPTCEligibleTP_Jan");
 			var variable = loc2 * loc3;
 			Context.Assign("OST", "OEPTS_Homeenergy7", Context.CurrentMultiple(), variable);
 		}
