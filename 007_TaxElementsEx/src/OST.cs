@@ -66,7 +66,7 @@ namespace TaxElementsEx
             }
             SPLine213_OST0 = !(bool)result && Context.GetSystemValue("MaritalStatus") <= 2 ? SPLine213_OST : 0;
             ResultToReturn = (bool)result ? 0 : SPLine213_OST0;
-            Context.Assign("GSTB","SPLine213_OST",Context.CurrentMultiple(),ResultToReturn);
+            Context.Assign("OST","SPLine213_OST",Context.CurrentMultiple(),ResultToReturn);
 
         }
         public static void OST_TPCCTBLine3_OST_Script(CurrentContextCS Context)
@@ -111,7 +111,7 @@ namespace TaxElementsEx
             }
             SPCCTBLine4_OST0 = !(bool)result && Context.GetSystemValue("MaritalStatus") <= 2 ? SPCCTBLine4_OST : 0;
             ResultToReturn = (bool)result ? 0 : SPCCTBLine4_OST0;
-            Context.Assign("GSTB","SPCCTBLine4_OST",Context.CurrentMultiple(),ResultToReturn);
+            Context.Assign("OST","SPCCTBLine4_OST",Context.CurrentMultiple(),ResultToReturn);
 
         }
         public static void OST_TPCCTBLine5_OST_Script(CurrentContextCS Context)
@@ -249,8 +249,8 @@ namespace TaxElementsEx
         }
         public static void OST_OST_NOEC2_Script(CurrentContextCS Context)
         {
-            decimal OEPTS_MonthlyNorthernenergy3 = Context.GetValue("OST","OEPTS_MonthlyNorthernenergy3");
-            Context.Assign("OST","OST_NOEC2",Context.CurrentMultiple(),OEPTS_MonthlyNorthernenergy3);
+            decimal OEPTS_MonthlyNorthernenergy2 = Context.GetValue("OST","OEPTS_MonthlyNorthernenergy2");
+            Context.Assign("OST","OST_NOEC2",Context.CurrentMultiple(),OEPTS_MonthlyNorthernenergy2);
         }
         public static void OST_OST_TrilliumMonthly2_Script(CurrentContextCS Context)
         {
@@ -551,7 +551,7 @@ namespace TaxElementsEx
                 DATE_2Jun30_02 = ((bool)result3 || Context.ToBool(nDependantsUnder19)) || ((bool)result4);
             }
             bool result5 = Context.ToBool(GSTEligibleTP) ? false : DATE_2Jun30_02;
-            Context.Assign("GSTB","OSTEligibleTP_Aug",Context.CurrentMultiple(),result5);
+            Context.Assign("OST","OSTEligibleTP_Aug",Context.CurrentMultiple(),result5);
         }
         public static void OST_OST_OSTC9_Script(CurrentContextCS Context)
         {
@@ -622,7 +622,7 @@ namespace TaxElementsEx
                 DATE_2Jun30_02 = ((bool)result3 || Context.ToBool(nDependantsUnder19)) || ((bool)result4);
             }
             bool result5 = Context.ToBool(GSTEligibleTP) ? false : DATE_2Jun30_02;
-            Context.Assign("GSTB","OSTEligibleTP_Sept",Context.CurrentMultiple(),result5);
+            Context.Assign("OST","OSTEligibleTP_Sept",Context.CurrentMultiple(),result5);
         }
         public static void OST_OST_OSTC10_Script(CurrentContextCS Context)
         {
@@ -692,7 +692,7 @@ namespace TaxElementsEx
                 DATE_2Jun30_02 = ((bool)result3 || Context.ToBool(nDependantsUnder19)) || ((bool)result4);
             }
             bool result5 = Context.ToBool(GSTEligibleTP) ? false : DATE_2Jun30_02;
-            Context.Assign("GSTB","OSTEligibleTP_Oct",Context.CurrentMultiple(),result5);
+            Context.Assign("OST","OSTEligibleTP_Oct",Context.CurrentMultiple(),result5);
         }
         public static void OST_OST_OSTC11_Script(CurrentContextCS Context)
         {
@@ -762,7 +762,7 @@ namespace TaxElementsEx
                 DATE_2Jun30_02 = ((bool)result3 || Context.ToBool(nDependantsUnder19)) || ((bool)result4);
             }
             bool result5 = Context.ToBool(GSTEligibleTP) ? false : DATE_2Jun30_02;
-            Context.Assign("GSTB","OSTEligibleTP_Nov",Context.CurrentMultiple(),result5);
+            Context.Assign("OST","OSTEligibleTP_Nov",Context.CurrentMultiple(),result5);
         }
     }
 }
