@@ -115,12 +115,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// August northern energy credit. Unlike the other months, this one stores the source
-        /// amount without checking OSTEligibleTP_Aug, so it is nonzero whenever the source is.
+        /// August northern energy credit, gated by August eligibility.
         /// </summary>
         public static void OSTPrint_ashCalc89_Script(CurrentContextCS Context)
         {
-            var amount = Context.GetValue("OST", "OEPTS_MonthlyNorthernenergy1");
+            var eligible = Context.GetValue("OST", "OSTEligibleTP_Aug");
+            var amount = (eligible > 0) ?
+                Context.GetValue("OST", "OEPTS_MonthlyNorthernenergy1") :
+                0;
 
             Context.Assign("OST", "OST_NOEC2", Context.CurrentMultiple(), amount);
         }
