@@ -411,10 +411,9 @@ namespace TaxElementsEx
                 varNum1 = varOr1 ? varONLine5 : (decimal)0;
             }
             decimal varNum6 = varCondition1 ? varNum1 : (decimal)0;
-            // The target field name is spelled "OON479Senior_thres2", while OST_TPIncome reads
-            // "ON479Senior_thres2_1". Any change to either name must keep the reader and the
-            // writer matched.
-            Context.Assign("ON479_2", "OON479Senior_thres2", Context.CurrentMultiple(), varNum6);
+            // The target field name is "ON479Senior_thres2_1", the name OST_TPIncome reads.
+            // Any change to either name must keep the reader and the writer matched.
+            Context.Assign("ON479_2", "ON479Senior_thres2_1", Context.CurrentMultiple(), varNum6);
         }
 
         public static void OST_ON479Senior_thres2_2_Script(TaxElements.CurrentContextCS Context)
@@ -633,9 +632,9 @@ namespace TaxElementsEx
             decimal varOST_TPIncome2 = Context.GetValue("OST", "OST_TPIncome2");
             decimal varNum9 = varOST_TPIncome2 * 0.02m;
             decimal varNum10 = Context.Round(varNum9, 2);
-            // Months 2 to 6 all write ON479_41, not ON479_41_N. OST_OPTG_2_2 reads ON479_41_2,
-            // which this script does not assign.
-            Context.Assign("OST", "ON479_41", Context.CurrentMultiple(), varNum10);
+            // Months 3 to 6 write ON479_41, not ON479_41_N. This script assigns ON479_41_2,
+            // which OST_OPTG_2_2 reads.
+            Context.Assign("OST", "ON479_41_2", Context.CurrentMultiple(), varNum10);
         }
 
         public static void OST_ON479_41_3_Script(TaxElements.CurrentContextCS Context)
