@@ -56,9 +56,9 @@ namespace TaxElementsEx {
          TaxFonts.Font95,Brushes.Black,new RectangleF((float)72.0,(float)289.0,(float)537.0,(float)54.0),sf);
          g.DrawString(@"Gains en capital imposable révisé (ou pertes en capital nette) pour l'année",
          TaxFonts.Font89,Brushes.Navy,new RectangleF((float)72.0,(float)354.0,(float)538.0,(float)16.0),sf);
-         // The French text names a fixed year where the English text says "the tax year of
+         // The French text, like the English text, refers to "the tax year of
          // disposition".
-         g.DrawString(@"Inscrivez le montant de la ligne 199 de l'annexe 3 que vous avez remplie pour 2011. Si ce montant est une perte en capital nette, inscrivez-le comme un nombre négatif.",
+         g.DrawString(@"Inscrivez le montant de la ligne 199 de l'annexe 3 que vous avez remplie pour l'année de disposition. Si ce montant est une perte en capital nette, inscrivez-le comme un nombre négatif.",
          TaxFonts.Font95,Brushes.Black,new RectangleF((float)72.0,(float)373.0,(float)537.0,(float)58.0),sf);
          g.DrawString(@"Impôt spécial payable suite à la disposition",
          TaxFonts.Font89,Brushes.Navy,new RectangleF((float)72.0,(float)437.0,(float)482.0,(float)16.0),sf);
