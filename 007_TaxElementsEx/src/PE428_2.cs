@@ -1062,7 +1062,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Far;
 			g.DrawString("67", TaxFonts.Font6, Brushes.Black, new RectangleF(753f, 546f, 20f, 16f), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Si vous demandez un montant à la ligne 66, inscrivez « 0 » à la ligne 87 et continuez à la ligne 68.\nSinon, continuez à la ligne 88.", TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 570f, 716f, 27f), sf, false);
+			g.DrawString("Si vous demandez un montant à la ligne 66, inscrivez « 0 » à la ligne 87 et continuez à la ligne 88.\nSinon, continuez à la ligne 68.", TaxFonts.Font4, Brushes.Black, new RectangleF(47f, 570f, 716f, 27f), sf, false);
 			g.DrawRectangle(47, 614, 721, 269, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			g.DrawString("Calcul du revenu familial rajusté pour la réduction d'impôt de\nl'Île-du-Prince-Édouard pour les personnes à faible revenu", TaxFonts.Font6, Brushes.Navy, new RectangleF(51f, 627f, 425f, 32f), sf, false);
 			sf.Alignment = StringAlignment.Center;
