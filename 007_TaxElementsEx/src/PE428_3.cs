@@ -749,7 +749,7 @@ namespace TaxElementsEx {
             g.DrawString("63370", TaxFonts.Font6, System.Drawing.Brushes.White, new System.Drawing.RectangleF(515.0f, 89.0f, 46.0f, 15.0f), sf, false);
             sf.Alignment = System.Drawing.StringAlignment.Near;
             g.DrawString("75", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(653.0f, 89.0f, 23.0f, 15.0f), sf, false);
-            g.DrawString("Réduction d'âge pour soi\n(si né en 1960 ou avant)", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(47.0f, 184.0f, 462.0f, 31.0f), sf, true);
+            g.DrawString("Réduction d'âge pour époux ou conjoint de fait\n(s'il est né en 1960 ou avant)", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(47.0f, 184.0f, 462.0f, 31.0f), sf, true);
             g.DrawString("Réduction d'âge pour soi\n(si né en 1960 ou avant)", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(47.0f, 116.0f, 462.0f, 28.0f), sf, true);
             sf.Alignment = System.Drawing.StringAlignment.Center;
             g.FillRectangle(System.Drawing.Brushes.Black, new System.Drawing.RectangleF(515.0f, 129.0f, 46.0f, 15.0f));
