@@ -50,7 +50,7 @@ namespace TaxElementsEx
       valueTmp1 = (Line213G + Line213Q);
       RDSPpayment = Context.GetValue("T1Sum_Line23200","RDSPpayment");
       valueToAssign = (valueTmp1 + RDSPpayment);
-      Context.Assign("NLCredits", "PEGST_Line2", Context.CurrentMultiple(), valueToAssign);
+      Context.Assign("PEIGST", "PEGST_Line2", Context.CurrentMultiple(), valueToAssign);
     }
 
     //---EXTERNAL---
@@ -99,7 +99,7 @@ namespace TaxElementsEx
       PEGST_SpLine2 = Context.GetValue("PEIGST","PEGST_SpLine2");
       valueTmp4 = (PEGST_SpLine1 + PEGST_SpLine2);
       valueToAssign = valueTmp4;
-      Context.Assign("PEIGST", "PEGST_Line3", Context.CurrentMultiple(), valueToAssign);
+      Context.Assign("PEIGST", "PEGST_SpLine3", Context.CurrentMultiple(), valueToAssign);
     }
 
     //---EXTERNAL---
