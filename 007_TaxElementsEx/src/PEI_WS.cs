@@ -148,9 +148,9 @@ public static void PEI_WS_UPE6175_Script(CurrentContextCS Context)
 	var F = Context.GetValue("PEI_WS","PEdata6338");
 	var G = Context.GetValue("PEI_WS","T5013B185PE");
 	var S = F + G;
-	// The sum is written to the NB_WS form, not PEI_WS. For example, a PEdata6338 of 300 plus a
-	// T5013B185PE of 1,200 stores 1,500 in NB_WS UPE6175.
-	Context.Assign("NB_WS","UPE6175",Context.CurrentMultiple(),S);
+	// The sum is written to the PEI_WS form. For example, a PEdata6338 of 300 plus a
+	// T5013B185PE of 1,200 stores 1,500 in PEI_WS UPE6175.
+	Context.Assign("PEI_WS","UPE6175",Context.CurrentMultiple(),S);
 }
 
 
