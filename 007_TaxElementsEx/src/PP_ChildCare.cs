@@ -27,7 +27,7 @@ namespace TaxElementsEx
 			Context.SetSequenceIf((isMarriedOrCL && hasChildCareExp != false && spouseLowIncomeCertified), "T778", new String[] { "PP_ChildCare3", "PP_ChildCare4", "PP_ChildCare6" });
 			
 			bool notMarriedOrCL = !isMarriedOrCL;
-			bool spouseTaxIncomeObj = Context.GetValueBool("T778_3", "T778_2_26");
+			decimal spouseTaxIncomeObj = Context.GetValue("T778_3", "T778_2_26");
 			bool spouseTaxIncomeHasAmount = (Context.ToDouble(spouseTaxIncomeObj) > 0);
 			// Runs for filers without a spouse, the complement of the condition on the first T778
 			// sequence.
