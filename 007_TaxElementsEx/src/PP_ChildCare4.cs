@@ -47,12 +47,11 @@ namespace TaxElementsEx {
          g.DrawString(@" e) a été en prison ou dans un établissement pénitentiaire pendant une période d'au moins deux semaines",
          TaxFonts.Font91,Brushes.Black,new RectangleF((float)104.0,(float)154.0,(float)590.0,(float)46.0),sf);
          sf.LineAlignment = System.Drawing.StringAlignment.Center;
-         // The French prompts keep a literal "{0}" where the English page prints a year; nothing
-         // in this method fills it in.
-         g.DrawString(@"Si, selon le cas, inscrivez le nombre de mois en {0} dans lequel  la situation (a) existait",
+         // The French prompts print the same year as the English page.
+         g.DrawString(@"Si, selon le cas, inscrivez le nombre de mois en 2025 dans lequel  la situation (a) existait",
          TaxFonts.Font91,Brushes.Black,new RectangleF((float)71.0,(float)297.0,(float)588.0,(float)18.0),sf);
          g.FillUserEntryField(665,299,40,16,true);
-         g.DrawString(@"Selon le cas, inscrivez le nombre de semaines en {0} dans lequel la situation de (b) à (f) éxistait",
+         g.DrawString(@"Selon le cas, inscrivez le nombre de semaines en 2025 dans lequel la situation de (b) à (f) éxistait",
          TaxFonts.Font91,Brushes.Black,new RectangleF((float)71.0,(float)323.0,(float)588.0,(float)38.0),sf);
          // The label is 38 pixels tall to allow two lines, so the box is set at 323 + 38 - 16 =
          // 345, level with the bottom line.
