@@ -53,7 +53,7 @@ namespace TaxElementsEx
 			string isbothinfobl = string.Empty;
 			if (isBothInfo)
 			{
-				isPendingBe = "Current year donations: If you already claimed certain eligible amounts on your 2024 return for donations or gifts made between January 1 and February 28, 2025, you can !claim the same amounts on your 2025 return. For more information, go to canada.ca/line - 34900.";
+				isPendingBe = "Current year donations: If you already claimed certain eligible amounts on your 2024 return for donations or gifts made between January 1 and February 28, 2025, you cannot claim the same amounts on your 2025 return. For more information, go to canada.ca/line - 34900.";
 			}
 			else
 			{

@@ -56,7 +56,7 @@ namespace TaxElementsEx
 			string strValueEval1=string.Empty;
 			// When either amount is zero or less, both branches fail and the label is formatted
 			// with an empty string, which leaves it blank in either language.
-			string strValueEval3 = (blnValueEval0 && (blnValueEval1==true)) && blnValueEval2? "Other gifts If you already claimed certain eligible amounts on your 2024 return for donations or gifts made between January 1 and February 28, 2025, you can !claim the same amounts on your 2025 return. For more information, go to canada.ca/line - 34900.": ((GetValue6 != 0) && (blnValueEval0 && (blnValueEval1==true))) == true? strValueEval0 = Context.GetSystemText("DonationsYrFr2") : strValueEval1 = "";
+			string strValueEval3 = (blnValueEval0 && (blnValueEval1==true)) && blnValueEval2? "Other gifts If you already claimed certain eligible amounts on your 2024 return for donations or gifts made between January 1 and February 28, 2025, you cannot claim the same amounts on your 2025 return. For more information, go to canada.ca/line - 34900.": ((GetValue6 != 0) && (blnValueEval0 && (blnValueEval1==true))) == true? strValueEval0 = Context.GetSystemText("DonationsYrFr2") : strValueEval1 = "";
 
 
 			// The chosen text, English, French or empty, is what the label finally displays.

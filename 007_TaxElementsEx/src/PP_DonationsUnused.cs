@@ -61,7 +61,7 @@ namespace TaxElementsEx
             // empty) otherwise.
             if (LynSanEngtwo)
             {
-                LynSanEngnewtwo = "Prior year's carryforward: If you already claimed certain eligible amounts on your 2024 return for donations or gifts made between January 1 and February 28, 2025, you can !claim the same amounts on your 2025 return. For more information, go to canada.ca/line - 34900.";
+                LynSanEngnewtwo = "Prior year's carryforward: If you already claimed certain eligible amounts on your 2024 return for donations or gifts made between January 1 and February 28, 2025, you cannot claim the same amounts on your 2025 return. For more information, go to canada.ca/line - 34900.";
             }
             else
             {
