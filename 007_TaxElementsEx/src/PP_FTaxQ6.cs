@@ -37,7 +37,7 @@ namespace TaxElementsEx
         sf!.Alignment = System.Drawing.StringAlignment.Near;
         sf.LineAlignment = System.Drawing.StringAlignment.Center;
         g!.DrawString("Impôt étranger donnant droit à un crédit - Revenus provenant d'une entreprise (continué)", TaxFonts.Font93!, Brushes.Black, new RectangleF(74f, 82f, 630f, 18f), sf, false);
-        g.DrawString("Payé eu égard à un bien (autre qu’une immobilisation), s'il y a une condition raisonable d'en tirer un profit économique durant la période de détention du bien", TaxFonts.Font91!, Brushes.Black, new RectangleF(75f, 123f, 548f, 56f), sf, false);
+        g.DrawString("Payé eu égard à un bien (autre qu’une immobilisation), s'il n'y a pas d'attente raisonnable d'en tirer un profit économique durant la période de détention du bien", TaxFonts.Font91!, Brushes.Black, new RectangleF(75f, 123f, 548f, 56f), sf, false);
         g.FillUserEntryField(624,163,81,16, true);
         g.DrawString("Attribué à un bénéficiaire, si ce crédit est demandé par une fiducie", TaxFonts.Font91!, Brushes.Black, new RectangleF(75f, 194f, 518f, 18f), sf, false);
         g.FillUserEntryField(624,196,81,16, true);
