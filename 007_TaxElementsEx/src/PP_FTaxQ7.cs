@@ -32,10 +32,10 @@ namespace TaxElementsEx
 			// In French the first box is at x 618 while the entry field below it starts at 609, so
 			// the two columns are not aligned.
 			g.DrawRectangle(Pens.Gray, 618, 143, 90, 16);
-			g.DrawString("Partie du montant de la ligne 80 qui est déductible en raison de droits d’auteur  ou en raison d'un emploi de spécialiste étranger dans un centre financier international (CFI),  dans la Zone de commerce international de Montréal à Mirabel, dans une société de bourse de valeurs  ou dans une chambre de compensation de valeurs (ligne 297) ", TaxFonts.Font91, Brushes.Black, new RectangleF(73, 165, 542, 114), sf, false);
+			g.DrawString("Partie du montant de la ligne 80 qui est un revenu d'entreprise étranger fractionné (ce montant peut figurer à la case 2-5 du relevé 15 ou à la case E-1 du relevé 16)", TaxFonts.Font91, Brushes.Black, new RectangleF(73, 165, 542, 114), sf, false);
 			g.FillUserEntryField(609, 225, 99, 16, true);
-			// This paragraph repeats the text drawn just above it, so both French rows read the
-			// same.
+			// This paragraph labels the second French entry row, the portion deductible for
+			// copyright or foreign specialist income.
 			g.DrawString("Partie du montant de la ligne 80 qui est déductible en raison de droits d’auteur  ou en raison d'un emploi de spécialiste étranger dans un centre financier international (CFI),  dans la Zone de commerce international de Montréal à Mirabel, dans une société de bourse de valeurs  ou dans une chambre de compensation de valeurs (ligne 297) ", TaxFonts.Font91, Brushes.Black, new RectangleF(73, 287, 542, 103), sf, false);
 			g.FillUserEntryField(618, 374, 90, 16, true);
 		}
