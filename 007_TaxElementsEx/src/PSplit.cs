@@ -412,8 +412,8 @@ namespace TaxElementsEx
             Context.Assign("PSplit","QTFElectedPension",Context.CurrentMultiple(),MaxValue);
         }
         /// <summary>
-        /// Note that the result is written to form "Q", while the other scripts read QSplitEligible
-        /// from "PSplit". The transferor's 65 test depends on whether the taxpayer died in the
+        /// The result is written to form "PSplit", which is where the other scripts read
+        /// QSplitEligible from. The transferor's 65 test depends on whether the taxpayer died in the
         /// return year and on the residency code, and it must also be combined with the TP1 Ligne12
         /// box.
         /// </summary>
@@ -465,7 +465,7 @@ namespace TaxElementsEx
             bool TransferorEitherIs65orDiedTransfereField = TransferorEitherIs65orDied ? TransferorIs65OrDied : TransferorTaxRelatedTo;
             bool Layover73 = Context.GetValueBool("TP1_1","Ligne12");
             bool QSplitEligibleForCalc = TransferorEitherIs65orDiedTransfereField && Layover73;
-            Context.Assign("Q","QSplitEligible",Context.CurrentMultiple(),QSplitEligibleForCalc);
+            Context.Assign("PSplit","QSplitEligible",Context.CurrentMultiple(),QSplitEligibleForCalc);
         }
         /// <summary>
         /// The Quebec maximum is half of T1032 line C when fewer than 12 months were counted, and
@@ -583,7 +583,7 @@ namespace TaxElementsEx
         }
         /// <summary>
         /// Line A.1 is 68020 minus 68025, floored at zero. For example, 5000 minus 7000 gives 0. It
-        /// is written to form T1032, not PSplit.
+        /// is written to form PSplit.
         /// </summary>
         public static void PSplit_PSplitSPLineA_Script(CurrentContextCS Context)
         {
@@ -591,7 +591,7 @@ namespace TaxElementsEx
             decimal PSplitSP6807 = Context.GetValue("PSplit","PSplitSP6807");
             decimal PSplitSPLineAResult = PSplit_17 - PSplitSP6807;
             decimal PSplitSPLineAScript = Context.Maximum(0,PSplitSPLineAResult);
-            Context.Assign("T1032","PSplitSPLineA",Context.CurrentMultiple(),PSplitSPLineAScript);
+            Context.Assign("PSplit","PSplitSPLineA",Context.CurrentMultiple(),PSplitSPLineAScript);
         }
         /// <summary>
         /// Box 128 amounts count on line 2 only if the spouse reached 65 before death and the
