@@ -26,7 +26,7 @@ namespace TaxElementsEx
                 // threshold is the part of the income taxed at the table 6 rate.
                 if (val >= 0 && val < 27095) { resultant = 0; }
                 else if (val >= 27095 && val < 54195) { resultant = 27095; }
-                else if (val == 54195) { resultant = 54195; }
+                else if (val >= 54195) { resultant = 54195; }
                 else { resultant = 0; }
             }
             // Table 5 uses the same bracket edges as tables 4 and 6, so all three must be changed
@@ -35,7 +35,7 @@ namespace TaxElementsEx
             {
                 if (val >= 0 && val < 27095) { resultant = 0; }
                 else if (val >= 27095 && val < 54195) { resultant = 4335.2; }
-                else if (val == 54195) { resultant = 9755.2; }
+                else if (val >= 54195) { resultant = 9755.2; }
                 else { resultant = 0; }
             }
             // Table 6 holds the marginal rate applied above the table 4 threshold.
@@ -43,7 +43,7 @@ namespace TaxElementsEx
             {
                 if (val >= 0 && val < 27095) { resultant = .16; }
                 else if (val >= 27095 && val < 54195) { resultant = .2; }
-                else if (val == 54195) { resultant = .24; }
+                else if (val >= 54195) { resultant = .24; }
                 else { resultant = 0; }
             }
             // The value is a category code whose fractional part picks a sub-category, such as
