@@ -98,19 +98,19 @@ namespace TaxElementsEx
 						TaxElements.DocElementType.CalculatedField), 0);	
 
 			// The 1G group repeats the 1F layout 77 pixels lower on paper.
-			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 62, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 132, 826), new Point( 132, 720), false, false, false, false, "Both", 0, "S341_1G_1", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, true, TaxFormats.CurrencyFormatter2), 
+			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 62, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 132, 826), new Point( 132, 797), false, false, false, false, "Both", 0, "S341_1G_1", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, true, TaxFormats.CurrencyFormatter2), 
 						S341.S341_S341_1G_1_Script, 
 						TaxElements.DocElementType.CalculatedField), 0);	
 
-			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 64, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 451, 826), new Point( 451, 718), false, false, false, true, "Both", 0, "S341_1G_2", true, true, 0, null, null, StringAlignment.Center, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.NumericFormatter3), 
+			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 64, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 451, 826), new Point( 451, 795), false, false, false, true, "Both", 0, "S341_1G_2", true, true, 0, null, null, StringAlignment.Center, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.NumericFormatter3), 
 						S341.S341_S341_1G_2_Script, 
 						TaxElements.DocElementType.CalculatedField), 0);	
 
-			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 67, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 615, 830), new Point( 615, 724), false, false, false, true, "Both", 0, "S341_1G", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, true, TaxFormats.CurrencyFormatter2), 
+			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 67, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 615, 830), new Point( 615, 801), false, false, false, true, "Both", 0, "S341_1G", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "", -1, -1, false, false, true, TaxFormats.CurrencyFormatter2), 
 						S341.S341_S341_1G_Script, 
 						TaxElements.DocElementType.CalculatedField), 0);	
 
-			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 71, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 451, 844), new Point( 451, 740), false, false, false, true, "Both", 0, "S341_1G_3", true, true, 0, null, null, StringAlignment.Center, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.NumericFormatter3), 
+			S341_9.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, S341_9, true, 71, false, new System.Drawing.Size(81, 16), new System.Drawing.Size(81, 16), TaxFonts.Font2, new Point( 451, 844), new Point( 451, 817), false, false, false, true, "Both", 0, "S341_1G_3", true, true, 0, null, null, StringAlignment.Center, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.NumericFormatter3), 
 						S341.S341_S341_1G_3_Script, 
 						TaxElements.DocElementType.CalculatedField), 0);	
 
