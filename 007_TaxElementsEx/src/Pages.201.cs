@@ -60,7 +60,7 @@ false, false, true, "Both", 0, "S53_2_8", true, true, 0, null, null, StringAlign
 "", -1, -1, false, false, false, TaxFormats.CurrencyFormatter3), new ScriptExecuteDelegate
 (S53_2.S53_2_S53_2_8_Script), DocElementType.CalculatedField), 0);
 			taxPageDocumentEx.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, taxPageDocumentEx, true, 
-13, false, new Size(96, 16), new Size(53, 16), TaxFonts.Font2, new Point(405, 320), new Point(432, 279), false, 
+13, false, new Size(96, 16), new Size(53, 16), TaxFonts.Font2, new Point(405, 320), new Point(432, 303), false, 
 false, false, true, "Both", 0, "S53_2_9", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, 
 "SCH4_2.S4Line901_Data,SCH4_3.S4Line951DE,S4_4.S4Line941DE,SCH4_3.S4Line921DE", -1, -1, false, false, false, TaxFormats.CurrencyFormatter3), 
 new ScriptExecuteDelegate(S53_2.S53_2_S53_2_9_Script), DocElementType.CalculatedField), 0);
