@@ -542,6 +542,11 @@ namespace TaxElementsEx
 			bool a_Amount3 = IsApplicable ? a_Amount : a_Amount2;
 			Context.Assign("S7_WorkChart", "ValidS7CCPC5", Context.CurrentMultiple(), a_Amount3);
 		}
+		public static void S7_WorkChart_S7CCPCChk5Yes_Script(CurrentContextCS Context)
+		{
+			decimal a_Amount = 1M;
+			Context.Assign("S7_WorkChart", "S7CCPCChk5Yes", Context.CurrentMultiple(), a_Amount);
+		}
 		public static void S7_WorkChart_S7CCPCChk5No_Script(CurrentContextCS Context)
 		{
 			bool S7CCPCChk5Yes = Context.GetValueBool("S7_WorkChart", "S7CCPCChk5Yes");
