@@ -181,7 +181,7 @@ namespace TaxElementsEx
                         new Size((int) 81, (int) 16), // 7
                         TaxFonts.Font2, // 8
                         new Point((int) 549, (int) 148), // 9
-                        new Point((int) 549, (int) 100), // 10
+                        new Point((int) 549, (int) 148), // 10
                         (bool) false, // 11
                         (bool) false, // 12
                         (bool) false, // 13
