@@ -24,11 +24,9 @@ namespace TaxElementsEx
 			page.AddInnerElement(TaxElementsEx.Com.Init(view, new NullDocumentEx(document, page, new Size(30, 16), new Point(737, 37), "T29_WSInstString", TaxFormats.TextFormatter1), AT29_WS.AT29_WS_T29_WSInstString_Script, DocElementType.FunctionField), 0);
 			page.AddInnerElement(TaxElementsEx.Com.Init(view, new PageFunctionDocumentEx(document, page, new Size(20, 13), new Point(18, 40), "seePageFunctionField35", true, TaxFormats.DefaultFormatter1), AT29_WS.AT29_WS_seePageFunctionField35_Script, DocElementType.PageFunctionField), 0);
 			page.AddInnerElement(TaxElementsEx.Com.Init(view, new PageFunctionDocumentEx(document, page, new Size(34, 16), new Point(4, 60), "ProjectExpenditure", false, TaxFormats.DefaultFormatter1), AT29_WS.AT29_WS_ProjectExpenditure_Script, DocElementType.PageFunctionField), 0);
-			// Project_Title is given two different points, (506, 84) and (505, 276), and two
-			// different sizes, 258x16 and 80x16. The other fields usually repeat the same point
-			// and size for both, so this one differs on purpose and should not be "aligned" to
-			// match.
-			page.AddInnerElement(TaxElementsEx.Com.Init(view, new UserEntryFieldDocumentEx(document, page, true, 7, false, new Size(258, 16), new Size(80, 16), TaxFonts.Font2, new Point(506, 84), new Point(505, 276), false, false, false, true, "Both", 0, "Project_Title", true, true, 0, null, null, StringAlignment.Near, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.TextFormatter1), AT29_WS.AT29_WS_Project_Title_Script, DocElementType.CalculatedField), 0);
+			// Project_Title is 258x16 in both layouts. In the second it sits at (505, 108), where
+			// that layout draws its label, below prTitle at (505, 88), so the two do not overlap.
+			page.AddInnerElement(TaxElementsEx.Com.Init(view, new UserEntryFieldDocumentEx(document, page, true, 7, false, new Size(258, 16), new Size(258, 16), TaxFonts.Font2, new Point(506, 84), new Point(505, 108), false, false, false, true, "Both", 0, "Project_Title", true, true, 0, null, null, StringAlignment.Near, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.TextFormatter1), AT29_WS.AT29_WS_Project_Title_Script, DocElementType.CalculatedField), 0);
 			page.AddInnerElement(TaxElementsEx.Com.Init(view, new UserEntryFieldDocumentEx(document, page, true, 9, false, new Size(258, 16), new Size(258, 16), TaxFonts.Font2, new Point(506, 108), new Point(505, 88), false, false, false, true, "Both", 0, "prTitle", true, true, 0, null, null, StringAlignment.Near, StringAlignment.Near, "", -1, -1, false, false, false, TaxFormats.TextFormatter1), AT29_WS.AT29_WS_prTitle_Script, DocElementType.CalculatedField), 0);
 			// The integer after "true" rises through 7, 9, 11, 14, 17, 19, 21, 24, 27, 30 and 33
 			// in the order the fields appear down the page. Keep it increasing when a field is
