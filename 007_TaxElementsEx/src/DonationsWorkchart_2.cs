@@ -619,6 +619,17 @@ namespace TaxElementsEx
         }
         
         /// <summary>
+        /// This shows the same balance that CECExpired reports.
+        /// </summary>
+        public static void DonationsWorkchart_2_seeCalc459_Script(TaxElements.CurrentContextCS Context)
+        {
+            decimal valueField;
+            valueField = Context.GetValue("DonationsWorkchart_2", "CECLaterUnusedYr10");			
+			Context.Assign("DonationsWorkchart_2","seeCalc459",Context.CurrentMultiple(),valueField);
+			
+        }
+        
+        /// <summary>
         /// The year's total use is taken from S2_3 S2Ecological. Every CECLaterUsed* row is
         /// allocated from this one figure.
         /// </summary>

@@ -124,7 +124,7 @@ namespace TaxElementsEx
             f["CECExpired"] = Reference.MakeList("S2_3", new String[] { "S2Line539" });
             // Yr10 is the oldest CEC column. It draws on CECExpired instead of a carried-forward
             // and used pair.
-            f["CECLaterUnusedYr10"] = Reference.MakeList("S2_3", new String[] { "EcoCF", null, "ABDonationWorkchart", "CECUnusedYr10A", null, "DonationsWorkchart_2", "seeCalc461", "CECExpired" });
+            f["CECLaterUnusedYr10"] = Reference.MakeList("S2_3", new String[] { "EcoCF", null, "ABDonationWorkchart", "CECUnusedYr10A", null, "DonationsWorkchart_2", "seeCalc461", "CECExpired", "seeCalc459" });
             f["CECLaterUnusedYr9"] = Reference.MakeList("S2_3", new String[] { "EcoCF", null, "ABDonationWorkchart", "CECUnusedYr9A", null, "DonationsWorkchart_2", "seeCalc461", "CECLaterCfdYr9", "CECLaterUsedYr9" });
             f["CECLaterUnusedYr8"] = Reference.MakeList("S2_3", new String[] { "EcoCF", null, "ABDonationWorkchart", "CECUnusedYr8A", null, "DonationsWorkchart_2", "seeCalc461", "CECLaterCfdYr8", "CECLaterUsedYr8" });
             f["CECLaterUnusedYr7"] = Reference.MakeList("S2_3", new String[] { "EcoCF", null, "ABDonationWorkchart", "CECUnusedYr7A", null, "DonationsWorkchart_2", "seeCalc461", "CECLaterCfdYr7", "CECLaterUsedYr7" });
