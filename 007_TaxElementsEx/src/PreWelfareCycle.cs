@@ -367,7 +367,7 @@ namespace TaxElementsEx
 			}
 			else
 			{
-				local_lre000024040 = Context.GetValue("PreWelfareCycle", "tpUCCBLinked");
+				local_lre000024040 = Context.GetValue("PreWelfareCycle", "spUCCBLinked");
 			}
 			decimal local_Lx000108_Content = (local_Lx000107_Content > 0)? local_lre000024040:local_lre000024040;
 			Context.Assign("PreWelfareCycle", "spUCCBInc", Context.CurrentMultiple(), local_Lx000108_Content);
