@@ -377,7 +377,7 @@ namespace TaxElementsEx
         public static void Prof_Prof_20_Script(CurrentContextCS Context) // PrfDisplayTradespersonSelfComp5Comp304251
         {
             decimal TradespersonSelf = Context.GetValue("Comp5", "Comp30425");
-            Context.Assign("Prof", "Prof_14", Context.CurrentMultiple(), TradespersonSelf);
+            Context.Assign("Prof", "Prof_20", Context.CurrentMultiple(), TradespersonSelf);
         }
         /// <summary>
         /// Universal Child Care Benefit Repayment
@@ -1557,7 +1557,7 @@ namespace TaxElementsEx
         public static void Prof_Prof_98_Script(CurrentContextCS Context) // PrfDisplayEquivalentSpouse
         {
             decimal EquivalentSpouse = Context.GetValue("Comp5", "Comp428");
-            Context.Assign("Comp5", "Comp428", Context.CurrentMultiple(), EquivalentSpouse);
+            Context.Assign("Prof", "Prof_98", Context.CurrentMultiple(), EquivalentSpouse);
         }
         /// <summary>
         /// Pension for Spouse or Common-Law Spouse
@@ -1838,7 +1838,7 @@ namespace TaxElementsEx
         public static void Prof_Prof_L47555_Script(CurrentContextCS Context) // PrfDisplayReturnofFuel47555I
         {
             decimal ReturnofFuel47555 = Context.GetValue("T5013Summary", "T5013SBox236");
-            Context.Assign("Prof", "Prof_LReturn of fuel47555", Context.CurrentMultiple(), ReturnofFuel47555);
+            Context.Assign("Prof", "Prof_L47555", Context.CurrentMultiple(), ReturnofFuel47555);
         }
         /// <summary>
         /// Selcet Case Provincial Taxes
