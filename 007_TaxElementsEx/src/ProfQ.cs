@@ -706,7 +706,7 @@ decimal TP1_D6_Ligne462p15=Context.GetValue("TP1_D6","Ligne462p15");
 decimal TP1_D6_Ligne462p18=Context.GetValue("TP1_D6","Ligne462p18");
 decimal TP1_D6_Ligne462p19=Context.GetValue("TP1_D6","Ligne462p19");
 decimal TP1_D6_Ligne462p30=Context.GetValue("TP1_D6","Ligne462p30");
-decimal Ligne462p9Plus=RValue+TP1_D6_Ligne462p15+TP1_D6_Ligne462p18+TP1_D6_Ligne462p19+TP1_D6_Ligne462p30+TP1_D6_Ligne462p30;
+decimal Ligne462p9Plus=RValue+TP1_D6_Ligne462p15+TP1_D6_Ligne462p18+TP1_D6_Ligne462p19+TP1_D6_Ligne462p30;
 Context.Assign("ProfQ","sanCalc820",Context.CurrentMultiple(),Ligne462p9Plus);
  }
 
