@@ -673,7 +673,7 @@ namespace TaxElementsEx
 			g.DrawString ("Date de transaction", TaxFonts.Font4, Brushes.Black, new RectangleF (450, 411, 200, 16), sf, false);	// @hfq Literal
 			g.FillUserEntryField (660, 411, 92, 16, false);	// @uuu Literal
 			g.DrawString ("Chèque à payer", TaxFonts.Font4, Brushes.Black, new RectangleF (48, 435, 260, 16), sf, false);	// @qwv Literal
-			g.DrawString ("Date de transaction", TaxFonts.Font4, Brushes.Black, new RectangleF (367, 435, 200, 16), sf, false);	// @vwx Literal
+			g.DrawString ("Montant du chèque", TaxFonts.Font4, Brushes.Black, new RectangleF (367, 435, 200, 16), sf, false);	// @vwx Literal
 			// The last row keeps the English position 577, and the underline at y 450 keeps the
 			// matching 577 to 669 span.
 			g.FillUserEntryField (577, 435, 92, 16, false);	// @xvd Literal
