@@ -341,7 +341,7 @@ namespace TaxElementsEx
             decimal num = Context.ToDouble(flag4) + Context.ToDouble(flag8);
             bool flag9 = num == 2m;
             decimal value = (decimal)(flag9 ? 0 : 1);
-            Context.Assign("S61", "S61InvalidBN", Context.CurrentMultiple(), value);
+            Context.Assign("S62", "S62InvalidBN", Context.CurrentMultiple(), value);
         }
 
         public static void S62_S62_15_Script(TaxElements.CurrentContextCS Context)
