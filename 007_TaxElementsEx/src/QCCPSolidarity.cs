@@ -74,7 +74,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(559, 369, 42, 16, true);
 			// This label is 41 high, so it wraps. The "33" and its box sit at its bottom (394 + 41
 			// - 16 = 419, drawn at 421).
-			g.DrawString("Total number of tenants or subtenants (Box B of your spouse's relevé 31)",
+			g.DrawString("Total number of tenants or subtenants (Box B of your relevé 31)",
 							TaxFonts.Font91, Brushes.Black, new RectangleF(72f, 394f, 365f, 41f), sf, false);
 			g.DrawString("33",
 							TaxFonts.Font4, Brushes.Black, new RectangleF(468f, 421f, 24f, 16f), sf, false);
