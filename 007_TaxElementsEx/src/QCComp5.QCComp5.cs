@@ -263,7 +263,7 @@ namespace TaxElementsEx
 
 		public static void QCComp5_QCComp299_Script(CurrentContextCS Context) {
 			decimal d = Context.GetValue("TP1_3", "Ligne299G");
-			Context.Assign("QCComp5", "QCComp297", Context.CurrentMultiple(), d);
+			Context.Assign("QCComp5", "QCComp299", Context.CurrentMultiple(), d);
 		} //Generated Script
 
 		/// <summary>
