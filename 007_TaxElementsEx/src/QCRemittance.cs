@@ -396,7 +396,7 @@ public static void QCRemittance_timCalc137_Script ( TaxElements.CurrentContextCS
 
 
 string varyear = Context . GetSystemText ( "YOR" );
-Context . Assign ( "QCRemittance", "timCalc136", Context . CurrentMultiple ( ), varyear );
+Context . Assign ( "QCRemittance", "timCalc137", Context . CurrentMultiple ( ), varyear );
 
 
 
@@ -504,9 +504,9 @@ public static void QCRemittance_QCRemittancePrint_Script ( TaxElements.CurrentCo
 
 
 decimal Ligne479 = Context . GetValue ( "TP1_5", "Ligne479" );
-// Uses the same "more than 2" threshold as timUser301. Keep the two in step so the voucher never
+// Uses the same "more than 2" threshold and cheque or internet test as timUser301. Keep the two in step so the voucher never
 // prints with a zero amount.
-bool BoolLine479 = Ligne479 > 2;
+bool BoolLine479 = Ligne479 > 2 && ( Context . GetValueBool ( "TP1_D6", "Ligne481Cheque" ) || Context . GetValueBool ( "TP1_D6", "Ligne481Internet" ) );
 Context . Assign ( "QCRemittance", "QCRemittancePrint", Context . CurrentMultiple ( ), BoolLine479 );
 
 
