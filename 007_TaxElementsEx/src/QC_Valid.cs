@@ -107,7 +107,7 @@ namespace TaxElementsEx
 			// year.
 			bool loc2 = loc1 > 0;
 			var loc3 = loc0 || loc2;
-			Context.Assign("TP1_1", "QPreBank", Context.CurrentMultiple(), loc3);
+			Context.Assign("QC_Valid", "seeCheck3", Context.CurrentMultiple(), loc3);
 		}
 
 		public static void QC_Valid_QC_Valid_seeScrLabel8_Script(CurrentContextCS Context)
