@@ -734,7 +734,7 @@ namespace TaxElementsEx
 			}
 			// Unlike the matching 372 check, this assigns a decimal, 1 or the converted boolean.
 			// It also skips the date comparison whenever the revocation year is later.
-			decimal v1D = vR ? 1 : Context.ToDouble(v1E);
+			decimal v1D = vR ? 1 : (decimal)Context.ToDouble(v1E);
 			
 			Context.Assign("QPP_WS_1", "Diag_374Later_QPP", Context.CurrentMultiple(), v1D);
 		}
