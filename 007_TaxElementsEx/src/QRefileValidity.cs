@@ -55,7 +55,7 @@ namespace TaxElementsEx
         {
             decimal Input = Context.GetValue("TP1_5", "Ligne480");
             bool applyForAccRefund = Input > 0;
-            Context.Assign("RefileValidity", "ApplyForAccRefund", Context.CurrentMultiple(), applyForAccRefund);
+            Context.Assign("QRefileValidity", "ApplyForAccRefund", Context.CurrentMultiple(), applyForAccRefund);
         }
         public static void QRefileValidity_QRefilePrint_Script(
         CurrentContextCS Context)
