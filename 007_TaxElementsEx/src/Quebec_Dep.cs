@@ -539,9 +539,8 @@ namespace TaxElementsEx
 			decimal  vAnnexeA1Dependant  =  Context.GetValue( "Quebec_Dep", "AnnexeA1Dependant" );
 			bool  vOr  =  Context.ToBool( vAnnexeAB1Dependant ) || Context.ToBool( vAnnexeA1Dependant );
 			bool  vOrI  =  vOr1 || vOr;
-			// The field name written here is "depSchAClain", while the other scripts read
-			// "depSchAClaim".
-			Context.Assign( "Quebec_Dep", "depSchAClain", Context.CurrentMultiple(), vOrI );
+			// The field name written here is "depSchAClaim", which the other scripts read.
+			Context.Assign( "Quebec_Dep", "depSchAClaim", Context.CurrentMultiple(), vOrI );
 		}
 		public static void Quebec_Dep_schANoMonthsofCustody_Script( CurrentContextCS  Context )
 		{
@@ -1066,10 +1065,10 @@ namespace TaxElementsEx
 			decimal  vFromDate  =  Context.GetValue( "TP1_D", "spFromDate" );
 			decimal  vYOR  =  Context.GetSystemValue( "YOR" );
 			decimal  vGrabYear  =  Context.Year( vFromDate );
-			// Days are counted only when the spouse's period starts in the year of return.
-			// Otherwise the day count stays at zero and both day tests fail.
+			// The 183-day test counts days only when the spouse's period starts in the year of
+			// return. The 365-day test counts them whatever the starting year.
 			bool  vEquals  =  vGrabYear == vYOR;
-			decimal  vDays  =  new decimal(0);
+			decimal  vDays  =  Context.DaysinPeriod( vFromDate, vToDate );
 			if( vEquals )
 			{
 				vDays  =  Context.DaysinPeriod( vFromDate, vToDate );

@@ -788,10 +788,9 @@ namespace TaxElementsEx {
 			bool Ret8 = ( Ret7 == Ret6 );
 
 			// DaysinPeriod
-			decimal Ret9 = new System.Decimal(0);
-			// The day count is taken only when the from-date falls in the year of return. A period
-			// starting in an earlier year gives 0 days, so both the 365-day test and the 183-day
-			// test fail.
+			decimal Ret9 = ( Context.DaysinPeriod( Ret5,Ret1 ) );
+			// The 183-day test counts days only when the from-date falls in the year of return. The
+			// 365-day test counts them whatever the starting year.
 			if ( Ret8 ) {
 				// For example, a period from-date in the year of return running 200 days, with
 				// SpouseHnot365yet checked, meets the 183-day test. A 365-day or longer period
