@@ -9,12 +9,12 @@ namespace TaxElementsEx
 	internal sealed class RC151_6
 	{
 		/// <summary>
-		/// Reads RC151_Print1 and writes the result under the RC151_4 page name.
+		/// Reads RC151_Print1 and writes the result under the RC151_6 page name.
 		/// </summary>
 		public static void RC151_6_RC151_Print6_Script(CurrentContextCS Context)
 		{
 			decimal val = Context.GetValue("RC151_1", "RC151_Print1");
-			Context.Assign("RC151_4", "RC151_Print6", Context.CurrentMultiple(), val);
+			Context.Assign("RC151_6", "RC151_Print6", Context.CurrentMultiple(), val);
 		}
 		public static void RC151_6_Paint(IPrint g, StringFormat sf)
 		{
