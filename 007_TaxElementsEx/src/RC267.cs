@@ -301,7 +301,7 @@ g.FillRectangle(Brushes.Black, new RectangleF(589, 815, 36, 16));//42
 g.DrawString(">", TaxFonts.Font4, Brushes.White, new RectangleF(589, 815, 36, 16), sf, false);//43
 sf.Alignment = StringAlignment.Near;//44
 g.DrawString("6", TaxFonts.Font6, Brushes.Black, new RectangleF(753, 815, 12, 16), sf, false);//45
-g.DrawString("Montant de vos cotisations en 2025 au régime de retraite des É.-U.", TaxFonts.Font4, Brushes.Black, new RectangleF(62, 839, 584, 16), sf, true);//46
+g.DrawString("Plafond des cotisations déterminées pour 2025", TaxFonts.Font4, Brushes.Black, new RectangleF(62, 839, 584, 16), sf, true);//46
 g.DrawString("7", TaxFonts.Font6, Brushes.Black, new RectangleF(751, 839, 12, 16), sf, false);//47
 g.DrawString("Inscrivez le montant le moins élevé : ligne 6 ou ligne 7.", TaxFonts.Font4, Brushes.Black, new RectangleF(62, 860, 550, 16), sf, true);//48
 g.FillRectangle(Brushes.Black, new RectangleF(619, 860, 46, 16));//49
