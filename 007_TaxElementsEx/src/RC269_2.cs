@@ -171,9 +171,9 @@ namespace TaxElementsEx
 	
 	public static void RC269_2_RC269Line28_Script( TaxElements.CurrentContextCS Context){
 	decimal RC269_Field5120 = Context.GetValue("RC269_2","RC269_Field5120");
-	// The result is stored under "SanCalc2203", not "RC269Line28", even though the script is named
-	// for Line28.
-	Context.Assign("RC269_2","SanCalc2203", Context.CurrentMultiple(), RC269_Field5120);
+	// The result is stored under "RC269Line28", the field the script is named
+	// for.
+	Context.Assign("RC269_2","RC269Line28", Context.CurrentMultiple(), RC269_Field5120);
 	}	
 	
 	public static void RC269_2_SanCalc2204_Script( TaxElements.CurrentContextCS Context){
@@ -195,8 +195,8 @@ namespace TaxElementsEx
 	}	
 	
 	public static void RC269_2_SanCalc2206_Script( TaxElements.CurrentContextCS Context){
-	// The value stored under the "SanCalc2203" name by the Line28 script is not what this reads;
-	// this reads the "RC269Line28" field, so the two names must be kept in step when either script
+	// This reads the "RC269Line28" field written by the Line28 script, so the two names must be
+	// kept in step when either script
 	// changes.
 	decimal SanCalc2203 = Context.GetValue("RC269_2","RC269Line28");
 	decimal RC269_Field51201 = Context.GetValue("RC269_2","RC269_Field51201");
