@@ -32,9 +32,8 @@ namespace TaxElementsEx
 		public static void RC359_1_sanCalc42_Script(CurrentContextCS Context)
 		{
 			decimal SIN = Context.GetSystemValue("SIN");
-			// The SIN is written into a field of the form named RC369, not into this worksheet's
-			// own fields.
-			Context.Assign("RC369", "sanCalc42" ,Context.CurrentMultiple() ,SIN);
+			// The SIN is written into this worksheet's own field.
+			Context.Assign("RC359_1", "sanCalc42" ,Context.CurrentMultiple() ,SIN);
 		}
 		public static void RC359_1_RC359_Line1_Script(CurrentContextCS Context)
 		{
