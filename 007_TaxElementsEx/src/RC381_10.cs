@@ -282,12 +282,12 @@ namespace TaxElementsEx
 			Context.Assign("RC381_10", "RC381_Line222_2", Context.CurrentMultiple(), val);
 		}
 		/// <summary>
-		/// Copies the main RC381 print flag into the Print_RC381_5 field.
+		/// Copies the main RC381 print flag into the Print_RC381_10 field.
 		/// </summary>
 		public static void RC381_10_Print_RC381_10_Script(CurrentContextCS Context)
 		{
 			decimal val = Context.GetValue("RC381", "Print_RC381");
-			Context.Assign("RC381", "Print_RC381_5", Context.CurrentMultiple(), val);
+			Context.Assign("RC381", "Print_RC381_10", Context.CurrentMultiple(), val);
 		}
 		public static void RC381_10_Paint(IPrint g, StringFormat sf)
 		{
