@@ -156,11 +156,11 @@ namespace TaxElementsEx
 			decimal QC_UCC_13=Context.GetValue("RC381_5_2","RC381_Part3_Line68");
 			decimal QC_UCC_14=Context.GetFunctionValueDouble("T1G","FuncIsLess",QC_UCC_13,0);
 			bool RC381_11Part5Reporting=Context.ToBool(QC_UCC_12) && Context.ToBool(QC_UCC_14);
-			// The value is computed under the name RC381_11Part5Reporting but stored on form
-			// RC381_11 as RC381_10Part5Reporting, while lines 52 and 53 read
+			// The value is computed and stored on form RC381_13 under the name
+			// RC381_11Part5Reporting, where lines 52 and 53 read
 			// RC381_11Part5Reporting from RC381_13, so each name must match exactly what the
 			// readers expect.
-			Context.Assign("RC381_11","RC381_10Part5Reporting",Context.CurrentMultiple(),RC381_11Part5Reporting);
+			Context.Assign("RC381_13","RC381_11Part5Reporting",Context.CurrentMultiple(),RC381_11Part5Reporting);
 		}
 		
 		public static void RC381_13_RC381_Part5_Line52_Script(CurrentContextCS Context)
