@@ -308,7 +308,7 @@ Context.Assign("RC381_15","sanCalc3507", Context.CurrentMultiple(), vMainTotal +
     // This copies the form-level print flag into this part so that this part prints along with
     // RC381.
     decimal vPrint = Context.GetValue("RC381","Print_RC381");
-Context.Assign("RC381","RC381Print15", Context.CurrentMultiple(), vPrint);
+Context.Assign("RC381_15","RC381Print15", Context.CurrentMultiple(), vPrint);
     }
     /// <summary>
     /// These are the total rules for the English layout. The French layout draws the same six lines
