@@ -105,7 +105,7 @@ namespace TaxElementsEx
 		public static void RC381_3_2_Print_RC381_3_2_Script(CurrentContextCS Context)
 		{
 			decimal val = Context.GetValue("RC381", "Print_RC381");
-			Context.Assign("RC381", "Print_RC381_3_2", Context.CurrentMultiple(), val);
+			Context.Assign("RC381_3_2", "Print_RC381_3_2", Context.CurrentMultiple(), val);
 		}
 		public static void RC381_3_2_Paint(IPrint g, StringFormat sf)
 		{
