@@ -336,7 +336,7 @@ internal sealed class RC381_4
     {
      // Copies the parent form's print flag, so this part prints only when RC381 does.
      decimal value = Context.GetValue("RC381", "Print_RC381");
-      Context.Assign("RC381", "Print_RC381_4", Context.CurrentMultiple(), value);
+      Context.Assign("RC381_4", "Print_RC381_4", Context.CurrentMultiple(), value);
     }
 
     public static void RC381_4_Paint(IPrint g, StringFormat sf)
