@@ -127,8 +127,7 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This method is named for Line34 but assigns the field seeCalc325. Line35 reads
-        /// RC381_Part3_Line34, which this method never writes.
+        /// This method is named for Line34 and assigns RC381_Part3_Line34, which Line35 reads.
         /// </summary>
         public static void RC381_5_RC381_Part3_Line34_Script(TaxElements.CurrentContextCS Context) 	{
             bool T_28 = Context.GetValueBool("RC381_5", "RC381Part3Cond2"); /*RC381Part3Cond2*/
@@ -149,7 +148,7 @@ namespace TaxElementsEx
             //Max(0,seeCalc325)
             decimal v_Tmp23 = Context.Maximum(0, v_8Tmp1);
             // ScriptBuilder link to Specific Multiple
-            Context.Assign("RC381_5", "seeCalc325", Context.CurrentMultiple(), v_Tmp23);
+            Context.Assign("RC381_5", "RC381_Part3_Line34", Context.CurrentMultiple(), v_Tmp23);
         }
 
         /// <summary>
