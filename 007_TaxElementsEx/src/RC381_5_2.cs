@@ -329,7 +329,7 @@ namespace TaxElementsEx
 	// The main RC381 print flag is copied into the field for this page, so this page prints under
 	// the same condition as the main form.
 	System.Decimal Print_RC381 = Context.GetValue("RC381","Print_RC381");
-	Context.Assign("RC381","Print_RC381_5_22",Context.CurrentMultiple(),Print_RC381);
+	Context.Assign("RC381_5_2","Print_RC381_5_22",Context.CurrentMultiple(),Print_RC381);
         }
 
         /// <summary>
