@@ -187,7 +187,7 @@ namespace TaxElementsEx
         {
             decimal val1 = Context.GetValue("RC381_5_3", "RC381_Part3_Line76");
             decimal val2 = Context.GetValue("RC381_5_3", "RC381_Part3_Line77");
-            decimal val = val1 + val2;
+            decimal val = val1 - val2;
             Context.Assign("RC381_5_3", "RC381_Part3_Line78", Context.CurrentMultiple(), val);
         }
         /// <summary>
@@ -248,7 +248,7 @@ namespace TaxElementsEx
         public static void RC381_5_3_Print_RC381_5_3_Script(CurrentContextCS Context)
         {
             decimal vall = Context.GetValue("RC381", "Print_RC381");
-            Context.Assign("RC381", "Print_RC381_5_3", Context.CurrentMultiple(), vall);
+            Context.Assign("RC381_5_3", "Print_RC381_5_3", Context.CurrentMultiple(), vall);
         }
         public static void RC381_5_3_Paint(IPrint g, StringFormat sf)
         {
