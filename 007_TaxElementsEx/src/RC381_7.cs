@@ -415,8 +415,8 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// No province or condRC381 gate. If line 35 is 0 and Line20 is above 0, the result is the
-        /// negated Line20, which is negative. Otherwise Line17 is used when line 35 is positive and
+        /// No province or condRC381 gate. If line 35 is 0 and Line20 is below 0, the result is the
+        /// negated Line20, which is positive. Otherwise Line17 is used when line 35 is positive and
         /// Line17 is at least 0, and 0 is stored in every other case.
         /// </summary>
         public static void RC381_7_RC381_Part4_Line35A_Script(CurrentContextCS Context)
@@ -424,7 +424,7 @@ namespace TaxElementsEx
             decimal line35 = Context.GetValue("RC381_7", "RC381_Part4_Line35");
             decimal line20 = Context.GetValue("RC381_6", "RC381_Part4_Line20");
             decimal isLine33Eq0 = Context.GetFunctionValueDouble("T1G", "FuncIsEqual", line35, 0);
-            decimal isLine20Lt0 = Context.GetFunctionValueDouble("T1G", "FuncIsGreater", line20, 0);
+            decimal isLine20Lt0 = Context.GetFunctionValueDouble("T1G", "FuncIsGreater", 0, line20);
 
             bool isFirstTrue = Context.ToBool(isLine33Eq0) && Context.ToBool(isLine20Lt0);
 
