@@ -533,15 +533,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This is the only line on the page gated on Province equal to 13; every other gated line
-        /// requires Province not equal to 13. Line66 and Line67 therefore never both hold a nonzero
-        /// value for the same return, so Line68Sub reduces to Line66 or to 0.
+        /// Gated on Province not equal to 13, like every other gated line on the page. When Line65
+        /// is positive, Line59 is carried here and subtracted from Line66 in Line68Sub.
         /// </summary>
         public static void RC381_8_RC381_Part4_Line67_Script(TaxElements.CurrentContextCS Context)
         {
             bool var_condRC381 = Context.GetValueBool("TT_WS", "condRC381");
             decimal var_Province = Context.GetSystemValue("Province");
-            bool var_provinceQ = var_Province == decimal.Parse("13");
+            bool var_provinceQ = var_Province != decimal.Parse("13");
             decimal var_RC381_8_RC381_Part4_Line65 = decimal.Parse("0");
             decimal var_FuncIsGreater = decimal.Parse("0");
             bool var_condRC381Qreq = var_condRC381 && var_provinceQ;
