@@ -614,12 +614,12 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Copies the Print_RC381 value into Print_RC381_5 on form RC381.
+        /// Copies the Print_RC381 value into Print_RC381_7 on form RC381.
         /// </summary>
         public static void RC381_7_Print_RC381_7_Script(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("RC381", "Print_RC381");
-            Context.Assign("RC381", "Print_RC381_5", Context.CurrentMultiple(), value);
+            Context.Assign("RC381", "Print_RC381_7", Context.CurrentMultiple(), value);
         }
 
         public static void RC381_7_Paint(IPrint g, StringFormat sf)

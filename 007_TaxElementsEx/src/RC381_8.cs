@@ -634,13 +634,12 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Copies RC381 Print_RC381 into RC381 Print_RC381_5, not into a field on this page, so
-        /// both print flags carry the same value.
+        /// Copies RC381 Print_RC381 into RC381 Print_RC381_8.
         /// </summary>
         public static void RC381_8_Print_RC381_8_Script(TaxElements.CurrentContextCS Context)
         {
             decimal var_RC381_Print_RC381_5 = Context.GetValue("RC381", "Print_RC381");
-            Context.Assign("RC381", "Print_RC381_5", Context.CurrentMultiple(), var_RC381_Print_RC381_5);
+            Context.Assign("RC381", "Print_RC381_8", Context.CurrentMultiple(), var_RC381_Print_RC381_5);
         }
 
         /// <summary>

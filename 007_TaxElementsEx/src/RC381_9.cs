@@ -654,7 +654,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Copies the print flag of form RC381 into its Print_RC381_5 field.
+		/// Copies the print flag of form RC381 into its Print_RC381_9 field.
 		/// </summary>
 		static public void RC381_9_Print_RC381_9_Script(CurrentContextCS Context)
 		{
@@ -662,7 +662,7 @@ namespace TaxElementsEx
 			
 			varPrint_RC381 = Context.GetValue("RC381","Print_RC381");
 			decimal ret = varPrint_RC381;
-			Context.Assign("RC381","Print_RC381_5",Context.CurrentMultiple(),ret);
+			Context.Assign("RC381","Print_RC381_9",Context.CurrentMultiple(),ret);
 			
 		}
 
