@@ -361,12 +361,11 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Line 106 is Line 67 when Line 68 is zero or positive. Otherwise it is the fixed figure
-        /// 164, which is passed through as it stands.
+        /// Line 106 is Line 67 when Line 68 is zero or positive. Otherwise it is Line 64.
         /// </summary>
         public static void RC381_9_2_RC381_Part4_Line106_Script(CurrentContextCS Context)
         {
-            // Line 64 is read here but takes no part in the result.
+            // Line 64 is read here and used when Line 68 is negative.
             decimal Line64 = Context.GetValue("RC381_5_2", "RC381_Part3_Line64");
             bool T1Gis1_1 = Context.GetValueBool("TT_WS", "condRC381");
             decimal Prov = Context.GetSystemValue("Province");
@@ -383,7 +382,7 @@ namespace TaxElementsEx
                 {
                     T1Gis40 = Context.GetValue("RC381_5_2", "RC381_Part3_Line67");
                 }
-                Line106 = T1Gis40_1 ? T1Gis40 : 164;
+                Line106 = T1Gis40_1 ? T1Gis40 : Line64;
             }
             decimal ga = T1Gis1_2 ? Line106 : 0;
             Context.Assign("RC381_9_2", "RC381_Part4_Line106", Context.CurrentMultiple(), ga);
