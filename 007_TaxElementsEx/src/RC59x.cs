@@ -154,23 +154,23 @@ namespace TaxElementsEx
         {
             string str1 = Context.GetValueStr("RC59x", "RC59xRepBN");
             string str2 = string.Empty;
-            bool bVar1 = Context.IfBlank(str1);
+            bool bVar1 = !Context.IfBlank(str1);
             string str3 = string.Empty;
             if (!bVar1)
             {
                 string str4 = Context.GetValueStr("RC59x", "RC59xGpID");
-                bool bVar2 = Context.IfBlank(str4);
+                bool bVar2 = !Context.IfBlank(str4);
                 if (!bVar2)
                 {
                     string str5 = Context.GetValueStr("RC59x", "RC59xRepID");
-                    bool bVar3 = Context.IfBlank(str5);
+                    bool bVar3 = !Context.IfBlank(str5);
                     str2 = bVar3 ? "01" : "";
                 }
                 str3 = bVar2 ? "03" : str2;
             }
             // Representative-type precedence: a non-blank RepBN gives "02" whatever else is
-            // filled; otherwise a non-blank GpID gives "03"; otherwise a blank RepID gives "01"
-            // and a non-blank RepID gives an empty code. Example: only RepID filled gives "".
+            // filled; otherwise a non-blank GpID gives "03"; otherwise a non-blank RepID gives "01"
+            // and a blank RepID gives an empty code. Example: only RepID filled gives "01".
             string str6 = bVar1 ? "02" : str3;
             Context.Assign("RC59x", "RC59XRacType", Context.CurrentMultiple(), str6);
         }
