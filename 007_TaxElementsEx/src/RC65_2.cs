@@ -108,7 +108,7 @@ namespace TaxElementsEx
 		public static void RC65_2_ashUser36_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal spouseDob = Context.GetValue("Benefits", "RC151_SPDOB");
-			Context.Assign("RC65_2", "RC65ChangeMarital", Context.CurrentMultiple(), spouseDob);
+			Context.Assign("RC65_2", "ashUser36", Context.CurrentMultiple(), spouseDob);
 			return;
 		}
 
