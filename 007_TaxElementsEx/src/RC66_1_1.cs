@@ -68,11 +68,11 @@ namespace TaxElementsEx
             string tst = Context.GetValueStr(@"DependantSummary", @"DepCCBInstances");
             decimal DepCalcins = Context.GetValue(@"RC66_1_1", @"RC66DepCalcins");
             decimal dtInstance = Context.InstanceFromString(tst,DepCalcins);
-            // Reads the dependant's first name. The value is assigned to a field on
-            // FederalCaregiverSummary, not on this form.
+            // Reads the dependant's first name. The value is assigned to this form's
+            // savCalc3 field.
             string bChildAuthority = Context.GetValueStr(@"Dependant", dtInstance, @"DepFName1");
 
-            Context.Assign(@"FederalCaregiverSummary",@"S5_Line315firstname2",Context.CurrentMultiple(),bChildAuthority );
+            Context.Assign(@"RC66_1_1",@"savCalc3",Context.CurrentMultiple(),bChildAuthority );
 
         }
         public static void RC66_1_1_savCalc1_Script(TaxElements.CurrentContextCS Context)
@@ -85,7 +85,7 @@ namespace TaxElementsEx
 
             // The date is written as digits in yyyyMMdd order, with no separators.
             string Date = Context.FormatDate(df, @"yyyyMMdd");
-            Context.Assign(@"T1_1",@"T1_1_14", Context.CurrentMultiple(),Date);
+            Context.Assign(@"RC66_1_1",@"savCalc1", Context.CurrentMultiple(),Date);
         }
         /// <summary>
         /// Prints this page only when there are more than two dependants under 19 and the related
@@ -101,7 +101,7 @@ namespace TaxElementsEx
             // is the same as with &&.
             bool print = DepC  &  RC66C;
 
-            Context.Assign(@"RC66_1",@"RC66_1_Print1",Context.CurrentMultiple(),print);
+            Context.Assign(@"RC66_1_1",@"RC66_1_Print1",Context.CurrentMultiple(),print);
 
         }
         /// <summary>
