@@ -62,9 +62,8 @@ namespace TaxElementsEx
 	System.Decimal DepDOB = Context.GetValue("Dependant",DepInstance,"DepDOB1");
 	// The date is written as yyyyMMdd text; for example 5 March 2010 becomes "20100305".
 	System.String DepartDOB = Context.FormatDate(DepDOB,"yyyyMMdd");
-	// The result is stored on T1_1 field T1_1_14, not on this page, so this script changes the
-	// return's main element.
-	Context.Assign("T1_1","T1_1_14",Context.CurrentMultiple(),DepartDOB);
+	// The result is stored on this page's savCalc5 field.
+	Context.Assign("RC66_1_2","savCalc5",Context.CurrentMultiple(),DepartDOB);
         }
 
         /// <summary>
