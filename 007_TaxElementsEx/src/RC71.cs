@@ -386,8 +386,9 @@ namespace TaxElementsEx
 			} else {
 				separator = noRuralRoute ? "" : " ";
 				ruralAddress = Context.Concatenate (new object[] {
-					"RR 1",
-					separator
+					"RR",
+					separator,
+					ruralRoute
 				});
 			}
 			// When the rural route field is blank, the urban address is used; otherwise the rural
@@ -737,7 +738,7 @@ namespace TaxElementsEx
 				discounterName = Context.GetSystemText ("DiscounterName");
 			}
 			string result = discounted > 0m ? discounterName : "";
-			Context.Assign ("RC71", "DiscounterOwner", Context.CurrentMultiple (), result);
+			Context.Assign ("RC71", "RC71Discounter", Context.CurrentMultiple (), result);
 		}
 
 		/// <summary>
@@ -802,7 +803,7 @@ namespace TaxElementsEx
 				timePart = Context.MidString (signatureTime, 4, 2);
 			}
 			string result = signatureIndicator > 0m ? timePart : "";
-			Context.Assign ("RC71", "RC71_ESignTime", Context.CurrentMultiple (), result);
+			Context.Assign ("RC71", "sanUser362", Context.CurrentMultiple (), result);
 		}
 
 		/// <summary>
@@ -823,7 +824,7 @@ namespace TaxElementsEx
 				timePart = Context.MidString (signatureTime, 7, timeLength);
 			}
 			string result = signatureIndicator > 0m ? timePart : "";
-			Context.Assign ("RC71", "RC71_ESignTime", Context.CurrentMultiple (), result);
+			Context.Assign ("RC71", "sanUser446", Context.CurrentMultiple (), result);
 		}
 
 		/// <summary>
