@@ -319,7 +319,7 @@ namespace TaxElementsEx
                 decimal v112 = Context.GetValue("RL1_T4", "Releve1LT4");
                 decimal v113 = Context.GetValue("RL1_T4", "Releve1VT4");
                 decimal v114 = Context.GetValue("RL1_T4", "Releve1WT4");
-                decimal v115 = v109 + v110 + v108 + v111 + v112 + v110 + v113 + v114;
+                decimal v115 = v109 + v110 + v111 + v112 + v113 + v114;
                 // The gate tests the raw box 71 value, not the total. Amounts in J, K, L, P, V or
                 // W alone never make box R non-zero.
                 Boolean v116 = v106 > 0;
@@ -437,7 +437,7 @@ namespace TaxElementsEx
                 decimal v87 = Context.GetValue("RL1_T4", "Releve1ET4");
                 Boolean v102 = v87 == 0;
                 Boolean result131 = v80 && v102;
-                Context.Assign("RL1_T4", "RL1_T4_94", Context.CurrentMultiple(), result131);
+                Context.Assign("RL1_T4", "RL1_T4_154", Context.CurrentMultiple(), result131);
             }
         }
 
@@ -445,7 +445,7 @@ namespace TaxElementsEx
         {
             {
                 decimal result132 = Context.GetValue("T1Sum_Line22900", "Deduction_RepaySalary");
-                Context.Assign("RL1_T4", "RL1T4BoxRJ", Context.CurrentMultiple(), result132);
+                Context.Assign("RL1_T4", "RL1T4BoxA3", Context.CurrentMultiple(), result132);
             }
         }
 
@@ -453,7 +453,7 @@ namespace TaxElementsEx
         {
             {
                 decimal result133 = Context.GetRelatedValue("T4", "T4B43");
-                Context.Assign("RL1_T4", "RL1T4BoxRJ", Context.CurrentMultiple(), result133);
+                Context.Assign("RL1_T4", "RL1T4BoxA7", Context.CurrentMultiple(), result133);
             }
         }
 
@@ -503,7 +503,7 @@ namespace TaxElementsEx
         {
             {
                 decimal result139 = Context.GetRelatedValue("T4", "T4B39");
-                Context.Assign("RL1_T4", "RL1T4BoxRJ", Context.CurrentMultiple(), result139);
+                Context.Assign("RL1_T4", "RL1T4BoxL9", Context.CurrentMultiple(), result139);
             }
         }
 
@@ -511,7 +511,7 @@ namespace TaxElementsEx
         {
             {
                 decimal result140 = Context.GetRelatedValue("T4", "T4B41");
-                Context.Assign("RL1_T4", "RL1T4BoxRJ", Context.CurrentMultiple(), result140);
+                Context.Assign("RL1_T4", "RL1T4BoxL10", Context.CurrentMultiple(), result140);
             }
         }
 
@@ -535,7 +535,7 @@ namespace TaxElementsEx
         {
             {
                 decimal result143 = Context.GetValue("T1Sum_Line22900", "Deduction_RepayWages");
-                Context.Assign("RL1_T4", "RL1T4BoxRJ", Context.CurrentMultiple(), result143);
+                Context.Assign("RL1_T4", "RL1T4BoxO4", Context.CurrentMultiple(), result143);
             }
         }
 
@@ -570,7 +570,7 @@ namespace TaxElementsEx
         {
             {
                 decimal result147 = Context.GetRelatedValue("T4", "T4B85");
-                Context.Assign("RL1_T4", "RL1T4BoxRJ", Context.CurrentMultiple(), result147);
+                Context.Assign("RL1_T4", "RL1T4Box235a", Context.CurrentMultiple(), result147);
             }
         }
         /// <summary>
