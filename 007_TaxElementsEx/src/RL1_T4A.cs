@@ -650,8 +650,7 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Running total for V. It adds this slip's P amount, the same input as QBoxPR1T4A, so both
-        /// totals grow together.
+        /// Running total of V across slips, previous value plus this slip's V.
         /// </summary>
         public static void RL1_T4A_QBoxVR1T4A_Script(CurrentContextCS Context)
         {
@@ -660,7 +659,7 @@ namespace TaxElementsEx
             decimal Value_3;
 
             Value_1 = Context.GetPrevious("RL1_T4A", "QBoxVR1T4A");
-            Value_2 = Context.GetValue("RL1_T4A", "Releve1PT4A");
+            Value_2 = Context.GetValue("RL1_T4A", "Releve1VT4A");
             Value_3 = Value_1 + Value_2;
 
             Context.Assign("RL1_T4A", "QBoxVR1T4A", Context.CurrentMultiple(), Value_3);
@@ -674,7 +673,7 @@ namespace TaxElementsEx
             Context.Assign("RL1_T4", "RL1T4ABoxRX", Context.CurrentMultiple(), Value_1);
         }
         /// <summary>
-        /// Running total for W. It adds this slip's Q amount, the same input as QBoxQR1T4A.
+        /// Running total of W across slips, previous value plus this slip's W.
         /// </summary>
         public static void RL1_T4A_QBoxWR1T4A_Script(CurrentContextCS Context)
         {
@@ -683,7 +682,7 @@ namespace TaxElementsEx
             decimal Value_3;
 
             Value_1 = Context.GetPrevious("RL1_T4A", "QBoxWR1T4A");
-            Value_2 = Context.GetValue("RL1_T4A", "Releve1QT4A");
+            Value_2 = Context.GetValue("RL1_T4A", "Releve1WT4A");
             Value_3 = Value_1 + Value_2;
 
             Context.Assign("RL1_T4A", "QBoxWR1T4A", Context.CurrentMultiple(), Value_3);
