@@ -79,7 +79,7 @@ namespace TaxElementsEx
             // count is 12; otherwise it is 0. For example, J = 350 and P = 0 gives 12, and J = 0
             // and P = 0 gives 0. Partial-year counts never come out of this rule.
             decimal RL1_T4Sum_1 = ((RL1_T4ARCA_2>0) ? (12):0);
-            Context.Assign("RL1_T4Sum_1","RL1_T4ARCA_27",Context.CurrentMultiple(),RL1_T4Sum_1);
+            Context.Assign("RL1_T4ARCA","RL1_T4ARCA_27",Context.CurrentMultiple(),RL1_T4Sum_1);
         }
 
         public static void RL1_T4ARCA_RL1T4ARCABox211_Script(CurrentContextCS Context)
