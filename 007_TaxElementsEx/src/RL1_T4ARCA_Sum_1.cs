@@ -28,7 +28,7 @@ Context.Assign("RL1_T4ARCA_Sum_1","QBoxBR1T4ARCA",Context.CurrentMultiple(),br1t
 public static void RL1_T4ARCA_Sum_1_QBoxBBR1T4ARCA_Script (TaxElements.CurrentContextCS Context)
 {
 decimal ur1t4arca;
-ur1t4arca = Context.GetRelatedValue("RL1_T4ARCA","Releve1UT4ARCA");
+ur1t4arca = Context.GetRelatedValue("RL1_T4ARCA","Releve1BBT4ARCA");
 Context.Assign("RL1_T4ARCA_Sum_1","QBoxBBR1T4ARCA",Context.CurrentMultiple(),ur1t4arca);
 }
 public static void RL1_T4ARCA_Sum_1_QBoxCR1T4ARCA_Script (TaxElements.CurrentContextCS Context)
