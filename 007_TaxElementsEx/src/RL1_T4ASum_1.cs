@@ -97,8 +97,8 @@ Context.Assign("RL1_T4ASum_1", "CaseORJT4A", Context.CurrentMultiple(), result);
 Context.Assign("RL1_T4ASum_1", "CaseORKT4A", Context.CurrentMultiple(), result);}
 		/// <summary>
 		/// The "L9" variable is reused as a running sum, so after the next line it no longer holds
-		/// box L9 alone. Box L10 is then added again into totalL10. Example: L9 = 100, L10 = 50,
-		/// L12 = 0 and L13 = 0 give a running sum of 150 and a totalL10 of 200. Whenever totalL10
+		/// box L9 alone. totalL10 takes that running sum. Example: L9 = 100, L10 = 50,
+		/// L12 = 0 and L13 = 0 give a running sum of 150 and a totalL10 of 150. Whenever totalL10
 		/// is above zero, that total is stored. Otherwise a quarter of box L8 is stored, so L8 =
 		/// 400 gives 100.
 		/// </summary>
@@ -107,7 +107,7 @@ decimal L10 = Context.GetRelatedValue("RL1_T4A", "RL1T4ABoxL10");
 decimal L12 = Context.GetRelatedValue("RL1_T4", "RL1T4BoxL12");
 decimal L13 = Context.GetRelatedValue("RL1_T4", "RL1T4BoxL13");
 L9 = L9 + L10 + L12 + L13;
-decimal totalL10 = L9 + L10;
+decimal totalL10 = L9;
 // The test is strictly greater than zero. A total of exactly zero, or a negative one, takes the
 // 25% path, so the stored value can come from L8 even when L9 to L13 are present.
 bool conditionResult = (totalL10 > 0M);
@@ -202,7 +202,7 @@ Context.Assign("RL1_T4ASum_1", "RL1T4ACaseB1", Context.CurrentMultiple(), result
 		public static void RL1_T4ASum_1_CaseOCBT4A_Script(CurrentContextCS Context) {decimal result = Context.GetRelatedValue("RL1_T4A", "RL1T4ABoxCB");
 Context.Assign("RL1_T4ASum_1", "CaseOCBT4A", Context.CurrentMultiple(), result);}
 		public static void RL1_T4ASum_1_RL1T4ACaseB2_Script(CurrentContextCS Context) {decimal result = Context.GetRelatedValue("RL1_T4A", "RL1T4ABoxB2");
-Context.Assign("RL1_T4ASum_1", "RL1T4ACaseB1", Context.CurrentMultiple(), result);}
+Context.Assign("RL1_T4ASum_1", "RL1T4ACaseB2", Context.CurrentMultiple(), result);}
 		public static void RL1_T4ASum_1_CaseOCCT4A_Script(CurrentContextCS Context) {decimal result = Context.GetRelatedValue("RL1_T4A", "RL1T4ABoxCC");
 Context.Assign("RL1_T4ASum_1", "CaseOCCT4A", Context.CurrentMultiple(), result);}
 		public static void RL1_T4ASum_1_RL1T4ACaseD1_Script(CurrentContextCS Context) {decimal result = Context.GetRelatedValue("RL1_T4A", "RL1T4ABoxD1");
@@ -218,10 +218,9 @@ Context.Assign("RL1_T4ASum_1", "RL1ABoxL2", Context.CurrentMultiple(), result);}
 		public static void RL1_T4ASum_1_RL1T4A_BoxL4_Script(CurrentContextCS Context) {decimal result = Context.GetRelatedValue("RL1_T4A", "RL1T4ABoxL4");
 Context.Assign("RL1_T4ASum_1", "RL1T4A_BoxL4", Context.CurrentMultiple(), result);}
 		/// <summary>
-		/// This field is labelled as prior year, but it is filled from the current RL1 box RC
-		/// value, unlike the other prior-year fields below.
+		/// This prior-year field is set to zero, like the other prior-year fields below.
 		/// </summary>
-		public static void RL1_T4ASum_1_CaseORCT4A_Prior_Script(CurrentContextCS Context) {decimal result = Context.GetRelatedValue("RL1_T4A", "RL1T4ABoxRC");
+		public static void RL1_T4ASum_1_CaseORCT4A_Prior_Script(CurrentContextCS Context) {decimal result = 0M;
 Context.Assign("RL1_T4ASum_1", "CaseORCT4A_Prior", Context.CurrentMultiple(), result);}
 		/// <summary>
 		/// The prior-year fields here are always set to zero by these scripts. Their printed rows
