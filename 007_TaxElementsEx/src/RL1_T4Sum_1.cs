@@ -285,11 +285,9 @@ namespace TaxElementsEx
         public static void RL1_T4Sum_1_RL1Sum_D1Deduction_Script( CurrentContextCS Context )
         {
             decimal a, p;
-            // This reads with GetValue, unlike most fields here, which use GetRelatedValue. The
-            // source is therefore read as a single value instead of through the related-slip
-            // lookup that GetRelatedValue performs. RL1BoxD1 below reads the same box through
-            // GetRelatedValue.
-            a = Context.GetValue( "RL1_T4", "RL1T4BoxD1" );
+            // This reads through GetRelatedValue, like most fields here. RL1BoxD1 below reads the
+            // same box the same way.
+            a = Context.GetRelatedValue( "RL1_T4", "RL1T4BoxD1" );
             p = a;
             Context.Assign( "RL1_T4Sum_1", "RL1Sum_D1Deduction", Context.CurrentMultiple(), p );
         }
@@ -447,9 +445,8 @@ namespace TaxElementsEx
         public static void RL1_T4Sum_1_RL1BoxA11_Script( CurrentContextCS Context )
         {
             decimal a, p;
-            // This box is read with GetValue instead of GetRelatedValue, which is the same
-            // difference as for the D1 deduction.
-            a = Context.GetValue( "RL1_T4", "RL1T4BoxA11" );
+            // This box is read with GetRelatedValue, as for the D1 deduction.
+            a = Context.GetRelatedValue( "RL1_T4", "RL1T4BoxA11" );
             p = a;
             Context.Assign( "RL1_T4Sum_1", "RL1BoxA11", Context.CurrentMultiple(), p );
         }
