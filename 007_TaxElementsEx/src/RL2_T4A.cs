@@ -327,7 +327,7 @@ namespace TaxElementsEx {
         /// </summary>
         public static void RL2_T4A_RL2_T4ABoxC3_Script(TaxElements.CurrentContextCS Context) {
             decimal relatedValue = Context.GetRelatedValue("T4A", "T4ABox108");
-            Context.Assign("RL2_T4A", "RL2_T4ABoxA1", Context.CurrentMultiple(), relatedValue);
+            Context.Assign("RL2_T4A", "RL2_T4ABoxC3", Context.CurrentMultiple(), relatedValue);
         }
 
         /// <summary>
@@ -348,7 +348,7 @@ namespace TaxElementsEx {
         
         /// <summary>
         /// Months of private insurance are counted only for slips whose C-1 amount is above zero.
-        /// The per-slip count passes through Context.Maximum with 12 and is then added to the
+        /// The per-slip count is capped at 12 and is then added to the
         /// running total from the previous slip.
         /// </summary>
         public static void RL2_T4A_QMonthsPI_Script(TaxElements.CurrentContextCS Context) {
@@ -357,7 +357,7 @@ namespace TaxElementsEx {
             decimal num2 = 0;
             if ((flag == true)) {
                 decimal num3 = Context.GetValue("RL2_T4A", "NoMonthsCovered");
-                num2 = Context.Maximum(num3, 12);
+                num2 = ((num3 > 12) ? 12 : num3);
             }
             // The conditional repeats the guard above, so a slip with C-1 at or below zero adds 0
             // months to the running total.
@@ -604,7 +604,7 @@ namespace TaxElementsEx {
             g.DrawString("Dons de bienfaisance.", TaxFonts.Font4, Brushes.Black, new RectangleF(98, 758, 502, 16), sf);
             g.DrawString("235", TaxFonts.Font6, Brushes.Black, new RectangleF(54, 782, 37, 16), sf);
             g.DrawString("Prime versée à un régime privé d’assurance maladie. ", TaxFonts.Font4, Brushes.Black, new RectangleF(98, 782, 502, 16), sf);
-            g.DrawString("Cochez cette case si  la \" Provenance des revenus \" inscrite est RO   . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(54, 825, 520, 16), sf);
+            g.DrawString("Inscrivez le nombre de mois de couverture d'assurance privée : . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(54, 825, 520, 16), sf);
             g.FillUserEntryField(608, 825, 42, 16, true);
             g.DrawString("Case B, \"Rente ordinaire\"", TaxFonts.Font6, Brushes.Black, new RectangleF(51, 853, 155, 16), sf);
             g.DrawString("Cochez cette case si  la \" Provenance des revenus \" inscrite est RO   . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(51, 873, 520, 16), sf);
