@@ -189,10 +189,10 @@ public static void RL2_T4RIF_RL2T4RIFBoxB3_Script(CurrentContextCS Context)
 }
 public static void RL2_T4RIF_RL2T4RIFBoxB4_Script(CurrentContextCS Context)
 {
-  // Unlike B-1 to B-3, this page's B-4 amount is read with GetValue instead of
-  // GetFunctionValueDouble. Only the source of this page's amount differs; the carrying forward
+  // As with B-1 to B-3, this page's B-4 amount is read with
+  // GetFunctionValueDouble, and the carrying forward
   // works the same way.
-  var thisValue = Context.GetValue("RL2_T4RIF", "RL2_T4RIFBoxB4");
+  var thisValue = Context.GetFunctionValueDouble("RL2_T4RIF", "RL2_T4RIFBoxB4");
   var prevValue = Context.GetPrevious("RL2_T4RIF", "RL2T4RIFBoxB4");
   var result = thisValue + prevValue;
   Context.Assign("RL2_T4RIF", "RL2T4RIFBoxB4", Context.CurrentMultiple(), result);
