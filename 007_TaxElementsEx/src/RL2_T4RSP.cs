@@ -410,7 +410,7 @@ namespace TaxElementsEx
             g.DrawString("* Remarque pour ImpôtNet Québec :", TaxFonts.Font6, Brushes.Black, new RectangleF(72, 620, 217, 16), sf, false);
             g.DrawString("Pour ImpôtNet Québec, cochez pour indiquer où ce montant est reporté :", TaxFonts.Font4, Brushes.Black, new RectangleF(72, 644, 433, 16), sf, false);
             g.DrawString("Case C reportée à la ligne 154 (autre) . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(126, 676, 301, 16), sf, false);
-            g.DrawString("Case C reportée à la ligne 154 (autre) . . . . . . . . . . . .", TaxFonts.Font4, Brushes.Black, new RectangleF(126, 700, 301, 16), sf, false);
+            g.DrawString("Case C reportée à la ligne 154 (paiements de conversion)", TaxFonts.Font4, Brushes.Black, new RectangleF(126, 700, 301, 16), sf, false);
         }
     }
 }
