@@ -390,10 +390,10 @@ namespace TaxElementsEx
                 Brushes.Black,
                 new RectangleF(50, 170, 301, 16),
                 sf);
-                g.DrawString("L2 - Impôt spécial (25%) . . . . . . . . . . . . . .",
+                g.DrawString("Crédit d'impôt - fonds de travailleurs . . .",
                 TaxFonts.Font4,
                 Brushes.Black,
-                new RectangleF(444, 132, 237, 14),
+                new RectangleF(444, 154, 237, 14),
                 sf);
 
                 // E also spans two rows, 194 to 226. F follows at 234, keeping the 8-unit gap
