@@ -909,7 +909,7 @@ namespace TaxElementsEx
 
         public static void RL_15Sum_1_RL_15S_301_Script(TaxElements.CurrentContextCS Context)
         {
-            decimal num1 = Context.GetRelatedValue("RL_15", "RL15_441");
+            decimal num1 = Context.GetRelatedValue("RL_15", "RL15_301");
             decimal num2 = Context.GetRelatedValue("RL_15", "RL15_TPSplit");
             decimal num3 = num1 * num2;
             decimal num4 = Context.Round(num3, 2);
