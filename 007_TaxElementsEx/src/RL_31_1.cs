@@ -67,7 +67,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;
 			g.DrawString("RL-31 Slip: Renseignements sur l’occupation d’un logement", TaxFonts.Font5, Brushes.Navy, new RectangleF(49f, 26f, 500f, 16f), sf, false);
-			g.DrawString("Compte d’épargne libre d’impôt pour l’achat d’une première propriété (CELIAPP)", TaxFonts.Font5, Brushes.Navy, new RectangleF(49f, 54f, 550f, 16f), sf, false);
+			g.DrawString("Renseignements sur l’occupation d’un logement", TaxFonts.Font5, Brushes.Navy, new RectangleF(49f, 54f, 550f, 16f), sf, false);
 			g.DrawString("A - Numéro de logement", TaxFonts.Font5, Brushes.Navy, new RectangleF(48f, 86f, 245f, 16f), sf, false);
 			g.DrawString("B - Nombre de locataires ou de sous-locataires", TaxFonts.Font5, Brushes.Navy, new RectangleF(354f, 86f, 326f, 16f), sf, false);
 			// Box for B is 49 wide here against 37 in English.
@@ -80,7 +80,7 @@ namespace TaxElementsEx
 			g.DrawString("L’adresse de votre lieu principal de résidence au 31 décembre 2025 est-elle la même que celle qui figure dans votre déclaration de revenus?", TaxFonts.Font12, Brushes.Black, new RectangleF(48f, 151f, 587f, 32f), sf, false);
 			g.DrawString("Oui", TaxFonts.Font12, Brushes.Black, new RectangleF(663f, 167f, 32f, 16f), sf, false);
 			g.DrawString("Non", TaxFonts.Font12, Brushes.Black, new RectangleF(730f, 167f, 32f, 16f), sf, false);
-			g.DrawString("C1 - Appartement (numéro de l’unité)", TaxFonts.Font5, Brushes.Black, new RectangleF(48f, 198f, 392f, 20f), sf, false);
+			g.DrawString("Remplissez la section sur l’adresse ci-dessous si vous avez répondu « Non »", TaxFonts.Font5, Brushes.Black, new RectangleF(48f, 198f, 392f, 20f), sf, false);
 			g.DrawString("C- Adresse du logement", TaxFonts.Font5, Brushes.Navy, new RectangleF(48f, 230f, 262f, 20f), sf, false);
 			g.DrawString("Appartement (numéro de l’unité)", TaxFonts.Font12, Brushes.Black, new RectangleF(48f, 257f, 197f, 16f), sf, false);
 			g.DrawString("Numéro", TaxFonts.Font12, Brushes.Black, new RectangleF(304f, 260f, 191f, 16f), sf, false);
