@@ -151,7 +151,7 @@ namespace TaxElementsEx
 
 		public static void RL_3Sum_1_R3BoxC_Script(TaxElements.CurrentContextCS Context)
 		{
-			decimal _tgtAmount_ = Context.GetRelatedValue("RL_3","RL_3_6") * Context.GetRelatedValue("RL_3","RL_3_14");
+			decimal _tgtAmount_ = Context.GetRelatedValue("RL_3","RL_3_6");
 			Context.Assign("RL_3Sum_1","R3BoxC",Context.CurrentMultiple(),_tgtAmount_);
 		}
 
