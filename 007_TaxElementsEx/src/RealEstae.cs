@@ -113,8 +113,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// The French screen sits 7 pixels higher than the English one (for example 116 becomes
-        /// 109). Its rows also come in a different order: a gain row with an amount entry appears
-        /// before the Autres rows.
+        /// 109). Its rows come in the same order as the English screen.
         /// </summary>
         public static void RealEstae_PaintFr(IPrint g, StringFormat sf)
         {
@@ -166,7 +165,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(366, 343, 70, 16, true);
 
 
-            g.DrawString("Gain (ou perte)", TaxFonts.Font92, Brushes.Black, new RectangleF(41, 368, 206, 16), sf, false);
+            g.DrawString("Commissions, frais juridiques, etc.", TaxFonts.Font92, Brushes.Black, new RectangleF(41, 368, 206, 16), sf, false);
             g.FillUserEntryField(475, 368, 81, 16, true);
             g.DrawRectangle(Pens.Gray, 619, 368, 81, 16);
 
