@@ -46,7 +46,7 @@ namespace TaxElementsEx
         {"S44Date5",      Reference.MakeList("S44", new string[] {"S44_47", "IncludeT2S44"})},
         {"S44_47",        Reference.MakeList("S44", new string[] {"InvalidS44"})},                                                            // S44Date5
         {"S44Name6",      Reference.MakeList("S44", new string[] {"S44_56"})},
-        {"S44_54",        Reference.MakeList("S44", new string[] {"S44_56", "S44_57"})},
+        {"S44_54",        Reference.MakeList("S44", new string[] {"S44InvalidBN", "S44_56", "S44_57"})},
         {"S44Date6",      Reference.MakeList("S44", new string[] {"S44_56", "IncludeT2S44"})},
         {"S44_56",        Reference.MakeList("S44", new string[] {"InvalidS44"})},                                                            // S44Date6
         {"S44Name7",      Reference.MakeList("S44", new string[] {"S44_65"})},

@@ -160,8 +160,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void S44_S44InvalidBN_Script(CurrentContextCS Context)
         {
-            // The business number slots read here are 9, 18, 27, 36, 45, 63, 72, and on in steps
-            // of nine to 198; slot 54 is not among them, so it never affects S44InvalidBN.
+            // The business number slots read here are 9, 18, 27, and on in steps of nine to 198.
             string S44_9 = string.Empty;
             S44_9 = Context.GetValueStr("S44", @"S44_9");
             bool A1 = Context.IfBlank(S44_9);
@@ -214,6 +213,16 @@ namespace TaxElementsEx
                 E4 = Context.ValidateSIN(S44_45, 1);
             }
             bool E3 = E2 ? E4 : true;
+            string S44_54 = string.Empty;
+            S44_54 = Context.GetValueStr("S44", @"S44_54");
+            bool V1 = Context.IfBlank(S44_54);
+            bool V2 = !V1;
+            bool V4 = false;
+            if (V2)
+            {
+                V4 = Context.ValidateSIN(S44_54, 1);
+            }
+            bool V3 = V2 ? V4 : true;
             string S44_63 = string.Empty;
             S44_63 = Context.GetValueStr("S44", @"S44_63");
             bool F1 = Context.IfBlank(S44_63);
@@ -255,8 +264,8 @@ namespace TaxElementsEx
             }
             bool I3 = I2 ? I4 : true;
             // Each slot adds 1 when blank or valid and 0 when filled but invalid, so T5 ranges
-            // from 0 to 9 for slots 9 through 90.
-            decimal T5 = Context.ToDouble(A3) + Context.ToDouble(B3) + Context.ToDouble(C3) + Context.ToDouble(D3) + Context.ToDouble(E3) + Context.ToDouble(F3) + Context.ToDouble(G3) + Context.ToDouble(H3) + Context.ToDouble(I3);
+            // from 0 to 10 for slots 9 through 90.
+            decimal T5 = Context.ToDouble(A3) + Context.ToDouble(B3) + Context.ToDouble(C3) + Context.ToDouble(D3) + Context.ToDouble(E3) + Context.ToDouble(V3) + Context.ToDouble(F3) + Context.ToDouble(G3) + Context.ToDouble(H3) + Context.ToDouble(I3);
             string S44_99 = string.Empty;
             S44_99 = Context.GetValueStr("S44", @"S44_99");
             bool J1 = Context.IfBlank(S44_99);
@@ -379,14 +388,14 @@ namespace TaxElementsEx
                 U4 = Context.ValidateSIN(S44_198, 1);
             }
             bool U3 = U2 ? U4 : true;
-            // The last two slots, 189 and 198, add 0 to 2, so T5 + U5 + J5 reaches 21 only when
+            // The last two slots, 189 and 198, add 0 to 2, so T5 + U5 + J5 reaches 22 only when
             // all of them pass.
             decimal J5 = Context.ToDouble(T3) + Context.ToDouble(U3);
             decimal Z0 = T5 + U5 + J5;
-            // Nine plus ten plus two gives 21 checked business number slots; S44InvalidBN is 0
+            // Ten plus ten plus two gives 22 checked business number slots; S44InvalidBN is 0
             // only when every slot is blank or passes ValidateSIN, so a single failing slot out of
-            // 21 sets it to 1.
-            bool S44InvalidBN1 = Z0 == 21;
+            // 22 sets it to 1.
+            bool S44InvalidBN1 = Z0 == 22;
             decimal S44InvalidBN2 = S44InvalidBN1 ? 0 : 1;
             Context.Assign("S44", @"S44InvalidBN", Context.CurrentMultiple(), S44InvalidBN2);
         }
@@ -593,8 +602,6 @@ namespace TaxElementsEx
         /// </summary>
         public static void S44_S44_57_Script(CurrentContextCS Context)
         {
-            // Row 6 reads business number slot S44_54, while S44InvalidBN checks S44_63 in sixth
-            // place.
             string T2Name6 = Context.GetValueStr("S44", @"S44_54");
             string R1 = Context.StripChar(" ", T2Name6);
             bool R2 = Context.ValidateSIN(R1, 1);
