@@ -551,7 +551,14 @@ namespace TaxElementsEx {
             s50["S50_202"] = Reference.MakeList(T2S50, new string[] { "InvalidS50" });
             s50["S50_203"] = Reference.MakeList(T2S50, new string[] { "BadS50Trust" });
             s50["S50_205"] = Reference.MakeList(T2S50, new string[] { "S50_208" });
-            s50["S50_210"] = Reference.MakeList(T2S50, new string[] { "S50_211" });
+            s50["S50_206"] = Reference.MakeList(T2S50, new string[] { "IncludeT2S50" });
+            s50["S50_207"] = Reference.MakeList(T2S50, new string[] { "IncludeT2S50" });
+            s50["S50_208"] = Reference.MakeList(T2S50, new string[] { "IncludeT2S50" });
+            s50["S50_209"] = Reference.MakeList(T2S50, new string[] { "IncludeT2S50" });
+            s50["S50_210"] = Reference.MakeList(T2S50, new string[] { "S50_211", "IncludeT2S50" });
+            s50["S50_211"] = Reference.MakeList(T2S50, new string[] { "IncludeT2S50" });
+            s50["S50_212"] = Reference.MakeList(T2S50, new string[] { "IncludeT2S50" });
+            s50["S50_213"] = Reference.MakeList(T2S50, new string[] { "IncludeT2S50" });
 
             // Diagnostics
             s50["InvalidS50"] = Reference.MakeList(T2Diags2, new string[] { T2Diags2_40 });

@@ -572,6 +572,14 @@ namespace TaxElementsEx
 
             Decimal S50Common10 = Context.GetValue("S50", "S50Common10");
             Decimal S50Preferred10 = Context.GetValue("S50", "S50Preferred10");
+            String S50_206 = Context.GetValueStr("S50", "S50_206");
+            String S50_207 = Context.GetValueStr("S50", "S50_207");
+            Decimal S50_208 = Context.GetValue("S50", "S50_208");
+            String S50_209 = Context.GetValueStr("S50", "S50_209");
+            String S50_210 = Context.GetValueStr("S50", "S50_210");
+            String S50_211 = Context.GetValueStr("S50", "S50_211");
+            Decimal S50_212 = Context.GetValue("S50", "S50_212");
+            Decimal S50_213 = Context.GetValue("S50", "S50_213");
 
             #region S50_IncludeT2S50_Func
             Decimal countReceivesResult = 0L;
@@ -584,7 +592,7 @@ namespace TaxElementsEx
             // is the section name "S50", not a field value. Any field added to a row must be added
             // here, or data in it will not include the schedule.
             countReceivesResult =
-           Context.Count(new Object[] { "S50", S50Shareholder1, S50_8, S50SIN1, S50TN1, S50Common1, S50Preferred1, S50_17, S50_18, S50_19, S50_20, S50_21, S50_22, S50_23, S50_24, S50Shareholder2, S50_29, S50SIN2, S50TN2, S50Common2, S50Preferred2, S50_38, S50_39, S50_40, S50_41, S50_42, S50_43, S50_44, S50_45, S50Shareholder3, S50_50, S50SIN3, S50TN3, S50Common3, S50Preferred3, S50_59, S50_60, S50_61, S50_62, S50_63, S50_64, S50_65, S50_66, S50Shareholder4, S50_71, S50SIN4, S50TN4, S50Common4, S50Preferred4, S50_80, S50_81, S50_82, S50_83, S50_84, S50_85, S50_86, S50_87, S50Shareholder5, S50_92, S50SIN5, S50TN5, S50Common5, S50Preferred5, S50_101, S50_102, S50_103, S50_104, S50_105, S50_106, S50_107, S50_108, S50Shareholder6, S50_113, S50SIN6, S50TN6, S50Common6, S50Preferred6, S50_122, S50_123, S50_124, S50_125, S50_126, S50_127, S50_128, S50_129, S50Shareholder7, S50_134, S50SIN7, S50TN7, S50Common7, S50Preferred7, S50_143, S50_144, S50_145, S50_146, S50_147, S50_148, S50_149, S50_150, S50Shareholder8, S50_155, S50SIN8, S50TN8, S50Common8, S50Preferred8, S50_164, S50_165, S50_166, S50_167, S50_168, S50_169, S50_170, S50_171, S50Shareholder9, S50_176, S50SIN9, S50TN9, S50Common9, S50Preferred9, S50_185, S50_186, S50_187, S50_188, S50_189, S50_190, S50_191, S50_192, S50Shareholder10, S50_197, S50SIN10, S50TN10, S50Common10, S50Preferred10 }
+           Context.Count(new Object[] { "S50", S50Shareholder1, S50_8, S50SIN1, S50TN1, S50Common1, S50Preferred1, S50_17, S50_18, S50_19, S50_20, S50_21, S50_22, S50_23, S50_24, S50Shareholder2, S50_29, S50SIN2, S50TN2, S50Common2, S50Preferred2, S50_38, S50_39, S50_40, S50_41, S50_42, S50_43, S50_44, S50_45, S50Shareholder3, S50_50, S50SIN3, S50TN3, S50Common3, S50Preferred3, S50_59, S50_60, S50_61, S50_62, S50_63, S50_64, S50_65, S50_66, S50Shareholder4, S50_71, S50SIN4, S50TN4, S50Common4, S50Preferred4, S50_80, S50_81, S50_82, S50_83, S50_84, S50_85, S50_86, S50_87, S50Shareholder5, S50_92, S50SIN5, S50TN5, S50Common5, S50Preferred5, S50_101, S50_102, S50_103, S50_104, S50_105, S50_106, S50_107, S50_108, S50Shareholder6, S50_113, S50SIN6, S50TN6, S50Common6, S50Preferred6, S50_122, S50_123, S50_124, S50_125, S50_126, S50_127, S50_128, S50_129, S50Shareholder7, S50_134, S50SIN7, S50TN7, S50Common7, S50Preferred7, S50_143, S50_144, S50_145, S50_146, S50_147, S50_148, S50_149, S50_150, S50Shareholder8, S50_155, S50SIN8, S50TN8, S50Common8, S50Preferred8, S50_164, S50_165, S50_166, S50_167, S50_168, S50_169, S50_170, S50_171, S50Shareholder9, S50_176, S50SIN9, S50TN9, S50Common9, S50Preferred9, S50_185, S50_186, S50_187, S50_188, S50_189, S50_190, S50_191, S50_192, S50Shareholder10, S50_197, S50SIN10, S50TN10, S50Common10, S50Preferred10, S50_206, S50_207, S50_208, S50_209, S50_210, S50_211, S50_212, S50_213 }
            );
             countResult = countReceivesResult;
             countResultGreaterThan0 = countResult > 0M;
