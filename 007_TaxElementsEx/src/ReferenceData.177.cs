@@ -65,7 +65,7 @@ namespace TaxElementsEx
                 "S6W3_8", "S6W3_185" );
             // Every row total lists both the loss-only and gains-only fields and both schedule
             // lines. The sign of the row is not known from this table, so both sides are named.
-            ref_list[ "S6W3_8" ] = Reference.MakeList( "S6_2", "BondBase3", null, "S6W3",
+            ref_list[ "S6W3_8" ] = Reference.MakeList( "S6W3",
                 "S6W3LossOnly", "S6W3GainsOnly",
                 "BondsLosses", "BondsGains" );
             ref_list[ "S6W3_9" ] = Reference.MakeList( "S6_2", "BondName2" );
