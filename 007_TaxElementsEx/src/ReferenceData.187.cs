@@ -36,7 +36,7 @@ namespace TaxElementsEx
             ret["S76Line115_3"] = Reference.MakeList("S76_1", "S76Part1RowClaim3", "S76Part1RowValid_3", "S76Line130_3");
             ret["S76Line110_3"] = Reference.MakeList("S76_1", "S76Part1RowClaim3", "S76Part1RowValid_3", "S76Line135_3");
             ret["S76Line108_3"] = Reference.MakeList("S76_1", "S76Part1RowClaim3", "S76Part1RowValid_3");
-            ret["S76Line107_3"] = Reference.MakeList("S76_1", "S76Part1RowValid_3");
+            ret["S76Line107_3"] = Reference.MakeList("S76_1", "S76Part1RowClaim3", "S76Part1RowValid_3");
             ret["S76Line105_3"] = Reference.MakeList("S76_1", "S76Part1RowClaim3", "S76Part1RowValid_3");
             ret["S76Line100_3"] = Reference.MakeList("S76_1", "S76Part1RowClaim3", "S76Part1RowValid_3");
             ret["S76Line135_2"] = Reference.MakeList("S76_1", "S76Line145_2");

@@ -340,6 +340,7 @@ namespace TaxElementsEx
             string p32 = Context.GetRelatedValueStr("S76_1", "S76Line105_3");
             string p33 = Context.GetRelatedValueStr("S76_1", "S76Line108_3");
             decimal d71 = Context.GetRelatedValue("S76_1", "S76Line110_3");
+            string p33b = Context.GetRelatedValueStr("S76_1", "S76Line107_3");
             decimal d72 = Context.GetRelatedValue("S76_1", "S76Line115_3");
             bool l52 = p31 == "41.2";
             bool l53 = p31 == "38";
@@ -359,7 +360,7 @@ namespace TaxElementsEx
             bool l67 = !l57;
             bool l68 = d71 >= 2024.001m;
             bool l69 = d72 > 0;
-            decimal d73 = Context.ToDouble(l65) + Context.ToDouble(l66) + Context.ToDouble(l67) + Context.ToDouble(l68) + Context.ToDouble(l67) + Context.ToDouble(l69);
+            decimal d73 = Context.ToDouble(l65) + Context.ToDouble(l66) + Context.ToDouble(l67) + Context.ToDouble(l68) + Context.ToDouble(!Context.IfBlank(p33b)) + Context.ToDouble(l69);
             bool l70 = d73 >= 1;
             bool l71 = d73 < 6;
             bool l72 = (l70 && l71);
