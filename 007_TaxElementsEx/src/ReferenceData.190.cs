@@ -20,8 +20,8 @@ namespace TaxElementsEx
             // S77Line540_B, which feeds S77Line550 together with S77Line545. Changing one row's
             // wiring without the matching changes to the other rows breaks that symmetry. The
             // S77Line550 entry reaches other sheets, S31_13, S77_1, S77_Print1 and Elections, and
-            // carries a null in the middle of its argument list, which MakeList receives in that
-            // position. Part 4 lines come in pairs that share a date check: 400 and 410 use row 1,
+            // carries nulls in the middle of its argument list, which MakeList receives in those
+            // positions. Part 4 lines come in pairs that share a date check: 400 and 410 use row 1,
             // and so on up to 460 and 470, which use row 5.
             return new Dictionary<string, List<Reference>>()
             {
@@ -44,7 +44,7 @@ namespace TaxElementsEx
                 { "S77Line500_1", Reference.MakeList("S77_4", "S77Part5RowValid_1") },
 
                 { "S77Line550", Reference.MakeList(
-                    "S31_13", "S31Line25EE", null, "S77_1", "S77_Print1", "Elections", "S77_4", "S77Part5Valid") },
+                    "S31_13", "S31Line25EE", null, "S77_1", "S77_Print1", "Elections", null, "S77_4", "S77Part5Valid") },
                 { "S77Line545",   Reference.MakeList("S77_4", "S77Part5Valid", "S77Line550") },
                 { "S77Line540_B", Reference.MakeList("S77_4", "S77Part5Valid", "S77Line550") },
                 { "S77Line540_5", Reference.MakeList("S77_4", "S77Line540_B") },
