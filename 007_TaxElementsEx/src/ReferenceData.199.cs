@@ -247,10 +247,10 @@ namespace TaxElementsEx {
              TaxElements.Reference.MakeList("S8",
               "S8_100", null, 
               "S8_2", "S8_312");
-            // This entry depends on both row-7 and row-8 lines, S8_118 and S8_136.
+            // This entry depends on the row-7 line, S8_118.
             _["CCAClass7"]=
              TaxElements.Reference.MakeList("S8",
-              "S8_118", "S8_136");
+              "S8_118");
             _["CCAUCC7"]=
              TaxElements.Reference.MakeList("S8",
               "S8_118", null, 
@@ -264,6 +264,9 @@ namespace TaxElementsEx {
               "S8_118", null, 
               "S8_2", "S8_312");
             // Row-8 entries use S8_136, the last step of the 18-line stride.
+            _["CCAClass8"]=
+             TaxElements.Reference.MakeList("S8",
+              "S8_136");
             _["CCAUCC8"]=
              TaxElements.Reference.MakeList("S8",
               "S8_136", null, 

@@ -1396,8 +1396,8 @@ Context.Assign("S8","CCA_222_8",Context.CurrentMultiple(),P18_tmp4);
 }
 public static void S8_S8_136_Script(TaxElements.CurrentContextCS Context)
 {
-string P9_CCAClass7 = Context.GetValueStr("S8","CCAClass7");
-bool P7_tmp1 = Context.IfBlank(P9_CCAClass7);
+string P9_CCAClass8 = Context.GetValueStr("S8","CCAClass8");
+bool P7_tmp1 = Context.IfBlank(P9_CCAClass8);
 bool P7_tmp3 = (P7_tmp1 == false);
 decimal P5_CCAUCC8 = Context.GetValue("S8","CCAUCC8");
 decimal P13_CCAAddition8 = Context.GetValue("S8","CCAAddition8");
