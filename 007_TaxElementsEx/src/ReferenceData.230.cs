@@ -195,7 +195,7 @@ namespace TaxElementsEx {
       t["T1135_PT2_MaxFunds3"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid3", "T1135_PT2_ForeignFund3", "T1135_PT2_MaxFundsTotal");
       t["T1135_PT2_Des15"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid15", "T1135_PT2_ForeignFund15");
       t["T1135_PT2_Country9"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid9", "T1135_PT2_ForeignFund9");
-      t["T1135_PT2_MaxFunds20"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid20", "T1135_PT2_MaxFundsTotal");
+      t["T1135_PT2_MaxFunds20"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid20", "T1135_PT2_ForeignFund20", "T1135_PT2_MaxFundsTotal");
       t["T1135_PT2_Des3"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid3", "T1135_PT2_ForeignFund3");
       t["T1135_PT2_Country15"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid15", "T1135_PT2_ForeignFund15");
       t["T1135_PT2_MaxFunds8"] = Reference.MakeList("T1135_Part2", "T1135_PT2_Valid8", "T1135_PT2_ForeignFund8", "T1135_PT2_MaxFundsTotal");
