@@ -31,6 +31,7 @@ namespace TaxElementsEx {
       // through two steps.
       t["T1135_PT2_ForeignFund16"] = Reference.MakeList("T1135_Part2", "cat2TotRepPg", "T1135_PT2ForeignFunds");
       t["T1135_PT2_Valid12"] = Reference.MakeList("T1135_Part2", "T1135_PT2IncompleteRow");
+      t["T1135_PT2_Valid11"] = Reference.MakeList("T1135_Part2", "T1135_PT2IncompleteRow");
       t["T1135_PT2_ForeignFund8"] = Reference.MakeList("T1135_Part2", "cat2TotRepPg", "T1135_PT2ForeignFunds");
       t["T1135_PT2_Valid14"] = Reference.MakeList("T1135_Part2", "T1135_PT2IncompleteRow");
       t["T1135_PT2_ForeignFund20"] = Reference.MakeList("T1135_Part2", "cat2TotRepPg", "T1135_PT2ForeignFunds");
