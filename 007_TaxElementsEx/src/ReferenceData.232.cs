@@ -32,6 +32,7 @@ namespace TaxElementsEx
             // Country and MaxFunds fields. Funds, Income, Gain and Capital never reach it.
             dict["T1135_PT4_ForeignFund16"] = TaxElements.Reference.MakeList("T1135_Part4", new string[] { "cat4TotRepPg", "T1135_PT4ForeignFunds" });
             dict["T1135_PT4_Valid12"] = TaxElements.Reference.MakeList("T1135_Part4", new string[] { "T1135_PT4IncompleteRow" });
+            dict["T1135_PT4_Valid11"] = TaxElements.Reference.MakeList("T1135_Part4", new string[] { "T1135_PT4IncompleteRow" });
             dict["T1135_PT4_ForeignFund8"] = TaxElements.Reference.MakeList("T1135_Part4", new string[] { "cat4TotRepPg", "T1135_PT4ForeignFunds" });
             dict["T1135_PT4_Valid14"] = TaxElements.Reference.MakeList("T1135_Part4", new string[] { "T1135_PT4IncompleteRow" });
             dict["T1135_PT4_ForeignFund20"] = TaxElements.Reference.MakeList("T1135_Part4", new string[] { "cat4TotRepPg", "T1135_PT4ForeignFunds" });
