@@ -30,6 +30,7 @@ namespace TaxElementsEx {
             // same form. Rows 1 to 20 each have one such entry with the same list.
             references["T1135_PT5_ForeignFund16"] = Reference.MakeList("T1135_Part5", "cat5TotRepPg", "T1135_PT5ForeignFunds");
             references["T1135_PT5_Valid12"] = Reference.MakeList("T1135_Part5", "T1135_Part5IncompleteRow");
+            references["T1135_PT5_Valid11"] = Reference.MakeList("T1135_Part5", "T1135_Part5IncompleteRow");
             references["T1135_PT5_ForeignFund8"] = Reference.MakeList("T1135_Part5", "cat5TotRepPg", "T1135_PT5ForeignFunds");
             references["T1135_PT5_Valid14"] = Reference.MakeList("T1135_Part5", "T1135_Part5IncompleteRow");
             references["T1135_PT5_ForeignFund20"] = Reference.MakeList("T1135_Part5", "cat5TotRepPg", "T1135_PT5ForeignFunds");
