@@ -41,6 +41,7 @@ namespace TaxElementsEx {
 			d["T1135_PT6_Valid18"] = Reference.MakeList("T1135_Part6","T1135_Part6IncompleteRow");
 			d["T1135_PT6_ForeignFund4"] = Reference.MakeList("T1135_Part6","cat6TotRepPg","T1135_PT6ForeignFunds");
 			d["T1135_PT6_Valid10"] = Reference.MakeList("T1135_Part6","T1135_Part6IncompleteRow");
+			d["T1135_PT6_Valid11"] = Reference.MakeList("T1135_Part6","T1135_Part6IncompleteRow");
 			d["T1135_PT6_Valid7"] = Reference.MakeList("T1135_Part6","T1135_Part6IncompleteRow");
 			d["T1135_PT6_ForeignFund14"] = Reference.MakeList("T1135_Part6","cat6TotRepPg","T1135_PT6ForeignFunds");
 			d["T1135_PT6_Valid19"] = Reference.MakeList("T1135_Part6","T1135_Part6IncompleteRow");
