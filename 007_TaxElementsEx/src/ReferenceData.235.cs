@@ -89,6 +89,10 @@ namespace TaxElementsEx
 					Reference.MakeList("T1135_Part7", new string[] { "T1135_Part7IncompleteRow" })
 				},
 				{
+					"T1135_PT7_Valid11",
+					Reference.MakeList("T1135_Part7", new string[] { "T1135_Part7IncompleteRow" })
+				},
+				{
 					"T1135_PT7_Valid7",
 					Reference.MakeList("T1135_Part7", new string[] { "T1135_Part7IncompleteRow" })
 				},
