@@ -391,7 +391,7 @@ namespace TaxElementsEx
 				decimal sanCalc2077 = ( sanCalc1965 + sanCalc2009 + sanCalc2029 + sanCalc2052 + sanCalc2076 );
 				decimal sanCalc2078 = ( sanCalc2070 - sanCalc2077 );
 				decimal sanCalc2069 = Context.Maximum( 0, sanCalc2078 );
-				decimal sanCalc2080 = Context.GetValue("FedInstallments", "FedInst_MonthlyInst7");
+				decimal sanCalc2080 = Context.GetValue("FedInstallments", "FedInst_MonthlyInst6");
 				sanCalc1959 = Context.Minimum( sanCalc2069, sanCalc2080 );
 			}
 			decimal sanCalc2082 = ( sanCalc1940 ) ? sanCalc1959 : 0;

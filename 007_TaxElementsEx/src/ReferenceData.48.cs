@@ -55,8 +55,8 @@ namespace TaxElementsEx
             dict["FedInst_MonthlyInst10"] = Reference.MakeList("FedInstallments", "FedInst_Installment10", "FedInst_RefundTrans10", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc813" );
             dict["FedInst_MonthlyInst9"] = Reference.MakeList("FedInstallments", "FedInst_Installment9", "FedInst_RefundTrans9", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc906" );
             dict["FedInst_MonthlyInst8"] = Reference.MakeList("FedInstallments", "FedInst_Installment8", "FedInst_RefundTrans8", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc917" );
-            dict["FedInst_MonthlyInst7"] = Reference.MakeList("FedInstallments", "FedInst_Installment7", "FedInst_RefundTrans7", "FedInst_RefundTrans6", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc922" );
-            dict["FedInst_MonthlyInst6"] = Reference.MakeList("FedInstallments", "FedInst_Installment6", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc923" );
+            dict["FedInst_MonthlyInst7"] = Reference.MakeList("FedInstallments", "FedInst_Installment7", "FedInst_RefundTrans7", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc922" );
+            dict["FedInst_MonthlyInst6"] = Reference.MakeList("FedInstallments", "FedInst_Installment6", "FedInst_RefundTrans6", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc923" );
             dict["FedInst_MonthlyInst5"] = Reference.MakeList("FedInstallments", "FedInst_Installment5", "FedInst_RefundTrans5", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc924" );
             dict["FedInst_MonthlyInst4"] = Reference.MakeList("FedInstallments", "FedInst_Installment4", "FedInst_RefundTrans4", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc925" );
             dict["FedInst_MonthlyInst3"] = Reference.MakeList("FedInstallments", "FedInst_Installment3", "FedInst_RefundTrans3", "FedInst_MonthlyInst12", null, "Letter_Client","seeCalc926" );
