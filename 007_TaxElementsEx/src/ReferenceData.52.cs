@@ -211,10 +211,10 @@ namespace TaxElementsEx
             Result["FTC_NB_131"] = Reference.MakeList("FTC_NB", "NvtClaim");
             Result["NvtClaim"] = Reference.MakeList("FTC_NB", "FTC_NB_131", null, "S5_7", "S5Line730");
             Result["FTC_NB_133"] = Reference.MakeList("FTC_NB", "FTC_NB_135", "FTC_NB_137");
-            Result["FTC_NB_134"] = Reference.MakeList("FTC_NB", "FTC_NB_136");
+            Result["FTC_NB_134"] = Reference.MakeList("FTC_NB", "FTC_NB_136", null, "S21_4_1", "S21_4_9H", "S21_4_9HSub2");
             Result["FTC_NB_135"] = Reference.MakeList("FTC_NB", "FTC_NB_136", null, "S21_4_1", "S21_4_9I", "S21_4_9ISub2");
             Result["FTC_NB_136"] = Reference.MakeList("FTC_NB", "FTC_NB_139");
-            Result["FTC_NB_137"] = Reference.MakeList("FTC_NB", "FTC_NB_138", null, "S21_4_1", "S21_4_9H", "S21_4_9HSub2", "S21_4_9F", "S21_4_9FSub2");
+            Result["FTC_NB_137"] = Reference.MakeList("FTC_NB", "FTC_NB_138", null, "S21_4_1", "S21_4_9F", "S21_4_9FSub2");
             Result["FTC_NB_138"] = Reference.MakeList("FTC_NB", "FTC_NB_139");
             Result["FTC_NB_139"] = Reference.MakeList("FTC_NB", "NWTClaim", "FTC_NB_144");
             Result["FTC_NB_140"] = Reference.MakeList("FTC_NB", "NWTClaim");

@@ -257,13 +257,13 @@ namespace TaxElementsEx
 			B141D = Context.GetValue("FTC_NB", "FTC_NB_107");
 			B140D = Context.GetValue("FTC_NB", "FTC_NB_116");
 			B139D = Context.GetValue("FTC_NB", "FTC_NB_125");
-			B138D = Context.GetValue("FTC_NB", "FTC_NB_137");
+			B138D = Context.GetValue("FTC_NB", "FTC_NB_134");
 			vS21_4_9HSub2 = B149D + B148D + B147D + B146D + B145D + B144D + B143D + B142D + B141D + B140D + B139D + B138D;
 			Context.Assign("S21_4_1", "S21_4_9HSub2", Context.CurrentMultiple(), vS21_4_9HSub2);
 		}
 		/// <summary>
 		/// 9H multiplies 9G, through 9HSub1, by each of thirteen FTC_NB fields, FTC_NB_26 onward in
-		/// steps of nine, ending with FTC_NB_137. The products are summed. For example, with the
+		/// steps of nine, ending with FTC_NB_134. The products are summed. For example, with the
 		/// fields summing to 0.12 and 9G = 10,000, 9H = 1,200.
 		/// </summary>
 		public static void S21_4_1_S21_4_9H_Script(CurrentContextCS Context)
@@ -322,7 +322,7 @@ namespace TaxElementsEx
 			B147F = B147 * B158D;
 			B146 = Context.GetValue("FTC_NB", "FTC_NB_125");
 			B146F = B146 * B158D;
-			B145 = Context.GetValue("FTC_NB", "FTC_NB_137");
+			B145 = Context.GetValue("FTC_NB", "FTC_NB_134");
 			B145F = B145 * B158D;
 			vS21_4_9H = B157F + B156F + B155F + B154F + B153F + B152F + B151F + B150F + B149F + B148F + B147F + B146F + B145F;
 			Context.Assign("S21_4_1", "S21_4_9H", Context.CurrentMultiple(), vS21_4_9H);
