@@ -63,12 +63,15 @@ namespace TaxElementsEx
 			r["S130Part1_LineI1"] = Reference.MakeList("S130_14", 
 				"S130Part2M_LineA", 
 				"S130Part2C_LineR", 
+				null, 
 				"S130_4", 
 				"S130Part2A_Line14", 
 				"S130Part2E_VarA_Line1", 
+				null, 
 				"S130_1", 
 				"IncludeT2S130", 
 				"V1_S130Part1CoverPage", 
+				null, 
 				"S130_12", 
 				"S130Part2J_LineU"
 			);
@@ -160,6 +163,7 @@ namespace TaxElementsEx
 			r["S130Part1_LineI"] = Reference.MakeList("S130_6", 
 				"S130Part2D_VarB_Line1", 
 				"S130Part2M_LineB", 
+				null, 
 				"S130_1", 
 				"IncludeT2S130"
 			);
