@@ -338,6 +338,13 @@ namespace Tests
             Assert.Equal(0m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", true));
         }
 
+        [Fact]
+        public void NewBrunswickGstQuartersTakeTheirOwnFamilyIncome()
+        {
+            Assert.Equal(1000m, Amount("NBGST", "NBGST", "NBGST_IncomeOverBase_April", "NBGST.NBGST_FamilyIncome2", 30000m, "NBGST.NBGST_FamilyIncome4", 42000m, "NBGST.NBGST_BaseAMTApril", 38000m));
+            Assert.Equal(500m, Amount("NBGST", "NBGST", "NBGST_IncomeOverBase_Jan", "NBGST.NBGST_FamilyIncome2", 30000m, "NBGST.NBGST_FamilyIncome3", 40000m, "NBGST.NBGST_BaseAMTJan", 38000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
