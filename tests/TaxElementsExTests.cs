@@ -345,6 +345,13 @@ namespace Tests
             Assert.Equal(500m, Amount("NBGST", "NBGST", "NBGST_IncomeOverBase_Jan", "NBGST.NBGST_FamilyIncome2", 30000m, "NBGST.NBGST_FamilyIncome3", 40000m, "NBGST.NBGST_BaseAMTJan", 38000m));
         }
 
+        [Fact]
+        public void NewfoundlandReductionRateForTwelveChildrenIs22Point89Percent()
+        {
+            // 10000 over the threshold at 22.89 % is 2289 a year, 190.75 a month.
+            Assert.Equal(190.75m, Amount("NLCB", "NLCB", "NLFamilyIncomeRed", "CCTB.TPCCTBLine5", 27588m, "NLCB.NLCTBOver6_July", 12m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
