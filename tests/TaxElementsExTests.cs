@@ -352,6 +352,12 @@ namespace Tests
             Assert.Equal(190.75m, Amount("NLCB", "NLCB", "NLFamilyIncomeRed", "CCTB.TPCCTBLine5", 27588m, "NLCB.NLCTBOver6_July", 12m));
         }
 
+        [Fact]
+        public void OntarioHealthPremiumTopBracketTestsTaxableIncomePlusTheT1206Amount()
+        {
+            Assert.Equal(900m, Amount("ON428_3", "ON428_3", "ON428_3_39", "ON428_3.OHIPInkm", 201000m, "T1_4G.TaxableIncomeG", 200000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
