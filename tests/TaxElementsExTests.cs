@@ -358,6 +358,12 @@ namespace Tests
             Assert.Equal(900m, Amount("ON428_3", "ON428_3", "ON428_3_39", "ON428_3.OHIPInkm", 201000m, "T1_4G.TaxableIncomeG", 200000m));
         }
 
+        [Fact]
+        public void OntarioPoliticalContributionUpTo500Point05GoesInColumn1()
+        {
+            Assert.Equal(490m, Amount("ON479_Worksheet", "ON479_Worksheet", "OWS_ColLine1", "ON_WS.ONdata6310", 490m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
