@@ -364,6 +364,12 @@ namespace Tests
             Assert.Equal(490m, Amount("ON479_Worksheet", "ON479_Worksheet", "OWS_ColLine1", "ON_WS.ONdata6310", 490m));
         }
 
+        [Fact]
+        public void OntarioLine14OfAFilerUnder64IsTheYoungPropertyComponent()
+        {
+            Assert.Equal(250m, Amount("OST", "OST", "ON479Line14", "SeniorsGrantandEnergyCredit.ON_BEN_Enegy", true, "TPAge", 40, "kPONPropCompYoung", 250m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
