@@ -370,6 +370,12 @@ namespace Tests
             Assert.Equal(250m, Amount("OST", "OST", "ON479Line14", "SeniorsGrantandEnergyCredit.ON_BEN_Enegy", true, "TPAge", 40, "kPONPropCompYoung", 250m));
         }
 
+        [Fact]
+        public void HomeEnergyColumn7UsesTheJanuaryEligibility()
+        {
+            Assert.Equal(1000m, Amount("OST", "OST", "OEPTS_Homeenergy7", "SeniorsGrantandEnergyCredit_2.ON6121", 1000m, "OST.OEPTCEligibleTP_Jan", 1m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
