@@ -376,6 +376,12 @@ namespace Tests
             Assert.Equal(1000m, Amount("OST", "OST", "OEPTS_Homeenergy7", "SeniorsGrantandEnergyCredit_2.ON6121", 1000m, "OST.OEPTCEligibleTP_Jan", 1m));
         }
 
+        [Fact]
+        public void NorthernEnergyCreditOfMonth2IsTheMonth2Amount()
+        {
+            Assert.Equal(25m, Amount("OST", "OST", "OST_NOEC2", "OST.OEPTS_MonthlyNorthernenergy2", 25m, "OST.OEPTS_MonthlyNorthernenergy3", 30m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
