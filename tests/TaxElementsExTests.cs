@@ -382,6 +382,13 @@ namespace Tests
             Assert.Equal(25m, Amount("OST", "OST", "OST_NOEC2", "OST.OEPTS_MonthlyNorthernenergy2", 25m, "OST.OEPTS_MonthlyNorthernenergy3", 30m));
         }
 
+        [Fact]
+        public void AugustNorthernEnergyCreditIsZeroWhenNotEligibleInAugust()
+        {
+            Assert.Equal(0m, Amount("OSTPrint", "OSTPrint", "ashCalc89", "OST.OEPTS_MonthlyNorthernenergy1", 50m, "OST.OSTEligibleTP_Aug", 0m));
+            Assert.Equal(50m, Amount("OSTPrint", "OSTPrint", "ashCalc89", "OST.OEPTS_MonthlyNorthernenergy1", 50m, "OST.OSTEligibleTP_Aug", 1m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
