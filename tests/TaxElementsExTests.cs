@@ -389,6 +389,14 @@ namespace Tests
             Assert.Equal(50m, Amount("OSTPrint", "OSTPrint", "ashCalc89", "OST.OEPTS_MonthlyNorthernenergy1", 50m, "OST.OSTEligibleTP_Aug", 1m));
         }
 
+        [Fact]
+        public void TopTaxBracketAppliesToIncomesAboveItsLowerEdge()
+        {
+            Assert.Equal(54195.0, TaxElementsEx.PackageData.LookUp(60000, 4));
+            Assert.Equal(9755.2, TaxElementsEx.PackageData.LookUp(60000, 5));
+            Assert.Equal(.24, TaxElementsEx.PackageData.LookUp(60000, 6));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
