@@ -397,6 +397,12 @@ namespace Tests
             Assert.Equal(.24, TaxElementsEx.PackageData.LookUp(60000, 6));
         }
 
+        [Fact]
+        public void IneligibleSpouseTakesTheSpouseUccbNotTheTaxpayers()
+        {
+            Assert.Equal(200m, Amount("PreWelfareCycle", "PreWelfareCycle", "spUCCBInc", "PreWelfareCycle.tpUCCBLinked", 500m, "PreWelfareCycle.spUCCBLinked", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
