@@ -403,6 +403,12 @@ namespace Tests
             Assert.Equal(200m, Amount("PreWelfareCycle", "PreWelfareCycle", "spUCCBInc", "PreWelfareCycle.tpUCCBLinked", 500m, "PreWelfareCycle.spUCCBLinked", 200m));
         }
 
+        [Fact]
+        public void Line462SummaryAddsPart30Once()
+        {
+            Assert.Equal(150m, Amount("ProfQ", "ProfQ", "sanCalc583", "TP1_D6.Ligne462p9", 100m, "TP1_D6.Ligne462p30", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
