@@ -409,6 +409,13 @@ namespace Tests
             Assert.Equal(150m, Amount("ProfQ", "ProfQ", "sanCalc583", "TP1_D6.Ligne462p9", 100m, "TP1_D6.Ligne462p30", 50m));
         }
 
+        [Fact]
+        public void QuebecVoucherPrintsOnlyForChequeOrInternetPayment()
+        {
+            Assert.False(Calculate("QCRemittance", "QCRemittance_QCRemittancePrint_Script", "QCRemittance", "QCRemittancePrint", "TP1_5.Ligne479", 100m, "TP1_D6.Ligne481Cheque", false).GetBoolValue());
+            Assert.True(Calculate("QCRemittance", "QCRemittance_QCRemittancePrint_Script", "QCRemittance", "QCRemittancePrint", "TP1_5.Ligne479", 100m, "TP1_D6.Ligne481Cheque", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
