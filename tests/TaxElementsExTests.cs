@@ -416,6 +416,13 @@ namespace Tests
             Assert.True(Calculate("QCRemittance", "QCRemittance_QCRemittancePrint_Script", "QCRemittance", "QCRemittancePrint", "TP1_5.Ligne479", 100m, "TP1_D6.Ligne481Cheque", true).GetBoolValue());
         }
 
+        [Fact]
+        public void SpouseLivingWithYouSinceLastYearMeetsThe365DayTest()
+        {
+            Assert.False(Calculate("Quebec_Dep", "Quebec_Dep_HDep_InvalidClaim1_Script", "Quebec_Dep", "HDep_InvalidClaim1",
+                "H.HspEligible", true, "TP1_D.spFromDate", 2022.100m, "TP1_D.spToDate", 2023.365m, "YOR", 2023m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
