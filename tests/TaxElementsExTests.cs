@@ -423,6 +423,12 @@ namespace Tests
                 "H.HspEligible", true, "TP1_D.spFromDate", 2022.100m, "TP1_D.spToDate", 2023.365m, "YOR", 2023m).GetBoolValue());
         }
 
+        [Fact]
+        public void RemainingLine78IsLine76LessLine77()
+        {
+            Assert.Equal(200m, Amount("RC381_5_3", "RC381_5_3", "RC381_Part3_Line78", "RC381_5_3.RC381_Part3_Line76", 500m, "RC381_5_3.RC381_Part3_Line77", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
