@@ -429,6 +429,13 @@ namespace Tests
             Assert.Equal(200m, Amount("RC381_5_3", "RC381_5_3", "RC381_Part3_Line78", "RC381_5_3.RC381_Part3_Line76", 500m, "RC381_5_3.RC381_Part3_Line77", 300m));
         }
 
+        [Fact]
+        public void Line106IsLine64WhenLine68IsNegative()
+        {
+            Assert.Equal(500m, Amount("RC381_9_2", "RC381_9_2", "RC381_Part4_Line106", "TT_WS.condRC381", true, "Province", 9,
+                "RC381_5_2.RC381_Part3_Line64", 500m, "RC381_5_2.RC381_Part3_Line67", 600m, "RC381_5_2.RC381_Part3_Line68", -100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
