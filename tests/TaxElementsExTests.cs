@@ -436,6 +436,12 @@ namespace Tests
                 "RC381_5_2.RC381_Part3_Line64", 500m, "RC381_5_2.RC381_Part3_Line67", 600m, "RC381_5_2.RC381_Part3_Line68", -100m));
         }
 
+        [Fact]
+        public void RepresentativeWithOnlyARepIdIsType01()
+        {
+            Assert.Equal("01", Calculate("RC59x", "RC59x_RC59XRacType_Script", "RC59x", "RC59XRacType", "RC59x.RC59xRepID", "RP1234").GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
