@@ -442,6 +442,12 @@ namespace Tests
             Assert.Equal("01", Calculate("RC59x", "RC59x_RC59XRacType_Script", "RC59x", "RC59XRacType", "RC59x.RC59xRepID", "RP1234").GetStringValue());
         }
 
+        [Fact]
+        public void QuebecBoxRCountsBoxesJAndPOnce()
+        {
+            Assert.Equal(1150m, Amount("RL1_T4", "RL1_T4", "Releve1RT4", "T4.T4B71", 1000m, "T4.T4Quebec", true, "RL1_T4.Releve1JT4", 100m, "RL1_T4.Releve1PT4", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
