@@ -448,6 +448,12 @@ namespace Tests
             Assert.Equal(1150m, Amount("RL1_T4", "RL1_T4", "Releve1RT4", "T4.T4B71", 1000m, "T4.T4Quebec", true, "RL1_T4.Releve1JT4", 100m, "RL1_T4.Releve1PT4", 50m));
         }
 
+        [Fact]
+        public void RunningBoxWTotalAddsTheSlipsBoxW()
+        {
+            Assert.Equal(200m, Amount("RL1_T4A", "RL1_T4A", "QBoxWR1T4A", "RL1_T4A.Releve1WT4A", 200m, "RL1_T4A.Releve1QT4A", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
