@@ -454,6 +454,12 @@ namespace Tests
             Assert.Equal(200m, Amount("RL1_T4A", "RL1_T4A", "QBoxWR1T4A", "RL1_T4A.Releve1WT4A", 200m, "RL1_T4A.Releve1QT4A", 50m));
         }
 
+        [Fact]
+        public void T4ABoxesL9AndL10AreAddedOnce()
+        {
+            Assert.Equal(150m, Amount("RL1_T4ASum_1", "RL1_T4ASum_1", "RL1ABoxL9L10", "RL1_T4A.RL1T4ABoxL9", 100m, "RL1_T4A.RL1T4ABoxL10", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
