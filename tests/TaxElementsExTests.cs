@@ -460,6 +460,13 @@ namespace Tests
             Assert.Equal(150m, Amount("RL1_T4ASum_1", "RL1_T4ASum_1", "RL1ABoxL9L10", "RL1_T4A.RL1T4ABoxL9", 100m, "RL1_T4A.RL1T4ABoxL10", 50m));
         }
 
+        [Fact]
+        public void PrivateInsuranceMonthsAreCappedAtTwelve()
+        {
+            Assert.Equal(6m, Amount("RL2_T4A", "RL2_T4A", "QMonthsPI", "RL2_T4A.RL2_T4ABoxC1", 100m, "RL2_T4A.NoMonthsCovered", 6m));
+            Assert.Equal(12m, Amount("RL2_T4A", "RL2_T4A", "QMonthsPI", "RL2_T4A.RL2_T4ABoxC1", 100m, "RL2_T4A.NoMonthsCovered", 15m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
