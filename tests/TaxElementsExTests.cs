@@ -467,6 +467,12 @@ namespace Tests
             Assert.Equal(12m, Amount("RL2_T4A", "RL2_T4A", "QMonthsPI", "RL2_T4A.RL2_T4ABoxC1", 100m, "RL2_T4A.NoMonthsCovered", 15m));
         }
 
+        [Fact]
+        public void PartnershipBox30_1ShareIsTakenFromBox30_1()
+        {
+            Assert.Equal(500m, Amount("RL_15Sum_1", "RL_15Sum_1", "RL_15S_301", "RL_15.RL15_301", 1000m, "RL_15.RL15_441", 400m, "RL_15.RL15_TPSplit", 0.5m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
