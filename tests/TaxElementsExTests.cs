@@ -473,6 +473,12 @@ namespace Tests
             Assert.Equal(500m, Amount("RL_15Sum_1", "RL_15Sum_1", "RL_15S_301", "RL_15.RL15_301", 1000m, "RL_15.RL15_441", 400m, "RL_15.RL15_TPSplit", 0.5m));
         }
 
+        [Fact]
+        public void PlainRL3BoxCTotalIsTheFullSlipAmount()
+        {
+            Assert.Equal(1000m, Amount("RL_3Sum_1", "RL_3Sum_1", "R3BoxC", "RL_3.RL_3_6", 1000m, "RL_3.RL_3_14", 0.5m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
