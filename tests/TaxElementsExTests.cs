@@ -479,6 +479,12 @@ namespace Tests
             Assert.Equal(1000m, Amount("RL_3Sum_1", "RL_3Sum_1", "R3BoxC", "RL_3.RL_3_6", 1000m, "RL_3.RL_3_14", 0.5m));
         }
 
+        [Fact]
+        public void Schedule44InvalidBusinessNumberOnRowSixIsFlagged()
+        {
+            Assert.Equal(1m, Amount("S44", "S44", "S44InvalidBN", "S44.S44_54", "12345"));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
