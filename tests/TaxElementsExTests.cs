@@ -485,6 +485,13 @@ namespace Tests
             Assert.Equal(1m, Amount("S44", "S44", "S44InvalidBN", "S44.S44_54", "12345"));
         }
 
+        [Fact]
+        public void MonthSixRefundTransferIsCappedByTheMonthSixInstalment()
+        {
+            Assert.Equal(100m, Amount("FedInstallments", "FedInstallments", "FedInst_RefundTrans6", "T2_8.Line894", "2", "T2_8.T2Refund", 1000m,
+                "FedInstallments.FedInst_MonthlyInst6", 100m, "FedInstallments.FedInst_MonthlyInst7", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
