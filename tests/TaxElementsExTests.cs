@@ -492,6 +492,12 @@ namespace Tests
                 "FedInstallments.FedInst_MonthlyInst6", 100m, "FedInstallments.FedInst_MonthlyInst7", 300m));
         }
 
+        [Fact]
+        public void Line9HOfTheLastJurisdictionUsesItsTaxRate()
+        {
+            Assert.Equal(1150m, Amount("S21_4_1", "S21_4_1", "S21_4_9H", "S21_4_1.S21_4_9HSub1", 10000m, "FTC_NB.FTC_NB_134", 0.115m, "FTC_NB.FTC_NB_137", 0.5m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
