@@ -498,6 +498,12 @@ namespace Tests
             Assert.Equal(1150m, Amount("S21_4_1", "S21_4_1", "S21_4_9H", "S21_4_1.S21_4_9HSub1", 10000m, "FTC_NB.FTC_NB_134", 0.115m, "FTC_NB.FTC_NB_137", 0.5m));
         }
 
+        [Fact]
+        public void CcaRowEightIsInUseWithItsOwnClass()
+        {
+            Assert.True(Calculate("S8", "S8_S8_136_Script", "S8", "S8_136", "S8.CCAClass8", "8", "S8.CCAUCC8", 1000m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
