@@ -504,6 +504,12 @@ namespace Tests
             Assert.True(Calculate("S8", "S8_S8_136_Script", "S8", "S8_136", "S8.CCAClass8", "8", "S8.CCAUCC8", 1000m).GetBoolValue());
         }
 
+        [Fact]
+        public void TenthShareholderBusinessNumberIncludesSchedule50()
+        {
+            Assert.True(Calculate("S50", "S50_IncludeT2S50_Script", "S50", "IncludeT2S50", "S50.S50_209", "123456789").GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
