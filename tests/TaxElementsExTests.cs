@@ -338,6 +338,178 @@ namespace Tests
             Assert.Equal(0m, Amount("MBWorksheet3", "MBWorksheet3", "MBWS_Co3Line1", "MB_WS.MB61794DE", 1000m, "E2.TPDiedinYear", true));
         }
 
+        [Fact]
+        public void NewBrunswickGstQuartersTakeTheirOwnFamilyIncome()
+        {
+            Assert.Equal(1000m, Amount("NBGST", "NBGST", "NBGST_IncomeOverBase_April", "NBGST.NBGST_FamilyIncome2", 30000m, "NBGST.NBGST_FamilyIncome4", 42000m, "NBGST.NBGST_BaseAMTApril", 38000m));
+            Assert.Equal(500m, Amount("NBGST", "NBGST", "NBGST_IncomeOverBase_Jan", "NBGST.NBGST_FamilyIncome2", 30000m, "NBGST.NBGST_FamilyIncome3", 40000m, "NBGST.NBGST_BaseAMTJan", 38000m));
+        }
+
+        [Fact]
+        public void NewfoundlandReductionRateForTwelveChildrenIs22Point89Percent()
+        {
+            // 10000 over the threshold at 22.89 % is 2289 a year, 190.75 a month.
+            Assert.Equal(190.75m, Amount("NLCB", "NLCB", "NLFamilyIncomeRed", "CCTB.TPCCTBLine5", 27588m, "NLCB.NLCTBOver6_July", 12m));
+        }
+
+        [Fact]
+        public void OntarioHealthPremiumTopBracketTestsTaxableIncomePlusTheT1206Amount()
+        {
+            Assert.Equal(900m, Amount("ON428_3", "ON428_3", "ON428_3_39", "ON428_3.OHIPInkm", 201000m, "T1_4G.TaxableIncomeG", 200000m));
+        }
+
+        [Fact]
+        public void OntarioPoliticalContributionUpTo500Point05GoesInColumn1()
+        {
+            Assert.Equal(490m, Amount("ON479_Worksheet", "ON479_Worksheet", "OWS_ColLine1", "ON_WS.ONdata6310", 490m));
+        }
+
+        [Fact]
+        public void OntarioLine14OfAFilerUnder64IsTheYoungPropertyComponent()
+        {
+            Assert.Equal(250m, Amount("OST", "OST", "ON479Line14", "SeniorsGrantandEnergyCredit.ON_BEN_Enegy", true, "TPAge", 40, "kPONPropCompYoung", 250m));
+        }
+
+        [Fact]
+        public void HomeEnergyColumn7UsesTheJanuaryEligibility()
+        {
+            Assert.Equal(1000m, Amount("OST", "OST", "OEPTS_Homeenergy7", "SeniorsGrantandEnergyCredit_2.ON6121", 1000m, "OST.OEPTCEligibleTP_Jan", 1m));
+        }
+
+        [Fact]
+        public void NorthernEnergyCreditOfMonth2IsTheMonth2Amount()
+        {
+            Assert.Equal(25m, Amount("OST", "OST", "OST_NOEC2", "OST.OEPTS_MonthlyNorthernenergy2", 25m, "OST.OEPTS_MonthlyNorthernenergy3", 30m));
+        }
+
+        [Fact]
+        public void AugustNorthernEnergyCreditIsZeroWhenNotEligibleInAugust()
+        {
+            Assert.Equal(0m, Amount("OSTPrint", "OSTPrint", "ashCalc89", "OST.OEPTS_MonthlyNorthernenergy1", 50m, "OST.OSTEligibleTP_Aug", 0m));
+            Assert.Equal(50m, Amount("OSTPrint", "OSTPrint", "ashCalc89", "OST.OEPTS_MonthlyNorthernenergy1", 50m, "OST.OSTEligibleTP_Aug", 1m));
+        }
+
+        [Fact]
+        public void TopTaxBracketAppliesToIncomesAboveItsLowerEdge()
+        {
+            Assert.Equal(54195.0, TaxElementsEx.PackageData.LookUp(60000, 4));
+            Assert.Equal(9755.2, TaxElementsEx.PackageData.LookUp(60000, 5));
+            Assert.Equal(.24, TaxElementsEx.PackageData.LookUp(60000, 6));
+        }
+
+        [Fact]
+        public void IneligibleSpouseTakesTheSpouseUccbNotTheTaxpayers()
+        {
+            Assert.Equal(200m, Amount("PreWelfareCycle", "PreWelfareCycle", "spUCCBInc", "PreWelfareCycle.tpUCCBLinked", 500m, "PreWelfareCycle.spUCCBLinked", 200m));
+        }
+
+        [Fact]
+        public void Line462SummaryAddsPart30Once()
+        {
+            Assert.Equal(150m, Amount("ProfQ", "ProfQ", "sanCalc583", "TP1_D6.Ligne462p9", 100m, "TP1_D6.Ligne462p30", 50m));
+        }
+
+        [Fact]
+        public void QuebecVoucherPrintsOnlyForChequeOrInternetPayment()
+        {
+            Assert.False(Calculate("QCRemittance", "QCRemittance_QCRemittancePrint_Script", "QCRemittance", "QCRemittancePrint", "TP1_5.Ligne479", 100m, "TP1_D6.Ligne481Cheque", false).GetBoolValue());
+            Assert.True(Calculate("QCRemittance", "QCRemittance_QCRemittancePrint_Script", "QCRemittance", "QCRemittancePrint", "TP1_5.Ligne479", 100m, "TP1_D6.Ligne481Cheque", true).GetBoolValue());
+        }
+
+        [Fact]
+        public void SpouseLivingWithYouSinceLastYearMeetsThe365DayTest()
+        {
+            Assert.False(Calculate("Quebec_Dep", "Quebec_Dep_HDep_InvalidClaim1_Script", "Quebec_Dep", "HDep_InvalidClaim1",
+                "H.HspEligible", true, "TP1_D.spFromDate", 2022.100m, "TP1_D.spToDate", 2023.365m, "YOR", 2023m).GetBoolValue());
+        }
+
+        [Fact]
+        public void RemainingLine78IsLine76LessLine77()
+        {
+            Assert.Equal(200m, Amount("RC381_5_3", "RC381_5_3", "RC381_Part3_Line78", "RC381_5_3.RC381_Part3_Line76", 500m, "RC381_5_3.RC381_Part3_Line77", 300m));
+        }
+
+        [Fact]
+        public void Line106IsLine64WhenLine68IsNegative()
+        {
+            Assert.Equal(500m, Amount("RC381_9_2", "RC381_9_2", "RC381_Part4_Line106", "TT_WS.condRC381", true, "Province", 9,
+                "RC381_5_2.RC381_Part3_Line64", 500m, "RC381_5_2.RC381_Part3_Line67", 600m, "RC381_5_2.RC381_Part3_Line68", -100m));
+        }
+
+        [Fact]
+        public void RepresentativeWithOnlyARepIdIsType01()
+        {
+            Assert.Equal("01", Calculate("RC59x", "RC59x_RC59XRacType_Script", "RC59x", "RC59XRacType", "RC59x.RC59xRepID", "RP1234").GetStringValue());
+        }
+
+        [Fact]
+        public void QuebecBoxRCountsBoxesJAndPOnce()
+        {
+            Assert.Equal(1150m, Amount("RL1_T4", "RL1_T4", "Releve1RT4", "T4.T4B71", 1000m, "T4.T4Quebec", true, "RL1_T4.Releve1JT4", 100m, "RL1_T4.Releve1PT4", 50m));
+        }
+
+        [Fact]
+        public void RunningBoxWTotalAddsTheSlipsBoxW()
+        {
+            Assert.Equal(200m, Amount("RL1_T4A", "RL1_T4A", "QBoxWR1T4A", "RL1_T4A.Releve1WT4A", 200m, "RL1_T4A.Releve1QT4A", 50m));
+        }
+
+        [Fact]
+        public void T4ABoxesL9AndL10AreAddedOnce()
+        {
+            Assert.Equal(150m, Amount("RL1_T4ASum_1", "RL1_T4ASum_1", "RL1ABoxL9L10", "RL1_T4A.RL1T4ABoxL9", 100m, "RL1_T4A.RL1T4ABoxL10", 50m));
+        }
+
+        [Fact]
+        public void PrivateInsuranceMonthsAreCappedAtTwelve()
+        {
+            Assert.Equal(6m, Amount("RL2_T4A", "RL2_T4A", "QMonthsPI", "RL2_T4A.RL2_T4ABoxC1", 100m, "RL2_T4A.NoMonthsCovered", 6m));
+            Assert.Equal(12m, Amount("RL2_T4A", "RL2_T4A", "QMonthsPI", "RL2_T4A.RL2_T4ABoxC1", 100m, "RL2_T4A.NoMonthsCovered", 15m));
+        }
+
+        [Fact]
+        public void PartnershipBox30_1ShareIsTakenFromBox30_1()
+        {
+            Assert.Equal(500m, Amount("RL_15Sum_1", "RL_15Sum_1", "RL_15S_301", "RL_15.RL15_301", 1000m, "RL_15.RL15_441", 400m, "RL_15.RL15_TPSplit", 0.5m));
+        }
+
+        [Fact]
+        public void PlainRL3BoxCTotalIsTheFullSlipAmount()
+        {
+            Assert.Equal(1000m, Amount("RL_3Sum_1", "RL_3Sum_1", "R3BoxC", "RL_3.RL_3_6", 1000m, "RL_3.RL_3_14", 0.5m));
+        }
+
+        [Fact]
+        public void Schedule44InvalidBusinessNumberOnRowSixIsFlagged()
+        {
+            Assert.Equal(1m, Amount("S44", "S44", "S44InvalidBN", "S44.S44_54", "12345"));
+        }
+
+        [Fact]
+        public void MonthSixRefundTransferIsCappedByTheMonthSixInstalment()
+        {
+            Assert.Equal(100m, Amount("FedInstallments", "FedInstallments", "FedInst_RefundTrans6", "T2_8.Line894", "2", "T2_8.T2Refund", 1000m,
+                "FedInstallments.FedInst_MonthlyInst6", 100m, "FedInstallments.FedInst_MonthlyInst7", 300m));
+        }
+
+        [Fact]
+        public void Line9HOfTheLastJurisdictionUsesItsTaxRate()
+        {
+            Assert.Equal(1150m, Amount("S21_4_1", "S21_4_1", "S21_4_9H", "S21_4_1.S21_4_9HSub1", 10000m, "FTC_NB.FTC_NB_134", 0.115m, "FTC_NB.FTC_NB_137", 0.5m));
+        }
+
+        [Fact]
+        public void CcaRowEightIsInUseWithItsOwnClass()
+        {
+            Assert.True(Calculate("S8", "S8_S8_136_Script", "S8", "S8_136", "S8.CCAClass8", "8", "S8.CCAUCC8", 1000m).GetBoolValue());
+        }
+
+        [Fact]
+        public void TenthShareholderBusinessNumberIncludesSchedule50()
+        {
+            Assert.True(Calculate("S50", "S50_IncludeT2S50_Script", "S50", "IncludeT2S50", "S50.S50_209", "123456789").GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
