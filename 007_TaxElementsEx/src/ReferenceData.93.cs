@@ -57,7 +57,7 @@ namespace TaxElementsEx
 				{ "S15Line5001d", Reference.MakeList("S15", "S15_29", "IncludeT2S15")},
 				{ "S15_27", Reference.MakeList("S15", "S15_23", "S15_38")},
 				{ "S15_29", Reference.MakeList("S15", "S15_37", "IncludeT2S15")},
-				{ "S15Line5001e", Reference.MakeList("S15", "S15_31", "S15_35", "IncludeT2S15")},
+				{ "S15Line5001e", Reference.MakeList("S15", "S15_24", "S15_31", "S15_35", "IncludeT2S15")},
 				{ "S15_31", Reference.MakeList("S15", "IncludeT2S15")},
 				{ "S15_32", Reference.MakeList("S15", "IncludeT2S15")},
 				{ "S15_33", Reference.MakeList("S15", "IncludeT2S15")},
