@@ -1348,17 +1348,17 @@ namespace TaxElementsEx
 
 			g.DrawRectangle(47, 64, 723, 650, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
 			sf.Alignment = StringAlignment.Center;
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(496, 81, 183, 16), sf, false);
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(136, 98, 89, 48), sf, false);
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(685, 98, 81, 48), sf, false);
+			g.DrawString("Pertes appliquées pour réduire", TaxFonts.Font1, Brushes.Navy, new RectangleF(496, 81, 183, 16), sf, false);
+			g.DrawString("Solde au début de l\'année", TaxFonts.Font1, Brushes.Navy, new RectangleF(136, 98, 89, 48), sf, false);
+			g.DrawString("Solde à la fin de l\'année", TaxFonts.Font1, Brushes.Navy, new RectangleF(685, 98, 81, 48), sf, false);
 			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(49, 109, 81, 32), sf, false);
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(231, 109, 85, 32), sf, false);
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(322, 109, 81, 32), sf, false);
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(500, 109, 81, 32), sf, false);
+			g.DrawString("Perte subie dans l\'année", TaxFonts.Font1, Brushes.Navy, new RectangleF(231, 109, 85, 32), sf, false);
+			g.DrawString("Perte reportée rétrospectivement", TaxFonts.Font1, Brushes.Navy, new RectangleF(322, 109, 81, 32), sf, false);
+			g.DrawString("le revenu imposable", TaxFonts.Font1, Brushes.Navy, new RectangleF(500, 109, 81, 32), sf, false);
 			// These two caption boxes are 94 wide here, against 81 on the English page. The
 			// neighbouring columns keep the same x positions.
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(413, 113, 94, 16), sf, false);
-			g.DrawString("Année d\'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(595, 113, 94, 16), sf, false);
+			g.DrawString("Expirées", TaxFonts.Font1, Brushes.Navy, new RectangleF(413, 113, 94, 16), sf, false);
+			g.DrawString("l\'impôt de la partie IV", TaxFonts.Font1, Brushes.Navy, new RectangleF(595, 113, 94, 16), sf, false);
 
 			g.DrawString("NA", TaxFonts.Font2, Brushes.Black, new RectangleF(140, 175, 81, 16), sf, true);
 			g.FillUserEntryField(504, 175, 81, 16, false);

@@ -1047,15 +1047,15 @@ namespace TaxElementsEx
             g.DrawString("", TaxFonts.Font3, Brushes.Navy, new RectangleF(49f, 24f, 443f, 24f), sf, false);
             g.DrawRectangle(47, 57, 723, 653, 2, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(148f, 97f, 89f, 48f), sf, false);
-            g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(683f, 97f, 84f, 48f), sf, false);
-            g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(561f, 99f, 100f, 32f), sf, false);
-            g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(259f, 106f, 90f, 32f), sf, false);
-            g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(368f, 106f, 81f, 32f), sf, false);
+            g.DrawString("Solde au début de l'année", TaxFonts.Font1, Brushes.Navy, new RectangleF(148f, 97f, 89f, 48f), sf, false);
+            g.DrawString("Solde à la fin de l'année", TaxFonts.Font1, Brushes.Navy, new RectangleF(683f, 97f, 84f, 48f), sf, false);
+            g.DrawString("Pertes appliquées pour réduire", TaxFonts.Font1, Brushes.Navy, new RectangleF(561f, 99f, 100f, 32f), sf, false);
+            g.DrawString("Perte subie dans l'année", TaxFonts.Font1, Brushes.Navy, new RectangleF(259f, 106f, 90f, 32f), sf, false);
+            g.DrawString("Perte reportée rétrospectivement", TaxFonts.Font1, Brushes.Navy, new RectangleF(368f, 106f, 81f, 32f), sf, false);
             g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(49f, 113f, 93f, 16f), sf, false);
             // This heading box is 94 wide, where the English expired heading box is 81 wide.
-            g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(474f, 113f, 94f, 16f), sf, false);
-            g.DrawString("Année d'origine ", TaxFonts.Font1, Brushes.Navy, new RectangleF(561f, 127f, 100f, 16f), sf, false);
+            g.DrawString("Expirées", TaxFonts.Font1, Brushes.Navy, new RectangleF(474f, 113f, 94f, 16f), sf, false);
+            g.DrawString("le revenu imposable", TaxFonts.Font1, Brushes.Navy, new RectangleF(561f, 127f, 100f, 16f), sf, false);
             // The NA cells and entry boxes repeat the English rules. NA marks row 1's opening cell
             // and the loss and carry-back cells of rows 2 to 20. Expired boxes appear from row 10
             // only.
