@@ -97,13 +97,13 @@ Context.Assign("RollFwdMapper","EEDD_RF",Context.CurrentMultiple(), GrossACB);
 
 /// <summary>
 /// Picks one relationship code per mapper row. Each S9 row holds fifteen slots, and the current
-/// multiple selects both the S9 row and the slot: the row is floor(multiple / 15) and the slot
-/// comes from multiple % 15.
+/// multiple selects both the S9 row and the slot: the row is floor((multiple - 1) / 15) and the
+/// slot comes from multiple % 15.
 /// </summary>
 public static void AssociateWorkchart_Relationship_Codes_2023_1_Script(CurrentContextCS Context) {
 // For example, multiple 17 gives row 1 and remainder 2, so Related24 of row 1 is read. Multiple 14
-// gives row 0 and Related144. Multiple 15 gives row 1 and remainder 0, which reads Related154 of
-// row 1.
+// gives row 0 and Related144. Multiple 15 gives row 0 and remainder 0, which reads Related154 of
+// row 0.
 decimal curMult = Context.CurrentMultiple();
 // A multiple of zero or below always assigns an empty string, whatever the slots hold.
 bool isInst_1 = curMult > 0;
@@ -111,7 +111,7 @@ decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
 // All fifteen slots are read before one is chosen, so every lookup runs even though only one
 // result is kept.
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 string inst_153 = Context.GetValueStr("S9",flo,"Related154");
 bool isInst_14 = mod_1 == 14;
@@ -161,15 +161,15 @@ string fuel_8 = Context.If(isInst_11, inst_113, fuel_7);
 string fuel_9 = Context.If(isInst_12, inst_123, fuel_8);
 string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
-// Remainder 0 is tested last and takes the slot-15 field from the row found by floor division, not
-// from the row before it.
+// Remainder 0 is tested last and takes the slot-15 field of the same row as the fourteen slots
+// before it.
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
 Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
-/// Same slot selection as the other relationship-code script: row floor(multiple / 15), slot
+/// Same slot selection as the other relationship-code script: row floor((multiple - 1) / 15), slot
 /// multiple % 15, and an empty string when the multiple is zero or below.
 /// </summary>
 public static void AssociateWorkchart_Relationship_Codes_2023_2_Script(CurrentContextCS Context) {
@@ -177,7 +177,7 @@ decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 string inst_153 = Context.GetValueStr("S9",flo,"Related154");
 bool isInst_14 = mod_1 == 14;
@@ -229,14 +229,14 @@ Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), i
 
 /// <summary>
 /// Same slot selection as the other relationship-code scripts. Multiple 30 reads Related154 of row
-/// 2, and multiple 29 reads Related144 of row 1.
+/// 1, and multiple 29 reads Related144 of row 1.
 /// </summary>
 public static void AssociateWorkchart_Relationship_Codes_2024_1_Script(CurrentContextCS Context) {
 decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 string inst_153 = Context.GetValueStr("S9",flo,"Related154");
 bool isInst_14 = mod_1 == 14;
@@ -295,7 +295,7 @@ decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 string inst_153 = Context.GetValueStr("S9",flo,"Related154");
 bool isInst_14 = mod_1 == 14;
@@ -355,10 +355,10 @@ decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
-// Slot 15 (remainder 0) maps to Related152 of the row floor(multiple / 15). Multiple 15 therefore
-// reads row 1, not row 0.
+// Slot 15 (remainder 0) maps to Related152 of the row floor((multiple - 1) / 15). Multiple 15
+// therefore reads row 0, the row of multiples 1 to 14.
 string inst_153 = Context.GetValueStr("S9",flo,"Related152");
 bool isInst_14 = mod_1 == 14;
 string inst_143 = Context.GetValueStr("S9",flo,"Related142");
@@ -412,15 +412,15 @@ Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), i
 }
 
 /// <summary>
-/// Same country selection as the other country script: row floor(multiple / 15), slot multiple %
-/// 15, and an empty string for a multiple of zero or below.
+/// Same country selection as the other country script: row floor((multiple - 1) / 15), slot
+/// multiple % 15, and an empty string for a multiple of zero or below.
 /// </summary>
 public static void AssociateWorkchart_RelNRCtry_2023_2_Script(CurrentContextCS Context) {
 decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 string inst_153 = Context.GetValueStr("S9",flo,"Related152");
 bool isInst_14 = mod_1 == 14;
@@ -479,7 +479,7 @@ decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 string inst_153 = Context.GetValueStr("S9",flo,"Related152");
 bool isInst_14 = mod_1 == 14;
@@ -538,7 +538,7 @@ decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 string inst_153 = Context.GetValueStr("S9",flo,"Related152");
 bool isInst_14 = mod_1 == 14;
@@ -598,9 +598,9 @@ decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
-// Multiple 15 gives remainder 0 and row 1, so Related155 of row 1 is read. Multiples 1 to 14 read
+// Multiple 15 gives remainder 0 and row 0, so Related155 of row 0 is read. Multiples 1 to 14 read
 // Related15 to Related145 of row 0.
 decimal inst_153 = Context.GetValue("S9",flo,"Related155");
 bool isInst_14 = mod_1 == 14;
@@ -662,7 +662,7 @@ decimal curMult = Context.CurrentMultiple();
 bool isInst_1 = curMult > 0;
 decimal mod_1 = curMult % 15;
 bool isInst_3 = mod_1 == 0;
-decimal divi = Context.Divide(curMult,15);
+decimal divi = Context.Divide(curMult-1,15);
 decimal flo = Context.Floor(divi);
 decimal inst_153 = Context.GetValue("S9",flo,"Related155");
 bool isInst_14 = mod_1 == 14;

@@ -6,7 +6,7 @@ namespace TaxElementsEx
     {
         /// <summary>
         /// Writes one value from S9 into RollFwdMapper.Associate_TaxStart at the current multiple.
-        /// The multiple selects the S9 index (multiple / 15, floored) and the section within the
+        /// The multiple selects the S9 index ((multiple - 1) / 15, floored) and the section within the
         /// block of fifteen (multiple % 15). The value comes from column 5, Related15 to
         /// Related155, and entries numbered zero or below get 0.
         /// </summary>
@@ -25,10 +25,11 @@ namespace TaxElementsEx
             // of the chain.
             bool sec0 = curMod == 0;
 
-            // The S9 index is the quotient with its fraction dropped. For example, 16 / 15 =
-            // 1.066... floors to 1, and 2 / 15 = 0.133... floors to 0. Floor is needed because
+            // The S9 index is the quotient of one less than the multiple, with its fraction dropped.
+            // For example, multiple 16 gives 15 / 15 = 1, index 1, and multiples 2 and 15 give
+            // 1 / 15 = 0.066... and 14 / 15 = 0.933..., both flooring to 0. Floor is needed because
             // decimal division keeps the fraction, which would not name a single index.
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -109,9 +110,9 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            // For example, 29 / 15 = 1.93... floors to index 1, and 29 % 15 = 14 selects
-            // Related145.
-            decimal baseDiv = Context.Divide(currMult, 15);
+            // For example, multiple 29 gives 28 / 15 = 1.86..., which floors to index 1, and
+            // 29 % 15 = 14 selects Related145.
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -181,7 +182,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -252,7 +253,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -320,7 +321,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -387,7 +388,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -456,7 +457,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -526,7 +527,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -593,7 +594,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -659,7 +660,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -716,8 +717,8 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Column 8 version: reads Related18 to Related158. For example, multiple 44 gives 44 / 15
-        /// = 2.93..., floored to index 2, and remainder 14, so Related148 is chosen. The result is
+        /// Column 8 version: reads Related18 to Related158. For example, multiple 44 gives 43 / 15
+        /// = 2.86..., floored to index 2, and remainder 14, so Related148 is chosen. The result is
         /// written into RollFwdMapper.Associate_TaxStart at the current multiple.
         /// </summary>
         public static void AssociateWorkchart_PrefSharePercent_2023_1_Script(CurrentContextCS Context)
@@ -728,7 +729,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
