@@ -165,7 +165,7 @@ string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 // before it.
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","Relationship_Codes",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -224,7 +224,7 @@ string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","Relationship_Codes",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -283,7 +283,7 @@ string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","Relationship_Codes",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -342,7 +342,7 @@ string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","Relationship_Codes",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -406,9 +406,7 @@ string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-// The result goes to the same mapper field the relationship-code scripts write, so whichever
-// script runs last decides what that row holds.
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","RelNRCtry",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -467,7 +465,7 @@ string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","RelNRCtry",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -526,7 +524,7 @@ string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","RelNRCtry",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -585,7 +583,7 @@ string fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 string fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 string fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 string inst_3 = Context.If(isInst_1, fuel_12, "");
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","RelNRCtry",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -649,8 +647,7 @@ decimal fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 decimal fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 decimal fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 decimal inst_3 = Context.If(isInst_1, fuel_12, 0);
-// The count is written to the same mapper field that the string scripts fill for this multiple.
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","ComShareNo",Context.CurrentMultiple(), inst_3);
 }
 
 /// <summary>
@@ -709,7 +706,7 @@ decimal fuel_10 = Context.If(isInst_13, inst_133, fuel_9);
 decimal fuel_11 = Context.If(isInst_14, inst_143, fuel_10);
 decimal fuel_12 = Context.If(isInst_3, inst_153, fuel_11);
 decimal inst_3 = Context.If(isInst_1, fuel_12, 0);
-Context.Assign("RollFwdMapper","Associate_TaxStart",Context.CurrentMultiple(), inst_3);
+Context.Assign("RollFwdMapper","ComShareNo",Context.CurrentMultiple(), inst_3);
 }
 
 }

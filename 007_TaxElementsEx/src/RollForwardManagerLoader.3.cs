@@ -5,7 +5,7 @@ namespace TaxElementsEx
     public sealed partial class RollForwardManagerLoader
     {
         /// <summary>
-        /// Writes one value from S9 into RollFwdMapper.Associate_TaxStart at the current multiple.
+        /// Writes one value from S9 into RollFwdMapper.ComShareNo at the current multiple.
         /// The multiple selects the S9 index ((multiple - 1) / 15, floored) and the section within the
         /// block of fifteen (multiple % 15). The value comes from column 5, Related15 to
         /// Related155, and entries numbered zero or below get 0.
@@ -94,12 +94,12 @@ namespace TaxElementsEx
             decimal result = Context.If(mSpecied, rAns15, 0);
             // CurrentMultiple() is called again here, so the result goes to the same entry the
             // lookup was made for.
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
         /// Same steps as AssociateWorkchart_ComShareNo_2024_1_Script. It reads the same column 5
-        /// fields (Related15 to Related155) and writes to the same Associate_TaxStart cell, so a
+        /// fields (Related15 to Related155) and writes to the same ComShareNo cell, so a
         /// change to the section mapping has to be made in both.
         /// </summary>
         public static void AssociateWorkchart_ComShareNo_2024_2_Script(CurrentContextCS Context)
@@ -165,13 +165,13 @@ namespace TaxElementsEx
             // Without this gate, a multiple of 0 would take Related155 through sec0. Entries
             // numbered zero or below get 0 written instead.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
         /// Column 6 version: reads Related16 to Related156, where the leading digits name the
         /// section and the final 6 the column. For example, multiple 17 gives index 1 and remainder
-        /// 2, so Related26 is chosen. The result is written into RollFwdMapper.Associate_TaxStart
+        /// 2, so Related26 is chosen. The result is written into RollFwdMapper.ComSharePercent
         /// at the current multiple.
         /// </summary>
         public static void AssociateWorkchart_ComSharePercent_2023_1_Script(CurrentContextCS Context)
@@ -237,7 +237,7 @@ namespace TaxElementsEx
             // Without the gate, zero or below would take Related156 through remainder 0. The gate
             // writes 0 for them instead.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 here rather than Related156, which remainder 0
             // would select.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace TaxElementsEx
             // Gate for entries numbered zero or below. Multiples 0, -15, -30 would otherwise pick
             // Related156.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -441,13 +441,13 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 written; without this gate, remainder 0 would
             // select Related156 for them.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
         /// Column 7 version: reads Related17 to Related157. For example, multiple 5 gives index 0
         /// and remainder 5, so Related57 is chosen. The result is written into
-        /// RollFwdMapper.Associate_TaxStart at the current multiple.
+        /// RollFwdMapper.PrefShareNo at the current multiple.
         /// </summary>
         public static void AssociateWorkchart_PrefShareNo_2023_1_Script(CurrentContextCS Context)
         {
@@ -512,7 +512,7 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 written; without the gate, a multiple of 0
             // would take Related157 through sec0.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace TaxElementsEx
             // Gate for entries numbered zero or below. Remainder 0 would otherwise pick
             // Related157.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -646,7 +646,7 @@ namespace TaxElementsEx
 
             // Entries numbered zero or below get 0 rather than Related157.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -713,13 +713,13 @@ namespace TaxElementsEx
             // Gate for entries numbered zero or below, which remainder 0 would otherwise map to
             // Related157.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
         /// Column 8 version: reads Related18 to Related158. For example, multiple 44 gives 43 / 15
         /// = 2.86..., floored to index 2, and remainder 14, so Related148 is chosen. The result is
-        /// written into RollFwdMapper.Associate_TaxStart at the current multiple.
+        /// written into RollFwdMapper.PrefSharePercent at the current multiple.
         /// </summary>
         public static void AssociateWorkchart_PrefSharePercent_2023_1_Script(CurrentContextCS Context)
         {
@@ -783,7 +783,7 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 written here. A multiple of 0 would otherwise
             // select Related158 through sec0.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefSharePercent", Context.CurrentMultiple(), result);
         }
     }
 }

@@ -7,11 +7,11 @@ namespace TaxElementsEx
     {
         /// <summary>
         /// Picks one of fifteen share-percent slots from an S9 row for the current row of this
-        /// worksheet. The row number n is split two ways. The group, floor(n / 15), chooses the S9
-        /// row. The remainder, n % 15, chooses the field: remainder 1 reads Related18, 2 reads
+        /// worksheet. The row number n is split two ways. The group, floor((n - 1) / 15), chooses
+        /// the S9 row. The remainder, n % 15, chooses the field: remainder 1 reads Related18, 2 reads
         /// Related28, and so on up to 14, which reads Related148. Remainder 0 reads Related158. For
         /// example, n = 3 reads Related38 of S9 row 0, and n = 16 reads Related18 of S9 row 1. For
-        /// n = 15 the remainder is 0 and the group is 1, so it reads Related158 of S9 row 1.
+        /// n = 15 the remainder is 0 and the group is 0, so it reads Related158 of S9 row 0.
         /// </summary>
         public static void AssociateWorkchart_PrefSharePercent_2023_2_Script(CurrentContextCS Context)
         {
@@ -28,9 +28,9 @@ namespace TaxElementsEx
             bool temp_317 = temp_315 == Convert.ToDecimal(0);
             // Divisor 15 matches the fifteen slots. If the modulus above and this divisor ever
             // differ, rows will map to the wrong S9 row or the wrong slot.
-            decimal temp_319 = Context.Divide(temp_27, Convert.ToDecimal(15));
-            // Flooring the group keeps every row from n = 15g through n = 15g + 14 on the same S9
-            // row g. For example, 29 / 15 = 1.93, which floors to row 1.
+            decimal temp_319 = Context.Divide(temp_27 - Convert.ToDecimal(1), Convert.ToDecimal(15));
+            // Flooring the group keeps every row from n = 15g + 1 through n = 15g + 15 on the same
+            // S9 row g. For example, n = 29 gives 28 / 15 = 1.87, which floors to row 1.
             decimal temp_320 = Context.Floor(temp_319);
             // C# evaluates every argument before a call, so all fifteen GetValue calls run for
             // every row, even though the If chain keeps only one of their results.
@@ -89,7 +89,7 @@ namespace TaxElementsEx
 
             // The result is written at the same row index it was computed for, so each
             // RollFwdMapper row lines up with the worksheet row that produced it.
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), temp_362);
+            Context.Assign("RollFwdMapper", "PrefSharePercent", Context.CurrentMultiple(), temp_362);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace TaxElementsEx
             bool temp_313 = temp_27 > Convert.ToDecimal(0);
             decimal temp_315 = temp_27 % Convert.ToDecimal(15);
             bool temp_317 = temp_315 == Convert.ToDecimal(0);
-            decimal temp_319 = Context.Divide(temp_27, Convert.ToDecimal(15));
+            decimal temp_319 = Context.Divide(temp_27 - Convert.ToDecimal(1), Convert.ToDecimal(15));
             decimal temp_320 = Context.Floor(temp_319);
             decimal temp_321 = Context.GetValue("S9", temp_320, "Related158");
             bool temp_314 = temp_315 == Convert.ToDecimal(14);
@@ -151,7 +151,7 @@ namespace TaxElementsEx
             decimal temp_361 = Context.If(temp_317, temp_321, temp_360);
             decimal temp_362 = Context.If(temp_313, temp_361, Convert.ToDecimal(0));
 
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), temp_362);
+            Context.Assign("RollFwdMapper", "PrefSharePercent", Context.CurrentMultiple(), temp_362);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace TaxElementsEx
             bool temp_313 = temp_27 > Convert.ToDecimal(0);
             decimal temp_315 = temp_27 % Convert.ToDecimal(15);
             bool temp_317 = temp_315 == Convert.ToDecimal(0);
-            decimal temp_319 = Context.Divide(temp_27, Convert.ToDecimal(15));
+            decimal temp_319 = Context.Divide(temp_27 - Convert.ToDecimal(1), Convert.ToDecimal(15));
             decimal temp_320 = Context.Floor(temp_319);
             decimal temp_321 = Context.GetValue("S9", temp_320, "Related158");
             bool temp_314 = temp_315 == Convert.ToDecimal(14);
@@ -212,14 +212,14 @@ namespace TaxElementsEx
             decimal temp_361 = Context.If(temp_317, temp_321, temp_360);
             decimal temp_362 = Context.If(temp_313, temp_361, Convert.ToDecimal(0));
 
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), temp_362);
+            Context.Assign("RollFwdMapper", "PrefSharePercent", Context.CurrentMultiple(), temp_362);
         }
 
         /// <summary>
-        /// Uses the same split of row number into an S9 row (floor(n / 15)) and a slot (n % 15) as
-        /// the PrefSharePercent scripts. This one reads the fields that end in 9, from Related19 to
+        /// Uses the same split of row number into an S9 row (floor((n - 1) / 15)) and a slot
+        /// (n % 15) as the PrefSharePercent scripts. This one reads the fields that end in 9, from Related19 to
         /// Related159. For example, n = 31 gives remainder 1 and group 2, so it reads Related19 of
-        /// S9 row 2. n = 45 gives remainder 0 and group 3, so it reads Related159 of S9 row 3.
+        /// S9 row 2. n = 45 gives remainder 0 and group 2, so it reads Related159 of S9 row 2.
         /// </summary>
         public static void AssociateWorkchart_CapStock_2023_1_Script(CurrentContextCS Context)
         {
@@ -229,7 +229,7 @@ namespace TaxElementsEx
             bool temp_313 = temp_27 > Convert.ToDecimal(0);
             decimal temp_315 = temp_27 % Convert.ToDecimal(15);
             bool temp_317 = temp_315 == Convert.ToDecimal(0);
-            decimal temp_319 = Context.Divide(temp_27, Convert.ToDecimal(15));
+            decimal temp_319 = Context.Divide(temp_27 - Convert.ToDecimal(1), Convert.ToDecimal(15));
             decimal temp_320 = Context.Floor(temp_319);
             // Remainder 0 stands for the fifteenth slot, so it reads Related159 rather than a
             // slot-0 field.
@@ -283,7 +283,7 @@ namespace TaxElementsEx
             // by this point.
             decimal temp_362 = Context.If(temp_313, temp_361, Convert.ToDecimal(0));
 
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), temp_362);
+            Context.Assign("RollFwdMapper", "CapStock", Context.CurrentMultiple(), temp_362);
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace TaxElementsEx
             bool temp_313 = temp_27 > Convert.ToDecimal(0);
             decimal temp_315 = temp_27 % Convert.ToDecimal(15);
             bool temp_317 = temp_315 == Convert.ToDecimal(0);
-            decimal temp_319 = Context.Divide(temp_27, Convert.ToDecimal(15));
+            decimal temp_319 = Context.Divide(temp_27 - Convert.ToDecimal(1), Convert.ToDecimal(15));
             decimal temp_320 = Context.Floor(temp_319);
             decimal temp_321 = Context.GetValue("S9", temp_320, "Related159");
             bool temp_314 = temp_315 == Convert.ToDecimal(14);
@@ -345,7 +345,7 @@ namespace TaxElementsEx
             decimal temp_361 = Context.If(temp_317, temp_321, temp_360);
             decimal temp_362 = Context.If(temp_313, temp_361, Convert.ToDecimal(0));
 
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), temp_362);
+            Context.Assign("RollFwdMapper", "CapStock", Context.CurrentMultiple(), temp_362);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace TaxElementsEx
             bool temp_313 = temp_27 > Convert.ToDecimal(0);
             decimal temp_315 = temp_27 % Convert.ToDecimal(15);
             bool temp_317 = temp_315 == Convert.ToDecimal(0);
-            decimal temp_319 = Context.Divide(temp_27, Convert.ToDecimal(15));
+            decimal temp_319 = Context.Divide(temp_27 - Convert.ToDecimal(1), Convert.ToDecimal(15));
             decimal temp_320 = Context.Floor(temp_319);
             decimal temp_321 = Context.GetValue("S9", temp_320, "Related159");
             bool temp_314 = temp_315 == Convert.ToDecimal(14);
@@ -406,7 +406,7 @@ namespace TaxElementsEx
             decimal temp_361 = Context.If(temp_317, temp_321, temp_360);
             decimal temp_362 = Context.If(temp_313, temp_361, Convert.ToDecimal(0));
 
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), temp_362);
+            Context.Assign("RollFwdMapper", "CapStock", Context.CurrentMultiple(), temp_362);
         }
 
         /// <summary>
@@ -419,7 +419,7 @@ namespace TaxElementsEx
             bool temp_313 = temp_27 > Convert.ToDecimal(0);
             decimal temp_315 = temp_27 % Convert.ToDecimal(15);
             bool temp_317 = temp_315 == Convert.ToDecimal(0);
-            decimal temp_319 = Context.Divide(temp_27, Convert.ToDecimal(15));
+            decimal temp_319 = Context.Divide(temp_27 - Convert.ToDecimal(1), Convert.ToDecimal(15));
             decimal temp_320 = Context.Floor(temp_319);
             decimal temp_321 = Context.GetValue("S9", temp_320, "Related159");
             bool temp_314 = temp_315 == Convert.ToDecimal(14);
@@ -467,7 +467,7 @@ namespace TaxElementsEx
             decimal temp_361 = Context.If(temp_317, temp_321, temp_360);
             decimal temp_362 = Context.If(temp_313, temp_361, Convert.ToDecimal(0));
 
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), temp_362);
+            Context.Assign("RollFwdMapper", "CapStock", Context.CurrentMultiple(), temp_362);
         }
 
         /// <summary>
