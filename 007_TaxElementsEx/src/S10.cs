@@ -339,7 +339,7 @@ namespace TaxElementsEx
 			decimal temp_0;
 
 			SingleValue_0 = Context.GetValue("S10","CECBalance");
-			SingleValue_1 = Context.GetValue("S10","CECDeduction");
+			SingleValue_1 = Context.GetValue("S10","S10LineL");
 			temp_0 = SingleValue_0-SingleValue_1;
 
 			// The closing balance is floored at 0. A negative CECBalance therefore carries forward
