@@ -634,11 +634,11 @@ namespace TaxElementsEx
 
 
       sf.Alignment = StringAlignment.Near;
-      g.DrawString("Sommes dues à des pers. app.", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 496, 227, 16), sf, true);
+      g.DrawString("Sommes dues à des sociétés actionnaires", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 496, 227, 16), sf, true);
       g.FillUserEntryField(321, 496, 81, 16, false);
       sf.Alignment = StringAlignment.Far;
       g.FillRectangle(Brushes.Black, new RectangleF(278, 497, 38, 15));
-      g.DrawString("3300", TaxFonts.Font1, Brushes.White, new RectangleF(278, 497, 38, 15), sf);
+      g.DrawString("3262", TaxFonts.Font1, Brushes.White, new RectangleF(278, 497, 38, 15), sf);
 
       sf.Alignment = StringAlignment.Near;
       g.DrawString("Sommes dues à des pers. app.", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 520, 227, 16), sf, true);
