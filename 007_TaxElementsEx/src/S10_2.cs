@@ -208,9 +208,9 @@ namespace TaxElementsEx
 		{
 			decimal S10_43 = (decimal)Context.GetValue ("S10_2", "S10_43"); //    // WA_S10_2 1289,6,2 = view*WA_S10_2:S10_43
 			decimal FYEnd = (decimal)Context.GetSystemValue ("FYEnd"); //    // WA 1290,10,6 = ntfy:WACal3_2011,GlobalSystem/1,FYEnd
-			// Both tests are strict, so an FYEnd equal to either bound takes the 2/3 branch.
-			bool IsFYEndBefore2017 = FYEnd > 2000.058m; //    // WA_S10_2 1291,10,18 = ASGE($FYEnd,date(2000,058,30))
-			bool IsFYEndAfter2010 = FYEnd < 2000.292m; //    // WA_S10_2 1292,10,18 = ALSE($FYEnd,date(2000,292,29))
+			// Both tests are inclusive, so an FYEnd equal to either bound takes the 8/9 branch.
+			bool IsFYEndBefore2017 = FYEnd >= 2000.058m; //    // WA_S10_2 1291,10,18 = ASGE($FYEnd,date(2000,058,30))
+			bool IsFYEndAfter2010 = FYEnd <= 2000.292m; //    // WA_S10_2 1292,10,18 = ALSE($FYEnd,date(2000,292,29))
 			bool But2011Years = IsFYEndBefore2017 && IsFYEndAfter2010; //    // WA_S10_2 1293,15,28 = ($IsFYEndBefore2017 == "1") and ($IsFYEndAfter2010 == "1")
 			decimal WAYearRatio1 = new decimal (0); //    // WA_S10_2 1294,16,15 = 0
 			if (But2011Years)  { //    // WA_S10_2 1295,14,16 = IF $But2011Years "1"
