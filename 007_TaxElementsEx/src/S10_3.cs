@@ -225,7 +225,7 @@ namespace TaxElementsEx
 			decimal S10_3_350 = Context.GetValue("S10_3", "seeCalc129");
 			decimal S10_3_351 = Context.GetValue("S10_3", "S10Line440");
 			decimal sub = S10_3_350 - S10_3_351;
-			decimal seeValueMax_lcl = sub;
+			decimal seeValueMax_lcl = Context.Maximum(sub, 0);
 			Context.Assign("S10_3", "S10Line445", Context.CurrentMultiple(),seeValueMax_lcl);
 		}
 
