@@ -119,23 +119,23 @@ namespace TaxElementsEx {
             g.DrawString("", TaxFonts.Font13, Brushes.Navy, new RectangleF(50, 26, 716, 22), sf, false);
             g.DrawLine(Pens.Black, 48, 51, 767, 51);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 60, 680, 16), sf, false);
+            g.DrawString("La société est-elle exonérée de l'impôt en vertu de l'article 149?", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 60, 680, 16), sf, false);
             g.DrawLine(Pens.Black, 49, 84, 768, 84);
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 90, 680, 32), sf, false);
+            g.DrawString("La société est-elle une SPCC tout au long de l'année d'imposition dont le capital imposable utilisé au Canada, avec celui de toute société associée, est inférieur à 50 millions de dollars?", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 90, 680, 32), sf, false);
             g.DrawLine(Pens.Black, 50, 127, 769, 127);
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 134, 680, 32), sf, false);
+            g.DrawString("La société est-elle une société résidant au Canada qui, avec tout autre contribuable concerné, a des dépenses nettes d'intérêts et de financement totales de 1 million de dollars ou moins?", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 134, 680, 32), sf, false);
             g.DrawLine(Pens.Black, 48, 172, 767, 172);
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 179, 680, 140), sf, false);
+            g.DrawString("La société est-elle une société résidant au Canada qui :\n\n1) est une entité autonome ou membre d'un groupe composé uniquement de sociétés résidant au Canada\n\n2) exerce la quasi-totalité de ses activités, entreprises et engagements, le cas échéant, au Canada et a des liens limités avec des personnes non-résidentes\n\n3) a la totalité ou la quasi-totalité de ses dépenses d'intérêts et de financement payées ou payables à des personnes ou sociétés de personnes qui ne sont pas indifférentes sur le plan fiscal et qui ont un lien de dépendance avec le contribuable ou tout membre du groupe", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 179, 680, 140), sf, false);
             g.DrawLine(Pens.Black, 50, 325, 769, 325);
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 332, 680, 32), sf, false);
+            g.DrawString("La société est-elle une entité d'un groupe d'institutions financières qui a déterminé que sa proportion en vertu du paragraphe 18.2(2) est nulle?", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 332, 680, 32), sf, false);
             g.DrawLine(Pens.Black, 48, 373, 767, 373);
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 379, 680, 115), sf, false);
+            g.DrawString("La société est-elle un commandité qui :\n\n1) détient une participation de moins de 1 % dans une société en commandite\n\n2) ne détient aucun autre bien que sa participation dans cette société en commandite, et\n\n3) n'exploite aucune autre entreprise que celle de la société en commandite", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 379, 680, 115), sf, false);
             g.DrawLine(Pens.Black, 48, 499, 767, 499);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font2, Brushes.Navy, new RectangleF(59, 505, 680, 16), sf, false);
+            g.DrawString("ET", TaxFonts.Font2, Brushes.Navy, new RectangleF(59, 505, 680, 16), sf, false);
             g.DrawLine(Pens.Black, 48, 526, 767, 526);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 536, 680, 16), sf, false);
+            g.DrawString("La société n'est pas partie à un choix en vertu des règles.", TaxFonts.Font32, Brushes.Black, new RectangleF(81, 536, 680, 16), sf, false);
         }
     }
 }
