@@ -125,7 +125,7 @@ namespace TaxElementsEx {
 			{
 				if ( isNewBrunswick ) 
 				{
-					newBrunswickEn = "Tick this box if you reside outside of the census metropolitan areas (CMA) of Moncton or Saint John as determined by Statistics Canada (2016), and expect to continue to reside outside the same CMA on April 1, 2024.";
+					newBrunswickEn = "Tick this box if you reside outside of the census metropolitan areas (CMA) of Moncton or Saint John as determined by Statistics Canada (2021), and expect to continue to reside outside the same CMA on April 1, 2025.";
 				}
 				else 
 				{
