@@ -90,13 +90,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Takes the smaller of S15_Line24_1 and S15_Line18. For example, min(4,000, 1,500) gives
+        /// Takes the smaller of SanCalc3274 and SanCalc3332. For example, min(4,000, 1,500) gives
         /// 1,500. With equal inputs, either value gives the same result.
         /// </summary>
         public static void S15_2_SanCalc3354_Script(CurrentContextCS Context)
         {
-            decimal S15_2_S15_LIMITH = Context.GetValue("S15_2", "S15_Line24_1");
-            decimal S15_2_SANCALC_2780 = Context.GetValue("S15_2", "S15_Line18");
+            decimal S15_2_S15_LIMITH = Context.GetValue("S15_2", "SanCalc3274");
+            decimal S15_2_SANCALC_2780 = Context.GetValue("S15_2", "SanCalc3332");
             decimal Result_1_ = Context.Minimum(S15_2_S15_LIMITH, S15_2_SANCALC_2780);
             Context.Assign("S15_2", "SanCalc3354", Context.CurrentMultiple(), Result_1_);
         }
@@ -339,7 +339,7 @@ namespace TaxElementsEx
             g.DrawString("Line 30 plus line 31", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 280, 455, 16), sf, true);
             g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(516, 280, 13, 16), sf);
             g.DrawString("32", TaxFonts.Font4, Brushes.Black, new RectangleF(619, 280, 20, 16), sf);
-            g.DrawString("Enter whichever is less: amount from line 23 or line 26.", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 299, 455, 16), sf, true);
+            g.DrawString("Enter whichever is less: amount from line 29 or line 32.", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 299, 455, 16), sf, true);
             g.DrawString("33", TaxFonts.Font4, Brushes.Black, new RectangleF(619, 299, 20, 16), sf);
             g.DrawString("Variable \"F\" amount of your annual FHSA limit for 2024\n(from your 2025 FHSA participation room statement)", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 318, 455, 32), sf, true);
             g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(516, 334, 13, 16), sf);
