@@ -730,7 +730,7 @@ namespace TaxElementsEx
 			// The page counter is read from the previous multiple, so each multiple's value
 			// depends on the one before it.
 			decimal S19Page = Context.GetPrevious("S19", "S19Page");
-			decimal __local1__ =   S19Page++;
+			decimal __local1__ =   S19Page + 1;
 			Context.Assign("S19", "S19Page", Context.CurrentMultiple(), __local1__);
 		}
 		/// <summary>
