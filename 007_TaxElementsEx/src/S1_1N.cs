@@ -581,7 +581,7 @@ namespace TaxElementsEx
 			decimal d37 = /*Line304N*/Context.GetValue("T1_3N","Line304N");
 			// The operands go to Sum in this exact order together with the "S1_1N" form name, so
 			// keep the list and its order as they are when adding or removing a line.
-			decimal d39 = /*Sum*/Context.Sum("S1_1N",/*d3*/d3,/*d5*/d5,/*d7*/d7,/*d9*/d9,/*d11*/d11,/*d13*/d13,/*d15*/d15,/*d17*/d17,/*d19*/d19,/*d21*/d21,/*d23*/d23,/*d21*/d21,/*d25*/d25,/*d27*/d27,/*d29*/d29,/*d31*/d31,/*d33*/d33,/*d35*/d35,/*d37*/d37);
+			decimal d39 = /*Sum*/Context.Sum("S1_1N",/*d3*/d3,/*d5*/d5,/*d7*/d7,/*d9*/d9,/*d11*/d11,/*d13*/d13,/*d15*/d15,/*d17*/d17,/*d19*/d19,/*d21*/d21,/*d23*/d23,/*d25*/d25,/*d27*/d27,/*d29*/d29,/*d31*/d31,/*d33*/d33,/*d35*/d35,/*d37*/d37);
 			Context.Assign("S1_1N","TuitionCreditsN",Context.CurrentMultiple(),/*d39*/d39);
 		}
 		public static void S1_1N_Line335NCycle_Script(CurrentContextCS Context)
