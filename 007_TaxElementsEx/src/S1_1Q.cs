@@ -360,7 +360,7 @@ internal sealed class S1_1Q
 			  
 		{
 		decimal num = Context.GetValue("OFC_WS", "Homebuyercredit");
-		Context.Assign("S1_1", "Line369Q", Context.CurrentMultiple(), num);
+		Context.Assign("S1_1Q", "Line369Q", Context.CurrentMultiple(), num);
 		}
 			   
 		}
