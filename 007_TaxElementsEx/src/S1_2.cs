@@ -52,9 +52,9 @@ namespace TaxElementsEx
 
 		public static void S1_2_seeFlexDoNotPrintLine35_Script(CurrentContextCS Context)
 		{
-			Decimal ocf3fCf = Context.SumAllCondionally("G8299_1", "G8299_8242_CEWS", "", "=", 0.0M);
-			Boolean seeFlexDoNotPrintLine27 = ocf3fCf != 0.0M;
-			Context.Assign("S1_2", "seeFlexDoNotPrintLine27", Context.CurrentMultiple(), seeFlexDoNotPrintLine27);
+			Decimal ocf3fCf = Context.SumAllCondionally("G8299_1", "G8299_8242_Prov", "", "=", 0.0M);
+			Boolean seeFlexDoNotPrintLine35 = ocf3fCf != 0.0M;
+			Context.Assign("S1_2", "seeFlexDoNotPrintLine35", Context.CurrentMultiple(), seeFlexDoNotPrintLine35);
 		}
 
 		/// <summary>
@@ -346,7 +346,7 @@ namespace TaxElementsEx
 			{
 					Decimal CofProv = sumOfAmounts / 1000;
 					String CProv = Context.DoubleToStr(CofProv, 2);
-					totalProv = Context.Concatenate("CERS $", CProv, "K");
+					totalProv = Context.Concatenate("Prov $", CProv, "K");
 			}
 			String L605Prov = ExistResStep2 ? totalProv : "";
 			Context.Assign("S1_2", "S1L605_Prov", Context.CurrentMultiple(), L605Prov);
@@ -1065,7 +1065,7 @@ namespace TaxElementsEx
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 547, 31, 15));
 			g.DrawString("237", TaxFonts.Font1, Brushes.White, new RectangleF(660, 547, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Rajustement de la méthode d'achèvement des travaux d'entrepreneurs : revenu après la déduction  des coûts de contrats de moins de deux ans - année précédente  des coûts de contrats de moins de deux ans - année précédente ", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 564, 1155, 15), sf, true);
+			g.DrawString("Rajustement de la méthode d'achèvement des travaux d'entrepreneurs : revenu après la déduction  des coûts de contrats de moins de deux ans - année précédente ", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 564, 556, 15), sf, true);
 			g.FillUserEntryField(692, 564, 81, 16, false);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 565, 31, 15));
@@ -1077,54 +1077,54 @@ namespace TaxElementsEx
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 582, 31, 15));
 			g.DrawString("239", TaxFonts.Font1, Brushes.White, new RectangleF(660, 582, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pertes comptables de coentreprises ou de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 597, 556, 15), sf, true);
+			g.DrawString("Pertes comptables de coentreprises", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 597, 556, 15), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 598, 31, 15));
-			g.DrawString("205", TaxFonts.Font1, Brushes.White, new RectangleF(660, 598, 31, 15), sf);
+			g.DrawString("248", TaxFonts.Font1, Brushes.White, new RectangleF(660, 598, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pertes comptables de coentreprises ou de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 614, 556, 15), sf, true);
+			g.DrawString("Pertes comptables de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 614, 556, 15), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 615, 31, 15));
-			g.DrawString("205", TaxFonts.Font1, Brushes.White, new RectangleF(660, 615, 31, 15), sf);
+			g.DrawString("249", TaxFonts.Font1, Brushes.White, new RectangleF(660, 615, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Autres éléments du résultat étendu imposables ou non-déductibles", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 632, 556, 15), sf, true);
+			g.DrawString("Montant de non-concordance hybride selon le paragraphe 18.4(4) ou 12.7(3)", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 632, 556, 15), sf, true);
 			g.FillUserEntryField(692, 632, 81, 16, false);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 633, 31, 15));
-			g.DrawString("239", TaxFonts.Font1, Brushes.White, new RectangleF(660, 633, 31, 15), sf);
+			g.DrawString("250", TaxFonts.Font1, Brushes.White, new RectangleF(660, 633, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pertes comptables de coentreprises ou de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 650, 556, 15), sf, true);
+			g.DrawString("Excédent des DFE selon le paragraphe 18.2(2) de l'annexe 130 ", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 650, 556, 15), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 651, 31, 15));
-			g.DrawString("205", TaxFonts.Font1, Brushes.White, new RectangleF(660, 651, 31, 15), sf);
+			g.DrawString("251", TaxFonts.Font1, Brushes.White, new RectangleF(660, 651, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pertes comptables de coentreprises ou de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 667, 556, 15), sf, true);
+			g.DrawString("Réintégration des DFE d'une société de personnes selon l'alinéa 12(1)l.2) de l'annexe 130", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 667, 556, 15), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 668, 31, 15));
-			g.DrawString("205", TaxFonts.Font1, Brushes.White, new RectangleF(660, 668, 31, 15), sf);
+			g.DrawString("252", TaxFonts.Font1, Brushes.White, new RectangleF(660, 668, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pertes comptables de coentreprises ou de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 684, 556, 15), sf, true);
+			g.DrawString("Intérêts non déductibles selon le paragraphe 18(4)", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 684, 556, 15), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 685, 31, 15));
-			g.DrawString("205", TaxFonts.Font1, Brushes.White, new RectangleF(660, 685, 31, 15), sf);
+			g.DrawString("253", TaxFonts.Font1, Brushes.White, new RectangleF(660, 685, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pertes comptables de coentreprises ou de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 701, 556, 15), sf, true);
+			g.DrawString("Réintégration de la déduction d'intérêts d'une société de personnes selon l'alinéa 12(1)l.1) ", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 701, 556, 15), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 702, 31, 15));
-			g.DrawString("205", TaxFonts.Font1, Brushes.White, new RectangleF(660, 702, 31, 15), sf);
+			g.DrawString("254", TaxFonts.Font1, Brushes.White, new RectangleF(660, 702, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Pertes comptables de coentreprises ou de sociétés de personnes", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 718, 556, 15), sf, true);
+			g.DrawString("Inclusion du revenu étranger accumulé tiré de biens selon le paragraphe 91(1)", TaxFonts.Font9, Brushes.Black, new RectangleF(98, 718, 556, 15), sf, true);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(660, 719, 31, 15));
-			g.DrawString("205", TaxFonts.Font1, Brushes.White, new RectangleF(660, 719, 31, 15), sf);
+			g.DrawString("255", TaxFonts.Font1, Brushes.White, new RectangleF(660, 719, 31, 15), sf);
 			g.FillUserEntryField(692, 719, 81, 16, false);
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Autres additions :", TaxFonts.Font1, Brushes.Navy, new RectangleF(98, 736, 106, 16), sf);
 			g.FillRectangle(Brushes.Black, new RectangleF(98, 756, 31, 15));
-			g.DrawString("604", TaxFonts.Font1, Brushes.White, new RectangleF(98, 756, 31, 15), sf);
+			g.DrawString("605", TaxFonts.Font1, Brushes.White, new RectangleF(98, 756, 31, 15), sf);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(531, 756, 31, 15));
-			g.DrawString("294", TaxFonts.Font1, Brushes.White, new RectangleF(531, 756, 31, 15), sf);
+			g.DrawString("295", TaxFonts.Font1, Brushes.White, new RectangleF(531, 756, 31, 15), sf);
 			g.FillUserEntryField(512, 778, 81, 16, false);
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Inscrire le total à la ligne 199 de cette annexe", TaxFonts.Font6, Brushes.Black, new RectangleF(98, 779, 409, 15), sf, true);
@@ -1139,16 +1139,16 @@ namespace TaxElementsEx
 			g.FillUserEntryField(98, 860, 409, 16, false);
 			g.FillUserEntryField(512, 860, 81, 16, false);
 			sf.Alignment = StringAlignment.Far;
-			g.DrawString("Inscrire le total à la ligne 199 de cette annexe", TaxFonts.Font2, Brushes.Navy, new RectangleF(158, 994, 491, 16), sf);
+			g.DrawString("Total", TaxFonts.Font2, Brushes.Navy, new RectangleF(158, 994, 491, 16), sf);
 			sf.Alignment = StringAlignment.Far;
 			g.FillRectangle(Brushes.Black, new RectangleF(655, 995, 31, 15));
-			g.DrawString("294", TaxFonts.Font1, Brushes.White, new RectangleF(655, 995, 31, 15), sf);
+			g.DrawString("296", TaxFonts.Font1, Brushes.White, new RectangleF(655, 995, 31, 15), sf);
 			sf.Alignment = StringAlignment.Near;
-			g.DrawString("Inscrire le total à la ligne 199 de cette annexe", TaxFonts.Font6, Brushes.Black, new RectangleF(98, 1012, 491, 15), sf, true);
-			g.DrawString("A", TaxFonts.Font1, Brushes.Black, new RectangleF(777, 1012, 18, 16), sf);
+			g.DrawString("Total des lignes 201 à 255 et de la ligne 296. Inscrire le montant D à la ligne 199 de la page 1", TaxFonts.Font6, Brushes.Black, new RectangleF(98, 1012, 491, 15), sf, true);
+			g.DrawString("D", TaxFonts.Font1, Brushes.Black, new RectangleF(777, 1012, 18, 16), sf);
 			g.DrawString("LanbeNor T2 Sch 1 F (09)", TaxFonts.Font6, Brushes.Black, new RectangleF(50, 1039, 141, 15), sf);
 			sf.Alignment = StringAlignment.Far;
-			g.DrawString("Page", TaxFonts.Font6, Brushes.Black, new RectangleF(661, 1039, 120, 15), sf);
+			g.DrawString("Page 2 de 3", TaxFonts.Font6, Brushes.Black, new RectangleF(661, 1039, 120, 15), sf);
 			// The underlines use the same coordinates as the English page.
 			g.DrawLine(TaxPens.Regular, 692, 36, 773, 36);
 			g.DrawLine(TaxPens.Regular, 692, 53, 773, 53);
