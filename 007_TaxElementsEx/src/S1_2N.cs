@@ -341,7 +341,7 @@ namespace TaxElementsEx
             decimal vLine405 = Context.GetValue("S1_2N", "Line405N");
             decimal vDiff = vLine75 - vLine405;
             decimal vFinalValue = Context.Maximum(new object[] { 0, vDiff });
-            Context.Assign("S1_2", "S2NTaxSub1", Context.CurrentMultiple(), vFinalValue);
+            Context.Assign("S1_2N", "S2NTaxSub1", Context.CurrentMultiple(), vFinalValue);
         }
 
         public static void S1_2N_S1Line15N_Script(TaxElements.CurrentContextCS Context)
@@ -358,7 +358,7 @@ namespace TaxElementsEx
             decimal vS2NTaxSub1 = Context.GetValue("S1_2N", "S2NTaxSub1");
             decimal vS1Line15N = Context.GetValue("S1_2N", "S1Line15N");
             decimal vValueSum = vS2NTaxSub1 + vS1Line15N;
-            Context.Assign("S1_2", "S2NTaxSub2", Context.CurrentMultiple(), vValueSum);
+            Context.Assign("S1_2N", "S2NTaxSub2", Context.CurrentMultiple(), vValueSum);
         }
 
         public static void S1_2N_S1NLogging_Script(TaxElements.CurrentContextCS Context)
@@ -534,11 +534,10 @@ namespace TaxElementsEx
             }
             else
             {
-                // On the regular path, the logging credit is taken off S2NFedTax here. S2NFedTax
+                // On the regular path, the logging credit is not taken off again here. S2NFedTax
                 // has already had S1NLogging, read from the same L_WS field, taken off.
                 decimal vS2NFedTax = Context.GetValue("S1_2N", "S2NFedTax");
-                decimal vLoggingTC = Context.GetValue("L_WS", "LoggingTC");
-                decimal vTempMinus1 = vS2NFedTax - vLoggingTC;
+                decimal vTempMinus1 = vS2NFedTax;
                 decimal vLine416 = Context.GetValue("S1_2N", "Line416N");
                 decimal vTempMinus2 = vTempMinus1 - vLine416;
                 // Floored at zero, so credits exceeding the tax leave 0.

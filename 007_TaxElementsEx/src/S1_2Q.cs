@@ -542,7 +542,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// When AMTLine95 is positive, FTP691 is used directly and the credit subtraction is
-        /// skipped. Otherwise the result is S1Line15Q - LoggingTC - Line416Q, floored at 0.
+        /// skipped. Otherwise the result is S1Line15Q - Line416Q, floored at 0.
         /// </summary>
         public static void S1_2Q_Line417Q_Script(CurrentContextCS Context)
         {
@@ -550,7 +550,6 @@ namespace TaxElementsEx
 	bool HasAMT;
 	decimal CNTaxQC691;
 	decimal S1Line15Q;
-	decimal LoggingTC;
 	decimal AxbBxc9_6;
 	decimal Line416Q;
 	decimal Minus8_2_1;
@@ -567,10 +566,8 @@ namespace TaxElementsEx
 	else
 	{
 		S1Line15Q = Context.GetValue("S1_2Q","S1Line15Q");
-		LoggingTC = Context.GetValue("L_WS","LoggingTC");
-		// LoggingTC is also subtracted inside S1Line15Q. That means it is taken off twice on this
-		// path.
-		AxbBxc9_6 = S1Line15Q - LoggingTC;
+		// LoggingTC is already subtracted inside S1Line15Q, so it is not taken off again here.
+		AxbBxc9_6 = S1Line15Q;
 		Line416Q = Context.GetValue("S1_2Q","Line416Q");
 		Minus8_2_1 = AxbBxc9_6 - Line416Q;
 		zero = 0;
