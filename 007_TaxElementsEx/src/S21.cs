@@ -141,7 +141,7 @@ namespace TaxElementsEx
                 countryBlank = Context.IfBlank(country);
                 bool countryBlankFlag;
                 countryBlankFlag = 0 != Context.ToDouble(countryBlank);
-                invalidWithTax = incomeZeroFlag ^ countryBlankFlag;
+                invalidWithTax = incomeZeroFlag || countryBlankFlag;
             }
             else
             {
@@ -2573,7 +2573,7 @@ namespace TaxElementsEx
             g.DrawString("Total from separate schedule",TaxFonts.Font6,Brushes.Navy,new RectangleF(520,984,166,16),sf,false);
             g.DrawString("Grand Total",TaxFonts.Font6,Brushes.Navy,new RectangleF(614,1006,72,16),sf,false);
             sf.Alignment = System.Drawing.StringAlignment.Near;
-            g.DrawString("Enter the total deductible federal foreign non-business income tax credit, or a lesser amount, on line 632 of the T2 return.",TaxFonts.Font6,Brushes.Black,new RectangleF(47,1032,720,15),sf,false);
+            g.DrawString("Enter the total deductible federal foreign business income tax credit, or a lesser amount, on line 636 of the T2 return.",TaxFonts.Font6,Brushes.Black,new RectangleF(47,1032,720,15),sf,false);
             g.DrawString("1 Net foreign non-business income is the excess of qualifying income over qualifying losses, as determined according to subsection 126(9)." + "\n– income that is exempt from tax in Canada under an income tax treaty" + "\n– dividends received from foreign affiliates" + "\n– tax-exempt income as defined in subsection 126(7)"
             + "\n2 Do not include:" + "\n– tax paid to a foreign government on income that is exempt from tax in Canada under an income tax treaty" + "\n– foreign tax paid on dividends received from foreign affiliates" + "\n– foreign tax that may reasonably be regarded as relating to an amount that any other person or partnership has received, or is entitled to receive, from that government" + "\n– tax paid for property (other than capital property) from which the corporation is not expected to realize a profit"
             + "\n– tax paid that is in excess of the limit and paid for dividends or interest on a share or debt obligation held for one year or less" + "\n– tax for amounts received or receivable for eligible loans",TaxFonts.Font6,Brushes.Black,new RectangleF(47,1055,722,150),sf,false);
