@@ -1893,7 +1893,7 @@ namespace TaxElementsEx
 						g.DrawString("Q",TaxFonts.Font1,Brushes.Black,new RectangleF(250,285,103,15),sf);//line:25
 						g.DrawString("R",TaxFonts.Font1,Brushes.Black,new RectangleF(400,285,103,15),sf);//line:26
 						g.DrawString("S",TaxFonts.Font1,Brushes.Black,new RectangleF(541,285,103,15),sf);//line:27
-						g.DrawString("Impôt étranger payé sur le revenu non tiré d'entreprise ",TaxFonts.Font6,Brushes.Navy,new RectangleF(75,303,103,60),sf);//line:28
+						g.DrawString("Impôt étranger payé sur le revenu tiré d'une entreprise ",TaxFonts.Font6,Brushes.Navy,new RectangleF(75,303,103,60),sf);//line:28
 						g.DrawString("Crédit pour impôt étranger déduit (colonne J) ",TaxFonts.Font6,Brushes.Navy,new RectangleF(222,303,153,60),sf);//line:29
 						g.DrawString("Report aux années précédentes (Total des col. V, W et X ci-dessus) ",TaxFonts.Font6,Brushes.Navy,new RectangleF(402,303,103,60),sf);//line:30
 						g.DrawString("Solde de fermeture ",TaxFonts.Font6,Brushes.Navy,new RectangleF(526,303,141,60),sf);//line:31
