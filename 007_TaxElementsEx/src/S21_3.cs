@@ -486,7 +486,7 @@ namespace TaxElementsEx
 		public static void S21_3_seeCalc1111_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal A2 = 0;
-			Context.Assign("S21_3", "S21_3_37", Context.CurrentMultiple(), A2);
+			Context.Assign("S21_3", "seeCalc1111", Context.CurrentMultiple(), A2);
 		}
 
 		/* S21_3_S21_8Line580 */
@@ -515,7 +515,7 @@ namespace TaxElementsEx
 			decimal A3 = Context.GetValue("S21_3", "S21_3_37");
 			decimal A4 = Context.GetValue("S21_3", "S21_8Line580");
 			decimal A5 = ((A2 + A3) + A4);
-			Context.Assign("S21_3", "S21_3_34", Context.CurrentMultiple(), A5);
+			Context.Assign("S21_3", "S21_3_90", Context.CurrentMultiple(), A5);
 		}
 
 		/* S21_3_Part8PSB */
