@@ -213,7 +213,7 @@ namespace TaxElementsEx
 			bool hasMppd = (mppd > 0);
 			condition = (!yukon? false: hasMppd);
 			bool included = Context.IncludePage(condition, "S440");
-			Context.Assign("S27","seePageFunctionField8", Context.CurrentMultiple(),included);
+			Context.Assign("S27","seePageFunctionField27", Context.CurrentMultiple(),included);
 		}
 		public static void S27_S27_11_Script(TaxElements.CurrentContextCS Context)
 		{
