@@ -82,7 +82,7 @@ namespace TaxElementsEx
 				val4 = Context.GetValueStr("AssociateWorkchart",val2,"AssociateName_175");
 				}
 			string val5 = val3?val4:"";
-			Context.LeftString(val5,55);
+			Context.Assign("S27A","ACo1",Context.CurrentMultiple(), Context.LeftString(val5,55));
 		}
 		public static void S27A_S27A_11_Script(TaxElements.CurrentContextCS Context)
 		{
