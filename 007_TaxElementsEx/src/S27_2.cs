@@ -53,14 +53,14 @@ namespace TaxElementsEx
 			decimal line6 = Context.GetValue("S27_2","S27_2_6");
 			decimal difference = line2761 - line6;
 			decimal result = Context.Maximum(0,difference);
-			Context.Assign("S27_2","seeCalc34", Context.CurrentMultiple(),result);
+			Context.Assign("S27_2","seeCalc35", Context.CurrentMultiple(),result);
 		}
 		public static void S27_2_seeCalc36_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal calc34 = Context.GetValue("S27_2","seeCalc34");
 			decimal line5 = Context.GetValue("S27_2","S27_2_5");
 			decimal total = calc34 + line5;
-			Context.Assign("S27_2","S27Line125", Context.CurrentMultiple(),total);
+			Context.Assign("S27_2","seeCalc36", Context.CurrentMultiple(),total);
 		}
 		public static void S27_2_S27Line125_Script(TaxElements.CurrentContextCS Context)
 		{
