@@ -12,8 +12,8 @@ namespace TaxElementsEx {
           /// Calculate the small business deduction - line 121 (1 of 2)
           ///</summary>
           public static void S27_6_S27_6_2_Script(CurrentContextCS Context) {
-               // MPAProfits is read directly here, but line S27Line210 below stores the same value
-               // unscaled. S27_6_2 is the product of both inputs. For example, 100000 × 0.5 gives
+               // MPAProfits is read directly here, and line S27Line210 below stores this scaled
+               // result. S27_6_2 is the product of both inputs. For example, 100000 × 0.5 gives
                // 50000.
                var seeCalc203 = Context.GetValue("S27_5", "MPAProfits");
                var seeCalc204 = Context.GetValue("S27_5", "MPElectrical");
@@ -24,7 +24,7 @@ namespace TaxElementsEx {
           /// Calculate the small business deduction - line 121 (2 of 2)
           ///</summary>
           public static void S27_6_S27Line210_Script(CurrentContextCS Context) {
-               var S27_6_AccAmt = Context.GetValue("S27_5", "MPAProfits");
+               var S27_6_AccAmt = Context.GetValue("S27_6", "S27_6_2");
                Context.Assign("S27_6", "S27Line210", Context.CurrentMultiple(), S27_6_AccAmt);
           }
           ///<summary>
