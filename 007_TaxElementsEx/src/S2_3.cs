@@ -138,8 +138,8 @@ namespace TaxElementsEx
 		/// <summary>
 		/// This is the amount applied against taxable income. It is the smaller of two caps, and
 		/// each cap is floored at zero. The first cap is T2 line 300 minus line 311. The second is
-		/// 3B minus line 455. For example, if line 300 is 1000 and line 311 is 400, the first cap
-		/// is 600. If 3B is 50 and line 455 is 10, the second cap is 40, so the result is 40. When
+		/// 3C minus line 455. For example, if line 300 is 1000 and line 311 is 400, the first cap
+		/// is 600. If 3C is 50 and line 455 is 10, the second cap is 40, so the result is 40. When
 		/// either cap is zero, nothing is applied.
 		/// </summary>
 		public static void S2_3_S2Cultural_Script(CurrentContextCS Context)
@@ -152,8 +152,8 @@ namespace TaxElementsEx
 				0,
 				num
 			});
-			// This cap reads S2_2_16 (3B), not S2LineI (3C).
-			decimal value4 = Context.GetValue("S2_3", "S2_2_16");
+			// This cap reads S2LineI (3C), not S2_2_16 (3B).
+			decimal value4 = Context.GetValue("S2_3", "S2LineI");
 			decimal value5 = Context.GetValue("S2_3", "S2Line455");
 			decimal num2 = value4 - value5;
 			decimal value6 = Context.Maximum(new object[]
