@@ -1140,8 +1140,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Adds the land subtotal to the current-year land amount. The result is assigned to
-        /// S2_3_126, the same field S2_4_S2_3_126_Script assigns, so whichever script runs last
-        /// decides its value.
+        /// seeCalc411, separate from the S2_3_126 total that S2_4_S2_3_126_Script assigns.
         /// </summary>
         public static void S2_4_seeCalc411_Script(CurrentContextCS Context)
         {
@@ -1154,7 +1153,7 @@ namespace TaxElementsEx
 
 
             //Assign values
-            Context.Assign("S2_4", "S2_3_126", Context.CurrentMultiple(), ResultValue);
+            Context.Assign("S2_4", "seeCalc411", Context.CurrentMultiple(), ResultValue);
         }
 
         public static void S2_4_S2_3_158_Script(CurrentContextCS Context)
