@@ -652,11 +652,11 @@ namespace TaxElementsEx
 			// at y 944 and the field at x 656, y 958.
 			g.DrawString("Dons de moins de 100 $ (détaillés)", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 871, 607, 16), sf, true);
 			g.FillUserEntryField(655, 871, 97, 16, false);
-			g.DrawString("Dons de moins de 100 $ (détaillés)", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 895, 607, 16), sf, true);
+			g.DrawString("Don au programme communautaire de dons d'aliments de l'Ontario pour les agriculteurs (pour les dons faits après le 31 décembre 2013)", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 895, 607, 16), sf, true);
 			g.FillUserEntryField(655, 895, 97, 16, false);
-			g.DrawString("Dons de moins de 100 $ (détaillés)", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 921, 607, 16), sf, true);
+			g.DrawString("Dons admissibles au crédit d'impôt pour banques alimentaires de la N.-É. pour les agriculteurs (pour les dons faits après le 31 décembre 2015)", TaxFonts.Font2, Brushes.Black, new RectangleF(47, 921, 607, 16), sf, true);
 			g.FillUserEntryField(655, 921, 97, 16, false);
-			g.DrawString("Dons de moins de 100 $ (détaillés)", TaxFonts.Font2, Brushes.Black, new RectangleF(48, 944, 607, 32), sf, true);
+			g.DrawString("Dons admissibles au crédit d'impôt pour dons d'aliments des agriculteurs de la C.-B. (pour les dons faits après le 16 février 2016 et avant le 1er janvier 2019)", TaxFonts.Font2, Brushes.Black, new RectangleF(48, 944, 607, 32), sf, true);
 			g.FillUserEntryField(656, 958, 97, 16, false);
 			// The total label sits at y 982 and is underlined at y 997, with no entry field, as on
 			// the English page.
