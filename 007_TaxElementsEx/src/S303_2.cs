@@ -114,7 +114,7 @@ namespace TaxElementsEx
 			decimal n = -8;
 			decimal x2 = Context.YearMath((x), (n));
 			
-			Context.Assign("S303_2", "S303_Origin1", Context.CurrentMultiple(), x2);
+			Context.Assign("S303_2", "seeCalc1046", Context.CurrentMultiple(), x2);
 			
 		}
 
