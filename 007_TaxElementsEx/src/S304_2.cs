@@ -228,7 +228,7 @@ internal sealed class S304_2 {
     // This sum covers the current year and the first to seventh previous years only. The eighth
     // year is left out because its whole balance is treated as expired.
     decimal sum = (S304_Available1 + S304_Available2 + S304_Available3 + S304_Available4 + S304_Available5 + S304_Available6 + S304_Available7 + S304_AvailableCur);
-    Context.Assign("S304_2", "S303_LineH", Context.CurrentMultiple(), sum);
+    Context.Assign("S304_2", "S304_Line4A", Context.CurrentMultiple(), sum);
   }
   public static void S304_2_PrintS304_2_Script(CurrentContextCS Context) {
     bool PrintS304 = Context.GetValueBool("S304_1", "PrintS304");
