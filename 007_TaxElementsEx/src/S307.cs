@@ -300,9 +300,8 @@ namespace TaxElementsEx
       val = Context.GetSystemValue("DaysinFY");
       val1 = Context.GetValue("S307", "seeCalc1321");
       val2 = val * Context.ToDouble(val1 > 0);
-      // This writes the same seeCalc979 field as the other period-count scripts, so whichever of
-      // them runs last sets its value.
-      Context.Assign("S307", "seeCalc979", Context.CurrentMultiple(), val2);
+      // This writes its own seeCalc1323 field, separate from the other period-count scripts.
+      Context.Assign("S307", "seeCalc1323", Context.CurrentMultiple(), val2);
     }
     public static void S307_seeCalc1325_Script(TaxElements.CurrentContextCS Context)
     { // Script
@@ -355,7 +354,7 @@ namespace TaxElementsEx
       val = Context.GetSystemValue("DaysinFY");
       val1 = Context.GetValue("S307", "seeCalc1325");
       val2 = val * Context.ToDouble(val1 > 0);
-      Context.Assign("S307", "seeCalc979", Context.CurrentMultiple(), val2);
+      Context.Assign("S307", "seeCalc1327", Context.CurrentMultiple(), val2);
     }
     public static void S307_seeCalc976_Script(TaxElements.CurrentContextCS Context)
     { // Script
