@@ -14,7 +14,7 @@ namespace TaxElementsEx
     { // Script
        decimal val = 0;
       val = Context.GetValue("S5", "XOTaxableIncome");
-      Context.Assign("S307_2", "seeCalc237", Context.CurrentMultiple(), val);
+      Context.Assign("S307_2", "seeCalc237_After", Context.CurrentMultiple(), val);
     }
     public static void S307_2_S307_2C_Copy_Script(TaxElements.CurrentContextCS Context)
     { // Script
