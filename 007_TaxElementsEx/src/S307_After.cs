@@ -131,7 +131,7 @@ sealed class S307_After
 			// Amount 1E is the least of T2 lines 400, 405 and 428. It is read back from the
 			// S307_After fields, so it must be assigned before 1F is computed.
 			decimal value4 = Context.Minimum(value1, value2, value3);
-			Context.Assign("S307_After", "S307_E", Context.CurrentMultiple(), value4);
+			Context.Assign("S307_After", "S307_E_After", Context.CurrentMultiple(), value4);
 
 
 		}
@@ -372,7 +372,7 @@ sealed class S307_After
 		public static void S307_After_seeCalc237_After_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal value1 = Context.GetValue("S5","XOTaxableIncome");
-			Context.Assign("S307", "seeCalc237", Context.CurrentMultiple(), value1);
+			Context.Assign("S307_After", "seeCalc237_After", Context.CurrentMultiple(), value1);
 
 
 		}
@@ -400,7 +400,7 @@ sealed class S307_After
 			decimal value3 = value1+value2;
 			// The province-plus-offshore taxable income is recomputed from S5 here, using the same
 			// sum that feeds 1A.
-			Context.Assign("S307", "seeCalc238", Context.CurrentMultiple(), value3);
+			Context.Assign("S307_After", "seeCalc238_After", Context.CurrentMultiple(), value3);
 
 
 		}
