@@ -49,9 +49,9 @@ namespace TaxElementsEx
 		public static void S31_13_S31Line775_Script(CurrentContextCS Context)
 		{
 			decimal S31Line775;
-			// Opening balance equals the credit carried forward plus line 12, which is line 765
+			// Opening balance equals the credit carried forward less line 12, which is line 765
 			// plus expired credit line 770.
-			S31Line775 = Convert.ToDecimal(Context.GetValue("S31_13","S31_13_8") + Context.GetValue("S31_13","S31_13_12"));
+			S31Line775 = Convert.ToDecimal(Context.GetValue("S31_13","S31_13_8") - Context.GetValue("S31_13","S31_13_12"));
 			Context.Assign("S31_13", "S31Line775", Context.CurrentMultiple(), S31Line775);
 		}
 		public static void S31_13_S31_13_17_Script(CurrentContextCS Context)
