@@ -75,9 +75,8 @@ namespace TaxElementsEx
 		    var line170 = Context.GetValue("S31_14", "S31Line170");
 		    var line200 = Context.GetValue("S31_14", "S31Line200");
 			decimal seeCalc1076 = line140 + line155 + line170 + line200;
-			// Writes to S31_14_13, the same target as the next script, so whichever runs last
-			// decides the stored value.
-			Context.Assign("S31_14", "S31_14_13", Context.CurrentMultiple(), seeCalc1076);
+			// Writes to its own field, named like the script, as the other scripts on this page do.
+			Context.Assign("S31_14", "seeCalc1076", Context.CurrentMultiple(), seeCalc1076);
 		}
 
 		public static void S31_14_S31_14_13_Script(CurrentContextCS Context)
