@@ -48,7 +48,7 @@ internal sealed class S31_4b
 		bool seeRadio24 = Context.GetValueBool("S31_4b", "seeRadio24");
 		bool seeRadio25 = !seeRadio24;
 		
-		Context.Assign("S31_4b", "S31_382No", Context.CurrentMultiple(), seeRadio25);
+		Context.Assign("S31_4b", "seeRadio25", Context.CurrentMultiple(), seeRadio25);
 	}
 	
 	public static void S31_4b_S31Line383_Script(CurrentContextCS Context)
@@ -222,7 +222,7 @@ internal sealed class S31_4b
 		// The year offset is passed as a negative decimal. The companion scripts use -2 and -3 for
 		// the earlier years.
 		decimal newYear = Context.YearMath(endDate, asStr);
-		Context.Assign("S508_4", "S508_3_97", Context.CurrentMultiple(), newYear);
+		Context.Assign("S31_4b", "seeCalc1316", Context.CurrentMultiple(), newYear);
 
 	}
 
