@@ -186,9 +186,8 @@ namespace TaxElementsEx
             decimal tseeCalc216 = tDaysinFY * Context.ToDouble(tseeCalc1242);
 
 
-            // This writes the same S322FYDays cell as S322_3_S322FYDays_Script, from a different
-            // day count. Whichever one the engine runs last sets the value.
-            Context.Assign("S322_3", "S322FYDays", Context.CurrentMultiple(), tseeCalc216);
+            // This writes the earlier-period days flag into its own cell, apart from S322FYDays.
+            Context.Assign("S322_3", "seeCalc1247", Context.CurrentMultiple(), tseeCalc216);
 
         }
 
