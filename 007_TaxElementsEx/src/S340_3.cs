@@ -55,7 +55,7 @@ namespace TaxElementsEx
             decimal currentMultiple;
             s340H1 = Context.GetValue("S340_2", "S340H1");
             s340I1 = Context.GetValue("S340_2", "S340I1");
-            wcal65 = Context.Divide(s340I1, 100);
+            wcal65 = s340I1;
             wcal66 = s340H1 * wcal65;
             wcal67 = Context.GetValue("S340_2", "S340J1");
             wcal68 = wcal66 - wcal67;
