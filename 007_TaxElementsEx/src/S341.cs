@@ -210,9 +210,7 @@ namespace TaxElementsEx
             // This 1.5% factor has to match the "× 1.5% =" label printed on the form.
             decimal Prod = A * Ratio * 0.015m;
             decimal Result = Context.Round(Prod, 2);
-            // The result is stored under the field name seeCalc1249, not under S341_1G. Any reader
-            // of this line must use that name.
-            Context.Assign("S341", "seeCalc1249", Context.CurrentMultiple(), Result);
+            Context.Assign("S341", "S341_1G", Context.CurrentMultiple(), Result);
         }
 
         public static void S341_S341_1G_3_Script(TaxElements.CurrentContextCS Context)
