@@ -1156,13 +1156,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 2. It uses the same page × 10 + 0 formula as row 1.
+        /// Worksheet line index for row 2. It uses the same page × 10 formula as row 1, plus a row
+        /// offset of 1.
         /// </summary>
         public static void S343_S343Count_2_Script(TaxElements.CurrentContextCS Context)
         {
             var compare293 = (decimal)Context.CurrentMultiple(); 
             var compare294 = (compare293 * 10); 
-            var compare295 = (compare294 + 0); 
+            var compare295 = (compare294 + 1); 
             Context.Assign("S343", "S343Count_2", Context.CurrentMultiple(), compare295);
         }
 
@@ -1219,13 +1220,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 3: page × 10 + 0.
+        /// Worksheet line index for row 3: page × 10 + 2.
         /// </summary>
         public static void S343_S343Count_3_Script(TaxElements.CurrentContextCS Context)
         {
             var compare320 = (decimal)Context.CurrentMultiple(); 
             var compare321 = (compare320 * 10); 
-            var compare322 = (compare321 + 0); 
+            var compare322 = (compare321 + 2); 
             Context.Assign("S343", "S343Count_3", Context.CurrentMultiple(), compare322);
         }
 
@@ -1283,13 +1284,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 4: page × 10 + 0.
+        /// Worksheet line index for row 4: page × 10 + 3.
         /// </summary>
         public static void S343_S343Count_4_Script(TaxElements.CurrentContextCS Context)
         {
             var compare341 = (decimal)Context.CurrentMultiple(); 
             var compare342 = (compare341 * 10); 
-            var compare343 = (compare342 + 0); 
+            var compare343 = (compare342 + 3); 
             Context.Assign("S343", "S343Count_4", Context.CurrentMultiple(), compare343);
         }
 
@@ -1301,13 +1302,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 5: page × 10 + 0.
+        /// Worksheet line index for row 5: page × 10 + 4.
         /// </summary>
         public static void S343_S343Count_5_Script(TaxElements.CurrentContextCS Context)
         {
             var compare345 = (decimal)Context.CurrentMultiple(); 
             var compare346 = (compare345 * 10); 
-            var compare347 = (compare346 + 0); 
+            var compare347 = (compare346 + 4); 
             Context.Assign("S343", "S343Count_5", Context.CurrentMultiple(), compare347);
         }
 
@@ -1394,13 +1395,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 6: page × 10 + 0.
+        /// Worksheet line index for row 6: page × 10 + 5.
         /// </summary>
         public static void S343_S343Count_6_Script(TaxElements.CurrentContextCS Context)
         {
             var compare385 = (decimal)Context.CurrentMultiple(); 
             var compare386 = (compare385 * 10); 
-            var compare387 = (compare386 + 0); 
+            var compare387 = (compare386 + 5); 
             Context.Assign("S343", "S343Count_6", Context.CurrentMultiple(), compare387);
         }
 
@@ -1436,13 +1437,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 7: page × 10 + 0.
+        /// Worksheet line index for row 7: page × 10 + 6.
         /// </summary>
         public static void S343_S343Count_7_Script(TaxElements.CurrentContextCS Context)
         {
             var compare404 = (decimal)Context.CurrentMultiple(); 
             var compare405 = (compare404 * 10); 
-            var compare406 = (compare405 + 0); 
+            var compare406 = (compare405 + 6); 
             Context.Assign("S343", "S343Count_7", Context.CurrentMultiple(), compare406);
         }
 
@@ -1493,13 +1494,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 8: page × 10 + 0.
+        /// Worksheet line index for row 8: page × 10 + 7.
         /// </summary>
         public static void S343_S343Count_8_Script(TaxElements.CurrentContextCS Context)
         {
             var compare430 = (decimal)Context.CurrentMultiple(); 
             var compare431 = (compare430 * 10); 
-            var compare432 = (compare431 + 0); 
+            var compare432 = (compare431 + 7); 
             Context.Assign("S343", "S343Count_8", Context.CurrentMultiple(), compare432);
         }
 
@@ -1546,13 +1547,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 9: page × 10 + 0.
+        /// Worksheet line index for row 9: page × 10 + 8.
         /// </summary>
         public static void S343_S343Count_9_Script(TaxElements.CurrentContextCS Context)
         {
             var compare452 = (decimal)Context.CurrentMultiple(); 
             var compare453 = (compare452 * 10); 
-            var compare454 = (compare453 + 0); 
+            var compare454 = (compare453 + 8); 
             Context.Assign("S343", "S343Count_9", Context.CurrentMultiple(), compare454);
         }
 
@@ -1600,13 +1601,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Worksheet line index for row 10: page × 10 + 0.
+        /// Worksheet line index for row 10: page × 10 + 9.
         /// </summary>
         public static void S343_S343Count_10_Script(TaxElements.CurrentContextCS Context)
         {
             var compare480 = (decimal)Context.CurrentMultiple(); 
             var compare481 = (compare480 * 10); 
-            var compare482 = (compare481 + 0); 
+            var compare482 = (compare481 + 9); 
             Context.Assign("S343", "S343Count_10", Context.CurrentMultiple(), compare482);
         }
 
