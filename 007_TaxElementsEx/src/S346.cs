@@ -435,7 +435,7 @@ namespace TaxElementsEx
 		decimal CalcRes = 0;
 	CalcVar11 = Context.GetValue("S346", "S346LineA");
 	CalcRes = CalcVar11;
-	Context.Assign("S346", "seeCalc125", Context.CurrentMultiple(), CalcRes);
+	Context.Assign("S346", "seeCalc1197", Context.CurrentMultiple(), CalcRes);
 	}
 	
 	/// <summary>
@@ -482,7 +482,7 @@ namespace TaxElementsEx
 	CalcVar5 = Context.GetValue("S346", "S346LineA");
 	CalcVar7 = (CalcVar6 * Context.ToDouble(CalcVar5 > 0));
 	CalcRes = CalcVar7;
-	Context.Assign("S346", "seeCalc127", Context.CurrentMultiple(), CalcRes);
+	Context.Assign("S346", "seeCalc1199", Context.CurrentMultiple(), CalcRes);
 	}
 	
 	/// <summary>
