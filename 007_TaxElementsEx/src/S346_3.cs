@@ -153,10 +153,10 @@ namespace TaxElementsEx
 		public static void S346_3_seeCalc762_Script(CurrentContextCS Context)
 		{
 			decimal DaysInFY = Context.GetSystemValue("DaysinFY");
-			decimal SeeCalc748 = Context.GetValue("S346_3", "seeCalc748");
-			bool SeeCalc749Temp = SeeCalc748 > 0;
-			decimal SeeCalc749 = DaysInFY * Context.ToDouble(SeeCalc749Temp);
-			Context.Assign("S346_3", "seeCalc749", Context.CurrentMultiple(), SeeCalc749);
+			decimal SeeCalc761 = Context.GetValue("S346_3", "seeCalc761");
+			bool SeeCalc762Temp = SeeCalc761 > 0;
+			decimal SeeCalc762 = DaysInFY * Context.ToDouble(SeeCalc762Temp);
+			Context.Assign("S346_3", "seeCalc762", Context.CurrentMultiple(), SeeCalc762);
 		}
 
 		public static void S346_3_seeCalc759_Script(CurrentContextCS Context)
@@ -188,10 +188,10 @@ namespace TaxElementsEx
 		public static void S346_3_seeCalc758_Script(CurrentContextCS Context)
 		{
 			decimal DaysInFY = Context.GetSystemValue("DaysinFY");
-			decimal SeeCalc752 = Context.GetValue("S346_3", "seeCalc752");
-			bool SeeCalc753Temp = SeeCalc752 > 0;
-			decimal SeeCalc753 = DaysInFY * Context.ToDouble(SeeCalc753Temp);
-			Context.Assign("S346_3", "seeCalc753", Context.CurrentMultiple(), SeeCalc753);
+			decimal SeeCalc757 = Context.GetValue("S346_3", "seeCalc757");
+			bool SeeCalc758Temp = SeeCalc757 > 0;
+			decimal SeeCalc758 = DaysInFY * Context.ToDouble(SeeCalc758Temp);
+			Context.Assign("S346_3", "seeCalc758", Context.CurrentMultiple(), SeeCalc758);
 		}
 
 		public static void S346_3_S346_2_3_Script(CurrentContextCS Context)
