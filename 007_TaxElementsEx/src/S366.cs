@@ -280,8 +280,8 @@ namespace TaxElementsEx
 
         /// <summary>
         /// seeCalc293 minus the prorated reduction minus the T2_5 line 515 amount. seeCalc293 is
-        /// read here but is not assigned anywhere in these files. The result can go negative, and
-        /// S366_12 then takes that negative value through the Minimum.
+        /// read here but is not assigned anywhere in these files. The result is floored at zero, so
+        /// S366_12 never takes a negative value through the Minimum.
         /// </summary>
         public static void S366_seeCalc135_Script(CurrentContextCS Context)  //  216b1bf3a3aa4a71b6114adbc9d2dcf2
         {
@@ -291,7 +291,7 @@ namespace TaxElementsEx
 
             decimal v_s = Context.GetValue("S366", "seeCalc137");
 
-            decimal v_as = v_f - v_g - v_s;
+            decimal v_as = Context.Maximum(0, v_f - v_g - v_s);
 
 
             Context.Assign("S366", "seeCalc135", Context.CurrentMultiple(), v_as);
