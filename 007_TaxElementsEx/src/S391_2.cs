@@ -33,7 +33,7 @@ namespace TaxElementsEx
 			decimal value = Context.GetSystemValue("FYEnd");
 			decimal value2 = -2;
 			decimal value3 = Context.YearMath(value,value2);
-			Context.Assign("S391_2","seeCalc257",Context.CurrentMultiple(),value3);
+			Context.Assign("S391_2","seeCalc260",Context.CurrentMultiple(),value3);
 
 		}
 
@@ -51,7 +51,7 @@ namespace TaxElementsEx
 			decimal value = Context.GetSystemValue("FYEnd");
 			decimal value2 = -2;
 			decimal value3 = Context.YearMath(value,value2);
-			Context.Assign("S391_2","seeCalc257",Context.CurrentMultiple(),value3);
+			Context.Assign("S391_2","seeCalc262",Context.CurrentMultiple(),value3);
 
 		}
 
