@@ -27,7 +27,7 @@ namespace TaxElementsEx
         public static void S3A_S3FuncInstRowNumberCD_Script(CurrentContextCS Context)
         {
             decimal row_number;
-            row_number = Context.GetFunctionValueDouble("S3A", "S3FuncRowNumberNCD", Context.Argument(0) );
+            row_number = Context.GetFunctionValueDouble("S3A", "S3FuncRowNumberCD", Context.Argument(0) );
             // Each entry of CDValidRowSeq is 6 characters long, and the entry read here starts at
             // row_number − 5. Characters 4–5 of that entry give the number returned.
             Context.Assign("S3A", "S3FuncInstRowNumberCD", Context.CurrentMultiple(), Context.Value(Context.MidString(Context.MidString(Context.GetValueStr("ConnectedDividends_1", "CDValidRowSeq"), row_number - 6M + 1, 6), 4, 2) ) );
