@@ -562,7 +562,7 @@ namespace TaxElementsEx
         {
             bool colArg = Context.GetValueBool("S3B", "S3Part1_4451Y");
             bool colArg2 = !colArg;
-            Context.Assign("S3B", "S3Part1_445GP1N", Context.CurrentMultiple(), colArg2);
+            Context.Assign("S3B", "S3Part1_4451N", Context.CurrentMultiple(), colArg2);
         }
         //S3BLine script
         public static void S3B_S3B_39_Script(CurrentContextCS Context)
@@ -887,7 +887,7 @@ namespace TaxElementsEx
             decimal colArg = Context.GetValue("S3B", "S3Line451");
             decimal colArg2 = Context.GetValue("S3B", "S3B_4");
             decimal colArg3 = colArg * colArg2;
-            Context.Assign("S3B", "S3B_124", Context.CurrentMultiple(), colArg3);
+            Context.Assign("S3B", "repS3Line451", Context.CurrentMultiple(), colArg3);
         } // end method
         
         //S3BLine script
@@ -1052,8 +1052,8 @@ namespace TaxElementsEx
         //S3BLine script
         public static void S3B_S3Line459_Script(CurrentContextCS Context)
         {
-            // S3Line459 takes its value from the previous page's S3Line458, as the code reads it.
-            decimal colArg = Context.GetPrevious("S3B", "S3Line458");
+            // Line 459 is carried forward from the previous page in the same way.
+            decimal colArg = Context.GetPrevious("S3B", "S3Line459");
             Context.Assign("S3B", "S3Line459", Context.CurrentMultiple(), colArg);
         } // end method
         
