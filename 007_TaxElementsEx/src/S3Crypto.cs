@@ -110,10 +110,10 @@ namespace TaxElementsEx
 				// otherwise the rate falls to the fixed default below.
 				num = Context.LookUp(4, 16);
 			}
-			// Without the US box the rate is 0.000001, not 1, so the taxpayer's converted proceeds
-			// come out near zero unless the rate is replaced. For example, proceeds of 5000 at
-			// share 1 give 0.005, which rounds to 0.00.
-			decimal num2 = valueBool ? num : 0.000001m;
+			// Without the US box the rate is 1, so the taxpayer's converted proceeds equal the
+			// amount times the share unless the rate is replaced. For example, proceeds of 5000 at
+			// share 1 give 5000.00.
+			decimal num2 = valueBool ? num : 1m;
 			Context.Assign("S3Crypto", "S3CryptoRate_POD", Context.CurrentMultiple(), num2);
 		}
 
@@ -156,12 +156,12 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The cost rate is always set to the same near-zero default as proceeds without the US
-		/// box; it has no lookup.
+		/// The cost rate is always set to the same default of 1 as proceeds without the US box; it
+		/// has no lookup.
 		/// </summary>
 		public static void S3Crypto_S3CryptoRate_Cost_Script(CurrentContextCS Context)
 		{
-			Context.Assign("S3Crypto", "S3CryptoRate_Cost", Context.CurrentMultiple(), 0.000001m);
+			Context.Assign("S3Crypto", "S3CryptoRate_Cost", Context.CurrentMultiple(), 1m);
 		}
 
 		public static void S3Crypto_S3Crypto_TP_Cost_Script(CurrentContextCS Context)
@@ -194,12 +194,12 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The outlays rate is fixed at the same near-zero default as the cost rate, again with no
+		/// The outlays rate is fixed at the same default of 1 as the cost rate, again with no
 		/// lookup.
 		/// </summary>
 		public static void S3Crypto_S3CryptoRate_Outlays_Script(CurrentContextCS Context)
 		{
-			Context.Assign("S3Crypto", "S3CryptoRate_Outlays", Context.CurrentMultiple(), 0.000001m);
+			Context.Assign("S3Crypto", "S3CryptoRate_Outlays", Context.CurrentMultiple(), 1m);
 		}
 
 		public static void S3Crypto_S3Crypto_TP_Outlays_Script(CurrentContextCS Context)

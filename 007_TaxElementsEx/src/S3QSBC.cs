@@ -87,7 +87,7 @@ namespace TaxElementsEx
       {
         result = Context.LookUp(4, 16);
       }
-      decimal temp_02 = temp_01 ? result : 0.000001m;
+      decimal temp_02 = temp_01 ? result : 1.000000m;
 
       Context.Assign("S3QSBC", "S3_QSBCRate_POD", Context.CurrentMultiple(), temp_02);
     }
@@ -133,7 +133,7 @@ namespace TaxElementsEx
 
     public static void S3QSBC_S3_QSBCRate_Cost_Script(CurrentContextCS Context)
     {
-      decimal result = 0.000001m;
+      decimal result = 1.000000m;
 
       Context.Assign("S3QSBC", "S3_QSBCRate_Cost", Context.CurrentMultiple(), result);
     }
@@ -177,7 +177,7 @@ namespace TaxElementsEx
 
     public static void S3QSBC_S3_QSBCRate_Outlays_Script(CurrentContextCS Context)
     {
-      decimal result = 0.000001m;
+      decimal result = 1.000000m;
 
       Context.Assign("S3QSBC", "S3_QSBCRate_Outlays", Context.CurrentMultiple(), result);
     }

@@ -153,14 +153,13 @@ namespace TaxElementsEx
       // if
       Decimal D = A?C:B; //  #8
 
-      // push constant 0.000001
-      Decimal E = 0.000001m; //  #10
+      // push constant 1.000000
+      Decimal E = 1.000000m; //  #10
 
       // if
       Decimal F = A?D:E; //  #11
 
-      // Unchecked, the rate is 0.000001, not 1; proceeds of 50,000.00 at that rate give 0.05 and
-      // round to 0.05, while 4,000.00 gives 0.004 and rounds to 0.00.
+      // Unchecked, the rate is 1, so proceeds of 50,000.00 stay 50,000.00.
       Context.Assign("S3_Partner","S3_PartnerRate_POD",Context.CurrentMultiple(),F);
     } // end S3_Partner_S3_PartnerRate_POD_Script
 
@@ -235,13 +234,12 @@ namespace TaxElementsEx
     } // end S3_Partner_S3_Partner_CumTP_POD_Script
 
     /// <summary>
-    /// Cost and outlays always use the fixed rate 0.000001; the US check affects only the proceeds
-    /// rate.
+    /// Cost and outlays always use the fixed rate 1; the US check affects only the proceeds rate.
     /// </summary>
     public static void S3_Partner_S3_PartnerRate_Cost_Script(TaxElements.CurrentContextCS Context) // =
     {
-      // push constant 0.000001
-      Decimal A = 0.000001m; //  #1
+      // push constant 1.000000
+      Decimal A = 1.000000m; //  #1
 
       Context.Assign("S3_Partner","S3_PartnerRate_Cost",Context.CurrentMultiple(),A);
     } // end S3_Partner_S3_PartnerRate_Cost_Script
@@ -315,8 +313,8 @@ namespace TaxElementsEx
 
     public static void S3_Partner_S3_PartnerRate_Outlays_Script(TaxElements.CurrentContextCS Context) // =
     {
-      // push constant 0.000001
-      Decimal A = 0.000001m; //  #1
+      // push constant 1.000000
+      Decimal A = 1.000000m; //  #1
 
       Context.Assign("S3_Partner","S3_PartnerRate_Outlays",Context.CurrentMultiple(),A);
     } // end S3_Partner_S3_PartnerRate_Outlays_Script
