@@ -163,7 +163,7 @@ namespace TaxElementsEx
  
         public static void S3Foreclosures_S3_ForeclosuresRate_Outlays_Script(CurrentContextCS Context)
         {
-			Context.Assign("S3PUP","S3_ForeclosuresRate_Outlays", Context.CurrentMultiple(),1.000000m); 
+			Context.Assign("S3Foreclosures","S3_ForeclosuresRate_Outlays", Context.CurrentMultiple(),1.000000m); 
         }
  
         public static void S3Foreclosures_S3_Foreclosures_TP_Outlays_Script(CurrentContextCS Context)
