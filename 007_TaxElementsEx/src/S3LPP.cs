@@ -127,7 +127,7 @@ namespace TaxElementsEx
 			{
 				buf_262 = 1.000000m;
 			}
-			Context.Assign("S3LPP","S3_LPPRLPPate_POD",Context.CurrentMultiple(),((decimal)(buf_262)));
+			Context.Assign("S3LPP","S3_LPPRPUPate_POD",Context.CurrentMultiple(),((decimal)(buf_262)));
 		}
         
 		//S3LPP.xml.S3_LPP_TP_POD_Script
@@ -213,7 +213,7 @@ namespace TaxElementsEx
 		public static void S3LPP_S3_LPPRate_Cost_Script(TaxElements.CurrentContextCS Context)
 		{
 			// The cost rate is fixed at 1.000000.
-			Context.Assign("S3PUP","S3_LPPRate_Cost",Context.CurrentMultiple(),1.000000m);
+			Context.Assign("S3LPP","S3_LPPRate_Cost",Context.CurrentMultiple(),1.000000m);
 		}
         
 		//S3LPP.xml.S3_LPP_TP_Cost_Script
@@ -295,7 +295,7 @@ namespace TaxElementsEx
 		public static void S3LPP_S3_LPPRate_Outlays_Script(TaxElements.CurrentContextCS Context)
 		{
 			// The outlays rate is fixed at 1.000000.
-			Context.Assign("S3PUP","S3_LPPRate_Outlays",Context.CurrentMultiple(),1.000000m);
+			Context.Assign("S3LPP","S3_LPPRate_Outlays",Context.CurrentMultiple(),1.000000m);
 		}
         
 		//S3LPP.xml.S3_LPP_TP_Outlays_Script
