@@ -337,8 +337,8 @@ using TaxElements;
         {
             bool isQbt = Context.GetValueBool("S3QFP", "S3_QFP_QBT");
             bool isQcc = Context.GetValueBool("S3QFP", "S3_QFP_QCC");
-            // A claim is recorded only when both the QBT and the QCC answers are Yes.
-            bool claim = !isQbt ? false : isQcc;
+            // A claim is recorded when either the QBT or the QCC answer is Yes.
+            bool claim = isQbt ? true : isQcc;
 
             Context.Assign("S3QFP", "S3QFP_QBTClaim", Context.CurrentMultiple(), claim);
         }

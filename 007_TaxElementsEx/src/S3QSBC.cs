@@ -351,13 +351,13 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// True only when both QBT and QCC are answered yes.
+    /// True when either QBT or QCC is answered yes.
     /// </summary>
     public static void S3QSBC_S3QSBC_QBTClaim_Script(CurrentContextCS Context)
     {
       bool temp_0 = Context.GetValueBool("S3QSBC", "S3_QSBC_QBT");
       bool temp_1 = Context.GetValueBool("S3QSBC", "S3_QSBC_QCC");
-      bool temp_2 = !temp_0 ? false : temp_1;
+      bool temp_2 = temp_0 ? true : temp_1;
 
       Context.Assign("S3QSBC", "S3QSBC_QBTClaim", Context.CurrentMultiple(), temp_2);
     }
