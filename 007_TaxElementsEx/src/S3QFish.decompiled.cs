@@ -92,9 +92,9 @@ namespace TaxElementsEx
 
         public static void S3QFish_S3_QFishRate_Cost_Script(CurrentContextCS Context)
         {
-            // This rate is written to the S3QFP table, while the taxpayer cost script below reads
-            // S3_QFishRate_Cost from S3QFish.
-            Context.Assign("S3QFP", "S3_QFishRate_Cost", Context.CurrentMultiple(), 1.000000m);
+            // This rate is written to the S3QFish table, where the taxpayer cost script below reads
+            // S3_QFishRate_Cost.
+            Context.Assign("S3QFish", "S3_QFishRate_Cost", Context.CurrentMultiple(), 1.000000m);
         }
 
         public static void S3QFish_S3_QFish_TP_Cost_Script(CurrentContextCS Context)
@@ -118,9 +118,9 @@ namespace TaxElementsEx
 
         public static void S3QFish_S3_QFishRate_Outlays_Script(CurrentContextCS Context)
         {
-            // This rate is written to the S3QFP table, while the taxpayer outlays script below
-            // reads S3_QFishRate_Outlays from S3QFish.
-            Context.Assign("S3QFP", "S3_QFishRate_Outlays", Context.CurrentMultiple(), 1.000000m);
+            // This rate is written to the S3QFish table, where the taxpayer outlays script below
+            // reads S3_QFishRate_Outlays.
+            Context.Assign("S3QFish", "S3_QFishRate_Outlays", Context.CurrentMultiple(), 1.000000m);
         }
 
         public static void S3QFish_S3_QFish_TP_Outlays_Script(CurrentContextCS Context)
@@ -231,8 +231,8 @@ namespace TaxElementsEx
         {
             bool valueBool = Context.GetValueBool("S3QFish", "S3QFish_QBT");
             bool valueBool2 = Context.GetValueBool("S3QFish", "S3QFish_QCC");
-            // A claim needs both the QBT box and the QCC box ticked. Either one alone gives false.
-            bool b = valueBool && valueBool2;
+            // A claim needs the QBT box or the QCC box ticked. Either one alone gives true.
+            bool b = valueBool || valueBool2;
             Context.Assign("S3QFish", "S3QFish_QBTClaim", Context.CurrentMultiple(), b);
         }
 
