@@ -136,7 +136,7 @@ namespace TaxElementsEx
 		} //end1x
 		else {_expression_variable_10=false;}
 		bool _expression_variable_18=_expression_variable_8?_expression_variable_9:_expression_variable_10;
-		_table_currentvalue=_expression_variable_18?_expression_variable_10:_expression_variable_10;
+		_table_currentvalue=_expression_variable_18?true:_expression_variable_10;
 		Context.Assign("S3RealEstate", "Diag_OnlyOneYes", Context.CurrentMultiple(), _table_currentvalue);
 		}
 		public static void S3RealEstate_SP_S3L17905No_Script(CurrentContextCS Context) { 
@@ -183,7 +183,7 @@ namespace TaxElementsEx
 		} //end1x
 		else {_expression_variable_10=false;}
 		bool _expression_variable_18=_expression_variable_8?_expression_variable_9:_expression_variable_10;
-		_table_currentvalue=_expression_variable_18?_expression_variable_10:_expression_variable_10;
+		_table_currentvalue=_expression_variable_18?true:_expression_variable_10;
 		Context.Assign("S3RealEstate", "Diag_OnlyOneNo", Context.CurrentMultiple(), _table_currentvalue);
 		}
 		/// <summary>
@@ -289,11 +289,11 @@ namespace TaxElementsEx
 		Context.Assign("S3RealEstate", "S3_Real_CumTP_POD", Context.CurrentMultiple(), _table_currentvalue);
 		}
 		/// <summary>
-		/// This sums the same S3_Real_TP_Gain value as S3_Real_CumTP_Gain, under the same capital
-		/// condition.
+		/// This sums the same S3_Real_TP_Gain value as S3_Real_CumTP_Gain, but for rows judged
+		/// business income.
 		/// </summary>
 		public static void S3RealEstate_S3_Real_CumTP_BI_Script(CurrentContextCS Context) { 
-		bool _local_variable_1=Context.GetValueBool("S3RealEstate", "RealGainisCG");
+		bool _local_variable_1=Context.GetValueBool("S3RealEstate", "RealGainisBusiness");
 		decimal _table_variable_1=0;
 		_table_variable_1=Context.GetPrevious("S3RealEstate", "S3_Real_CumTP_BI");
 		decimal _table_currentvalue=0;
