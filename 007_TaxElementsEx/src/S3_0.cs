@@ -282,7 +282,7 @@ namespace TaxElementsEx
             decimal t_1 = Context.GetValue("T5013Summary", "T5013SBox154");
             decimal t_2 = Context.GetValue("T3Sum_1", "T3Box30QFP_P1");
             decimal t_3 = ( t_1 + t_2 );
-            Context.Assign("S3", "S3Part2_Slips", Context.CurrentMultiple(), t_3);
+            Context.Assign("S3", "S3Part2_Slips_P1", Context.CurrentMultiple(), t_3);
         }
 
         /// <summary>
