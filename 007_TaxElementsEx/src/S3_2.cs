@@ -989,7 +989,7 @@ namespace TaxElementsEx
                 tS3A_I2 = Context.GetFunctionValueDouble("S3_2", "CDS3FuncI2", f195);
             }
             decimal uS3A_I2 = i112r1f6 ? tS3A_I2 : 0;
-            Context.Assign("S3_2", "S3A_I2", Context.CurrentMultiple(), uS3A_I2);
+            Context.Assign("S3_2", "S3A_I22", Context.CurrentMultiple(), uS3A_I2);
         }
 
         /// <summary>
@@ -1181,7 +1181,7 @@ namespace TaxElementsEx
                 tS3A_I3 = Context.GetFunctionValueDouble("S3_2", "CDS3FuncI2", f195);
             }
             decimal uS3A_I3 = i112r1f6 ? tS3A_I3 : 0;
-            Context.Assign("S3_2", "S3A_I3", Context.CurrentMultiple(), uS3A_I3);
+            Context.Assign("S3_2", "S3A_I23", Context.CurrentMultiple(), uS3A_I3);
         }
 
         /// <summary>
@@ -1373,7 +1373,7 @@ namespace TaxElementsEx
                 tS3A_I4 = Context.GetFunctionValueDouble("S3_2", "CDS3FuncI2", f195);
             }
             decimal uS3A_I4 = i112r1f6 ? tS3A_I4 : 0;
-            Context.Assign("S3_2", "S3A_I4", Context.CurrentMultiple(), uS3A_I4);
+            Context.Assign("S3_2", "S3A_I24", Context.CurrentMultiple(), uS3A_I4);
         }
 
         /// <summary>
@@ -1566,7 +1566,7 @@ namespace TaxElementsEx
                 tS3A_I5 = Context.GetFunctionValueDouble("S3_2", "CDS3FuncI2", f195);
             }
             decimal uS3A_I5 = i112r1f6 ? tS3A_I5 : 0;
-            Context.Assign("S3_2", "S3A_I5", Context.CurrentMultiple(), uS3A_I5);
+            Context.Assign("S3_2", "S3A_I25", Context.CurrentMultiple(), uS3A_I5);
         }
 
         /// <summary>
