@@ -45,8 +45,8 @@ namespace TaxElementsEx
         }
 
         public static void S3_4_S3Line570_Script(CurrentContextCS Context) {
-            // Line 570 takes last year's line 510, not last year's 570.
-            decimal _S3_4_S3Line570 = Context.GetPrevious("S3_4", "S3Line510");
+            // Line 570 takes last year's line 570.
+            decimal _S3_4_S3Line570 = Context.GetPrevious("S3_4", "S3Line570");
 
             Context.Assign("S3_4", "S3Line570", Context.CurrentMultiple(), _S3_4_S3Line570);
         }
