@@ -12,7 +12,7 @@ public static void S3_QualifiedPropertyForeclosures_S3QForeclosures_Count_Script
 	// numbered in order.
 	decimal next_n=Context.GetPrevious("S3_QualifiedPropertyForeclosures","S3QForeclosures_Count");
 	next_n+=1;
-	Context.Assign("S3_QualifiedPropertForeclosures","S3QForeclosures_Count",Context.CurrentMultiple(),next_n);
+	Context.Assign("S3_QualifiedPropertyForeclosures","S3QForeclosures_Count",Context.CurrentMultiple(),next_n);
 }
 
 /// <summary>
