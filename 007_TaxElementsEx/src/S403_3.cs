@@ -39,8 +39,8 @@ decimal S403_3_DECLARATION_OF_NET_INCOME = Context.GetValue( "S31_4b", "S31Line4
 
         }
         /// <summary>
-        /// This script stores into seeCalc607 as well, so it yields the same value as the
-        /// seeCalc607 script.
+        /// This script stores into S403Line217 the same value that the seeCalc607 script
+        /// stores into seeCalc607.
         /// </summary>
         public static void S403_3_S403Line217_Script(CurrentContextCS Context)//S403Line217_Program
         {
@@ -53,7 +53,7 @@ decimal S403_3_DECLARATION_OF_NET_INCOME = Context.GetValue( "S31_4b", "S31Line4
             // CC:EXPRESSIONEND
 
             
-            Context.Assign( "S403_3", "seeCalc607", Context.CurrentMultiple(), S403_3_Calc005);
+            Context.Assign( "S403_3", "S403Line217", Context.CurrentMultiple(), S403_3_Calc005);
 
         }
         /// <summary>
