@@ -14,10 +14,10 @@ namespace TaxElementsEx
                 bool left_Condition_Boolean_Expression = S7_3_S7Line450_Value_Row1 > 0;
                 decimal DaysinFY_Value_Row1 = Context.GetSystemValue("DaysinFY");
                 decimal FYStart_Value_Row1 = Context.GetSystemValue("FYStart");
-                // The cutoff is passed as a year-dot-day-of-year decimal, so 2011.001M is the
-                // first day of 2011. Days counted from FYStart up to that cutoff are the
+                // The cutoff is passed as a year-dot-day-of-year decimal, so 2010.365M is the
+                // last day of 2010. Days counted from FYStart up to and including that day are the
                 // pre-cutoff share of the fiscal year.
-                decimal left_LTEDate_FY2009_Value_Row1 = Context.DaysinPeriod(FYStart_Value_Row1, 2011.001M);
+                decimal left_LTEDate_FY2009_Value_Row1 = Context.DaysinPeriod(FYStart_Value_Row1, 2010.365M);
                 // Capping at DaysinFY keeps the day count within the fiscal year. If the year ends
                 // before the cutoff, the whole year counts.
                 decimal Min_of_DaysinFY_DaysInPeriod_Row1 = Context.Minimum(DaysinFY_Value_Row1, left_LTEDate_FY2009_Value_Row1);
@@ -385,9 +385,8 @@ namespace TaxElementsEx
         {
             decimal DaysinFY_Value_Row1 = Context.GetSystemValue("DaysinFY");
             decimal FYStart_Value_Row1 = Context.GetSystemValue("FYStart");
-            // The cutoff here is 2010.365M, the last day of 2010, while the applicability test
-            // uses 2011.001M. Both mark the same boundary: this counts days up to and including
-            // the end of 2010.
+            // The cutoff here is 2010.365M, the last day of 2010, the same as in the applicability
+            // test. This counts days up to and including the end of 2010.
             decimal left_LTEDate_Value_Row1 = Context.DaysinPeriod(FYStart_Value_Row1, 2010.365M);
             // Capping at DaysinFY keeps the prorating ratio at or below 1. For example, with
             // DaysinFY = 365 and 180 days before the cutoff, the factor is 180/365.
