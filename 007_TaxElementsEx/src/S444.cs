@@ -617,15 +617,17 @@ namespace TaxElementsEx
         Context.Assign("S444", "seeCalc903", Context.CurrentMultiple(), var3);
       }
       /// <summary>
-      /// On page 1 this reads S444_220_tot from page 1 itself. Because the total runs forward, that
-      /// value covers page 1's rows plus whatever came before, not the totals of later pages.
+      /// On page 1 this reads S444_220_tot from the last page that holds workchart rows. Because the
+      /// total runs forward, that value covers the rows of every page.
       /// </summary>
       public static void S444_S444_LineH_Script(TaxElements.CurrentContextCS Context)  {
         decimal var0 = Context.GetValue("S444", "S444PageNo");
         bool var1 = var0 == 1;
         decimal var2 = (decimal)0;
         if (var1) {
-          decimal var3 = Context.GetValue("S444", "S444_220_tot");
+          decimal var6 = Context.Length(Context.GetValueStr("S8Workchart", "S444IntString")) / 3;
+          decimal var7 = Math.Max(0, Math.Ceiling(var6 / 8) - 1);
+          decimal var3 = Context.GetValue("S444", var7, "S444_220_tot");
           decimal var4 = Context.GetValue("S444_WS", "S444_Line320");
           var2 = var3 + var4;
         }
