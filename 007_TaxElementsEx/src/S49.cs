@@ -89,8 +89,8 @@ namespace TaxElementsEx
 				_l1 = Context.GetValueStr("AssociateWorkchart", _i, _ra); //7
 			} //8
 			var _ie = _r ? _l1 : ""; //9
-			// This is assigned to form SS49, not S49.
-			Context.Assign("SS49", "S49_ArguSTR", Context.CurrentMultiple(), _ie); //10
+			// This is assigned to form S49.
+			Context.Assign("S49", "S49_ArguSTR", Context.CurrentMultiple(), _ie); //10
 		} //12
 
 		public static void S49_S49_8_Script(CurrentContextCS Context)
@@ -120,7 +120,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49Line100_1_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 1; //1
+			var _l = Context.CurrentMultiple() * 5 + 1; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -133,7 +133,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_16_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 1; //1
+			var _l = Context.CurrentMultiple() * 5 + 1; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -146,7 +146,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_17_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 1; //1
+			var _l = Context.CurrentMultiple() * 5 + 1; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -180,10 +180,10 @@ namespace TaxElementsEx
 			// The returned value is discarded. Only the call itself is kept before the allocation
 			// lookup.
 			Context.SumAllCondionally("AssociateWorkchart", "Associate_PriorTCapital", "", "=", 0m); //1
-			// Each page holds seven associate slots. Slot n on the page with multiple m maps to
-			// argument m × 7 + n, so page 0 uses 1–7 and page 1 uses 8–14. Every per-slot script
+			// Each page holds five associate slots. Slot n on the page with multiple m maps to
+			// argument m × 5 + n, so page 0 uses 1–5 and page 1 uses 6–10. Every per-slot script
 			// on this page must use the same offset as its siblings (+1 to +5).
-			var _l = Context.CurrentMultiple() * 7 + 1; //2
+			var _l = Context.CurrentMultiple() * 5 + 1; //2
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //3
 			// A return of -1 means the slot has no matching entry in ValidClaimS23. The slot then
 			// falls back to 0 or an empty string rather than reading AssociateWorkchart.
@@ -204,7 +204,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49Line100_2_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 2; //1
+			var _l = Context.CurrentMultiple() * 5 + 2; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -217,7 +217,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_27_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 2; //1
+			var _l = Context.CurrentMultiple() * 5 + 2; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -230,7 +230,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_28_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 2; //1
+			var _l = Context.CurrentMultiple() * 5 + 2; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -257,7 +257,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_29_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 2; //1
+			var _l = Context.CurrentMultiple() * 5 + 2; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -287,7 +287,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49Line100_3_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 3; //1
+			var _l = Context.CurrentMultiple() * 5 + 3; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -300,7 +300,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_38_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 3; //1
+			var _l = Context.CurrentMultiple() * 5 + 3; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -313,7 +313,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_39_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 3; //1
+			var _l = Context.CurrentMultiple() * 5 + 3; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -326,7 +326,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_40_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 3; //1
+			var _l = Context.CurrentMultiple() * 5 + 3; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -342,7 +342,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49Line100_4_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 4; //1
+			var _l = Context.CurrentMultiple() * 5 + 4; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -355,7 +355,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_49_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 4; //1
+			var _l = Context.CurrentMultiple() * 5 + 4; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -368,7 +368,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_50_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 4; //1
+			var _l = Context.CurrentMultiple() * 5 + 4; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -395,7 +395,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_51_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 4; //1
+			var _l = Context.CurrentMultiple() * 5 + 4; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -411,7 +411,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49Line100_5_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 5; //1
+			var _l = Context.CurrentMultiple() * 5 + 5; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -424,7 +424,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_60_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 5; //1
+			var _l = Context.CurrentMultiple() * 5 + 5; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -437,7 +437,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_61_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 5; //1
+			var _l = Context.CurrentMultiple() * 5 + 5; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -464,7 +464,7 @@ namespace TaxElementsEx
 
 		public static void S49_S49_62_Script(CurrentContextCS Context)
 		{//0
-			var _l = Context.CurrentMultiple() * 7 + 5; //1
+			var _l = Context.CurrentMultiple() * 5 + 5; //1
 			var _lr = Context.GetValueStr("AssociateWorkchart", "ValidClaimS23"); //2
 			var _lrr = Context.InstanceFromString(_lr, _l); //3
 			var _l1 = _lrr != -1m; //4
@@ -530,9 +530,9 @@ namespace TaxElementsEx
 			var _m2 = Context.Divide(_m1, _l1); //8
 			var _m3 = _l * _m2; //9
 			var _m4 = Context.Round(_m3, 0); //10
-			var _m5 = Context.GetSystemValue("FYEnd"); //11
-			// FYEnd is compared as a decimal against this constant. S49_119 and S49_115 use the
-			// opposite tests (< and >=), so for any FYEnd exactly one of them is nonzero.
+			var _m5 = Context.GetSystemValue("FYStart"); //11
+			// FYStart is compared as a decimal against this constant. S49_119 and S49_115 use the
+			// opposite tests (< and >=), so for any FYStart exactly one of them is nonzero.
 			var _m6 = 2024.351m; //12
 			var _m7 = _m5 < _m6; //13
 			// Multiplying by the converted bool zeroes the result when the date test fails, so
@@ -544,9 +544,9 @@ namespace TaxElementsEx
 		public static void S49_S49_115_Script(CurrentContextCS Context)
 		{//0
 			var _r = Context.GetValue("ID", "ValidExchangeRate"); //1
-			// The base amount here matches S49_119, while S49_TotalExpLimit_Script uses 6,000,000
-			// in its later-date branch. This is why TotExpLimit and TotalExpLimit can differ.
-			var _l = 3000000m * _r; //2
+			// The base amount here matches the 6,000,000 that S49_TotalExpLimit_Script uses
+			// in its later-date branch.
+			var _l = 6000000m * _r; //2
 			var _l1 = 60000000m * _r; //3
 			var _l2 = Context.GetValue("S49", "S49Line495"); //4
 			var _l3 = _l1 - _l2; //5
@@ -555,7 +555,7 @@ namespace TaxElementsEx
 			var _m2 = Context.Divide(_m1, _l1); //8
 			var _m3 = _l * _m2; //9
 			var _m4 = Context.Round(_m3, 0); //10
-			var _m5 = Context.GetSystemValue("FYEnd"); //11
+			var _m5 = Context.GetSystemValue("FYStart"); //11
 			var _m6 = 2024.351m; //12
 			// This is the complement of the test in S49_S49_119_Script. Changing one without the
 			// other would count both limits, or neither.
@@ -581,9 +581,8 @@ namespace TaxElementsEx
 			{//10
 				_r = Context.GetValue("ID", "ValidExchangeRate"); //11
 				_r1 = Context.GetValue("S49", "S49Line495"); //12
-				// This branch tests FYStart, while S49_115 and S49_119 test FYEnd. A year that
-				// straddles the constant can therefore fall into different branches here and
-				// there.
+				// This branch tests FYStart, as S49_115 and S49_119 do, so a year that straddles
+				// the constant falls into the same branch here and there.
 				var _m = Context.GetSystemValue("FYStart"); //13
 				var _m1 = 2024.351m; //14
 				var _m2 = _m < _m1; //15
@@ -621,7 +620,7 @@ namespace TaxElementsEx
 			var _r = Context.GetValue("ID", "ValidExchangeRate"); //2
 			var _r1 = Context.GetSystemValue("FYStart"); //3
 			var _r2 = 2024.351m; //4
-			// FYStart is compared against the same constant used for the FYEnd tests. The two
+			// FYStart is compared against the same constant used for the limit tests. The two
 			// threshold pairs are 10M/40M and 15M/60M.
 			var _r3 = _r1 < _r2; //5
 			var _r4 = 0m; //6
