@@ -42,7 +42,7 @@ namespace TaxElementsEx
 			dictionary["S4_4_84"] = Reference.MakeList("Sch4_6", "S4_4_95");
 			dictionary["S4_4_85"] = Reference.MakeList("S4_6P", "seeCalc995", "sanCalc369", null, "Sch4_7", "S4_4_137", "S4_4_177", "S4_4_178");
 			dictionary["S4_4_86"] = Reference.MakeList("Sch4_7", "S4_4_177");
-			dictionary["S4_4_87"] = Reference.MakeList("S4_6P", "seeCalc245", "sanCalc392", null, "S53_4", "S53_4_8", null, "Sch4_6", "S4_4_91", null, "Sch4_7", "S4_4_138", "S4_4_178");
+			dictionary["S4_4_87"] = Reference.MakeList("S4_6P", "sanCalc392", null, "S53_4", "S53_4_8", null, "Sch4_6", "S4_4_91", null, "Sch4_7", "S4_4_138", "S4_4_178");
 			dictionary["S4_4_88"] = Reference.MakeList("S4_6P", "sanCalc397", null, "Sch4_6", "S4_4_90", null, "Sch4_7", "S4_4_177", "S4_4_178");
 			dictionary["S4_4_89"] = Reference.MakeList("S4_6P", "sanCalc402", null, "Sch4_6", "S4_4_90", null, "Sch4_7", "S4_4_177", "S4_4_178");
 			dictionary["S4_4_90"] = Reference.MakeList("S4_6P", "sanCalc384", null, "Sch4_6", "S4_4_91");
@@ -91,13 +91,11 @@ namespace TaxElementsEx
 			dictionary["S4_4_19"] = Reference.MakeList("S4_6P", "seeCalc99", null, "Sch4_6", "S4_4_21");
 			dictionary["S4_4_20"] = Reference.MakeList("S4_6P", "seeCalc109", null, "Sch4_6", "S4_4_21");
 			dictionary["S4_4_21"] = Reference.MakeList("S4_6P", "seeCalc413", null, "Sch4_6", "S4_4_22");
-			// In this row, sanCalc412 comes before seeCalc381, the reverse of the see/san order
-			// used elsewhere.
-			dictionary["S4_4_22"] = Reference.MakeList("S4_6P", "sanCalc412", "seeCalc381", null, "Sch4_6", "LPLosses", null, "Sch4_7", "S4_4_131");
+			dictionary["S4_4_22"] = Reference.MakeList("S4_6P", "seeCalc381", null, "Sch4_6", "LPLosses", null, "Sch4_7", "S4_4_131");
 			dictionary["S4_4_26"] = Reference.MakeList("Sch4_6", "S4_4_37");
 			dictionary["LossPartner3"] = Reference.MakeList("AT173_2", "AT21Line1313", null, "S4_6P", "seeCalc993", "sanCalc367", null, "Sch4_6", "S4_4_85", null, "Sch4_7", "S4_4_176");
 			dictionary["S4_4_28"] = Reference.MakeList("S4_6P", "seeCalc1002", "sanCalc377", null, "Sch4_6", "S4_4_86", null, "Sch4_7", "S4_4_176");
-			dictionary["S4_4_29"] = Reference.MakeList("Sch4_6", "S4_4_33", "CumLPLoss", null, "Sch4_7", "S4_4_176");
+			dictionary["S4_4_29"] = Reference.MakeList("S4_6P", "seeCalc245", null, "Sch4_6", "S4_4_33", "CumLPLoss", null, "Sch4_7", "S4_4_176");
 			dictionary["S4_4_30"] = Reference.MakeList("S4_6P", "seeCalc246", null, "Sch4_6", "S4_4_32");
 			dictionary["S4_4_31"] = Reference.MakeList("S4_6P", "seeCalc247", null, "Sch4_6", "S4_4_32");
 			dictionary["S4_4_32"] = Reference.MakeList("S4_6P", "seeCalc311", null, "Sch4_6", "S4_4_33");

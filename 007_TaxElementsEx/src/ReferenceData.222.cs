@@ -50,7 +50,7 @@ namespace TaxElementsEx {
             references["S4_4_128"] = Reference.MakeList("S4_6P", "sanCalc415", "sanCalc432", null, "Sch4_7", "S4_4_134", "S4_4_173", "S4_4_175");
             references["S4_4_129"] = Reference.MakeList("AT173_2", "AT173_2_68", null, "S4_6P", "sanCalc411", null, "Sch4_7", "S4_4_132", "LPLCB2", "S4_4_175");
             references["S4_4_130"] = Reference.MakeList("AT173_2", "AT173_2_69", null, "S4_6P", "sanCalc438", null, "Sch4_7", "S4_4_132", "LPLCB2", "S4_4_175");
-            references["S4_4_131"] = Reference.MakeList("AT173_2", "AT173_2_70", null, "Sch4_7", "S4_4_132", "LPLCB2", "S4_4_175");
+            references["S4_4_131"] = Reference.MakeList("AT173_2", "AT173_2_70", null, "S4_6P", "sanCalc412", null, "Sch4_7", "S4_4_132", "LPLCB2", "S4_4_175");
             references["S4_4_132"] = Reference.MakeList("AT173_2", "AT173_2_71", null, "S4_6P", "sanCalc413", null, "Sch4_7", "LPLCB2", "S4_4_141", "S4_4_150", "S4_4_159", "S4LPLosses", "S4_4_173", "S4_4_175");
             references["LPLCB2"] = Reference.MakeList("S4_6P", "sanCalc414", null, "Sch4_7", "S4_4_163", "S4_4_175");
             references["S4_4_136"] = Reference.MakeList("Sch4_7", "S4_4_145");

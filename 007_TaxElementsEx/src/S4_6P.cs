@@ -155,7 +155,7 @@ namespace TaxElementsEx
         
         public static void S4_6P_seeCalc245_Script(CurrentContextCS Context)
         {
-            decimal num1 = Context.GetValue("Sch4_6", "S4_4_87");
+            decimal num1 = Context.GetValue("Sch4_6", "S4_4_29");
             Context.Assign("S4_6P", "sanCalc313", Context.CurrentMultiple(), num1);
         }
         
@@ -637,14 +637,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Copies in the opposite direction from the other scripts here: a value from Sch4_6 is
-        /// written into Sch4_7, not into this page. Any Sch4_7 script that reads S4_4_131 depends
-        /// on this one running first.
+        /// Copies the second row's S4_4_131 amount from Sch4_7 into its own print field, as the
+        /// other scripts here do.
         /// </summary>
         public static void S4_6P_sanCalc412_Script(CurrentContextCS Context)
         {
-            decimal num1 = Context.GetValue("Sch4_6", "S4_4_22");
-            Context.Assign("Sch4_7", "S4_4_131", Context.CurrentMultiple(), num1);
+            decimal num1 = Context.GetValue("Sch4_7", "S4_4_131");
+            Context.Assign("S4_6P", "sanCalc412", Context.CurrentMultiple(), num1);
         }
 
         public static void S4_6P_sanCalc413_Script(CurrentContextCS Context)
