@@ -606,9 +606,8 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Page S322 is included on row 005 salaries plus revenue. The result is written to S5_410,
-		/// a field that S5_S5_410_Script also writes, so the value left there depends on which
-		/// script runs last.
+		/// Page S322 is included on row 005 salaries plus revenue. The result is written to
+		/// seePageFunctionField3.
 		/// </summary>
 		public static void S5_seePageFunctionField3_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -616,7 +615,7 @@ namespace TaxElementsEx
 			decimal v145 = (decimal)Context.GetValue("S5", "S5Line145");
 			decimal v372 = v71 + v145;
 			bool v373 = Context.IncludePage(v372, "S322");
-			Context.Assign("S5", "S5_410", Context.CurrentMultiple(), v373);
+			Context.Assign("S5", "seePageFunctionField3", Context.CurrentMultiple(), v373);
 		}
 
 		/// <summary>
@@ -1961,8 +1960,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Page S443 is included on row 023 salaries plus revenue. The result goes to S5_410, which
-		/// seePageFunctionField3 also writes.
+		/// Page S443 is included on row 023 salaries plus revenue. The result goes to S5_410.
 		/// </summary>
 		public static void S5_S5_410_Script(TaxElements.CurrentContextCS Context)
 		{
