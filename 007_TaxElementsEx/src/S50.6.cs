@@ -252,7 +252,7 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Far;
             // As in the English layout, vertical centring set here applies to every later string.
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Pourcentage des  actions privilégiées ", TaxFonts.Font1, Brushes.Black, new RectangleF(909.0f, 23.0f, 218.0f, 16.0f), sf, false);
+            g.DrawString("Annexe 50", TaxFonts.Font1, Brushes.Black, new RectangleF(909.0f, 23.0f, 101.0f, 16.0f), sf, false);
 
             sf.Alignment = StringAlignment.Near;
             g.DrawString("", TaxFonts.Font2, Brushes.Black, new RectangleF(82.0f, 25.0f, 105.0f, 32.0f), sf, false);
