@@ -187,9 +187,9 @@ namespace TaxElementsEx
         public static void S504_S504Line130_Script(CurrentContextCS Context)
         {
             Decimal S504_21 = Context.GetValue("S504", "S504_21");
-            // Rate .14 with the division by 100 below; for example 50000 * .14 * 0.75 / 100 =
-            // 52.5, which Round takes to whole units.
-            Decimal CurrentTaxRate = .14M;
+            // Rate 14 with the division by 100 below; for example 50000 * 14 * 0.75 / 100 =
+            // 5250, which Round takes to whole units.
+            Decimal CurrentTaxRate = 14M;
             // S504_23 carries the allocation factor from S504_13, so this line depends on that
             // script having run.
             Decimal numerator = S504_21 * CurrentTaxRate * Context.GetValue("S504", "S504_23");
