@@ -355,7 +355,7 @@ public static void S511_S511_Count1_Script(CurrentContextCS Context)  {
 // disjoint block of six associates.
 decimal Form_1 = Context.CurrentMultiple();
 decimal Form_2 = Form_1 *6+0;
- Context.Assign("S23","S511_Count1",Context.CurrentMultiple() ,Form_2);
+ Context.Assign("S511","S511_Count1",Context.CurrentMultiple() ,Form_2);
 }
 public static void S511_S511_37_Script(CurrentContextCS Context)  {
 decimal S511_25 = Context.GetValue("S511","S511_25");
@@ -412,7 +412,7 @@ decimal Form_1 = S511_23 >0  ? Form_5: 0;
 public static void S511_S511_Count2_Script(CurrentContextCS Context)  {
 decimal Form_1 = Context.CurrentMultiple();
 decimal Form_2 = (Form_1 *6)+1;
- Context.Assign("S23","S511_Count2",Context.CurrentMultiple() ,Form_2);
+ Context.Assign("S511","S511_Count2",Context.CurrentMultiple() ,Form_2);
 }
 public static void S511_S511_39_Script(CurrentContextCS Context)  {
 string Form_36 = Context.GetValueStr("S511","S511_36");
@@ -467,7 +467,7 @@ decimal Form_1 = S511_35 >0  ? Form_5: 0;
 public static void S511_S511_Count3_Script(CurrentContextCS Context)  {
 decimal Form_1 = Context.CurrentMultiple();
 decimal Form_2 = Form_1 *6+2;
- Context.Assign("S23","S511_Count3",Context.CurrentMultiple() ,Form_2);
+ Context.Assign("S511","S511_Count3",Context.CurrentMultiple() ,Form_2);
 }
 public static void S511_S511_44_Script(CurrentContextCS Context)  {
 string BN = Context.GetSystemText("BN");
@@ -541,7 +541,7 @@ decimal Form_1 = S511_47 >0  ? Form_5: 0;
 public static void S511_S511_Count4_Script(CurrentContextCS Context)  {
 decimal Form_1 = Context.CurrentMultiple();
 decimal Form_2 = Form_1 *6+3;
- Context.Assign("S23","S511_Count4",Context.CurrentMultiple() ,Form_2);
+ Context.Assign("S511","S511_Count4",Context.CurrentMultiple() ,Form_2);
 }
 public static void S511_S511_46_Script(CurrentContextCS Context)  {
 string BN = Context.GetSystemText("BN");
@@ -602,7 +602,7 @@ decimal Form_1 = S511_59 >0  ? Form_5: 0;
 public static void S511_S511_Count5_Script(CurrentContextCS Context)  {
 decimal Form_1 = Context.CurrentMultiple();
 decimal Form_2 = Form_1 *6+4;
- Context.Assign("S23","S511_Count5",Context.CurrentMultiple() ,Form_2);
+ Context.Assign("S511","S511_Count5",Context.CurrentMultiple() ,Form_2);
 }
 public static void S511_S511_49_Script(CurrentContextCS Context)  {
 decimal S511_37 = Context.GetValue("S511","S511_37");
@@ -659,7 +659,7 @@ decimal Form_1 = S511_71 >0  ? Form_5: 0;
 public static void S511_S511_Count6_Script(CurrentContextCS Context)  {
 decimal Form_1 = Context.CurrentMultiple();
 decimal Form_2 = Form_1 *6+5;
- Context.Assign("S23","S511_Count6",Context.CurrentMultiple() ,Form_2);
+ Context.Assign("S511","S511_Count6",Context.CurrentMultiple() ,Form_2);
 }
 public static void S511_S511_51_Script(CurrentContextCS Context)  {
 string Form_48 = Context.GetValueStr("S511","S511_48");
