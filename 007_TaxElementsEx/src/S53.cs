@@ -34,9 +34,9 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Assigns IncludeS53, which S53_IncludeS53_Script also assigns. This version also counts
+        /// Assigns sanFunctionField6 with the same rule that S53_IncludeS53_Script uses. This version also counts
         /// the subtotal fields S53_12, S53_13, S53_18, S53_19, S53_23, S53_25, S53_28 and S53_29.
-        /// Whichever script runs last decides the stored value.
+        /// IncludeS53 is decided by S53_IncludeS53_Script alone.
         /// </summary>
         public static void S53_sanFunctionField6_Script(CurrentContextCS Context)
         {
@@ -106,7 +106,7 @@ namespace TaxElementsEx
             // A corporation that is not flagged as CCPC for the whole year is never included,
             // whatever amounts it has.
             bool includeS53_2 = isCCPC ? condition : false;
-            Context.Assign("S53", "IncludeS53", Context.CurrentMultiple(), includeS53_2);
+            Context.Assign("S53", "sanFunctionField6", Context.CurrentMultiple(), includeS53_2);
         }
 
         /// <summary>
