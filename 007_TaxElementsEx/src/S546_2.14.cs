@@ -138,10 +138,10 @@ namespace TaxElementsEx
             g.DrawString("Full name and address for service ( no P.O. box). The name entered in lines 700 to 710 must be exactly as shown on the MGS public record.", TaxFonts.Font9, Brushes.Black, new RectangleF(48, 460, 722, 14), sf);
 
             sf.Alignment = StringAlignment.Center;
-            // The 705 box at y 475 sits slightly above the row drawn at y 479, matching the
+            // The 710 box at y 475 sits slightly above the row drawn at y 479, matching the
             // printed form.
             g.FillRectangle(Brushes.Black, new RectangleF(595, 475, 30, 16));
-            g.DrawString("705", TaxFonts.Font1, Brushes.White, new RectangleF(595, 475, 30, 16), sf);
+            g.DrawString("710", TaxFonts.Font1, Brushes.White, new RectangleF(595, 475, 30, 16), sf);
 
             sf.Alignment = StringAlignment.Near;
             g.DrawString("Middle name(s)", TaxFonts.Font23, Brushes.Black, new RectangleF(630, 475, 137, 14), sf);
@@ -464,7 +464,7 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(387, 952, 30, 14));
-            g.DrawString("807", TaxFonts.Font23, Brushes.White, new RectangleF(387, 952, 30, 14), sf);
+            g.DrawString("882", TaxFonts.Font23, Brushes.White, new RectangleF(387, 952, 30, 14), sf);
             g.FillUserEntryField(419, 952, 153, 14);
 
             g.FillRectangle(Brushes.Black, new RectangleF(579, 952, 30, 14));
@@ -476,7 +476,7 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(387, 967, 30, 14));
-            g.DrawString("882", TaxFonts.Font23, Brushes.White, new RectangleF(387, 967, 30, 14), sf);
+            g.DrawString("887", TaxFonts.Font23, Brushes.White, new RectangleF(387, 967, 30, 14), sf);
             g.FillUserEntryField(419, 967, 153, 14);
 
             g.FillRectangle(Brushes.Black, new RectangleF(579, 967, 30, 14));
@@ -484,7 +484,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(614, 967, 153, 14);
 
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Chairperson . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font23, Brushes.Black, new RectangleF(52, 982, 348, 14), sf);
+            g.DrawString("Chief Operating Officer  . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . . .", TaxFonts.Font23, Brushes.Black, new RectangleF(52, 982, 348, 14), sf);
 
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(387, 982, 30, 14));
@@ -625,7 +625,7 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Center;
 
             g.FillRectangle(Brushes.Black, new RectangleF(595, 475, 30, 16));
-            g.DrawString("705", TaxFonts.Font1, Brushes.White, new RectangleF(595, 475, 30, 16), sf);
+            g.DrawString("710", TaxFonts.Font1, Brushes.White, new RectangleF(595, 475, 30, 16), sf);
 
             g.FillRectangle(Brushes.Black, new RectangleF(47, 479, 30, 16));
             g.DrawString("700", TaxFonts.Font1, Brushes.White, new RectangleF(47, 479, 30, 16), sf);
@@ -940,7 +940,7 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(387, 952, 30, 14));
-            g.DrawString("807", TaxFonts.Font23, Brushes.White, new RectangleF(387, 952, 30, 14), sf);
+            g.DrawString("882", TaxFonts.Font23, Brushes.White, new RectangleF(387, 952, 30, 14), sf);
             g.FillUserEntryField(419, 952, 153, 14);
 
             g.FillRectangle(Brushes.Black, new RectangleF(579, 952, 30, 14));
@@ -952,7 +952,7 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(387, 967, 30, 14));
-            g.DrawString("882", TaxFonts.Font23, Brushes.White, new RectangleF(387, 967, 30, 14), sf);
+            g.DrawString("887", TaxFonts.Font23, Brushes.White, new RectangleF(387, 967, 30, 14), sf);
             g.FillUserEntryField(419, 967, 153, 14);
 
             g.FillRectangle(Brushes.Black, new RectangleF(579, 967, 30, 14));
