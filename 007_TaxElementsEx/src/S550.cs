@@ -251,7 +251,7 @@ namespace TaxElementsEx
         {
             // (ID~ExemptCorporation)
             decimal _0 = Context.GetValue("ID", "ExemptCorporation");
-            Context.Assign("S552", "S552Line210", Context.CurrentMultiple(), _0);
+            Context.Assign("S550", "S550Line210", Context.CurrentMultiple(), _0);
         }
 
         public static void S550_S550_18_Script(TaxElements.CurrentContextCS Context)
