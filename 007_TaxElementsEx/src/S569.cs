@@ -136,12 +136,12 @@ namespace TaxElementsEx
         public static void S569_S569_53_Script(CurrentContextCS Context)
         {
             // Truncates the company name to at most 70 characters to fit the printed field. This
-            // is the only script here that assigns to "S569_53" instead of "S569".
+            // assigns to this schedule's "S569_53" field like the other scripts here.
             var
                 S5691 = (string)Context.GetSystemText("CompanyName"); var
                 S569_53 = (string)Context.LeftString(S5691, 70);
 
-            Context.Assign("S569_53", "S569_53", Context.CurrentMultiple(), S569_53);
+            Context.Assign("S569", "S569_53", Context.CurrentMultiple(), S569_53);
         }
         public static void S569_seeCalc1190_Script(CurrentContextCS Context)
         {
