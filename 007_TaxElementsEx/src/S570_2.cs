@@ -455,7 +455,7 @@ Context.Assign("S570_2","ROITC_LineQ",Context.CurrentMultiple(),ms);
 public static void S570_2_seeCalc561_Script(TaxElements.CurrentContextCS Context)
 {
 decimal le = Context.GetValue("S570_2","ROITC_LineQ");
-Context.Assign("S570_2","seeCalc224",Context.CurrentMultiple(),le);
+Context.Assign("S570_2","seeCalc561",Context.CurrentMultiple(),le);
 }
 
 /// <summary>
@@ -510,14 +510,14 @@ Context.Assign("S570_2","seeCalc216",Context.CurrentMultiple(),my);
 }
 
 /// <summary>
-/// Amount T = 450,000 × days in the current year / 365. Example: 365 days gives 450,000, and 183
-/// days gives about 225,616.44. T is not rounded.
+/// Amount T = 450,000 × days in the current year / 365 × 10%. Example: 365 days gives 45,000, and 183
+/// days gives about 22,561.64. T is not rounded.
 /// </summary>
 public static void S570_2_ROITC_LineL_Script(TaxElements.CurrentContextCS Context)
 {
 decimal mz = Context.GetSystemValue("DaysinFY");
 decimal na = Context.Divide(mz,365);
-decimal nb = (na  * 450000);   // *
+decimal nb = (na  * 450000 * 0.1m);   // *
 Context.Assign("S570_2","ROITC_LineL",Context.CurrentMultiple(),nb);
 }
 
