@@ -12,15 +12,17 @@ namespace TaxElementsEx
         public static void S572_2_seePageFunctionField44_Script(TaxElements.CurrentContextCS Context)
         {
             string m_string = Context.GetValueStr("S8Workchart", "S572String");
-            decimal m_count = Context.Divide((decimal)Context.Length(m_string), (decimal)3);
-            // Each entry in the S572String list takes three characters, so the entry count is the
-            // string length divided by 3. For example, 24 characters give 8 entries.
-            bool m_needsExtraPage = m_count > 7 && m_count % 7 > 0;
+            string m_second = Context.GetValueStr("S8Workchart", "S572_2String");
+            decimal m_count = Context.Divide((decimal)Context.Length(m_string) + (decimal)Context.Length(m_second), (decimal)3);
+            // Each entry in the S572String and S572_2String lists takes three characters, so the
+            // entry count is the combined string length divided by 3. For example, 24 characters
+            // give 8 entries.
+            bool m_needsExtraPage = m_count % 7 > 0;
             decimal m_extra = m_needsExtraPage ? (decimal)1 : (decimal)0;
-            // Each copy of this page holds 7 Part 2 rows. The extra page is added only when there
-            // are more than 7 entries and they do not divide evenly. With 8 entries, 8 % 7 = 1, so
-            // the value passed is 8 / 7 + 1.
-            bool result_8_Bool = Context.IncludeMultiples("S572_2", m_count / 7 + m_extra);
+            // Each copy of this page holds 7 Part 2 rows. The extra page is added whenever the
+            // entries do not divide evenly into full pages. With 8 entries, 8 % 7 = 1, so the
+            // value passed is 1 + 1 = 2.
+            bool result_8_Bool = Context.IncludeMultiples("S572_2", decimal.Truncate(m_count / 7) + m_extra);
             Context.Assign("S572_2", "seePageFunctionField44", Context.CurrentMultiple(), result_8_Bool);
         }
         
