@@ -929,26 +929,26 @@ namespace TaxElementsEx
         {
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("SOCIÉTÉS ASSOCIÉES", TaxFonts.Font4, Brushes.Navy, new RectangleF(49, 23, 721, 49), sf, false);
+            g.DrawString("Crédit d'impôt de l'Ontario pour l'investissement dans la fabrication", TaxFonts.Font4, Brushes.Navy, new RectangleF(49, 23, 721, 49), sf, false);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Revenu imposable **", TaxFonts.Font3, Brushes.Navy, new RectangleF(50, 93, 416, 17), sf, false);
-            g.DrawString("Inscrire le total du crédit admissible à la ligne 632 de la déclaration T2.", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 115, 694, 16), sf, true);
-            g.DrawString("Inscrire le total du crédit admissible à la ligne 632 de la déclaration T2.", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 134, 694, 16), sf, true);
-            g.DrawString("Inscrire le total du crédit admissible à la ligne 632 de la déclaration T2.", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 153, 694, 16), sf, true);
-            g.DrawString("Inscrire le total du crédit admissible à la ligne 632 de la déclaration T2.", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 172, 694, 16), sf, true);
-            g.DrawString("Inscrire le total du crédit admissible à la ligne 632 de la déclaration T2.", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 191, 694, 16), sf, true);
-            g.DrawString("Inscrire le total du crédit admissible à la ligne 632 de la déclaration T2.", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 210, 694, 16), sf, true);
-            g.DrawString("Revenu imposable **", TaxFonts.Font3, Brushes.Navy, new RectangleF(47, 245, 620, 17), sf, false);
+            g.DrawString("Sociétés admissibles :", TaxFonts.Font3, Brushes.Navy, new RectangleF(50, 93, 416, 17), sf, false);
+            g.DrawString("Êtes-vous admissible au crédit d'impôt de l'Ontario pour l'investissement dans la fabrication?", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 115, 694, 16), sf, true);
+            g.DrawString("Vous étiez une société privée sous contrôle canadien (SPCC) tout au long de l'année", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 134, 694, 16), sf, true);
+            g.DrawString("Vous étiez exonérée d'impôt pour l'année en vertu des dispositions sur l'impôt des sociétés de la Loi de 2007 sur les impôts (Ontario)", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 153, 694, 16), sf, true);
+            g.DrawString("Vous avez exploité une entreprise en Ontario dans l'année par l'entremise d'un établissement stable en Ontario.", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 172, 694, 16), sf, true);
+            g.DrawString("Vous êtes admissible au crédit d'impôt remboursable pour les biens admissibles acquis dans l'année d'imposition courante par une SPCC", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 191, 694, 16), sf, true);
+            g.DrawString("Vous êtes admissible au crédit d'impôt non remboursable pour les biens admissibles acquis dans l'année d'imposition courante par une société autre qu'une SPCC", TaxFonts.Font2, Brushes.Black, new RectangleF(50, 210, 694, 16), sf, true);
+            g.DrawString("Partie 5 – Analyse du crédit disponible pour report prospectif par année d'origine", TaxFonts.Font3, Brushes.Navy, new RectangleF(47, 245, 620, 17), sf, false);
             sf.Alignment = System.Drawing.StringAlignment.Center;
             sf.LineAlignment = System.Drawing.StringAlignment.Far;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font7, Brushes.Navy, new RectangleF(676, 253, 92, 59), sf, false);
-            g.DrawString("Année", TaxFonts.Font7, Brushes.Navy, new RectangleF(249, 282, 120, 30), sf, false);
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font7, Brushes.Navy, new RectangleF(377, 282, 92, 30), sf, false);
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font7, Brushes.Navy, new RectangleF(478, 282, 92, 30), sf, false);
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font7, Brushes.Navy, new RectangleF(578, 282, 92, 30), sf, false);
+            g.DrawString("Crédit disponible pour report prospectif", TaxFonts.Font7, Brushes.Navy, new RectangleF(676, 253, 92, 59), sf, false);
+            g.DrawString("Année\naaaa/mm/jj", TaxFonts.Font7, Brushes.Navy, new RectangleF(249, 282, 120, 30), sf, false);
+            g.DrawString("Inutilisé des années précédentes", TaxFonts.Font7, Brushes.Navy, new RectangleF(377, 282, 92, 30), sf, false);
+            g.DrawString("Crédit expiré", TaxFonts.Font7, Brushes.Navy, new RectangleF(478, 282, 92, 30), sf, false);
+            g.DrawString("Utilisé dans l'année courante", TaxFonts.Font7, Brushes.Navy, new RectangleF(578, 282, 92, 30), sf, false);
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 333, 196, 16), sf, false);
+            g.DrawString("10e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 333, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 349, 369, 349);
             g.DrawLine(System.Drawing.Pens.Black, 249, 333, 249, 349);
             g.DrawLine(System.Drawing.Pens.Black, 264, 341, 264, 349);
@@ -963,10 +963,10 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Center;
             // Text boxes in this version are 124 wide instead of 92, so centred text here spreads
             // past the 92-wide cell edges used by the underlines below.
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(578, 333, 124, 16), sf, true);
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(676, 333, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(578, 333, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(676, 333, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 351, 196, 16), sf, false);
+            g.DrawString("9e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 351, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 367, 369, 367);
             g.DrawLine(System.Drawing.Pens.Black, 249, 351, 249, 367);
             g.DrawLine(System.Drawing.Pens.Black, 264, 359, 264, 367);
@@ -979,9 +979,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 351, 368, 367);
             g.FillUserEntryField(377, 351, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 351, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 351, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 369, 196, 16), sf, false);
+            g.DrawString("8e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 369, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 385, 369, 385);
             g.DrawLine(System.Drawing.Pens.Black, 249, 369, 249, 385);
             g.DrawLine(System.Drawing.Pens.Black, 264, 377, 264, 385);
@@ -994,9 +994,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 369, 368, 385);
             g.FillUserEntryField(377, 369, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 369, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 369, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 387, 196, 16), sf, false);
+            g.DrawString("7e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 387, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 403, 369, 403);
             g.DrawLine(System.Drawing.Pens.Black, 249, 387, 249, 403);
             g.DrawLine(System.Drawing.Pens.Black, 264, 395, 264, 403);
@@ -1019,9 +1019,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 387, 368, 403);
             g.FillUserEntryField(377, 387, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 387, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 387, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 405, 196, 16), sf, false);
+            g.DrawString("6e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 405, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 421, 369, 421);
             g.DrawLine(System.Drawing.Pens.Black, 249, 405, 249, 421);
             g.DrawLine(System.Drawing.Pens.Black, 264, 413, 264, 421);
@@ -1034,9 +1034,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 405, 368, 421);
             g.FillUserEntryField(377, 405, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 405, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 405, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 422, 196, 16), sf, false);
+            g.DrawString("5e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 422, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 439, 369, 439);
             g.DrawLine(System.Drawing.Pens.Black, 249, 423, 249, 439);
             g.DrawLine(System.Drawing.Pens.Black, 264, 431, 264, 439);
@@ -1049,9 +1049,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 423, 368, 439);
             g.FillUserEntryField(377, 423, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 423, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 423, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 440, 196, 16), sf, false);
+            g.DrawString("4e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 440, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 457, 369, 457);
             g.DrawLine(System.Drawing.Pens.Black, 249, 441, 249, 457);
             g.DrawLine(System.Drawing.Pens.Black, 264, 449, 264, 457);
@@ -1064,9 +1064,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 441, 368, 457);
             g.FillUserEntryField(377, 441, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 441, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 441, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 459, 196, 16), sf, false);
+            g.DrawString("3e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 459, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 475, 369, 475);
             g.DrawLine(System.Drawing.Pens.Black, 249, 459, 249, 475);
             g.DrawLine(System.Drawing.Pens.Black, 264, 467, 264, 475);
@@ -1079,9 +1079,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 459, 368, 475);
             g.FillUserEntryField(377, 459, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 459, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 459, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 477, 196, 16), sf, false);
+            g.DrawString("2e année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 477, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 493, 369, 493);
             g.DrawLine(System.Drawing.Pens.Black, 249, 477, 249, 493);
             g.DrawLine(System.Drawing.Pens.Black, 264, 485, 264, 493);
@@ -1094,9 +1094,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 477, 368, 493);
             g.FillUserEntryField(377, 477, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 477, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 477, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 495, 196, 16), sf, false);
+            g.DrawString("1re année d'imposition précédente se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 495, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 511, 369, 511);
             g.DrawLine(System.Drawing.Pens.Black, 249, 495, 249, 511);
             g.DrawLine(System.Drawing.Pens.Black, 264, 503, 264, 511);
@@ -1109,9 +1109,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 368, 495, 368, 511);
             g.FillUserEntryField(377, 495, 92, 16, false);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 495, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 495, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 513, 196, 16), sf, false);
+            g.DrawString("Année d'imposition courante se terminant le", TaxFonts.Font1, Brushes.Black, new RectangleF(48, 513, 196, 16), sf, false);
             g.DrawLine(System.Drawing.Pens.Black, 249, 529, 369, 529);
             g.DrawLine(System.Drawing.Pens.Black, 249, 513, 249, 529);
             g.DrawLine(System.Drawing.Pens.Black, 264, 521, 264, 529);
@@ -1123,9 +1123,9 @@ namespace TaxElementsEx
             g.DrawLine(System.Drawing.Pens.Black, 354, 521, 354, 529);
             g.DrawLine(System.Drawing.Pens.Black, 368, 513, 368, 529);
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 513, 124, 16), sf, true);
+            g.DrawString("S.O.", TaxFonts.Font2, Brushes.Black, new RectangleF(478, 513, 124, 16), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Dons de bienfaisance", TaxFonts.Font1, Brushes.Black, new RectangleF(184, 532, 186, 16), sf, false);
+            g.DrawString("Total des années précédentes", TaxFonts.Font1, Brushes.Black, new RectangleF(184, 532, 186, 16), sf, false);
             // Cell underlines and the double total rule use the same coordinates as the English
             // page.
             g.DrawLine(TaxPens.Regular, 377, 348, 469, 348);
