@@ -43,7 +43,7 @@ namespace TaxElementsEx
 
 				// A missing name fails the row directly, because the SIN is checked only when a
 				// name is present.
-				T2057_94 = T2057_75 ? S58_2_Diag910 : true;
+				T2057_94 = T2057_75 ? S58_2_Diag910 : false;
 			}
 
 			S58_2_Diag905 = S58_2_Diag945 ? T2057_94 : true;
