@@ -42,7 +42,7 @@ namespace TaxElementsEx
 				}
 
 				// A missing name fails the row directly, without checking the SIN.
-				T2057_94 = T2057_75 ? S58_2_Diag910 : true;
+				T2057_94 = T2057_75 ? S58_2_Diag910 : false;
 			}
 
 			S58_2_Diag905 = S58_2_Diag945 ? T2057_94 : true;
