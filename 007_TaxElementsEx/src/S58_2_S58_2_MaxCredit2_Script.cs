@@ -5,8 +5,8 @@ namespace TaxElementsEx
 	sealed partial class S58_2
 	{
 		/// <summary>
-		/// Prorates the 55000 and 85000 caps by the days on each side of the boundary. The result
-		/// is then scaled by the S58_1 period length.
+		/// Prorates the 55000 and 85000 caps by the days on each side of the boundary. A cap not
+		/// already prorated is then scaled by the S58_1 period length.
 		/// </summary>
 		public static void S58_2_S58_2_MaxCredit2_Script (
 		CurrentContextCS Context)
@@ -58,9 +58,9 @@ namespace TaxElementsEx
 
 			decimal T2025_574 = Context.GetValue ("S58_2", "S58_2_DaysInPeriod");
 
-			// Periods shorter than 365 days scale the cap down. A period of 365 days or more keeps
-			// it whole.
-			bool T2025_575 = T2025_574 < 365;
+			// Periods shorter than 365 days that do not span the boundary scale the cap down. A
+			// period of 365 days or more keeps it whole.
+			bool T2025_575 = !counter2 && T2025_574 < 365;
 
 			decimal todecimal2 = 0;
 
