@@ -38,7 +38,7 @@ namespace TaxElementsEx
 			bool T2025_155 = T2025_188 ? T2025_153 : true;
 			bool T2025_160 = !T2025_155;
 
-			Context.Assign ("AT13", "S58_2_ValidateRow",
+			Context.Assign ("S58_2", "S58_2_ValidateRow",
 				Context.CurrentMultiple(), T2025_160);
 
 		} // S58_2_ValidateRow
