@@ -14,9 +14,9 @@ namespace TaxElementsEx
             // Set Print of S5-8 to Print of S5-8
             //
             bool seePrint = Context.GetRelatedValueBool("S58_1", "S58_1_Print");
-            // Reads from S58_1 but writes the S58_3_Print field on form S58_2, for the current
+            // Reads from S58_1 and writes the S58_3_Print field on form S58_3, for the current
             // multiple only.
-            Context.Assign("S58_2", "S58_3_Print", Context.CurrentMultiple(), seePrint);
+            Context.Assign("S58_3", "S58_3_Print", Context.CurrentMultiple(), seePrint);
         }
         static public void S58_3_seeCalc423_Script(CurrentContextCS Context)
         {   //
