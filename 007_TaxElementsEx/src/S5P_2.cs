@@ -22,13 +22,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Reads S5_Field5522 and writes it back to the same field unchanged; the field's value
-		/// stays as it was.
+		/// Copies S5 field S5_Field5522 into ashCheck28 for the current multiple, so the page
+		/// checkbox shows the same state.
 		/// </summary>
 		public static void S5P_2_ashCheck28_Script(CurrentContextCS Context)
 		{
 			bool S5P_2_ashCheck28_Script = Context.GetValueBool("S5", "S5_Field5522");
-			Context.Assign("S5", "S5_Field5522", Context.CurrentMultiple(), S5P_2_ashCheck28_Script);
+			Context.Assign("S5P_2", "ashCheck28", Context.CurrentMultiple(), S5P_2_ashCheck28_Script);
 		}
 
 		public static void S5P_2_ashCalc133_Script(CurrentContextCS Context)
