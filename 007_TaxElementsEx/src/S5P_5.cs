@@ -6,8 +6,8 @@ namespace TaxElementsEx
     internal sealed class S5P_5
     {
 	    /// <summary>
-	    /// This and ashUser117 both write ashCalc338, one from the last name and one from
-	    /// sanUser254; whichever runs later decides the value shown.
+	    /// This writes ashCalc338 from the last name; ashUser117 is written separately from
+	    /// sanUser254.
 	    /// </summary>
 	    public static void S5P_5_ashCalc338_Script( CurrentContextCS Context )
 	    {
@@ -18,7 +18,7 @@ namespace TaxElementsEx
 	    public static void S5P_5_ashUser117_Script( CurrentContextCS Context )
 	    {	
 		    string sanUser254 = Context.GetValueStr( "S5_2", "sanUser254" ); // tag= sanUser254
-		    Context.Assign( "S5P_5", "ashCalc338", Context.CurrentMultiple(), sanUser254 );
+		    Context.Assign( "S5P_5", "ashUser117", Context.CurrentMultiple(), sanUser254 );
 	    }
 	
 	    public static void S5P_5_ashCalc339_Script( CurrentContextCS Context )
