@@ -251,28 +251,29 @@ namespace TaxElementsEx
             Context.Assign("S5_2", "IncludeS5NLPE", Context.CurrentMultiple(), IncludeS5NLPE_3);
         }
         /// <summary>
-        /// Amount 1E is the sum of the refundable credits on lines 520, 521, 522, 524 and 526.
+        /// Amount 1E is the sum of the refundable credits on lines 520, 521, 522, 523, 524 and 526.
         /// </summary>
         public static void S5_2_S5_2_24_Script(CurrentContextCS Context)
         {
             decimal S5Line520 = Context.GetValue("S5_2", "S5Line520");
             decimal S5Line521 = Context.GetValue("S5_2", "S5Line521");
             decimal S5Line522 = Context.GetValue("S5_2", "S5Line522");
+            decimal S5Line523 = Context.GetValue("S5_2", "S5Line523");
             decimal S5Line524 = Context.GetValue("S5_2", "S5Line524");
             decimal S5Line526 = Context.GetValue("S5_2", "S5Line526");
-            decimal S5_2_24_1 = S5Line520 + S5Line521 + S5Line522 + S5Line524 + S5Line526;
+            decimal S5_2_24_1 = S5Line520 + S5Line521 + S5Line522 + S5Line523 + S5Line524 + S5Line526;
             Context.Assign("S5_2", "S5_2_24", Context.CurrentMultiple(), S5_2_24_1);
         }
         /// <summary>
-        /// Line 209 is amount 1C minus amount 1E. It is left unclamped on purpose, because the form
-        /// asks for a negative result to be shown in brackets as a refundable credit. Example: 1C =
+        /// Line 209 is amount 1D minus amount 1E. It is left unclamped on purpose, because the form
+        /// asks for a negative result to be shown in brackets as a refundable credit. Example: 1D =
         /// 1000 and 1E = 1500 gives -500.
         /// </summary>
         public static void S5_2_S5Line209_Script(CurrentContextCS Context)
         {
-            decimal S5LineC1 = Context.GetValue("S5_2", "S5LineC1");
+            decimal S5LineD1 = Context.GetValue("S5_2", "S5LineD1");
             decimal S5_2_24_Line24 = Context.GetValue("S5_2", "S5_2_24");
-            decimal S5Line209_1 = S5LineC1 - S5_2_24_Line24;
+            decimal S5Line209_1 = S5LineD1 - S5_2_24_Line24;
             Context.Assign("S5_2", "S5Line209", Context.CurrentMultiple(), S5Line209_1);
         }
         /// <summary>
