@@ -815,29 +815,29 @@ namespace  TaxElementsEx
 					g.DrawString("554", TaxFonts.Font1, Brushes.White, new RectangleF(506, 196, 31, 15), sf);
 					
 					sf.Alignment = StringAlignment.Near;
-					g.DrawString("Cr. d'impôt de la N.-E. pour production cinématographique", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 218, 447, 16), sf, true);
+					g.DrawString("Cr. d'impôt de la N.-E. pour capital d'innovation (de l'annexe 349)", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 218, 447, 16), sf, true);
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(506, 218, 31, 15));
-					g.DrawString("565", TaxFonts.Font1, Brushes.White, new RectangleF(506, 218, 31, 15), sf);
+					g.DrawString("562", TaxFonts.Font1, Brushes.White, new RectangleF(506, 218, 31, 15), sf);
 					
 					g.FillUserEntryField(540, 218, 81, 16, false);
 					
 					sf.Alignment = StringAlignment.Near;
-					g.DrawString("Cr. d'impôt de la N.-E. pour production cinématographique", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 240, 447, 16), sf, true);
+					g.DrawString("Cr. d'impôt de la N.-E. pour capital de risque (de l'annexe 350)", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 240, 447, 16), sf, true);
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(506, 240, 31, 15));
-					g.DrawString("565", TaxFonts.Font1, Brushes.White, new RectangleF(506, 240, 31, 15), sf);
+					g.DrawString("563", TaxFonts.Font1, Brushes.White, new RectangleF(506, 240, 31, 15), sf);
 					
 					g.FillUserEntryField(540, 240, 81, 16, false);
 					
 					sf.Alignment = StringAlignment.Near;
-					g.DrawString("Crédit d'impôt de la N.-E. pour contributions politiques", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 260, 447, 16), sf, true);
+					g.DrawString("Cr. d'impôt de la N.-E. aux agriculteurs pour dons à une banque alimentaire (de l'annexe 2)", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 260, 447, 16), sf, true);
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(506, 262, 31, 15));
-					g.DrawString("554", TaxFonts.Font1, Brushes.White, new RectangleF(506, 262, 31, 15), sf);
+					g.DrawString("570", TaxFonts.Font1, Brushes.White, new RectangleF(506, 262, 31, 15), sf);
 					
 					sf.Alignment = StringAlignment.Near;
 					g.DrawString("Réduction de l'impôt de la N.-E. pour les nouv. pet. entre. - A341", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 284, 447, 16), sf, true);
@@ -868,14 +868,14 @@ namespace  TaxElementsEx
 					
 					g.FillUserEntryField(664, 380, 81, 16, false);
 					
-					g.DrawString("Total de l'impôt de Terre-Neuve et Labrador à payer avant les crédits remboursables", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 381, 575, 16), sf, true);
+					g.DrawString("Impôt de la N.-E. sur le capital des institutions financières (de l'annexe 352)", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 381, 575, 16), sf, true);
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(630, 381, 31, 15));
-					g.DrawString("556", TaxFonts.Font1, Brushes.White, new RectangleF(630, 381, 31, 15), sf);
+					g.DrawString("222", TaxFonts.Font1, Brushes.White, new RectangleF(630, 381, 31, 15), sf);
 					
 					sf.Alignment = StringAlignment.Near;
-					g.DrawString("Total de l'impôt de Terre-Neuve et Labrador à payer avant les crédits remboursables", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 403, 603, 16), sf, true);
+					g.DrawString("Total de l'impôt de la Nouvelle-Ecosse à payer avant les crédits remboursables (montant C3 plus ligne 222)", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 403, 603, 16), sf, true);
 					
 					g.DrawString("D1", TaxFonts.Font2, Brushes.Black, new RectangleF(748, 404, 22, 15), sf);
 					
@@ -904,11 +904,11 @@ namespace  TaxElementsEx
 					g.FillUserEntryField(396, 477, 107, 16, false);
 					
 					sf.Alignment = StringAlignment.Near;
-					g.DrawString("Cr. d'impôt remboursable de la N.-E. pour la recherche et le ", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 499, 448, 16), sf, true);
+					g.DrawString("Cr. d'impôt de la N.-E. pour investissement de capital", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 499, 448, 16), sf, true);
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(506, 499, 31, 15));
-					g.DrawString("566", TaxFonts.Font1, Brushes.White, new RectangleF(506, 499, 31, 15), sf);
+					g.DrawString("568", TaxFonts.Font1, Brushes.White, new RectangleF(506, 499, 31, 15), sf);
 					
 					g.FillUserEntryField(540, 499, 81, 16, false);
 					
@@ -917,16 +917,16 @@ namespace  TaxElementsEx
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(362, 525, 31, 15));
-					g.DrawString("838", TaxFonts.Font1, Brushes.White, new RectangleF(362, 525, 31, 15), sf);
+					g.DrawString("841", TaxFonts.Font1, Brushes.White, new RectangleF(362, 525, 31, 15), sf);
 			
 					g.FillUserEntryField(396, 525, 107, 16, false);
 					
 					sf.Alignment = StringAlignment.Near;
-					g.DrawString("Cr. d'impôt de la N.-E. pour médias numériques", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 547, 448, 16), sf, true);
+					g.DrawString("Cr. d'impôt de la N.-E. pour animation numérique", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 547, 448, 16), sf, true);
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(506, 547, 31, 15));
-					g.DrawString("567", TaxFonts.Font1, Brushes.White, new RectangleF(506, 547, 31, 15), sf);
+					g.DrawString("569", TaxFonts.Font1, Brushes.White, new RectangleF(506, 547, 31, 15), sf);
 					
 					g.FillUserEntryField(540, 547, 81, 16, false);
 					
@@ -935,7 +935,7 @@ namespace  TaxElementsEx
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(362, 571, 31, 15));
-					g.DrawString("838", TaxFonts.Font1, Brushes.White, new RectangleF(362, 571, 31, 15), sf);
+					g.DrawString("839", TaxFonts.Font1, Brushes.White, new RectangleF(362, 571, 31, 15), sf);
 
 					g.FillUserEntryField(396, 571, 107, 16, false);
 					
@@ -988,11 +988,11 @@ namespace  TaxElementsEx
 					g.DrawString("576", TaxFonts.Font1, Brushes.White, new RectangleF(506, 820, 31, 15), sf);
 					
 					sf.Alignment = StringAlignment.Near;
-					g.DrawString("Crédit d'impôt du N.-B. pour production cinématographique", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 842, 447, 16), sf, true);
+					g.DrawString("Cr. d'impôt du N.-B. pour les investisseurs dans les petites entreprises (A367)", TaxFonts.Font2, Brushes.Black, new RectangleF(53, 842, 447, 16), sf, true);
 					
 					sf.Alignment = StringAlignment.Far;
 					g.FillRectangle(Brushes.Black, new RectangleF(506, 844, 31, 15));
-					g.DrawString("595", TaxFonts.Font1, Brushes.White, new RectangleF(506, 844, 31, 15), sf);
+					g.DrawString("578", TaxFonts.Font1, Brushes.White, new RectangleF(506, 844, 31, 15), sf);
 					
 					
 					
