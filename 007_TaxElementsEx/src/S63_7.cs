@@ -467,7 +467,7 @@ namespace TaxElementsEx
 		public static void S63_7_seeCalc965_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal myValue = Context.GetValue("S63_4","Pro24");
-			Context.Assign("S63_7","seeCalc809",Context.CurrentMultiple(), myValue);
+			Context.Assign("S63_7","seeCalc965",Context.CurrentMultiple(), myValue);
 		}
 
 		public static void S63_7_seeCalc960_Script(TaxElements.CurrentContextCS Context)
@@ -494,7 +494,7 @@ namespace TaxElementsEx
 		public static void S63_7_seeCalc1107_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal myValue = Context.GetValue("S63_4","Pro25");
-			Context.Assign("S63_7","seeCalc809",Context.CurrentMultiple(), myValue);
+			Context.Assign("S63_7","seeCalc1107",Context.CurrentMultiple(), myValue);
 		}
 
 		public static void S63_7_seeCalc1106_Script(TaxElements.CurrentContextCS Context)
@@ -544,9 +544,7 @@ namespace TaxElementsEx
 			decimal IncludeT2S63 = Context.GetValue("S63_4","IncludeT2S63");
 			decimal PrintT2 = Context.GetValue("T2_1","PrintT2");
 			bool Print63_7 = Context.ToBool(IncludeT2S63) && Context.ToBool(PrintT2);
-			// The print flag is stored on S63_4, not on S63_7, so the printing logic reads it from
-			// there.
-			Context.Assign("S63_4","Print63_7",Context.CurrentMultiple(), Print63_7);
+			Context.Assign("S63_7","Print63_7",Context.CurrentMultiple(), Print63_7);
 		}
 
 		#endregion			
