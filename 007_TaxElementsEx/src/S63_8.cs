@@ -67,7 +67,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Uses the same two conditions as the S63_7 page, and also stores the flag on S63_4.
+		/// Uses the same two conditions as the S63_7 page.
 		/// </summary>
 		public static void S63_8_Print63_8_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -75,7 +75,7 @@ namespace TaxElementsEx
 			decimal IncludeT2S63 = Context.GetValue("S63_4","IncludeT2S63");
 			decimal PrintT2 = Context.GetValue("T2_1","PrintT2");
 			bool Print63_8 = Context.ToBool(IncludeT2S63) && Context.ToBool(PrintT2);
-			Context.Assign("S63_4","Print63_8",Context.CurrentMultiple(),Print63_8);
+			Context.Assign("S63_8","Print63_8",Context.CurrentMultiple(),Print63_8);
 		}
 		
 		#endregion
