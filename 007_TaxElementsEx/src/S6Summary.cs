@@ -304,10 +304,10 @@ namespace TaxElementsEx {
             g.DrawString("Résumé des dispositions de biens en immobilisation (2006 et année suivantes) ", TaxFonts.Font13, Brushes.Navy, new RectangleF(48, 24, 722, 64), sf, false);
             g.DrawRectangle(46, 96, 724, 693, 1, 0, "", TaxFonts.Font3, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawLine(Pens.Black, 601, 96, 601, 744);
-            g.DrawString("3 Produit de disposition  Produit de disposition ", TaxFonts.Font1, Brushes.Navy, new RectangleF(605, 115, 162, 48), sf, false);
-            g.DrawString("3 Produit de disposition  Produit de disposition ", TaxFonts.Font40, Brushes.Navy, new RectangleF(237, 180, 194, 32), sf, false);
-            g.DrawString("3 Produit de disposition  Produit de disposition ", TaxFonts.Font40, Brushes.Navy, new RectangleF(606, 180, 79, 32), sf, false);
-            g.DrawString("3 Produit de disposition  Produit de disposition ", TaxFonts.Font40, Brushes.Navy, new RectangleF(694, 180, 70, 32), sf, false);
+            g.DrawString("La partie du gain ou de la perte pour l'année d'imposition", TaxFonts.Font1, Brushes.Navy, new RectangleF(605, 115, 162, 48), sf, false);
+            g.DrawString("Description", TaxFonts.Font40, Brushes.Navy, new RectangleF(237, 180, 194, 32), sf, false);
+            g.DrawString("Gains", TaxFonts.Font40, Brushes.Navy, new RectangleF(606, 180, 79, 32), sf, false);
+            g.DrawString("Pertes", TaxFonts.Font40, Brushes.Navy, new RectangleF(694, 180, 70, 32), sf, false);
             g.DrawLine(Pens.Black, 47, 216, 769, 216);
             g.DrawLine(Pens.Black, 689, 216, 689, 744);
             sf.Alignment = StringAlignment.Near;
@@ -321,19 +321,19 @@ namespace TaxElementsEx {
             g.DrawLine(Pens.Black, 47, 350, 769, 350);
             g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 358, 546, 32), sf, false);
             g.DrawLine(Pens.Black, 47, 396, 769, 396);
-            g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 403, 546, 32), sf, false);
+            g.DrawString("Dispositions de gains en capital pour l'année courante - Biens à usage personnel", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 403, 546, 32), sf, false);
             g.DrawLine(Pens.Black, 47, 441, 769, 441);
-            g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 448, 546, 32), sf, false);
+            g.DrawString("Dispositions de gains en capital pour l'année courante - Biens meubles déterminés", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 448, 546, 32), sf, false);
             g.DrawLine(Pens.Black, 46, 487, 768, 487);
-            g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 493, 546, 32), sf, false);
+            g.DrawString("Réserve pour gains en capital incluse dans l'année", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 493, 546, 32), sf, false);
             g.DrawLine(Pens.Black, 48, 531, 770, 531);
-            g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 538, 546, 48), sf, false);
+            g.DrawString("Partie du gain en capital assujettie à un taux d'inclusion de 100 % selon 100(1)  Ligne 956", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 538, 546, 48), sf, false);
             g.DrawLine(Pens.Black, 48, 594, 770, 594);
-            g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 601, 546, 32), sf, false);
+            g.DrawString("Montant de la dette réglée en vertu du paragraphe 80(13)  Ligne 957", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 601, 546, 32), sf, false);
             g.DrawLine(Pens.Black, 47, 640, 769, 640);
-            g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 649, 546, 80), sf, false);
+            g.DrawString("(Gains en capital assujettis à un taux d'inclusion de 0 % attribués par des sociétés de personnes (total des cases BBB et CCC des feuillets T5013)", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 649, 546, 80), sf, false);
             g.DrawLine(Pens.Black, 47, 743, 769, 743);
-            g.DrawString("Dispositions de gains en capital pour l'année courante - Autres biens", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 755, 649, 16), sf, false);
+            g.DrawString("Dispositions de gains en capital - perte déductible au titre d'un placement d'entreprise", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 755, 649, 16), sf, false);
             g.DrawLine(TaxPens.Regular, 696, 770, 766, 770);
 		}
     }
