@@ -793,8 +793,8 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The result is false as soon as any of the five DepLossRERow flags on this page is false.
-		/// Only when all five are true is the value from the previous multiple carried forward. The
+		/// The result is true as soon as any of the five DepLossRERow flags on this page is true.
+		/// Only when all five are false is the value from the previous multiple carried forward. The
 		/// first multiple has no previous value to carry.
 		/// </summary>
 		public static void S6W2_REDepreciable_Script(CurrentContextCS Context)
@@ -805,7 +805,7 @@ namespace TaxElementsEx
 			bool VarParentVariable_2 = Context.GetValueBool("S6W2", "DepLossRERow4");
 			bool VarParentVariable_3 = Context.GetValueBool("S6W2", "DepLossRERow5");
 			bool VarParentVariable_4 = Context.GetPreviousBool("S6W2", "REDepreciable");
-			bool VarOutput = !VarParentVariable || !VarParentVariable_0 || !VarParentVariable_1 || !VarParentVariable_2 || !VarParentVariable_3 ? false : VarParentVariable_4;
+			bool VarOutput = VarParentVariable || VarParentVariable_0 || VarParentVariable_1 || VarParentVariable_2 || VarParentVariable_3 ? true : VarParentVariable_4;
 			Context.Assign("S6W2", "REDepreciable", Context.CurrentMultiple(), VarOutput);
 			return;
 		}
