@@ -172,11 +172,8 @@ namespace TaxElementsEx
             ref_list[ "S6W3_101" ] = Reference.MakeList( "S6W3", "S6W3_104", "S6W3_183" );
             ref_list[ "S6W3_102" ] = Reference.MakeList( "S6W3", "S6W3_104", "S6W3_184" );
             ref_list[ "S6W3_103" ] = Reference.MakeList( "S6W3", "S6W3_104", "S6W3_185" );
-            // This is the only row total that also lists S6W4 fields, so a change in this row also
-            // reaches the S6W4 loss-only and gains-only fields.
             ref_list[ "S6W3_104" ] = Reference.MakeList( "S6W3", "S6W3LossOnly", "S6W3GainsOnly",
-                "BondsLosses", "BondsGains", null, "S6W4",
-                "S6W4LossOnly", "S6W4GainsOnly" );
+                "BondsLosses", "BondsGains" );
             ref_list[ "S6W3_107" ] = Reference.MakeList( "S6W3", "S6W3_110", "S6W3_183" );
             ref_list[ "S6W3_108" ] = Reference.MakeList( "S6W3", "S6W3_110", "S6W3_184" );
             ref_list[ "S6W3_109" ] = Reference.MakeList( "S6W3", "S6W3_110", "S6W3_185" );

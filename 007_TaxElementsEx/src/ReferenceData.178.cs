@@ -19,7 +19,7 @@ public static Dictionary<string, List<Reference>> S6W4_References()
 var d = new Dictionary<string, List<Reference>>();
 
   // The loss-only and gains-only values flow to the S6 summary fields OPL and OPG. Every row total
-  // from 1 to 34, except row 17, lists these two keys.
+  // from 1 to 34 lists these two keys.
   d["S6W4LossOnly"] = Reference.MakeList("S6Summary", new string[] { "OPL" });
   d["S6W4GainsOnly"] = Reference.MakeList("S6Summary", new string[] { "OPG" });
   // Refreshes the S6_2 description fields Other1 to Other5, which are the only rows mirrored
@@ -328,9 +328,7 @@ var d = new Dictionary<string, List<Reference>>();
   d["S6W4_101"] = Reference.MakeList("S6W4", new string[] { "S6W4_104", "FuncOPDep" });
   d["S6W4_102"] = Reference.MakeList("S6W4", new string[] { "S6W4_104", "FuncOPDep" });
   d["S6W4_103"] = Reference.MakeList("S6W4", new string[] { "S6W4_104", "FuncOPDep" });
-  // Row 17's total does not list S6W4LossOnly or S6W4GainsOnly. It only refreshes the row-specific
-  // fields, FuncOPDep and TotalOtherGains.
-  d["S6W4_104"] = Reference.MakeList("S6W4", new string[] { "DepLossRow17", "ActiveAssetL17", "ActiveAssetG17", "FuncOPDep", "TotalOtherGains" });
+  d["S6W4_104"] = Reference.MakeList("S6W4", new string[] { "S6W4LossOnly", "S6W4GainsOnly", "DepLossRow17", "ActiveAssetL17", "ActiveAssetG17", "FuncOPDep", "TotalOtherGains" });
   d["S6W4_107"] = Reference.MakeList("S6W4", new string[] { "S6W4_110", "FuncOPDep" });
   d["S6W4_108"] = Reference.MakeList("S6W4", new string[] { "S6W4_110", "FuncOPDep" });
   d["S6W4_109"] = Reference.MakeList("S6W4", new string[] { "S6W4_110", "FuncOPDep" });

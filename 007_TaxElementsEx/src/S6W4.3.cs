@@ -87,11 +87,11 @@ namespace TaxElementsEx
                 }),
                 Context.GetFunctionValueDouble("S6W4", "FuncOPDep", new object[3]
                 {
-                    "S6W4_115", "19", "S6W4_115"
+                    "S6W4_115", "19", "S6W4_116"
                 }),
                 Context.GetFunctionValueDouble("S6W4", "FuncOPDep", new object[3]
                 {
-                    "S6W4_121", "20", "S6W4_121"
+                    "S6W4_121", "20", "S6W4_122"
                 }),
                 Context.GetFunctionValueDouble("S6W4", "FuncOPDep", new object[3]
                 {
@@ -99,7 +99,7 @@ namespace TaxElementsEx
                 }),
                 Context.GetFunctionValueDouble("S6W4", "FuncOPDep", new object[3]
                 {
-                    "S6W4_133", "22", "S6W4_131"
+                    "S6W4_133", "22", "S6W4_134"
                 }),
                 Context.GetFunctionValueDouble("S6W4", "FuncOPDep", new object[3]
                 {
@@ -152,9 +152,8 @@ namespace TaxElementsEx
             });
 
             // Sums one FuncOPDep result per row for rows 1 to 34, each called with a row field,
-            // the row number as text and a second row field. Rows 19 and 20 pass the same field
-            // twice, and row 22 pairs S6W4_133 with S6W4_131 rather than the next field, so their
-            // inputs differ from the other rows. The leading "S6W4" string is passed to Sum as its
+            // the row number as text and the next row field, in the same way for every row. The
+            // leading "S6W4" string is passed to Sum as its
             // first element. The total is stored only on the current copy of the worksheet.
             Context.Assign("S6W4", "S6W4_209", Context.CurrentMultiple(), TotalDeduction);
         }
@@ -306,9 +305,8 @@ namespace TaxElementsEx
             decimal _S6W4_98 = Context.GetValue("S6W4", "S6W4_98");
             bool _S6W4_98_S6W4_97_38 = _S6W4_98 > 0m;
             decimal _S6W4_98_S6W4_97_39 = _S6W4_98_S6W4_97_38 ? _S6W4_98 : 0m;
-            // This entry reads S6W3_104 from worksheet S6W3 instead of an S6W4 field, so that
-            // row's value comes from another worksheet.
-            decimal _S6W3_104 = Context.GetValue("S6W3", "S6W3_104");
+            // This entry reads row 17's S6W4_104 field on this worksheet.
+            decimal _S6W3_104 = Context.GetValue("S6W4", "S6W4_104");
             bool _S6W3_104_S6W3_103_40 = _S6W3_104 > 0m;
             decimal _S6W3_104_S6W3_103_41 = _S6W3_104_S6W3_103_40 ? _S6W3_104 : 0m;
             decimal _S6W4_110 = Context.GetValue("S6W4", "S6W4_110");
@@ -430,9 +428,9 @@ namespace TaxElementsEx
             decimal _S6W4_98 = Context.GetValue("S6W4", "S6W4_98");
             bool _S6W4_98_S6W4_97_38 = _S6W4_98 < 0m;
             decimal _S6W4_98_S6W4_97_39 = _S6W4_98_S6W4_97_38 ? _S6W4_98 : 0m;
-            // This reads the same S6W3 field as the gains total, so its negative part is counted
+            // This reads the same row 17 field as the gains total, so its negative part is counted
             // here and its positive part is counted there.
-            decimal _S6W3_104 = Context.GetValue("S6W3", "S6W3_104");
+            decimal _S6W3_104 = Context.GetValue("S6W4", "S6W4_104");
             bool _S6W3_104_S6W3_103_40 = _S6W3_104 < 0m;
             decimal _S6W3_104_S6W3_103_41 = _S6W3_104_S6W3_103_40 ? _S6W3_104 : 0m;
             decimal _S6W4_110 = Context.GetValue("S6W4", "S6W4_110");
