@@ -273,13 +273,13 @@ sealed partial class S6W4 {
 			g.DrawString("3 Base rajusté", TaxFonts.Font1, Brushes.Navy, new RectangleF(561, 107, 67, 64), sf);
 			g.DrawString("4 Dépenses", TaxFonts.Font1, Brushes.Navy, new RectangleF(629, 107, 88, 64), sf);
 			g.DrawString("5 Gain ou perte", TaxFonts.Font1, Brushes.Navy, new RectangleF(722, 107, 80, 64), sf);
-			g.DrawString("5 Gain ou perte", TaxFonts.Font1, Brushes.Navy, new RectangleF(808, 107, 73, 64), sf);
-			g.DrawString("5 Gain ou perte", TaxFonts.Font1, Brushes.Navy, new RectangleF(878, 107, 52, 64), sf);
+			g.DrawString("6 Bien amortissable", TaxFonts.Font1, Brushes.Navy, new RectangleF(808, 107, 73, 64), sf);
+			g.DrawString("7 Bien actif*", TaxFonts.Font1, Brushes.Navy, new RectangleF(878, 107, 52, 64), sf);
 			sf.Alignment = StringAlignment.Near;
 			// Far line alignment keeps this caption on the bottom of its box, just above the first
 			// row at y=196, matching the English page.
 			sf.LineAlignment = StringAlignment.Far;
-			g.DrawString("Description", TaxFonts.Font2, Brushes.Navy, new RectangleF(131, 173, 250, 16), sf);
+			g.DrawString("Gains en capital sur disposition de BIA (S10)", TaxFonts.Font2, Brushes.Navy, new RectangleF(131, 173, 250, 16), sf);
 			// The field grid here is the same as in S6W4_Paint: five fields per row, 34 rows from
 			// y=196 to y=955. A change to one grid must be made in both methods, or the two
 			// language pages stop lining up.
@@ -471,12 +471,12 @@ sealed partial class S6W4 {
 			g.DrawString("Gain ou perte", TaxFonts.Font1, Brushes.Navy, new RectangleF(722, 1075, 81, 15), sf);
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Autres biens", TaxFonts.Font2, Brushes.Black, new RectangleF(49, 1098, 400, 16), sf);
-			g.DrawString("Totaux", TaxFonts.Font2, Brushes.Navy, new RectangleF(48, 1130, 72, 15), sf);
-			g.DrawString("Totaux", TaxFonts.Font2, Brushes.Navy, new RectangleF(48, 1153, 72, 15), sf);
+			g.DrawString("Gains", TaxFonts.Font2, Brushes.Navy, new RectangleF(48, 1130, 72, 15), sf);
+			g.DrawString("Pertes", TaxFonts.Font2, Brushes.Navy, new RectangleF(48, 1153, 72, 15), sf);
 			// This closing rule matches the English method's rule at 1184. The footnote text below
 			// it is drawn in a 32-unit-high box at Font7.
 			g.DrawLine(Pens.Black, 49, 1184, 949, 1184);
-			g.DrawString("Produit", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 1193, 797, 32), sf);
+			g.DrawString("* Bien actif : bien utilisé principalement dans une entreprise exploitée activement principalement au Canada par la société ou par une société privée sous contrôle canadien qui lui est liée", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 1193, 797, 32), sf);
 		}
 	}
 }
