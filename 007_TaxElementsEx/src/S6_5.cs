@@ -744,7 +744,7 @@ namespace TaxElementsEx
             decimal S6LineU = Context.GetValue("S6_5", "S6LineU");
             decimal S6LineG5Res = seeCalc1120*S6LineU;
             var S6LineG5val = Context.Round(S6LineG5Res,0);
-            Context.Assign("S6_5", "S6LineW", Context.CurrentMultiple(), S6LineG5val);
+            Context.Assign("S6_5", "S6LineG5", Context.CurrentMultiple(), S6LineG5val);
         }
 
         /// <summary>
