@@ -67,8 +67,7 @@ namespace TaxElementsEx
 					Context.Assign("S7", "S7_45", Context.CurrentMultiple(), f);
         }
         /// <summary>
-        /// This writes IncludeT2S7, the same field that S7_IncludeT2S7_Script writes. Whichever of
-        /// the two runs last sets the stored value.
+        /// This writes seeFunctionField1. IncludeT2S7 is written only by S7_IncludeT2S7_Script.
         /// </summary>
         public static void S7_seeFunctionField1_Script(CurrentContextCS Context)
         {
@@ -103,7 +102,7 @@ namespace TaxElementsEx
 					}
 					// The result is false unless the CCPCAllYear test passed.
 					bool jh = s ? @as : false ;
-					Context.Assign("S7", "IncludeT2S7", Context.CurrentMultiple(), jh);
+					Context.Assign("S7", "seeFunctionField1", Context.CurrentMultiple(), jh);
         }
         public static void S7_IncludeT2S7_Script(CurrentContextCS Context) //IncludeT2S7 = T2_3:Line300 <> 0 AND (S7:S7Line002 > 0 OR S7:S7Line032 > 0 OR S7:S7Line082 <> 0 OR S7_2:S7Line400 > 0 OR S7_4:S7Line450 > 0 OR S7_4:ForeignIncome <> 0 OR S7_4:S7Line520 <> 0 OR S7_4:S7Line530 <> 0 OR S7_4:S7Line540 <> 0 OR S7_4:S7Line615 <> 0 OR S7_4:S7Line625 <> 0) AND (T2_4:substantive OR T2_4:CCPCAllYear)
         {
