@@ -116,7 +116,7 @@ namespace TaxElementsEx
 
       decimal Line125 = Context.GetValue("S8Workchart", Instance, "S8_CostofAdditions");
 
-      Context.Assign("S75_1", "S75Line125_1", Context.CurrentMultiple(), Line125);
+      Context.Assign("S74_4", "S74Line615_2", Context.CurrentMultiple(), Line125);
     }
 
     /// <summary>
