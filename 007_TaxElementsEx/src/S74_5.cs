@@ -396,7 +396,7 @@ namespace TaxElementsEx
 
     /// <summary>
     /// Column total, taken only on the page whose S74PageNo on S74_1 equals 1. On any other page it
-    /// is 0. The sum covers rows 1 to 3 only. Example: 100 + 250 + 0 = 350.
+    /// is 0. The sum covers rows 1 to 5. Example: 100 + 250 + 0 + 0 + 0 = 350.
     /// </summary>
     public static void S74_5_S74_850_Script(CurrentContextCS Context)
     {
@@ -411,7 +411,7 @@ namespace TaxElementsEx
         decimal TempVar4 = Context.GetValue("S74_5", "S74Part7810_1");
         decimal TempVar5 = Context.GetValue("S74_5", "S74Part7810_2");
         decimal TempVar6 = Context.GetValue("S74_5", "S74Part7810_3");
-        DecVar1 = TempVar4 + TempVar5 + TempVar6;
+        DecVar1 = TempVar4 + TempVar5 + TempVar6 + TempVar1 + TempVar2;
       }
       // Both arms give 0 off the first page. The sum keeps the signs of the row values, so
       // negative entries reduce the total.
@@ -434,7 +434,7 @@ namespace TaxElementsEx
         decimal TempVar4 = Context.GetValue("S74_5", "S74Part7815_1");
         decimal TempVar5 = Context.GetValue("S74_5", "S74Part7815_2");
         decimal TempVar6 = Context.GetValue("S74_5", "S74Part7815_3");
-        DecVar1 = TempVar4 + TempVar5 + TempVar6;
+        DecVar1 = TempVar4 + TempVar5 + TempVar6 + TempVar1 + TempVar2;
       }
       decimal DecVar2 = BoolVar1 ? DecVar1 : 0m;
       Context.Assign("S74_5", "S74_855", Context.CurrentMultiple(), DecVar2);
@@ -455,7 +455,7 @@ namespace TaxElementsEx
         decimal TempVar4 = Context.GetValue("S74_5", "S74Part7820_1");
         decimal TempVar5 = Context.GetValue("S74_5", "S74Part7820_2");
         decimal TempVar6 = Context.GetValue("S74_5", "S74Part7820_3");
-        DecVar1 = TempVar4 + TempVar5 + TempVar6;
+        DecVar1 = TempVar4 + TempVar5 + TempVar6 + TempVar1 + TempVar2;
       }
       decimal DecVar2 = BoolVar1 ? DecVar1 : 0m;
       Context.Assign("S74_5", "S74_860", Context.CurrentMultiple(), DecVar2);
@@ -477,7 +477,7 @@ namespace TaxElementsEx
         decimal TempVar4 = Context.GetValue("S74_5", "S74Part7825_1");
         decimal TempVar5 = Context.GetValue("S74_5", "S74Part7825_2");
         decimal TempVar6 = Context.GetValue("S74_5", "S74Part7825_3");
-        DecVar1 = TempVar4 + TempVar5 + TempVar6;
+        DecVar1 = TempVar4 + TempVar5 + TempVar6 + TempVar1 + TempVar2;
       }
       decimal DecVar2 = BoolVar1 ? DecVar1 : 0m;
       Context.Assign("S74_5", "S74_865", Context.CurrentMultiple(), DecVar2);
