@@ -57,8 +57,8 @@ namespace TaxElementsEx
       decimal line430 = Context.GetValue("S75_3", "S75Line430");
       bool hasLine430 = line430 > new decimal(0);
       bool value = hasLine150 || hasLine245 || hasLine430;
-      // The flag is stored on S75_1, not on S75_0.
-      Context.Assign("S75_1", "PrintS75_0", Context.CurrentMultiple(), value);
+      // The flag is stored on S75_0.
+      Context.Assign("S75_0", "PrintS75_0", Context.CurrentMultiple(), value);
     }
 
     public static void S75_0_Paint(IPrint g, StringFormat sf)
