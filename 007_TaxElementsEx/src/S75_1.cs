@@ -122,7 +122,7 @@ namespace TaxElementsEx
       decimal forMultiple07 = (thisMultiple07 * 5 + 2);
       decimal forInstance07 = (Context.InstanceFromString(systemValue07, forMultiple07));
       string gotValueStr10 = (Context.GetValueStr("S8Workchart", forInstance07, "SW8_CCAClass"));
-      Context.Assign("S75_1", "S75Line100_1", Context.CurrentMultiple(), gotValueStr10);
+      Context.Assign("S75_1", "S75Line100_2", Context.CurrentMultiple(), gotValueStr10);
       #endregion
     }
 
@@ -182,7 +182,7 @@ namespace TaxElementsEx
       decimal forMultiple11 = (thisMultiple11 * 5 + 3);
       decimal forInstance11 = (Context.InstanceFromString(systemValue11, forMultiple11));
       string gotValueStr14 = (Context.GetValueStr("S8Workchart", forInstance11, "SW8_CCAClass"));
-      Context.Assign("S75_1", "S75Line100_1", Context.CurrentMultiple(), gotValueStr14);
+      Context.Assign("S75_1", "S75Line100_3", Context.CurrentMultiple(), gotValueStr14);
       #endregion
     }
 
@@ -242,7 +242,7 @@ namespace TaxElementsEx
       decimal forMultiple15 = (thisMultiple15 * 5 + 4);
       decimal forInstance15 = (Context.InstanceFromString(systemValue15, forMultiple15));
       string gotValueStr18 = (Context.GetValueStr("S8Workchart", forInstance15, "SW8_CCAClass"));
-      Context.Assign("S75_1", "S75Line100_1", Context.CurrentMultiple(), gotValueStr18);
+      Context.Assign("S75_1", "S75Line100_4", Context.CurrentMultiple(), gotValueStr18);
       #endregion
     }
 
@@ -302,7 +302,7 @@ namespace TaxElementsEx
       decimal forMultiple19 = (thisMultiple19 * 5 + 5);
       decimal forInstance19 = (Context.InstanceFromString(systemValue19, forMultiple19));
       string gotValueStr22 = (Context.GetValueStr("S8Workchart", forInstance19, "SW8_CCAClass"));
-      Context.Assign("S75_1", "S75Line100_1", Context.CurrentMultiple(), gotValueStr22);
+      Context.Assign("S75_1", "S75Line100_5", Context.CurrentMultiple(), gotValueStr22);
       #endregion
     }
 
@@ -735,7 +735,7 @@ namespace TaxElementsEx
       decimal forMultiple29 = (thisMultiple28 * 5 + 2);
       decimal forInstance28 = (Context.InstanceFromString(systemValue29, forMultiple29));
       decimal gotValue31 = (Context.GetValue("S8Workchart", forInstance28, "S8W_Fed222"));
-      Context.Assign("S75_1", "S75Line135_1", Context.CurrentMultiple(), gotValue31);
+      Context.Assign("S75_1", "S75Line135_2", Context.CurrentMultiple(), gotValue31);
       #endregion
     }
 
@@ -760,7 +760,7 @@ namespace TaxElementsEx
       decimal forMultiple30 = (thisMultiple29 * 5 + 2);
       decimal forInstance29 = (Context.InstanceFromString(systemValue30, forMultiple30));
       decimal gotValue32 = (Context.GetValue("S8Workchart", forInstance29, "S8W_FedAcqDate"));
-      Context.Assign("S75_1", "S75Line115_1", Context.CurrentMultiple(), gotValue32);
+      Context.Assign("S75_1", "S75Line115_2", Context.CurrentMultiple(), gotValue32);
       #endregion
     }
 
@@ -784,7 +784,7 @@ namespace TaxElementsEx
       decimal forMultiple32 = (thisMultiple31 * 5 + 2);
       decimal forInstance31 = (Context.InstanceFromString(systemValue32, forMultiple32));
       decimal gotValue33 = (Context.GetValue("S8Workchart", forInstance31, "CITCcost"));
-      Context.Assign("S75_1", "S75Line125_1", Context.CurrentMultiple(), gotValue33);
+      Context.Assign("S75_1", "S75Line125_2", Context.CurrentMultiple(), gotValue33);
       #endregion
     }
 
