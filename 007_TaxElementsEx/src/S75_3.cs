@@ -18,12 +18,12 @@ namespace TaxElementsEx
 		{
 			decimal sCur = 0;
 			bool Line400Yes = false;
-			// S75Line400No is assigned the same boolean that S75Line400Yes holds.
+			// S75Line400No is assigned the negation of the boolean that S75Line400Yes holds.
 			Line400Yes = Convert.ToBoolean(Context.GetValueBool("S75_3", "S75Line400Yes"));
 			// sCur is the current instance index. Assign writes to that instance, so each copy of
 			// the form keeps its own value.
 			sCur = Convert.ToDecimal(Context.CurrentMultiple());
-			Context.Assign("S75_3", "S75Line400No", sCur, Convert.ToBoolean(Line400Yes));
+			Context.Assign("S75_3", "S75Line400No", sCur, Convert.ToBoolean(!Line400Yes));
 		}
 
 		/// <summary>
@@ -541,10 +541,10 @@ namespace TaxElementsEx
 			decimal Ste5510_3 = 0;
 			bool Result = false;
 			decimal Total = 0;
-			// The values of rows 4 and 5 are read here, but the return values are discarded. Only
-			// rows 1 to 3 are added to the total below.
-			Context.GetValue("S75_3", "S75Part5510_4");
-			Context.GetValue("S75_3", "S75Part5510_5");
+			// The values of rows 4 and 5 are read here and added to the total below together
+			// with rows 1 to 3.
+			decimal Ste5510_4 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5510_4"));
+			decimal Ste5510_5 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5510_5"));
 			// Only the first page of the schedule carries column totals. Every other page assigns
 			// 0, so a total is never counted twice across pages.
 			PageNo = Convert.ToDecimal(Context.GetRelatedValue("S75_2", "S75PageNo"));
@@ -556,7 +556,7 @@ namespace TaxElementsEx
 				Ste5510_3 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5510_3"));
 				// Example: rows of 100, 250 and 0 give 350. Negative entries are added as they
 				// are, so they reduce the total.
-				Total = Convert.ToDecimal(Ste5510_1 + Ste5510_2 + Ste5510_3);
+				Total = Convert.ToDecimal(Ste5510_1 + Ste5510_2 + Ste5510_3 + Ste5510_4 + Ste5510_5);
 			}
 			sCur = Convert.ToDecimal(Context.CurrentMultiple());
 			Context.Assign("S75_3", "S75Part5550", sCur, Convert.ToDecimal(Result == true ? Total : 0));
@@ -574,10 +574,10 @@ namespace TaxElementsEx
 			decimal Ste5515_3 = 0;
 			bool Result = false;
 			decimal Total = 0;
-			// The values of rows 4 and 5 are read here, but the return values are discarded. Only
-			// rows 1 to 3 are added to the total below.
-			Context.GetValue("S75_3", "S75Part5515_4");
-			Context.GetValue("S75_3", "S75Part5515_5");
+			// The values of rows 4 and 5 are read here and added to the total below together
+			// with rows 1 to 3.
+			decimal Ste5515_4 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5515_4"));
+			decimal Ste5515_5 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5515_5"));
 			// Only page 1 totals this column. Later pages always assign 0.
 			PageNo = Convert.ToDecimal(Context.GetRelatedValue("S75_2", "S75PageNo"));
 			Result = Convert.ToBoolean(PageNo == 1);
@@ -586,7 +586,7 @@ namespace TaxElementsEx
 				Ste5515_1 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5515_1"));
 				Ste5515_2 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5515_2"));
 				Ste5515_3 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5515_3"));
-				Total = Convert.ToDecimal(Ste5515_1 + Ste5515_2 + Ste5515_3);
+				Total = Convert.ToDecimal(Ste5515_1 + Ste5515_2 + Ste5515_3 + Ste5515_4 + Ste5515_5);
 			}
 			sCur = Convert.ToDecimal(Context.CurrentMultiple());
 			Context.Assign("S75_3", "S75Part5555", sCur, Convert.ToDecimal(Result == true ? Total : 0));
@@ -604,10 +604,10 @@ namespace TaxElementsEx
 			decimal Ste5520_3 = 0;
 			bool Result = false;
 			decimal Total = 0;
-			// The values of rows 4 and 5 are read here, but the return values are discarded. Only
-			// rows 1 to 3 are added to the total below.
-			Context.GetValue("S75_3", "S75Part5520_4");
-			Context.GetValue("S75_3", "S75Part5520_5");
+			// The values of rows 4 and 5 are read here and added to the total below together
+			// with rows 1 to 3.
+			decimal Ste5520_4 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5520_4"));
+			decimal Ste5520_5 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5520_5"));
 			// Only page 1 totals this column. Later pages always assign 0.
 			PageNo = Convert.ToDecimal(Context.GetRelatedValue("S75_2", "S75PageNo"));
 			Result = Convert.ToBoolean(PageNo == 1);
@@ -616,7 +616,7 @@ namespace TaxElementsEx
 				Ste5520_1 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5520_1"));
 				Ste5520_2 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5520_2"));
 				Ste5520_3 = Convert.ToDecimal(Context.GetValue("S75_3", "S75Part5520_3"));
-				Total = Convert.ToDecimal(Ste5520_1 + Ste5520_2 + Ste5520_3);
+				Total = Convert.ToDecimal(Ste5520_1 + Ste5520_2 + Ste5520_3 + Ste5520_4 + Ste5520_5);
 			}
 			sCur = Convert.ToDecimal(Context.CurrentMultiple());
 			Context.Assign("S75_3", "S75Part5560", sCur, Convert.ToDecimal(Result == true ? Total : 0));
