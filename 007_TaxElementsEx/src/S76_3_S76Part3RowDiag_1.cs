@@ -28,7 +28,7 @@ namespace TaxElementsEx
 			// A fully blank row and a fully filled row both give false. A negative amount with a
 			// name gives false on both sides.
 			bool cmpVal = (cmpAnd || cmpAnd2);
-			Context.Assign("S75_3", "S76Part3RowDiag_1", Context.CurrentMultiple(), cmpVal);
+			Context.Assign("S76_3", "S76Part3RowDiag_1", Context.CurrentMultiple(), cmpVal);
 		}
 	}
 }

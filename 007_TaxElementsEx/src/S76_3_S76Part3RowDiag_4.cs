@@ -27,7 +27,7 @@ namespace TaxElementsEx
 			// A blank row or a complete row gives false. A negative amount with a name matches
 			// neither side.
 			bool cmpVal = (cmpAnd || cmpAnd2);
-			Context.Assign("S75_3", "S76Part3RowDiag_4", Context.CurrentMultiple(), cmpVal);
+			Context.Assign("S76_3", "S76Part3RowDiag_4", Context.CurrentMultiple(), cmpVal);
 		}
 	}
 }
