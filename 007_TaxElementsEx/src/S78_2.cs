@@ -968,7 +968,7 @@ namespace TaxElementsEx
 			bool v_CCUS_DualYes;
 			v_TableName = Context.GetValueStr("S8Workchart","S78String");
 			v_Primary_Instance = Context.CurrentMultiple();
-			v_formID = 5 * v_Primary_Instance + 1;
+			v_formID = 5 * v_Primary_Instance + 5;
 			v_formID = Context.InstanceFromString(v_TableName,v_formID);
 			v_CCUS_DualYes = Context.GetValueBool("S8Workchart",v_formID,"S8W_CCUS_DualYes");
 			if (v_CCUS_DualYes)
