@@ -345,7 +345,7 @@ srg.Add(Context.IfBlank(Context.GetValueStr("S78_5", "S78_505Acc_2")));
 srg.Add(Context.GetValue("S78_5", "S78_510_2") > 0);
 srg.Add(Context.GetValue("S78_5", "S78_515_2") > 0);
 srg.Add(Context.GetValue("S78_5", "S78_520_2") > 0);
-Context.Assign("S78_5", "S78Part4RowValidClaim_1", Context.CurrentMultiple(), S78_500_2_IsKeyLine || srg[0] || !srg[1] || (srg[2] && srg[3] && srg[4]));
+Context.Assign("S78_5", "S78Part5RowValidClaim_2", Context.CurrentMultiple(), S78_500_2_IsKeyLine || srg[0] || !srg[1] || (srg[2] && srg[3] && srg[4]));
 
         }
 
@@ -408,7 +408,7 @@ srl.Add(Context.IfBlank(Context.GetValueStr("S78_5", "S78_505Acc_3")));
 srl.Add(Context.GetValue("S78_5", "S78_510_3") > 0);
 srl.Add(Context.GetValue("S78_5", "S78_515_3") > 0);
 srl.Add(Context.GetValue("S78_5", "S78_520_3") > 0);
-Context.Assign("S78_5", "seeFunctionField31", Context.CurrentMultiple(), S78_500_3_IsKeyLine || srl[0] || !srl[1] || (srl[2] && srl[3] && srl[4]));
+Context.Assign("S78_5", "S78Part5RowValidClaim_3", Context.CurrentMultiple(), S78_500_3_IsKeyLine || srl[0] || !srl[1] || (srl[2] && srl[3] && srl[4]));
 
         }
 
