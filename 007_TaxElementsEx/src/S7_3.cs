@@ -220,8 +220,8 @@ namespace TaxElementsEx
       _c28 = _x1 * 3;
       _c28_x1 = _c28 + 1;
       _s3 = Context.MidString(_s2, _c28_x1, 3);
-      // Any slice other than the " - 1" marker goes on to the lookup.
-      _c31 = _s3 != " - 1";
+      // Any non-empty slice other than the " - 1" marker goes on to the lookup.
+      _c31 = Context.Length(_s3) > 0 && _s3 != " - 1";
       _c32 = "";
       if (_c31)
       {
@@ -313,7 +313,7 @@ namespace TaxElementsEx
       _c28 = _x1 * 3;
       _c28_x1 = _c28 + 1;
       _s3 = Context.MidString(_s2, _c28_x1, 3);
-      _c31 = _s3 != " - 1";
+      _c31 = Context.Length(_s3) > 0 && _s3 != " - 1";
       // Starts at 0, so the default holds if the lookup branch is skipped.
       _c36 = 0;
       if (_c31)
@@ -1133,8 +1133,8 @@ namespace TaxElementsEx
       _c28 = _x1 * 3;
       _c28_x1 = _c28 + 1;
       _s3 = Context.MidString(_s2, _c28_x1, 3);
-      // Any slice other than the " - 1" marker goes on to the lookup.
-      _c31 = _s3 != " - 1";
+      // Any non-empty slice other than the " - 1" marker goes on to the lookup.
+      _c31 = Context.Length(_s3) > 0 && _s3 != " - 1";
       _c32 = "";
       if (_c31)
       {
@@ -1252,7 +1252,7 @@ namespace TaxElementsEx
       _c28 = _x1 * 3;
       _c28_x1 = _c28 + 1;
       _s3 = Context.MidString(_s2, _c28_x1, 3);
-      _c31 = _s3 != " - 1";
+      _c31 = Context.Length(_s3) > 0 && _s3 != " - 1";
       // Starts at 0, so the default holds if the lookup branch is skipped.
       _c36 = 0;
       if (_c31)
