@@ -120,14 +120,14 @@ namespace TaxElementsEx
 			decimal WebS7RealPropertyLossesF = Context.GetValue("S7_2", "WebS7RealPropertyLossesF");
 			decimal WebS7OtherPropertyLossesF = Context.GetValue("S7_2", "WebS7OtherPropertyLossesF");
 			decimal a_Amount = WebS7RealPropertyLossesF + WebS7OtherPropertyLossesF;
-			Context.Assign("S7_WorkChart", "S7Line069DE", Context.CurrentMultiple(), a_Amount);
+			Context.Assign("S7_WorkChart", "S7Line530DE", Context.CurrentMultiple(), a_Amount);
 		}
 		public static void S7_WorkChart_S7Line540DE_Script(CurrentContextCS Context)
 		{
 			decimal WebS7RealPropertyLossesF = Context.GetValue("S7_2", "WebS7RealPropertyLossesF");
 			decimal WebS7OtherPropertyLossesF = Context.GetValue("S7_2", "WebS7OtherPropertyLossesF");
 			decimal a_Amount = WebS7RealPropertyLossesF + WebS7OtherPropertyLossesF;
-			Context.Assign("S7_WorkChart", "S7Line069DE", Context.CurrentMultiple(), a_Amount);
+			Context.Assign("S7_WorkChart", "S7Line540DE", Context.CurrentMultiple(), a_Amount);
 		}
 		/// <summary>
 		/// The row counts as valid only when its Yes box is set, FYStart is strictly greater than
