@@ -48,13 +48,11 @@ namespace TaxElementsEx{
 
 			var ret = false;
 			bool S89_004Yes = Context.GetValueBool("S89a_1","S89_004Yes");
-			if(S89_004Yes) {
-				bool S89_004No = Context.GetValueBool("S89a_1","S89_004No");
-				if(S89_004Yes == Context.ToBool(0m) && S89_004No == Context.ToBool(0m)) {
-					ret = true;
-				}
-				}
-			Context.Assign("S89Validity","S89Field004Empty",Context.CurrentMultiple(),S89_004Yes ? ret : false);
+			bool S89_004No = Context.GetValueBool("S89a_1","S89_004No");
+			if(S89_004Yes == Context.ToBool(0m) && S89_004No == Context.ToBool(0m)) {
+				ret = true;
+			}
+			Context.Assign("S89Validity","S89Field004Empty",Context.CurrentMultiple(),ret);
 		}
 
 		public static void S89Validity_S89Field005Empty_Script( TaxElements.CurrentContextCS Context){
