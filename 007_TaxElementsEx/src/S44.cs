@@ -366,7 +366,7 @@ namespace TaxElementsEx
                 S4 = Context.ValidateSIN(S44_180, 1);
             }
             bool S3 = S2 ? S4 : true;
-            // Slots 99 through 180 add 0 to 10 here; with T5 and J5 the full total is at most 21.
+            // Slots 99 through 180 add 0 to 10 here; with T5 and J5 the full total is at most 22.
             decimal U5 = Context.ToDouble(J3) + Context.ToDouble(K3) + Context.ToDouble(L3) + Context.ToDouble(M3) + Context.ToDouble(N3) + Context.ToDouble(O3) + Context.ToDouble(P3) + Context.ToDouble(Q3) + Context.ToDouble(R3) + Context.ToDouble(S3);
             string S44_189 = string.Empty;
             S44_189 = Context.GetValueStr("S44", @"S44_189");
