@@ -74,7 +74,7 @@ namespace TaxElementsEx
             decimal d7 = Context.InstanceFromString(p5, d6);
             string v4;
             v4 = Context.GetValueStr("S8Workchart", d7, "S76_107DE");
-            Context.Assign("S75_1", "S76Line107_1", Context.CurrentMultiple(), v4);
+            Context.Assign("S76_1", "S76Line107_1", Context.CurrentMultiple(), v4);
         }
         public static void S76_1_S76Line100_1_Script(TaxElements.CurrentContextCS Context)
         {
@@ -118,7 +118,7 @@ namespace TaxElementsEx
             decimal d20 = d19 + 10000;
             string v8;
             v8 = Context.GetValueStr("S8Workchart", d20, "S8W_S76Line108");
-            Context.Assign("S75_1", "S76Line108_1", Context.CurrentMultiple(), v8);
+            Context.Assign("S76_1", "S76Line108_1", Context.CurrentMultiple(), v8);
         }
         public static void S76_1_S76Line110_1_Script(TaxElements.CurrentContextCS Context)
         {
@@ -182,7 +182,7 @@ namespace TaxElementsEx
             decimal d30 = Context.InstanceFromString(p15, d29);
             string v9;
             v9 = Context.GetValueStr("S8Workchart", d30, "S76_107DE");
-            Context.Assign("S75_1", "S76Line107_2", Context.CurrentMultiple(), v9);
+            Context.Assign("S76_1", "S76Line107_2", Context.CurrentMultiple(), v9);
         }
         public static void S76_1_S76Line100_2_Script(TaxElements.CurrentContextCS Context)
         {
@@ -192,7 +192,7 @@ namespace TaxElementsEx
             decimal d33 = Context.InstanceFromString(p16, d32);
             string v10;
             v10 = Context.GetValueStr("S8Workchart", d33, "SW8_CCAClass");
-            Context.Assign("S75_1", "S76Line100_2", Context.CurrentMultiple(), v10);
+            Context.Assign("S76_1", "S76Line100_2", Context.CurrentMultiple(), v10);
         }
         public static void S76_1_S76Line105_2_Script(TaxElements.CurrentContextCS Context)
         {
@@ -212,7 +212,7 @@ namespace TaxElementsEx
             decimal d39 = Context.InstanceFromString(p18, d38);
             string v12;
             v12 = Context.GetValueStr("S8Workchart", d39, "S8W_S76Line106");
-            Context.Assign("S75_1", "S76Line100_2", Context.CurrentMultiple(), v12);
+            Context.Assign("S76_1", "S76Line106_2", Context.CurrentMultiple(), v12);
         }
         public static void S76_1_S76Line108_2_Script(TaxElements.CurrentContextCS Context)
         {
@@ -223,7 +223,7 @@ namespace TaxElementsEx
             decimal d43 = d42 + 10000;
             string v13;
             v13 = Context.GetValueStr("S8Workchart", d43, "S8W_S76Line108");
-            Context.Assign("S75_1", "S76Line108_2", Context.CurrentMultiple(), v13);
+            Context.Assign("S76_1", "S76Line108_2", Context.CurrentMultiple(), v13);
         }
         public static void S76_1_S76Line110_2_Script(TaxElements.CurrentContextCS Context)
         {
@@ -279,7 +279,7 @@ namespace TaxElementsEx
             decimal d53 = Context.InstanceFromString(p25, d52);
             string v14;
             v14 = Context.GetValueStr("S8Workchart", d53, "S76_107DE");
-            Context.Assign("S75_1", "S76Line107_3", Context.CurrentMultiple(), v14);
+            Context.Assign("S76_1", "S76Line107_3", Context.CurrentMultiple(), v14);
         }
         public static void S76_1_S76Line100_3_Script(TaxElements.CurrentContextCS Context)
         {
@@ -289,7 +289,7 @@ namespace TaxElementsEx
             decimal d56 = Context.InstanceFromString(p26, d55);
             string v15;
             v15 = Context.GetValueStr("S8Workchart", d56, "SW8_CCAClass");
-            Context.Assign("S75_1", "S76Line100_3", Context.CurrentMultiple(), v15);
+            Context.Assign("S76_1", "S76Line100_3", Context.CurrentMultiple(), v15);
         }
         public static void S76_1_S76Line105_3_Script(TaxElements.CurrentContextCS Context)
         {
@@ -309,7 +309,7 @@ namespace TaxElementsEx
             decimal d62 = Context.InstanceFromString(p28, d61);
             string v17;
             v17 = Context.GetValueStr("S8Workchart", d62, "S8W_S76Line106");
-            Context.Assign("S75_1", "S76Line100_3", Context.CurrentMultiple(), v17);
+            Context.Assign("S76_1", "S76Line106_3", Context.CurrentMultiple(), v17);
         }
         public static void S76_1_S76Line108_3_Script(TaxElements.CurrentContextCS Context)
         {
@@ -320,7 +320,7 @@ namespace TaxElementsEx
             decimal d66 = d65 + 10000;
             string v18;
             v18 = Context.GetValueStr("S8Workchart", d66, "S8W_S76Line108");
-            Context.Assign("S75_1", "S76Line108_3", Context.CurrentMultiple(), v18);
+            Context.Assign("S76_1", "S76Line108_3", Context.CurrentMultiple(), v18);
         }
         public static void S76_1_S76Line110_3_Script(TaxElements.CurrentContextCS Context)
         {
@@ -364,7 +364,7 @@ namespace TaxElementsEx
             bool l70 = d73 >= 1;
             bool l71 = d73 < 6;
             bool l72 = (l70 && l71);
-            Context.Assign("S76_1", "S76Part1RowValid_3", Context.CurrentMultiple(), l72);
+            Context.Assign("S76_1", "S76Part1RowClaim3", Context.CurrentMultiple(), l72);
         }
         /// <summary>
         /// Row 1 is valid only when all six checks from the partial-row test hold: an accepted
