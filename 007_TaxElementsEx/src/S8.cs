@@ -207,10 +207,10 @@ decimal P12_tmp4 = P13_tmp3 % 8;
 bool P13_tmp5 = (P12_tmp4 > 0);
 bool P10_tmp6 = (P12_tmp2 && P13_tmp5);
 decimal P9_tmp7 = (P10_tmp6 == true)?1 : 0;
-// With 20 entries and no flag, this gives 20/8 = 2.5 plus 1 = 3.5, which is the value passed to
-// IncludeMultiples. The division is on the entry count, not on the count that includes the fixed
+// With 20 entries and no flag, this gives the whole part of 20/8 = 2 plus 1 = 3, which is the
+// value passed to IncludeMultiples. The division is on the count that includes the fixed
 // row.
-decimal P12_tmp8 = (P14_EightPage / 8) + P9_tmp7;
+decimal P12_tmp8 = Math.Floor(P13_tmp3 / 8) + P9_tmp7;
 bool tmp9 = Context.IncludeMultiples("S8",P12_tmp8);
 Context.Assign("S8","S8MultiplePageInclude",Context.CurrentMultiple(),tmp9);
 }
@@ -670,7 +670,7 @@ decimal P14_tmp10 = Context.GetFunctionValueDouble("S8","GetS8Instance",P13_tmp8
 P5_tmp7 = Context.GetFunctionValueDouble("S8","sanFlexArgumentedFunction1",P14_tmp10,"S8W_FedRIIHid");
 }
 P5_tmp6 = (P3_tmp2 == true)?P5_tmp5 : P5_tmp7;
-Context.Assign("S8","CCA_AII2",Context.CurrentMultiple(),P5_tmp6);
+Context.Assign("S8","CCA_RII2",Context.CurrentMultiple(),P5_tmp6);
 }
 /// <summary>
 /// The row 2 fixed entry takes seeCalc826.
@@ -833,7 +833,7 @@ decimal P5_tmp1 = Context.CurrentMultiple();
 decimal P13_tmp2 = P5_tmp1 * 8 + 3;
 decimal P14_tmp3 = Context.GetFunctionValueDouble("S8","GetS8Instance",P13_tmp2);
 decimal P18_tmp4 = Context.GetFunctionValueDouble("S8","sanFlexArgumentedFunction1",P14_tmp3,"S8W_FedRIIHid");
-Context.Assign("S8","CCA_AII3",Context.CurrentMultiple(),P18_tmp4);
+Context.Assign("S8","CCA_RII3",Context.CurrentMultiple(),P18_tmp4);
 }
 public static void S8_CCAAdjustment3_Script(TaxElements.CurrentContextCS Context)
 {
@@ -940,7 +940,7 @@ decimal P5_tmp1 = Context.CurrentMultiple();
 decimal P13_tmp2 = P5_tmp1 * 8 + 4;
 decimal P14_tmp3 = Context.GetFunctionValueDouble("S8","GetS8Instance",P13_tmp2);
 decimal P18_tmp4 = Context.GetFunctionValueDouble("S8","sanFlexArgumentedFunction1",P14_tmp3,"S8W_FedRIIHid");
-Context.Assign("S8","CCA_AII4",Context.CurrentMultiple(),P18_tmp4);
+Context.Assign("S8","CCA_RII4",Context.CurrentMultiple(),P18_tmp4);
 }
 public static void S8_CCAAdjustment4_Script(TaxElements.CurrentContextCS Context)
 {
@@ -1047,7 +1047,7 @@ decimal P5_tmp1 = Context.CurrentMultiple();
 decimal P13_tmp2 = P5_tmp1 * 8 + 5;
 decimal P14_tmp3 = Context.GetFunctionValueDouble("S8","GetS8Instance",P13_tmp2);
 decimal P18_tmp4 = Context.GetFunctionValueDouble("S8","sanFlexArgumentedFunction1",P14_tmp3,"S8W_FedRIIHid");
-Context.Assign("S8","CCA_AII5",Context.CurrentMultiple(),P18_tmp4);
+Context.Assign("S8","CCA_RII5",Context.CurrentMultiple(),P18_tmp4);
 }
 public static void S8_CCAAdjustment5_Script(TaxElements.CurrentContextCS Context)
 {
@@ -1154,7 +1154,7 @@ decimal P5_tmp1 = Context.CurrentMultiple();
 decimal P13_tmp2 = P5_tmp1 * 8 + 6;
 decimal P14_tmp3 = Context.GetFunctionValueDouble("S8","GetS8Instance",P13_tmp2);
 decimal P18_tmp4 = Context.GetFunctionValueDouble("S8","sanFlexArgumentedFunction1",P14_tmp3,"S8W_FedRIIHid");
-Context.Assign("S8","CCA_AII6",Context.CurrentMultiple(),P18_tmp4);
+Context.Assign("S8","CCA_RII6",Context.CurrentMultiple(),P18_tmp4);
 }
 public static void S8_CCAAdjustment6_Script(TaxElements.CurrentContextCS Context)
 {
@@ -1261,7 +1261,7 @@ decimal P5_tmp1 = Context.CurrentMultiple();
 decimal P13_tmp2 = P5_tmp1 * 8 + 7;
 decimal P14_tmp3 = Context.GetFunctionValueDouble("S8","GetS8Instance",P13_tmp2);
 decimal P18_tmp4 = Context.GetFunctionValueDouble("S8","sanFlexArgumentedFunction1",P14_tmp3,"S8W_FedRIIHid");
-Context.Assign("S8","CCA_AII7",Context.CurrentMultiple(),P18_tmp4);
+Context.Assign("S8","CCA_RII7",Context.CurrentMultiple(),P18_tmp4);
 }
 public static void S8_CCAAdjustment7_Script(TaxElements.CurrentContextCS Context)
 {
@@ -1368,7 +1368,7 @@ decimal P5_tmp1 = Context.CurrentMultiple();
 decimal P13_tmp2 = P5_tmp1 * 8 + 8;
 decimal P14_tmp3 = Context.GetFunctionValueDouble("S8","GetS8Instance",P13_tmp2);
 decimal P18_tmp4 = Context.GetFunctionValueDouble("S8","sanFlexArgumentedFunction1",P14_tmp3,"S8W_FedRIIHid");
-Context.Assign("S8","CCA_AII8",Context.CurrentMultiple(),P18_tmp4);
+Context.Assign("S8","CCA_RII8",Context.CurrentMultiple(),P18_tmp4);
 }
 public static void S8_CCAAdjustment8_Script(TaxElements.CurrentContextCS Context)
 {
