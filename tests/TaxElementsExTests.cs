@@ -510,6 +510,12 @@ namespace Tests
             Assert.True(Calculate("S50", "S50_IncludeT2S50_Script", "S50", "IncludeT2S50", "S50.S50_209", "123456789").GetBoolValue());
         }
 
+        [Fact]
+        public void ClosingCecBalanceSubtractsLine249AndTheDeduction()
+        {
+            Assert.Equal(8300m, Amount("S10", "S10", "CFCECBalance", "S10.CECBalance", 10000m, "S10.CECDeduction", 700m, "S10.S10LineL", 1700m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
