@@ -516,6 +516,13 @@ namespace Tests
             Assert.Equal(8300m, Amount("S10", "S10", "CFCECBalance", "S10.CECBalance", 10000m, "S10.CECDeduction", 700m, "S10.S10LineL", 1700m));
         }
 
+        [Fact]
+        public void FiscalYearEndOnEitherBoundTakesEightNinths()
+        {
+            Assert.Equal(800m, Amount("S10_2", "S10_2", "S10_45", "S10_2.S10_43", 900m, "FYEnd", 2000.058m));
+            Assert.Equal(800m, Amount("S10_2", "S10_2", "S10_45", "S10_2.S10_43", 900m, "FYEnd", 2000.292m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
