@@ -523,6 +523,12 @@ namespace Tests
             Assert.Equal(800m, Amount("S10_2", "S10_2", "S10_45", "S10_2.S10_43", 900m, "FYEnd", 2000.292m));
         }
 
+        [Fact]
+        public void Line445IsNeverNegative()
+        {
+            Assert.Equal(0m, Amount("S10_3", "S10_3", "S10Line445", "S10_3.seeCalc129", 100m, "S10_3.S10Line440", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
