@@ -529,6 +529,13 @@ namespace Tests
             Assert.Equal(0m, Amount("S10_3", "S10_3", "S10Line445", "S10_3.seeCalc129", 100m, "S10_3.S10Line440", 300m));
         }
 
+        [Fact]
+        public void FhsaLine33IsTheLesserOfLines29And32()
+        {
+            Assert.Equal(4000m, Amount("S15_2", "S15_2", "SanCalc3354", "S15_2.SanCalc3274", 4000m, "S15_2.SanCalc3332", 9000m,
+                "S15_2.S15_Line24_1", 1000m, "S15_2.S15_Line18", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
