@@ -536,6 +536,12 @@ namespace Tests
                 "S15_2.S15_Line24_1", 1000m, "S15_2.S15_Line18", 500m));
         }
 
+        [Fact]
+        public void Line307NIsAddedOnceToTheNonRefundableCredits()
+        {
+            Assert.Equal(100m, Amount("S1_1N", "S1_1N", "TuitionCreditsN", "T1_3N.Line307N", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
