@@ -542,6 +542,17 @@ namespace Tests
             Assert.Equal(100m, Amount("S1_1N", "S1_1N", "TuitionCreditsN", "T1_3N.Line307N", 100m));
         }
 
+        /// <summary>
+        /// S2NFedTax and S1Line15Q already have the logging credit taken off, so line 417 takes off
+        /// only the line 416 credits.
+        /// </summary>
+        [Fact]
+        public void Line417TakesTheLoggingCreditOffOnce()
+        {
+            Assert.Equal(950m, Amount("S1_2N", "S1_2N", "Line417N", "T691_4.AMTLiable", 0m, "S1_2N.S2NFedTax", 1000m, "L_WS.LoggingTC", 100m, "S1_2N.Line416N", 50m));
+            Assert.Equal(850m, Amount("S1_2Q", "S1_2Q", "Line417Q", "T691_5.AMTLine95", 0m, "S1_2Q.S1Line15Q", 900m, "L_WS.LoggingTC", 100m, "S1_2Q.Line416Q", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
