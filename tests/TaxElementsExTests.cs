@@ -553,6 +553,12 @@ namespace Tests
             Assert.Equal(850m, Amount("S1_2Q", "S1_2Q", "Line417Q", "T691_5.AMTLine95", 0m, "S1_2Q.S1Line15Q", 900m, "L_WS.LoggingTC", 100m, "S1_2Q.Line416Q", 50m));
         }
 
+        [Fact]
+        public void ForeignTaxRowOneWithTaxButNoIncomeOrCountryIsFlagged()
+        {
+            Assert.True(Calculate("S21", "S21_S21_15_Script", "S21", "S21_15", "S21.S21_10", 100m, "S21.S21_9", 0m, "S21.Country1", "").GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
