@@ -559,6 +559,12 @@ namespace Tests
             Assert.True(Calculate("S21", "S21_S21_15_Script", "S21", "S21_15", "S21.S21_10", 100m, "S21.S21_9", 0m, "S21.Country1", "").GetBoolValue());
         }
 
+        [Fact]
+        public void ManufacturingLine210IsTheScaledProfits()
+        {
+            Assert.Equal(50000m, Amount("S27_6", "S27_6", "S27Line210", "S27_5.MPAProfits", 100000m, "S27_6.S27_6_2", 50000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
