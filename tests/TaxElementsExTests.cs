@@ -565,6 +565,13 @@ namespace Tests
             Assert.Equal(50000m, Amount("S27_6", "S27_6", "S27Line210", "S27_5.MPAProfits", 100000m, "S27_6.S27_6_2", 50000m));
         }
 
+        [Fact]
+        public void FirstAssociatedCorporationNameIsFilledIn()
+        {
+            Assert.Equal("Acme Holdings Ltd", Calculate("S27A", "S27A_ACo1_Script", "S27A", "ACo1", "AssociateWorkchart.ValidClaimS23", "000",
+                "AssociateWorkchart.AssociateName_175", "Acme Holdings Ltd").GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
