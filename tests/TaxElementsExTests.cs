@@ -572,6 +572,17 @@ namespace Tests
                 "AssociateWorkchart.AssociateName_175", "Acme Holdings Ltd").GetStringValue());
         }
 
+        /// <summary>
+        /// The cultural amount applied is capped by 3C, the opening balance on line 440 included,
+        /// less line 455.
+        /// </summary>
+        [Fact]
+        public void CulturalAmountAppliedIsCappedByTheTotalAvailable()
+        {
+            Assert.Equal(500m, Amount("S2_3", "S2_3", "S2Cultural", "T2_3.Line300", 1000m, "T2_3.Line311", 0m, "S2_3.S2_2_16", 100m,
+                "S2_3.S2LineI", 500m, "S2_3.S2Line455", 0m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
