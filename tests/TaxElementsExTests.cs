@@ -583,6 +583,12 @@ namespace Tests
                 "S2_3.S2LineI", 500m, "S2_3.S2Line455", 0m));
         }
 
+        [Fact]
+        public void OpeningChildCareCreditBalanceIsTheCarryforwardLessLine12()
+        {
+            Assert.Equal(700m, Amount("S31_13", "S31_13", "S31Line775", "S31_13.S31_13_8", 1000m, "S31_13.S31_13_12", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
