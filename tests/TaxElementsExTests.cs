@@ -589,6 +589,13 @@ namespace Tests
             Assert.Equal(700m, Amount("S31_13", "S31_13", "S31Line775", "S31_13.S31_13_8", 1000m, "S31_13.S31_13_12", 300m));
         }
 
+        [Fact]
+        public void SecondAssociatedCorporationRowReadsTheNextWorksheetLine()
+        {
+            Assert.Equal(1m, Amount("S343", "S343", "S343Count_2"));
+            Assert.Equal(9m, Amount("S343", "S343", "S343Count_10"));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
