@@ -596,6 +596,13 @@ namespace Tests
             Assert.Equal(9m, Amount("S343", "S343", "S343Count_10"));
         }
 
+        [Fact]
+        public void ProrationDenominatorsUseTheirOwnDayCounts()
+        {
+            Assert.Equal(365m, Amount("S346_3", "S346_3", "seeCalc762", "S346_3.seeCalc761", 100m, "DaysinFY", 365m));
+            Assert.Equal(365m, Amount("S346_3", "S346_3", "seeCalc758", "S346_3.seeCalc757", 100m, "DaysinFY", 365m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
