@@ -603,6 +603,12 @@ namespace Tests
             Assert.Equal(365m, Amount("S346_3", "S346_3", "seeCalc758", "S346_3.seeCalc757", 100m, "DaysinFY", 365m));
         }
 
+        [Fact]
+        public void ReducedBusinessLimitIsNeverNegative()
+        {
+            Assert.Equal(0m, Amount("S366", "S366", "seeCalc135", "S366.seeCalc293", 500000m, "S366.seeCalc386", 400000m, "S366.seeCalc137", 200000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
