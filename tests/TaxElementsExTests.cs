@@ -609,6 +609,20 @@ namespace Tests
             Assert.Equal(0m, Amount("S366", "S366", "seeCalc135", "S366.seeCalc293", 500000m, "S366.seeCalc386", 400000m, "S366.seeCalc137", 200000m));
         }
 
+        /// <summary>
+        /// Without the US box a disposition is not converted: the crypto proceeds, cost and outlays
+        /// rates are 1, and so are the QSBC share and partnership interest rates.
+        /// </summary>
+        [Fact]
+        public void DispositionRatesAreOneWithoutTheUsBox()
+        {
+            Assert.Equal(1m, Amount("S3Crypto", "S3Crypto", "S3CryptoRate_POD", "S3Crypto.S3Crypto_USCheck", false));
+            Assert.Equal(1m, Amount("S3Crypto", "S3Crypto", "S3CryptoRate_Cost"));
+            Assert.Equal(1m, Amount("S3Crypto", "S3Crypto", "S3CryptoRate_Outlays"));
+            Assert.Equal(1m, Amount("S3QSBC", "S3QSBC", "S3_QSBCRate_POD", "S3QSBC.S3_QSBC_USCheck", false));
+            Assert.Equal(1m, Amount("S3_Partner", "S3_Partner", "S3_PartnerRate_POD", "S3_Partner.S3_Partner_USCheck", false));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
