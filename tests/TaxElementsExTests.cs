@@ -623,6 +623,14 @@ namespace Tests
             Assert.Equal(1m, Amount("S3_Partner", "S3_Partner", "S3_PartnerRate_POD", "S3_Partner.S3_Partner_USCheck", false));
         }
 
+        [Fact]
+        public void QbtOrQccAnswerAloneRecordsTheClaim()
+        {
+            Assert.True(Calculate("S3QFP", "S3QFP_S3QFP_QBTClaim_Script", "S3QFP", "S3QFP_QBTClaim", "S3QFP.S3_QFP_QBT", true).GetBoolValue());
+            Assert.True(Calculate("S3QFish", "S3QFish_S3QFish_QBTClaim_Script", "S3QFish", "S3QFish_QBTClaim", "S3QFish.S3QFish_QCC", true).GetBoolValue());
+            Assert.True(Calculate("S3QSBC", "S3QSBC_S3QSBC_QBTClaim_Script", "S3QSBC", "S3QSBC_QBTClaim", "S3QSBC.S3_QSBC_QCC", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
