@@ -631,6 +631,12 @@ namespace Tests
             Assert.True(Calculate("S3QSBC", "S3QSBC_S3QSBC_QBTClaim_Script", "S3QSBC", "S3QSBC_QBTClaim", "S3QSBC.S3_QSBC_QCC", true).GetBoolValue());
         }
 
+        [Fact]
+        public void BusinessRealEstateGainIsAddedToTheBusinessTotal()
+        {
+            Assert.Equal(1000m, Amount("S3RealEstate", "S3RealEstate", "S3_Real_CumTP_BI", "S3RealEstate.RealGainisBusiness", true, "S3RealEstate.S3_Real_TP_Gain", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
