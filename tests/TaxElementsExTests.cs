@@ -637,6 +637,13 @@ namespace Tests
             Assert.Equal(1000m, Amount("S3RealEstate", "S3RealEstate", "S3_Real_CumTP_BI", "S3RealEstate.RealGainisBusiness", true, "S3RealEstate.S3_Real_TP_Gain", 1000m));
         }
 
+        [Fact]
+        public void Schedule443PartTwoIsOffForAYearStartingIn2011()
+        {
+            Assert.False(Calculate("S443_2", "S443_2_s443Part2App_Script", "S443_2", "s443Part2App", "S7_3.S7Line450", 1000m, "FYStart", 2011.001m, "DaysinFY", 365m).GetBoolValue());
+            Assert.True(Calculate("S443_2", "S443_2_s443Part2App_Script", "S443_2", "s443Part2App", "S7_3.S7Line450", 1000m, "FYStart", 2010.182m, "DaysinFY", 365m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
