@@ -644,6 +644,17 @@ namespace Tests
             Assert.True(Calculate("S443_2", "S443_2_s443Part2App_Script", "S443_2", "s443Part2App", "S7_3.S7Line450", 1000m, "FYStart", 2010.182m, "DaysinFY", 365m).GetBoolValue());
         }
 
+        /// <summary>
+        /// The later expenditure limit, on a base of 6,000,000, applies to years that start on or
+        /// after day 351 of 2024; a year that starts before it keeps the 3,000,000 limit.
+        /// </summary>
+        [Fact]
+        public void ExpenditureLimitFollowsTheStartOfTheYear()
+        {
+            Assert.Equal(6000000m, Amount("S49", "S49", "S49_115", "ID.ValidExchangeRate", 1m, "FYStart", 2025.001m, "FYEnd", 2025.365m));
+            Assert.Equal(3000000m, Amount("S49", "S49", "S49_119", "ID.ValidExchangeRate", 1m, "FYStart", 2024.300m, "FYEnd", 2025.299m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
