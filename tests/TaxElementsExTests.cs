@@ -655,6 +655,12 @@ namespace Tests
             Assert.Equal(3000000m, Amount("S49", "S49", "S49_119", "ID.ValidExchangeRate", 1m, "FYStart", 2024.300m, "FYEnd", 2025.299m));
         }
 
+        [Fact]
+        public void ThirdPartnersSecondLossColumnPrintsItsOwnAmount()
+        {
+            Assert.Equal(500m, Amount("S4_6P", "S4_6P", "seeCalc245", "Sch4_6.S4_4_29", 500m, "Sch4_6.S4_4_87", 900m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
