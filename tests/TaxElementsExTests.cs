@@ -661,6 +661,12 @@ namespace Tests
             Assert.Equal(500m, Amount("S4_6P", "S4_6P", "seeCalc245", "Sch4_6.S4_4_29", 500m, "Sch4_6.S4_4_87", 900m));
         }
 
+        [Fact]
+        public void OntarioResourceCreditIsFourteenPercentOfTheAllocatedAmount()
+        {
+            Assert.Equal(5250m, Amount("S504", "S504", "S504Line130", "S504.S504_21", 50000m, "S504.S504_23", 0.75m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
