@@ -667,6 +667,12 @@ namespace Tests
             Assert.Equal(5250m, Amount("S504", "S504", "S504Line130", "S504.S504_21", 50000m, "S504.S504_23", 0.75m));
         }
 
+        [Fact]
+        public void RegionalOpportunitiesCreditCapIsTenPercentOf450000ForAFullYear()
+        {
+            Assert.Equal(45000m, Amount("S570_2", "S570_2", "ROITC_LineL", "DaysinFY", 365m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
