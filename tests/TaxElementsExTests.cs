@@ -673,6 +673,16 @@ namespace Tests
             Assert.Equal(45000m, Amount("S570_2", "S570_2", "ROITC_LineL", "DaysinFY", 365m));
         }
 
+        [Fact]
+        public void Schedule58RowWithASalaryButNoEmployeeNameIsInvalid()
+        {
+            for (int row = 1; row <= 10; row++)
+            {
+                Assert.True(Calculate("S58_2", "S58_2_S58_2_InValidLine" + row + "_Script", "S58_2", "S58_2_InValidLine" + row,
+                    "S58_2.S58_2_Sal" + row, 1000m, "S58_2.S58_2_EmpNm" + row, "", "S58_2.S58_2_SIN" + row, "").GetBoolValue());
+            }
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
