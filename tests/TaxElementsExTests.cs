@@ -683,6 +683,16 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A short year across the 2023 boundary takes 55000 and 85000 by its days on each side
+        /// over 365, and is not scaled again by its length: 66 and 100 days give 33233.
+        /// </summary>
+        [Fact]
+        public void Schedule58CapOfAShortYearAcrossTheBoundaryIsProratedOnce()
+        {
+            Assert.Equal(33233m, Math.Round(Amount("S58_2", "S58_2", "S58_2_MaxCredit2", "FYStart", 2022.300m, "FYEnd", 2023.100m, "DaysinFY", 166m, "S58_2.S58_2_DaysInPeriod", 166m), 0));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
