@@ -693,6 +693,12 @@ namespace Tests
             Assert.Equal(33233m, Math.Round(Amount("S58_2", "S58_2", "S58_2_MaxCredit2", "FYStart", 2022.300m, "FYEnd", 2023.100m, "DaysinFY", 166m, "S58_2.S58_2_DaysInPeriod", 166m), 0));
         }
 
+        [Fact]
+        public void NewfoundlandRefundableCreditsIncludeLine523()
+        {
+            Assert.Equal(300m, Amount("S5_2", "S5_2", "S5_2_24", "S5_2.S5Line520", 100m, "S5_2.S5Line523", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
