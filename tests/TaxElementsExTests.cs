@@ -699,6 +699,12 @@ namespace Tests
             Assert.Equal(300m, Amount("S5_2", "S5_2", "S5_2_24", "S5_2.S5Line520", 100m, "S5_2.S5Line523", 200m));
         }
 
+        [Fact]
+        public void NewfoundlandLine209IsAmount1DLessAmount1E()
+        {
+            Assert.Equal(700m, Amount("S5_2", "S5_2", "S5Line209", "S5_2.S5LineC1", 800m, "S5_2.S5LineD1", 1000m, "S5_2.S5_2_24", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
