@@ -705,6 +705,12 @@ namespace Tests
             Assert.Equal(700m, Amount("S5_2", "S5_2", "S5Line209", "S5_2.S5LineC1", 800m, "S5_2.S5LineD1", 1000m, "S5_2.S5_2_24", 300m));
         }
 
+        [Fact]
+        public void RealEstateIsDepreciableWhenOneRowHasADepreciableLoss()
+        {
+            Assert.True(Calculate("S6W2", "S6W2_REDepreciable_Script", "S6W2", "REDepreciable", "S6W2.DepLossRERow3", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
