@@ -711,6 +711,13 @@ namespace Tests
             Assert.True(Calculate("S6W2", "S6W2_REDepreciable_Script", "S6W2", "REDepreciable", "S6W2.DepLossRERow3", true).GetBoolValue());
         }
 
+        [Fact]
+        public void OtherPropertyRow17CountsInTheGainsAndLossesTotals()
+        {
+            Assert.Equal(500m, Amount("S6W4", "S6W4", "S6W4GainsOnly", "S6W4.S6W4_104", 500m));
+            Assert.Equal(-200m, Amount("S6W4", "S6W4", "S6W4LossOnly", "S6W4.S6W4_104", -200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
