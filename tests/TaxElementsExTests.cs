@@ -718,6 +718,13 @@ namespace Tests
             Assert.Equal(-200m, Amount("S6W4", "S6W4", "S6W4LossOnly", "S6W4.S6W4_104", -200m));
         }
 
+        [Fact]
+        public void Schedule74ColumnTotalAddsRowsFourAndFive()
+        {
+            Assert.Equal(350m, Amount("S74_5", "S74_5", "S74_850", "S74_1.S74PageNo", 1m,
+                "S74_5.S74Part7810_1", 100m, "S74_5.S74Part7810_4", 200m, "S74_5.S74Part7810_5", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
