@@ -725,6 +725,13 @@ namespace Tests
                 "S74_5.S74Part7810_1", 100m, "S74_5.S74Part7810_4", 200m, "S74_5.S74Part7810_5", 50m));
         }
 
+        [Fact]
+        public void Schedule75Line400NoIsTheOppositeOfYes()
+        {
+            Assert.True(Calculate("S75_3", "S75_3_S75Line400No_Script", "S75_3", "S75Line400No", "S75_3.S75Line400Yes", false).GetBoolValue());
+            Assert.False(Calculate("S75_3", "S75_3_S75Line400No_Script", "S75_3", "S75Line400No", "S75_3.S75Line400Yes", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
