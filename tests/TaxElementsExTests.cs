@@ -732,6 +732,13 @@ namespace Tests
             Assert.False(Calculate("S75_3", "S75_3_S75Line400No_Script", "S75_3", "S75Line400No", "S75_3.S75Line400Yes", true).GetBoolValue());
         }
 
+        [Fact]
+        public void Schedule75Column5510TotalAddsRowsFourAndFive()
+        {
+            Assert.Equal(350m, Amount("S75_3", "S75_3", "S75Part5550", "S75_2.S75PageNo", 1m,
+                "S75_3.S75Part5510_1", 100m, "S75_3.S75Part5510_4", 200m, "S75_3.S75Part5510_5", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
