@@ -739,6 +739,13 @@ namespace Tests
                 "S75_3.S75Part5510_1", 100m, "S75_3.S75Part5510_4", 200m, "S75_3.S75Part5510_5", 50m));
         }
 
+        [Fact]
+        public void Schedule89BalanceQuestionLeftUnansweredIsFlagged()
+        {
+            Assert.True(Calculate("S89Validity", "S89Validity_S89Field004Empty_Script", "S89Validity", "S89Field004Empty", "S89a_1.S89_004Yes", false, "S89a_1.S89_004No", false).GetBoolValue());
+            Assert.False(Calculate("S89Validity", "S89Validity_S89Field004Empty_Script", "S89Validity", "S89Field004Empty", "S89a_1.S89_004Yes", false, "S89a_1.S89_004No", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
