@@ -510,6 +510,242 @@ namespace Tests
             Assert.True(Calculate("S50", "S50_IncludeT2S50_Script", "S50", "IncludeT2S50", "S50.S50_209", "123456789").GetBoolValue());
         }
 
+        [Fact]
+        public void ClosingCecBalanceSubtractsLine249AndTheDeduction()
+        {
+            Assert.Equal(8300m, Amount("S10", "S10", "CFCECBalance", "S10.CECBalance", 10000m, "S10.CECDeduction", 700m, "S10.S10LineL", 1700m));
+        }
+
+        [Fact]
+        public void FiscalYearEndOnEitherBoundTakesEightNinths()
+        {
+            Assert.Equal(800m, Amount("S10_2", "S10_2", "S10_45", "S10_2.S10_43", 900m, "FYEnd", 2000.058m));
+            Assert.Equal(800m, Amount("S10_2", "S10_2", "S10_45", "S10_2.S10_43", 900m, "FYEnd", 2000.292m));
+        }
+
+        [Fact]
+        public void Line445IsNeverNegative()
+        {
+            Assert.Equal(0m, Amount("S10_3", "S10_3", "S10Line445", "S10_3.seeCalc129", 100m, "S10_3.S10Line440", 300m));
+        }
+
+        [Fact]
+        public void FhsaLine33IsTheLesserOfLines29And32()
+        {
+            Assert.Equal(4000m, Amount("S15_2", "S15_2", "SanCalc3354", "S15_2.SanCalc3274", 4000m, "S15_2.SanCalc3332", 9000m,
+                "S15_2.S15_Line24_1", 1000m, "S15_2.S15_Line18", 500m));
+        }
+
+        [Fact]
+        public void Line307NIsAddedOnceToTheNonRefundableCredits()
+        {
+            Assert.Equal(100m, Amount("S1_1N", "S1_1N", "TuitionCreditsN", "T1_3N.Line307N", 100m));
+        }
+
+        /// <summary>
+        /// S2NFedTax and S1Line15Q already have the logging credit taken off, so line 417 takes off
+        /// only the line 416 credits.
+        /// </summary>
+        [Fact]
+        public void Line417TakesTheLoggingCreditOffOnce()
+        {
+            Assert.Equal(950m, Amount("S1_2N", "S1_2N", "Line417N", "T691_4.AMTLiable", 0m, "S1_2N.S2NFedTax", 1000m, "L_WS.LoggingTC", 100m, "S1_2N.Line416N", 50m));
+            Assert.Equal(850m, Amount("S1_2Q", "S1_2Q", "Line417Q", "T691_5.AMTLine95", 0m, "S1_2Q.S1Line15Q", 900m, "L_WS.LoggingTC", 100m, "S1_2Q.Line416Q", 50m));
+        }
+
+        [Fact]
+        public void ForeignTaxRowOneWithTaxButNoIncomeOrCountryIsFlagged()
+        {
+            Assert.True(Calculate("S21", "S21_S21_15_Script", "S21", "S21_15", "S21.S21_10", 100m, "S21.S21_9", 0m, "S21.Country1", "").GetBoolValue());
+        }
+
+        [Fact]
+        public void ManufacturingLine210IsTheScaledProfits()
+        {
+            Assert.Equal(50000m, Amount("S27_6", "S27_6", "S27Line210", "S27_5.MPAProfits", 100000m, "S27_6.S27_6_2", 50000m));
+        }
+
+        [Fact]
+        public void FirstAssociatedCorporationNameIsFilledIn()
+        {
+            Assert.Equal("Acme Holdings Ltd", Calculate("S27A", "S27A_ACo1_Script", "S27A", "ACo1", "AssociateWorkchart.ValidClaimS23", "000",
+                "AssociateWorkchart.AssociateName_175", "Acme Holdings Ltd").GetStringValue());
+        }
+
+        /// <summary>
+        /// The cultural amount applied is capped by 3C, the opening balance on line 440 included,
+        /// less line 455.
+        /// </summary>
+        [Fact]
+        public void CulturalAmountAppliedIsCappedByTheTotalAvailable()
+        {
+            Assert.Equal(500m, Amount("S2_3", "S2_3", "S2Cultural", "T2_3.Line300", 1000m, "T2_3.Line311", 0m, "S2_3.S2_2_16", 100m,
+                "S2_3.S2LineI", 500m, "S2_3.S2Line455", 0m));
+        }
+
+        [Fact]
+        public void OpeningChildCareCreditBalanceIsTheCarryforwardLessLine12()
+        {
+            Assert.Equal(700m, Amount("S31_13", "S31_13", "S31Line775", "S31_13.S31_13_8", 1000m, "S31_13.S31_13_12", 300m));
+        }
+
+        [Fact]
+        public void SecondAssociatedCorporationRowReadsTheNextWorksheetLine()
+        {
+            Assert.Equal(1m, Amount("S343", "S343", "S343Count_2"));
+            Assert.Equal(9m, Amount("S343", "S343", "S343Count_10"));
+        }
+
+        [Fact]
+        public void ProrationDenominatorsUseTheirOwnDayCounts()
+        {
+            Assert.Equal(365m, Amount("S346_3", "S346_3", "seeCalc762", "S346_3.seeCalc761", 100m, "DaysinFY", 365m));
+            Assert.Equal(365m, Amount("S346_3", "S346_3", "seeCalc758", "S346_3.seeCalc757", 100m, "DaysinFY", 365m));
+        }
+
+        [Fact]
+        public void ReducedBusinessLimitIsNeverNegative()
+        {
+            Assert.Equal(0m, Amount("S366", "S366", "seeCalc135", "S366.seeCalc293", 500000m, "S366.seeCalc386", 400000m, "S366.seeCalc137", 200000m));
+        }
+
+        /// <summary>
+        /// Without the US box a disposition is not converted: the crypto proceeds, cost and outlays
+        /// rates are 1, and so are the QSBC share and partnership interest rates.
+        /// </summary>
+        [Fact]
+        public void DispositionRatesAreOneWithoutTheUsBox()
+        {
+            Assert.Equal(1m, Amount("S3Crypto", "S3Crypto", "S3CryptoRate_POD", "S3Crypto.S3Crypto_USCheck", false));
+            Assert.Equal(1m, Amount("S3Crypto", "S3Crypto", "S3CryptoRate_Cost"));
+            Assert.Equal(1m, Amount("S3Crypto", "S3Crypto", "S3CryptoRate_Outlays"));
+            Assert.Equal(1m, Amount("S3QSBC", "S3QSBC", "S3_QSBCRate_POD", "S3QSBC.S3_QSBC_USCheck", false));
+            Assert.Equal(1m, Amount("S3_Partner", "S3_Partner", "S3_PartnerRate_POD", "S3_Partner.S3_Partner_USCheck", false));
+        }
+
+        [Fact]
+        public void QbtOrQccAnswerAloneRecordsTheClaim()
+        {
+            Assert.True(Calculate("S3QFP", "S3QFP_S3QFP_QBTClaim_Script", "S3QFP", "S3QFP_QBTClaim", "S3QFP.S3_QFP_QBT", true).GetBoolValue());
+            Assert.True(Calculate("S3QFish", "S3QFish_S3QFish_QBTClaim_Script", "S3QFish", "S3QFish_QBTClaim", "S3QFish.S3QFish_QCC", true).GetBoolValue());
+            Assert.True(Calculate("S3QSBC", "S3QSBC_S3QSBC_QBTClaim_Script", "S3QSBC", "S3QSBC_QBTClaim", "S3QSBC.S3_QSBC_QCC", true).GetBoolValue());
+        }
+
+        [Fact]
+        public void BusinessRealEstateGainIsAddedToTheBusinessTotal()
+        {
+            Assert.Equal(1000m, Amount("S3RealEstate", "S3RealEstate", "S3_Real_CumTP_BI", "S3RealEstate.RealGainisBusiness", true, "S3RealEstate.S3_Real_TP_Gain", 1000m));
+        }
+
+        [Fact]
+        public void Schedule443PartTwoIsOffForAYearStartingIn2011()
+        {
+            Assert.False(Calculate("S443_2", "S443_2_s443Part2App_Script", "S443_2", "s443Part2App", "S7_3.S7Line450", 1000m, "FYStart", 2011.001m, "DaysinFY", 365m).GetBoolValue());
+            Assert.True(Calculate("S443_2", "S443_2_s443Part2App_Script", "S443_2", "s443Part2App", "S7_3.S7Line450", 1000m, "FYStart", 2010.182m, "DaysinFY", 365m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// The later expenditure limit, on a base of 6,000,000, applies to years that start on or
+        /// after day 351 of 2024; a year that starts before it keeps the 3,000,000 limit.
+        /// </summary>
+        [Fact]
+        public void ExpenditureLimitFollowsTheStartOfTheYear()
+        {
+            Assert.Equal(6000000m, Amount("S49", "S49", "S49_115", "ID.ValidExchangeRate", 1m, "FYStart", 2025.001m, "FYEnd", 2025.365m));
+            Assert.Equal(3000000m, Amount("S49", "S49", "S49_119", "ID.ValidExchangeRate", 1m, "FYStart", 2024.300m, "FYEnd", 2025.299m));
+        }
+
+        [Fact]
+        public void ThirdPartnersSecondLossColumnPrintsItsOwnAmount()
+        {
+            Assert.Equal(500m, Amount("S4_6P", "S4_6P", "seeCalc245", "Sch4_6.S4_4_29", 500m, "Sch4_6.S4_4_87", 900m));
+        }
+
+        [Fact]
+        public void OntarioResourceCreditIsFourteenPercentOfTheAllocatedAmount()
+        {
+            Assert.Equal(5250m, Amount("S504", "S504", "S504Line130", "S504.S504_21", 50000m, "S504.S504_23", 0.75m));
+        }
+
+        [Fact]
+        public void RegionalOpportunitiesCreditCapIsTenPercentOf450000ForAFullYear()
+        {
+            Assert.Equal(45000m, Amount("S570_2", "S570_2", "ROITC_LineL", "DaysinFY", 365m));
+        }
+
+        [Fact]
+        public void Schedule58RowWithASalaryButNoEmployeeNameIsInvalid()
+        {
+            for (int row = 1; row <= 10; row++)
+            {
+                Assert.True(Calculate("S58_2", "S58_2_S58_2_InValidLine" + row + "_Script", "S58_2", "S58_2_InValidLine" + row,
+                    "S58_2.S58_2_Sal" + row, 1000m, "S58_2.S58_2_EmpNm" + row, "", "S58_2.S58_2_SIN" + row, "").GetBoolValue());
+            }
+        }
+
+        /// <summary>
+        /// A short year across the 2023 boundary takes 55000 and 85000 by its days on each side
+        /// over 365, and is not scaled again by its length: 66 and 100 days give 33233.
+        /// </summary>
+        [Fact]
+        public void Schedule58CapOfAShortYearAcrossTheBoundaryIsProratedOnce()
+        {
+            Assert.Equal(33233m, Math.Round(Amount("S58_2", "S58_2", "S58_2_MaxCredit2", "FYStart", 2022.300m, "FYEnd", 2023.100m, "DaysinFY", 166m, "S58_2.S58_2_DaysInPeriod", 166m), 0));
+        }
+
+        [Fact]
+        public void NewfoundlandRefundableCreditsIncludeLine523()
+        {
+            Assert.Equal(300m, Amount("S5_2", "S5_2", "S5_2_24", "S5_2.S5Line520", 100m, "S5_2.S5Line523", 200m));
+        }
+
+        [Fact]
+        public void NewfoundlandLine209IsAmount1DLessAmount1E()
+        {
+            Assert.Equal(700m, Amount("S5_2", "S5_2", "S5Line209", "S5_2.S5LineC1", 800m, "S5_2.S5LineD1", 1000m, "S5_2.S5_2_24", 300m));
+        }
+
+        [Fact]
+        public void RealEstateIsDepreciableWhenOneRowHasADepreciableLoss()
+        {
+            Assert.True(Calculate("S6W2", "S6W2_REDepreciable_Script", "S6W2", "REDepreciable", "S6W2.DepLossRERow3", true).GetBoolValue());
+        }
+
+        [Fact]
+        public void OtherPropertyRow17CountsInTheGainsAndLossesTotals()
+        {
+            Assert.Equal(500m, Amount("S6W4", "S6W4", "S6W4GainsOnly", "S6W4.S6W4_104", 500m));
+            Assert.Equal(-200m, Amount("S6W4", "S6W4", "S6W4LossOnly", "S6W4.S6W4_104", -200m));
+        }
+
+        [Fact]
+        public void Schedule74ColumnTotalAddsRowsFourAndFive()
+        {
+            Assert.Equal(350m, Amount("S74_5", "S74_5", "S74_850", "S74_1.S74PageNo", 1m,
+                "S74_5.S74Part7810_1", 100m, "S74_5.S74Part7810_4", 200m, "S74_5.S74Part7810_5", 50m));
+        }
+
+        [Fact]
+        public void Schedule75Line400NoIsTheOppositeOfYes()
+        {
+            Assert.True(Calculate("S75_3", "S75_3_S75Line400No_Script", "S75_3", "S75Line400No", "S75_3.S75Line400Yes", false).GetBoolValue());
+            Assert.False(Calculate("S75_3", "S75_3_S75Line400No_Script", "S75_3", "S75Line400No", "S75_3.S75Line400Yes", true).GetBoolValue());
+        }
+
+        [Fact]
+        public void Schedule75Column5510TotalAddsRowsFourAndFive()
+        {
+            Assert.Equal(350m, Amount("S75_3", "S75_3", "S75Part5550", "S75_2.S75PageNo", 1m,
+                "S75_3.S75Part5510_1", 100m, "S75_3.S75Part5510_4", 200m, "S75_3.S75Part5510_5", 50m));
+        }
+
+        [Fact]
+        public void Schedule89BalanceQuestionLeftUnansweredIsFlagged()
+        {
+            Assert.True(Calculate("S89Validity", "S89Validity_S89Field004Empty_Script", "S89Validity", "S89Field004Empty", "S89a_1.S89_004Yes", false, "S89a_1.S89_004No", false).GetBoolValue());
+            Assert.False(Calculate("S89Validity", "S89Validity_S89Field004Empty_Script", "S89Validity", "S89Field004Empty", "S89a_1.S89_004Yes", false, "S89a_1.S89_004No", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;

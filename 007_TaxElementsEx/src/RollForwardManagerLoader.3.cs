@@ -5,8 +5,8 @@ namespace TaxElementsEx
     public sealed partial class RollForwardManagerLoader
     {
         /// <summary>
-        /// Writes one value from S9 into RollFwdMapper.Associate_TaxStart at the current multiple.
-        /// The multiple selects the S9 index (multiple / 15, floored) and the section within the
+        /// Writes one value from S9 into RollFwdMapper.ComShareNo at the current multiple.
+        /// The multiple selects the S9 index ((multiple - 1) / 15, floored) and the section within the
         /// block of fifteen (multiple % 15). The value comes from column 5, Related15 to
         /// Related155, and entries numbered zero or below get 0.
         /// </summary>
@@ -25,10 +25,11 @@ namespace TaxElementsEx
             // of the chain.
             bool sec0 = curMod == 0;
 
-            // The S9 index is the quotient with its fraction dropped. For example, 16 / 15 =
-            // 1.066... floors to 1, and 2 / 15 = 0.133... floors to 0. Floor is needed because
+            // The S9 index is the quotient of one less than the multiple, with its fraction dropped.
+            // For example, multiple 16 gives 15 / 15 = 1, index 1, and multiples 2 and 15 give
+            // 1 / 15 = 0.066... and 14 / 15 = 0.933..., both flooring to 0. Floor is needed because
             // decimal division keeps the fraction, which would not name a single index.
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -93,12 +94,12 @@ namespace TaxElementsEx
             decimal result = Context.If(mSpecied, rAns15, 0);
             // CurrentMultiple() is called again here, so the result goes to the same entry the
             // lookup was made for.
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
         /// Same steps as AssociateWorkchart_ComShareNo_2024_1_Script. It reads the same column 5
-        /// fields (Related15 to Related155) and writes to the same Associate_TaxStart cell, so a
+        /// fields (Related15 to Related155) and writes to the same ComShareNo cell, so a
         /// change to the section mapping has to be made in both.
         /// </summary>
         public static void AssociateWorkchart_ComShareNo_2024_2_Script(CurrentContextCS Context)
@@ -109,9 +110,9 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            // For example, 29 / 15 = 1.93... floors to index 1, and 29 % 15 = 14 selects
-            // Related145.
-            decimal baseDiv = Context.Divide(currMult, 15);
+            // For example, multiple 29 gives 28 / 15 = 1.86..., which floors to index 1, and
+            // 29 % 15 = 14 selects Related145.
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -164,13 +165,13 @@ namespace TaxElementsEx
             // Without this gate, a multiple of 0 would take Related155 through sec0. Entries
             // numbered zero or below get 0 written instead.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
         /// Column 6 version: reads Related16 to Related156, where the leading digits name the
         /// section and the final 6 the column. For example, multiple 17 gives index 1 and remainder
-        /// 2, so Related26 is chosen. The result is written into RollFwdMapper.Associate_TaxStart
+        /// 2, so Related26 is chosen. The result is written into RollFwdMapper.ComSharePercent
         /// at the current multiple.
         /// </summary>
         public static void AssociateWorkchart_ComSharePercent_2023_1_Script(CurrentContextCS Context)
@@ -181,7 +182,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -236,7 +237,7 @@ namespace TaxElementsEx
             // Without the gate, zero or below would take Related156 through remainder 0. The gate
             // writes 0 for them instead.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -252,7 +253,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -305,7 +306,7 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 here rather than Related156, which remainder 0
             // would select.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -320,7 +321,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
             
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -373,7 +374,7 @@ namespace TaxElementsEx
             // Gate for entries numbered zero or below. Multiples 0, -15, -30 would otherwise pick
             // Related156.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -387,7 +388,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -440,13 +441,13 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 written; without this gate, remainder 0 would
             // select Related156 for them.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "ComSharePercent", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
         /// Column 7 version: reads Related17 to Related157. For example, multiple 5 gives index 0
         /// and remainder 5, so Related57 is chosen. The result is written into
-        /// RollFwdMapper.Associate_TaxStart at the current multiple.
+        /// RollFwdMapper.PrefShareNo at the current multiple.
         /// </summary>
         public static void AssociateWorkchart_PrefShareNo_2023_1_Script(CurrentContextCS Context)
         {
@@ -456,7 +457,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -511,7 +512,7 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 written; without the gate, a multiple of 0
             // would take Related157 through sec0.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -526,7 +527,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -579,7 +580,7 @@ namespace TaxElementsEx
             // Gate for entries numbered zero or below. Remainder 0 would otherwise pick
             // Related157.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -593,7 +594,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -645,7 +646,7 @@ namespace TaxElementsEx
 
             // Entries numbered zero or below get 0 rather than Related157.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
@@ -659,7 +660,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -712,13 +713,13 @@ namespace TaxElementsEx
             // Gate for entries numbered zero or below, which remainder 0 would otherwise map to
             // Related157.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefShareNo", Context.CurrentMultiple(), result);
         }
 
         /// <summary>
-        /// Column 8 version: reads Related18 to Related158. For example, multiple 44 gives 44 / 15
-        /// = 2.93..., floored to index 2, and remainder 14, so Related148 is chosen. The result is
-        /// written into RollFwdMapper.Associate_TaxStart at the current multiple.
+        /// Column 8 version: reads Related18 to Related158. For example, multiple 44 gives 43 / 15
+        /// = 2.86..., floored to index 2, and remainder 14, so Related148 is chosen. The result is
+        /// written into RollFwdMapper.PrefSharePercent at the current multiple.
         /// </summary>
         public static void AssociateWorkchart_PrefSharePercent_2023_1_Script(CurrentContextCS Context)
         {
@@ -728,7 +729,7 @@ namespace TaxElementsEx
             decimal curMod = currMult % 15;  // This is to get the corresponding blocks of 15 sections in S9.  e.g. 2 % 15 = 2, 16 % 15 = 1, 31 % 15 = 1
             bool sec0 = curMod == 0;
 
-            decimal baseDiv = Context.Divide(currMult, 15);
+            decimal baseDiv = Context.Divide(currMult - 1, 15);
 
             decimal baseFloor = Context.Floor(baseDiv);
 
@@ -782,7 +783,7 @@ namespace TaxElementsEx
             // Entries numbered zero or below get 0 written here. A multiple of 0 would otherwise
             // select Related158 through sec0.
             decimal result = Context.If(mSpecied, rAns15, 0);
-            Context.Assign("RollFwdMapper", "Associate_TaxStart", Context.CurrentMultiple(), result);
+            Context.Assign("RollFwdMapper", "PrefSharePercent", Context.CurrentMultiple(), result);
         }
     }
 }

@@ -87,7 +87,7 @@ namespace TaxElementsEx
       {
         result = Context.LookUp(4, 16);
       }
-      decimal temp_02 = temp_01 ? result : 0.000001m;
+      decimal temp_02 = temp_01 ? result : 1.000000m;
 
       Context.Assign("S3QSBC", "S3_QSBCRate_POD", Context.CurrentMultiple(), temp_02);
     }
@@ -133,7 +133,7 @@ namespace TaxElementsEx
 
     public static void S3QSBC_S3_QSBCRate_Cost_Script(CurrentContextCS Context)
     {
-      decimal result = 0.000001m;
+      decimal result = 1.000000m;
 
       Context.Assign("S3QSBC", "S3_QSBCRate_Cost", Context.CurrentMultiple(), result);
     }
@@ -177,7 +177,7 @@ namespace TaxElementsEx
 
     public static void S3QSBC_S3_QSBCRate_Outlays_Script(CurrentContextCS Context)
     {
-      decimal result = 0.000001m;
+      decimal result = 1.000000m;
 
       Context.Assign("S3QSBC", "S3_QSBCRate_Outlays", Context.CurrentMultiple(), result);
     }
@@ -351,13 +351,13 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// True only when both QBT and QCC are answered yes.
+    /// True when either QBT or QCC is answered yes.
     /// </summary>
     public static void S3QSBC_S3QSBC_QBTClaim_Script(CurrentContextCS Context)
     {
       bool temp_0 = Context.GetValueBool("S3QSBC", "S3_QSBC_QBT");
       bool temp_1 = Context.GetValueBool("S3QSBC", "S3_QSBC_QCC");
-      bool temp_2 = !temp_0 ? false : temp_1;
+      bool temp_2 = temp_0 ? true : temp_1;
 
       Context.Assign("S3QSBC", "S3QSBC_QBTClaim", Context.CurrentMultiple(), temp_2);
     }
