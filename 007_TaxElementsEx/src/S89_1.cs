@@ -206,17 +206,16 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L150_1_Script(CurrentContextCS Context) {
-		  // The value is assigned to "89L150_1" rather than "S89L150_1", while the row flag and
-		  // Col6 total read S89L150_1.
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15; 		  decimal S89_1S89L150_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Co6_"); 		  Context.Assign("S89_1","89L150_1",Context.CurrentMultiple(), S89_1S89L150_1Memo);
+		  // The value is assigned to S89L150_1, which the row flag and Col6 total read.
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15; 		  decimal S89_1S89L150_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Co6_"); 		  Context.Assign("S89_1","S89L150_1",Context.CurrentMultiple(), S89_1S89L150_1Memo);
 		}
 		/// <summary>
 		/// function S89_1: reads S89Part1Co7_ of row 1 of the current page
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L160_1_Script(CurrentContextCS Context) {
-		  // The value is assigned to "89L160_1", while the row flag and Col7 total read S89L160_1.
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15; 		  decimal S89_1S89L160_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Co7_"); 		  Context.Assign("S89_1","89L160_1",Context.CurrentMultiple(), S89_1S89L160_1Memo);
+		  // The value is assigned to S89L160_1, which the row flag and Col7 total read.
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15; 		  decimal S89_1S89L160_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Co7_"); 		  Context.Assign("S89_1","S89L160_1",Context.CurrentMultiple(), S89_1S89L160_1Memo);
 		}
 		/// <summary>
 		/// function S89_1: true if S89Part2BCol2 is greater than 0 and any of S89L110_2, S89L120_2, S89L130_2, S89L140_2, S89L150_2, S89L160_2 is greater than 0
@@ -277,9 +276,8 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_2_Script(CurrentContextCS Context) {
-		  // Every Foreign reader from row 2 on stores into S89L155_1, so the value written last
-		  // wins.
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 1; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  // Every Foreign reader stores into the S89L155 field of its own row.
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 1; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_2",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// function S89_1: reads S89Part1Co7_ of row 2 of the current page
@@ -374,7 +372,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_3_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 2; 		  decimal S89_1S89L155_3Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_3Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 2; 		  decimal S89_1S89L155_3Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_3",Context.CurrentMultiple(), S89_1S89L155_3Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Co7_ of row 3 of the current page
@@ -455,7 +453,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_4_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 3; 		  decimal S89_1S89L155_4Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_4Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 3; 		  decimal S89_1S89L155_4Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_4",Context.CurrentMultiple(), S89_1S89L155_4Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Co7_ of row 4 of the current page
@@ -536,7 +534,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_5_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 4; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 4; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_5",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// function S89_1: reads S89Part1Co7_ of row 5 of the current page
@@ -617,7 +615,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_6_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 5; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 5; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_6",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// function S89_1: reads S89Part1Co7_ of row 6 of the current page
@@ -698,7 +696,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_7_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 6; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 6; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_7",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// function S89_1: reads S89Part1Co7_ of row 7 of the current page
@@ -779,14 +777,14 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_8_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 7; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 7; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_8",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Co7_ of row 8 of the current page
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L160_8_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 7; 		  decimal S89_1S89L160_8Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Co7_"); 		  Context.Assign("S89_1","seeCalc7772",Context.CurrentMultiple(), S89_1S89L160_8Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 7; 		  decimal S89_1S89L160_8Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Co7_"); 		  Context.Assign("S89_1","seeCalc772",Context.CurrentMultiple(), S89_1S89L160_8Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Col1_ of row 9 of the current page
@@ -860,7 +858,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_9_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 8; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 8; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_9",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Co7_ of row 9 of the current page
@@ -941,7 +939,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_10_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 9; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 9; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_10",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Co7_ of row 10 of the current page
@@ -1022,7 +1020,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_11_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 10; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 10; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_11",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Co7_ of row 11 of the current page
@@ -1110,7 +1108,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_12_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 11; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 11; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_12",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// Function S89_1: true if S89Part2BCol13 is greater than 0 and any of S89L110_13, S89L120_13, S89L130_13, S89L140_13, S89L150_13, S89L160_13 is greater than 0
@@ -1184,7 +1182,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_13_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 12; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 12; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_13",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// Function S89_1: reads S89Part1Co7_ of row 13 of the current page
@@ -1276,7 +1274,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_14_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 13; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 13; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_14",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// Function S89_1: true if S89Part2BCol15 is greater than 0 and any of S89L110_15, S89L120_15, S89L130_15, S89L140_15, S89L150_15, S89L160_15 is greater than 0
@@ -1350,7 +1348,7 @@ namespace TaxElementsEx
 		/// </summary>
 		/// <param name='Context'>Instance of current context. Allows to: declare values, assign, calculate, call functions, etc.</param>
 		public static void S89_1_S89L155_15_Script(CurrentContextCS Context) {
-		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 14; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_1",Context.CurrentMultiple(), S89_1S89L155_1Memo);
+		  string ValidRows_1 = Context.GetValueStr("S89Part1Workchart","CDAValidRows"); 		  decimal MultipleIndex_1 = Context.CurrentMultiple() * 15 + 14; 		  decimal S89_1S89L155_1Memo = Context.GetFunctionValueDouble("S89_1", "CDAPart1_ArgumentNUM", MultipleIndex_1, "S89Part1Foreign"); 		  Context.Assign("S89_1","S89L155_15",Context.CurrentMultiple(), S89_1S89L155_1Memo);
 		}
 		/// <summary>
 		/// function S89_1: reads S89Part1Co7_ of row 15 of the current page
