@@ -157,9 +157,9 @@ namespace TaxElementsEx {
 		}
 		/// <summary>
 		/// Remaining term for lease 1, in years. The lease date moves forward by 0.001 before the
-		/// day count to the fiscal start. The day count plus 183 is divided by 365 and floored to
-		/// get the years already elapsed. Example: 900 days gives (900+183)/365 = 2.967, floored to
-		/// 2. With a 10-year term, 8 years remain.
+		/// day count to the fiscal start. The day count plus 364 is divided by 365 and floored to
+		/// get the years already elapsed. Example: 900 days gives (900+364)/365 = 3.463, floored to
+		/// 3. With a 10-year term, 7 years remain.
 		/// </summary>
 		public static void S8L_S8L_9_Script(CurrentContextCS Context) {
 			decimal S8L_7 = Context.GetValue("S8L", "S8L_7");
@@ -168,9 +168,9 @@ namespace TaxElementsEx {
 			decimal Expr_207 = LeaseDate1 + new decimal(1, 0, 0, false, (byte)3);
 			decimal FYStart = Context.GetSystemValue("FYStart");
 			decimal Expr_214 = Context.DaysinPeriod(Expr_207, FYStart);
-			// Leases 2 to 7 add 364 at this step, while lease 1 adds 183. With 900 days, 183 gives
-			// 2 elapsed years and 364 gives 3.
-			decimal S8L_8 = Expr_214 + new decimal(183);
+			// Leases 1 to 7 all add 364 at this step. With 900 days, this gives 3 elapsed
+			// years.
+			decimal S8L_8 = Expr_214 + new decimal(364);
 			decimal Expr_220 = Context.Divide(S8L_8, new decimal(365));
 			decimal S8L_141 = Context.Floor(Expr_220);
 			decimal Expr_225 = S8L_7 - S8L_141;
