@@ -790,11 +790,11 @@ namespace TaxElementsEx {
 			// S8SupValidTable holds the inverted table check assigned in
 			// S8Sup_S8SupValidTable_Script, so that flag must already be current when this script
 			// runs.
-			bool blnCheckValid = Context.GetValueBool ( "S8Sup" , "S8SupValidTable" ) ;
+			bool blnCheckValid = ! Context.GetValueBool ( "S8Sup" , "S8SupValidTable" ) ;
 
 			bool blnExceed = false ;
 
-			// The fifteen percentage fields are summed only when S8SupValidTable is true;
+			// The fifteen percentage fields are summed only when S8SupValidTable is false;
 			// otherwise blnExceed keeps its initial false.
 			if ( blnCheckValid ) {
 
@@ -839,8 +839,8 @@ namespace TaxElementsEx {
 			}
 
 			// A false result means either the table is valid and the percentages sum to exactly
-			// one, or the table check did not flag anything. When S8SupValidTable is false the sum
-			// is never read and this always assigns false.
+			// one, or the table check flagged a partly filled row. When S8SupValidTable is true the
+			// sum is never read and this always assigns false.
 			bool blnFinalResult = blnCheckValid ? blnExceed : false ;
 
 			Context.Assign ( "S8Sup" , "S8SupValidPerc" , Context.CurrentMultiple ( ) , blnFinalResult ) ;
