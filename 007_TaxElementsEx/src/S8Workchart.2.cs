@@ -35,14 +35,14 @@ namespace TaxElementsEx
                 // When the incentive amount exceeds the class limit, the sales tax is prorated
                 // instead of added in full. For example, with a limit of 50000, an amount of
                 // 60000, tax of 6000 and a rebate of 1000, the tax ratio is 0.1. The result is
-                // 50000 + 0.1 × 55000 − 1000 = 54500. At or below the limit, the full tax is added
+                // 50000 + 0.1 × 50000 − 1000 = 54000. At or below the limit, the full tax is added
                 // and the rebate is taken off.
-                Value342 = Context.Minimum(Cls54Limit, Var348_22_S8W__S8W_FedAII) + (Var348_22_S8W__S8W_FedAII > Cls54Limit ? (ProportionClause113 * 55000) : Var348_15_S8W__S8W_FedHST) - Var348_6_S8W__S8W_FedHSTRebate;
+                Value342 = Context.Minimum(Cls54Limit, Var348_22_S8W__S8W_FedAII) + (Var348_22_S8W__S8W_FedAII > Cls54Limit ? (ProportionClause113 * Cls54Limit) : Var348_15_S8W__S8W_FedHST) - Var348_6_S8W__S8W_FedHSTRebate;
             }
             else if ((Value343) == ((decimal)10.1))
             {
                 decimal Cls10_1Limit = Context.GetValue("S8Workchart", "Cls10_1Limit");
-                // This is the same capping rule as class 54, but the prorated tax is scaled by
+                // This is the same capping rule as class 54, and the prorated tax is scaled by
                 // Cls10_1Limit itself. For example, with a limit of 40000, an amount of 50000, tax
                 // of 5000 and no rebate, the ratio is 0.1. The result is 40000 + 4000 = 44000.
                 Value342 = Context.Minimum(Cls10_1Limit, Var348_22_S8W__S8W_FedAII) + (Var348_22_S8W__S8W_FedAII > Cls10_1Limit ? (ProportionClause113 * Cls10_1Limit) : Var348_15_S8W__S8W_FedHST) - Var348_6_S8W__S8W_FedHSTRebate;
@@ -182,8 +182,8 @@ namespace TaxElementsEx
             {
                 decimal Cls54Limit = Context.GetValue("S8Workchart", "Cls54Limit");
                 // This has the same shape as the federal accelerated branch. When over the limit,
-                // the tax ratio is scaled by 55000, not by Cls54Limit.
-                Value457 = Context.Minimum(Cls54Limit, Var458_21_S8W__S8W_FedRII) + (Var458_21_S8W__S8W_FedRII > Cls54Limit ? (ProportionClause114 * 55000) : Var458_16_S8W__S8W_FedHST) - Var458_6_S8W__S8W_FedHSTRebate;
+                // the tax ratio is scaled by Cls54Limit.
+                Value457 = Context.Minimum(Cls54Limit, Var458_21_S8W__S8W_FedRII) + (Var458_21_S8W__S8W_FedRII > Cls54Limit ? (ProportionClause114 * Cls54Limit) : Var458_16_S8W__S8W_FedHST) - Var458_6_S8W__S8W_FedHSTRebate;
             }
             else if ((Value343) == ((decimal)10.1))
             {
