@@ -641,7 +641,7 @@ namespace TaxElementsEx
         {
             var val____002 = Context.GetValueBool("S8Workchart", "BCMP_PreCond");
             var val____003 = Context.IncludePage(val____002, "BCMandPC_1");
-            Context.Assign("S8Workchart", "PageIncludeS8", Context.CurrentMultiple(), val____003);
+            Context.Assign("S8Workchart", "BCMPPGI", Context.CurrentMultiple(), val____003);
         }
 
         /// <summary>
