@@ -439,7 +439,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Rate by carbon intensity tier 1, 2 or 3 and by the year of acquisition. Before 2034 the
-        /// tiers give 0.4, 0.25 and 0.15; in 2034 they give 0.2, 0.125 and 0.75. Later years and
+        /// tiers give 0.4, 0.25 and 0.15; in 2034 they give 0.2, 0.125 and 0.075. Later years and
         /// unknown tiers give 0.
         /// </summary>
         public static void S8Workchart_S8W_CH_CleanHydrogenS_Script(CurrentContextCS Context)
@@ -455,7 +455,7 @@ namespace TaxElementsEx
             decimal __result1finalNum = __before34 ? (0.4m) : (__result1Numb);
             decimal __result2Numb = __atYear ? (0.125m) : (0);
             decimal __result2finalNum = __before34 ? (0.25m) : (__result2Numb);
-            decimal __result3Numb = __atYear ? (0.75m) : (0);
+            decimal __result3Numb = __atYear ? (0.075m) : (0);
             decimal __result3finalNum = __before34 ? (0.15m) : (__result3Numb);
             decimal __baseNum = __result1 ? (__result1finalNum) : (0);
             decimal __result2Final = __result2 ? (__result2finalNum) : (__baseNum);
@@ -488,7 +488,7 @@ namespace TaxElementsEx
             decimal __year = Context.Year(__fedAcqDate);
             bool __before34 = __year < (2034);
             bool __at34 = __year == (2034);
-            decimal __cond3elseNum = __at34 ? (0.75m) : (0);
+            decimal __cond3elseNum = __at34 ? (0.075m) : (0);
             decimal __cond3Val = __before34 ? (0.15m) : (__cond3elseNum);
             string __cond1 = Context.GetValueStr("S8Workchart", "S8W_CH_CleanHydrogenIntensity");
             bool __result3 = __cond1 == ("3");
