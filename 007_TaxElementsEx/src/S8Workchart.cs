@@ -218,8 +218,7 @@ namespace TaxElementsEx
        }
 
        /// <summary>
-       /// Writes S8W_ValidCCA. The value is true when either the rate or the balance is zero, so
-       /// whichever of this and S8W_ValidCCA runs last decides the stored value.
+       /// Writes sanFunctionField1. The value is true when either the rate or the balance is zero.
        /// </summary>
        public static void S8Workchart_sanFunctionField1_Script(TaxElements.CurrentContextCS Context)
        {
@@ -235,7 +234,7 @@ namespace TaxElementsEx
 
            bool CCARate0_Balance0 = S8_FedCCARate0 || S8_FedCCABalance0;
 
-           Context.Assign("S8Workchart", "S8W_ValidCCA", Context.CurrentMultiple(), CCARate0_Balance0);
+           Context.Assign("S8Workchart", "sanFunctionField1", Context.CurrentMultiple(), CCARate0_Balance0);
 
        }
 
