@@ -59,13 +59,13 @@ public static void S8_0_seePageFunctionField38_Script(TaxElements.CurrentContext
 	decimal totalCount = assocCount + epopCount;
 	bool overEight = totalCount > 8m;
 	// The extra page is added only when there are more than eight entries and the count is not a
-	// multiple of 5. For example, 12 entries give 12 / 8 = 1.5, and 12 % 5 = 2, so the page count
-	// is 2.5. For 10 entries the result is 10 / 8 = 1.25 with no extra page.
-	decimal remainder = totalCount % 5m;
+	// multiple of 8. For example, 12 entries give 1 whole page from 12 / 8, and 12 % 8 = 4, so the
+	// page count is 2. For 16 entries the result is 16 / 8 = 2 with no extra page.
+	decimal remainder = totalCount % 8m;
 	bool hasRemainder = remainder > 0m;
 	decimal extraPage = (decimal)((overEight && hasRemainder) ? 1 : 0);
-	// The page count may be fractional. IncludeMultiples receives it as is.
-	decimal pageCount = totalCount / 8m + extraPage;
+	// The page count is a whole number.
+	decimal pageCount = Math.Floor(totalCount / 8m) + extraPage;
 	bool included = Context.IncludeMultiples("S8", pageCount);
 	Context.Assign("S8_0", "seePageFunctionField38", Context.CurrentMultiple(), included);
 }
@@ -342,8 +342,8 @@ public static void S8_0_S8Line110_2_Script(TaxElements.CurrentContextCS Context)
 		1
 	});
 	string vLeftCompany = Context.LeftString(vEpopCompany, 120);
-	// The value goes to the field named S8Line110_1 for the current multiple.
-	Context.Assign("S8_0", "S8Line110_1", Context.CurrentMultiple(), vLeftCompany);
+	// The value goes to the field named S8Line110_2 for the current multiple.
+	Context.Assign("S8_0", "S8Line110_2", Context.CurrentMultiple(), vLeftCompany);
 }
 
 public static void S8_0_S8Line115_2_Script(TaxElements.CurrentContextCS Context)
@@ -355,7 +355,7 @@ public static void S8_0_S8Line115_2_Script(TaxElements.CurrentContextCS Context)
 		newMultiple,
 		2
 	});
-	Context.Assign("S8_0", "S8Line115_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line115_2", Context.CurrentMultiple(), functionValueString);
 }
 
 /// <summary>
@@ -369,7 +369,7 @@ public static void S8_0_S8Line120_2_Script(TaxElements.CurrentContextCS Context)
 	{
 		newMultiple
 	});
-	Context.Assign("S8_0", "S8Line120_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line120_2", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_EPOPRowValid2_Script(TaxElements.CurrentContextCS Context)
@@ -394,7 +394,7 @@ public static void S8_0_S8Line110_3_Script(TaxElements.CurrentContextCS Context)
 		1
 	});
 	string vLeftCompany = Context.LeftString(vEpopCompany, 120);
-	Context.Assign("S8_0", "S8Line110_1", Context.CurrentMultiple(), vLeftCompany);
+	Context.Assign("S8_0", "S8Line110_3", Context.CurrentMultiple(), vLeftCompany);
 }
 
 public static void S8_0_S8Line115_3_Script(TaxElements.CurrentContextCS Context)
@@ -405,7 +405,7 @@ public static void S8_0_S8Line115_3_Script(TaxElements.CurrentContextCS Context)
 		newMultiple,
 		2
 	});
-	Context.Assign("S8_0", "S8Line115_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line115_3", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_S8Line120_3_Script(TaxElements.CurrentContextCS Context)
@@ -415,7 +415,7 @@ public static void S8_0_S8Line120_3_Script(TaxElements.CurrentContextCS Context)
 	{
 		newMultiple
 	});
-	Context.Assign("S8_0", "S8Line120_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line120_3", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_EPOPRowValid3_Script(TaxElements.CurrentContextCS Context)
@@ -441,7 +441,7 @@ public static void S8_0_S8Line110_4_Script(TaxElements.CurrentContextCS Context)
 		1
 	});
 	string vLeftCompany = Context.LeftString(vEpopCompany, 120);
-	Context.Assign("S8_0", "S8Line110_1", Context.CurrentMultiple(), vLeftCompany);
+	Context.Assign("S8_0", "S8Line110_4", Context.CurrentMultiple(), vLeftCompany);
 }
 
 public static void S8_0_S8Line115_4_Script(TaxElements.CurrentContextCS Context)
@@ -452,7 +452,7 @@ public static void S8_0_S8Line115_4_Script(TaxElements.CurrentContextCS Context)
 		newMultiple,
 		2
 	});
-	Context.Assign("S8_0", "S8Line115_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line115_4", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_S8Line120_4_Script(TaxElements.CurrentContextCS Context)
@@ -462,7 +462,7 @@ public static void S8_0_S8Line120_4_Script(TaxElements.CurrentContextCS Context)
 	{
 		newMultiple
 	});
-	Context.Assign("S8_0", "S8Line120_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line120_4", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_EPOPRowValid4_Script(TaxElements.CurrentContextCS Context)
@@ -488,7 +488,7 @@ public static void S8_0_S8Line110_5_Script(TaxElements.CurrentContextCS Context)
 		1
 	});
 	string vLeftCompany = Context.LeftString(vEpopCompany, 120);
-	Context.Assign("S8_0", "S8Line110_1", Context.CurrentMultiple(), vLeftCompany);
+	Context.Assign("S8_0", "S8Line110_5", Context.CurrentMultiple(), vLeftCompany);
 }
 
 public static void S8_0_S8Line115_5_Script(TaxElements.CurrentContextCS Context)
@@ -499,7 +499,7 @@ public static void S8_0_S8Line115_5_Script(TaxElements.CurrentContextCS Context)
 		newMultiple,
 		2
 	});
-	Context.Assign("S8_0", "S8Line115_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line115_5", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_S8Line120_5_Script(TaxElements.CurrentContextCS Context)
@@ -509,7 +509,7 @@ public static void S8_0_S8Line120_5_Script(TaxElements.CurrentContextCS Context)
 	{
 		newMultiple
 	});
-	Context.Assign("S8_0", "S8Line120_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line120_5", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_EPOPRowValid5_Script(TaxElements.CurrentContextCS Context)
@@ -535,7 +535,7 @@ public static void S8_0_S8Line110_6_Script(TaxElements.CurrentContextCS Context)
 		1
 	});
 	string vLeftCompany = Context.LeftString(vEpopCompany, 120);
-	Context.Assign("S8_0", "S8Line110_1", Context.CurrentMultiple(), vLeftCompany);
+	Context.Assign("S8_0", "S8Line110_6", Context.CurrentMultiple(), vLeftCompany);
 }
 
 public static void S8_0_S8Line115_6_Script(TaxElements.CurrentContextCS Context)
@@ -546,7 +546,7 @@ public static void S8_0_S8Line115_6_Script(TaxElements.CurrentContextCS Context)
 		newMultiple,
 		2
 	});
-	Context.Assign("S8_0", "S8Line115_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line115_6", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_S8Line120_6_Script(TaxElements.CurrentContextCS Context)
@@ -556,7 +556,7 @@ public static void S8_0_S8Line120_6_Script(TaxElements.CurrentContextCS Context)
 	{
 		newMultiple
 	});
-	Context.Assign("S8_0", "S8Line120_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line120_6", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_EPOPRowValid6_Script(TaxElements.CurrentContextCS Context)
@@ -582,7 +582,7 @@ public static void S8_0_S8Line110_7_Script(TaxElements.CurrentContextCS Context)
 		1
 	});
 	string vLeftCompany = Context.LeftString(vEpopCompany, 120);
-	Context.Assign("S8_0", "S8Line110_1", Context.CurrentMultiple(), vLeftCompany);
+	Context.Assign("S8_0", "S8Line110_7", Context.CurrentMultiple(), vLeftCompany);
 }
 
 public static void S8_0_S8Line115_7_Script(TaxElements.CurrentContextCS Context)
@@ -593,7 +593,7 @@ public static void S8_0_S8Line115_7_Script(TaxElements.CurrentContextCS Context)
 		newMultiple,
 		2
 	});
-	Context.Assign("S8_0", "S8Line115_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line115_7", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_S8Line120_7_Script(TaxElements.CurrentContextCS Context)
@@ -603,7 +603,7 @@ public static void S8_0_S8Line120_7_Script(TaxElements.CurrentContextCS Context)
 	{
 		newMultiple
 	});
-	Context.Assign("S8_0", "S8Line120_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line120_7", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_EPOPRowValid7_Script(TaxElements.CurrentContextCS Context)
@@ -628,7 +628,7 @@ public static void S8_0_S8Line110_8_Script(TaxElements.CurrentContextCS Context)
 		1
 	});
 	string vLeftCompany = Context.LeftString(vEpopCompany, 120);
-	Context.Assign("S8_0", "S8Line110_1", Context.CurrentMultiple(), vLeftCompany);
+	Context.Assign("S8_0", "S8Line110_8", Context.CurrentMultiple(), vLeftCompany);
 }
 
 public static void S8_0_S8Line115_8_Script(TaxElements.CurrentContextCS Context)
@@ -639,7 +639,7 @@ public static void S8_0_S8Line115_8_Script(TaxElements.CurrentContextCS Context)
 		newMultiple,
 		2
 	});
-	Context.Assign("S8_0", "S8Line115_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line115_8", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_S8Line120_8_Script(TaxElements.CurrentContextCS Context)
@@ -649,7 +649,7 @@ public static void S8_0_S8Line120_8_Script(TaxElements.CurrentContextCS Context)
 	{
 		newMultiple
 	});
-	Context.Assign("S8_0", "S8Line120_1", Context.CurrentMultiple(), functionValueString);
+	Context.Assign("S8_0", "S8Line120_8", Context.CurrentMultiple(), functionValueString);
 }
 
 public static void S8_0_EPOPRowValid8_Script(TaxElements.CurrentContextCS Context)
