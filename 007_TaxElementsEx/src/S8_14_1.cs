@@ -791,7 +791,7 @@ namespace TaxElementsEx
 		
 		/// <summary>
 		/// Alberta version at 5% of ABCol8. Its floor branch takes the lesser of 500 and the
-		/// rounded 5% figure.
+		/// balance.
 		/// </summary>
 		public static void S8_14_1_S8_14_1_ABMaxCCA5Per_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -803,7 +803,7 @@ namespace TaxElementsEx
 			decimal S8_14_1_LintVar5 = 0;
 			if (S8_14_1_LintVar4)
 			{
-				S8_14_1_LintVar5 = Context.Minimum(500, S8_14_1_LintVar3);
+				S8_14_1_LintVar5 = Context.Minimum(500, S8_14_1_LintVar0);
 			}
 			
 			decimal S8_14_1_LintVar6 = S8_14_1_LintVar4 ? S8_14_1_LintVar5 : S8_14_1_LintVar3;
