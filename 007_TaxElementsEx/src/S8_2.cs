@@ -2000,7 +2000,7 @@ namespace TaxElementsEx
 			decimal decVarI = Context.Sum("S8_2", decVarA, decVarB, decVarC, decVarD, decVarE, decVarF, decVarG, decVarH);
 			decimal decVarJ = (decimal)Context.GetPrevious("S8_2", "CCALosses");
 			decimal decVarK = decVarI + decVarJ;
-			Context.Assign("S8_2", "S8_318", Context.CurrentMultiple(), decVarK);
+			Context.Assign("S8_2", "CCALosses", Context.CurrentMultiple(), decVarK);
 		}
 
 		public static void S8_2_CCA_Script(TaxElements.CurrentContextCS Context)
