@@ -563,7 +563,7 @@ namespace TaxElementsEx
          	// The print setting is copied straight across from the parent form without being
          	// changed.
          	S8_9Q_4_S8_9Q_PrintPg4 = S8_9Q_S8_9Q_Print;
-         	Context.Assign("S8_9Q_3", "S8_9Q_PrintPg4", Context.CurrentMultiple(), S8_9Q_4_S8_9Q_PrintPg4);
+         	Context.Assign("S8_9Q_4", "S8_9Q_PrintPg4", Context.CurrentMultiple(), S8_9Q_4_S8_9Q_PrintPg4);
          	
 		}//S8_9Q_4_S8_9Q_PrintPg4_Script
 
