@@ -101,13 +101,12 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This writes S8_YMPE into S8Part3L3, not into sanCalc3212, so whichever of this script
-        /// and S8Part3L3 runs last decides the value that later lines read.
+        /// Copies S8_YMPE into sanCalc3212.
         /// </summary>
         public static void S8_9_2_sanCalc3212_Script(CurrentContextCS Context)
         {
             decimal s8_yampe = Context.GetValue("S8_9_1", "S8_YMPE");
-            Context.Assign("S8_9_2", "S8Part3L3", Context.CurrentMultiple(), s8_yampe);
+            Context.Assign("S8_9_2", "sanCalc3212", Context.CurrentMultiple(), s8_yampe);
         }
 
         /// <summary>
