@@ -317,9 +317,9 @@ namespace TaxElementsEx
         static public void S8_9_5_2_S8_9_Print5_2_Script(CurrentContextCS Context)
         {
             decimal S8_9_Print_Value = Context.GetValue("S8_9", "S8_9_Print");
-            // This is the only script that writes to section S8_9_3. The print flag from S8_9 is
+            // This script writes the print field of this section. The print flag from S8_9 is
             // copied there as-is.
-            Context.Assign("S8_9_3", "S8_9_Print5_2", Context.CurrentMultiple(), S8_9_Print_Value);
+            Context.Assign("S8_9_5_2", "S8_9_Print5_2", Context.CurrentMultiple(), S8_9_Print_Value);
         }
 
         #endregion
