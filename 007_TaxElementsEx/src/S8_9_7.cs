@@ -145,8 +145,8 @@ namespace TaxElementsEx
     public static void S8_9_7_S8_9_Print7_Script(CurrentContextCS Context)
     {
       decimal S8_9_Print = Context.GetValue("S8_9", "S8_9_Print");
-      // Stores the S8_9 print flag on page S8_9_3 under the name S8_9_Print7.
-      Context.Assign("S8_9_3", "S8_9_Print7", Context.CurrentMultiple(), S8_9_Print);
+      // Stores the S8_9 print flag on page S8_9_7 under the name S8_9_Print7.
+      Context.Assign("S8_9_7", "S8_9_Print7", Context.CurrentMultiple(), S8_9_Print);
     }
 
     public static void S8_9_7_Paint(IPrint g, StringFormat sf)
