@@ -196,17 +196,17 @@ namespace TaxElementsEx
             g.FillUserEntryField(1023, -20, 10, 16, true);
             g.FillUserEntryField(1033, -20, 10, 16, true);
             g.FillUserEntryField(1043, -20, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
-            g.FillUserEntryField(1013,   5, 10, 16, true);
+            g.FillUserEntryField(1053,   5, 10, 16, true);
+            g.FillUserEntryField(1063,   5, 10, 16, true);
+            g.FillUserEntryField(1073,   5, 10, 16, true);
+            g.FillUserEntryField(1083,   5, 10, 16, true);
+            g.FillUserEntryField(1093,   5, 10, 16, true);
+            g.FillUserEntryField(10103,  5, 10, 16, true);
+            g.FillUserEntryField(10113,  5, 10, 16, true);
+            g.FillUserEntryField(10123,  5, 10, 16, true);
+            g.FillUserEntryField(10133,  5, 10, 16, true);
+            g.FillUserEntryField(10143,  5, 10, 16, true);
+            g.FillUserEntryField(10153,  5, 10, 16, true);
 
             // ── Title Area ――――――――――――――――――――――――――――――――――――
             sf.Alignment     = StringAlignment.Far;
