@@ -520,9 +520,9 @@ namespace TaxElementsEx
 			bool _greaterThanP39 = _moudleP > 0;
 			bool _logicalAnd18 =(!_greaterThanP38 ? false : _greaterThanP39);
 			decimal _ifP37 = (_logicalAnd18? (1): (0));
-			// Decimal division is used, so the result is not rounded. For example, a length of 48
-			// gives 16 rows, 16 > 15 and 16 % 15 = 1, and 16 / 5 + 1 = 4.2 is passed on.
-			decimal _divideThis5Th = _divideDivide / 5;
+			// The row count is divided by 15 and rounded down. For example, a length of 48
+			// gives 16 rows, 16 > 15 and 16 % 15 = 1, and 1 + 1 = 2 is passed on.
+			decimal _divideThis5Th = System.Math.Floor(_divideDivide / 15);
             decimal _divider = _divideThis5Th + _ifP37;
 			bool _includeMultiplesS9MID = Context.IncludeMultiples("S9", _divider);
 			Context.Assign("S9", "S9MultiplePageInclude", Context.CurrentMultiple(), _includeMultiplesS9MID);
