@@ -1023,7 +1023,7 @@ namespace TaxElementsEx
 	      sf.LineAlignment = StringAlignment.Center;
 	      g.DrawString("Annexe 91 Renseignements concernant les demandes d'exonération en vertu d'une convention fiscale •  Utilisez cette annexe pour les années d'imposition commençant après 1998. ", TaxFonts.Font3, Brushes.Navy, 
 		      new RectangleF(	48.0F,	24.0F,	517.0F,	32.0F), sf);
-	      g.DrawString("03  Construction", TaxFonts.Font2, Brushes.Black, 
+	      g.DrawString("Protégé B une fois rempli", TaxFonts.Font2, Brushes.Black, 
 		      new RectangleF(	608.0F,	24.0F,	162.0F,	16.0F), sf);
 	      g.DrawString("•  Si vous êtes une société non résidente qui a exploité une entreprise protégée par traité au Canada, qui a réalisé  un gain en capital imposable ou qui a disposé d'un bien canadien imposable qui était un bien protégé par traité, au  cours de l'année (ou d'une année précédente, dans le cas où la société serait assujettie à l'impôt de la partie I pour  l'année, si ce n'était de l'aplication d'une convention fiscale) veuillez compléter ce document et le retourner avec  votre déclaration T2.  Si vous avez besoin de plus d'espace, joignez des feuilles supplémentaires pour fournir des  ", TaxFonts.Font2, Brushes.Black, 
 		      new RectangleF(	47.0F,	75.0F,	723.0F,	61.0F), sf);

@@ -580,7 +580,7 @@ namespace TaxElementsEx
 		{
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;
-			g.DrawString("03  Construction", TaxFonts.Font2, Brushes.Black, new RectangleF(604f, 22f, 166f, 16f), sf, false);
+			g.DrawString("Protégé B une fois rempli", TaxFonts.Font2, Brushes.Black, new RectangleF(604f, 22f, 166f, 16f), sf, false);
 			g.DrawString("Partie A - Exploitation d\'une entreprise au Canada - suite de la page 1", TaxFonts.Font3, Brushes.Navy, new RectangleF(50f, 75f, 446f, 17f), sf, false);
 			g.DrawString("7.  Services rendus au Canada par des employés au cours de l\'année d\'imposition :", TaxFonts.Font2, Brushes.Black, new RectangleF(50f, 101f, 461f, 16f), sf, false);
 			g.DrawString("a)  Traitements, salaires et rémunérations versés :", TaxFonts.Font2, Brushes.Black, new RectangleF(68f, 123f, 371f, 16f), sf, false);
