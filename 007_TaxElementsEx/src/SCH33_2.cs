@@ -361,10 +361,11 @@ namespace TaxElementsEx
             // Canadian portion.
             decimal num = Context.Maximum(0, Sch33004);
             decimal num2 = Sch33006 - num;
-            // The Canadian portion of taxable income is never below 1000, in line with the deemed
-            // $1,000 rule printed in note 2. For example, taxable income of 50,000 with foreign
-            // income of 60,000 gives −10,000, which is raised to 1000.
-            decimal val = Context.Maximum(1000, num2);
+            // The Canadian portion of taxable income is never below 0. When taxable income is 0,
+            // it is deemed to be 1000, in line with the deemed $1,000 rule printed in note 2. For
+            // example, taxable income of 50,000 with foreign income of 60,000 gives −10,000, which
+            // is raised to 0.
+            decimal val = (Sch33006 == 0m) ? 1000m : Context.Maximum(0, num2);
             decimal _decimal = Context.GetValue("SCH33_2", "T2147NR");
 			decimal _decimal2 = 0m;
 
@@ -400,13 +401,12 @@ namespace TaxElementsEx
             // 1,500,000.
             decimal Sch330011 = Context.GetValue("SCH33_2", "SCH33_2_21");
             decimal Sch330010 = Context.GetValue("SCH33_2", "S33Line610");
-            // A zero on line 610 is replaced by 1000 so the numerator follows the same deemed-1000
-            // rule as the income figures.
-            decimal _decimal = (Sch330010 == 0m) ? 1000m : Sch330010;
+            // Line 610 already holds the deemed 1000 when taxable income is nil, so a zero here
+            // means no income earned in Canada and is used as it is.
+            decimal _decimal = Sch330010;
             decimal Sch33009 = Context.GetValue("SCH33_2", "SCH33_2_24");
             // A zero denominator is replaced by 1000, so Context.Divide is never handed zero from
-            // this script. With both sides zero the ratio becomes 1000/1000 = 1, and line 690
-            // equals line 500.
+            // this script. With line 610 zero as well the ratio is 0, and so is line 690.
             decimal _decimal2 = (Sch33009 == 0m) ? 1000m : Sch33009;
             decimal _decimal3 = Context.Divide(_decimal, _decimal2);
             decimal _decimal4 = Sch330011 * _decimal3;
@@ -428,13 +428,13 @@ namespace TaxElementsEx
         /// <param name="Context">Current Context</param>
         public static void SCH33_2_SCH33_2_24_Script(CurrentContextCS Context)
         {
-            decimal Sch33006 = Context.GetValue("SCH33_2", "S33Line610");
-            // When line 610 came out as exactly 1000, the denominator is also 1000, which makes
-            // the ratio in line 690 equal to 1. Otherwise the full taxable income is used without
-            // deducting foreign income. For example, with taxable income of 400,000 and foreign
-            // income of 100,000, line 610 is 300,000, this value is 400,000, and the ratio is
-            // 0.75.
-            decimal _decimal = (Sch33006 == 1000m) ? 1000m : Context.GetValue("T2_3", "TaxableIncome");
+            decimal Sch33006 = Context.GetValue("T2_3", "TaxableIncome");
+            // When taxable income is nil, the denominator is deemed to be 1000, as line 610 is,
+            // which makes the ratio in line 690 equal to 1. Otherwise the full taxable income is
+            // used without deducting foreign income. For example, with taxable income of 400,000
+            // and foreign income of 100,000, line 610 is 300,000, this value is 400,000, and the
+            // ratio is 0.75.
+            decimal _decimal = (Sch33006 == 0m) ? 1000m : Sch33006;
             decimal _decimal2 = Context.GetValue("SCH33_2", "T2147NR");
             // As on line 610, the denominator is zeroed for non-residents.
             decimal _decimal3 = (_decimal2 == 0m) ? (_decimal * 1) : 0m;
