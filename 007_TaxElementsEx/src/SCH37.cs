@@ -470,10 +470,13 @@ namespace TaxElementsEx
 		}		
 		/// <summary>
 		/// This sums the transferred column for all eight rows, from the expired row up to the
-		/// current-year row SCH37_45.
+		/// current-year row SCH37_45, less any expired credit that line 120 could not absorb.
 		/// </summary>
 		public static void SCH37_AmalgamatedSurtaxCredit_Script(CurrentContextCS Context)
 		{
+			decimal unusedSurtaxCredit = Context.GetValue("SCH37", "UnusedSurtaxCredit");
+			decimal surtaxCreditExpired = Context.GetValue("SCH37", "SurtaxCreditExpired");
+			decimal expiredShortfall = Context.Maximum(0, surtaxCreditExpired - unusedSurtaxCredit);
 			decimal line12 = Context.GetValue("SCH37", "SCH37_12");
 			decimal line16 = Context.GetValue("SCH37", "SCH37_16");
 			decimal line21 = Context.GetValue("SCH37", "SCH37_21");
@@ -482,7 +485,7 @@ namespace TaxElementsEx
 			decimal line36 = Context.GetValue("SCH37", "SCH37_36");
 			decimal line41 = Context.GetValue("SCH37", "SCH37_41");
 			decimal line45 = Context.GetValue("SCH37", "SCH37_45");
-			decimal result = Context.Sum("SCH37", line12, line16, line21, line26, line31, line36, line41, line45);
+			decimal result = Context.Sum("SCH37", line12, line16, line21, line26, line31, line36, line41, line45) - expiredShortfall;
 			Context.Assign("SCH37", "AmalgamatedSurtaxCredit", Context.CurrentMultiple(), result);
 		}		
 		/// <summary>
