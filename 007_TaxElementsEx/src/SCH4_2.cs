@@ -87,7 +87,7 @@ namespace TaxElementsEx
 			// When AFR_CheckNCLoss is set, the AFR figure is used; otherwise the NC total is used.
 			// The two sources are never added together.
 			decimal S4Line130_ = AFR_CheckNCLoss ? AFR_TaxableIncome : NC_TaxableIncomeTotal; // IF BRACKETS
-			Context.Assign("S4", "S4Line130", Context.CurrentMultiple(), S4Line130_);
+			Context.Assign("SCH4_2", "S4Line130", Context.CurrentMultiple(), S4Line130_);
 		}
 		public static void SCH4_2_S4Line135_Script(TaxElements.CurrentContextCS Context)
 		{
