@@ -365,9 +365,9 @@ namespace TaxElementsEx {
 			} else {
 				decimal skLine74 = Context.GetValue("SK428_2", "SK428_3_Line74");
 				decimal sk6364   = Context.GetValue("SK428_2", "SK479_6364");
-				// This subtraction is not floored at zero, unlike the earlier difference lines. A
-				// graduate tuition amount larger than line 74 gives a negative result.
-				fedAmt = skLine74 - sk6364;
+				// This subtraction is floored at zero, like the earlier difference lines. A
+				// graduate tuition amount larger than line 74 gives zero.
+				fedAmt = Context.Maximum(0, skLine74 - sk6364);
 			}
 
 			// The test on t1206 repeats the if above, so split33 and fedAmt are each only
