@@ -167,7 +167,7 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			sf.LineAlignment = StringAlignment.Center;
 			g.DrawString("• 86", TaxFonts.Font2, Brushes.Black, new RectangleF(759F, 300F, 27F, 16F), sf);
-			g.DrawString("Détails sur les enfants à votre charge nés en 2001 ou après (Si vous manquez d'espace, ajoutez une feuille.)", TaxFonts.Font6, Brushes.Navy, new RectangleF(48F, 347F, 700F, 16F), sf);
+			g.DrawString("Détails sur les enfants à votre charge nés en 2002 ou après (Si vous manquez d'espace, ajoutez une feuille.)", TaxFonts.Font6, Brushes.Navy, new RectangleF(48F, 347F, 700F, 16F), sf);
 			g.DrawString("Nom de l'enfant", TaxFonts.Font3, Brushes.Black, new RectangleF(66F, 372F, 149F, 16F), sf);
 			g.DrawString("NAS (s'il y a lieu)", TaxFonts.Font3, Brushes.Black, new RectangleF(655F, 376F, 99F, 16F), sf);
 			sf.Alignment = StringAlignment.Center;
