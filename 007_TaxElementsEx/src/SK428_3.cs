@@ -22,7 +22,7 @@ namespace TaxElementsEx
 		public static void SK428_3_SKLine76_Script(CurrentContextCS Context)
 		{
 			var Line74_3 = Context.GetValue("SK428_2",  "SKLine74");
-			Context.Assign("SK428_3",  "FlexCalculatedField48", Context.CurrentMultiple(),Line74_3);
+			Context.Assign("SK428_3",  "SKLine76", Context.CurrentMultiple(),Line74_3);
 		}
 		public static void SK428_3_SKLine77_Script(CurrentContextCS Context)
 		{
