@@ -958,13 +958,14 @@ namespace TaxElementsEx
             Context.Assign("SK479", "SK479Credit", Context.CurrentMultiple(), Total);
         }
         /// <summary>
-        /// The print flag depends only on the active families benefit. A return that has a
-        /// fertility credit on line 9 but a zero line 8 leaves this flag false.
+        /// The print flag depends on the active families benefit and the fertility credit. A
+        /// return that has a fertility credit on line 9 but a zero line 8 sets this flag.
         /// </summary>
         public static void SK479_SK479Print_Script(CurrentContextCS Context)
         {
             decimal Ab = ((decimal)(Context.GetValue("SK479", "SKActivebenefit")));
-            bool Total = Ab > 0;
+            decimal Fertility = ((decimal)(Context.GetValue("SK479", "SK479_Line9")));
+            bool Total = (Ab + Fertility) > 0;
             Context.Assign("SK479", "SK479Print", Context.CurrentMultiple(), Total);
         }
         /// <summary>
