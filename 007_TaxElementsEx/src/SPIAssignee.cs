@@ -93,10 +93,9 @@ namespace TaxElementsEx
 				// member 3 adds "033", and member 4 adds nothing. The result is "031033", appended
 				// to the previous copy's list.
 				strMembersInstancesPrevI = Context.Concatenate(strMembersInstancesI, "1");
-				// When member 1 is not valid, the seed is the bare prefix "03". The next step also
-				// starts from it, so in that case the prefix appears on its own ahead of the
-				// member-2 token.
-				strMembersInstancesPrevIQ = (bValidMemberI1) ? strMembersInstancesPrevI : strMembersInstancesI;
+				// When member 1 is not valid, the seed is empty. The next step starts from it, so
+				// in that case the member-2 token comes first.
+				strMembersInstancesPrevIQ = (bValidMemberI1) ? strMembersInstancesPrevI : "";
 				// Step 2 is always built, but it is kept only when member 2 is valid. Otherwise
 				// the value from step 1 passes through unchanged.
 				strMembersInstancesPrevI1 = Context.Concatenate(strMembersInstancesPrevIQ, strMembersInstancesI, "2");
