@@ -82,10 +82,10 @@ namespace TaxElementsEx
                 // on copy 3 with members 1 and 3 valid, this copy adds "031" then "033", so it
                 // appends "031033".
                 tmpOutAFC51 = Context.Concatenate(new object[] { TempMember2, "1" });
-                // When member 1 is not valid, TempMember3 starts as the bare prefix. Member 2 then
-                // appends the prefix again, so copy 3 with only member 2 valid gives "0303" + "2"
-                // = "03032". The bare prefix stays in front of whichever member comes first.
-                TempMember3 = ValidAssignerMember1 ? tmpOutAFC51 : TempMember2;
+                // When member 1 is not valid, TempMember3 starts empty. Member 2 then appends the
+                // prefix, so copy 3 with only member 2 valid gives "03" + "2" = "032". Each member
+                // carries exactly one prefix.
+                TempMember3 = ValidAssignerMember1 ? tmpOutAFC51 : string.Empty;
                 tmpOutAFC52 = Context.Concatenate(new object[] { TempMember3, TempMember2, "2" });
                 TempMember4 = ValidAssignerMember2 ? tmpOutAFC52 : TempMember3;
                 TempMember5 = ValidAssignerMember3 ? Context.Concatenate(new object[] { TempMember4, TempMember2, "3" }) : TempMember4;
