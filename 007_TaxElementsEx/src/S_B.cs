@@ -398,7 +398,7 @@ namespace TaxElementsEx {
 		/// stand in the formula above.
 		/// </summary>
 		public static void S_B_Nonresident_Nonrefundable_Script(CurrentContextCS Context) {
-			// Nonresident_Nonrefundable = S1_1N.Line395N + S1_1N.Line369N + S1_1N.Line369N + S1_1N.S1_1N_32 + S1_1N.S1_1N_37
+			// Nonresident_Nonrefundable = S1_1N.Line395N + S1_1N.Line369N + S1_1N.Line398N + S1_1N.S1_1N_32 + S1_1N.S1_1N_37
 
 			decimal B_1 = 0;
 			decimal B_2 = 0;
@@ -407,7 +407,7 @@ namespace TaxElementsEx {
 			decimal B_5 = 0;
 			B_1 = (decimal)Context.GetValue("S1_1N", "Line395N");
 			B_2 = (decimal)Context.GetValue("S1_1N", "Line369N");
-			B_3 = (decimal)Context.GetValue("S1_1N", "Line369N");
+			B_3 = (decimal)Context.GetValue("S1_1N", "Line398N");
 			B_4 = (decimal)Context.GetValue("S1_1N", "S1_1N_32");
 			B_5 = (decimal)Context.GetValue("S1_1N", "S1_1N_37");
 			Context.Assign("S_B","Nonresident_Nonrefundable", Context.CurrentMultiple(), B_1 + B_2 + B_3 + B_4 + B_5);
