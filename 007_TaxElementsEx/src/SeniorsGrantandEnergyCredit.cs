@@ -166,7 +166,7 @@ namespace TaxElementsEx
                     } 
                     // Forces false when any exclusion applied, as flag2 is never set on that path.
                     bool flag15 = flag10 ? false : flag2;
-                    flag3 = (Context.ToDouble(flag15) < new decimal(27000));
+                    flag3 = flag15;
                 } 
                 flag5 = (flag6 ? flag3 : false);
             } 
