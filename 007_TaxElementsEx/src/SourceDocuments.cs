@@ -42,9 +42,9 @@ namespace  TaxElementsEx
 			// Each amount enters the total exactly as returned, with no rounding or clamping, so a
 			// negative entry lowers the total; seven entries of 10.50 give 73.50.
 			decimal total = amount1 + amount2 + amount3 + amount4 + amount5 + amount6 + amount7;
-			// The total is written to the second page of the form, under the same multiple as the
+			// The total is written to the first page of the form, under the same multiple as the
 			// current copy, so each copy of the form keeps its own Line1.
-			Context.Assign("T1356_2", "T1356_Line1", Context.CurrentMultiple(), total);
+			Context.Assign("T1356_1", "T1356_Line1", Context.CurrentMultiple(), total);
 		}
 
  
@@ -54,9 +54,7 @@ namespace  TaxElementsEx
 		static public void T1356_1_T1356_Print1_Script( TaxElements.CurrentContextCS Context)
 		/****END_GENERATED_CODE:CALCULATION:PARTIAL:PM:T1356_1_T1356_Print1*/
 		{
-			// Reads Line1 from the "T1356_1" form, while the calculation script above writes Line1
-			// into "T1356_2", so the value used here depends on whatever the engine holds under
-			// T1356_1.
+			// Reads Line1 from the "T1356_1" form, where the calculation script above writes Line1.
 			decimal line1 = Context.GetValue("T1356_1", "T1356_Line1");
 			decimal line8 = Context.GetValue("T1356_2", "T1356_Line8");
 			decimal sum = line1 + line8;
