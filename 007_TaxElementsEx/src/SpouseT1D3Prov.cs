@@ -87,7 +87,7 @@ namespace TaxElementsEx
 			g.DrawString("Frais de scolarité et montant pour études de votre conjoint/conjoint de fait (l'annexe 11 provinciale)", TaxFonts.Font92, Brushes.Black, new RectangleF(29f, 138f, 575f, 38f), sf, false);
 			g.FillUserEntryField(610, 160, 80, 16, true);
 			g.DrawString("Indiquez les montants tels qu'inscrits dans sa déclaration sur le formulaire 428.", TaxFonts.Font90, Brushes.Navy, new RectangleF(29f, 197f, 600f, 18f), sf, false);
-			g.DrawString("Ligne 58080 Montant en raison de l'âge  ", TaxFonts.Font92, Brushes.Black, new RectangleF(29f, 234f, 575f, 16f), sf, false);
+			g.DrawString("Ligne 58040 Montant personnel de base  ", TaxFonts.Font92, Brushes.Black, new RectangleF(29f, 234f, 575f, 16f), sf, false);
 			g.FillUserEntryField(610, 234, 80, 16, true);
 			g.DrawString("Ligne 58080 Montant en raison de l'âge  ", TaxFonts.Font92, Brushes.Black, new RectangleF(29f, 258f, 575f, 18f), sf, false);
 			g.FillUserEntryField(610, 260, 80, 16, true);
