@@ -51,7 +51,7 @@ namespace TaxElementsEx
         /// </summary>
         protected override IDocElement CloneSelf( Document parent, IDocElement parentDoc, int inst )
         {
-            StepValidatorEx sve = new StepValidatorEx( document, parentDoc, Name, errormessage, ferrormessage );
+            StepValidatorEx sve = new StepValidatorEx( parent, parentDoc, Name, errormessage, ferrormessage );
             sve.scriptdelegate = scriptdelegate;
             sve.InstanceID = inst;
             return sve;
