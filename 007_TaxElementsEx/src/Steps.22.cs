@@ -300,7 +300,7 @@ namespace TaxElementsEx
     /// </summary>
     public static IDocElement TradepersonQC_Func(Document document, IDocElement parentDoc, IViewElement view)
     {
-      var stepDoc = new TaxStepDocumentEx(document, parentDoc, "TradepersonQC", new System.Drawing.Size(716, 598), "Tradeperson or Apprenticeship", "", "", "Musicien ou Artistes"
+      var stepDoc = new TaxStepDocumentEx(document, parentDoc, "TradepersonQC", new System.Drawing.Size(716, 598), "Tradeperson or Apprenticeship", "", "", "Gens de métier ou Apprentissage"
         , "", "", "", TradepersonQC.TradepersonQC_Paint, TradepersonQC.TradepersonQC_PaintFr);
       stepDoc.AddInnerElement(Com.Init(view, new WrapDocElementEx(document, 
         stepDoc, "SanUser2413", "T777QC_5", "ToolsExp_QC", new Point(581, 120), 
