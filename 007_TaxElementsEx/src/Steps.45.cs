@@ -230,7 +230,7 @@ namespace TaxElementsEx {
             var el4 = Com.Init(view, new TaxCheckBoxDocumentEx(document, doc, TaxFonts.Font91, 9, true, new Size(16, 18), new Point(212, 232), new Point(212, 250), false, false, false, "Both", true, "lynCheck312", "", TaxFormats.DefaultFormatter1), null, DocElementType.CheckBox);
             doc.AddInnerElement(el4);
 
-            var el5 = Com.Init(view, new TaxCheckBoxDocumentEx(document, doc, TaxFonts.Font91, 11, true, new Size(16, 18), new Point(212, 258), new Point(212, 250), false, false, false, "Both", true, "SanCheck649", "", TaxFormats.DefaultFormatter1), null, DocElementType.CheckBox);
+            var el5 = Com.Init(view, new TaxCheckBoxDocumentEx(document, doc, TaxFonts.Font91, 11, true, new Size(16, 18), new Point(212, 258), new Point(212, 276), false, false, false, "Both", true, "SanCheck649", "", TaxFormats.DefaultFormatter1), null, DocElementType.CheckBox);
             doc.AddInnerElement(el5);
 
             // The checkboxes are added in top-to-bottom order, which matches the order of their
