@@ -239,8 +239,12 @@ namespace TaxElementsEx
         /// <returns></returns>
         public List<IFormCatalogue> GetAllFormsForProvince(string province, string nrProvOfRet)
         {
-            // Unlike the other lookups, this one does not load the package for province itself, so
-            // packages[province] below throws unless it was loaded earlier.
+            // check load features
+            if (!packages.ContainsKey(province))
+            {
+                ((ISuiteCatalogue)this).AddProvincialPackageData(province);
+            }
+
             if (nrProvOfRet != null && !string.IsNullOrEmpty(nrProvOfRet) && ProvinceCodeMapping.GetNeutralProv(province) == "Non-Resident")
             {
                 // check load features
@@ -543,8 +547,11 @@ namespace TaxElementsEx
         /// <returns></returns>
         Dictionary<string, List<IFormCatalogue>> ISuiteCatalogue.GetRequiredSectionToSteps()
         {
-            // Unlike the method for all steps, this does not load "Steps" lazily, so it throws
-            // until that package has been loaded.
+            // Like the method for all steps, this loads "Steps" lazily.
+            if (!packages.ContainsKey("Steps"))
+            {
+                ((ISuiteCatalogue)this).AddProvincialPackageData("Steps");
+            }
             IProvincialCatalogue catalog = packages["Steps"];
             return catalog.GetRequiredSectionToSteps();
         }
@@ -556,7 +563,11 @@ namespace TaxElementsEx
         /// <returns>IFormCatalogue</returns>
         IFormCatalogue ISuiteCatalogue.GetStepFormCatalogue(string formName)
         {
-            // Also relies on "Steps" being loaded already.
+            // Also loads "Steps" lazily.
+            if (!packages.ContainsKey("Steps"))
+            {
+                ((ISuiteCatalogue)this).AddProvincialPackageData("Steps");
+            }
             IProvincialCatalogue catalog = packages["Steps"];
 
             return catalog.GetFormCatalogue(formName);
