@@ -121,13 +121,13 @@ namespace TaxElementsEx
 		public static void Sum_seeCalc1058_Script(CurrentContextCS Context)
 		{
 			decimal Value = Context.GetValue("T2_5", "GTRCLineL");
-			Context.Assign("Sum", "seeCalc280", Context.CurrentMultiple(), Value);
+			Context.Assign("Sum", "seeCalc281", Context.CurrentMultiple(), Value);
 		}
 
 		public static void Sum_seeCalc1057_Script(CurrentContextCS Context)
 		{
 			decimal Value = Context.GetValue("T2_5", "GTRLineV");
-			Context.Assign("Sum", "seeCalc280", Context.CurrentMultiple(), Value);
+			Context.Assign("Sum", "seeCalc282", Context.CurrentMultiple(), Value);
 		}
 
 		public static void Sum_seeCalc1066_Script(CurrentContextCS Context)
@@ -139,7 +139,7 @@ namespace TaxElementsEx
 		public static void Sum_seeCalc1063_Script(CurrentContextCS Context)
 		{
 			decimal Value = Context.GetValue("S3_2", "PtIVTax");
-			Context.Assign("Sum", "seeCalc283", Context.CurrentMultiple(), Value);
+			Context.Assign("Sum", "seeCalc284", Context.CurrentMultiple(), Value);
 		}
 
 		public static void Sum_seeCalc1062_Script(CurrentContextCS Context)
@@ -163,7 +163,7 @@ namespace TaxElementsEx
 		public static void Sum_seeCalc1064_Script(CurrentContextCS Context)
 		{
 			decimal Value = Context.GetValue("T2_8", "Line784");
-			Context.Assign("Sum", "seeCalc287", Context.CurrentMultiple(), Value);
+			Context.Assign("Sum", "seeCalc288", Context.CurrentMultiple(), Value);
 		}
 
 		public static void Sum_PrintSum1_Script(CurrentContextCS Context)
@@ -279,15 +279,15 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Revenu brut", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 265, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Revenu net", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 291, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Revenu imposable", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 320, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Dons", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 346, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Revenu provenant d'une entreprise exploitée activement au Canada", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 373, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Dividendes imposables versés donnant droit à un remboursement au titre de dividendes", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 399, (float) 561, (float) 16), sf, false);
 			g.DrawString("Impôt fédéral", TaxFonts.Font3,
 				Brushes.Navy, new RectangleF((float) 72, (float) 443, (float) 207, (float) 17), sf, false);
@@ -295,29 +295,29 @@ namespace TaxElementsEx
 			// dot leader before the answer line.
 			g.DrawString("Montant de base de l'impôt de la partie I (38% de la ligne 360 ou montant Z)", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 472, (float) 560, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Déduction accordée aux petites entreprises", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 499, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Crédit pour impôt étranger", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 526, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Crédit d'impôt à l'investissement", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 553, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Réduction générale pour les sociétés privées sous contrôle canadien", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 580, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Réduction générale", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 607, (float) 561, (float) 16), sf, false);
 			g.DrawString("Taxe sur le capital", TaxFonts.Font3,
 				Brushes.Navy, new RectangleF((float) 72, (float) 647, (float) 234, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Impôt de la partie I", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 678, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Impôt de la partie IV", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 704, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Impôt de la partie III.1", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 730, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Remboursement du crédit d'impôt à l'investissement", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 756, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Impôt provincial", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 782, (float) 561, (float) 16), sf, false);
-			g.DrawString("Revenu brut", TaxFonts.Font2,
+			g.DrawString("Remboursement au titre de dividendes", TaxFonts.Font2,
 				Brushes.Black, new RectangleF((float) 72, (float) 809, (float) 561, (float) 16), sf, false);
 			// These lines are identical to the English set and must stay paired with the label
 			// rows above them.
