@@ -49,34 +49,33 @@ namespace TaxElementsEx
         public static void T1013_2_sanUser159_Script(CurrentContextCS Context)
         {
             string repLastName = Context.GetValueStr("T1013_Signature", "RepLastNameCancel");
-            // Writes to sanUser158, the same target as the first-name script. The scripts from
-            // here to sanCheck185 all write sanUser158, so the value left depends on which runs
-            // last.
-            Context.Assign("T1013_2", "sanUser158", Context.CurrentMultiple(), repLastName);
+            // Writes to sanUser159, the field named after this script. The scripts from here to
+            // sanCheck185 each write their own field.
+            Context.Assign("T1013_2", "sanUser159", Context.CurrentMultiple(), repLastName);
         }
 
         public static void T1013_2_sanUser162_Script(CurrentContextCS Context)
         {
             string repID = Context.GetValueStr("T1013_Signature", "RepIDCancel");
-            Context.Assign("T1013_2", "sanUser158", Context.CurrentMultiple(), repID);
+            Context.Assign("T1013_2", "sanUser162", Context.CurrentMultiple(), repID);
         }
 
         public static void T1013_2_sanUser160_Script(CurrentContextCS Context)
         {
             string repBusinessName = Context.GetValueStr("T1013_Signature", "RepNameOfBusinessCancel");
-            Context.Assign("T1013_2", "sanUser158", Context.CurrentMultiple(), repBusinessName);
+            Context.Assign("T1013_2", "sanUser160", Context.CurrentMultiple(), repBusinessName);
         }
 
         public static void T1013_2_sanUser164_Script(CurrentContextCS Context)
         {
             string businessNumber = Context.GetValueStr("T1013_Signature", "BusinessNumberCancel");
-            Context.Assign("T1013_2", "sanUser158", Context.CurrentMultiple(), businessNumber);
+            Context.Assign("T1013_2", "sanUser164", Context.CurrentMultiple(), businessNumber);
         }
 
         public static void T1013_2_sanCheck185_Script(CurrentContextCS Context)
         {
             bool legalRep = Context.GetValueBool("T1013_Signature", "LegalRepCheck");
-            Context.Assign("T1013_2", "sanUser158", Context.CurrentMultiple(), legalRep);
+            Context.Assign("T1013_2", "sanCheck185", Context.CurrentMultiple(), legalRep);
         }
 
         public static void T1013_2_sanUser165_Script(CurrentContextCS Context)
@@ -261,9 +260,8 @@ namespace TaxElementsEx
             bool agreement1 = temp == Context.ToBool(1);
             decimal temp1 = Context.GetValue("T1013_1", "LevelOfAuthAllYears");
             bool left = temp1 == Context.ToDouble("1") || temp1 == Context.ToDouble("2");
-            // True when the all-years box is checked and the level is 1 or 2, the same condition
-            // as Part3AllYrValid.
-            bool value = agreement1 && left ? true : false;
+            // True when the all-years box is checked and the level is not 1 or 2.
+            bool value = agreement1 && !left ? true : false;
             Context.Assign("T1013_2", "part3Allyr", Context.CurrentMultiple(), value);
         }
 
