@@ -591,7 +591,7 @@ namespace TaxElementsEx
         System.Decimal l_186 = Context.GetSystemValue("Language");
         System.Boolean l_187 = (l_186!=0);
         if (l_187) {
-          l_189 = "Date d'expiration";
+          l_189 = "N'expire pas";
         }
         else {
           l_191 = "Does not expire";
@@ -732,11 +732,11 @@ namespace TaxElementsEx
       g.DrawString("Demandez au contribuable ou au représentant légal de signer et de dater cette page.",TaxFonts.Font16,Brushes.Black,new RectangleF((float)48,(float)70,(float)722,(float)16),sf,false);
       g.DrawString("Conservez une copie de la page de signature signée et datée dans vos dossiers pendant six ans à compter de la date à laquelle cette information est transmise à l'ARC. Ne nous envoyez pas la page de signature par courrier ou par fax, à moins d'y être invité.",TaxFonts.Font16,Brushes.Black,new RectangleF((float)48,(float)94,(float)704,(float)50),sf,false);
       g.DrawString("Cochez cette case pour accéder à représenter un service client . . . . . . . . . . . . . . . . . .",TaxFonts.Font5,Brushes.Navy,new RectangleF((float)48,(float)143,(float)555,(float)16),sf,false);
-      g.DrawString("Numéro d’assurance sociale du contribuable :",TaxFonts.Font16,Brushes.Black,new RectangleF((float)60,(float)190,(float)306,(float)16),sf,false);
+      g.DrawString("Numéro de référence :",TaxFonts.Font16,Brushes.Black,new RectangleF((float)60,(float)190,(float)306,(float)16),sf,false);
       g.FillUserEntryField(377,190,242,16,true);
-      g.DrawString("Date d’expiration :",TaxFonts.Font16,Brushes.Black,new RectangleF((float)60,(float)214,(float)301,(float)16),sf,false);
+      g.DrawString("Date de la demande :",TaxFonts.Font16,Brushes.Black,new RectangleF((float)60,(float)214,(float)301,(float)16),sf,false);
       g.FillUserEntryField(377,214,152,16,true);
-      g.DrawRectangle(48,257,722,118,2,0,"Information du représentant",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
+      g.DrawRectangle(48,257,722,118,2,0,"Information du contribuable",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
       g.DrawString("Numéro d’assurance sociale du contribuable :",TaxFonts.Font16,Brushes.Black,new RectangleF((float)60,(float)283,(float)306,(float)16),sf,false);
       g.DrawString("Prénom du contribuable :",TaxFonts.Font16,Brushes.Black,new RectangleF((float)60,(float)307,(float)290,(float)13),sf,false);
       g.DrawString("Nom de famille du contribuable :",TaxFonts.Font16,Brushes.Black,new RectangleF((float)60,(float)331,(float)290,(float)16),sf,false);
