@@ -371,10 +371,10 @@ namespace TaxElementsEx
         public static void T1014_1W_T1014_1WPrint_Script(CurrentContextCS Context)
         {
 
-            // The print flag is read from form T1014_1, and the result is written back to the
-            // T1014_1WPrint field on form T1014_1.
+            // The print flag is read from form T1014_1, and the result is written to the
+            // T1014_1WPrint field on form T1014_1W.
             decimal T1014_1_Print = Context.GetValue("T1014_1", "T1014_1_Print");
-            Context.Assign("T1014_1", "T1014_1WPrint", Context.CurrentMultiple(), T1014_1_Print);
+            Context.Assign("T1014_1W", "T1014_1WPrint", Context.CurrentMultiple(), T1014_1_Print);
         }
 
         #endregion
