@@ -80,7 +80,7 @@ namespace TaxElementsEx
             decimal varPrint7 = Context.GetValue("T1014_1", "T1014_1_Print");
             // Copies T1014_1's print value into T1014_1WPrintF, so this worksheet's print flag
             // follows that form's flag.
-            Context.Assign("T1014_1", "T1014_1WPrintF", Context.CurrentMultiple(), varPrint7);
+            Context.Assign("T1014_1WF", "T1014_1WPrintF", Context.CurrentMultiple(), varPrint7);
         }
 
         public static void T1014_1WF_Paint(IPrint g, StringFormat sf)
