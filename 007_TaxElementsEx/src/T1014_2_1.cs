@@ -61,9 +61,8 @@ namespace TaxElementsEx
             // The flag is set when either the system disabled value or the worksheet Native field
             // is true.
             bool T1014_2_EnhancedCredit = (bool)(Context.ToBool(bDisabled) || NativeValue);
-            // This flag is stored on form T1014 under a field name without the final t, while line
-            // 3 reads T1014_2_EnhancedCredit from T1014_2_1.
-            Context.Assign("T1014", "T1014_2_EnhancedCredi", Context.CurrentMultiple(), T1014_2_EnhancedCredit);
+            // This flag is stored on T1014_2_1 as T1014_2_EnhancedCredit, where line 3 reads it.
+            Context.Assign("T1014_2_1", "T1014_2_EnhancedCredit", Context.CurrentMultiple(), T1014_2_EnhancedCredit);
         }
 
         // <FORMSCRIPT Name="T1014_2_Print">
