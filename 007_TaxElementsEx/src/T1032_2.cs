@@ -798,7 +798,7 @@ namespace TaxElementsEx
 
 
             // _Font29
-            g.DrawString("Ligne 23 plus ligne 30", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, 313, 591, 16), sf, true);
+            g.DrawString("Ligne 23 moins ligne 30", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, 313, 591, 16), sf, true);
 
 
             sf.Alignment = System.Drawing.StringAlignment.Center;
@@ -816,7 +816,7 @@ namespace TaxElementsEx
 
 
             // _Font32
-            g.DrawString("Inscrivez à la ligne 31400 de la déclaration de l'époux ou conjoint de fait qui reçoit, le montant le moins élevé : 2 000 $ ou \nle montant de la ligne 31.", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, 340, 720, 32), sf, false);
+            g.DrawString("Inscrivez à la ligne 31400 de la déclaration de l'époux ou conjoint de fait qui fait le transfert, le montant le moins élevé : 2 000 $ ou \nle montant de la ligne 31.", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(51, 340, 720, 32), sf, false);
 
 
             // _Font33
