@@ -65,9 +65,13 @@ namespace TaxElementsEx
             // When neither check is positive, both branches leave 0, so T1032_Line6806 becomes 0.
             if (transferorCheck > 0M)
             {
-                // On the transferor branch the T4A-RCA amount is taken as it stands, with no age
-                // test. This differs from seeCalc174, which tests TPAge.
-                line68026T4ARCATransferor = Context.GetValue("PSplit", "Pension_T4ARCA");
+                // On the transferor branch the T4A-RCA amount is used only when TPAge is over 64,
+                // as in seeCalc174. Otherwise it stays 0.
+                decimal TPAge = Context.GetSystemValue("TPAge");
+                if (TPAge > 64M)
+                {
+                    line68026T4ARCATransferor = Context.GetValue("PSplit", "Pension_T4ARCA");
+                }
             }
             else
             {
