@@ -481,7 +481,7 @@ namespace TaxElementsEx
             // Center applies only to the label under the date line; Near is set again right after
             // it.
             sf.Alignment = StringAlignment.Center;
-            g.DrawString("Signature du dirigeant autorisé", TaxFonts.Font2, Brushes.Black, new RectangleF(48, 963, 200, 16), sf, false);
+            g.DrawString("Date", TaxFonts.Font2, Brushes.Black, new RectangleF(48, 963, 200, 16), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("French", TaxFonts.Font2, Brushes.Black, new RectangleF(623, 963, 45, 16), sf, false);
             g.DrawString("English", TaxFonts.Font2, Brushes.Black, new RectangleF(460, 968, 55, 16), sf, false);
