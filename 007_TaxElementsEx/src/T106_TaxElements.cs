@@ -370,7 +370,7 @@ namespace TaxElementsEx
 			decimal Arg_V2 = Context.GetValue("T106_2", "T106SlipOwedTAdd");
 			decimal Arg_V3 = Context.GetValue("T106_2", "T106SlipACBAdd");
 			decimal Arg_V4 = (Arg_V1 + Arg_V2 + Arg_V3);
-			Context.Assign("T106_2", "T106SlipBoxF", Context.CurrentMultiple(), Arg_V4);
+			Context.Assign("T106_2", "T106SlipBoxC", Context.CurrentMultiple(), Arg_V4);
 		}
 		
 		public static void T106_2_T106SlipBoxD_Script(CurrentContextCS Context)
