@@ -137,12 +137,12 @@ namespace TaxElementsEx {
 
 		/// <summary>
 		/// Copies the form-level PrintT1135 flag into PrintT1135_3 so this page prints exactly when
-		/// the whole form does. The target form name here is "T1135", while pages 4 and 5 write
+		/// the whole form does. The target form name here is "T1135_3", just as pages 4 and 5 write
 		/// under their own page names.
 		/// </summary>
 		public static void T1135_3_PrintT1135_3_Script(CurrentContextCS Context) {
 			decimal vSaveResult = Context.GetValue("T1135", "PrintT1135");
-			Context.Assign("T1135", "PrintT1135_3", Context.CurrentMultiple(), vSaveResult);
+			Context.Assign("T1135_3", "PrintT1135_3", Context.CurrentMultiple(), vSaveResult);
 		}
 
 		/// <summary>
