@@ -253,7 +253,7 @@ namespace TaxElementsEx
 			bool not_1 = !C_47;
 			decimal T1135_PT1_MaxFunds3_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds3");
 			bool gt_0 = T1135_PT1_MaxFunds3_1 > 0M;
-			bool C_45 = !C_46 || !not_1 ? false : gt_0;
+			bool C_45 = C_46 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund3", Context.CurrentMultiple(), C_45);
 		}
 		
@@ -306,7 +306,7 @@ namespace TaxElementsEx
 			bool not_1 = !C_59;
 			decimal T1135_PT1_MaxFunds4_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds4");
 			bool gt_0 = T1135_PT1_MaxFunds4_1 > 0M;
-			bool C_57 = !C_58 || !not_1 ? false : gt_0;
+			bool C_57 = C_58 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund4", Context.CurrentMultiple(), C_57);
 		}
 		
@@ -359,7 +359,7 @@ namespace TaxElementsEx
 			bool not_1 = !C_71;
 			decimal T1135_PT1_MaxFunds5_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds5");
 			bool gt_0 = T1135_PT1_MaxFunds5_1 > 0M;
-			bool C_69 = !C_70 || !not_1 ? false : gt_0;
+			bool C_69 = C_70 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund5", Context.CurrentMultiple(), C_69);
 		}
 		
@@ -412,13 +412,13 @@ namespace TaxElementsEx
 			bool not_1 = !C_83;
 			decimal T1135_PT1_MaxFunds6_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds6");
 			bool gt_0 = T1135_PT1_MaxFunds6_1 > 0M;
-			bool C_81 = !C_82 || !not_1 ? false : gt_0;
+			bool C_81 = C_82 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund6", Context.CurrentMultiple(), C_81);
 		}
 		
 		/// <summary>
-		/// Combines the twenty Valid flags into T1135_PT1IncompleteRow. The result is true unless
-		/// every one of Valid1 to Valid20 reads as true.
+		/// Combines the twenty Valid flags into T1135_PT1IncompleteRow. The result is true as soon
+		/// as one of Valid1 to Valid20 reads as true, and false only when all of them read false.
 		/// </summary>
 		public static void T1135_Part1_T1135_PT1IncompleteRow_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -442,32 +442,32 @@ namespace TaxElementsEx
 			bool T1135_PT1_Valid18 = Context.GetValueBool("T1135_Part1", "T1135_PT1_Valid18");
 			bool T1135_PT1_Valid19 = Context.GetValueBool("T1135_Part1", "T1135_PT1_Valid19");
 			bool T1135_PT1_Valid20 = Context.GetValueBool("T1135_Part1", "T1135_PT1_Valid20");
-			// A single && chain over all twenty rows. A row added to the form must be added both
+			// A single || chain over all twenty rows. A row added to the form must be added both
 			// here and to its own Valid script.
 			bool ifsum20 = 
-T1135_PT1_Valid1 && 
-T1135_PT1_Valid2 && 
-T1135_PT1_Valid3 && 
-T1135_PT1_Valid4 && 
-T1135_PT1_Valid5 && 
-T1135_PT1_Valid6 && 
-T1135_PT1_Valid7 && 
-T1135_PT1_Valid8 && 
-T1135_PT1_Valid9 && 
-T1135_PT1_Valid10 && 
-T1135_PT1_Valid11 && 
-T1135_PT1_Valid12 && 
-T1135_PT1_Valid13 && 
-T1135_PT1_Valid14 && 
-T1135_PT1_Valid15 && 
-T1135_PT1_Valid16 && 
-T1135_PT1_Valid17 && 
-T1135_PT1_Valid18 && 
-T1135_PT1_Valid19 && 
+T1135_PT1_Valid1 || 
+T1135_PT1_Valid2 || 
+T1135_PT1_Valid3 || 
+T1135_PT1_Valid4 || 
+T1135_PT1_Valid5 || 
+T1135_PT1_Valid6 || 
+T1135_PT1_Valid7 || 
+T1135_PT1_Valid8 || 
+T1135_PT1_Valid9 || 
+T1135_PT1_Valid10 || 
+T1135_PT1_Valid11 || 
+T1135_PT1_Valid12 || 
+T1135_PT1_Valid13 || 
+T1135_PT1_Valid14 || 
+T1135_PT1_Valid15 || 
+T1135_PT1_Valid16 || 
+T1135_PT1_Valid17 || 
+T1135_PT1_Valid18 || 
+T1135_PT1_Valid19 || 
 T1135_PT1_Valid20;
-			// `!ifsum20 ? false : true` is just ifsum20, so the assigned value is its negation.
+			// `!ifsum20 ? false : true` is just ifsum20, so the assigned value is ifsum20 itself.
 			bool C_205 = !ifsum20 ? false : true;
-			bool T1135_PT1IncompleteRow = !C_205;
+			bool T1135_PT1IncompleteRow = C_205;
 			Context.Assign("T1135_Part1", "T1135_PT1IncompleteRow", Context.CurrentMultiple(), T1135_PT1IncompleteRow);
 		}
 		
@@ -520,7 +520,7 @@ T1135_PT1_Valid20;
 			bool not_1 = !C_95;
 			decimal T1135_PT1_MaxFunds7_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds7");
 			bool gt_0 = T1135_PT1_MaxFunds7_1 > 0M;
-			bool C_93 = !C_94 || !not_1 ? false : gt_0;
+			bool C_93 = C_94 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund7", Context.CurrentMultiple(), C_93);
 		}
 		
@@ -573,7 +573,7 @@ T1135_PT1_Valid20;
 			bool not_1 = !C_107;
 			decimal T1135_PT1_MaxFunds8_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds8");
 			bool gt_0 = T1135_PT1_MaxFunds8_1 > 0M;
-			bool C_105 = !C_106 || !not_1 ? false : gt_0;
+			bool C_105 = C_106 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund8", Context.CurrentMultiple(), C_105);
 		}
 		
@@ -626,7 +626,7 @@ T1135_PT1_Valid20;
 			bool not_1 = !C_119;
 			decimal T1135_PT1_MaxFunds9_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds9");
 			bool gt_0 = T1135_PT1_MaxFunds9_1 > 0M;
-			bool C_117 = !C_118 || !not_1 ? false : gt_0;
+			bool C_117 = C_118 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund9", Context.CurrentMultiple(), C_117);
 		}
 		
@@ -732,7 +732,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_131;
 			decimal T1135_PT1_MaxFunds10_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds10");
 			bool gt_0 = T1135_PT1_MaxFunds10_1 > 0M;
-			bool C_129 = !C_130 || !not_1 ? false : gt_0;
+			bool C_129 = C_130 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund10", Context.CurrentMultiple(), C_129);
 		}
 		
@@ -786,7 +786,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_143;
 			decimal T1135_PT1_MaxFunds11_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds11");
 			bool gt_0 = T1135_PT1_MaxFunds11_1 > 0M;
-			bool C_141_1 = !C_142 || !not_1 ? false : gt_0;
+			bool C_141_1 = C_142 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund11", Context.CurrentMultiple(), C_141_1);
 		}
 		
@@ -839,7 +839,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_155;
 			decimal T1135_PT1_MaxFunds12_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds12");
 			bool gt_0 = T1135_PT1_MaxFunds12_1 > 0M;
-			bool C_153_1 = !C_154 || !not_1 ? false : gt_0;
+			bool C_153_1 = C_154 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund12", Context.CurrentMultiple(), C_153_1);
 		}
 		
@@ -892,7 +892,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_167;
 			decimal T1135_PT1_MaxFunds13_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds13");
 			bool gt_0 = T1135_PT1_MaxFunds13_1 > 0M;
-			bool C_165_1 = !C_166 || !not_1 ? false : gt_0;
+			bool C_165_1 = C_166 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund13", Context.CurrentMultiple(), C_165_1);
 		}
 		
@@ -945,7 +945,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_179;
 			decimal T1135_PT1_MaxFunds14_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds14");
 			bool gt_0 = T1135_PT1_MaxFunds14_1 > 0M;
-			bool C_177_1 = !C_178 || !not_1 ? false : gt_0;
+			bool C_177_1 = C_178 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund14", Context.CurrentMultiple(), C_177_1);
 		}
 		
@@ -998,7 +998,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_191;
 			decimal T1135_PT1_MaxFunds15_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds15");
 			bool gt_0 = T1135_PT1_MaxFunds15_1 > 0M;
-			bool C_189_1 = !C_190 || !not_1 ? false : gt_0;
+			bool C_189_1 = C_190 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund15", Context.CurrentMultiple(), C_189_1);
 		}
 		
@@ -1051,7 +1051,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_203;
 			decimal T1135_PT1_MaxFunds16_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds16");
 			bool gt_0 = T1135_PT1_MaxFunds16_1 > 0M;
-			bool C_201_1 = !C_202 || !not_1 ? false : gt_0;
+			bool C_201_1 = C_202 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund16", Context.CurrentMultiple(), C_201_1);
 		}
 		
@@ -1104,7 +1104,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_215;
 			decimal T1135_PT1_MaxFunds17_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds17");
 			bool gt_0 = T1135_PT1_MaxFunds17_1 > 0M;
-			bool C_213_1 = !C_214 || !not_1 ? false : gt_0;
+			bool C_213_1 = C_214 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund17", Context.CurrentMultiple(), C_213_1);
 		}
 		
@@ -1157,7 +1157,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_227;
 			decimal T1135_PT1_MaxFunds18_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds18");
 			bool gt_0 = T1135_PT1_MaxFunds18_1 > 0M;
-			bool C_225_1 = !C_226 || !not_1 ? false : gt_0;
+			bool C_225_1 = C_226 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund18", Context.CurrentMultiple(), C_225_1);
 		}
 		
@@ -1210,7 +1210,7 @@ T1135_PT1_ForeignFund20;
 			bool not_1 = !C_239;
 			decimal T1135_PT1_MaxFunds19_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds19");
 			bool gt_0 = T1135_PT1_MaxFunds19_1 > 0M;
-			bool C_237_1 = !C_238 || !not_1 ? false : gt_0;
+			bool C_237_1 = C_238 || !not_1 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund19", Context.CurrentMultiple(), C_237_1);
 		}
 		
@@ -1262,8 +1262,8 @@ T1135_PT1_ForeignFund20;
 			string T1135_PT1_Country20_1 = Context.GetValueStr("T1135_Part1", "T1135_PT1_Country20");
 			bool C_251 = Context.IfBlank(T1135_PT1_Country20_1);
 			decimal T1135_PT1_MaxFunds20_1 = Context.GetValue("T1135_Part1", "T1135_PT1_MaxFunds20");
-			bool eq_0 = T1135_PT1_MaxFunds20_1 == 0M;
-			bool C_249_1 = !C_250 || !C_251 ? false : eq_0;
+			bool gt_0 = T1135_PT1_MaxFunds20_1 > 0M;
+			bool C_249_1 = C_250 || C_251 ? false : gt_0;
 			Context.Assign("T1135_Part1", "T1135_PT1_ForeignFund20", Context.CurrentMultiple(), C_249_1);
 		}
 		
