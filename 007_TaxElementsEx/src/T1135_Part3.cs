@@ -85,12 +85,12 @@ namespace TaxElementsEx
             bool t1135PT3_Valid18 = Context.GetValueBool("T1135_Part3", "T1135_PT3_Valid18");
             bool t1135PT3_Valid19 = Context.GetValueBool("T1135_Part3", "T1135_PT3_Valid19");
             bool t1135PT3_Valid20 = Context.GetValueBool("T1135_Part3", "T1135_PT3_Valid20");
-            // The conditional is true only when all twenty Valid flags are true. Any single false
+            // The conditional is true only when all twenty Valid flags are false. Any single true
             // flag short-circuits it to false, and the twentieth flag decides the result only when
-            // flags 1 to 19 are all true.
-            bool ifThen10020 = !t1135PT3_Valid1 || !t1135PT3_Valid2 || !t1135PT3_Valid3 || !t1135PT3_Valid4 || !t1135PT3_Valid5 || !t1135PT3_Valid6 || !t1135PT3_Valid7 || !t1135PT3_Valid8 || !t1135PT3_Valid9 || !t1135PT3_Valid10 || !t1135PT3_Valid11 || !t1135PT3_Valid12 || !t1135PT3_Valid13 || !t1135PT3_Valid14 || !t1135PT3_Valid15 || !t1135PT3_Valid16 || !t1135PT3_Valid17 || !t1135PT3_Valid18 || !t1135PT3_Valid19 ? false : t1135PT3_Valid20;
+            // flags 1 to 19 are all false.
+            bool ifThen10020 = t1135PT3_Valid1 || t1135PT3_Valid2 || t1135PT3_Valid3 || t1135PT3_Valid4 || t1135PT3_Valid5 || t1135PT3_Valid6 || t1135PT3_Valid7 || t1135PT3_Valid8 || t1135PT3_Valid9 || t1135PT3_Valid10 || t1135PT3_Valid11 || t1135PT3_Valid12 || t1135PT3_Valid13 || t1135PT3_Valid14 || t1135PT3_Valid15 || t1135PT3_Valid16 || t1135PT3_Valid17 || t1135PT3_Valid18 || t1135PT3_Valid19 ? false : !t1135PT3_Valid20;
             // The stored flag is the negation of the line above. It is false only when all twenty
-            // Valid flags are true, and true as soon as any one of them is false.
+            // Valid flags are false, and true as soon as any one of them is true.
             bool t1135PT3IncompleteRow = Convert.ToBoolean(!ifThen10020 ? 1 : 0);
             Context.Assign("T1135_Part3", "T1135_PT3IncompleteRow", Context.CurrentMultiple(), t1135PT3IncompleteRow);
         }
@@ -163,8 +163,8 @@ namespace TaxElementsEx
             Context.Assign("T1135_Part3", "T1135_PT3_ForeignFund1", Context.CurrentMultiple(), andVar10036);
         }
         /// <summary>
-        /// Sets T1135_PT3ForeignFunds from the twenty ForeignFund flags, using the same pattern as
-        /// the incomplete-row check.
+        /// Sets T1135_PT3ForeignFunds from the twenty ForeignFund flags, as the negation of their
+        /// twenty-way AND.
         /// </summary>
         public static void T1135_Part3_T1135_PT3ForeignFunds_Script(CurrentContextCS Context)
         {
