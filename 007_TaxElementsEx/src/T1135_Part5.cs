@@ -166,16 +166,16 @@ namespace TaxElementsEx {
 			bool T1135_PT5_Valid18 = Context.GetValueBool("T1135_Part5", "T1135_PT5_Valid18");
 			bool T1135_PT5_Valid19 = Context.GetValueBool("T1135_Part5", "T1135_PT5_Valid19");
 			bool T1135_PT5_Valid20 = Context.GetValueBool("T1135_Part5", "T1135_PT5_Valid20");
-			// Every flag is already read above, so the short-circuit in && skips no reads.
-			bool _TempBoolean_1 = (((((((((((((((((((T1135_PT5_Valid1 && T1135_PT5_Valid2) && T1135_PT5_Valid3) && T1135_PT5_Valid4) && T1135_PT5_Valid5) && T1135_PT5_Valid6) && T1135_PT5_Valid7) && T1135_PT5_Valid8) && T1135_PT5_Valid9) && T1135_PT5_Valid10) && T1135_PT5_Valid11) && T1135_PT5_Valid12) && T1135_PT5_Valid13) && T1135_PT5_Valid14) && T1135_PT5_Valid15) && T1135_PT5_Valid16) && T1135_PT5_Valid17) && T1135_PT5_Valid18) && T1135_PT5_Valid19) && T1135_PT5_Valid20);
-			// The assigned value is the negation of the twenty-way AND. It is false only when all
-			// twenty Valid flags read true, and true as soon as any one reads false. Example: with
-			// every row empty, each flag is 0 and the result is true.
-			bool _TempBoolean_2 = (!_TempBoolean_1);
+			// Every flag is already read above, so the short-circuit in || skips no reads.
+			bool _TempBoolean_1 = (((((((((((((((((((T1135_PT5_Valid1 || T1135_PT5_Valid2) || T1135_PT5_Valid3) || T1135_PT5_Valid4) || T1135_PT5_Valid5) || T1135_PT5_Valid6) || T1135_PT5_Valid7) || T1135_PT5_Valid8) || T1135_PT5_Valid9) || T1135_PT5_Valid10) || T1135_PT5_Valid11) || T1135_PT5_Valid12) || T1135_PT5_Valid13) || T1135_PT5_Valid14) || T1135_PT5_Valid15) || T1135_PT5_Valid16) || T1135_PT5_Valid17) || T1135_PT5_Valid18) || T1135_PT5_Valid19) || T1135_PT5_Valid20);
+			// The assigned value is the twenty-way OR. It is true as soon as any one Valid flag
+			// reads true, and false only when all twenty read false. Example: with every row
+			// empty, each flag is 0 and the result is false.
+			bool _TempBoolean_2 = (_TempBoolean_1);
 			Context.Assign("T1135_Part5", "T1135_Part5IncompleteRow", Context.CurrentMultiple(), _TempBoolean_2);
 		}
 		/// <summary>
-		/// Same shape as T1135_Part5IncompleteRow, applied to the twenty ForeignFund flags. It
+		/// Negation of a twenty-way AND, applied to the twenty ForeignFund flags. It
 		/// assigns false only when every row is marked as a foreign fund, and true otherwise. It
 		/// depends on those twenty scripts having run first.
 		/// </summary>
