@@ -64,7 +64,7 @@ bool totalRepPg = hasMaxFunds ? anyForeignFund : false;
 Context.Assign("T1135_Part6", "cat6TotRepPg", Context.CurrentMultiple(), totalRepPg);
         }
         /// <summary>
-        /// T1135_Part6IncompleteRow is false only when every T1135_PT6_ValidN reads as true through
+        /// T1135_Part6IncompleteRow is false only when every T1135_PT6_ValidN reads as false through
         /// GetValueBool. The ValidN fields are stored as 1 or 0 decimals by their own scripts, so
         /// this result depends on the order in which those scripts run.
         /// </summary>
@@ -89,9 +89,9 @@ bool valid17 = Context.GetValueBool("T1135_Part6", "T1135_PT6_Valid17");
 bool valid18 = Context.GetValueBool("T1135_Part6", "T1135_PT6_Valid18");
 bool valid19 = Context.GetValueBool("T1135_Part6", "T1135_PT6_Valid19");
 bool valid20 = Context.GetValueBool("T1135_Part6", "T1135_PT6_Valid20");
-// This is the AND of all 20 row flags, written as "any false gives false, else valid20".
-bool allValid = !valid1 || !valid2 || !valid3 || !valid4 || !valid5 || !valid6 || !valid7 || !valid8 || !valid9 || !valid10 || !valid11 || !valid12 || !valid13 || !valid14 || !valid15 || !valid16 || !valid17 || !valid18 || !valid19 ? false : valid20;
-// The result is true as soon as any one of the 20 row flags reads false.
+// This is true only when all 20 row flags read false, written as "any true gives false, else !valid20".
+bool allValid = valid1 || valid2 || valid3 || valid4 || valid5 || valid6 || valid7 || valid8 || valid9 || valid10 || valid11 || valid12 || valid13 || valid14 || valid15 || valid16 || valid17 || valid18 || valid19 ? false : !valid20;
+// The result is true as soon as any one of the 20 row flags reads true.
 bool incompleteRow = !allValid;
 Context.Assign("T1135_Part6", "T1135_Part6IncompleteRow", Context.CurrentMultiple(), incompleteRow);
         }
