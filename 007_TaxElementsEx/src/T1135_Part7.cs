@@ -70,7 +70,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Sets the page's incomplete-row flag. It is true when at least one of the twenty Valid
-        /// flags reads false, and false only when every Valid flag is true.
+        /// flags reads true, and false only when every Valid flag is false.
         /// </summary>
         public static void T1135_Part7_T1135_Part7IncompleteRow_Script(TaxElements.CurrentContextCS Context)
         {
@@ -96,17 +96,17 @@ namespace TaxElementsEx
             bool Valid18 = Context.GetValueBool("T1135_Part7", "T1135_PT7_Valid18");
             bool Valid19 = Context.GetValueBool("T1135_Part7", "T1135_PT7_Valid19");
             bool Valid20 = Context.GetValueBool("T1135_Part7", "T1135_PT7_Valid20");
-            // The expression is true when any Valid flag is false. The ternary then turns that
-            // into false, so result is true only when all flags are true. Repeating a term in an
+            // The expression is true when any Valid flag is true. The ternary then turns that
+            // into false, so result is true only when all flags are false. Repeating a term in an
             // OR chain does not change the outcome.
-            bool result = !Valid1 || !Valid2 || !Valid3 || !Valid4 || !Valid5
-                 || !Valid6 || !Valid7 || !Valid8 || !Valid9 || !Valid10
-                 || !Valid11 || !Valid12 || !Valid11 || !Valid12 || !Valid13
-                 || !Valid14 || !Valid15 || !Valid16 || !Valid17 || !Valid18
-                 || !Valid19 || !Valid20 ? false : true;
+            bool result = Valid1 || Valid2 || Valid3 || Valid4 || Valid5
+                 || Valid6 || Valid7 || Valid8 || Valid9 || Valid10
+                 || Valid11 || Valid12 || Valid11 || Valid12 || Valid13
+                 || Valid14 || Valid15 || Valid16 || Valid17 || Valid18
+                 || Valid19 || Valid20 ? false : true;
 
-            // Inverting result gives the value that is stored. Example: Valid7 false and the rest
-            // true makes result false, so val is true.
+            // Inverting result gives the value that is stored. Example: Valid7 true and the rest
+            // false makes result false, so val is true.
             bool val = !result;
 
             Context.Assign("T1135_Part7", "T1135_Part7IncompleteRow", Context.CurrentMultiple(), val);
