@@ -290,7 +290,7 @@ namespace TaxElementsEx
 			, FishRAN
 			, BusRAN;
 			T1139_12 = Context.GetValue("T1139", "T1139_12");
-			BusRAN = Context.GetValueStr("T2125_1", T1139_12, "BusRAN");
+			BusRAN = Context.GetValueStr("T2125_1", T1139_12 - 1, "BusRAN");
 			string
 			  theValue;  // Calculated value
 
@@ -304,7 +304,7 @@ namespace TaxElementsEx
 				decimal
 				  T1139_8;
 				T1139_8 = Context.GetValue("T1139", "T1139_8");
-				FishRAN = Context.GetValueStr("T2121", T1139_8, "FishRAN");
+				FishRAN = Context.GetValueStr("T2121", T1139_8 - 1, "FishRAN");
 
 				// Begin: if (Context.Length(FishRAN) > 1)
 				if (Context.Length(FishRAN) > 1)
@@ -316,7 +316,7 @@ namespace TaxElementsEx
 					decimal
 					  T1139_5;
 					T1139_5 = Context.GetValue("T1139", "T1139_5");
-					FarmRAN = Context.GetValueStr("T2042", T1139_5, "FarmRAN");
+					FarmRAN = Context.GetValueStr("T2042", T1139_5 - 1, "FarmRAN");
 					theValue = FarmRAN;
 				}
 
@@ -431,7 +431,7 @@ namespace TaxElementsEx
 			  theValue;  // Calculated value
 
 			T1139_12 = Context.GetValue("T1139", "T1139_12");
-			T2125_NORRANIAEnd = Context.GetValue("T2125_1", T1139_12, "T2124_NORRANIAEnd");
+			T2125_NORRANIAEnd = Context.GetValue("T2125_1", T1139_12 - 1, "T2124_NORRANIAEnd");
 			FishFYEnd = 0;
 			FarmFYEnd = 0;
 			theValue = 0;
@@ -442,7 +442,7 @@ namespace TaxElementsEx
 			{
 				decimal T1139_8;
 				T1139_8 = Context.GetValue("T1139", "T1139_8");
-				FishFYEnd = Context.GetValue("T2121", T1139_8, "FishFYEnd");
+				FishFYEnd = Context.GetValue("T2121", T1139_8 - 1, "FishFYEnd");
 				bool testFYEnd = FishFYEnd > 0;
 
 				// Begin: if (testFYEnd == false)
@@ -450,7 +450,7 @@ namespace TaxElementsEx
 				{
 					decimal T1139_5;
 					T1139_5 = Context.GetValue("T1139", "T1139_5");
-					FarmFYEnd = Context.GetValue("T2042", T1139_5, "FarmFYEnd");
+					FarmFYEnd = Context.GetValue("T2042", T1139_5 - 1, "FarmFYEnd");
 					bool testFarmFYEnd = FarmFYEnd > 0;
 
 					// Begin: if (testFarmFYEnd == true)
