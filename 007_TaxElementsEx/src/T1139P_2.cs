@@ -9,7 +9,7 @@ using TaxElements;
 bool vLowIncomeFarmingBusiness = (bool)Context.GetRelatedValueBool("T1139","T1139_42");
 // The print flag is true only when the converted value is greater than zero and is assigned for
 // the current multiple copy only.
-Context.Assign("T1139", "T1139Print_1", Context.CurrentMultiple(), ((Context.ToDouble(vLowIncomeFarmingBusiness))>(0m)));
+Context.Assign("T1139", "T1139Print_2", Context.CurrentMultiple(), ((Context.ToDouble(vLowIncomeFarmingBusiness))>(0m)));
   }
 /// <summary>
 /// Marks the entry boxes on the English page. Each call takes x, y, width and height, and every box

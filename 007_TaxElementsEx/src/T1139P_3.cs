@@ -8,13 +8,12 @@ namespace TaxElementsEx
     {
         /// <summary>
         /// The T1139_42 result is treated as a boolean and converted to a number, so the flag is
-        /// true only when that value is true. The flag set here is T1139Print_1, even though this
-        /// script is for page 3.
+        /// true only when that value is true.
         /// </summary>
         public static void T1139P_3_T1139Print_3_Script(CurrentContextCS Context)
         {
             decimal Number = Context.ToDouble(Context.GetRelatedValueBool("T1139", "T1139_42"));
-            Context.Assign("T1139", "T1139Print_1", Context.CurrentMultiple(), Number > 0);
+            Context.Assign("T1139", "T1139Print_3", Context.CurrentMultiple(), Number > 0);
         }
         /// <summary>
         /// Marks the user-entry boxes on the English page. Boxes at x 585 are in the inner column

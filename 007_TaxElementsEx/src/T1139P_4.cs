@@ -18,7 +18,7 @@ namespace TaxElementsEx
             T1139_6666 = Context.GetRelatedValueBool("T1139", "T1139_42");
             T1139_5555 = (Context.ToDouble(T1139_6666) > 0);
             // The flag is written to the current multiple, so each copy of the form gets its own.
-            Context.Assign("T1139", "T1139Print_5", Context.CurrentMultiple(), T1139_5555);
+            Context.Assign("T1139", "T1139Print_4", Context.CurrentMultiple(), T1139_5555);
 
             return;
         }

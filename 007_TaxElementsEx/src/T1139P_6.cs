@@ -15,8 +15,8 @@ namespace TaxElementsEx
 			// Print flag is true only when the converted flag is above zero.
 			bool RESULT_T1139P_6_T1139Print_5_1 =Context.ToDouble(VAR_T1139_42_1)> new decimal(0);
 
-			// The result goes to T1139Print_5 on the current multiple.
-			Context.Assign("T1139", "T1139Print_5", Context.CurrentMultiple(), RESULT_T1139P_6_T1139Print_5_1);
+			// The result goes to T1139Print_6 on the current multiple.
+			Context.Assign("T1139", "T1139Print_6", Context.CurrentMultiple(), RESULT_T1139P_6_T1139Print_5_1);
 
 		}
 

@@ -7,12 +7,11 @@ namespace TaxElementsEx
   {
     public static void T1139P_7_T1139Print_7_Script(CurrentContextCS Context)
     {
-      // The related T1139 checkbox becomes 1 or 0, so the print flag follows it directly; note the
-      // result goes to T1139Print_5.
+      // The related T1139 checkbox becomes 1 or 0, so the print flag follows it directly.
       bool local1 = Context.GetRelatedValueBool("T1139", "T1139_42");
       decimal local2 = Context.ToDouble(local1);
       bool local3 = local2 > 0;
-      Context.Assign("T1139", "T1139Print_5", Context.CurrentMultiple(), local3);
+      Context.Assign("T1139", "T1139Print_7", Context.CurrentMultiple(), local3);
     }
 
     public static void T1139P_7_Paint(IPrint g, StringFormat sf)
