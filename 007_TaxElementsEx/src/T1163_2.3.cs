@@ -188,6 +188,7 @@ namespace TaxElementsEx {
 			g.FillUserEntryField(317, 623, 81, 16, false);
 			g.DrawString("Remise des produits issus de la redevance sur les combustibles", TaxFonts.Font4, Brushes.Black, new RectangleF(418, 663, 218, 32), sf);
 			g.DrawString("9600", TaxFonts.Font6, Brushes.Black, new RectangleF(646, 679, 37, 16), sf);
+			g.FillUserEntryField(688, 679, 81, 16, false);
 			g.FillUserEntryField(271, 639, 40, 16, false);
 			g.FillUserEntryField(317, 639, 81, 16, false);
 			g.DrawString("Autres (précisez):", TaxFonts.Font4, Brushes.Black, new RectangleF(418, 694, 218, 16), sf);

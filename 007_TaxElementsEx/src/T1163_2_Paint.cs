@@ -192,8 +192,8 @@ namespace TaxElementsEx
             g.FillUserEntryField(317, 623, 81, 16, false);
             g.DrawString("Return of Fuel Charge Proceeds", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(424f, 636f, 219f, 16f), sf, false);
             g.DrawString("9600", TaxFonts.Font6, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(646f, 636f, 37f, 16f), sf, false);
-            // The fuel-charge row draws only its line code. No right-column amount field is placed
-            // at y=636.
+            g.FillUserEntryField(688, 636, 81, 16, false);
+            // The fuel-charge row has its line code and a right-column amount field at y=636.
             g.FillUserEntryField(271, 639, 40, 16, false);
             g.FillUserEntryField(317, 639, 81, 16, false);
             g.DrawString("Other (Specify):", TaxFonts.Font4, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(424f, 652f, 219f, 16f), sf, false);
