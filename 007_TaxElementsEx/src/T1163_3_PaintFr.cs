@@ -223,9 +223,9 @@ namespace TaxElementsEx
             		g.DrawString ( "9714" , TaxFonts.Font6 , Brushes.Black , new RectangleF ( 256 , 536 , 37 , 16) , sf , false);
             		g.FillUserEntryField ( 303 , 536 , 81 , 16 , false);
             		g.DrawString ( "9937" , TaxFonts.Font6 , Brushes.Black , new RectangleF ( 643 , 636 , 37 , 16) , sf , false);
-            		// The 9937 field is drawn at y 655, below its label at y 636, so it sits after
-            		// the wrapped text.
-            		g.FillUserEntryField ( 685 , 655 , 81 , 16 , false);
+            		// The 9937 field is drawn at y 636, level with its line code beside the
+            		// wrapped text.
+            		g.FillUserEntryField ( 685 , 636 , 81 , 16 , false);
             		g.DrawString ( "Machinerie" , TaxFonts.Font4 , Brushes.Black , new RectangleF ( 47 , 552 , 207 , 16) , sf , false);
             		g.DrawString ( "9764" , TaxFonts.Font6 , Brushes.Black , new RectangleF ( 256 , 552 , 37 , 16) , sf , false);
             		g.FillUserEntryField ( 303 , 552 , 81 , 16 , false);
@@ -455,7 +455,7 @@ namespace TaxElementsEx
             		g.DrawLine ( TaxPens.Regular , 685 , 586 , 766 , 586 );
             		g.DrawLine ( TaxPens.Regular , 748 , 571 , 748 , 587 );
             		g.DrawLine ( TaxPens.Regular , 685 , 617 , 766 , 617 );
-            		g.DrawLine ( TaxPens.Regular , 685 , 670 , 766 , 670 );
+            		g.DrawLine ( TaxPens.Regular , 685 , 651 , 766 , 651 );
             		g.DrawLine ( TaxPens.Regular , 685 , 684 , 766 , 684 );
             		g.DrawLine ( TaxPens.Regular , 748 , 602 , 748 , 685 );
             		g.DrawLine ( TaxPens.Regular , 685 , 720 , 766 , 720 );
