@@ -846,7 +846,7 @@ namespace TaxElementsEx
             string result = vC1 ? v16 : v17;
             Context.Assign("T1163_4", "AgriPPIN2", Context.CurrentMultiple(), result);
         }
-        // Script for T1163_4_34 in T1163_4
+        // Script for SpPartnerDiag1 in T1163_4
         // Triggered on T1163_4_SpPartnerDiag1,T1163_4_NISAPSpPIN
 
         public static void T1163_4_SpPartnerDiag1_Script(TaxElements.CurrentContextCS Context)
@@ -859,9 +859,9 @@ namespace TaxElementsEx
             // empty here.
             decimal v1 = Context.Count("T1163_4", vNISAPSpSurname, vNISAPSpShare, vNISAPSpPIN);
             bool result = v1 != 0;
-            Context.Assign("T1163_4", "T1163_4_34", Context.CurrentMultiple(), result);
+            Context.Assign("T1163_4", "SpPartnerDiag1", Context.CurrentMultiple(), result);
         }
-        // Script for T1163_4_95 in T1163_4
+        // Script for SpPartnerDiag2 in T1163_4
         // Triggered on T1163_4_NISAPartnership,T1163_4_SpPartnerDiag2,T1163_4_NISAPSpName
 
         public static void T1163_4_SpPartnerDiag2_Script(TaxElements.CurrentContextCS Context)
@@ -889,7 +889,7 @@ namespace TaxElementsEx
             // Either error case raises the incomplete-row flag, but only while the partnership
             // answer converts to true.
             bool v12 = Context.ToBool(vNISAPartnership) ? v11 : false;
-            Context.Assign("T1163_4", "T1163_4_95", Context.CurrentMultiple(), v12);
+            Context.Assign("T1163_4", "SpPartnerDiag2", Context.CurrentMultiple(), v12);
         }
         // Script for IsARow1 in T1163_4
         // Triggered on T1163_4_NISAPSpName,T1163_4_NISAPSpSurname,T1163_4_NISAPSpShare,T1163_4_NISAPSpPIN,T1163_4_T1163_4_28,T1163_4_NISAPartnership,T1163_4_T1163_4_34,T1163_4_T1163_4_95
