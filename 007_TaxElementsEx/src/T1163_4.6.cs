@@ -143,7 +143,7 @@ namespace TaxElementsEx{
 			g.DrawString("NIP Agri-stabilité et Agri-investissement", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 847, 129, 32), sf);
 			g.DrawString("Prénom du particulier", TaxFonts.Font4, Brushes.Black, new RectangleF(172, 847, 127, 32), sf);
 			g.DrawString("Nom du particulier", TaxFonts.Font4, Brushes.Black, new RectangleF(315, 844, 132, 32), sf);
-			g.DrawString("Nom du particulier", TaxFonts.Font4, Brushes.Black, new RectangleF(524, 847, 132, 32), sf);
+			g.DrawString("Nom de la société de personnes", TaxFonts.Font4, Brushes.Black, new RectangleF(524, 847, 132, 32), sf);
 			g.DrawString("Quote-part %", TaxFonts.Font4, Brushes.Black, new RectangleF(683, 847, 81, 32), sf);
 			// The header row fills only the last two columns. The spouse row below fills the first
 			// and fourth columns, yet receives underlines in all five columns.
