@@ -676,14 +676,13 @@ namespace TaxElementsEx
 		/// <param name="Context">TaxElements Context</para
 		public static void T1170_T1170_65_Script(TaxElements.CurrentContextCS Context)
 		{
-			// Column 5 for the third bond or property row has no Maximum, so a loss stays negative
-			// here. Because column 5 is a factor, the column 7 ratio in T1170_67 can then be
-			// negative too.
+			// This is column 5 for the third bond or property row, floored at 0.
 			decimal num1 = Context.GetValue(@"T1170", @"T1170_62");
 			decimal num2 = Context.GetValue(@"T1170", @"T1170_63");
 			decimal num3 = num1-num2;
 			decimal num4 = Context.GetValue(@"T1170", @"T1170_64");
-			decimal eval = num3-num4;
+			decimal num5 = num3-num4;
+			decimal eval = Context.Maximum(0, num5);
 			Context.Assign(@"T1170", @"T1170_65", Context.CurrentMultiple(), eval);
 		}
 
@@ -693,8 +692,8 @@ namespace TaxElementsEx
 		/// <param name="Context">TaxElements Context</para
 		public static void T1170_T1170_67_Script(TaxElements.CurrentContextCS Context)
 		{
-			// This is column 7 for the third bond or property row. A negative T1170_65 gives a
-			// negative result. For example, -100 × 500 ÷ 1000 gives -50.00.
+			// This is column 7 for the third bond or property row. A zero T1170_62 gives 0 with no
+			// division.
 			decimal num1 = Context.GetValue(@"T1170", @"T1170_62");
 			var flag = num1 == 0;
 			decimal num2 = 0;
@@ -716,8 +715,7 @@ namespace TaxElementsEx
 		/// <param name="Context">TaxElements Context</para
 		public static void T1170_T1170_68_Script(TaxElements.CurrentContextCS Context)
 		{
-			// Column 8 is floored at 0. For example, T1170_65 = -100 and T1170_67 = -50 gives 0,
-			// not -50.
+			// This is column 8 for the third bond or property row, floored at 0.
 			decimal num1 = Context.GetValue(@"T1170", @"T1170_65");
 			decimal num2 = Context.GetValue(@"T1170", @"T1170_67");
 			decimal num3 = num1-num2;
@@ -890,10 +888,10 @@ namespace TaxElementsEx
 		/// <param name="Context">TaxElements Context</para
 		public static void T1170_EDILine68251_Script(TaxElements.CurrentContextCS Context)
 		{
-			// This uses the same EDI rule, with Line68251 as the value and Line6825 as the
-			// partner. If Line68251 is 0 and Line6825 rounds to 300, the result is 1.
+			// This uses the same EDI rule, with Line68251 as the value and Line68252 as the
+			// partner. If Line68251 is 0 and Line68252 rounds to 300, the result is 1.
 			decimal Num1 = Context.GetValue(@"T1170", @"Line68251");
-			decimal Num5 = Context.GetValue(@"T1170", @"Line6825");
+			decimal Num5 = Context.GetValue(@"T1170", @"Line68252");
 			decimal context_Round1 = Context.Round(Num1, 0);
 			decimal context_Round2 = Context.Round(Num5, 0);
 			var flag1 = context_Round1 == 0;
