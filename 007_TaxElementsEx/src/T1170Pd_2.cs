@@ -206,14 +206,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Line 4 adds two amounts from page 1 to this row's column 7 value (T1170_68219). It does
-        /// not use the running total Line68219, so it reflects the current row only.
+        /// Line 4 adds two amounts from page 1 to the running column 7 total (Line68219). It uses
+        /// the running total, so it reflects the line 68219 total across the rows.
         /// </summary>
         public static void T1170Pd_2_T1170_Line4P1_Script(CurrentContextCS Context)
         {
             decimal num1 = Context.GetValue("T1170Pd_1", "P1T1170_34");
             decimal num2 = Context.GetValue("T1170Pd_1", "P1T1170_79");
-            decimal num3 = Context.GetValue("T1170Pd_2", "T1170_68219");
+            decimal num3 = Context.GetValue("T1170Pd_2", "Line68219");
             decimal num4 = (num1 + num2 + num3);
             Context.Assign("T1170Pd_2", "T1170_Line4P1", Context.CurrentMultiple(), num4);
         }
