@@ -143,7 +143,7 @@ namespace TaxElementsEx
     public static void T1170_2_EDILine68251_Script(CurrentContextCS Context)
     {
       decimal num = Context.Round(Context.GetValue("T1170_2", "Line68251"), 0);
-      decimal num2 = Context.Round(Context.GetValue("T1170", "Line6825"), 0);
+      decimal num2 = Context.Round(Context.GetValue("T1170_2", "Line68252"), 0);
       // Both zero: the result is 0.
       bool condition = num == 0;
       bool condition2 = num2 == 0;
@@ -152,8 +152,8 @@ namespace TaxElementsEx
       decimal num4 = 0;
       if (!flag)
       {
-        // Both positive: the line 68251 total is passed through. If only the T1170 line 6825
-        // amount is positive, the result is 1. Otherwise the line 68251 total is passed through as
+        // Both positive: the line 68251 total is passed through. If only the line 68252 total
+        // is positive, the result is 1. Otherwise the line 68251 total is passed through as
         // is, including a negative or zero value. Example: 0 and 500 gives 1; 300 and 0 gives 300.
         bool condition3 = num > 0;
         bool condition4 = num2 > 0;
@@ -196,14 +196,14 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// Line 4 for period 2: adds T1170 fields 34 and 79 to this row's column 7 amount. The printed
+    /// Line 4 for period 2: adds T1170 fields 34 and 79 to the line 68252 total. The printed
     /// instruction adds lines 68230, 68250 and 68252.
     /// </summary>
     public static void T1170_2_T1170_Line4P2_Script(CurrentContextCS Context)
     {
       decimal T1170_34 = Context.GetValue("T1170", "T1170_34");
       decimal T1170_79 = Context.GetValue("T1170", "T1170_79");
-      decimal T1170_68252 = Context.GetValue("T1170_2", "T1170_68252");
+      decimal T1170_68252 = Context.GetValue("T1170_2", "Line68252");
       decimal num = T1170_34 + T1170_79 + T1170_68252;
       Context.Assign("T1170_2", "T1170_Line4P2", Context.CurrentMultiple(), num);
     }
@@ -316,12 +316,12 @@ namespace TaxElementsEx
       sf.Alignment = StringAlignment.Center;
       // As on the English page, the black fill is painted before its white box number.
       g.FillRectangle(Brushes.Black, new RectangleF(313f, 352f, 46f, 15f));
-      g.DrawString("68240", TaxFonts.Font6, Brushes.White, new RectangleF(313f, 352f, 46f, 15f), sf, false);
+      g.DrawString("68251", TaxFonts.Font6, Brushes.White, new RectangleF(313f, 352f, 46f, 15f), sf, false);
       sf.Alignment = StringAlignment.Far;
       g.DrawString("Total", TaxFonts.Font4, Brushes.Black, new RectangleF(725f, 352f, 33f, 15f), sf, false);
       sf.Alignment = StringAlignment.Center;
       g.FillRectangle(Brushes.Black, new RectangleF(764f, 352f, 46f, 15f));
-      g.DrawString("68250", TaxFonts.Font6, Brushes.White, new RectangleF(764f, 352f, 46f, 15f), sf, false);
+      g.DrawString("68252", TaxFonts.Font6, Brushes.White, new RectangleF(764f, 352f, 46f, 15f), sf, false);
       sf.Alignment = StringAlignment.Near;
       // Drawn at y 329, the same position as on the English page, while the other total-row items
       // here are at y 352.
