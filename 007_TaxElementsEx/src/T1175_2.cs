@@ -895,7 +895,7 @@ namespace TaxElementsEx {
             g.FillUserEntryField(583, 696, 81, 16, false);
             sf.Alignment = StringAlignment.Far;
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("Total des acquisitions d'immeubles durant l'année", TaxFonts.Font6, Brushes.Black, new RectangleF(257, 720, 380, 16), sf);
+            g.DrawString("Total des dispositions d'immeubles durant l'année", TaxFonts.Font6, Brushes.Black, new RectangleF(257, 720, 380, 16), sf);
             sf.Alignment = StringAlignment.Center;
             g.DrawString("9928", TaxFonts.Font6, Brushes.Black, new RectangleF(643, 720, 37, 15), sf);
             g.DrawLine(Pens.Black, 47, 741, 770, 741);
