@@ -32,8 +32,8 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// This writes the same SplitTax field as T1206_2_SplitTax_Script but with a fixed 0.33
-		/// rate in place of the T1G rate; whichever runs last sets the value. Example: 10,000 *
+		/// This writes the seeCalc251 field with a fixed 0.33 rate in place of the T1G rate used
+		/// by T1206_2_SplitTax_Script. Example: 10,000 *
 		/// 0.33 = 3,300.00.
 		/// </summary>
 		public static void T1206_2_seeCalc251_Script(TaxElements.CurrentContextCS Context)
@@ -43,7 +43,7 @@ namespace TaxElementsEx
 			decimal Expression3440 = Expression3434*0.33m;
 			
 			decimal Expression3446 = Context.Round(Expression3440, 2);
-			Context.Assign("T1206_2","SplitTax",Context.CurrentMultiple(),Expression3446);
+			Context.Assign("T1206_2","seeCalc251",Context.CurrentMultiple(),Expression3446);
 		}
 
 		public static void T1206_2_T1206Ln8a_Script(TaxElements.CurrentContextCS Context)
