@@ -305,7 +305,7 @@ namespace TaxElementsEx
       decimal computed_T1206Ln36divb = new decimal(0);
 
       if (v_sProvince == new decimal(1))
-        computed_T1206Ln36divb = Context.GetSystemValue("kPNLDividendothereligible");
+        computed_T1206Ln36divb = Context.GetSystemValue("kPNLDividendeligible");
       else if (v_sProvince == new decimal(4))
         computed_T1206Ln36divb = Context.GetSystemValue("kPPEIDividendeligible");
       else if (v_sProvince == new decimal(7))
@@ -371,7 +371,7 @@ namespace TaxElementsEx
       decimal computed_T1206Ln36divc = new decimal(0);
 
       if (v_sProvince == new decimal(1))
-        computed_T1206Ln36divc = Context.GetSystemValue("kPNLDividendeligible");
+        computed_T1206Ln36divc = Context.GetSystemValue("kPNLDividendothereligible");
       else if (v_sProvince == new decimal(4))
         computed_T1206Ln36divc = Context.GetSystemValue("kPPEIDividendothereligible");
       else if (v_sProvince == new decimal(7))
