@@ -10,10 +10,10 @@ namespace TaxElementsEx
     {
         public static void T1206e_Print1206e_Script(TaxElements.CurrentContextCS Context)
         {
-            // The value is read from T1206a Print1206a and written to T1206_1 Print1206d. The name
-            // of the local variable does not match either of these cells.
+            // The value is read from T1206a Print1206a and written to T1206_1 Print1206e. The name
+            // of the local variable matches the destination cell.
             decimal Print1206e = Context.GetValue("T1206a", "Print1206a");
-            Context.Assign("T1206_1", "Print1206d", Context.CurrentMultiple(), Print1206e);
+            Context.Assign("T1206_1", "Print1206e", Context.CurrentMultiple(), Print1206e);
         }
 
         public static void T1206e_Paint(TaxElements.IPrint g, StringFormat sf) { }
