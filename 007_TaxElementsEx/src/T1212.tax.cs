@@ -26,11 +26,11 @@ namespace TaxElementsEx
 			Context.Assign("T1212","BadT1212", Context.CurrentMultiple(), ( (IsDeferred && NoBenefits) ));
 		}
 		public static void T1212_Line6521_Script(TaxElements.CurrentContextCS Context) {
-			Context.GetSystemValue("bDeceased");
+			bool	bDeceased = (Context.GetSystemValue("bDeceased") != 0);
 			decimal	DeceaseD = Context.GetSystemValue("DeceasedDate");
-			// Only a death in the year of return (YOR) counts here; a death date from another year
-			// leaves this false.
-			bool	DecConDate = (Context.Year(DeceaseD) == Context.GetSystemValue("YOR"));
+			// Only a death in the year of return (YOR) with the deceased flag set counts here; a
+			// death date from another year, or a stored date with the flag off, leaves this false.
+			bool	DecConDate = (bDeceased && Context.Year(DeceaseD) == Context.GetSystemValue("YOR"));
 			bool	bNonRes = (Context.GetSystemValue("ResidencyCode") == 1);
 			// The whole opening balance from line 1 becomes line 6521 when the person died in the
 			// return year or has residency code 1; otherwise nothing is brought in.
