@@ -76,7 +76,7 @@ namespace TaxElementsEx
 		}
 		
 		/// <summary>
-		/// The sum of T101 line 145 and box 200 of the T5013 summary is written to ON479_2, not to
+		/// The sum of T101 line 145 and box 200 of the T5013 summary is written to line 2 of
 		/// T1221_1.
 		/// </summary>
 		public static void T1221_1_T1221_Line2_Script(CurrentContextCS Context)
@@ -84,13 +84,13 @@ namespace TaxElementsEx
 			decimal d = Context.GetValue("T101", "T101Line145");
 			decimal d2 = Context.GetValue("T5013Summary", "T5013SBox200");
 			decimal d3 = d + d2;
-			Context.Assign("ON479_2", "ON6266", Context.CurrentMultiple(), d3);
+			Context.Assign("T1221_1", "T1221_Line2", Context.CurrentMultiple(), d3);
 		}
 		
 		/// <summary>
 		/// If there is a pre-bankruptcy return or the taxpayer died in the year, the result is
 		/// forced to zero. Otherwise lines 1 to 3 of T1221_1 are added together. The result is
-		/// written to ON479_2.
+		/// written to line 4 of T1221_1.
 		/// </summary>
 		public static void T1221_1_T1221_Line4_Script(CurrentContextCS Context)
 		{
@@ -110,7 +110,7 @@ namespace TaxElementsEx
 			}
 			
 			decimal d6 = p2 ? new decimal(0) : d2;
-			Context.Assign("ON479_2", "T1221_Line3", Context.CurrentMultiple(), d6);
+			Context.Assign("T1221_1", "T1221_Line4", Context.CurrentMultiple(), d6);
 		}
 		
 		/// <summary>
