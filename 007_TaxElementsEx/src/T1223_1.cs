@@ -82,9 +82,9 @@ namespace TaxElementsEx
             decimal r;
             if(claim!="")
             {
-                // The sum includes only T4 slips whose T4_ClergyCount equals 0. This check does
-                // not depend on the character read above, so one total decides the result for
-                // every instance.
+                // With no condition element the operator and 0 are not used: the sum adds the
+                // T4_ClergyCount of every T4 slip. This check does not depend on the character
+                // read above, so one total decides the result for every instance.
                 decimal sum = Context.SumAllCondionally("T4","T4_ClergyCount","","=",0);
                 bool isClergy = sum > 0;
                 decimal claiminst=0;
