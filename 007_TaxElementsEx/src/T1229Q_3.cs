@@ -38,11 +38,11 @@ public static void T1229Q_3_BalanceEnd_3_Script(CurrentContextCS Context) {
 			Context.Assign("T1229Q_3", "BalanceEnd_3",  Context.CurrentMultiple(), Result);
 		}
 /// <summary>
-/// The net amount is read from column 3 of line 16, and the other two inputs from column 4 and from
+/// The net amount is read from column 4 of line 16, and the other two inputs from column 4 and from
 /// line 14 column 2.
 /// </summary>
 public static void T1229Q_3_BalanceEnd_4_Script(CurrentContextCS Context) {
-			decimal Net = Context.GetValue("T1229Q_2", "QuebecRExpense_Line16_3");
+			decimal Net = Context.GetValue("T1229Q_2", "QuebecRExpense_Line16_4");
 			decimal Disp = Context.GetValue("T1229Q_2", "QuebecRExpense_Line19_4");
 			decimal InvInc = Context.GetValue("T1229Q_2", "AccInvestInc_Line14_2");
 			decimal Result = Net - Disp - InvInc;
