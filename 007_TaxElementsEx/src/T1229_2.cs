@@ -325,7 +325,7 @@ namespace TaxElementsEx
     public static void T1229_2_sanCalc2811_Script(CurrentContextCS Context) 
     {
         decimal a_T1229_232 = Context.GetRelatedValue("T1229", "T1229_23");
-        Context.Assign("T1229_2", "T1229_146", Context.CurrentMultiple(), a_T1229_232);
+        Context.Assign("T1229_2", "sanCalc2811", Context.CurrentMultiple(), a_T1229_232);
     }
 
     //Attach as COPY_ALL calc for 'sanCalc2812' variable in the 'T1229' Form
@@ -333,7 +333,7 @@ namespace TaxElementsEx
     public static void T1229_2_sanCalc2812_Script(CurrentContextCS Context) 
     {
         decimal a_T1229CMETC_Row42 = Context.GetValue("T1229", "T1229CMETC_Row4");
-        Context.Assign("T1229_2", "T1229_146", Context.CurrentMultiple(), a_T1229CMETC_Row42);
+        Context.Assign("T1229_2", "sanCalc2812", Context.CurrentMultiple(), a_T1229CMETC_Row42);
     }
 
     //Attach as COPY_ALL calc for 'T1229flowthroughON' variable in the 'T1229' Form
@@ -526,7 +526,7 @@ namespace TaxElementsEx
     {
         decimal a_T1279_Line31 = Context.GetRelatedValue("T1279_1", "T1279_Line3");
         // The Saskatchewan flow-through amount is taken from T1279 line 3.
-        Context.Assign("T1279_1", "T1229flowthroughSK", Context.CurrentMultiple(), a_T1279_Line31);
+        Context.Assign("T1229_2", "T1229flowthroughSK", Context.CurrentMultiple(), a_T1279_Line31);
     }
 
     //Attach as COPY_ALL calc for 'T1229metc4a3' variable in the 'T1229' Form
@@ -574,11 +574,11 @@ namespace TaxElementsEx
     //copy - (Flow-through (flow-through any of the five provinces))
     public static void T1229_2_T1229flowthrough_Script(CurrentContextCS Context) 
     {
-        decimal a_T1229metc4a = Context.GetValue("T1229_2", "T1229metc4a");
+        decimal a_T1229metc4a = Context.GetValue("T1229_2", "T1229flowthroughON");
         decimal a_T1229flowthroughBC = Context.GetValue("T1229_2", "T1229flowthroughBC");
         decimal a_T1229flowthroughMB = Context.GetValue("T1229_2", "T1229flowthroughMB");
         decimal a_T1229flowthroughSK = Context.GetValue("T1229_2", "T1229flowthroughSK");
-        // T1229metc4a is added to the flow-through amounts for the other provinces to give the
+        // The Ontario amount is added to the flow-through amounts for the other provinces to give the
         // total that line T1229Part4 deducts.
         decimal a_flowthrough = a_T1229metc4a + a_T1229flowthroughBC + a_T1229flowthroughMB + a_T1229flowthroughSK;
         Context.Assign("T1229_2", "T1229flowthrough", Context.CurrentMultiple(), a_flowthrough);
@@ -595,7 +595,7 @@ namespace TaxElementsEx
         // The four CMETC province lines are summed. Only one province code can match, so at most
         // one term is non-zero.
         decimal a_flowthroughCMETC = a_T1229cmetc4a_00 + a_T1229cmetc4a_12 + a_T1229cmetc4a_22 + a_T1229cmetc4a_32;
-        Context.Assign("T1229_2", "T1229metc4a3", Context.CurrentMultiple(), a_flowthroughCMETC);
+        Context.Assign("T1229_2", "sanCalc2814", Context.CurrentMultiple(), a_flowthroughCMETC);
     }
 
     //Attach as COPY_ALL calc for 'sanCalc2813' variable in the 'T1229' Form
@@ -609,7 +609,7 @@ namespace TaxElementsEx
         // The four METC province lines are summed. As with the CMETC total, at most one province
         // term is non-zero.
         decimal a_flowthrough = a_T1229metc4a_00 + a_T1229metc4a_12 + a_T1229metc4a_22 + a_T1229metc4a_32;
-        Context.Assign("T1229_2", "T1229metc4a3", Context.CurrentMultiple(), a_flowthrough);
+        Context.Assign("T1229_2", "sanCalc2813", Context.CurrentMultiple(), a_flowthrough);
     }
 
     //Attach as COPY_ALL calc for 'T1229_Eli_cmetc' variable in the 'T1229' Form
