@@ -79,9 +79,8 @@ namespace TaxElementsEx {
                 vReturnValue = Context.GetRelatedValue("T2091_WS", "T2091WS_TPLine7");
             }
             vReturnValue = vParam ? vReturnValue : new decimal(0);
-            // This targets T1255Field9955, the same field as the previous script. Whichever of the
-            // two runs last decides the stored value.
-            Context.Assign("T2091_1", "T1255Field9955", Context.CurrentMultiple(), vReturnValue);
+            // This targets T1255Field9954, a separate field from the one the previous script fills.
+            Context.Assign("T2091_1", "T1255Field9954", Context.CurrentMultiple(), vReturnValue);
         }
         public static void T1255_2_sanUser377_Script(CurrentContextCS Context) {
             String Param1 = (Context.GetValueStr("T183", "T183LegalRep1"));
