@@ -66,9 +66,8 @@ namespace TaxElementsEx
 			if (bTPDiedinYear)
 				d2093Wsline11 = Context.GetRelatedValue( "T2091_WS", "T2091WS_TPLine7");
 			decimal T1255_Line7 = bTPDiedinYear? d2093Wsline11: 0m;
-			// The result is assigned to T2091_2/T2091_Line7, not to a T1255_3 field, so
-			// T1255_Line7 on this form is never set here.
-			Context.Assign( "T2091_2", "T2091_Line7", Context.CurrentMultiple(), T1255_Line7 );
+			// The result is assigned to T1255_3/T1255_Line7 on this form.
+			Context.Assign( "T1255_3", "T1255_Line7", Context.CurrentMultiple(), T1255_Line7 );
 		}
 		
 			//T1255_Line8
@@ -282,8 +281,8 @@ namespace TaxElementsEx
 			// Clamped at zero so a prorated line 22 above line 17 does not produce a negative
 			// amount.
 			T1255_Line23 = Context.Maximum(T1255_Line23, 0);
-			// The result is written to T2091_2/T2091_Line23, not to T1255_3.
-			Context.Assign( "T2091_2", "T2091_Line23", Context.CurrentMultiple(), T1255_Line23 );
+			// The result is written to T1255_3/T1255_Line23.
+			Context.Assign( "T1255_3", "T1255_Line23", Context.CurrentMultiple(), T1255_Line23 );
 		}
 
 		//T1255_Line24
@@ -382,9 +381,8 @@ namespace TaxElementsEx
 		public static void T1255_3_T1255_Line30_Script( CurrentContextCS Context) 
 		{
 			decimal T1255_Line30 = Context.GetRelatedValue("T1255_3", "T1255_Line5");			
-			// Line 30 is written to T2091_2/T2091_Line30; line 31Sub below reads
-			// T1255_3/T1255_Line30 instead.
-			Context.Assign( "T2091_2", "T2091_Line30", Context.CurrentMultiple(), T1255_Line30 );
+			// Line 30 is written to T1255_3/T1255_Line30, which line 31Sub below reads.
+			Context.Assign( "T1255_3", "T1255_Line30", Context.CurrentMultiple(), T1255_Line30 );
 		}
 		
 		//T1255_Line31Sub 
