@@ -223,9 +223,9 @@ namespace TaxElementsEx
         public static void T1255_4_T1255_Line51_Script(TaxElements.CurrentContextCS Context)
         {
             decimal FarmingLosses = Context.GetValue("T1255_4", "T1255_Line47");
-            // Line 47 is clamped to at least zero, so this condition never holds with the current
-            // line 47 script, and line 51 always comes out as Floor(0), which is 0.
-            decimal B = FarmingLosses < 0 ? FarmingLosses : 0;
+            // Line 47 is clamped to at least zero, so a positive line 47 is carried here and a
+            // zero line 47 gives Floor(0), which is 0.
+            decimal B = FarmingLosses > 0 ? FarmingLosses : 0;
             decimal RetVal = Context.Floor(B);
             Context.Assign("T1255_4", "T1255_Line51", Context.CurrentMultiple(), RetVal);
         }

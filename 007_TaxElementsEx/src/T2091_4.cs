@@ -218,9 +218,9 @@ namespace TaxElementsEx
       public static void T2091_4_T2091_Line51_Script(TaxElements.CurrentContextCS Context)
       {
         decimal fpair__1 = Context.GetValue("T2091_4","T2091_Line47");
-        // Line 47 is clamped at zero, so this check never finds a negative and the line is always
-        // 0 as written.
-        decimal sresult__ = ( fpair__1 < 0m ) ? fpair__1 : 0m;
+        // Line 47 is clamped at zero, so a positive line 47 is carried here and a zero line 47
+        // gives 0.
+        decimal sresult__ = ( fpair__1 > 0m ) ? fpair__1 : 0m;
         decimal fsresult__ = Context.Floor(sresult__);
         Context.Assign("T2091_4","T2091_Line51",Context.CurrentMultiple(),fsresult__);
       }
@@ -230,7 +230,8 @@ namespace TaxElementsEx
         decimal fpair__0 = Context.GetValue("T2091_4","T2091_Line50");
         decimal fpair__1 = Context.GetValue("T2091_4","T2091_Line51");
         decimal sresult__ = fpair__0 - fpair__1;
-        // Subtracting a non-positive line 51 can only raise line 50 before the clamp at zero.
+        // Line 51 is never negative, so subtracting it can only lower line 50 before the clamp
+        // at zero.
         decimal sSecond__L__0 = Context.Maximum(0,sresult__);
         Context.Assign("T2091_4","T2091_Line52Sub",Context.CurrentMultiple(),sSecond__L__0);
       }
