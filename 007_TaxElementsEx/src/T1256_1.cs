@@ -93,7 +93,7 @@ namespace TaxElementsEx
 			// Exactly one of the two values was read, and the other stays zero, so the result
 			// always comes from the branch that was taken.
 			decimal MBT1256MJcredit = YesT2203 ? MBLine50MJ : MB428_Line61;
-			Context.Assign("T1256_1", "MBT1256MJcredit", Context.CurrentMultiple(), MBT1256MJcredit);
+			Context.Assign("T1256_1", "MBT1256aMJcredit", Context.CurrentMultiple(), MBT1256MJcredit);
 		}
 		//---------------------------------------------------------------------------------
 		public static void T1256_1_T1256_Line3_Script(CurrentContextCS  Context)
@@ -358,7 +358,7 @@ namespace TaxElementsEx
 
 	sf.Alignment = StringAlignment.Near;
  	sf.LineAlignment = StringAlignment.Center;
-	g.DrawString("Inscrivez le montant inutilisé du crédit d'impôt du Manitoba pour capital de risque de petites entreprises selon votre avis de cotisation ou de nouvelle cotisation de 2025", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 290, 614, 30), sf, true);
+	g.DrawString("Inscrivez le montant inutilisé du crédit d'impôt du Manitoba pour capital de risque de petites entreprises selon votre avis de cotisation ou de nouvelle cotisation de 2024", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 290, 614, 30), sf, true);
 	g.FillUserEntryField(667, 304, 81, 16, false);
  	g.DrawString("1", TaxFonts.Font6, Brushes.Black, new RectangleF(749, 304, 16, 16), sf);
 
@@ -384,13 +384,13 @@ namespace TaxElementsEx
 	
  	g.DrawString("3", TaxFonts.Font6, Brushes.Black, new RectangleF(752, 418, 16, 18), sf);
  	sf.Alignment = StringAlignment.Far; 
- 	g.DrawString("Maximum allowable for 2025", TaxFonts.Font4, Brushes.Black, new RectangleF(472, 420, 189, 16), sf, true);
+ 	g.DrawString(" Crédit total disponible ", TaxFonts.Font4, Brushes.Black, new RectangleF(472, 420, 189, 16), sf, true);
  	sf.Alignment = StringAlignment.Near; 
-	g.DrawString("Ligne 1 plus ligne 2A", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 421, 430, 16), sf, true);
+	g.DrawString("Additionnez les lignes 1 à 2A", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 421, 430, 16), sf, true);
 
  	g.DrawString("4", TaxFonts.Font6, Brushes.Black, new RectangleF(752, 442, 16, 18), sf);
  	sf.Alignment = StringAlignment.Far; 
- 	g.DrawString(" Crédit total disponible ", TaxFonts.Font4, Brushes.Black, new RectangleF(472, 444, 189, 16), sf, true);
+ 	g.DrawString(" Maximum admissible pour 2025", TaxFonts.Font4, Brushes.Black, new RectangleF(472, 444, 189, 16), sf, true);
  	sf.Alignment = StringAlignment.Near; 
 	g.DrawString("Inscrivez le montant le moins élevé : 120,000 $ ou le montant de la ligne 3. ", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 445, 430, 16), sf, true);
 	
@@ -400,7 +400,7 @@ namespace TaxElementsEx
  	g.DrawString("Inscrivez le montant le moins élevé de la ligne 4 ou de la ligne 5. Inscrivez ce montant à la ligne 60850 de votre formulaire MB428 ou du formulaire MB428MJ dans la partie 4 de votre formulaire T2203, selon le cas", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 520, 430, 43), sf, true);
 	
  	sf.Alignment = StringAlignment.Far; 
- 	g.DrawString(" Crédit total disponible ", TaxFonts.Font4, Brushes.Black, new RectangleF(472, 547, 189, 16), sf, true);
+ 	g.DrawString(" Demande pour l'année courante ", TaxFonts.Font4, Brushes.Black, new RectangleF(472, 547, 189, 16), sf, true);
  	sf.Alignment = StringAlignment.Near; 
 	g.DrawString("6", TaxFonts.Font6, Brushes.Black, new RectangleF(752, 547, 16, 16), sf);
 		
