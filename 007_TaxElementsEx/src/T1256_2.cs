@@ -248,10 +248,11 @@ namespace TaxElementsEx
         public static void T1256_2_T1256_2Print_Script(CurrentContextCS  Context)
         {
             decimal l1 = Context.GetValue("T1256_2", "T1256_2_Line4");
-            // The form is flagged for printing only when a positive refundable amount exists. That
-            // happens only when the current-year receipts sum to more than zero. A carried-in
-            // unused amount by itself leaves this false.
-            bool result =  l1 > 0;
+            decimal l2 = Context.GetValue("T1256_2", "T1256_2_Line12");
+            // The form is flagged for printing when a positive refundable amount exists or when a
+            // non-refundable credit is claimed, including one drawn only from a carried-in unused
+            // amount.
+            bool result =  l1 > 0 || l2 > 0;
 
             Context.Assign("T1256_2", "T1256_2Print", Context.CurrentMultiple(), result);
         }
