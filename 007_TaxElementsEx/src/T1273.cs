@@ -893,7 +893,7 @@ g=f==Context.ToBool(1);
 s=Context.GetValueBool("T1273","T1273_59");
 bool @as=s==Context.ToBool(1);
 bool by=!g?false:@as;
-Context.Assign("T1273","T1273_307",Context.CurrentMultiple(),by);
+Context.Assign("T1273","T1273_Productioncycle",Context.CurrentMultiple(),by);
         }
 
         public static void T1273_T1273_72_Script(CurrentContextCS Context)
@@ -951,7 +951,7 @@ Context.Assign("T1273","T1273_69",Context.CurrentMultiple(),de);
         }
 
         /// <summary>
-        /// True when Farmstead is none of 1, 2, 3, 6, 9, 10 or 11. This list must match the values
+        /// True when Farmstead is none of 1, 2, 3, 6, 7, 9, 10 or 11. This list must match the values
         /// tested in T1273_65, T1273_69 and T1273_72.
         /// </summary>
         public static void T1273_T1273_InvalidProvince_Script(CurrentContextCS Context)
@@ -961,7 +961,7 @@ f=Context.GetValue("T1273","Farmstead");
 g=f==1;
 s=f==3;
 @as=f==2;
-by=f==6;
+by=f==6||f==7;
 de=f==9;
 @do=f==10;
 bool fs=f==11;
@@ -1662,7 +1662,7 @@ Context.Assign("T1273","T1273_302",Context.CurrentMultiple(),@as);
 f=Context.GetValueBool("T1273","T1273_85");
 s=Context.GetValue("T1273","noHCAISPINs");
 bool @as=f&&Context.ToBool(s);
-Context.Assign("T1273","T1273_302",Context.CurrentMultiple(),@as);
+Context.Assign("T1273","ashFunctionField23",Context.CurrentMultiple(),@as);
         }
 
         public static void T1273_T1273_325_Script(CurrentContextCS Context)
