@@ -190,7 +190,7 @@ namespace TaxElementsEx
 		}
 		
 		/// <summary>
-		/// Puts the description for the row-1 crop code into field T1273_3_129, cut to its first 35
+		/// Puts the description for the row-1 crop code into field T1273_7_127, cut to its first 35
 		/// characters.
 		/// </summary>
 		public static void T1273_7_T1273_7_127_Script(TaxElements.CurrentContextCS Context)
@@ -200,10 +200,8 @@ namespace TaxElementsEx
 			// Truncation keeps long descriptions within 35 characters. A description that is
 			// already shorter passes through unchanged.
 			string _value = Context.LeftString(v1104TY,35);
-			// The target is on form T1273_3, not this page. Every crop-row description script
-			// below writes to this same field and copy, so whichever script runs last decides the
-			// stored value.
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			// Each crop-row description script writes to its own row's field on this page.
+			Context.Assign("T1273_7","T1273_7_127",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -251,7 +249,7 @@ namespace TaxElementsEx
 			string v207PE = Context.GetValueStr("T1273_7","T1273_7_137");
 			string v1105TY = Context.CAISText(v207PE);
 			string _value = Context.LeftString(v1105TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_138",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -306,7 +304,7 @@ namespace TaxElementsEx
 			string v227PE = Context.GetValueStr("T1273_7","T1273_7_148");
 			string v1106TY = Context.CAISText(v227PE);
 			string _value = Context.LeftString(v1106TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_149",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -348,7 +346,7 @@ namespace TaxElementsEx
 			string v244PE = Context.GetValueStr("T1273_7","T1273_7_159");
 			string v1107TY = Context.CAISText(v244PE);
 			string _value = Context.LeftString(v1107TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_160",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -398,7 +396,7 @@ namespace TaxElementsEx
 			string v264PE = Context.GetValueStr("T1273_7","T1273_7_170");
 			string v1108TY = Context.CAISText(v264PE);
 			string _value = Context.LeftString(v1108TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_171",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -440,7 +438,7 @@ namespace TaxElementsEx
 			string v281PE = Context.GetValueStr("T1273_7","T1273_7_181");
 			string v1109TY = Context.CAISText(v281PE);
 			string _value = Context.LeftString(v1109TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_182",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -490,7 +488,7 @@ namespace TaxElementsEx
 			string v301PE = Context.GetValueStr("T1273_7","T1273_7_192");
 			string v1110TY = Context.CAISText(v301PE);
 			string _value = Context.LeftString(v1110TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_193",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -555,7 +553,7 @@ namespace TaxElementsEx
 			string v327PE = Context.GetValueStr("T1273_7","T1273_7_203");
 			string v1112TY = Context.CAISText(v327PE);
 			string _value = Context.LeftString(v1112TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_204",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -605,7 +603,7 @@ namespace TaxElementsEx
 			string v347PE = Context.GetValueStr("T1273_7","T1273_7_214");
 			string v1113TY = Context.CAISText(v347PE);
 			string _value = Context.LeftString(v1113TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_215",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -667,7 +665,7 @@ namespace TaxElementsEx
 			string v373PE = Context.GetValueStr("T1273_7","T1273_7_225");
 			string v1115TY = Context.CAISText(v373PE);
 			string _value = Context.LeftString(v1115TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_226",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -709,7 +707,7 @@ namespace TaxElementsEx
 			string v390PE = Context.GetValueStr("T1273_7","T1273_7_236");
 			string v1116TY = Context.CAISText(v390PE);
 			string _value = Context.LeftString(v1116TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_237",Context.CurrentMultiple(),_value);
 		}
 		
 		public static void T1273_7_T1273_7_93_Script(TaxElements.CurrentContextCS Context)
@@ -760,7 +758,7 @@ namespace TaxElementsEx
 			string v410PE = Context.GetValueStr("T1273_7","T1273_7_245");
 			string v1117TY = Context.CAISText(v410PE);
 			string _value = Context.LeftString(v1117TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_246",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -822,7 +820,7 @@ namespace TaxElementsEx
 			string v436PE = Context.GetValueStr("T1273_7","T1273_7_254");
 			string v1119TY = Context.CAISText(v436PE);
 			string _value = Context.LeftString(v1119TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_255",Context.CurrentMultiple(),_value);
 		}
 		
 		public static void T1273_7_T1273_7_99_Script(TaxElements.CurrentContextCS Context)
@@ -872,7 +870,7 @@ namespace TaxElementsEx
 			string v456PE = Context.GetValueStr("T1273_7","T1273_7_263");
 			string v1120TY = Context.CAISText(v456PE);
 			string _value = Context.LeftString(v1120TY,35);
-			Context.Assign("T1273_3","T1273_3_129",Context.CurrentMultiple(),_value);
+			Context.Assign("T1273_7","T1273_7_264",Context.CurrentMultiple(),_value);
 		}
 		
 		/// <summary>
@@ -930,8 +928,8 @@ namespace TaxElementsEx
 		}
 		
 		/// <summary>
-		/// Unlike the other crop rows, row 15 stores its full description in its own field on this
-		/// page, with no 35-character cut.
+		/// Like the other crop rows, row 15 stores its description in its own field on this
+		/// page, but with no 35-character cut.
 		/// </summary>
 		public static void T1273_7_T1273_7_273_Script(TaxElements.CurrentContextCS Context)
 		{
