@@ -129,7 +129,7 @@ namespace TaxElementsEx
 				"• des pompes à chaleur ayant un coefficient de rendement à pleine charge (établi en conformité avec la norme 13256-1:1998(R2009) de l'Organisation internationale de normalisation s'il s'agit de pompes à chaleur eau-air et saumure-air et en conformité avec la norme 13256-2:1998(R2015) s'il s'agit de pompes à chaleur eau-eau et\n" +
 				"saumure-eau), inférieur :\n" +
 				"• à 3,3 dans le cas des systèmes à boucle fermée, ou;\n" +  
-				"• à 3,6 dans le cas des systèmes à boucle fermée.", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 150, 700, 340), sf, false);
+				"• à 3,6 dans le cas des systèmes à boucle ouverte.", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 150, 700, 340), sf, false);
 				
 			// This heading box is 24 high instead of 16, and the body starts at 526, just under
 			// it.
