@@ -20,9 +20,9 @@ namespace TaxElementsEx
             // The test is repeated here; when the T2203_9 value is not positive, the NF428_2 value
             // read above is used, otherwise that value stays zero and is unused.
             decimal dNL428Line9440T1477 = dT2203_9NL428MJ > new decimal(0) ? dT2203_9NL428MJ : dNF428_2NF428_2_46T2868;
-            // The target field is NLT1297Line5, while NLResort reads NL1297Line5, so the two names
+            // The target field is NL1297Line5, the name NLResort reads, so the two names
             // must be kept in step for line 6 to see this value.
-            Context.Assign("T1297", "NLT1297Line5", Context.CurrentMultiple(), dNL428Line9440T1477);
+            Context.Assign("T1297", "NL1297Line5", Context.CurrentMultiple(), dNL428Line9440T1477);
         }
     }
 }
