@@ -22,9 +22,9 @@ namespace TaxElementsEx
             g.DrawString("Protégé B", TaxFonts.Font6, Brushes.Black, new RectangleF(595.0F, 23.0F, 81.0F, 16.0F), sf, false);
             g.DrawString("une fois rempli", TaxFonts.Font4, Brushes.Black, new RectangleF(675.0F, 23.0F, 95.0F, 16.0F), sf, false);
             sf.Alignment = StringAlignment.Near;
-            // This introduction box is only 32 high, unlike the 120 used in English, and the next
-            // frame starts at 124.
-            g.DrawString("Remplissez ce formulaire pour calculer votre crédit d'impôt de Terre-Neuve-et-Labrador pour investissement dans un centre de villégiature. Ce crédit peut être utilisé pour réduire votre impôt à payer de Terre-Neuve-et-Labrador.\n\nVous pouvez demander ce crédit d'impôt pour des investissements admissibles que vous avez effectués en 2025 en tant qu'investisseur admissible.\n\nVous pouvez reporter aux sept années suivantes ou aux trois années précédentes le crédit d'impôt inutilisé.\nJoignez une copie du ou des reçus officiels NL RPITC ainsi que ce formulaire à votre déclaration papier", TaxFonts.Font4, Brushes.Black, new RectangleF(47.0F, 76.0F, 723.0F, 32.0F), sf, false);
+            // This introduction box is 48 high, unlike the 120 used in English, and fills the space
+            // up to the next frame, which starts at 124.
+            g.DrawString("Remplissez ce formulaire pour calculer votre crédit d'impôt de Terre-Neuve-et-Labrador pour investissement dans un centre de villégiature. Ce crédit peut être utilisé pour réduire votre impôt à payer de Terre-Neuve-et-Labrador.\n\nVous pouvez demander ce crédit d'impôt pour des investissements admissibles que vous avez effectués en 2025 en tant qu'investisseur admissible.\n\nVous pouvez reporter aux sept années suivantes ou aux trois années précédentes le crédit d'impôt inutilisé.\nJoignez une copie du ou des reçus officiels NL RPITC ainsi que ce formulaire à votre déclaration papier", TaxFonts.Font4, Brushes.Black, new RectangleF(47.0F, 76.0F, 723.0F, 48.0F), sf, false);
             g.DrawRectangle(45, 124, 725, 295, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawRectangle(641, 127, 127, 43, 1, 0, "", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString("Partie 1 – Crédit d'impôt de Terre-Neuve-et-Labrador pour investissement dans un centre de villégiature demandé pour 2025", TaxFonts.Font5, Brushes.Navy, new RectangleF(47.0F, 136.0F, 567.0F, 29.0F), sf, false);
