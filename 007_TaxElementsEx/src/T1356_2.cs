@@ -72,9 +72,9 @@ namespace TaxElementsEx
 
 	public static void T1356_2_T1356_Print2_Script( CurrentContextCS Context ) {
 		decimal T1356_Print1_V1 = Context.GetValue("T1356_1","T1356_Print1");
-		// Page 2 prints when the page 1 print value is positive; the result is stored on T1356_1.
+		// Page 2 prints when the page 1 print value is positive.
 		bool T1356_Print2_V1 = (T1356_Print1_V1 > 0);
-		Context.Assign("T1356_1","T1356_Print2",Context.CurrentMultiple(),T1356_Print2_V1);
+		Context.Assign("T1356_2","T1356_Print2",Context.CurrentMultiple(),T1356_Print2_V1);
 	}
 
 	public static void T1356_2_Paint(IPrint g, StringFormat sf) {

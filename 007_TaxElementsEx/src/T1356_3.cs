@@ -20,7 +20,7 @@ namespace TaxElementsEx
 			bool a_ = (a > 0);
 
 
-			Context.Assign("T1356_1", "T1356_Print3", Context.CurrentMultiple(), a_);
+			Context.Assign("T1356_3", "T1356_Print3", Context.CurrentMultiple(), a_);
 		}
 
 		/// <summary>
