@@ -36,7 +36,7 @@ namespace TaxElementsEx
             g.DrawString("E", TaxFonts.Font6, Brushes.Black, new RectangleF(627f, 118f, 14f, 16f), sf);
 
             sf.Alignment = StringAlignment.Far;
-            g.DrawString(" Subtotal:Amount D minus amount E (if negative, enter \"0\")", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 142f, 571f, 15f), sf, true);
+            g.DrawString(" Total partiel : Montant D moins montant E (si négatif, inscrivez « 0 »)", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 142f, 571f, 15f), sf, true);
             sf.Alignment = StringAlignment.Center;
             g.DrawString("F", TaxFonts.Font6, Brushes.Black, new RectangleF(714f, 143f, 14f, 15f), sf);
 
