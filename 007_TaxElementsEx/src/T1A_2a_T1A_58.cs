@@ -31,10 +31,10 @@ namespace TaxElementsEx
             decimal p19 = Context.GetValue("T1_4Q", "Line222Q");
             decimal p20 = Context.GetValue("T1_4", "T1_4_29");
             decimal p21 = (p19 + p20);
-            // This pairs the Q line 22215 with p11, which is the G line 215 value already used in
-            // p12, so Line215G counts twice in the sum.
+            // Line 22215 pairs the Q value with the G one (T1Line22215), as every other line
+            // here does; the G line 215 value (p11) is counted once, in p12.
             decimal p22 = Context.GetValue("T1_4Q", "T1QLine22215");
-            decimal p23 = (p22 + p11);
+            decimal p23 = (p22 + Context.GetValue("T1_4", "T1Line22215"));
             decimal p24 = Context.GetValue("T1_4Q", "Line223Q");
             decimal p25 = Context.GetValue("T1A", "T1A_50");
             decimal p26 = Context.GetValue("T1Sum_Line23200", "Line232forT1A");
