@@ -9,12 +9,12 @@ namespace TaxElementsEx
     internal sealed class T1A_NCQ
     {
         /// <summary>
-        /// The year here comes from "TheYear", not "YOR" as on T1A_RF; for example, 2023 displays
+        /// The year here comes from "YOR", as on T1A_RF; for example, 2023 displays
         /// 2020.
         /// </summary>
         public static void T1A_NCQ_lynScrLabel105_Script(CurrentContextCS Context)
         {
-            decimal YOR = Context.GetSystemValue("TheYear");
+            decimal YOR = Context.GetSystemValue("YOR");
             decimal y3 = YOR - 3;
             Context.FormatLabel(y3);
         }
@@ -23,7 +23,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void T1A_NCQ_lynScrLabel106_Script(CurrentContextCS Context)
         {
-            decimal YOR = Context.GetSystemValue("TheYear");
+            decimal YOR = Context.GetSystemValue("YOR");
             decimal y2 = YOR - 2;
             Context.FormatLabel(y2);
         }
