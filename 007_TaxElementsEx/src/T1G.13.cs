@@ -208,9 +208,9 @@ namespace TaxElementsEx
         {
             decimal ApplicationLanguage = Context.GetSystemValue("ApplicationLanguage");
 
-            string LOpt8Header = ApplicationLanguage == 0 ? "Arts expenses" : "Dépenses artistiques";
+            string LOpt16Header = ApplicationLanguage == 0 ? "Arts expenses" : "Dépenses artistiques";
 
-            Context.Assign("T1G", "LOpt8Header", Context.CurrentMultiple(), LOpt8Header);
+            Context.Assign("T1G", "LOpt16Header", Context.CurrentMultiple(), LOpt16Header);
 
         }
         public static void T1G_LOpt16InstHeaderCell_Script(CurrentContextCS Context)
@@ -472,7 +472,7 @@ namespace TaxElementsEx
         {
             string SK_WS = "SK_WS";
 
-            Context.Assign("T1G", "LOpt25OverPage", Context.CurrentMultiple(), SK_WS);
+            Context.Assign("T1G", "LOpt27OverPage", Context.CurrentMultiple(), SK_WS);
 
         }
         public static void T1G_LOpt27OverCell_Script(CurrentContextCS Context)
