@@ -602,16 +602,16 @@ namespace TaxElementsEx
             decimal Argument1 = Context.Argument(0);
             string T6ListValue = Context.GetValueStr("T3", "T3ListForeignCountry");
             decimal Divide3 = Context.Divide((decimal)Context.Length(T6ListValue), 4m);
-            // A slot is read only when the argument is past the entry count of the T3 list,
+            // A slot is read only when the argument is below the entry count of the T3 list,
             // measured in 4-character entries. For example, a 12-character list holds 3 entries,
-            // so arguments 0 to 3 give an empty string and 4 or more reach MidString.
-            bool Condition = (Argument1 > Divide3);
+            // so arguments 0 to 2 reach MidString and 3 or more give an empty string.
+            bool Condition = (Argument1 < Divide3);
             string Str_ = String.Empty;
             if (Condition)
             {
-                // The start offset is the argument times 4 with no +1 added, unlike the FI
-                // scripts, which start at position * 4 + 1.
-                decimal Multiply2 = (Argument1 * 4m);
+                // The start offset is the argument times 4 plus 1, as in the FI scripts, which
+                // start at position * 4 + 1.
+                decimal Multiply2 = (Argument1 * 4m) + 1;
                 Str_ = Context.MidString(T6ListValue, Multiply2, 4);
             }
             string Str_2 = String.Empty;
