@@ -5,7 +5,7 @@ namespace TaxElementsEx
     {
         /// <summary>
         /// Takes one four-character code from the slip list and keeps it only when it is new to
-        /// ActualFCList3. The code, or an empty string, is then written to FT5013_0 for the current
+        /// ActualFCList3. The code, or an empty string, is then written to FT5008_2 for the current
         /// multiple. Here _Times is 2, so the code starts at position 2 × 4 + 1 = 9.
         /// </summary>
         public static void T1G_FT5008_2_Script(CurrentContextCS Context)
@@ -36,7 +36,7 @@ namespace TaxElementsEx
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
             // The value is written under the current multiple, so each multiple holds its own
             // result: either the kept code or an empty string.
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_2", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -54,7 +54,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_3", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -71,7 +71,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_4", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -88,7 +88,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_5", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -105,7 +105,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_6", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -122,7 +122,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_7", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -139,7 +139,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_8", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -156,7 +156,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_9", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -173,7 +173,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_10", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -190,7 +190,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_11", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -207,7 +207,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_12", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -224,7 +224,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_13", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -241,7 +241,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_14", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -258,7 +258,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_15", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -275,7 +275,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_16", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -292,7 +292,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_17", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -309,7 +309,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_18", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -326,7 +326,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_19", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -343,7 +343,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_20", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -360,7 +360,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_21", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -377,7 +377,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_22", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -394,7 +394,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_23", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -411,7 +411,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_24", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -547,7 +547,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_25", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -564,7 +564,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_26", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -581,7 +581,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_27", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -598,7 +598,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_28", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -615,7 +615,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_29", Context.CurrentMultiple(), _Yes_Str);
         }
  
         /// <summary>
@@ -633,7 +633,7 @@ namespace TaxElementsEx
             string _Blank_Str = string.Empty;
             if (_Blank == false) _Blank_Str = Context.IsSubString(_String, _Multiple_Str) ? "" : _Multiple_Str;
             string _Yes_Str = _Blank ? _Multiple_Str : _Blank_Str;
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), _Yes_Str);
+            Context.Assign("T1G", "FT5008_30", Context.CurrentMultiple(), _Yes_Str);
         }
     }
 }
