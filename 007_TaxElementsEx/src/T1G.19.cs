@@ -20,7 +20,7 @@ namespace TaxElementsEx
             // A code that already appears anywhere in ActualFCList3 is written as an empty string,
             // so a country is listed once. While ActualFCList3 is blank there is nothing to
             // compare against, and the code is taken as read.
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_31", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_32_Script(CurrentContextCS Context)
         {
@@ -29,7 +29,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_32", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_33_Script(CurrentContextCS Context)
         {
@@ -38,7 +38,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_33", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_34_Script(CurrentContextCS Context)
         {
@@ -47,7 +47,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_34", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_35_Script(CurrentContextCS Context)
         {
@@ -56,7 +56,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_35", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_36_Script(CurrentContextCS Context)
         {
@@ -65,7 +65,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_36", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_37_Script(CurrentContextCS Context)
         {
@@ -74,7 +74,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_37", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_38_Script(CurrentContextCS Context)
         {
@@ -83,7 +83,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_38", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_39_Script(CurrentContextCS Context)
         {
@@ -92,7 +92,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_39", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_40_Script(CurrentContextCS Context)
         {
@@ -101,7 +101,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_40", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_41_Script(CurrentContextCS Context)
         {
@@ -110,7 +110,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_41", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_42_Script(CurrentContextCS Context)
         {
@@ -119,7 +119,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_42", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_43_Script(CurrentContextCS Context)
         {
@@ -131,7 +131,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_43", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_44_Script(CurrentContextCS Context)
         {
@@ -140,7 +140,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_44", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_45_Script(CurrentContextCS Context)
         {
@@ -149,7 +149,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_45", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_46_Script(CurrentContextCS Context)
         {
@@ -158,7 +158,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_46", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_47_Script(CurrentContextCS Context)
         {
@@ -167,7 +167,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_47", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_48_Script(CurrentContextCS Context)
         {
@@ -176,7 +176,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_48", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
         public static void T1G_FT5008_49_Script(CurrentContextCS Context)
         {
@@ -185,7 +185,7 @@ namespace TaxElementsEx
             string strT5008FC = Context.GetValueStr("T5008", "T5008ListForeignCountry");
             decimal NumStart = (NumLoopC * 4) + 1;
             string FCName = Context.MidString(strT5008FC, NumStart, 4);
-            Context.Assign("T1G", "FT5013_0", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
+            Context.Assign("T1G", "FT5008_49", Context.CurrentMultiple(), Context.IfBlank(ActualFCList3) ? FCName : (Context.IsSubString(ActualFCList3, FCName) ? "" : FCName));
         }
 
         public static void T1G_FT4PS_0_Script(CurrentContextCS Context)
