@@ -131,9 +131,9 @@ namespace TaxElementsEx
             // the divided scale.
             decimal sum = TaxPayable + TaxableIncome + Line369;
             decimal OptTxb = sum * FedTaxRate;
-            // The rate is applied a second time here, and rounding happens only at this final
-            // step. For example, a sum of 12000 at 0.15 gives 1800, then 270.00.
-            decimal Opt1FederalNetTax = Context.Round(OptTxb * FedTaxRate, 2);
+            // Rounding happens only at this final step. For example, a sum of 12000 at 0.15
+            // gives 1800.00.
+            decimal Opt1FederalNetTax = Context.Round(OptTxb, 2);
             Context.Assign("T1G", "Opt1Fedtaxrate1", Context.CurrentMultiple(), Opt1FederalNetTax);
         }
 
@@ -636,8 +636,8 @@ namespace TaxElementsEx
         public static void T1G_NTCreditsAvailable_Script(CurrentContextCS Context)
         {
             var HomeMortgOut = Context.GetValue("NT428_1", "NT5852");
-            // This reads a field from the NU428_2 sheet, not an NT sheet.
-            var NL12A = Context.GetValue("NU428_2", "NU5860");
+            // This reads a field from the NT428_1 sheet.
+            var NL12A = Context.GetValue("NT428_1", "NT5860");
             var L326withoutTutps2 = Context.GetValue("T1G", "L326withoutTutps2");
             var titlebk = Context.GetValue("NT428", "NT5804");
             var SchAL67 = Context.GetValue("NT428", "NT5808");
