@@ -321,7 +321,7 @@ namespace TaxElementsEx
                 bool IsCol21_Equals = Col21 == 0;
                 CurrentLine = Col26 * Context.ToDouble(IsCol21_Equals);
             }
-            decimal CurrAssign = Col17_Greater_0 ? 0 : CurrentLine;
+            decimal CurrAssign = Col17_Greater_0 ? Min20 : CurrentLine;
 
 
             Context.Assign("T1G", "FuncCCACol19", Context.CurrentMultiple(), CurrAssign);
