@@ -191,7 +191,7 @@ namespace TaxElementsEx
             decimal num29 = num22 + num23 + num24 + num25 + num26 + num27 + num28;
             decimal num30 = num21 + num29;
             // The field name given here decides which T1G total this script writes.
-            Context.Assign("T1G", "ABCreditsAvailable", Context.CurrentMultiple(), num30);
+            Context.Assign("T1G", "NBCreditsAvailable", Context.CurrentMultiple(), num30);
         }
 
         
