@@ -192,13 +192,13 @@ namespace TaxElementsEx
             bool filterIsSingle = varMaritalStatusMMSUCCB == 3;
             bool opteingInSplit = hasOptedForSplitIncomeTaxBenefit && filterIsSingle;
             decimal varProvince2 = Context.GetSystemValue("Province");
-            // This test compares Province with 7, unlike the 13 and 12 codes checked in the other
-            // methods of this class.
-            bool isQuerbec = varProvince2 == 7;
+            // This test compares Province with 13, the Quebec code checked in the other methods
+            // of this class.
+            bool isQuerbec = varProvince2 == 13;
 
             bool newsuperPlus = opteingInSplit && isQuerbec;
             // The spouse amount applies when the taxpayer is married, or when the taxpayer is
-            // single with DOM set and Province equals 7. The pre-UCCB income test still has to
+            // single with DOM set and Province equals 13. The pre-UCCB income test still has to
             // pass as well.
             bool newSuperPlusMarriage = marrieUCCB || newsuperPlus;
 
