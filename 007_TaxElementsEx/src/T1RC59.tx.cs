@@ -224,16 +224,15 @@ namespace TaxElementsEx {
             @Context.Assign("P", "E", @Context.CurrentMultiple(), _);
         }
         public static void ERC59Xml_EfileRC59XType_EfileRC59XTypeRequest_RC59XData_programAccountDataC_businessProgramIdentifier_ValueScript(TaxElements.CurrentContextCS Context) {
-            // These identifiers are read as decimals through GetValue, although the element is
-            // declared with the Text format and a length of 2. The element length assumes the
-            // stored number prints in at most two characters.
-            decimal _ = Context.GetValue("AuthPaperData", "CPid");
+            // These identifiers are read as text through GetValueStr, matching the element's
+            // Text format and its length of 2.
+            string _ = Context.GetValueStr("AuthPaperData", "CPid");
             @Context.Assign("P", "E", @Context.CurrentMultiple(), _);
         }
         public static void ERC59Xml_EfileRC59XType_EfileRC59XTypeRequest_RC59XData_programAccountDataC_businessProgramAccountReferenceNumber_ValueScript(TaxElements.CurrentContextCS Context) {
-            // This is read as a decimal and written into a Text element with a length of 4. A
-            // stored value such as 12 becomes "12" before any length rule applies.
-            decimal _ = Context.GetValue("AuthPaperData", "CRefID");
+            // This is read as text and written into a Text element with a length of 4, so
+            // leading zeros are kept.
+            string _ = Context.GetValueStr("AuthPaperData", "CRefID");
             @Context.Assign("P", "E", @Context.CurrentMultiple(), _);
         }
         public static void ERC59Xml_EfileRC59XType_EfileRC59XTypeRequest_RC59XData_programAccountDataD_PreScript(TaxElements.CurrentContextCS Context) {

@@ -288,10 +288,9 @@ namespace TaxElementsEx
         }
         public static void ERC59Xml_EfileRC59XType_EfileRC59XTypeRequest_RC59XData_programAccountDataC_businessProgramAccountReferenceNumber_ValueScript(CurrentContextCS Context)
         {
-            // Read as a decimal, unlike the program identifier beside it, which is read as text.
-            // The element is still declared as four characters of Text. DRefID in the D group is
-            // read the same way.
-            decimal outputValue = Context.GetValue("RC59x","CRefID");
+            // Read as text, like the program identifier beside it, so that the four characters of
+            // the Text element keep any leading zeros. DRefID in the D group is read the same way.
+            string outputValue = Context.GetValueStr("RC59x","CRefID");
             Context.Assign("P","E",Context.CurrentMultiple(),outputValue);
         }
         public static void ERC59Xml_EfileRC59XType_EfileRC59XTypeRequest_RC59XData_programAccountDataD_PreScript(CurrentContextCS Context)
@@ -306,7 +305,7 @@ namespace TaxElementsEx
         }
         public static void ERC59Xml_EfileRC59XType_EfileRC59XTypeRequest_RC59XData_programAccountDataD_businessProgramAccountReferenceNumber_ValueScript(CurrentContextCS Context)
         {
-            decimal outputValue = Context.GetValue("RC59x","DRefID");
+            string outputValue = Context.GetValueStr("RC59x","DRefID");
             Context.Assign("P","E",Context.CurrentMultiple(),outputValue);
         }
         public static void ERC59Xml_EfileRC59XType_EfileRC59XTypeRequest_RC59XData_signingAuthority_firstName_ValueScript(CurrentContextCS Context)
