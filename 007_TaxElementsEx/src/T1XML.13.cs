@@ -331,13 +331,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Acres for row 236 are read from 239 and written to 236, times 1000.
+		/// Acres for row 236 are scaled in place in 239, times 1000.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type9_HAGRI_AgriStabilityAgriInvestProgramHarmonizedData_FarmingOperationData_CropPage7_CropInventoryValuationData_T1273_7_236_AcresScript(TaxElements.CurrentContextCS Context)
 		{
 			decimal T1273_7_239 = Context.GetRelatedValue("T1273_7", "T1273_7_239");
-			decimal T1273_7_236 = T1273_7_239 * 1000M;
-			Context.Assign("T1273_7", "T1273_7_236", Context.CurrentMultiple(), T1273_7_236); ;
+			decimal T1273_7_239_a = T1273_7_239 * 1000M;
+			Context.Assign("T1273_7", "T1273_7_239", Context.CurrentMultiple(), T1273_7_239_a); ;
 		}
 
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type9_HAGRI_AgriStabilityAgriInvestProgramHarmonizedData_FarmingOperationData_CropPage7_CropInventoryValuationData_T1273_7_236_EndInventoryScript(TaxElements.CurrentContextCS Context)
