@@ -21,12 +21,11 @@ namespace TaxElementsEx {
 			
 			decimal Value1;
 			Value1 = Context.GetRelatedValue("T1273_7", "T1273_7_108");
-			// Field 8_108 is scaled by a thousand into 8_106; for example, 2.5 becomes 2500. The
-			// CodeScript above also assigns 8_106, from its own stored string. Whichever of the
-			// two runs last decides the value that is kept.
+			// Field 8_108 is scaled by a thousand into 8_109; for example, 2.5 becomes 2500. The
+			// CodeScript above assigns 8_106 separately, from its own stored string.
 			Value1 = (Value1 * 1000);
             
-            Context.Assign("T1273_7", "T1273_7_106", Context.CurrentMultiple(), Value1);
+            Context.Assign("T1273_7", "T1273_7_109", Context.CurrentMultiple(), Value1);
 	          
 		}
 
@@ -395,12 +394,21 @@ namespace TaxElementsEx {
 
 		 public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_NORRANIA_Type9_HAGRI_AgriStabilityAgriInvestProgramHarmonizedData_FarmingOperationData_LivestockProductiveCapacityData_T1273_8_83_StockTypeCodeScript (TaxElements.CurrentContextCS Context) {
 			
-			decimal Value1;
-			// Unlike the other TypeCode scripts, this one applies no condition. It re-assigns 8_83
-			// to itself as a decimal, so whatever is stored there passes through as a number.
-			Value1 = Context.GetRelatedValue("T1273_8", "T1273_8_83");
+			string Value1;
+			Value1 = Context.GetRelatedValueStr("T1273_8", "T1273_8_80");
+			{ 
+				bool condition1 = (Value1 == ""); 
+				decimal Value2;
+				Value2 = Context.GetRelatedValue("T1273_8", "T1273_8_85");
+				bool condition2 = (Value2 == 0); 
+				string Value3;
+				// The section text is 8_80, the quantity 8_85, and the code 8_88. An empty text or
+				// a zero quantity gives an empty 8_83.
+				Value3 = ((condition1 || condition2)?"":Context.GetRelatedValueStr("T1273_8", "T1273_8_88"));
             
-            Context.Assign("T1273_8", "T1273_8_83", Context.CurrentMultiple(), Value1);
+            Context.Assign("T1273_8", "T1273_8_83", Context.CurrentMultiple(), Value3);
+	          
+}
 	          
 		}
 
