@@ -452,7 +452,7 @@ namespace TaxElementsEx
         {
             decimal T1273_7_84 = Context.GetRelatedValue("T1273_7","T1273_7_84");
             decimal beginningTotal11 = T1273_7_84 * 1000;
-            Context.Assign("T1273_7","T1273_7_82",Context.CurrentMultiple(),beginningTotal11);
+            Context.Assign("T1273_7","T1273_7_85",Context.CurrentMultiple(),beginningTotal11);
         }
         /// <summary>
         /// The price is copied as entered.
@@ -474,7 +474,7 @@ namespace TaxElementsEx
         {
             decimal T1273_7_90 = Context.GetRelatedValue("T1273_7","T1273_7_90");
             decimal beginningTotal12 = T1273_7_90 * 1000;
-            Context.Assign("T1273_7","T1273_7_88",Context.CurrentMultiple(),beginningTotal12);
+            Context.Assign("T1273_7","T1273_7_91",Context.CurrentMultiple(),beginningTotal12);
         }
         /// <summary>
         /// The price is copied as entered.
@@ -496,7 +496,7 @@ namespace TaxElementsEx
         {
             decimal T1273_7_96 = Context.GetRelatedValue("T1273_7","T1273_7_96");
             decimal beginningTotal13 = T1273_7_96 * 1000;
-            Context.Assign("T1273_7","T1273_7_94",Context.CurrentMultiple(),beginningTotal13);
+            Context.Assign("T1273_7","T1273_7_97",Context.CurrentMultiple(),beginningTotal13);
         }
         /// <summary>
         /// The price is copied as entered.
@@ -518,7 +518,7 @@ namespace TaxElementsEx
         {
             decimal T1273_7_102 = Context.GetRelatedValue("T1273_7","T1273_7_102");
             decimal beginningTotal14 = T1273_7_102 * 1000;
-            Context.Assign("T1273_7","T1273_7_100",Context.CurrentMultiple(),beginningTotal14);
+            Context.Assign("T1273_7","T1273_7_103",Context.CurrentMultiple(),beginningTotal14);
         }
         /// <summary>
         /// The price is copied as entered.
