@@ -81,7 +81,7 @@ namespace TaxElementsEx
             // Zero decimal places are used, so a worksheet value of 3 becomes "3".
             pLineText = Context.DoubleToStr(pDeceasedLeftZeros, 0);
 
-            Context.PadLeft(pLineText, 2, '0');
+            pLineText = Context.PadLeft(pLineText, 2, '0');
 
             pDeceasedDate = Context.GetSystemValue("DeceasedDate");
 
@@ -357,7 +357,7 @@ namespace TaxElementsEx
             string code = string.Empty;
             if (pIsCanada)
             {
-                code = Context.GetSystemText("0");
+                code = pPCode;
             }
 
             string result = pIsCanada ? code : "";
