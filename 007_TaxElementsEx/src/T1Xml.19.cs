@@ -240,9 +240,8 @@ p11
             string v02 = string.Empty;
             if (l03)
             {
-                // The value assigned comes from system text "0", not from the seeCalc291t1 field
-                // that was tested.
-                v02 = Context.GetSystemText("0");
+                // The value assigned is the seeCalc291t1 field that was tested.
+                v02 = p01;
             }
             string l05 = l03 ? v02 : "";
             Context.Assign("P", "E", Context.CurrentMultiple(), l05);
