@@ -206,7 +206,7 @@ namespace TaxElementsEx
             string strValue2 = string.Empty;
             if (blnValue)
             {
-                strValue2 = Context.GetSystemText("0");
+                strValue2 = strValue;
             }
             string strValue3 = blnValue ? strValue2 : /*Value*/"";
             Context.Assign("P", "E", Context.CurrentMultiple(), strValue3);
