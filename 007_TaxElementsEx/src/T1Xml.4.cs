@@ -262,7 +262,7 @@ namespace TaxElementsEx
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_S1_1_S1Line34990_ValueScript(CurrentContextCS Context)
 		{
 			decimal return_result_value = Context.GetValue("E2","E2_Line34990");
-			Context.Assign("S1_1","S1_1_49",Context.CurrentMultiple(),return_result_value);
+			Context.Assign("S1_1","S1Line34990",Context.CurrentMultiple(),return_result_value);
 		}
 		//#TaxElementsEx#T1NetEfile#TaxReturnForm#T1Return#T1_Forms#S1_1#TheCreditsG ValueScript
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_S1_1_TheCreditsG_ValueScript(CurrentContextCS Context)
