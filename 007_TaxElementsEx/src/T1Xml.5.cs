@@ -64,8 +64,7 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine shares its target with the E2_Line60489 routine below. Reordering the two
-		/// changes which source line ends up on PEFile_13.
+		/// The source is E2_Line60495, copied to PEFile_13.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_PEFile_13_ValueScript(CurrentContextCS Context)
 		{
@@ -75,13 +74,12 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine also writes PEFile_13, the same target as the PEFile_13 routine, which
-		/// reads E2_Line60495. Whichever of the two runs last decides the value left on the form.
+		/// The source is E2_Line60489, copied to E2_Line60489.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_E2_Line60489_ValueScript(CurrentContextCS Context)
 		{
 			decimal f = Context.GetValue("E2_Prov", "E2_Line60489");
-			Context.Assign("PEFile", "PEFile_13", Context.CurrentMultiple(), f);
+			Context.Assign("PEFile", "E2_Line60489", Context.CurrentMultiple(), f);
 		}
 
 		
@@ -215,8 +213,7 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This is the first of three routines that write PEFile_21. Any change to their run order
-		/// changes the filed amount.
+		/// The source is E2_Line60530, copied to PEFile_21.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_PEFile_21_ValueScript(CurrentContextCS Context)
 		{
@@ -226,25 +223,22 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine writes PEFile_21, not a PEFile_22 target. It shares that target with the
-		/// PEFile_21 and PEFile_23 routines, so of E2_Line60530, E2_Line60545 and E2_Line60546,
-		/// only the last one assigned remains.
+		/// The source is E2_Line60545, copied to PEFile_22.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_PEFile_22_ValueScript(CurrentContextCS Context)
 		{
 			decimal f = Context.GetValue("E2_Prov", "E2_Line60545");
-			Context.Assign("PEFile", "PEFile_21", Context.CurrentMultiple(), f);
+			Context.Assign("PEFile", "PEFile_22", Context.CurrentMultiple(), f);
 		}
 
 		
 		/// <summary>
-		/// This routine also writes PEFile_21. Its value survives only if it runs after the other
-		/// two routines that write that line.
+		/// The source is E2_Line60546, copied to PEFile_23.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_PEFile_23_ValueScript(CurrentContextCS Context)
 		{
 			decimal f = Context.GetValue("E2_Prov", "E2_Line60546");
-			Context.Assign("PEFile", "PEFile_21", Context.CurrentMultiple(), f);
+			Context.Assign("PEFile", "PEFile_23", Context.CurrentMultiple(), f);
 		}
 
 		
@@ -266,7 +260,7 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine shares Line63045 with the Line63047 routine that follows it.
+		/// The source is E2_Line63045, copied to Line63045.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_Line63045_ValueScript(CurrentContextCS Context)
 		{
@@ -276,13 +270,12 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine writes Line63045, the same target as the Line63045 routine, but reads
-		/// E2_Line63047. The later of the two assignments wins.
+		/// The source is E2_Line63047, copied to Line63047.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_Line63047_ValueScript(CurrentContextCS Context)
 		{
 			decimal f = Context.GetValue("E2_Prov", "E2_Line63047");
-			Context.Assign("PEFile", "Line63045", Context.CurrentMultiple(), f);
+			Context.Assign("PEFile", "Line63047", Context.CurrentMultiple(), f);
 		}
 
 		
@@ -331,19 +324,17 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine writes KS5820 rather than a KS5817 target. It competes with the KS5820
-		/// routine, which reads E2_Line58200, and the value assigned last is kept.
+		/// The source is E2_Line58175, copied to KS5817.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_KS5817_ValueScript(CurrentContextCS Context)
 		{
 			decimal f = Context.GetValue("E2_Prov", "E2_Line58175");
-			Context.Assign("PEFile", "KS5820", Context.CurrentMultiple(), f);
+			Context.Assign("PEFile", "KS5817", Context.CurrentMultiple(), f);
 		}
 
 		
 		/// <summary>
-		/// KS5820 is also written by the KS5817 routine from E2_Line58175. This routine's value
-		/// stands only when it runs after that one.
+		/// The source is E2_Line58200, copied to KS5820.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_KS5820_ValueScript(CurrentContextCS Context)
 		{
@@ -456,7 +447,7 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine shares PEFile_42 with the PEFile_422 routine below.
+		/// The source is E2_Line58180, copied to PEFile_42.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_PEFile_42_ValueScript(CurrentContextCS Context)
 		{
@@ -466,13 +457,12 @@ namespace TaxElementsEx
 
 		
 		/// <summary>
-		/// This routine writes PEFile_42, the same target as the PEFile_42 routine. E2_Line58189
-		/// and E2_Line58180 therefore overwrite each other in run order.
+		/// The source is E2_Line58189, copied to PEFile_422.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_PEFile_422_ValueScript(CurrentContextCS Context)
 		{
 			decimal f = Context.GetValue("E2_Prov", "E2_Line58189");
-			Context.Assign("PEFile", "PEFile_42", Context.CurrentMultiple(), f);
+			Context.Assign("PEFile", "PEFile_422", Context.CurrentMultiple(), f);
 		}
 
 		
@@ -621,13 +611,12 @@ namespace TaxElementsEx
 
 
 		/// <summary>
-		/// The target written here is KS6118, which differs from the KS6108 in the routine name. A
-		/// search by routine name will not find where KS6118 is filled.
+		/// The source is E2_Line61080, copied to KS6108.
 		/// </summary>
 		public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_T1_Forms_PEFile_KS6108_ValueScript(CurrentContextCS Context)
 		{
 			decimal f = Context.GetValue("E2_Prov", "E2_Line61080");
-			Context.Assign("PEFile", "KS6118", Context.CurrentMultiple(), f);
+			Context.Assign("PEFile", "KS6108", Context.CurrentMultiple(), f);
 		}
 
 		
