@@ -123,13 +123,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// The method is named for Line9951, but both the read and the write use the field
-        /// T2042_PartnerFuel in T2042_2. No field named Line9951 is touched here.
+        /// The method is named for Line9951. It reads the field T2042_PartnerFuel in T2042_2 and
+        /// writes it to Line9951 in T2042.
         /// </summary>
         public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_T2042_FarmingActivityData_T2042FreeData_T2042_Line9951_ValueScript(TaxElements.CurrentContextCS Context)
         {
             decimal Line9951 = Context.GetRelatedValue("T2042_2", "T2042_PartnerFuel");
-            Context.Assign("T2042_2", "T2042_PartnerFuel", Context.CurrentMultiple(), Line9951);
+            Context.Assign("T2042", "Line9951", Context.CurrentMultiple(), Line9951);
         }
 
         public static void T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_T2042_FarmingActivityData_T2042FreeData_T2042_Line9470_ValueScript(TaxElements.CurrentContextCS Context)
