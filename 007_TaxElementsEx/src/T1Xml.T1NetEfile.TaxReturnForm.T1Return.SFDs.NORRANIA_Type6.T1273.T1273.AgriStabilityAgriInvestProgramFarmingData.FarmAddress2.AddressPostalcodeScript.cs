@@ -13,7 +13,7 @@ namespace TaxElementsEx
 			// Only a postal code that passes the PostalCode check is exported; otherwise the field
 			// is left empty.
 			bool export = Context.PostalCode(hagricode);
-			address0 = export?Context.GetSystemText("0"):"";
+			address0 = export?hagricode:"";
 			
 			Context.Assign("P", "E", Context.CurrentMultiple(), address0);
 		}
