@@ -223,8 +223,8 @@ namespace TaxElementsEx
             decimal kFedtax1 = Context.GetSystemValue("kFedtax1");
             bool s1_2n_b = s1_2n_a <= kFedtax1; 
             decimal s1_2n_c = Context.ToDouble(s1_2n_b) * s1_2n_a;
-            // The target form here is T1_3Q, not T1_3N.
-            Context.Assign("T1_3Q", "S1_2N_2", Context.CurrentMultiple(), s1_2n_c);
+            // The target form here is T1_3N.
+            Context.Assign("T1_3N", "S1_2N_2", Context.CurrentMultiple(), s1_2n_c);
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace TaxElementsEx
         {
             // T1_3N S1_2N_10
             decimal s1_2n_2 = Context.GetValue("T1_3N", "S1_2N_2");
-            Context.Assign("T1_3Q", "S1_2N_10", Context.CurrentMultiple(), s1_2n_2);
+            Context.Assign("T1_3N", "S1_2N_10", Context.CurrentMultiple(), s1_2n_2);
         }
 
         /// <summary>
@@ -428,12 +428,13 @@ namespace TaxElementsEx
                     }
                     else
                     {
+                        decimal S1NBase4_Line47_lhs = Context.GetValue("T1_3N", "S1NBase4_Line47");
                         decimal S1_2N_27_lhs = Context.GetValue("T1_3N", "S1_2N_27");
-                        if (S1_2N_27_lhs > 0)
+                        if (S1NBase4_Line47_lhs > 0 || S1_2N_27_lhs > 0)
                         {
                             kFedtaxrate4 = Context.GetSystemValue("kFedtaxrate4");
                         }
-                        v_n = S1_2N_27_lhs > 0 ? kFedtaxrate4 : 0;
+                        v_n = (S1NBase4_Line47_lhs > 0 || S1_2N_27_lhs > 0) ? kFedtaxrate4 : 0;
                     }
                     v_b = S1_2N_26_lhs > 0 ? kFedtaxrate3 : v_n;
                 }
