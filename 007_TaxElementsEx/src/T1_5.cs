@@ -362,7 +362,7 @@ namespace TaxElementsEx
          // The flag is stored inverted as a number: 0 when Field490 is set and 1 when it is not.
          decimal Value1 = (Context.GetValueBool("ProfSettings", "Field490") == true?0:1);
 
-         Context.Assign("T1_5", "sanCheck162", Context.CurrentMultiple(), Value1);
+         Context.Assign("T1_5", "sanCheck170", Context.CurrentMultiple(), Value1);
       }
 
       static public void T1_5_sanCalc35_Script(CurrentContextCS Context)
