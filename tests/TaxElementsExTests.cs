@@ -746,6 +746,52 @@ namespace Tests
             Assert.False(Calculate("S89Validity", "S89Validity_S89Field004Empty_Script", "S89Validity", "S89Field004Empty", "S89a_1.S89_004Yes", false, "S89a_1.S89_004No", true).GetBoolValue());
         }
 
+        /// <summary>
+        /// Lease 1 counts its elapsed years as leases 2 to 7 do, rounding the day count up: 821
+        /// days to the fiscal start are 3 years, so 7 of a 10-year term remain.
+        /// </summary>
+        [Fact]
+        public void Lease1RemainingTermCountsElapsedYearsAsTheOtherLeases()
+        {
+            Assert.Equal(7m, Amount("S8L", "S8L", "S8L_9", "S8L.S8L_7", 10m, "S8L.LeaseDate1", 2021.009m, "FYStart", 2023.100m));
+        }
+
+        /// <summary>
+        /// A class 54 vehicle over its limit adds the sales tax prorated on that limit: 70000 with
+        /// 7000 tax over a 61000 limit gives 61000 + 6100.
+        /// </summary>
+        [Fact]
+        public void Class54SalesTaxOverTheLimitIsProratedOnTheLimit()
+        {
+            Assert.Equal(67100m, Amount("S8Workchart", "S8Workchart", "S8W_FedAIIHid", "S8Workchart.SW8_CCAClass", "54",
+                "S8Workchart.Cls54Limit", 61000m, "S8Workchart.S8W_FedAII", 70000m, "S8Workchart.S8W_FedHST", 7000m));
+            Assert.Equal(67100m, Amount("S8Workchart", "S8Workchart", "S8W_FedRIIHid", "S8Workchart.SW8_CCAClass", "54",
+                "S8Workchart.Cls54Limit", 61000m, "S8Workchart.S8W_FedRII", 70000m, "S8Workchart.S8W_FedHST", 7000m));
+        }
+
+        /// <summary>
+        /// In 2034 the tier 3 clean hydrogen and ammonia rate is half of 0.15, 0.075, so without the
+        /// labour election, which takes off 0.10, nothing is left.
+        /// </summary>
+        [Fact]
+        public void CleanHydrogenTier3RateIn2034WithoutTheLabourElectionIsZero()
+        {
+            Assert.Equal(0m, Amount("S8Workchart", "S8Workchart", "S8W_CH_CleanHydrogenS", "S8Workchart.S8W_CH_CleanHydrogenIntensity", "3",
+                "S8Workchart.S8W_FedAcqDate", 2034.100m, "S8Workchart.S8W_CH_ElectionYes", false));
+            Assert.Equal(0m, Amount("S8Workchart", "S8Workchart", "S8W_CH_CleanAmmoniaS", "S8Workchart.S8W_CH_CleanHydrogenIntensity", "3",
+                "S8Workchart.S8W_FedAcqDate", 2034.100m, "S8Workchart.S8W_CH_ElectionYes", false));
+        }
+
+        /// <summary>
+        /// The Alberta five-percent maximum is raised to the lesser of 500 and the balance, as the
+        /// federal one: a balance of 6000 gives 500, not 300.
+        /// </summary>
+        [Fact]
+        public void AlbertaFivePercentMaximumIsRaisedTo500()
+        {
+            Assert.Equal(500m, Amount("S8_14_1", "S8_14_1", "S8_14_1_ABMaxCCA5Per", "S8_14_1.S8_14_1_ABCol8", 6000m, "DaysinFY", 365m, "FYEnd", 2023.365m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
