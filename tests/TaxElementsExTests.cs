@@ -792,6 +792,19 @@ namespace Tests
             Assert.Equal(500m, Amount("S8_14_1", "S8_14_1", "S8_14_1_ABMaxCCA5Per", "S8_14_1.S8_14_1_ABCol8", 6000m, "DaysinFY", 365m, "FYEnd", 2023.365m));
         }
 
+        /// <summary>
+        /// Line 610 is taxable income less foreign taxable income, raised to 1000 only when taxable
+        /// income is nil, and taxable income stays the denominator: a Canadian share of 500 out of
+        /// 500,000 claims 1/1000 of line 500, and a nil line 610 claims nothing on line 690.
+        /// </summary>
+        [Fact]
+        public void CapitalEmployedInCanadaFollowsTheCanadianShareOfTaxableIncome()
+        {
+            Assert.Equal(500m, Amount("SCH33_2", "SCH33_2", "S33Line610", "T2_3.TaxableIncome", 500000m, "S5.ForeignTaxableIncome", 499500m));
+            Assert.Equal(500000m, Amount("SCH33_2", "SCH33_2", "SCH33_2_24", "SCH33_2.S33Line610", 1000m, "T2_3.TaxableIncome", 500000m));
+            Assert.Equal(0m, Amount("SCH33_2", "SCH33_2", "S33Line690", "SCH33_2.SCH33_2_21", 2000000m, "SCH33_2.S33Line610", 0m, "SCH33_2.SCH33_2_24", 50000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
