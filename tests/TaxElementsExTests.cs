@@ -805,6 +805,17 @@ namespace Tests
             Assert.Equal(0m, Amount("SCH33_2", "SCH33_2", "S33Line690", "SCH33_2.SCH33_2_21", 2000000m, "SCH33_2.S33Line610", 0m, "SCH33_2.SCH33_2_24", 50000m));
         }
 
+        /// <summary>
+        /// A copy whose only valid member is member 2 adds that one entry, the copy number and the
+        /// member number, to the assignee and assigner member lists.
+        /// </summary>
+        [Fact]
+        public void MemberListOfACopyWithoutMember1HoldsOnlyWholeEntries()
+        {
+            Assert.Equal("002", Calculate("SPIAssignee", "SPIAssignee_AssigneeMembersInstances_Script", "SPIAssignee", "AssigneeMembersInstances", "SPIAssignee.ValidAssigneeMember2", true).GetStringValue());
+            Assert.Equal("002", Calculate("SPIAssigner", "SPIAssigner_AssignerMembersInstances_Script", "SPIAssigner", "AssignerMembersInstances", "SPIAssigner.ValidAssignerMember2", true).GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
