@@ -816,6 +816,17 @@ namespace Tests
             Assert.Equal("002", Calculate("SPIAssigner", "SPIAssigner_AssignerMembersInstances_Script", "SPIAssigner", "AssignerMembersInstances", "SPIAssigner.ValidAssignerMember2", true).GetStringValue());
         }
 
+        /// <summary>
+        /// A transferring spouse under 65 splits no T4A-RCA amount on line 6806; at 65 or older the
+        /// amount is taken.
+        /// </summary>
+        [Fact]
+        public void TransferorUnder65SplitsNoRcaAmount()
+        {
+            Assert.Equal(0m, Amount("T1032_4", "T1032_4", "T1032_Line6806", "PSplit.Transferorcheck", 1m, "PSplit.Pension_T4ARCA", 1000m, "TPAge", 60m));
+            Assert.Equal(1000m, Amount("T1032_4", "T1032_4", "T1032_Line6806", "PSplit.Transferorcheck", 1m, "PSplit.Pension_T4ARCA", 1000m, "TPAge", 70m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
