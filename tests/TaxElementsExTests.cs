@@ -827,6 +827,21 @@ namespace Tests
             Assert.Equal(1000m, Amount("T1032_4", "T1032_4", "T1032_Line6806", "PSplit.Transferorcheck", 1m, "PSplit.Pension_T4ARCA", 1000m, "TPAge", 70m));
         }
 
+        /// <summary>
+        /// A T1135 category 1 row with a description, a country and a positive maximum is a
+        /// foreign fund, on row 3 as on row 20; an empty row 20 is not.
+        /// </summary>
+        [Fact]
+        public void T1135CompleteCategory1RowIsAForeignFund()
+        {
+            Assert.True(Calculate("T1135_Part1", "T1135_Part1_T1135_PT1_ForeignFund3_Script", "T1135_Part1", "T1135_PT1_ForeignFund3",
+                "T1135_Part1.T1135_PT1_Des3", "Global equity fund", "T1135_Part1.T1135_PT1_Country3", "USA", "T1135_Part1.T1135_PT1_MaxFunds3", 5000m).GetBoolValue());
+            Assert.True(Calculate("T1135_Part1", "T1135_Part1_T1135_PT1_ForeignFund20_Script", "T1135_Part1", "T1135_PT1_ForeignFund20",
+                "T1135_Part1.T1135_PT1_Des20", "Global equity fund", "T1135_Part1.T1135_PT1_Country20", "USA", "T1135_Part1.T1135_PT1_MaxFunds20", 5000m).GetBoolValue());
+            Assert.False(Calculate("T1135_Part1", "T1135_Part1_T1135_PT1_ForeignFund20_Script", "T1135_Part1", "T1135_PT1_ForeignFund20",
+                "T1135_Part1.T1135_PT1_Des20", "", "T1135_Part1.T1135_PT1_MaxFunds20", 0m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
