@@ -842,6 +842,29 @@ namespace Tests
                 "T1135_Part1.T1135_PT1_Des20", "", "T1135_Part1.T1135_PT1_MaxFunds20", 0m).GetBoolValue());
         }
 
+        /// <summary>
+        /// The incomplete-row flag of each T1135 part is off while every row is empty or complete
+        /// (each Valid flag 0) and on once one row is flagged (Valid7 1).
+        /// </summary>
+        [Fact]
+        public void T1135IncompleteRowIsOnOnlyWhenARowIsFlagged()
+        {
+            string[][] parts =
+            {
+                new[] { "T1135_Part1", "T1135_PT1IncompleteRow", "T1135_PT1_Valid7" },
+                new[] { "T1135_Part3", "T1135_PT3IncompleteRow", "T1135_PT3_Valid7" },
+                new[] { "T1135_Part5", "T1135_Part5IncompleteRow", "T1135_PT5_Valid7" },
+                new[] { "T1135_Part6", "T1135_Part6IncompleteRow", "T1135_PT6_Valid7" },
+                new[] { "T1135_Part7", "T1135_Part7IncompleteRow", "T1135_PT7_Valid7" },
+            };
+            foreach (string[] part in parts)
+            {
+                string script = part[0] + "_" + part[1] + "_Script";
+                Assert.False(Calculate(part[0], script, part[0], part[1], part[0] + "." + part[2], 0m).GetBoolValue());
+                Assert.True(Calculate(part[0], script, part[0], part[1], part[0] + "." + part[2], 1m).GetBoolValue());
+            }
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
