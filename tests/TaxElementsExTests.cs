@@ -865,6 +865,17 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A T1139 copy for business slot 1 (one-based) takes the account number and the fiscal
+        /// year end of the first T2125.
+        /// </summary>
+        [Fact]
+        public void T1139CopyReadsTheBusinessScheduleOfItsOwnSlot()
+        {
+            Assert.Equal("RZ0001", Calculate("T1139", "T1139_T1139_17_Script", "T1139", "T1139_17", "T1139.T1139_12", 1m, "T2125_1.BusRAN", "RZ0001").GetStringValue());
+            Assert.Equal(2024.365m, Amount("T1139", "T1139", "T1139_19", "T1139.T1139_12", 1m, "T2125_1.T2124_NORRANIAEnd", 2024.365m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
