@@ -876,6 +876,18 @@ namespace Tests
             Assert.Equal(2024.365m, Amount("T1139", "T1139", "T1139_19", "T1139.T1139_12", 1m, "T2125_1.T2124_NORRANIAEnd", 2024.365m));
         }
 
+        /// <summary>
+        /// Column 5 of the third T1170 bond or property row is floored at 0, as on the other rows:
+        /// proceeds of 1000 less a cost of 1200 and outlays of 50 give 0, and 1000 less 600 and
+        /// 100 give 300.
+        /// </summary>
+        [Fact]
+        public void T1170ThirdPropertyRowGainIsNotNegative()
+        {
+            Assert.Equal(0m, Amount("T1170", "T1170", "T1170_65", "T1170.T1170_62", 1000m, "T1170.T1170_63", 1200m, "T1170.T1170_64", 50m));
+            Assert.Equal(300m, Amount("T1170", "T1170", "T1170_65", "T1170.T1170_62", 1000m, "T1170.T1170_63", 600m, "T1170.T1170_64", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
