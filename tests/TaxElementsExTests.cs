@@ -888,6 +888,19 @@ namespace Tests
             Assert.Equal(300m, Amount("T1170", "T1170", "T1170_65", "T1170.T1170_62", 1000m, "T1170.T1170_63", 600m, "T1170.T1170_64", 100m));
         }
 
+        /// <summary>
+        /// T1170 line 4 adds the land column 7 total of all rows (line 68252, or 68219 for the
+        /// first period), not the current row's amount alone, to lines 68230 and 68250.
+        /// </summary>
+        [Fact]
+        public void T1170Line4AddsTheLandColumn7Total()
+        {
+            Assert.Equal(700m, Amount("T1170_2", "T1170_2", "T1170_Line4P2", "T1170.T1170_34", 100m, "T1170.T1170_79", 200m,
+                "T1170_2.T1170_68252", 50m, "T1170_2.Line68252", 400m));
+            Assert.Equal(700m, Amount("T1170Pd_2", "T1170Pd_2", "T1170_Line4P1", "T1170Pd_1.P1T1170_34", 100m, "T1170Pd_1.P1T1170_79", 200m,
+                "T1170Pd_2.T1170_68219", 50m, "T1170Pd_2.Line68219", 400m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
