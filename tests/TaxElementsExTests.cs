@@ -901,6 +901,17 @@ namespace Tests
                 "T1170Pd_2.T1170_68219", 50m, "T1170Pd_2.Line68219", 400m));
         }
 
+        /// <summary>
+        /// The EDI value of T1170 line 68251 (land proceeds) takes line 68252 (land column 7) as its
+        /// partner: no proceeds with a column 7 total of 300 gives 1, on both periods.
+        /// </summary>
+        [Fact]
+        public void T1170Line68251EdiTakesTheLandColumn7TotalAsPartner()
+        {
+            Assert.Equal(1m, Amount("T1170", "T1170", "EDILine68251", "T1170.Line68251", 0m, "T1170.Line68252", 300m));
+            Assert.Equal(1m, Amount("T1170_2", "T1170_2", "EDILine68251", "T1170_2.Line68251", 0m, "T1170_2.Line68252", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
