@@ -912,6 +912,19 @@ namespace Tests
             Assert.Equal(1m, Amount("T1170_2", "T1170_2", "EDILine68251", "T1170_2.Line68251", 0m, "T1170_2.Line68252", 300m));
         }
 
+        /// <summary>
+        /// In Newfoundland and Labrador (province 1) the split income dividend credit takes the
+        /// eligible rate on line 6 and the other-than-eligible rate on line 9, as every other
+        /// province does. (The test's calculated field shows an amount, which turns a fraction
+        /// under 1 into 1, so the rates here are given in percent.)
+        /// </summary>
+        [Fact]
+        public void NewfoundlandSplitIncomeDividendRatesAreEligibleOnLine6()
+        {
+            Assert.Equal(6.3m, Amount("T1206_3", "T1206_3", "T1206_2_6", "Province", 1, "kPNLDividendeligible", 6.3m, "kPNLDividendothereligible", 3.2m));
+            Assert.Equal(3.2m, Amount("T1206_3", "T1206_3", "T1206_2_9", "Province", 1, "kPNLDividendeligible", 6.3m, "kPNLDividendothereligible", 3.2m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
