@@ -925,6 +925,17 @@ namespace Tests
             Assert.Equal(3.2m, Amount("T1206_3", "T1206_3", "T1206_2_9", "Province", 1, "kPNLDividendeligible", 6.3m, "kPNLDividendothereligible", 3.2m));
         }
 
+        /// <summary>
+        /// A death date in the return year brings the opening balance into income only when the
+        /// deceased flag is set: with the flag off, line 6521 is 0.
+        /// </summary>
+        [Fact]
+        public void DeathDateWithoutTheDeceasedFlagBringsNothingIntoIncome()
+        {
+            Assert.Equal(0m, Amount("T1212", "T1212", "Line6521", "T1212.T1212_1", 1000m, "bDeceased", 0, "DeceasedDate", 2025.150m, "YOR", 2025, "ResidencyCode", 0));
+            Assert.Equal(1000m, Amount("T1212", "T1212", "Line6521", "T1212.T1212_1", 1000m, "bDeceased", 1, "DeceasedDate", 2025.150m, "YOR", 2025, "ResidencyCode", 0));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
