@@ -936,6 +936,17 @@ namespace Tests
             Assert.Equal(1000m, Amount("T1212", "T1212", "Line6521", "T1212.T1212_1", 1000m, "bDeceased", 1, "DeceasedDate", 2025.150m, "YOR", 2025, "ResidencyCode", 0));
         }
 
+        /// <summary>
+        /// The flow-through total of T1229 adds the Ontario amount to the British Columbia,
+        /// Manitoba and Saskatchewan ones.
+        /// </summary>
+        [Fact]
+        public void FlowThroughTotalIncludesTheOntarioAmount()
+        {
+            Assert.Equal(1600m, Amount("T1229_2", "T1229_2", "T1229flowthrough", "T1229_2.T1229flowthroughON", 1000m,
+                "T1229_2.T1229flowthroughBC", 300m, "T1229_2.T1229flowthroughMB", 200m, "T1229_2.T1229flowthroughSK", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
