@@ -947,6 +947,17 @@ namespace Tests
                 "T1229_2.T1229flowthroughBC", 300m, "T1229_2.T1229flowthroughMB", 200m, "T1229_2.T1229flowthroughSK", 100m));
         }
 
+        /// <summary>
+        /// A positive line 47 (line 45 less line 46, never below 0) is carried to line 51, on the
+        /// T1255 and the T2091 forms alike.
+        /// </summary>
+        [Fact]
+        public void PositiveLine47IsCarriedToLine51()
+        {
+            Assert.Equal(500m, Amount("T1255_4", "T1255_4", "T1255_Line51", "T1255_4.T1255_Line47", 500m));
+            Assert.Equal(500m, Amount("T2091_4", "T2091_4", "T2091_Line51", "T2091_4.T2091_Line47", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
