@@ -958,6 +958,16 @@ namespace Tests
             Assert.Equal(500m, Amount("T2091_4", "T2091_4", "T2091_Line51", "T2091_4.T2091_Line47", 500m));
         }
 
+        /// <summary>
+        /// Deductions E of the loss carryback page count the G line 215 once and take line 22215
+        /// from the G page as well as the Q page: 100 and 50 give 150.
+        /// </summary>
+        [Fact]
+        public void LossCarrybackDeductionsCountLine215OnceAndTheGLine22215()
+        {
+            Assert.Equal(150m, Amount("T1A_2a", "T1A_2a", "T1A_58", "T1_4.Line215G", 100m, "T1_4.T1Line22215", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
