@@ -968,6 +968,19 @@ namespace Tests
             Assert.Equal(150m, Amount("T1A_2a", "T1A_2a", "T1A_58", "T1_4.Line215G", 100m, "T1_4.T1Line22215", 50m));
         }
 
+        /// <summary>
+        /// A single Quebec taxpayer (province 13) with the DOM election keeps the spouse UCCB
+        /// amount; the same return in Saskatchewan (province 7) does not.
+        /// </summary>
+        [Fact]
+        public void SpouseUccbOfASingleQuebecTaxpayerWithTheDomElectionIsKept()
+        {
+            Assert.Equal(500m, Amount("T1G", "T1G", "UCCBSp", "MaritalStatus", 3m, "Province", 13m, "T1_D_2.DOM", 2010.150m,
+                "PreWelfareCycle.NIPreUCCB", 1000m, "T1_D_2.SpouseUCCB", 500m));
+            Assert.Equal(0m, Amount("T1G", "T1G", "UCCBSp", "MaritalStatus", 3m, "Province", 7m, "T1_D_2.DOM", 2010.150m,
+                "PreWelfareCycle.NIPreUCCB", 1000m, "T1_D_2.SpouseUCCB", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
