@@ -981,6 +981,17 @@ namespace Tests
                 "PreWelfareCycle.NIPreUCCB", 1000m, "T1_D_2.SpouseUCCB", 500m));
         }
 
+        /// <summary>
+        /// Taxable income in the fourth bracket (above kFedtax3, up to kFedtax4) fills only
+        /// S1NBase4_Line47, and its marginal rate is kFedtaxrate4 (given here as 29: the field runs
+        /// as a currency field, which shows a fraction under 1 as 1).
+        /// </summary>
+        [Fact]
+        public void FourthBracketIncomeTakesTheFourthBracketRate()
+        {
+            Assert.Equal(29m, Amount("T1_3N", "T1_3N", "BaseMarginN", "T1_3N.S1NBase4_Line47", 20000m, "kFedtaxrate4", 29m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
