@@ -992,6 +992,16 @@ namespace Tests
             Assert.Equal(29m, Amount("T1_3N", "T1_3N", "BaseMarginN", "T1_3N.S1NBase4_Line47", 20000m, "kFedtaxrate4", 29m));
         }
 
+        /// <summary>
+        /// Line 9956 of a deceased taxpayer's T1255 is worksheet line 3 in two digits: 3 is sent as 03.
+        /// </summary>
+        [Fact]
+        public void T1255Line9956IsPaddedToTwoDigits()
+        {
+            Assert.Equal("03", Calculate("T1Xml", "T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_T1255_DesignationPropertyPrincipalResidenceDeceasedData_T1255_T1255Line9956_ValueScript",
+                "T1255", "Line9956", "T2091_WS.T2091WS_Line3", 3m, "DeceasedDate", 2024.100m).GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
