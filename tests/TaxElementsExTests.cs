@@ -746,6 +746,262 @@ namespace Tests
             Assert.False(Calculate("S89Validity", "S89Validity_S89Field004Empty_Script", "S89Validity", "S89Field004Empty", "S89a_1.S89_004Yes", false, "S89a_1.S89_004No", true).GetBoolValue());
         }
 
+        /// <summary>
+        /// Lease 1 counts its elapsed years as leases 2 to 7 do, rounding the day count up: 821
+        /// days to the fiscal start are 3 years, so 7 of a 10-year term remain.
+        /// </summary>
+        [Fact]
+        public void Lease1RemainingTermCountsElapsedYearsAsTheOtherLeases()
+        {
+            Assert.Equal(7m, Amount("S8L", "S8L", "S8L_9", "S8L.S8L_7", 10m, "S8L.LeaseDate1", 2021.009m, "FYStart", 2023.100m));
+        }
+
+        /// <summary>
+        /// A class 54 vehicle over its limit adds the sales tax prorated on that limit: 70000 with
+        /// 7000 tax over a 61000 limit gives 61000 + 6100.
+        /// </summary>
+        [Fact]
+        public void Class54SalesTaxOverTheLimitIsProratedOnTheLimit()
+        {
+            Assert.Equal(67100m, Amount("S8Workchart", "S8Workchart", "S8W_FedAIIHid", "S8Workchart.SW8_CCAClass", "54",
+                "S8Workchart.Cls54Limit", 61000m, "S8Workchart.S8W_FedAII", 70000m, "S8Workchart.S8W_FedHST", 7000m));
+            Assert.Equal(67100m, Amount("S8Workchart", "S8Workchart", "S8W_FedRIIHid", "S8Workchart.SW8_CCAClass", "54",
+                "S8Workchart.Cls54Limit", 61000m, "S8Workchart.S8W_FedRII", 70000m, "S8Workchart.S8W_FedHST", 7000m));
+        }
+
+        /// <summary>
+        /// In 2034 the tier 3 clean hydrogen and ammonia rate is half of 0.15, 0.075, so without the
+        /// labour election, which takes off 0.10, nothing is left.
+        /// </summary>
+        [Fact]
+        public void CleanHydrogenTier3RateIn2034WithoutTheLabourElectionIsZero()
+        {
+            Assert.Equal(0m, Amount("S8Workchart", "S8Workchart", "S8W_CH_CleanHydrogenS", "S8Workchart.S8W_CH_CleanHydrogenIntensity", "3",
+                "S8Workchart.S8W_FedAcqDate", 2034.100m, "S8Workchart.S8W_CH_ElectionYes", false));
+            Assert.Equal(0m, Amount("S8Workchart", "S8Workchart", "S8W_CH_CleanAmmoniaS", "S8Workchart.S8W_CH_CleanHydrogenIntensity", "3",
+                "S8Workchart.S8W_FedAcqDate", 2034.100m, "S8Workchart.S8W_CH_ElectionYes", false));
+        }
+
+        /// <summary>
+        /// The Alberta five-percent maximum is raised to the lesser of 500 and the balance, as the
+        /// federal one: a balance of 6000 gives 500, not 300.
+        /// </summary>
+        [Fact]
+        public void AlbertaFivePercentMaximumIsRaisedTo500()
+        {
+            Assert.Equal(500m, Amount("S8_14_1", "S8_14_1", "S8_14_1_ABMaxCCA5Per", "S8_14_1.S8_14_1_ABCol8", 6000m, "DaysinFY", 365m, "FYEnd", 2023.365m));
+        }
+
+        /// <summary>
+        /// Line 610 is taxable income less foreign taxable income, raised to 1000 only when taxable
+        /// income is nil, and taxable income stays the denominator: a Canadian share of 500 out of
+        /// 500,000 claims 1/1000 of line 500, and a nil line 610 claims nothing on line 690.
+        /// </summary>
+        [Fact]
+        public void CapitalEmployedInCanadaFollowsTheCanadianShareOfTaxableIncome()
+        {
+            Assert.Equal(500m, Amount("SCH33_2", "SCH33_2", "S33Line610", "T2_3.TaxableIncome", 500000m, "S5.ForeignTaxableIncome", 499500m));
+            Assert.Equal(500000m, Amount("SCH33_2", "SCH33_2", "SCH33_2_24", "SCH33_2.S33Line610", 1000m, "T2_3.TaxableIncome", 500000m));
+            Assert.Equal(0m, Amount("SCH33_2", "SCH33_2", "S33Line690", "SCH33_2.SCH33_2_21", 2000000m, "SCH33_2.S33Line610", 0m, "SCH33_2.SCH33_2_24", 50000m));
+        }
+
+        /// <summary>
+        /// A copy whose only valid member is member 2 adds that one entry, the copy number and the
+        /// member number, to the assignee and assigner member lists.
+        /// </summary>
+        [Fact]
+        public void MemberListOfACopyWithoutMember1HoldsOnlyWholeEntries()
+        {
+            Assert.Equal("002", Calculate("SPIAssignee", "SPIAssignee_AssigneeMembersInstances_Script", "SPIAssignee", "AssigneeMembersInstances", "SPIAssignee.ValidAssigneeMember2", true).GetStringValue());
+            Assert.Equal("002", Calculate("SPIAssigner", "SPIAssigner_AssignerMembersInstances_Script", "SPIAssigner", "AssignerMembersInstances", "SPIAssigner.ValidAssignerMember2", true).GetStringValue());
+        }
+
+        /// <summary>
+        /// A transferring spouse under 65 splits no T4A-RCA amount on line 6806; at 65 or older the
+        /// amount is taken.
+        /// </summary>
+        [Fact]
+        public void TransferorUnder65SplitsNoRcaAmount()
+        {
+            Assert.Equal(0m, Amount("T1032_4", "T1032_4", "T1032_Line6806", "PSplit.Transferorcheck", 1m, "PSplit.Pension_T4ARCA", 1000m, "TPAge", 60m));
+            Assert.Equal(1000m, Amount("T1032_4", "T1032_4", "T1032_Line6806", "PSplit.Transferorcheck", 1m, "PSplit.Pension_T4ARCA", 1000m, "TPAge", 70m));
+        }
+
+        /// <summary>
+        /// A T1135 category 1 row with a description, a country and a positive maximum is a
+        /// foreign fund, on row 3 as on row 20; an empty row 20 is not.
+        /// </summary>
+        [Fact]
+        public void T1135CompleteCategory1RowIsAForeignFund()
+        {
+            Assert.True(Calculate("T1135_Part1", "T1135_Part1_T1135_PT1_ForeignFund3_Script", "T1135_Part1", "T1135_PT1_ForeignFund3",
+                "T1135_Part1.T1135_PT1_Des3", "Global equity fund", "T1135_Part1.T1135_PT1_Country3", "USA", "T1135_Part1.T1135_PT1_MaxFunds3", 5000m).GetBoolValue());
+            Assert.True(Calculate("T1135_Part1", "T1135_Part1_T1135_PT1_ForeignFund20_Script", "T1135_Part1", "T1135_PT1_ForeignFund20",
+                "T1135_Part1.T1135_PT1_Des20", "Global equity fund", "T1135_Part1.T1135_PT1_Country20", "USA", "T1135_Part1.T1135_PT1_MaxFunds20", 5000m).GetBoolValue());
+            Assert.False(Calculate("T1135_Part1", "T1135_Part1_T1135_PT1_ForeignFund20_Script", "T1135_Part1", "T1135_PT1_ForeignFund20",
+                "T1135_Part1.T1135_PT1_Des20", "", "T1135_Part1.T1135_PT1_MaxFunds20", 0m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// The incomplete-row flag of each T1135 part is off while every row is empty or complete
+        /// (each Valid flag 0) and on once one row is flagged (Valid7 1).
+        /// </summary>
+        [Fact]
+        public void T1135IncompleteRowIsOnOnlyWhenARowIsFlagged()
+        {
+            string[][] parts =
+            {
+                new[] { "T1135_Part1", "T1135_PT1IncompleteRow", "T1135_PT1_Valid7" },
+                new[] { "T1135_Part3", "T1135_PT3IncompleteRow", "T1135_PT3_Valid7" },
+                new[] { "T1135_Part5", "T1135_Part5IncompleteRow", "T1135_PT5_Valid7" },
+                new[] { "T1135_Part6", "T1135_Part6IncompleteRow", "T1135_PT6_Valid7" },
+                new[] { "T1135_Part7", "T1135_Part7IncompleteRow", "T1135_PT7_Valid7" },
+            };
+            foreach (string[] part in parts)
+            {
+                string script = part[0] + "_" + part[1] + "_Script";
+                Assert.False(Calculate(part[0], script, part[0], part[1], part[0] + "." + part[2], 0m).GetBoolValue());
+                Assert.True(Calculate(part[0], script, part[0], part[1], part[0] + "." + part[2], 1m).GetBoolValue());
+            }
+        }
+
+        /// <summary>
+        /// A T1139 copy for business slot 1 (one-based) takes the account number and the fiscal
+        /// year end of the first T2125.
+        /// </summary>
+        [Fact]
+        public void T1139CopyReadsTheBusinessScheduleOfItsOwnSlot()
+        {
+            Assert.Equal("RZ0001", Calculate("T1139", "T1139_T1139_17_Script", "T1139", "T1139_17", "T1139.T1139_12", 1m, "T2125_1.BusRAN", "RZ0001").GetStringValue());
+            Assert.Equal(2024.365m, Amount("T1139", "T1139", "T1139_19", "T1139.T1139_12", 1m, "T2125_1.T2124_NORRANIAEnd", 2024.365m));
+        }
+
+        /// <summary>
+        /// Column 5 of the third T1170 bond or property row is floored at 0, as on the other rows:
+        /// proceeds of 1000 less a cost of 1200 and outlays of 50 give 0, and 1000 less 600 and
+        /// 100 give 300.
+        /// </summary>
+        [Fact]
+        public void T1170ThirdPropertyRowGainIsNotNegative()
+        {
+            Assert.Equal(0m, Amount("T1170", "T1170", "T1170_65", "T1170.T1170_62", 1000m, "T1170.T1170_63", 1200m, "T1170.T1170_64", 50m));
+            Assert.Equal(300m, Amount("T1170", "T1170", "T1170_65", "T1170.T1170_62", 1000m, "T1170.T1170_63", 600m, "T1170.T1170_64", 100m));
+        }
+
+        /// <summary>
+        /// T1170 line 4 adds the land column 7 total of all rows (line 68252, or 68219 for the
+        /// first period), not the current row's amount alone, to lines 68230 and 68250.
+        /// </summary>
+        [Fact]
+        public void T1170Line4AddsTheLandColumn7Total()
+        {
+            Assert.Equal(700m, Amount("T1170_2", "T1170_2", "T1170_Line4P2", "T1170.T1170_34", 100m, "T1170.T1170_79", 200m,
+                "T1170_2.T1170_68252", 50m, "T1170_2.Line68252", 400m));
+            Assert.Equal(700m, Amount("T1170Pd_2", "T1170Pd_2", "T1170_Line4P1", "T1170Pd_1.P1T1170_34", 100m, "T1170Pd_1.P1T1170_79", 200m,
+                "T1170Pd_2.T1170_68219", 50m, "T1170Pd_2.Line68219", 400m));
+        }
+
+        /// <summary>
+        /// The EDI value of T1170 line 68251 (land proceeds) takes line 68252 (land column 7) as its
+        /// partner: no proceeds with a column 7 total of 300 gives 1, on both periods.
+        /// </summary>
+        [Fact]
+        public void T1170Line68251EdiTakesTheLandColumn7TotalAsPartner()
+        {
+            Assert.Equal(1m, Amount("T1170", "T1170", "EDILine68251", "T1170.Line68251", 0m, "T1170.Line68252", 300m));
+            Assert.Equal(1m, Amount("T1170_2", "T1170_2", "EDILine68251", "T1170_2.Line68251", 0m, "T1170_2.Line68252", 300m));
+        }
+
+        /// <summary>
+        /// In Newfoundland and Labrador (province 1) the split income dividend credit takes the
+        /// eligible rate on line 6 and the other-than-eligible rate on line 9, as every other
+        /// province does. (The test's calculated field shows an amount, which turns a fraction
+        /// under 1 into 1, so the rates here are given in percent.)
+        /// </summary>
+        [Fact]
+        public void NewfoundlandSplitIncomeDividendRatesAreEligibleOnLine6()
+        {
+            Assert.Equal(6.3m, Amount("T1206_3", "T1206_3", "T1206_2_6", "Province", 1, "kPNLDividendeligible", 6.3m, "kPNLDividendothereligible", 3.2m));
+            Assert.Equal(3.2m, Amount("T1206_3", "T1206_3", "T1206_2_9", "Province", 1, "kPNLDividendeligible", 6.3m, "kPNLDividendothereligible", 3.2m));
+        }
+
+        /// <summary>
+        /// A death date in the return year brings the opening balance into income only when the
+        /// deceased flag is set: with the flag off, line 6521 is 0.
+        /// </summary>
+        [Fact]
+        public void DeathDateWithoutTheDeceasedFlagBringsNothingIntoIncome()
+        {
+            Assert.Equal(0m, Amount("T1212", "T1212", "Line6521", "T1212.T1212_1", 1000m, "bDeceased", 0, "DeceasedDate", 2025.150m, "YOR", 2025, "ResidencyCode", 0));
+            Assert.Equal(1000m, Amount("T1212", "T1212", "Line6521", "T1212.T1212_1", 1000m, "bDeceased", 1, "DeceasedDate", 2025.150m, "YOR", 2025, "ResidencyCode", 0));
+        }
+
+        /// <summary>
+        /// The flow-through total of T1229 adds the Ontario amount to the British Columbia,
+        /// Manitoba and Saskatchewan ones.
+        /// </summary>
+        [Fact]
+        public void FlowThroughTotalIncludesTheOntarioAmount()
+        {
+            Assert.Equal(1600m, Amount("T1229_2", "T1229_2", "T1229flowthrough", "T1229_2.T1229flowthroughON", 1000m,
+                "T1229_2.T1229flowthroughBC", 300m, "T1229_2.T1229flowthroughMB", 200m, "T1229_2.T1229flowthroughSK", 100m));
+        }
+
+        /// <summary>
+        /// A positive line 47 (line 45 less line 46, never below 0) is carried to line 51, on the
+        /// T1255 and the T2091 forms alike.
+        /// </summary>
+        [Fact]
+        public void PositiveLine47IsCarriedToLine51()
+        {
+            Assert.Equal(500m, Amount("T1255_4", "T1255_4", "T1255_Line51", "T1255_4.T1255_Line47", 500m));
+            Assert.Equal(500m, Amount("T2091_4", "T2091_4", "T2091_Line51", "T2091_4.T2091_Line47", 500m));
+        }
+
+        /// <summary>
+        /// Deductions E of the loss carryback page count the G line 215 once and take line 22215
+        /// from the G page as well as the Q page: 100 and 50 give 150.
+        /// </summary>
+        [Fact]
+        public void LossCarrybackDeductionsCountLine215OnceAndTheGLine22215()
+        {
+            Assert.Equal(150m, Amount("T1A_2a", "T1A_2a", "T1A_58", "T1_4.Line215G", 100m, "T1_4.T1Line22215", 50m));
+        }
+
+        /// <summary>
+        /// A single Quebec taxpayer (province 13) with the DOM election keeps the spouse UCCB
+        /// amount; the same return in Saskatchewan (province 7) does not.
+        /// </summary>
+        [Fact]
+        public void SpouseUccbOfASingleQuebecTaxpayerWithTheDomElectionIsKept()
+        {
+            Assert.Equal(500m, Amount("T1G", "T1G", "UCCBSp", "MaritalStatus", 3m, "Province", 13m, "T1_D_2.DOM", 2010.150m,
+                "PreWelfareCycle.NIPreUCCB", 1000m, "T1_D_2.SpouseUCCB", 500m));
+            Assert.Equal(0m, Amount("T1G", "T1G", "UCCBSp", "MaritalStatus", 3m, "Province", 7m, "T1_D_2.DOM", 2010.150m,
+                "PreWelfareCycle.NIPreUCCB", 1000m, "T1_D_2.SpouseUCCB", 500m));
+        }
+
+        /// <summary>
+        /// Taxable income in the fourth bracket (above kFedtax3, up to kFedtax4) fills only
+        /// S1NBase4_Line47, and its marginal rate is kFedtaxrate4 (given here as 29: the field runs
+        /// as a currency field, which shows a fraction under 1 as 1).
+        /// </summary>
+        [Fact]
+        public void FourthBracketIncomeTakesTheFourthBracketRate()
+        {
+            Assert.Equal(29m, Amount("T1_3N", "T1_3N", "BaseMarginN", "T1_3N.S1NBase4_Line47", 20000m, "kFedtaxrate4", 29m));
+        }
+
+        /// <summary>
+        /// Line 9956 of a deceased taxpayer's T1255 is worksheet line 3 in two digits: 3 is sent as 03.
+        /// </summary>
+        [Fact]
+        public void T1255Line9956IsPaddedToTwoDigits()
+        {
+            Assert.Equal("03", Calculate("T1Xml", "T1XML_T1NetEfile_TaxReturnForm_T1Return_SFDs_T1255_DesignationPropertyPrincipalResidenceDeceasedData_T1255_T1255Line9956_ValueScript",
+                "T1255", "Line9956", "T2091_WS.T2091WS_Line3", 3m, "DeceasedDate", 2024.100m).GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
