@@ -147,8 +147,8 @@ namespace TaxElementsEx
 		public static void T1_5MNS_Line469M_Script(CurrentContextCS Context)
 		{
 			decimal sa12N12 = Context.GetValue("OFC_WS", "Line468");
-			// The return value of this call is not used.
-			Context.Maximum(sa12N12, 1000);
+			// Line468 is limited to 1000 before the credit is computed.
+			sa12N12 = Math.Min(sa12N12, 1000M);
 			// 15% of Line468, rounded to cents. For example, 1000 gives 150.00.
 			decimal sa13N12 = sa12N12 * .15M;
 			decimal line469M = Context.Round(sa13N12, 2);
@@ -156,10 +156,9 @@ namespace TaxElementsEx
 		}
 		public static void T1_5MNS_Line47555M_Script(CurrentContextCS Context)
 		{
-			// The result is written to form T1_5, not T1_5MNS. It is still read back from T1_5MNS
-			// by T1_5_17M.
+			// The result is written to form T1_5MNS, where it is read back by T1_5_17M.
 			decimal line47555M = Context.SumAllCondionally("T5013", "T5013Box236", "", "=", 0);
-			Context.Assign("T1_5", "Line47555M", Context.CurrentMultiple(), line47555M);
+			Context.Assign("T1_5MNS", "Line47555M", Context.CurrentMultiple(), line47555M);
 		}
 		public static void T1_5MNS_Line476M_Script(CurrentContextCS Context)
 		{
