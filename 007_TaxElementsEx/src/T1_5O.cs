@@ -236,7 +236,7 @@ namespace TaxElementsEx
 
             decimal Line47555O = (ifResCode1 ? 0 : T5013Residence);
 
-            Context.Assign("T1_5", "Line47555O", Context.CurrentMultiple(), Line47555O);
+            Context.Assign("T1_5O", "Line47555O", Context.CurrentMultiple(), Line47555O);
 
         }
         public static void T1_5O_Line47556O_Script(TaxElements.CurrentContextCS Context)
@@ -246,7 +246,7 @@ namespace TaxElementsEx
 
             decimal Line47556O = FuelTaxCredit;
 
-            Context.Assign("T1_5", "Line47556O", Context.CurrentMultiple(), Line47556O);
+            Context.Assign("T1_5O", "Line47556O", Context.CurrentMultiple(), Line47556O);
 
         }
         public static void T1_5O_Line476O_Script(TaxElements.CurrentContextCS Context)
