@@ -263,15 +263,14 @@ namespace TaxElementsEx
 				SourceProject10 = Context.GetValue("T5013Summary", "T5013SBox236");
 			}
 			decimal Text11 = (ReportColor8 == true) ? 0 : SourceProject10;
-			// This result goes to form T1_5, while T1_5Q_22 reads Line47555Q from T1_5Q.
-			Context.Assign("T1_5", "Line47555Q", Context.CurrentMultiple(), Text11);
+			// This result goes to form T1_5Q, where T1_5Q_22 reads Line47555Q.
+			Context.Assign("T1_5Q", "Line47555Q", Context.CurrentMultiple(), Text11);
 		}
 		public static void T1_5Q_Line47556Q_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal ColorCode1 = Context.GetValue("T2043_3", "FuelTaxCredit");
-			// The fuel tax credit goes to Line47556O on T1_5, while T1_5Q_22 reads Line47556Q from
-			// T1_5Q.
-			Context.Assign("T1_5", "Line47556O", Context.CurrentMultiple(), ColorCode1);
+			// The fuel tax credit goes to Line47556Q on T1_5Q, where T1_5Q_22 reads it.
+			Context.Assign("T1_5Q", "Line47556Q", Context.CurrentMultiple(), ColorCode1);
 		}
 		public static void T1_5Q_Line476Q_Script(TaxElements.CurrentContextCS Context)
 		{
