@@ -154,14 +154,14 @@ namespace TaxElementsEx
 				Local_3 = Context.GetValue("T5013Summary", "T5013SBox236");
 			}
 			decimal Local_4 = Local_2==true?(Decimal)(0.0):Local_3;
-			// This writes to T1_5 under the name Line47555G, not to this form's Line47555Y.
-			Context.Assign("T1_5", "Line47555G", Context.CurrentMultiple(), Local_4);
+			// This writes to this form's Line47555Y.
+			Context.Assign("T1_5Y", "Line47555Y", Context.CurrentMultiple(), Local_4);
 		}
 		public static void T1_5Y_Line47556Y_Script(CurrentContextCS Context)
 		{
 			decimal Local_1 = Context.GetValue("T2043_3", "FuelTaxCredit");
-			// This writes to T1_5 under the name Line47556O, not to this form's Line47556Y.
-			Context.Assign("T1_5", "Line47556O", Context.CurrentMultiple(), Local_1);
+			// This writes to this form's Line47556Y.
+			Context.Assign("T1_5Y", "Line47556Y", Context.CurrentMultiple(), Local_1);
 		}
 		public static void T1_5Y_Line476Y_Script(CurrentContextCS Context)
 		{
@@ -175,8 +175,7 @@ namespace TaxElementsEx
 		}
 		/// <summary>
 		/// Sums the seventeen credit and payment fields of this form into the total credits.
-		/// Line47555Y and Line47556Y are read from this form, while their scripts assign Line47555G
-		/// and Line47556O on T1_5, so those two terms come from whatever this form itself holds.
+		/// Line47555Y and Line47556Y are read from this form, where their scripts assign them.
 		/// </summary>
 		public static void T1_5Y_T1_5Y_19_Script(CurrentContextCS Context)
 		{
