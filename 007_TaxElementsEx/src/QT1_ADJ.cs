@@ -248,10 +248,8 @@ namespace TaxElementsEx
 			g.DrawString("", TaxFonts.Font4, System.Drawing.Brushes.Black, new RectangleF(455, 502, 202, 16), sf);
 			g.DrawString("", TaxFonts.Font4, System.Drawing.Brushes.Black, new RectangleF(455, 527, 202, 16), sf);
 			sf.Alignment = System.Drawing.StringAlignment.Far;
-			// Both rows print the same text at the two positions that hold the details and summary
-			// prompts in the English version.
-			g.DrawString("est annexée  ", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(280, 603, 202, 16), sf);
-			g.DrawString("est annexée  ", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(280, 627, 202, 16), sf);
+			g.DrawString("Détails, cliquez ", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(280, 603, 202, 16), sf);
+			g.DrawString("Résumé, cliquez ", TaxFonts.Font6, System.Drawing.Brushes.Black, new RectangleF(280, 627, 202, 16), sf);
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			g.DrawString("T1-ADJ F (22)", TaxFonts.Font4, System.Drawing.Brushes.Black, new RectangleF(48, 969, 85, 15), sf);
 			sf.Alignment = System.Drawing.StringAlignment.Center;

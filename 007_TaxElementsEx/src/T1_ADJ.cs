@@ -551,10 +551,10 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Far;
 
 			//====== Line 112 ======
-			g.DrawString ("est annexée  ", TaxFonts.Font6, Brushes.Black, new RectangleF(280, 603, 202, 16), sf, false);
+			g.DrawString ("Détails, cliquez ", TaxFonts.Font6, Brushes.Black, new RectangleF(280, 603, 202, 16), sf, false);
 
 			//====== Line 108 ======
-			g.DrawString("est annexée  ", TaxFonts.Font6, Brushes.Black, new RectangleF(280, 627, 202, 16), sf, false);
+			g.DrawString("Résumé, cliquez ", TaxFonts.Font6, Brushes.Black, new RectangleF(280, 627, 202, 16), sf, false);
 
 			sf.Alignment = StringAlignment.Near;
 
