@@ -1271,7 +1271,7 @@ namespace TaxElementsEx
 			decimal T4ESum_5subT4EBox18 = Context.SumAllCondionally("T4E","DataT4EBox18","","=",0);
 			decimal T5007SumT5007_SA_Exempt = Context.SumAllCondionally("T5007","T5007_SA_Exempt","","=",0);
 			decimal T4Sum_5subT4B69 = Context.SumAllCondionally("T4","T4B69","","=",0);
-			decimal myResultVal_T4A5373Ex = T4Sum_1T4B71 + T4ASum_1ExemptT4ABourse + T5007Sum_1T5007_Workers_Exempt + T4APSum_1ExemptCPP + T4ASum_1T4A5378 + T4Sum_5subT4Boxes88 + T4ESum_5subT4EBox18 + T5007SumT5007_SA_Exempt + T4Sum_5subT4B69;
+			decimal myResultVal_T4A5373Ex = T4ESum_1T1_D + T4Sum_1T4B71 + T4ASum_1ExemptT4ABourse + T5007Sum_1T5007_Workers_Exempt + T4APSum_1ExemptCPP + T4ASum_1T4A5378 + T4Sum_5subT4Boxes88 + T4ESum_5subT4EBox18 + T5007SumT5007_SA_Exempt + T4Sum_5subT4B69;
 			bool CondSon_1 = myResultVal_T4A5373Ex > 0;
 			
 			bool T90YesReported = T90YesT1_D ? true : CondSon_1;
@@ -2084,9 +2084,9 @@ namespace TaxElementsEx
 				decimal Province_SystemContext = Context.GetSystemValue("Province");
 				bool CondSon_5 = Province_SystemContext == 13 || Province_SystemContext == 12;
 				if(CondSon_5)
-					val_11 = Context.GetValue("T1_4", "NIG");
+					val_11 = Context.GetValue("T1_4Q", "NIQ");
 				else
-					val_21 = Context.GetValue("T1_4Q", "NIQ");
+					val_21 = Context.GetValue("T1_4", "NIG");
 				decimal Val_1 = CondSon_5 ? val_11 : val_21;
 				bool logiques_1_a_l = spNIEnteredT1_D_2 == Val_1;
 				decimal val_2 = Context.GetSystemValue("IsLinkedReturn");
