@@ -308,11 +308,12 @@ internal sealed class T1_D_2
       // Each test runs only when the earlier ones failed, so the first match wins. A value not in
       // the list gives an empty string.
       if (!cond) {
-        c2 = (prov == "PEI");
+        c2 = (prov == "YT");
         if (!c2) {
           c3 = (prov == "SK");
           if (!c3) {
-            if (!c2) {
+            bool cPEI = (prov == "PEI");
+            if (!cPEI) {
               bool c4 = (prov == "ON");
               if (!c4) {
                 bool c5 = (prov == "NU");
@@ -351,7 +352,7 @@ internal sealed class T1_D_2
               }
               cond4 = (c4 ? "Ontario" : cond5);
             }
-            cond3 = (c2 ? "Prince Edward Island" : cond4);
+            cond3 = (cPEI ? "Prince Edward Island" : cond4);
           }
           cond2 = (c3 ? "Saskatchewan" : cond3);
         }
@@ -994,7 +995,7 @@ internal sealed class T1_D_2
           bool diedApril5kvar = (domEmpty && diedApril5k1);
 
           if (diedApril5kvar) {
-            domEmptyval = (domdefine && diedInYear) ? months : 0;
+            domEmptyval = domdefine ? months : 0;
           } else {
             bool qualif = (ms <= 2);
             if (qualif) {
