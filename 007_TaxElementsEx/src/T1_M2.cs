@@ -81,7 +81,7 @@ using System.Drawing;
             decimal temp_lodgings = Context.GetValue("T1_M2", "T1MTempLodgings");
             decimal temp_meals = Context.GetValue("T1_M2", "T1MTempMeals");
             decimal final_sum = (temp_lodgings + temp_meals);
-            Context.Assign("T1_M2", "T1Mmealsimp", Context.CurrentMultiple(), final_sum);
+            Context.Assign("T1_M2", "SanCalc3995", Context.CurrentMultiple(), final_sum);
         }
         
         public static void T1_M2_T1_M2CostVacantResidence_Script(CurrentContextCS Context) {
@@ -96,8 +96,8 @@ using System.Drawing;
             decimal lease = Context.GetValue("T1_M2", "T1MLease");
             decimal incidental = Context.GetValue("T1_M2", "T1MIncidental");
             decimal vacant = Context.GetValue("T1_M2", "T1MVacant");
-            decimal temp_sum = (lease + incidental + vacant);
-            Context.Assign("T1_M2", "T1Mmealsimp", Context.CurrentMultiple(), temp_sum);
+            decimal temp_sum = (lease + incidental + (vacant > 5000 ? 5000 : vacant));
+            Context.Assign("T1_M2", "SanCalc3996", Context.CurrentMultiple(), temp_sum);
         }
         
         public static void T1_M2_SanCalc3997_Script(CurrentContextCS Context) {
@@ -106,7 +106,7 @@ using System.Drawing;
             decimal legal_sale = Context.GetValue("T1_M2", "T1MLegalSale");
             decimal adverts = Context.GetValue("T1_M2", "T1MAdverts");
             decimal final = (commissions + legal_sale + adverts + other_costs);
-            Context.Assign("T1_M2", "T1Mmealsimp", Context.CurrentMultiple(), final);
+            Context.Assign("T1_M2", "SanCalc3997", Context.CurrentMultiple(), final);
         }
         
         public static void T1_M2_CostPurchaseEx_Script(CurrentContextCS Context) {
