@@ -113,7 +113,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(665, 313, 81, 16);
 			g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(650, 314, 13, 15), sf);
 			g.DrawString("28", TaxFonts.Font6, Brushes.Black, new RectangleF(748, 314, 20, 15), sf);
-			g.DrawString("Enter whichever is less: amount from line 26 or line 28. Enter this amount on line 21900 of your return", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 336, 594, 16), sf, true);
+			g.DrawString("Enter whichever is less: amount from line 27 or line 28. Enter this amount on line 21900 of your return", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 336, 594, 16), sf, true);
 			g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(650, 338, 13, 15), sf);
 			g.DrawString("29", TaxFonts.Font6, Brushes.Black, new RectangleF(748, 338, 20, 15), sf);
 			g.DrawString("Line 27 minus line 28 (if negative, enter \"0\")", TaxFonts.Font4, Brushes.Black, new RectangleF(50, 362, 594, 16), sf, true);
