@@ -24,7 +24,7 @@ namespace TaxElementsEx
         var october = Context.GetValue("T1_OVP_3", "T1_OVP_Line12Oct");
         var november = Context.GetValue("T1_OVP_3", "T1_OVP_Line12Nov");
         var december = Context.GetValue("T1_OVP_3", "T1_OVP_Line12Dec");
-        var value = january + february + march + april + may + june + october + november + december;
+        var value = january + february + march + april + may + june + july + august + september + october + november + december;
         var hasAmounts = value > 0;
         Context.Assign("T1_OVP_3", "T1_OVP_PartB", Context.CurrentMultiple(), hasAmounts);
     }
