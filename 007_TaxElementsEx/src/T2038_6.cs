@@ -41,8 +41,7 @@ namespace TaxElementsEx
 			Context.Assign("T2038_6", "T2038PartD_Subtotal", Context.CurrentMultiple(), sanDecimal_6);
 		}
 		/// <summary>
-		/// Copies Subtotal into amount 4. It reads whatever Subtotal holds at the time it runs, and
-		/// line 57 also writes to Subtotal.
+		/// Copies Subtotal into amount 4. It reads whatever Subtotal holds at the time it runs.
 		/// </summary>
 		public static void T2038_6_T2038PartD_Line4_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -69,9 +68,8 @@ namespace TaxElementsEx
 			Context.Assign("T2038_6", "T2038PartD_Line6", Context.CurrentMultiple(), sanDecimal_11);
 		}
 		/// <summary>
-		/// Reads the ITCLineC (amount 5) minus Line6 result, but stores it in T2038PartD_Subtotal.
-		/// The Subtotal script on line 28 writes that same field, so the order in which the two run
-		/// decides what Subtotal holds.
+		/// Reads the ITCLineC (amount 5) minus Line6 result and stores it in sanCalc1409 (amount G).
+		/// The Subtotal script writes a separate field, so the two do not overlap.
 		/// </summary>
 		public static void T2038_6_sanCalc1409_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -80,7 +78,7 @@ namespace TaxElementsEx
 			// For example, amount 5 = 1,500 and amount 6 = 300 gives 1,200. Nothing floors this
 			// value at 0.
 			decimal sanDecimal_14 = sanDecimal_12 - sanDecimal_13;
-			Context.Assign("T2038_6", "T2038PartD_Subtotal", Context.CurrentMultiple(), sanDecimal_14);
+			Context.Assign("T2038_6", "sanCalc1409", Context.CurrentMultiple(), sanDecimal_14);
 		}
 		/// <summary>
 		/// Amount 7, federal tax. A positive FSurtax2203 wins outright. Only when it is 0 or below
@@ -187,12 +185,12 @@ namespace TaxElementsEx
 			// therefore always takes ITCLineD.
 			if (sanDecimal_59 <= 0)
 			{
-				decimal sanDecimal_63 = Context.GetValue("T2038_6", "ITCLineC");
+				decimal sanDecimal_63 = Context.GetValue("T2038_6", "sanCalc1409");
 				decimal sanDecimal_64 = Context.GetValue("T2038_6", "sanCalc1409");
 				decimal sanDecimal_65 = Context.GetValue("T2038_6", "ITCLineD");
 				decimal sanDecimal_66 = sanDecimal_59 > 0 ? sanDecimal_64 : sanDecimal_65;
-				// Caps the claim at the lesser of ITCLineC and the tax-based limit. For example,
-				// ITCLineC 1,200 and ITCLineD 800 give 800.
+				// Caps the claim at the lesser of amount G and the tax-based limit. For example,
+				// amount G 1,200 and ITCLineD 800 give 800.
 				sanDecimal_60 = Context.Minimum(sanDecimal_63, sanDecimal_66);
 				// When this related flag on T2038_7 is set, the claim is further capped by the
 				// ITCClaimed amount entered there. For example, 800 capped by a claimed 500 gives
