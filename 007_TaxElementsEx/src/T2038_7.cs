@@ -23,8 +23,8 @@ internal sealed class T2038_7
     {
         // The value in T2038_3_12 [H] is retrieved from T2038_6:T2038PartD_Line6
         decimal sanCalc2617 = Context.GetRelatedValue("T2038_6", "T2038PartD_Line6");
-        // Set the value to T2038_7 - T2038_3_12 
-        Context.Assign("T2038_7", "T2038_3_12", Context.CurrentMultiple(), sanCalc2617); 
+        // Set the value to T2038_7 - sanCalc2617 
+        Context.Assign("T2038_7", "sanCalc2617", Context.CurrentMultiple(), sanCalc2617); 
     }
 
     public static void T2038_7_T2038_3_13_Script(CurrentContextCS Context)
@@ -42,16 +42,16 @@ internal sealed class T2038_7
     {
         // Amount [K] is retrieved from T2038_6:T2038_2_18
         decimal sanCalc2618 = Context.GetRelatedValue("T2038_6", "T2038_2_18");
-        // Set the value to T2038_7 - T2038_3_12 
-        Context.Assign("T2038_7", "T2038_3_12", Context.CurrentMultiple(), sanCalc2618); 
+        // Set the value to T2038_7 - sanCalc2618 
+        Context.Assign("T2038_7", "sanCalc2618", Context.CurrentMultiple(), sanCalc2618); 
     }
 
     public static void T2038_7_sanCalc2619_Script(CurrentContextCS Context)
     {
         // Amount [J] is retrieved from T2038_7:ITCCol1
         decimal sanCalc2619 = Context.GetValue("T2038_7", "ITCCol1");
-        // Set the value to T2038_7 - T2038_3_12 
-        Context.Assign("T2038_7", "T2038_3_12", Context.CurrentMultiple(), sanCalc2619); 
+        // Set the value to T2038_7 - sanCalc2619 
+        Context.Assign("T2038_7", "sanCalc2619", Context.CurrentMultiple(), sanCalc2619); 
     }
 
     public static void T2038_7_sanCalc2620_Script(CurrentContextCS Context)
@@ -62,8 +62,8 @@ internal sealed class T2038_7
         // K − J is not clamped, so a negative result is possible when the prior-year column
         // exceeds T2038_2_18.
         decimal sanCalc2620 = sanCalc2618 - sanCalc2619;
-        // Set the value to T2038_7 - T2038_3_12 
-        Context.Assign("T2038_7", "T2038_3_12", Context.CurrentMultiple(), sanCalc2620); 
+        // Set the value to T2038_7 - sanCalc2620 
+        Context.Assign("T2038_7", "sanCalc2620", Context.CurrentMultiple(), sanCalc2620); 
     }
 
 
