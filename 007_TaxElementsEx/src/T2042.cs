@@ -98,7 +98,7 @@ namespace TaxElementsEx
             // empty. Otherwise it yields 0.
             var iGst = (decimal)((I2042 > 0 ? bGst : false) ? 1 : 0);
 
-            Context.Assign("T2042", "ThisT2042Empty", Context.CurrentMultiple(), iGst);
+            Context.Assign("T2042", "nT2042Second", Context.CurrentMultiple(), iGst);
         }
 
         public static void T2042_n2042_Script(CurrentContextCS Context)
@@ -222,7 +222,7 @@ namespace TaxElementsEx
             // flagged.
             var L1_Ret = (bool)(R1 > 0 && R1 != 15);
 
-            Context.Assign("T2042", "T2042_NORRANIAHectares", Context.CurrentMultiple(), L1_Ret);
+            Context.Assign("T2042", "T2042_InvalidAccountNumber", Context.CurrentMultiple(), L1_Ret);
         }
 
         public static void T2042_T2042_NORRANIAEnd_Script(CurrentContextCS Context)
