@@ -315,7 +315,7 @@ namespace TaxElementsEx
 				Varfarmautocca2 = Context.Round(X33_Auto, 2);
 			}
 			decimal X33_AutoL2 = ((Varfarmautokm2a == true) ? Varfarmautocca2 : 0);
-			Context.Assign("T2042Auto", "Farmautoccabase2", Context.CurrentMultiple(), X33_AutoL2);
+			Context.Assign("T2042Auto", "T2042_Auto_CCA2", Context.CurrentMultiple(), X33_AutoL2);
 		}
 		public static void T2042Auto_T2042_Auto_CCA3_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -331,7 +331,7 @@ namespace TaxElementsEx
 				Varfarmautocca3 = Context.Round(X33_Auto, 2);
 			}
 			decimal X33_AutoL2 = ((Varfarmautokm3a == true) ? Varfarmautocca3 : 0);
-			Context.Assign("T2042Auto", "Farmautoccabase3", Context.CurrentMultiple(), X33_AutoL2);
+			Context.Assign("T2042Auto", "T2042_Auto_CCA3", Context.CurrentMultiple(), X33_AutoL2);
 		}
 		public static void T2042Auto_FarmAutoCCATerminalLoss_Script(TaxElements.CurrentContextCS Context)
 		{
