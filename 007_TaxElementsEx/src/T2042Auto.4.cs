@@ -54,7 +54,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(523, 273, 81, 16, true);
 			g.FillUserEntryField(672, 273, 81, 16, true);
 			// Numbers at x 761 label the rows for formula references such as "Line 1/Line 2 X Line
-			// 12" at y 609. These labels must stay in step with the wording of that text and of
+			// 13" at y 609. These labels must stay in step with the wording of that text and of
 			// line 223.
 			g.DrawString("1", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 273f, 12f, 15f), sf, false);
 			g.DrawString("Total KM driven in year  ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 297f, 328f, 16f), sf, true);
@@ -122,7 +122,7 @@ namespace TaxElementsEx
 			g.DrawString("12", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 561f, 19f, 15f), sf, false);
 			g.DrawString("Total  ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 585f, 328f, 16f), sf, true);
 			g.DrawString("13", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 585f, 19f, 15f), sf, false);
-			g.DrawString("Allowable Portion (Line 1/Line 2 X Line 12)  ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 609f, 328f, 16f), sf, true);
+			g.DrawString("Allowable Portion (Line 1/Line 2 X Line 13)  ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 609f, 328f, 16f), sf, true);
 			g.DrawString("14", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 609f, 19f, 15f), sf, false);
 			g.DrawString("Supplementary business insurance", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 633f, 328f, 16f), sf, true);
 			g.FillUserEntryField(382, 633, 81, 16, false);
