@@ -56,7 +56,7 @@ namespace TaxElementsEx
 			g.FillUserEntryField(523, 273, 81, 16, true);
 			g.FillUserEntryField(672, 273, 81, 16, true);
 			// The row numbers at x 761 name the lines that later labels point to, such as "Ligne
-			// 1/Ligne 2 X Ligne 12" at 95. Renumbering here means that text has to change too.
+			// 1/Ligne 2 X Ligne 13" at 95. Renumbering here means that text has to change too.
 			g.DrawString("1", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 273f, 12f, 15f), sf);
 			g.DrawString("KM totaux parcourus dans l'année  ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 297f, 328f, 16f), sf, true);
 			g.FillUserEntryField(382, 297, 81, 16, true);
@@ -121,9 +121,9 @@ namespace TaxElementsEx
 			g.DrawString("12", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 561f, 19f, 15f), sf);
 			g.DrawString("Total  ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 585f, 328f, 16f), sf, true);
 			g.DrawString("13", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 585f, 19f, 15f), sf);
-			// The label names rows 1, 2 and 12 by number. If rows are added or removed above, this
+			// The label names rows 1, 2 and 13 by number. If rows are added or removed above, this
 			// text has to be changed by hand.
-			g.DrawString("Partie applicable  (Ligne 1/Ligne 2 X Ligne 12)", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 609f, 328f, 16f), sf, true);
+			g.DrawString("Partie applicable  (Ligne 1/Ligne 2 X Ligne 13)", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 609f, 328f, 16f), sf, true);
 			g.DrawString("14", TaxFonts.Font6, Brushes.Black, new RectangleF(761f, 609f, 19f, 15f), sf);
 			g.DrawString("Assurance d'affaires supplémentaire ", TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 633f, 328f, 16f), sf, true);
 			g.FillUserEntryField(382, 633, 81, 16);
