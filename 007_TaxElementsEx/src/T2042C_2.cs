@@ -329,13 +329,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Totals the second column, which uses fields ending in 1 and 6 (_11, _16 … _151, then
+		/// Totals the second column, which uses fields ending in 1 and 6 (_6, _11 … _151, then
 		/// _136).
 		/// </summary>
 		public static void
 			T2042C_2_T2042C_2_156_Script(TaxElements.CurrentContextCS Context)
 		{
-			Decimal a0 = Context.GetValue("T2042C_2", "FComp966105");
+			Decimal a0 = Context.GetValue("T2042C_2", "T2042C_2_6");
 
 			Decimal a1 = Context.GetValue("T2042C_2", "T2042C_2_11");
 
@@ -485,13 +485,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Totals the fourth column, which uses fields ending in 3 and 8 (_13, _18 … _153, then
+		/// Totals the fourth column, which uses fields ending in 3 and 8 (_8, _13 … _153, then
 		/// _138).
 		/// </summary>
 		public static void
 			T2042C_2_T2042C_2_158_Script(TaxElements.CurrentContextCS Context)
 		{
-			Decimal a0 = Context.GetValue("T2042C_2", "abcd");
+			Decimal a0 = Context.GetValue("T2042C_2", "T2042C_2_8");
 
 			Decimal a1 = Context.GetValue("T2042C_2", "T2042C_2_13");
 
