@@ -52,7 +52,7 @@ namespace TaxElementsEx
         public static void T2042P_2_sanCalc874_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "IMixedgrains");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc874", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc875_Script(CurrentContextCS Context)
@@ -70,7 +70,7 @@ namespace TaxElementsEx
         public static void T2042P_2_sanCalc877_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "IFlaxseed");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc877", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc878_Script(CurrentContextCS Context)
@@ -93,7 +93,7 @@ namespace TaxElementsEx
         public static void T2042P_2_sanCalc908_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9421");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc908", Context.CurrentMultiple(), f);
         }
 
         /// <summary>
@@ -143,55 +143,55 @@ namespace TaxElementsEx
         public static void T2042P_2_sanCalc925_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9471");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc925", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc926_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9472");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc926", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc928_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9473");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc928", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc930_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9474");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc930", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc927_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9470");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc927", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc929_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9476");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc929", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc931_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9477");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc931", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc932_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "Line9520");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc932", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc937_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "FLine475");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc937", Context.CurrentMultiple(), f);
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace TaxElementsEx
         public static void T2042P_2_sanCalc940_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "NISA502");
-            Context.Assign("T2042P_2", "sanCalc871", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc940", Context.CurrentMultiple(), f);
         }
 
         /// <summary>
@@ -247,13 +247,13 @@ namespace TaxElementsEx
         public static void T2042P_2_sanCalc934_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "T2042_110");
-            Context.Assign("T2042P_2", "sanCalc", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc934", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_sanCalc942_Script(CurrentContextCS Context)
         {
             decimal f = Context.GetRelatedValue("T2042_1", "T2042Gross");
-            Context.Assign("T2042P_2", "sanCalc", Context.CurrentMultiple(), f);
+            Context.Assign("T2042P_2", "sanCalc942", Context.CurrentMultiple(), f);
         }
 
         public static void T2042P_2_T2042P_Print2_Script(CurrentContextCS Context)
