@@ -172,7 +172,7 @@ namespace TaxElementsEx
         public static void T2042P_3_sanCalc1058_Script(CurrentContextCS Context)
         {
             decimal expResult = Context.GetRelatedValue("T2042_2","T2042_2_36");
-            Context.Assign("T2042P_2","sanCalc1049",Context.CurrentMultiple(), expResult);
+            Context.Assign("T2042P_3","sanCalc1058",Context.CurrentMultiple(), expResult);
         }
         public static void T2042P_3_sanCalc1056_Script(CurrentContextCS Context)
         {
