@@ -235,9 +235,8 @@ namespace TaxElementsEx
 		{
 			decimal AmountCha = Context.GetRelatedValue("T2042_4", "T2042_4_21");
 			
-			// This writes into sanCalc1081, the same field that sanCalc1081's own sum fills, so
-			// the run order decides which value remains.
-			Context.Assign("T2042P_4", "sanCalc1081", Context.CurrentMultiple(), AmountCha);
+			// This writes into its own field sanCalc1091, apart from the sum that sanCalc1081 fills.
+			Context.Assign("T2042P_4", "sanCalc1091", Context.CurrentMultiple(), AmountCha);
 		}   
 		#endregion
 
