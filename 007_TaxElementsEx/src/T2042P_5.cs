@@ -544,9 +544,9 @@ namespace TaxElementsEx
 		{
 			decimal actionTaxValue = Context.GetRelatedValue("T2042_3" ,"FarmCost6");
 
-			// The source is FarmCost6, while the target name matches the one used by the operation
-			// 4 script. Check both scripts before editing either target.
-			Context.Assign("T2042P_5", "sanCalc1139", Context.CurrentMultiple(), actionTaxValue);
+			// The source is FarmCost6, and the target name matches this script's own name, as in
+			// the operation 4 script. Check both scripts before editing either target.
+			Context.Assign("T2042P_5", "sanCalc1141", Context.CurrentMultiple(), actionTaxValue);
 
 		}//T2042P_5_sanCalc1141_Script
 
