@@ -115,11 +115,11 @@ namespace TaxElementsEx
         public static void T2042P_7_sanCalc1250_Script(CurrentContextCS Context) { Context.Assign(@"T2042_3", @"T2042_3_150", Context.CurrentMultiple(), Context.GetRelatedValue(@"T2042_3", @"T2042_3_50")); }
         public static void T2042P_7_sanCalc1247_Script(CurrentContextCS Context) { Context.Assign(@"T2042_3", @"T2042_3_150", Context.CurrentMultiple(), Context.GetRelatedValue(@"T2042_3", @"Farm9928")); }
         /// <summary>
-        /// Only these two scripts and the print flag read from T2042_4 instead of T2042_3. Both of
-        /// these scripts write to sanCalc1236.
+        /// Only these two scripts and the print flag read from T2042_4 instead of T2042_3. Each of
+        /// these scripts writes to the field named after it.
         /// </summary>
         public static void T2042P_7_sanCalc1236_Script(CurrentContextCS Context) { Context.Assign(@"T2042P_7", @"sanCalc1236", Context.CurrentMultiple(), Context.GetRelatedValue(@"T2042_4", @"Farm9923")); }
-        public static void T2042P_7_sanCalc1251_Script(CurrentContextCS Context) { Context.Assign(@"T2042P_7", @"sanCalc1236", Context.CurrentMultiple(), Context.GetRelatedValue(@"T2042_4", @"Farm9924")); }
+        public static void T2042P_7_sanCalc1251_Script(CurrentContextCS Context) { Context.Assign(@"T2042P_7", @"sanCalc1251", Context.CurrentMultiple(), Context.GetRelatedValue(@"T2042_4", @"Farm9924")); }
         /// <summary>
         /// Copies Print2042 from T2042_4 as a value into this page's T2042P_Print7, so whether the
         /// page prints follows that form's setting for the same copy.
