@@ -6,16 +6,16 @@ namespace TaxElementsEx
     {
 		public static void T2042P_8_sanCalc1252_Script(CurrentContextCS Context)
 		{
-			// Two separate scripts both assign sanCalc1236 on T2042P_8, one from Farm9929 and one
-			// from Farm9930, so whichever script runs last sets the value.
+			// Two separate scripts assign sanCalc1252 and sanCalc1253 on T2042P_8, one from Farm9929 and one
+			// from Farm9930, so each value is kept in its own field.
 			decimal w0040 = Context.GetRelatedValue("T2042_4", "Farm9929");
-			Context.Assign("T2042P_8", "sanCalc1236", Context.CurrentMultiple(), w0040);
+			Context.Assign("T2042P_8", "sanCalc1252", Context.CurrentMultiple(), w0040);
 		}
 
 		public static void T2042P_8_sanCalc1253_Script(CurrentContextCS Context)
 		{
 			decimal w0040 = Context.GetRelatedValue("T2042_4", "Farm9930");
-			Context.Assign("T2042P_8", "sanCalc1236", Context.CurrentMultiple(), w0040);
+			Context.Assign("T2042P_8", "sanCalc1253", Context.CurrentMultiple(), w0040);
 		}
 
 		public static void T2042P_8_T2042P_Print8_Script(CurrentContextCS Context)
