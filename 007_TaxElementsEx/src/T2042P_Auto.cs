@@ -529,10 +529,6 @@ namespace TaxElementsEx
 			Context.Assign("T2125P_6", "seeCalc461", Context.CurrentMultiple(), _T2042Auto_T2042Auto_123);
 		}
 
-		/// <summary>
-		/// Reads only the column-2 field. When the column is non-zero both branches of the
-		/// conditional give 0, so column 3 always gets 0 here.
-		/// </summary>
 		public static void T2042P_Auto_sanCalc1295_Script(CurrentContextCS Context)
 		{
 			Decimal _T2042P_Auto_T2042AutoInstNo = Context.GetValue("T2042P_Auto", "T2042AutoInstNo");
@@ -561,6 +557,10 @@ namespace TaxElementsEx
 			if (EqR1)
 			{
 				sancalc1294 = Context.GetValue("T2042Auto", _T2042P_Auto_T2042AutoInstNo, "Farmistleaselimit2");
+			}
+			else
+			{
+				sancalc1294 = Context.GetValue("T2042Auto", _T2042P_Auto_T2042AutoInstNo, "Farmistleaselimit3");
 			}
 			Decimal col41 = EqR1 ? sancalc1294 : sancalc1294;
 			Context.Assign("T2042P_Auto", "sanCalc1293", Context.CurrentMultiple(), col41);
