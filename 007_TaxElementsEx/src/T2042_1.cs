@@ -405,7 +405,7 @@ namespace TaxElementsEx
       var S9 = Context.GetRelatedValue("T2042_3", "STFarmBal2");
       var S10 = Context.Minimum(0, S9);
       var S11 = Context.GetRelatedValue("T2042Auto", "FarmAutoCCARecapture");
-      var S12 = Context.Sum("T2042_1", S0, S1, S2, S3, S4, S5, S6, S8, S10, S10, S11);
+      var S12 = Context.Sum("T2042_1", S0, S1, S2, S3, S4, S5, S6, S8, S10, S11);
       var S13 = -S12;
       Context.Assign("T2042_1", "FarmCCARecap", Context.CurrentMultiple(), S13);
     }
