@@ -91,12 +91,12 @@ internal sealed partial class T2042_3
     }
 
     /// <summary>
-    /// Row 3's column 11 copies STFarmCol10_1, row 1's column 10, as it stands.
+    /// Row 3's column 11 copies STFarmCol10_3, row 3's column 10, as it stands.
     /// </summary>
     public static void T2042_3_STFarmCol11_3_Script(CurrentContextCS Context)
     {
-        decimal stfarmcol10_1 = Context.GetValue("T2042_3", "STFarmCol10_1");
-        Context.Assign("T2042_3", "STFarmCol11_3", Context.CurrentMultiple(), stfarmcol10_1);
+        decimal stfarmcol10_3 = Context.GetValue("T2042_3", "STFarmCol10_3");
+        Context.Assign("T2042_3", "STFarmCol11_3", Context.CurrentMultiple(), stfarmcol10_3);
     }
 
     /// <summary>
