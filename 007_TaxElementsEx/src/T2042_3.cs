@@ -356,9 +356,10 @@ namespace TaxElementsEx
       decimal FarmSTCol8_3 = Context.GetValue("T2042_3", "FarmSTCol8_3");
       decimal Autodercol8_1 = Context.GetValue("T2042Auto", "T2042_AutoCol8_1");
       decimal Autodercol8_2 = Context.GetValue("T2042Auto", "T2042_AutoCol8_2");
+      decimal Autodercol8_3 = Context.GetValue("T2042Auto", "T2042_AutoCol8_3");
       // These are the column 8 amounts from the seven asset rows, the three short-term rows, and
-      // the auto form. Autodercol8_2 appears twice in the total as written.
-      decimal ELQFEmploymentCost = Col8_1 + Col8_2 + Col8_3 + Col8_4 + Col8_5 + Col8_6 + Col8_7 + FarmSTCol8_1 + FarmSTCol8_2 + FarmSTCol8_3 + Autodercol8_1 + Autodercol8_2 + Autodercol8_2;
+      // the three rows of the auto form.
+      decimal ELQFEmploymentCost = Col8_1 + Col8_2 + Col8_3 + Col8_4 + Col8_5 + Col8_6 + Col8_7 + FarmSTCol8_1 + FarmSTCol8_2 + FarmSTCol8_3 + Autodercol8_1 + Autodercol8_2 + Autodercol8_3;
 
       // Results
       decimal lowestValue = Context.Minimum(negCCA, ELQFEmploymentCost);
@@ -369,9 +370,9 @@ namespace TaxElementsEx
       // name with "=" 0 is passed exactly as the condition helper expects.
       decimal c79 = Context.SumAllCondionally("T2125_4","BusIELimit_DE","","=",0.0M);
       decimal c84 = Context.SumAllCondionally("T2121_2","FishIELimit_DE","","=",0.0M);
-      // FarmIELimit_Prev holds the running total from earlier copies of this form. It must be
-      // computed before this script reads it, so the two scripts depend on each other's order.
-      decimal prefarmIELimit = Context.GetValue("T2042_3", "FarmIELimit_Prev");
+      // FarmIELimit_Prev on the preceding copy holds the running total from earlier copies of this
+      // form, so this copy's own share is not part of it.
+      decimal prefarmIELimit = Context.GetPrevious("T2042_3", "FarmIELimit_Prev");
       // This adds up the limit shares already claimed elsewhere: the immediate expensing form,
       // every business and fishing copy of the form, and earlier copies of this farm form. These
       // four must stay in the same fraction-of-limit unit, or the product below is meaningless.
