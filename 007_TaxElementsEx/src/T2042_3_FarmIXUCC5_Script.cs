@@ -172,7 +172,7 @@ namespace TaxElementsEx {
         }
 
         public static void T2042_3_STFarmCol12_1_Script(CurrentContextCS Context)  {
-            Context.Assign("T2125_4", "STFarmCol12_1", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAColumn12", Context.GetValue("T2042_3", "STFarmUCC1"), Context.GetValue("T2042_3", "STFarmCol9_1")));
+            Context.Assign("T2042_3", "STFarmCol12_1", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAColumn12", Context.GetValue("T2042_3", "STFarmUCC1"), Context.GetValue("T2042_3", "STFarmCol9_1")));
         }
 
         public static void T2042_3_STFarmAdjPOD1_Script(CurrentContextCS Context)  {
