@@ -440,7 +440,7 @@ namespace TaxElementsEx
             decimal T2042_CCATermLoss21 = T2042_CCATermLoss2 ? 1 : 0;
             decimal T2042_CCA_15 = Context.GetValue("T2042_CCA", "T2042_CCA_15");
             decimal T2042CCATerminal1 = Context.GetFunctionValueDouble("T1G", "FuncCCATerminal", FarmCCACol6_2, T2042_CCATermLoss21, T2042_CCA_15);
-            Context.Assign("T2042_3", "T2042CCATerminal1", Context.CurrentMultiple(), T2042CCATerminal1);
+            Context.Assign("T2042_3", "T2042CCATerminal2", Context.CurrentMultiple(), T2042CCATerminal1);
         }
 
         // xml tags: FarmCCACol6_2 T2042_CCA_15 
@@ -566,7 +566,7 @@ namespace TaxElementsEx
             // This produces the use-maximum flag for the second row from its maximum and its
             // entered amount.
             decimal T2042P_MaxCCA9 = Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", T2042_CCA_26, T2042P_CCAAmt2);
-            Context.Assign("T2124_CCA", "T2042P_MaxCCA9", Context.CurrentMultiple(), T2042P_MaxCCA9);
+            Context.Assign("T2042_CCA", "T2042P_MaxCCA9", Context.CurrentMultiple(), T2042P_MaxCCA9);
         }
 
         // xml tags: T2042_CCA_15 T2042_CCA_16 T2042_CCA_18 FarmCCACol6_2 T2042_CCATermLoss2 T2042P_CCAClaimed2 
