@@ -88,11 +88,11 @@ namespace TaxElementsEx
 		{
 			decimal T2042_CCA_40 = Context.GetValue("T2042_CCA", "T2042_CCA_40");
 			decimal T2042P_CCAAmt3 = Context.GetValue("T2042_CCA", "T2042P_CCAAmt3");
-			// This stores the result under form "T2124_CCA", while the claim script reads
-			// T2042P_MaxCCA10 from "T2042_CCA". The two form keys must be kept in view when
+			// This stores the result under form "T2042_CCA", the form from which the claim script
+			// reads T2042P_MaxCCA10. The two form keys must be kept in view when
 			// tracing where the flag comes from.
 			decimal T2042P_MaxCCA10 = Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", T2042_CCA_40, T2042P_CCAAmt3);
-			Context.Assign("T2124_CCA", "T2042P_MaxCCA10", Context.CurrentMultiple(), T2042P_MaxCCA10);
+			Context.Assign("T2042_CCA", "T2042P_MaxCCA10", Context.CurrentMultiple(), T2042P_MaxCCA10);
 		}
 		public static void T2042_CCA_UCC20423_Script(CurrentContextCS Context)
 		{
@@ -231,7 +231,7 @@ namespace TaxElementsEx
 		{
 			decimal T2042_CCA_54 = Context.GetValue("T2042_CCA", "T2042_CCA_54");
 			decimal T2042P_CCAAmt4 = Context.GetValue("T2042_CCA", "T2042P_CCAAmt4");
-			// The result is assigned to "T2124_CCA" as in row 3, while line 202 reads the flag
+			// The result is assigned to "T2124_CCA", while line 202 reads the flag
 			// from "T2042_CCA".
 			decimal T2042P_MaxCCA11 = Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", T2042_CCA_54, T2042P_CCAAmt4);
 			Context.Assign("T2124_CCA", "T2042P_MaxCCA11", Context.CurrentMultiple(), T2042P_MaxCCA11);
