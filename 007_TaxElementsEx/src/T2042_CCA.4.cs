@@ -339,7 +339,7 @@ namespace TaxElementsEx
             decimal parameter0 = Context.GetValue("T2042_CCA", "FarmCCACol6_8");
             decimal parameter1 = Context.GetValue("T2042_CCA", "T2042_CCA_99");
             decimal returnValue = Context.GetFunctionValueDouble("T1G", "FuncCCARecapture", parameter0, parameter1);
-            Context.Assign("T2042_3", "T2042CCARecapture1", Context.CurrentMultiple(), returnValue);
+            Context.Assign("T2042_3", "T2042CCARecapture8", Context.CurrentMultiple(), returnValue);
         }
 
         /// <summary>
