@@ -485,8 +485,8 @@ namespace TaxElementsEx
                 Temppr17 = Context.Minimum(@T2042P_CCAAmt,@CCA);
             }
             decimal l62 = T2042P_MaxCCA?@CCA : Temppr17;
-            // The same target field, T2042P_CCAClaimed3, is also written by the row-15 rule.
-            Context.Assign(@"T2042_CCA",@"T2042P_CCAClaimed3",Context.CurrentMultiple(),l62);
+            // The target field, T2042P_CCAClaimed17, is read by the closing-balance rule for this row.
+            Context.Assign(@"T2042_CCA",@"T2042P_CCAClaimed17",Context.CurrentMultiple(),l62);
         }
 
         /// <summary>
