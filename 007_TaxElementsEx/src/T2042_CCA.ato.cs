@@ -9,12 +9,12 @@ namespace TaxElementsEx
 			decimal varT2042_CCA_250 = Context.GetValue("T2042_CCA", "T2042_CCA_250");
 			decimal varT2042P_CCAAmt18 = Context.GetValue("T2042_CCA", "T2042P_CCAAmt18");
 			decimal retT2042P_MaxCCA25;
-			// Both amounts are read from T2042_CCA, but the result is stored on the T2124_CCA
+			// Both amounts are read from T2042_CCA, and the result is stored on the same
 			// form.
 			retT2042P_MaxCCA25 = Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", varT2042_CCA_250, varT2042P_CCAAmt18);
 			// CurrentMultiple() keeps the value on the same repeating copy of the form that the
 			// inputs were read from.
-			Context.Assign("T2124_CCA", "T2042P_MaxCCA25", Context.CurrentMultiple(), retT2042P_MaxCCA25);
+			Context.Assign("T2042_CCA", "T2042P_MaxCCA25", Context.CurrentMultiple(), retT2042P_MaxCCA25);
 		}
 
 		public static void T2042_CCA_UCC204218_Script(CurrentContextCS Context)
