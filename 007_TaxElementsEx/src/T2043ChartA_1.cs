@@ -871,7 +871,7 @@ namespace TaxElementsEx
             g.DrawString("8", TaxFonts.Font6, Brushes.Black, new RectangleF(752f, 397f, 15f, 16f), sf);
             sf.Alignment = System.Drawing.StringAlignment.Near;
             g.DrawString("Remarque 4 : Si vous participez aux programmes Agri-stabilité et Agri-investissement, consultez le " + "\n" + "formulaire T1163, T1164 T1273 ou T1274 que vous avez rempli pour votre entreprise au lieu du formulaire T2042. Si vous utilisez un de ces formulaires, entrez les montants suivants :" + "\n" + "" + "\n" + "• le montant de la ligne 9968 au montant 1;" + "\n" + "" + "\n" + "• le montant de la ligne 9937 au montant 2;" + "\n" + "" + "\n" + "• le montant de la ligne 9938 au montant 3;" + "\n" + "" + "\n" + "• le total de toutes les dépenses effectuées dans le cadre d'une transaction avec lien de dépendance de la section « Dépenses » au montant 4."  , TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 452f, 602f, 194f), sf);
-            g.DrawString("Dépenses agricoles brutes admissibles :"+" "+" Montant 1 moins montant 5" , TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 647f, 602f, 16f), sf,true);
+            g.DrawString("Remboursement du crédit d'impôt pour la remise des produits issus de la redevance sur les combustibles aux agriculteurs qui vous a été attribué dans l'année selon la lettre de la société de personnes" , TaxFonts.Font4, Brushes.Black, new RectangleF(48f, 647f, 602f, 16f), sf,true);
 
             g.DrawLine(TaxPens.Regular, 656, 184, 737, 184);
             g.DrawLine(TaxPens.Regular, 719, 169, 719, 185);
