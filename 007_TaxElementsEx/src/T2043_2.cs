@@ -332,9 +332,9 @@ public static void
             // change to the print choice on T2043_1 carries through here.
             decimal T2043Print1_Multival = Context.GetRelatedValue("T2043_1","T2043Print1");
 
-            // The copied value is assigned into the T2043_1 form under T2043Print2, at the current
+            // The copied value is assigned into the T2043_2 form under T2043Print2, at the current
             // multiple.
-            Context.Assign("T2043_1","T2043Print2",Context.CurrentMultiple(), T2043Print1_Multival);
+            Context.Assign("T2043_2","T2043Print2",Context.CurrentMultiple(), T2043Print1_Multival);
         }
 
         // The default paint method
