@@ -15,7 +15,7 @@ Context.Assign("T2043_3", "T2043PartnersCredit", Context.CurrentMultiple(), Scr_
 public static void T2043_3_T2043_Part5_5A_Script(CurrentContextCS Context) {
 decimal T2043_Part2_2E = 0;
 T2043_Part2_2E = Context.GetValue("T2043_2", "T2043_Part2_2E");
-Context.Assign("T2043_1", "T2043_Part5_5A", Context.CurrentMultiple(), T2043_Part2_2E);
+Context.Assign("T2043_3", "T2043_Part5_5A", Context.CurrentMultiple(), T2043_Part2_2E);
 }
 public static void T2043_3_T2043_67079_Script(CurrentContextCS Context) {
 decimal Province = 0; decimal T2043_67079 = 0; decimal T2043_PartC_67079 = 0;
