@@ -375,7 +375,7 @@ namespace TaxElementsEx
 					bool condFPBlank = Context.IfBlank( DescFP);
 					if( condFPBlank )
 					{
-						SelectDescTrust_ = Context.GetValueStr("S3QSBC", selectLocal,  "S3_QSBC_Trust");
+						SelectDescTrust_ = Context.GetValueStr("S3QFP", selectLocal,  "S3_QFP_Trust");
 					}
 					DescTrust = (condFPBlank ? SelectDescTrust_ : DescFP);
 				}
@@ -385,7 +385,7 @@ namespace TaxElementsEx
 					if( condSBC )
 					{
 						DescSBC = Context.GetValueStr("S3QSBC", selectLocal,  "S3_QSBC_BN");
-						SelectDescSBC = (Context.IfBlank( DescSBC) ? SelectDescTrust_ : DescSBC);
+						SelectDescSBC = (Context.IfBlank( DescSBC) ? Context.GetValueStr("S3QSBC", selectLocal,  "S3_QSBC_Trust") : DescSBC);
 					}
 					DescTrust = (condSBC ? SelectDescSBC : "");
 				}
