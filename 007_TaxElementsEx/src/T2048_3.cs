@@ -373,13 +373,13 @@ namespace TaxElementsEx
 			Context.Assign("T2048_3", "T2048_17218", Context.CurrentMultiple(), vResult);
 		}
 		/// <summary>
-		/// Copies the print flag from the related T2048_1 into T2048_1's own T2048_3Print field, so
+		/// Copies the print flag from the related T2048_1 into this page's own T2048_3Print field, so
 		/// this page prints alongside it.
 		/// </summary>
 		public static void T2048_3_T2048_3Print_Script(CurrentContextCS Context)
 		{
 			decimal vPrint2048_3 = Context.GetRelatedValue("T2048_1", "T2048_1Print");
-			Context.Assign("T2048_1", "T2048_3Print", Context.CurrentMultiple(), vPrint2048_3);
+			Context.Assign("T2048_3", "T2048_3Print", Context.CurrentMultiple(), vPrint2048_3);
 		}		
 		#endregion
 
