@@ -380,14 +380,14 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// The flag is copied from T2048_1 and written back onto T2048_1, not onto T2048_4.
+		/// The flag is copied from T2048_1 and written onto T2048_4.
 		/// </summary>
 		public static void T2048_4_T2048_4Print_Script(CurrentContextCS Context)
 		{
 			decimal r = Context.GetRelatedValue("T2048_1", "T2048_1Print")// $T2048_1\T2048_1Print
 ;
  
-			Context.Assign("T2048_1", "T2048_4Print", Context.CurrentMultiple(), r) ;
+			Context.Assign("T2048_4", "T2048_4Print", Context.CurrentMultiple(), r) ;
 			
 			return ;
 		}
