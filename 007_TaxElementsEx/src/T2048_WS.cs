@@ -158,23 +158,22 @@ namespace TaxElementsEx
 			g.DrawString("Gains en capital disponibles pour la déduction de AAPE, BAPA dans le cadre d'un CAC",TaxFonts.Font4,Brushes.Black,new RectangleF(49,230,627,16),sf,true);
 			g.DrawString("Montant de la provision de 2025 pour des dispositions de AAPE selon un TAE",TaxFonts.Font4,Brushes.Black,new RectangleF(49,254,627,16),sf,true);
 			g.DrawString("Montant de la provision de 2025 pour des dispositions de BAPA selon un TAE",TaxFonts.Font4,Brushes.Black,new RectangleF(49,278,627,16),sf,true);
-			// These two calls draw at the same rectangles as the two rows above, so those places
-			// get their text twice.
-			g.DrawString("Montant de la provision de 2025 pour des dispositions de AAPE selon un TAE",TaxFonts.Font4,Brushes.Black,new RectangleF(49,254,627,16),sf,true);
-			g.DrawString("Montant de la provision de 2025 pour des dispositions de BAPA selon un TAE",TaxFonts.Font4,Brushes.Black,new RectangleF(49,278,627,16),sf,true);
-			// The line 25395 row sits at y 302, one row after the last distinct reserve row.
-			g.DrawString("Déduction pour gains en capital demandée à la ligne 25395",TaxFonts.Font4,Brushes.Black,new RectangleF(49,302,627,16),sf,true);
+			// These two calls draw the QCC reserve rows below the QBT ones.
+			g.DrawString("Montant de la provision de 2025 pour des dispositions de AAPE selon un CAC",TaxFonts.Font4,Brushes.Black,new RectangleF(49,302,627,16),sf,true);
+			g.DrawString("Montant de la provision de 2025 pour des dispositions de BAPA selon un CAC",TaxFonts.Font4,Brushes.Black,new RectangleF(49,326,627,16),sf,true);
+			// The line 25395 row sits at y 350, one row after the last reserve row.
+			g.DrawString("Déduction pour gains en capital demandée à la ligne 25395",TaxFonts.Font4,Brushes.Black,new RectangleF(49,350,627,16),sf,true);
 			g.DrawLine(TaxPens.Regular,682,221,760,221);
 			g.DrawLine(TaxPens.Regular,682,245,760,245);
 			g.DrawLine(TaxPens.Regular,682,269,760,269);
 			g.DrawLine(TaxPens.Regular,682,293,760,293);
-			// These two amount lines repeat positions already drawn above.
-			g.DrawLine(TaxPens.Regular,682,269,760,269);
-			g.DrawLine(TaxPens.Regular,682,293,760,293);
+			// These two amount lines belong to the QCC reserve rows.
 			g.DrawLine(TaxPens.Regular,682,317,760,317);
-			// Divider spans from 206 to 318, matching the French rows rather than the English
+			g.DrawLine(TaxPens.Regular,682,341,760,341);
+			g.DrawLine(TaxPens.Regular,682,365,760,365);
+			// Divider spans from 206 to 366, matching the French rows rather than the English
 			// ones.
-			g.DrawLine(TaxPens.Regular,742,206,742,318);
+			g.DrawLine(TaxPens.Regular,742,206,742,366);
         }
     }
 }
