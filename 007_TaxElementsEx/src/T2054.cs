@@ -150,7 +150,7 @@ namespace TaxElementsEx
         public static void T2054_T2054_Part3_Part31_Line210_1_ProcessScript(CurrentContextCS Context)
         {
             string value = Context.GetValueStr("T2054_2","T2054Part3_210_1");
-            Context.Assign("T2054_2","T2054Part3_230_1",Context.CurrentMultiple(),value);
+            Context.Assign("T2054_2","T2054Part3_210_1",Context.CurrentMultiple(),value);
         }
         /// <summary>
         /// Part3 row 1, line 220. Builds one value from the two stored parts 220a_1 and 220b_1,
@@ -743,7 +743,7 @@ namespace TaxElementsEx
         public static void T2054_T2054_Part5_Part51_Line336_1_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T2054_3","T2054_Line336_1");
-            Context.Assign("T2054_3","T2054Part5_334_1",Context.CurrentMultiple(),value);
+            Context.Assign("T2054_3","T2054Part5_336_1",Context.CurrentMultiple(),value);
         }
         /// <summary>
         /// Part5 row 2 pre-script, reading flag T2054Part5Row2.
