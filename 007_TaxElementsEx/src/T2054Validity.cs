@@ -120,11 +120,11 @@ namespace TaxElementsEx
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("Impossible d'employer la TED ou l'ImpôtNet si l'une des conditions suivantes s'applique :", TaxFonts.Font7, Brushes.Navy, new RectangleF(48, 84, 641, 16),sf, false);
 
-			g.DrawString("Etat aux fins de la TED ou de l'ImpôtNet :" 			   		  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 111, 324, 16),sf, false);
-			g.DrawString("Etat aux fins de la TED ou de l'ImpôtNet :"					  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 135, 600, 16),sf, false);
-			g.DrawString("Etat aux fins de la TED ou de l'ImpôtNet :"					  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 159, 324, 16),sf, false);
-			g.DrawString("Etat aux fins de la TED ou de l'ImpôtNet :", TaxFonts.Font2, Brushes.Black, new RectangleF(86, 183, 600, 16),sf, false);
-			g.DrawString("Etat aux fins de la TED ou de l'ImpôtNet :"					  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 207, 600, 16),sf, false);
+			g.DrawString("Nom de la personne-ressource absent."			   		  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 111, 324, 16),sf, false);
+			g.DrawString("Numéro de téléphone absent."					  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 135, 600, 16),sf, false);
+			g.DrawString("Nom de l'agent autorisé absent."					  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 159, 324, 16),sf, false);
+			g.DrawString("Poste ou titre de l'agent autorisé absent.", TaxFonts.Font2, Brushes.Black, new RectangleF(86, 183, 600, 16),sf, false);
+			g.DrawString("Date de signature absente."					  , TaxFonts.Font2, Brushes.Black, new RectangleF(86, 207, 600, 16),sf, false);
 		}
 	}
 }
