@@ -19,8 +19,7 @@ namespace TaxElementsEx
 		
 		#region Calculations
 		/// <summary>
-		/// Despite its name, this writes the 1% result to seeCalc193, so the T2054Line4A field read
-		/// by the line D script is not set here.
+		/// This writes the 1% result to the T2054Line4A field read by the line D script.
 		/// </summary>
 		public static void T2054_4_T2054Line4A_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -29,7 +28,7 @@ namespace TaxElementsEx
 			// Line A is taken at 1% of eligible dividends, for example 250000 gives 2500.
 			decimal _Line4A = _EligibleDiv * (decimal)0.01;
 		
-			Context.Assign("T2054_4","seeCalc193",Context.CurrentMultiple(),_Line4A);
+			Context.Assign("T2054_4","T2054Line4A",Context.CurrentMultiple(),_Line4A);
 		}
 		
 		public static void T2054_4_seeCalc511_Script(TaxElements.CurrentContextCS Context)
@@ -100,14 +99,13 @@ namespace TaxElementsEx
 		}
 		
 		/// <summary>
-		/// This writes line C into T2054_LineF, the same field the line F script sets, so whichever
-		/// runs last sets the value.
+		/// This writes line C into sanCalc449.
 		/// </summary>
 		public static void T2054_4_sanCalc449_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal _LineC = Context.GetValue("T2054_1","T2054_LineC");
 		
-			Context.Assign("T2054_4","T2054_LineF",Context.CurrentMultiple(),_LineC);
+			Context.Assign("T2054_4","sanCalc449",Context.CurrentMultiple(),_LineC);
 		}
 		
 		public static void T2054_4_T2054_LineH_Script(TaxElements.CurrentContextCS Context)
