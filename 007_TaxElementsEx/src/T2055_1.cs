@@ -8,15 +8,14 @@ namespace TaxElementsEx
 internal sealed class T2055_1
 {
   /// <summary>
-  /// This writes into T2054_1 and not into this form, so the company name lands on the T2054
-  /// schedule.
+  /// This writes the company name into this form's T2055_002 field.
   /// </summary>
   public static void T2055_1_T2055_002_Script(CurrentContextCS Context)
   {
     string S = Context.GetSystemText("CompanyName");
     // The company name is cut to its first 80 characters before it is assigned.
     string L = Context.LeftString(S, 80);
-    Context.Assign("T2054_1", "T2054_002", Context.CurrentMultiple(), L);
+    Context.Assign("T2055_1", "T2055_002", Context.CurrentMultiple(), L);
   }
 
   public static void T2055_1_T2055_001_Script(CurrentContextCS Context)
