@@ -24,7 +24,7 @@ namespace TaxElementsEx
         public static void T2062A_1_T2062A_SIN_Script(CurrentContextCS Context)
         {
             string value = Context.GetSystemText("SIN");
-            Context.Assign("T2062A_1", "T2062_SIN", Context.CurrentMultiple(), value);
+            Context.Assign("T2062A_1", "T2062A_SIN", Context.CurrentMultiple(), value);
         }
 
         public static void T2062A_1_T2062A_ITNApplication_Script(CurrentContextCS Context)
@@ -185,9 +185,8 @@ namespace TaxElementsEx
 
         public static void T2062A_1_T2062A_CorrespondanceVRep_Script(CurrentContextCS Context)
         {
-            // This reads the main form's filer correspondence flag rather than a representative
-            // one, so it always matches the field above.
-            bool value = Context.GetRelatedValueBool("T2062_1", "T2062_CorrespondanceV");
+            // This reads the main form's representative correspondence flag.
+            bool value = Context.GetRelatedValueBool("T2062_1", "T2062_CorrespondanceVRep");
             Context.Assign("T2062A_1", "T2062A_CorrespondanceVRep", Context.CurrentMultiple(), value);
         }
 
