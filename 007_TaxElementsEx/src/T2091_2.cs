@@ -135,7 +135,7 @@ namespace TaxElementsEx
 		{
 			string sanCalc56;
 			sanCalc56 = Context.GetSystemText("SIN");
-			Context.Assign("T1_1", "T1_1_6", Context.CurrentMultiple(), sanCalc56);
+			Context.Assign("T2091_2", "sanCalc914", Context.CurrentMultiple(), sanCalc56);
 		}
 		// Print the declaration date.
 		public static void T2091_2_sanUser376_Script(CurrentContextCS Context)
