@@ -23,9 +23,8 @@ namespace TaxElementsEx
         if (!fexpression__0)
           fpair__3 = Context.GetRelatedValue("T2091_3","T2091_Line7");
         decimal sresult__ = fexpression__0 ? 0m : fpair__3;
-        // The result is written to T2091_2, while Line38 later reads T2091_4 Line33. The two only
-        // match if T2091_4 Line33 is set somewhere else.
-        Context.Assign("T2091_2","T2091_Line33",Context.CurrentMultiple(),sresult__);
+        // The result is written to T2091_4, where Line38 later reads Line33.
+        Context.Assign("T2091_4","T2091_Line33",Context.CurrentMultiple(),sresult__);
       }
       
       public static void T2091_4_T2091_Line34_Script(TaxElements.CurrentContextCS Context)
@@ -49,9 +48,9 @@ namespace TaxElementsEx
         if (!fexpression__0)
           fpair__3 = Context.GetRelatedValue("T2091_3","T2091_Line12");
         decimal sresult__ = fexpression__0 ? 0m : fpair__3;
-        // Also written to T2091_2, while Line37Sub reads T2091_4 Line35. The same applies to
+        // Also written to T2091_4, where Line37Sub reads Line35. The same applies to
         // Line36 below.
-        Context.Assign("T2091_2","T2091_Line35",Context.CurrentMultiple(),sresult__);
+        Context.Assign("T2091_4","T2091_Line35",Context.CurrentMultiple(),sresult__);
       }
       
       public static void T2091_4_T2091_Line36_Script(TaxElements.CurrentContextCS Context)
@@ -63,7 +62,7 @@ namespace TaxElementsEx
         if (!fexpression__0)
           fpair__3 = Context.GetRelatedValue("T2091_3","T2091_Line8");
         decimal sresult__ = fexpression__0 ? 0m : fpair__3;
-        Context.Assign("T2091_2","T2091_Line36",Context.CurrentMultiple(),sresult__);
+        Context.Assign("T2091_4","T2091_Line36",Context.CurrentMultiple(),sresult__);
       }
       
       public static void T2091_4_T2091_Line37Sub_Script(TaxElements.CurrentContextCS Context)
