@@ -28,7 +28,7 @@ namespace TaxElementsEx
 		{
 			decimal sanCalc5;
 			sanCalc5 = Context.GetValue("T2091_WS1", "T2091WS1_Line1") + Context.GetValue("T2091_WS1", "T2091WS1_Line2");
-			Context.Assign("T2091_1", "T2091WS1_Line3", Context.CurrentMultiple(), sanCalc5);
+			Context.Assign("T2091_WS1", "T2091WS1_Line3", Context.CurrentMultiple(), sanCalc5);
 		}
 		public static void T2091_WS1_T2091WS1_Line4_Script(CurrentContextCS Context)
 		{
@@ -53,7 +53,7 @@ namespace TaxElementsEx
 			}
 			// Clamping at zero keeps the result from going negative, though the branches above
 			// only produce 0, 13 or a positive count.
-			Context.Assign("T2091_WS", "T2091WS1_Line4", Context.CurrentMultiple(), Context.Maximum(System.Convert.ToDecimal(0), sanCalc35));
+			Context.Assign("T2091_WS1", "T2091WS1_Line4", Context.CurrentMultiple(), Context.Maximum(System.Convert.ToDecimal(0), sanCalc35));
 		}
 		// Copy from T2091 WS.
 		public static void T2091_WS1_T2091WS1_Line5_Script(CurrentContextCS Context)
