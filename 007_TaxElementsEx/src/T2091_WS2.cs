@@ -60,7 +60,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// When either nonresident flag is set, Line3 passes through unchanged. Otherwise it
-		/// becomes Line3 + 1, so 10 becomes 11. The result is written to T2091_2, not to this
+		/// becomes Line3 + 1, so 10 becomes 11. The result is written to this
 		/// worksheet.
 		/// </summary>
 		public static void T2091_WS2_T2091WS1_Line23_Script(CurrentContextCS Context)
@@ -75,7 +75,7 @@ namespace TaxElementsEx
 				d2 = d + 1m;
 			}
 			decimal num = flag ? d : d2;
-			Context.Assign("T2091_2", "T2091WS1_Line23", Context.CurrentMultiple(), num);
+			Context.Assign("T2091_WS2", "T2091WS1_Line23", Context.CurrentMultiple(), num);
 		}
 
 		/// <summary>
@@ -160,7 +160,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Same nonresident rule as Line23, but it reads T2091_WS Line1 and writes to T2091_WS1.
+		/// Same nonresident rule as Line23, but it reads T2091_WS Line1.
 		/// </summary>
 		public static void T2091_WS2_T2091WS1_Line32_Script(CurrentContextCS Context)
 		{
@@ -174,7 +174,7 @@ namespace TaxElementsEx
 				d2 = d + 1m;
 			}
 			decimal num = flag ? d : d2;
-			Context.Assign("T2091_WS1", "T2091WS1_Line32", Context.CurrentMultiple(), num);
+			Context.Assign("T2091_WS2", "T2091WS1_Line32", Context.CurrentMultiple(), num);
 		}
 
 		/// <summary>
