@@ -688,10 +688,9 @@ namespace TaxElementsEx {
 			string BoatName = Context.GetValueStr("T2121", "BoatName");
 			bool expr07 = Context.IfBlank(BoatName);
 			decimal Empty2121 = Context.GetValue("T2121", "Empty2121");
-			// A blank boat name is flagged only when it is blank and Empty2121 is false. As
-			// written, the test is true exactly when Empty2121 is set or the name is blank, so the
-			// result simplifies accordingly.
-			bool expr0A = Context.ToBool(Empty2121) || expr07 == Context.ToBool(1);
+			// A blank boat name is flagged only when it is blank and Empty2121 is false. The
+			// test is true exactly when Empty2121 is set, and then the flag is forced false.
+			bool expr0A = Context.ToBool(Empty2121);
 			bool expr0C = expr0A ? false : expr07;
 			Context.Assign("T2121","T2121_147", Context.CurrentMultiple(), expr0C);
 		}
