@@ -446,7 +446,7 @@ namespace TaxElementsEx
             decimal D_4 = (Fishautoccabase3 * (new decimal(3, 0, 0, false, 1)));
             bool T2121AutoLoss3 = Context.GetValueBool("T2121Auto", "T2121AutoLoss3");
             decimal T2121Auto_90_1 = Context.GetValue("T2121Auto", "T2121Auto_90");
-            decimal FishAutoCol9_1_3 = Context.GetValue("T2121Auto", "FishAutoCol9_1");
+            decimal FishAutoCol9_1_3 = Context.GetValue("T2121Auto", "FishAutoCol9_3");
             decimal T2121_NORRANIAStart_3 = Context.GetRelatedValue("T2121", "T2121_NORRANIAStart");
             decimal T2121_NORRANIAEnd_3 = Context.GetRelatedValue("T2121", "T2121_NORRANIAEnd");
             decimal Fishautocca3 = Context.GetValue("T2121Auto", "Fishautocca3");
@@ -537,7 +537,7 @@ namespace TaxElementsEx
             decimal D_10 = (Fishautoccabase2 * (new decimal(3, 0, 0, false, 1)));
             bool T2121AutoLoss2_1 = Context.GetValueBool("T2121Auto", "T2121AutoLoss2");
             decimal T2121Auto_89_1 = Context.GetValue("T2121Auto", "T2121Auto_89");
-            decimal FishAutoCol9_3_2 = Context.GetValue("T2121Auto", "FishAutoCol9_1");
+            decimal FishAutoCol9_3_2 = Context.GetValue("T2121Auto", "FishAutoCol9_2");
             decimal T2121_NORRANIAStart_5 = Context.GetValue("T2121", "T2121_NORRANIAStart");
             decimal T2121_NORRANIAEnd_5 = Context.GetValue("T2121", "T2121_NORRANIAEnd");
             decimal Fishautocca2_1 = Context.GetValue("T2121Auto", "Fishautocca2");
