@@ -12,7 +12,7 @@ namespace TaxElementsEx
 			
 			// Copies the tax shelter text from the fishing entry page unchanged to this field.
 			string LocalVariable000 = Context.GetRelatedValueStr("T2121","FishShelter");
-			Context.Assign("T2042P_1","sanCalc860",Context.CurrentMultiple(), LocalVariable000);
+			Context.Assign("T2121P_1","sanCalc1304",Context.CurrentMultiple(), LocalVariable000);
 		}
 	}
 }
