@@ -12,7 +12,7 @@ namespace TaxElementsEx
 			
 			// Copies the other income amount from the fishing entry page unchanged to print.
 			decimal LocalVariable000 = Context.GetRelatedValue("T2121","T2121Other");
-			Context.Assign("T2042P_2","sanCalc882",Context.CurrentMultiple(), LocalVariable000);
+			Context.Assign("T2121P_1","sanCalc1334",Context.CurrentMultiple(), LocalVariable000);
 		}
 	}
 }
