@@ -12,7 +12,7 @@ namespace TaxElementsEx
 			
 			// Copies the other-income description text from the fishing entry page unchanged.
 			string LocalVariable000 = Context.GetRelatedValueStr("T2121","T2121Other_Desc");
-			Context.Assign("T2121P_1","sanCalc866",Context.CurrentMultiple(), LocalVariable000);
+			Context.Assign("T2121P_1","sanCalc1337",Context.CurrentMultiple(), LocalVariable000);
 		}
 	}
 }
