@@ -51,10 +51,9 @@ namespace TaxElementsEx {
 
 		public static void T2121P_5_sanCalc1558_Script(TaxElements.CurrentContextCS Context)
 		{
-			// This reads and writes the same pair of fields as sanCalc1567, so running either
-			// script gives the same result.
-			decimal f_T2121_3_2 = Context.GetRelatedValue("T2121_3", "T2121_3_2");
-			Context.Assign("T2042P_5", "sanCalc1135", Context.CurrentMultiple(), f_T2121_3_2);
+			// This writes the same target field as sanCalc1567, but reads line 8 as its source.
+			decimal f_T2121_3_8 = Context.GetRelatedValue("T2121_3", "T2121_3_8");
+			Context.Assign("T2042P_5", "sanCalc1135", Context.CurrentMultiple(), f_T2121_3_8);
 		}
 
 		public static void T2121P_5_sanCalc1561_Script(TaxElements.CurrentContextCS Context)
