@@ -165,13 +165,13 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// The print flag comes from PrintT2121 on the main form and is written to T2121P_5, so the
-        /// flag is set on that page, not on this one.
+        /// The print flag comes from PrintT2121 on the main form and is written to T2121P_6, so the
+        /// flag is set on this page.
         /// </summary>
         public static void T2121P_6_T2121P_Print6_Script(TaxElements.CurrentContextCS Context)
         {
             decimal TaxElementsValue1 = Context.GetRelatedValue("T2121", "PrintT2121");
-            Context.Assign("T2121P_5", "T2121P_Print6", Context.CurrentMultiple(), TaxElementsValue1);
+            Context.Assign("T2121P_6", "T2121P_Print6", Context.CurrentMultiple(), TaxElementsValue1);
         }
 
         /// <summary>
