@@ -46,7 +46,7 @@ public static void T2121P_Auto_T2121P_AutoLine1_Script(TaxElements.CurrentContex
    // Nearly every line below chooses the "2" field when T2121AutoColNo is 0 and the "3" field for
    // any other value. The column number must therefore be set before these lines are used.
    seeCalc645 = Context.GetValue("T2121P_Auto", "T2121AutoColNo") == 0 ? Context.GetValue("T2121Auto", Context.GetValue("T2121P_Auto", "T2121AutoInstNo"), "FishAutoKM2") : Context.GetValue("T2121Auto", Context.GetValue("T2121P_Auto", "T2121AutoInstNo"), "FishAutoKM3");
-   Context.Assign("T2042P_Auto", "T2042P_AutoLine1", Context.CurrentMultiple(), seeCalc645);
+   Context.Assign("T2121P_Auto", "T2121P_AutoLine1", Context.CurrentMultiple(), seeCalc645);
 }
 }
 
@@ -56,7 +56,7 @@ public static void T2121P_Auto_T2121P_AutoLine2_Script(TaxElements.CurrentContex
    ;
 {
    seeCalc646 = Context.GetValue("T2121P_Auto", "T2121AutoColNo") == 0 ? Context.GetValue("T2121Auto", Context.GetValue("T2121P_Auto", "T2121AutoInstNo"), "FishAutoKmTotal2") : Context.GetValue("T2121Auto", Context.GetValue("T2121P_Auto", "T2121AutoInstNo"), "FishAutoKmTotal3");
-   Context.Assign("T2125P_Auto", "T2121P_AutoLine2", Context.CurrentMultiple(), seeCalc646);
+   Context.Assign("T2121P_Auto", "T2121P_AutoLine2", Context.CurrentMultiple(), seeCalc646);
 }
 }
 
