@@ -579,9 +579,9 @@ namespace TaxElementsEx {
 			// Diagnostic flag covering rows 1 to 7. It is set when any row has class 14.1 and a
 			// positive cost.
 			decimal YOR = Context.GetSystemValue("YOR");
-			// The year test is an exact match. Every other year skips the row checks and leaves
-			// the flag false.
-			bool YOR2017Plus = YOR == 2017;
+			// The year test is a lower bound. Earlier years skip the row checks and leave the
+			// flag false.
+			bool YOR2017Plus = YOR >= 2017;
 			bool T2121AdditionsForCED_Diag = false;
 			if(YOR2017Plus){
 			decimal FishXI1 = Context.GetValue("T2121_2","FishXI1");
@@ -627,7 +627,7 @@ namespace TaxElementsEx {
 			// row 3 and nothing else qualifying sets it to true.
 			T2121AdditionsForCED_Diag = T2121_2_A11 || T2121_2_A12 || T2121_2_A13 || T2121_2_A14 || T2121_2_A15 || T2121_2_A16 || T2121_2_A17;
 			}
-			// The result is false outside the matched year. Inside it, the result equals the row
+			// The result is false before 2017. From then on, the result equals the row
 			// check.
 			bool T2121AdditionsForCEC_Diag = YOR2017Plus ? T2121AdditionsForCED_Diag : false;
 			Context.Assign("T2121_2","T2121AdditionsForCEC_Diag",Context.CurrentMultiple(),T2121AdditionsForCEC_Diag);
