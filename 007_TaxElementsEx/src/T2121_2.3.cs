@@ -51,8 +51,8 @@ namespace TaxElementsEx {
 		public static void T2121_2_STFishCol8_1_Script(TaxElements.CurrentContextCS Context) {
 			decimal STFishDIEP1 = Context.GetValue("T2121_2", "STFishDIEP1");
 			decimal STFishDIEP_POD1 = Context.GetValue("T2121_2", "STFishDIEP_POD1");
-			decimal FishClassST3 = Context.GetValue("T2121_2", "FishClassST3");
-			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", STFishDIEP1, STFishDIEP_POD1, FishClassST3);
+			decimal FishClassST1 = Context.GetValue("T2121_2", "FishClassST1");
+			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", STFishDIEP1, STFishDIEP_POD1, FishClassST1);
 			Context.Assign("T2121_2", "STFishCol8_1", Context.CurrentMultiple(), local);
 		}
 		public static void T2121_2_STFishCol9_1_Script(TaxElements.CurrentContextCS Context) {
@@ -121,8 +121,8 @@ namespace TaxElementsEx {
 		public static void T2121_2_STFishCol8_2_Script(TaxElements.CurrentContextCS Context) {
 			decimal STFishDIEP2 = Context.GetValue("T2121_2", "STFishDIEP2");
 			decimal STFishDIEP_POD2 = Context.GetValue("T2121_2", "STFishDIEP_POD2");
-			decimal FishClassST3 = Context.GetValue("T2121_2", "FishClassST3");
-			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", STFishDIEP2, STFishDIEP_POD2, FishClassST3);
+			decimal FishClassST2 = Context.GetValue("T2121_2", "FishClassST2");
+			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", STFishDIEP2, STFishDIEP_POD2, FishClassST2);
 			Context.Assign("T2121_2", "STFishCol8_2", Context.CurrentMultiple(), local);
 		}
 		public static void T2121_2_STFishCol9_2_Script(TaxElements.CurrentContextCS Context) {
@@ -172,8 +172,8 @@ namespace TaxElementsEx {
 			decimal STFishCol9_2 = Context.GetValue("T2121_2", "STFishCol9_2");
 			decimal STFishCol11_2 = Context.GetValue("T2121_2", "STFishCol11_2");
 			decimal STFishPOD2 = Context.GetValue("T2121_2", "STFishPOD2");
-			decimal STFishDIEP_POD1 = Context.GetValue("T2121_2", "STFishDIEP_POD1");
-			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCACol13", STFishCol9_2, STFishCol11_2, STFishPOD2, STFishDIEP_POD1);
+			decimal STFishDIEP_POD2 = Context.GetValue("T2121_2", "STFishDIEP_POD2");
+			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCACol13", STFishCol9_2, STFishCol11_2, STFishPOD2, STFishDIEP_POD2);
 			Context.Assign("T2121_2", "FishSTAdjPOD2", Context.CurrentMultiple(), local);
 		}
 		public static void T2121_2_FishSTAdjUCC3_Script(TaxElements.CurrentContextCS Context) {
@@ -237,8 +237,8 @@ namespace TaxElementsEx {
 			decimal STFishCol9_3 = Context.GetValue("T2121_2", "STFishCol9_3");
 			decimal STFishCol11_3 = Context.GetValue("T2121_2", "STFishCol11_3");
 			decimal STFishPOD3 = Context.GetValue("T2121_2", "STFishPOD3");
-			decimal STFishDIEP_POD1 = Context.GetValue("T2121_2", "STFishDIEP_POD1");
-			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCACol13", STFishCol9_3, STFishCol11_3, STFishPOD3, STFishDIEP_POD1);
+			decimal STFishDIEP_POD3 = Context.GetValue("T2121_2", "STFishDIEP_POD3");
+			decimal local = Context.GetFunctionValueDouble("T1G", "FuncCCACol13", STFishCol9_3, STFishCol11_3, STFishPOD3, STFishDIEP_POD3);
 			Context.Assign("T2121_2", "FishSTAdjPOD3", Context.CurrentMultiple(), local);
 		}
 		public static void T2121_2_FishEffAmortP1_Script(TaxElements.CurrentContextCS Context) {
