@@ -351,7 +351,7 @@ namespace TaxElementsEx
 			decimal valLPos1 = Context.Maximum(0, val_SYSAdjustedAvailable);
 			decimal val_SYSIELAvailOP57 = Context.GetValue("ImmediateExpensing", "OtherEPOPTotal");
 			decimal val_SYSIELAvailWithBusDE = Context.SumAllCondionally("T2125_4", "BusIELimit_DE", "", "=", 0m);
-			decimal val_FishIELimit_Prev = Context.GetValue("T2121_2", "FishIELimit_Prev");
+			decimal val_FishIELimit_Prev = Context.GetPrevious("T2121_2", "FishIELimit_Prev");
 			decimal val_SUMIELimit_1B = val_SYSIELAvailOP57 + val_SYSIELAvailWithBusDE + val_FishIELimit_Prev;
 			// This multiplies the share of the limit already used by the limit. Shares claimed
 			// elsewhere in ImmediateExpensing, the T2125_4 rows and earlier instances of this form
