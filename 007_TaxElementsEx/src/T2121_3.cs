@@ -554,7 +554,7 @@ namespace TaxElementsEx
             Context.Assign("T2121_3", "T2121_3_91", Context.CurrentMultiple(), _LNOT_tF73DBAFD);
         }
 
-        // T2121_3_137 SpRow calculation
+        // SpRow calculation
         public static void T2121_3_SpRow_Script(TaxElements.CurrentContextCS Context)
         {
             // This flag is raised for an incomplete spouse row, in either of two ways: a nonzero
@@ -580,7 +580,7 @@ namespace TaxElementsEx
             // Otherwise the result falls back to "something entered but zero share".
             bool _LNOT_t87E8E2BE = _LNOT_t98681ADA ? true : _LNOT_tFA3EC3D7;
             bool _LNOT_tE40A950E = Context.ToBool(FishPartnership) && _LNOT_t87E8E2BE;
-            Context.Assign("T2121_3", "T2121_3_137", Context.CurrentMultiple(), _LNOT_tE40A950E);
+            Context.Assign("T2121_3", "SpRow", Context.CurrentMultiple(), _LNOT_tE40A950E);
         }
 
         // T2121_3_97 = T2121_1.Fish9369 * FishShare2
