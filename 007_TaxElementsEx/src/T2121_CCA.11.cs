@@ -57,7 +57,7 @@ namespace TaxElementsEx
             g.DrawString("Cochez si perte finale", TaxFonts.Font3, Brushes.Navy, new RectangleF(604.0f, 43.0f, 50.0f, 92.0f), sf);
             g.DrawString("(8) FNACC après ", TaxFonts.Font3, Brushes.Navy, new RectangleF(746.0f, 59.0f, 81.0f, 80.0f), sf);
             sf.LineAlignment = StringAlignment.Center;
-            g.DrawString("(7) Déduisez la moitié de l'excédent du coût net des acquisitions - col 9", TaxFonts.Font3, Brushes.Navy, new RectangleF(834.0f, 59.0f, 101.0f, 80.0f), sf);
+            g.DrawString("(9) Déduisez la moitié de l'excédent du coût net des acquisitions - col 9", TaxFonts.Font3, Brushes.Navy, new RectangleF(834.0f, 59.0f, 101.0f, 80.0f), sf);
             // The embedded newline forces the column number onto its own line. Without it,
             // wrapping in the 66 px box would decide where the break falls.
             g.DrawString("(10) \nFNACC après ", TaxFonts.Font3, Brushes.Navy, new RectangleF(934.0f, 59.0f, 66.0f, 80.0f), sf);
