@@ -37,7 +37,7 @@ dLocalVariable000000001
 
 // Assign writes into the current instance of the repeating form, so each class row keeps its own
 // result.
-Context.Assign("T2121_CCA","FishCCACol10_1",Context.CurrentMultiple(),dFunctionValue);
+Context.Assign("T2121_CCA","FishCCACol10_9",Context.CurrentMultiple(),dFunctionValue);
 		
 		}
 
@@ -100,7 +100,7 @@ dLocalVariable000000001
 ,dLocalVariable000000002
 );
 
-Context.Assign("T2121_CCA","T2121_CCA_11",Context.CurrentMultiple(),dFunctionValue);
+Context.Assign("T2121_CCA","T2121_CCA_123",Context.CurrentMultiple(),dFunctionValue);
 		
 		}
 
@@ -155,7 +155,7 @@ dLocalVariable000000003=Context.Minimum(dLocalVariable000000004,dLocalVariable00
 // with a maximum of 5000 and a claim of 200 the result is 5000.
 decimal dLocalVariable000000005=(dLocalVariable000000002>0M)?dLocalVariable000000001:dLocalVariable000000003;
 
-Context.Assign("T2121_CCA","T2121_LessCCAClaimed1",Context.CurrentMultiple(),dLocalVariable000000005);
+Context.Assign("T2121_CCA","T2121_LessCCAClaimed9",Context.CurrentMultiple(),dLocalVariable000000005);
 		
 		}
 
@@ -214,7 +214,7 @@ dLocalVariable000000001
 ,dLocalVariable000000002
 );
 
-Context.Assign("T2121_CCA","T2121_CCA_11",Context.CurrentMultiple(),dFunctionValue);
+Context.Assign("T2121_CCA","T2121_CCA_137",Context.CurrentMultiple(),dFunctionValue);
 		
 		}
 
@@ -261,7 +261,7 @@ dLocalVariable000000003=Context.Minimum(dLocalVariable000000004,dLocalVariable00
 // A positive claim yields the full maximum from T2121_CCA_138.
 decimal dLocalVariable000000005=(dLocalVariable000000002>0M)?dLocalVariable000000001:dLocalVariable000000003;
 
-Context.Assign("T2121_CCA","T2121_LessCCAClaimed1",Context.CurrentMultiple(),dLocalVariable000000005);
+Context.Assign("T2121_CCA","T2121_LessCCAClaimed10",Context.CurrentMultiple(),dLocalVariable000000005);
 		
 		}
 
@@ -495,7 +495,7 @@ dLocalVariable000000001
 ,dLocalVariable000000002
 );
 
-Context.Assign("T2121_CCA","T2121_CCA_11",Context.CurrentMultiple(),dFunctionValue);
+Context.Assign("T2121_CCA","T2121_CCA_151",Context.CurrentMultiple(),dFunctionValue);
 		
 		}
 
@@ -541,7 +541,7 @@ dLocalVariable000000003=Context.Minimum(dLocalVariable000000004,dLocalVariable00
 // A positive claim yields the full maximum from T2121_CCA_152.
 decimal dLocalVariable000000005=(dLocalVariable000000002>0M)?dLocalVariable000000001:dLocalVariable000000003;
 
-Context.Assign("T2121_CCA","T2121_LessCCAClaimed1",Context.CurrentMultiple(),dLocalVariable000000005);
+Context.Assign("T2121_CCA","T2121_LessCCAClaimed11",Context.CurrentMultiple(),dLocalVariable000000005);
 		
 		}
 
