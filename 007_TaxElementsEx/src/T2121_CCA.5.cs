@@ -74,7 +74,7 @@ namespace TaxElementsEx
             vLocalLandConnectedStructure = Context.GetValue("T2121_CCA", "T2121_CCA_159" );
             // This amount is derived from T2121_CCA_166, so it is only current once the
             // maximum-allowed calculation for this row has run.
-            Context.Assign("T2121_CCA", "T2121_CCA_11", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", vLocalCCA12Max, vLocalLandConnectedStructure)); /*this is a cross-version link*/
+            Context.Assign("T2121_CCA", "T2121_CCA_165", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", vLocalCCA12Max, vLocalLandConnectedStructure)); /*this is a cross-version link*/
         }
 
         /// <Project------------ NetFileCalifornia>
@@ -147,7 +147,7 @@ namespace TaxElementsEx
             T2121_LessCCAClaimed1 = vLocalTerminal1 > 0 ? vLocalLessCCA : vLocalMinimum;
             // The result goes to the current multiple only, so each asset row keeps its own
             // claimed amount.
-            Context.Assign("T2121_CCA", "T2121_LessCCAClaimed1", Context.CurrentMultiple(), T2121_LessCCAClaimed1);
+            Context.Assign("T2121_CCA", "T2121_LessCCAClaimed12", Context.CurrentMultiple(), T2121_LessCCAClaimed1);
         }
 
         /// <Project------------ NetFileCalifornia>
@@ -407,7 +407,7 @@ namespace TaxElementsEx
             vLocalLandConnectedStructure = Context.GetValue("T2121_CCA", "T2121_CCA_173" );
             // Derived from T2121_CCA_180, so it must run after the maximum-allowed amount for this
             // row.
-            Context.Assign("T2121_CCA", "T2121_CCA_11", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", vLocalCCA13Max, vLocalLandConnectedStructure)); /*this is a cross-version link*/
+            Context.Assign("T2121_CCA", "T2121_CCA_179", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", vLocalCCA13Max, vLocalLandConnectedStructure)); /*this is a cross-version link*/
         }
 
         /// <Project------------ NetFileCalifornia>
@@ -472,7 +472,7 @@ namespace TaxElementsEx
             // A positive T2121_CCA_179 passes T2121_CCA_180 through without the cap, and the
             // minimum stays unused at 0.
             T2121_LessCCAClaimed1 = vLocalTerminal1 > 0 ? vLocalLessCCA : vLocalMinimum;
-            Context.Assign("T2121_CCA", "T2121_LessCCAClaimed1", Context.CurrentMultiple(), T2121_LessCCAClaimed1);
+            Context.Assign("T2121_CCA", "T2121_LessCCAClaimed13", Context.CurrentMultiple(), T2121_LessCCAClaimed1);
         }
 
         /// <Project------------ NetFileCalifornia>
@@ -729,7 +729,7 @@ namespace TaxElementsEx
             vLocalCCA13Max = Context.GetValue("T2121_CCA", "T2121_CCA_194" );
             vLocalLandConnectedStructure = Context.GetValue("T2121_CCA", "T2121_CCA_187" );
             // Derived from T2121_CCA_194, so it runs after that maximum.
-            Context.Assign("T2121_CCA", "T2121_CCA_11", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", vLocalCCA13Max, vLocalLandConnectedStructure)); /*this is a cross-version link*/
+            Context.Assign("T2121_CCA", "T2121_CCA_193", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", vLocalCCA13Max, vLocalLandConnectedStructure)); /*this is a cross-version link*/
         }
 
         /// <Project------------ NetFileCalifornia>
@@ -792,7 +792,7 @@ namespace TaxElementsEx
             decimal T2121_LessCCAClaimed1;
             // A positive T2121_CCA_193 passes T2121_CCA_194 through uncapped.
             T2121_LessCCAClaimed1 = vLocalTerminal1 > 0 ? vLocalLessCCA : vLocalMinimum;
-            Context.Assign("T2121_CCA", "T2121_LessCCAClaimed1", Context.CurrentMultiple(), T2121_LessCCAClaimed1);
+            Context.Assign("T2121_CCA", "T2121_LessCCAClaimed14", Context.CurrentMultiple(), T2121_LessCCAClaimed1);
         }
 
         /// <Project------------ NetFileCalifornia>
