@@ -8,15 +8,15 @@ namespace TaxElementsEx {
 	internal sealed partial class T2121_CCA
 	{
 		/// <summary>
-		/// This stores the result of FuncCCAUseMax in field 11 of the current row. The field
-		/// T2121_CCA_249 is not assigned here, although T2121_LessCCAClaimed18 reads that field.
+		/// This stores the result of FuncCCAUseMax in field 249 of the current row, which
+		/// T2121_LessCCAClaimed18 reads.
 		/// </summary>
 		public static void T2121_CCA_T2121_CCA_249_Script(CurrentContextCS Context)
 		{
 			decimal T2121_CCA_250 = Context.GetValue("T2121_CCA", "T2121_CCA_250");
 			decimal T2121_CCA_243 = Context.GetValue("T2121_CCA", "T2121_CCA_243");
 			decimal @out = Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", T2121_CCA_250, T2121_CCA_243);
-			Context.Assign("T2121_CCA", "T2121_CCA_11", Context.CurrentMultiple(), @out);
+			Context.Assign("T2121_CCA", "T2121_CCA_249", Context.CurrentMultiple(), @out);
 		}
 		/// <summary>
 		/// This value depends on T2121_LessCCAClaimed18, so that claim must be computed first. It
