@@ -305,15 +305,30 @@ namespace TaxElementsEx
             Context.Assign("T2121_Comp", "T2121Comp9368", Context.CurrentMultiple(), xLine9368);
         }
         /// <summary>
-        /// Sums only three fields, 124, 129 and 134, into 139; this differs from the eighteen-field
-        /// expense totals in 140 to 142.
+        /// Sums eighteen expense fields, in steps of five from 49 through 134, into 139; this
+        /// matches the expense totals in 140 to 142.
         /// </summary>
         public static void T2121_Comp_T2121_Comp_139_Script(TaxElements.CurrentContextCS Context)
         {
+            decimal xT2121_Comp_49 = Context.GetValue("T2121_Comp", "T2121_Comp_49");
+            decimal xT2121_Comp_54 = Context.GetValue("T2121_Comp", "T2121_Comp_54");
+            decimal xT2121_Comp_59 = Context.GetValue("T2121_Comp", "T2121_Comp_59");
+            decimal xT2121_Comp_64 = Context.GetValue("T2121_Comp", "T2121_Comp_64");
+            decimal xT2121_Comp_69 = Context.GetValue("T2121_Comp", "T2121_Comp_69");
+            decimal xT2121_Comp_74 = Context.GetValue("T2121_Comp", "T2121_Comp_74");
+            decimal xT2121_Comp_79 = Context.GetValue("T2121_Comp", "T2121_Comp_79");
+            decimal xT2121_Comp_84 = Context.GetValue("T2121_Comp", "T2121_Comp_84");
+            decimal xT2121_Comp_89 = Context.GetValue("T2121_Comp", "T2121_Comp_89");
+            decimal xT2121_Comp_94 = Context.GetValue("T2121_Comp", "T2121_Comp_94");
+            decimal xT2121_Comp_99 = Context.GetValue("T2121_Comp", "T2121_Comp_99");
+            decimal xT2121_Comp_104 = Context.GetValue("T2121_Comp", "T2121_Comp_104");
+            decimal xT2121_Comp_109 = Context.GetValue("T2121_Comp", "T2121_Comp_109");
+            decimal xT2121_Comp_114 = Context.GetValue("T2121_Comp", "T2121_Comp_114");
+            decimal xT2121_Comp_119 = Context.GetValue("T2121_Comp", "T2121_Comp_119");
             decimal xT2121_Comp_124 = Context.GetValue("T2121_Comp", "T2121_Comp_124");
             decimal xT2121_Comp_129 = Context.GetValue("T2121_Comp", "T2121_Comp_129");
             decimal xT2121_Comp_134 = Context.GetValue("T2121_Comp", "T2121_Comp_134");
-            decimal x139 = xT2121_Comp_124 + xT2121_Comp_129 + xT2121_Comp_134;
+            decimal x139 = xT2121_Comp_49 + xT2121_Comp_54 + xT2121_Comp_59 + xT2121_Comp_64 + xT2121_Comp_69 + xT2121_Comp_74 + xT2121_Comp_79 + xT2121_Comp_84 + xT2121_Comp_89 + xT2121_Comp_94 + xT2121_Comp_99 + xT2121_Comp_104 + xT2121_Comp_109 + xT2121_Comp_114 + xT2121_Comp_119 + xT2121_Comp_124 + xT2121_Comp_129 + xT2121_Comp_134;
             Context.Assign("T2121_Comp", "T2121_Comp_139", Context.CurrentMultiple(), x139);
         }
         /// <summary>
