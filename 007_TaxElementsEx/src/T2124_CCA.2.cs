@@ -365,7 +365,7 @@ namespace TaxElementsEx
                 calAddition = Context.Minimum(less, claimPost48); 
             }
             decimal calReturn = (flagSup == true) ? claimPost48 : calAddition; 
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), calReturn); 
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed2", Context.CurrentMultiple(), calReturn); 
         }
 
         public static void T2124_CCA_BusAII_CCA_1_Script(CurrentContextCS Context)
@@ -486,7 +486,7 @@ namespace TaxElementsEx
             decimal valA = Context.GetValue("T2124_CCA", "T2124_CCA_26");  
             decimal valB = Context.GetValue("T2124_CCA", "CCAsupLess2");  
             decimal funcReturn = Context.GetFunctionValueDouble("T1G", "FuncCCAUseMax", valA, valB); 
-            Context.Assign("T2124_CCA", "CCAsupMaxCCA1", Context.CurrentMultiple(), funcReturn); 
+            Context.Assign("T2124_CCA", "CCAsupMaxCCA2", Context.CurrentMultiple(), funcReturn); 
         }
 
         public static void T2124_CCA_UCC22124_Script(CurrentContextCS Context)
@@ -524,7 +524,7 @@ namespace TaxElementsEx
                 calAddition = Context.Minimum(less, claimPost48); 
             }
             decimal calReturn = (flagSup == true) ? claimPost48 : calAddition; 
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), calReturn); 
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed3", Context.CurrentMultiple(), calReturn); 
         }
 
         public static void T2124_CCA_CCAsupCCAClaimed4_Script(CurrentContextCS Context)
@@ -538,7 +538,7 @@ namespace TaxElementsEx
                 calAddition = Context.Minimum(less, claimPost48); 
             }
             decimal calReturn = (flagSup == true) ? claimPost48 : calAddition; 
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), calReturn); 
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed4", Context.CurrentMultiple(), calReturn); 
         }
 
         public static void T2124_CCA_CCATerminal3_Script(CurrentContextCS Context)
