@@ -149,7 +149,7 @@ namespace TaxElementsEx
             // The flag is tested twice. The lesser amount is read only when the flag is clear, and
             // it is ignored otherwise.
             decimal p48TempVar = p45TempVar ? p44TempVar : p46TempVar;
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), p48TempVar);
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed14", Context.CurrentMultiple(), p48TempVar);
         }
 
         public static void T2124_CCA_T2124_CCA_175_Script(CurrentContextCS Context)
@@ -254,13 +254,13 @@ namespace TaxElementsEx
             decimal p86TempVar = Context.GetValue("T2124_CCA", "T2124_CCA_175");
             // Only a positive column 6 balance qualifies as a terminal loss.
             decimal p87TempVar = Context.Maximum(0, p86TempVar);
-            bool p88TempVar = Context.GetValueBool("T2124_CCA", "CCAsupLoss1");
+            bool p88TempVar = Context.GetValueBool("T2124_CCA", "CCAsupLoss13");
             decimal p89TempVar = (Decimal)(p88TempVar ? 1 : 0);
             decimal p90TempVar = Context.GetValue("T2124_CCA", "T2124_CCA_169");
             // The same exact 10.1 exclusion applies as on the other rows.
             bool p91TempVar = p90TempVar != 10.1m;
             decimal p92TempVar = p87TempVar * p89TempVar * Context.ToDouble(p91TempVar);
-            Context.Assign("T2124_CCA", "CCATerminal1", Context.CurrentMultiple(), p92TempVar);
+            Context.Assign("T2124_CCA", "CCATerminal13", Context.CurrentMultiple(), p92TempVar);
         }
 
         public static void T2124_CCA_CCARecapture13_Script(CurrentContextCS Context)
@@ -303,7 +303,7 @@ namespace TaxElementsEx
                 p103TempVar = Context.Minimum(p104TempVar, p101TempVar);
             }
             decimal p105TempVar = p102TempVar ? p101TempVar : p103TempVar;
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), p105TempVar);
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed15", Context.CurrentMultiple(), p105TempVar);
         }
 
         public static void T2124_CCA_T2124_CCA_189_Script(CurrentContextCS Context)
@@ -448,7 +448,7 @@ namespace TaxElementsEx
                 p160TempVar = Context.Minimum(p161TempVar, p158TempVar);
             }
             decimal p162TempVar = p159TempVar ? p158TempVar : p160TempVar;
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), p162TempVar);
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed16", Context.CurrentMultiple(), p162TempVar);
         }
 
         public static void T2124_CCA_T2124_CCA_203_Script(CurrentContextCS Context)
