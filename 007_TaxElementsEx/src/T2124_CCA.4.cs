@@ -97,7 +97,7 @@ namespace TaxElementsEx
 			// value, the loss flag as 0 or 1, and 0 or 1 for whether the class differs from 10.1.
 			// Any zero factor makes the result zero. For example, 1200 × 1 × 1 gives 1200, while a
 			// negative balance, an unset flag or class 10.1 gives 0.
-			Context.Assign("T2124_CCA", "CCATerminal1", Context.CurrentMultiple(), MAX205983 * CCAsupLoss15_num * Context.ToDouble(T2124_CCA_197_ne_1_zero_true_false)		);
+			Context.Assign("T2124_CCA", "CCATerminal15", Context.CurrentMultiple(), MAX205983 * CCAsupLoss15_num * Context.ToDouble(T2124_CCA_197_ne_1_zero_true_false)		);
 		}
 
 		public static void T2124_CCA_CCARecapture15_Script (TaxElements.CurrentContextCS Context)
@@ -146,7 +146,7 @@ namespace TaxElementsEx
 				MIN125984 = Context.Minimum(new Object[]{CCAsupLess17,T2124_CCA_236}	);
 			}
 			
-			Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), CCAsupMaxCCA17 ? T2124_CCA_236 : MIN125984		);
+			Context.Assign("T2124_CCA", "CCAsupCCAClaimed17", Context.CurrentMultiple(), CCAsupMaxCCA17 ? T2124_CCA_236 : MIN125984		);
 		}
 
 		public static void T2124_CCA_T2124_CCA_217_Script (TaxElements.CurrentContextCS Context)
