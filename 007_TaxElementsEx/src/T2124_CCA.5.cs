@@ -152,7 +152,7 @@ namespace TaxElementsEx {
             decimal if_m44_3 = (if_m42_3 ? iif_m43_9 : if_m41_3);
             // The value is stored in this field for the current multiple. Later reads of that
             // field depend on this script having run after the row values changed.
-            Context.Assign("T2124_CCA", "T2125CCA_Fossil_UCC", Context.CurrentMultiple(), if_m44_3);
+            Context.Assign("T2124_CCA", "T2125CCA_Fossil_CCA", Context.CurrentMultiple(), if_m44_3);
         }
 
         /// <summary>
@@ -568,7 +568,7 @@ namespace TaxElementsEx {
             // locals.
             decimal if_m44_3 = (if_m42_3 ? iif_m43_9 : if_m41_3);
             // Stored for the current multiple only, in the field named here.
-            Context.Assign("T2124_CCA", "T2125CCA_CCA1_3", Context.CurrentMultiple(), if_m44_3);
+            Context.Assign("T2124_CCA", "T2125CCA_Clean_CCA", Context.CurrentMultiple(), if_m44_3);
         }
     }
 }
