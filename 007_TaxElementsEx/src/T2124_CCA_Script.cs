@@ -152,9 +152,9 @@ namespace TaxElementsEx
                 m1 = Context.Minimum(m2, m0);
             }
             decimal m3 = v1 ? m0 : m1;
-            // The result goes to "seeFunctionField9", not to a field named for this row. Any
-            // reader of the claimed value must use that field name.
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), m3);
+            // The result goes to CCAsupCCAClaimed5, the field that the closing-balance rule for
+            // this row reads.
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed5", Context.CurrentMultiple(), m3);
         }
 
         public static void T2124_CCA_CCATerminal4_Script(CurrentContextCS Context)
@@ -312,7 +312,7 @@ namespace TaxElementsEx
                 m1 = Context.Minimum(m2, m0);
             }
             decimal m3 = v1 ? m0 : m1;
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), m3);
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed6", Context.CurrentMultiple(), m3);
         }
 
         public static void T2124_CCA_T2124_CCA_63_Script(CurrentContextCS Context)
@@ -458,7 +458,7 @@ namespace TaxElementsEx
                 m1 = Context.Minimum(m2, m0);
             }
             decimal m3 = v1 ? m0 : m1;
-            Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), m3);
+            Context.Assign("T2124_CCA", "CCAsupCCAClaimed7", Context.CurrentMultiple(), m3);
         }
 
         public static void T2124_CCA_T2124_CCA_77_Script(CurrentContextCS Context)
