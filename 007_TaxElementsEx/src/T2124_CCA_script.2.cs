@@ -304,9 +304,9 @@ namespace TaxElementsEx
         // maximum.
         seeFunctionField9_17140 = Context.Minimum(CCAsupLess8, T2124_CCA_110);
       }
-      // The result is written to the field named seeFunctionField9, not to a field named after
-      // this row.
-      Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), CCAsupMaxCCA8 ? T2124_CCA_110 : seeFunctionField9_17140);
+      // The result is written to the claimed-amount field for this row, which the closing balance
+      // reads.
+      Context.Assign("T2124_CCA", "CCAsupCCAClaimed8", Context.CurrentMultiple(), CCAsupMaxCCA8 ? T2124_CCA_110 : seeFunctionField9_17140);
     }
 
     /// <summary>
@@ -368,8 +368,8 @@ namespace TaxElementsEx
         decimal CCAsupLess9 = Context.GetValue("T2124_CCA", "CCAsupLess9");
         seeFunctionField9_18234 = Context.Minimum(CCAsupLess9, T2124_CCA_124);
       }
-      // The result goes to the same field, seeFunctionField9, for the current row.
-      Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), CCAsupMaxCCA9 ? T2124_CCA_124 : seeFunctionField9_18234);
+      // The result goes to the claimed-amount field for this row.
+      Context.Assign("T2124_CCA", "CCAsupCCAClaimed9", Context.CurrentMultiple(), CCAsupMaxCCA9 ? T2124_CCA_124 : seeFunctionField9_18234);
     }
 
     /// <summary>
@@ -544,8 +544,8 @@ namespace TaxElementsEx
         decimal CCAsupLess10 = Context.GetValue("T2124_CCA", "CCAsupLess10");
         seeFunctionField9_21322 = Context.Minimum(CCAsupLess10, T2124_CCA_138);
       }
-      // The result goes to the same field, seeFunctionField9, for the current row.
-      Context.Assign("T2124_CCA", "seeFunctionField9", Context.CurrentMultiple(), CCAsupMaxCCA10 ? T2124_CCA_138 : seeFunctionField9_21322);
+      // The result goes to the claimed-amount field for this row.
+      Context.Assign("T2124_CCA", "CCAsupCCAClaimed10", Context.CurrentMultiple(), CCAsupMaxCCA10 ? T2124_CCA_138 : seeFunctionField9_21322);
     }
 
     /// <summary>
