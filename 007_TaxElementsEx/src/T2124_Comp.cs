@@ -310,12 +310,12 @@ internal sealed class T2124_Comp {
         }
         
         /// <summary>
-        /// This reads Bus8215a and assigns it to the same T2124Comp8960 key as the previous script.
-        /// Whichever script runs last sets the stored value.
+        /// This reads Bus8215a and assigns it to its own T2124Comp8960_1 key, separate from the
+        /// key set by the previous script.
         /// </summary>
         public static void T2124_Comp_T2124Comp8960_1_Script(TaxElements.CurrentContextCS Context) {
             decimal value = Context.GetRelatedValue("T2125_2", "Bus8215a");
-            Context.Assign("T2124_Comp", "T2124Comp8960", Context.CurrentMultiple(), value);
+            Context.Assign("T2124_Comp", "T2124Comp8960_1", Context.CurrentMultiple(), value);
         }
         
         public static void T2124_Comp_T2124Comp8871_Script(TaxElements.CurrentContextCS Context) {
