@@ -85,7 +85,7 @@ namespace TaxElementsEx
 		{
 			decimal A = Context.GetRelatedValue("T2125A_1", "T2125A_NORRANIAEnd");
 			string B = Context.FormatDate(A, "yyyyMMdd");
-			Context.Assign("T2125A_1", "T2125A_NORRANIAEnd", Context.CurrentMultiple(), B);
+			Context.Assign("T2125AP_1", "sanCalc2838", Context.CurrentMultiple(), B);
 		}
 		
 		public static void T2125AP_1_sanCalc2840_Script(CurrentContextCS Context)
