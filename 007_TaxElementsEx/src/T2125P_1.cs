@@ -42,13 +42,13 @@ namespace TaxElementsEx
 		public static void T2125P_1_NoUCalc6_Script(CurrentContextCS Context)
 		{
 			string A = Context.GetRelatedValueStr("T2125_1", "Buscity");
-			Context.Assign("T2125P_1", "NoUCalc5", Context.CurrentMultiple(), A);
+			Context.Assign("T2125P_1", "NoUCalc6", Context.CurrentMultiple(), A);
 		}
 		
 		public static void T2125P_1_sanCalc15_Script(CurrentContextCS Context)
 		{
 			string A = Context.GetRelatedValueStr("T2125_1", "BusProvince");
-			Context.Assign("T2125P_1", "NoUCalc7", Context.CurrentMultiple(), A);
+			Context.Assign("T2125P_1", "sanCalc15", Context.CurrentMultiple(), A);
 		}
 		
 		public static void T2125P_1_NoUCalc7_Script(CurrentContextCS Context)
@@ -97,7 +97,7 @@ namespace TaxElementsEx
 		public static void T2125P_1_seeCalc499_Script(CurrentContextCS Context)
 		{
 			string A = Context.GetRelatedValueStr("T2125_1", "BusSIC");
-			Context.Assign("T2125P_1", "NoUCalc11", Context.CurrentMultiple(), A);
+			Context.Assign("T2125P_1", "seeCalc499", Context.CurrentMultiple(), A);
 		}
 		
 		public static void T2125P_1_timCheck159_Script(CurrentContextCS Context)
@@ -159,7 +159,7 @@ namespace TaxElementsEx
 			// Name, street and city parts are always joined with single spaces, even when one of
 			// the parts is blank.
 			string PreparerFirmNameandAddress = Context.Concatenate(PFName, " ", PFStreetAddress, " ", PFCityProvaPCode);
-			Context.Assign("T2125P_1", "NoUCalc11", Context.CurrentMultiple(), PreparerFirmNameandAddress);
+			Context.Assign("T2125P_1", "NoUCalc14", Context.CurrentMultiple(), PreparerFirmNameandAddress);
 		}
 		
 		public static void T2125P_1_NoUCalc15_Script(CurrentContextCS Context)
