@@ -53,14 +53,14 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// This script writes NoUCalc27, which NoUCalc27_Script also writes; the value kept depends
-        /// on which runs last.
+        /// This script writes sanCalc2467, the field it is named for; NoUCalc27 is written only by
+        /// NoUCalc27_Script.
         /// </summary>
         public static void T2125P_2_sanCalc2467_Script(CurrentContextCS Context) {
     	{
     		decimal sanGet2467 = Context.GetRelatedValue("T2125_Income", "T2125_QuickRemitrate");
 
-    		Context.Assign("T2125P_2", "NoUCalc27", Context.CurrentMultiple(),  sanGet2467 );
+    		Context.Assign("T2125P_2", "sanCalc2467", Context.CurrentMultiple(),  sanGet2467 );
     	}
         }
 
@@ -81,8 +81,7 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// Reads NoUCalc27, so its value depends on which of the two scripts writing NoUCalc27 ran
-        /// last.
+        /// Reads NoUCalc27, so NoUCalc27 must be current first.
         /// </summary>
         public static void T2125P_2_NoUCalc28_Script(CurrentContextCS Context) {
     	{
@@ -137,14 +136,14 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// This script writes NoUCalc34, which NoUCalc34_Script also writes; the value kept depends
-        /// on which runs last.
+        /// This script writes sanCalc2466, the field it is named for; NoUCalc34 is written only by
+        /// NoUCalc34_Script.
         /// </summary>
         public static void T2125P_2_sanCalc2466_Script(CurrentContextCS Context) {
     	{
     		decimal sanGet2466 = Context.GetRelatedValue("T2125_Income", "T2125_Pro_QuickRemitrate");
 
-    		Context.Assign("T2125P_2", "NoUCalc34", Context.CurrentMultiple(),  sanGet2466 );
+    		Context.Assign("T2125P_2", "sanCalc2466", Context.CurrentMultiple(),  sanGet2466 );
     	}
         }
 
