@@ -343,11 +343,9 @@ namespace TaxElementsEx
         //Script for sanCalc2465 --> T2125_2_2.T2125Yourshare --> T2125Line8_2.T2125Yourshare
         public static void T2125P_3_sanCalc2465_Script(CurrentContextCS Context)
         {
-            // This script writes into NoUCalc81, not into a field of its own name.
-            // NoUCalc81_Script also writes NoUCalc81, so whichever of the two runs last sets the
-            // field.
+            // This script writes into its own field, sanCalc2465.
             decimal Calc2465 = Context.GetRelatedValue("T2125_2", "T2125Yourshare");
-            Context.Assign("T2125P_3", "NoUCalc81", Context.CurrentMultiple(), Calc2465);
+            Context.Assign("T2125P_3", "sanCalc2465", Context.CurrentMultiple(), Calc2465);
         }
 
 
@@ -355,7 +353,7 @@ namespace TaxElementsEx
         public static void T2125P_3_NoUCalc81_Script(CurrentContextCS Context)
 
 		{
-            // Writes the same target as sanCalc2465 with a different source, T2125_CJLTC.
+            // Reads its value from T2125_CJLTC.
             decimal Calc81 = Context.GetRelatedValue("T2125_2", "T2125_CJLTC");
             Context.Assign("T2125P_3", "NoUCalc81", Context.CurrentMultiple(), Calc81);
 		}
