@@ -109,8 +109,7 @@ namespace TaxElementsEx
 
 
         /// <summary>
-        /// Same tax-removal formula, applied to leasing; the result is written to seeCalc445, the
-        /// field the maintenance script also writes.
+        /// Same tax-removal formula, applied to leasing.
         /// </summary>
         public static void T2125P_8_seeCalc446_Script( CurrentContextCS Context)
         {
@@ -126,13 +125,12 @@ namespace TaxElementsEx
              wvar_Math_2  = ( wvar_IncomeGSTRate + ( decimal) (1));
              wvar_Math_3  = Context.Divide( wvar_Math_1, wvar_Math_2);
              wvar_GoodsandServicestax  = wvar_BusAutoLeasing1  - ( wvar_Math_3);
-             Context.Assign( "T2125P_8", "seeCalc445", Context.CurrentMultiple(), wvar_GoodsandServicestax);
+             Context.Assign( "T2125P_8", "seeCalc446", Context.CurrentMultiple(), wvar_GoodsandServicestax);
         }
 
 
         /// <summary>
-        /// Same tax-removal formula, applied to electricity; this also writes seeCalc445, so the
-        /// last of these three scripts to run decides its value.
+        /// Same tax-removal formula, applied to electricity.
         /// </summary>
         public static void T2125P_8_sanCalc2442_Script( CurrentContextCS Context)
         {
@@ -148,7 +146,7 @@ namespace TaxElementsEx
              wvar_Math_2  = ( wvar_IncomeGSTRate + ( decimal) (1));
              wvar_Math_3  = Context.Divide( wvar_Math_1, wvar_Math_2);
              wvar_GoodsandServicestax  = wvar_BusAutoElectricity1  - ( wvar_Math_3);
-             Context.Assign( "T2125P_8", "seeCalc445", Context.CurrentMultiple(), wvar_GoodsandServicestax);
+             Context.Assign( "T2125P_8", "sanCalc2442", Context.CurrentMultiple(), wvar_GoodsandServicestax);
         }
 
 
@@ -323,14 +321,13 @@ namespace TaxElementsEx
 
 
         /// <summary>
-        /// The lease day count is written to seeCalc461, the same field the prior-years lease
-        /// amount uses.
+        /// The lease day count is written to seeCalc462.
         /// </summary>
         public static void T2125P_8_seeCalc462_Script( CurrentContextCS Context)
         {
              decimal wvar_autoleasedays1;
              wvar_autoleasedays1  = Context.GetRelatedValue("AutoLease", "autoleasedays1");
-             Context.Assign( "T2125P_7", "seeCalc461", Context.CurrentMultiple(), wvar_autoleasedays1);
+             Context.Assign( "T2125P_7", "seeCalc462", Context.CurrentMultiple(), wvar_autoleasedays1);
         }
 
 
