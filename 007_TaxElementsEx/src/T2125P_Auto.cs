@@ -318,7 +318,7 @@ namespace TaxElementsEx
                 num5 = num3 - num9;
             }
             decimal d4 = flag ? num4 : num5;
-            Context.Assign("T2125P_Auto", "seeCalc491", Context.CurrentMultiple(), d4);
+            Context.Assign("T2125P_Auto", "sanCalc2796", Context.CurrentMultiple(), d4);
         }
 
         /// <summary>
