@@ -143,8 +143,8 @@ namespace TaxElementsEx
 			string _T2125UL_1_temp1_98 = _T2125UL_1_temp2?"":(_T2125UL_1_temp1_97);
 			string _T2125UL_1_temp1_94 = Context.Concatenate(_T2125UL_1_PCity,_T2125UL_1_temp1_98);
 			string _T2125UL_1_temp1_100 = Context.Concatenate(_T2125UL_1_PreparerFirmName," ",_T2125UL_1_temp1_95," ",_T2125UL_1_temp1_94);
-			// The assembled preparer line is written to form T2125P_1, not to this form.
-			Context.Assign("T2125P_1","NoUCalc11",Context.CurrentMultiple(), _T2125UL_1_temp1_100);
+			// The assembled preparer line is written to this form.
+			Context.Assign("T2125UL_1","sanCalc3083",Context.CurrentMultiple(), _T2125UL_1_temp1_100);
 		}
 		public static void T2125UL_1_T2125UL_Print1_Script(TaxElements.CurrentContextCS Context)
 		{
