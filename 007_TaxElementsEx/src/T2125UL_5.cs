@@ -92,19 +92,19 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3094_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCAClass_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3071", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3094", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3095_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCStart_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3074", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3095", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3096_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "TotalAdditionsUL_2");
-            Context.Assign("T2125UL_5", "sanCalc3086", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3096", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3097_Script(CurrentContextCS Context)
@@ -116,59 +116,59 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3098_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "POD_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3098", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3099_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "POD_DIEP_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3099", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3100_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCAdd_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3100", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3101_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCDiep_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3091", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3101", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3102_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "IE_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3092", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3102", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3103_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "IECost_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3093", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3103", Context.CurrentMultiple(), decimalValue);
         }
         public static void T2125UL_5_SanCalc4087_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol11_2");
-            Context.Assign("T2125UL_5", "SanCalc4088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc4087", Context.CurrentMultiple(), decimalValue);
         }
         public static void T2125UL_5_sanCalc3104_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCAClass_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3071", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3104", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3105_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCStart_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3074", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3105", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3106_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "TotalAdditionsUL_3");
-            Context.Assign("T2125UL_5", "sanCalc3086", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3106", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3107_Script(CurrentContextCS Context)
@@ -180,42 +180,42 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3108_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "POD_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3108", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3109_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "POD_DIEP_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3109", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3110_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCAdd_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3110", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3111_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCDiep_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3091", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3111", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3112_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "IE_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3092", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3112", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3113_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "IECost_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3093", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3113", Context.CurrentMultiple(), decimalValue);
         }
         public static void T2125UL_5_SanCalc3954_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol11_3");
-            Context.Assign("T2125UL_5", "SanCalc4088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc3954", Context.CurrentMultiple(), decimalValue);
         }
 
         /// <summary>
@@ -243,13 +243,13 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3115_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCRemaining_UL_1");
-            Context.Assign("T2125UL_5", "sanCalc3086", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3115", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3119_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCABase_UL_1");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3119", Context.CurrentMultiple(), decimalValue);
         }
 
         /// <summary>
@@ -268,13 +268,13 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3121_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCAPortion_UL_1");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3121", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3122_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCEnd_UL_1");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3122", Context.CurrentMultiple(), decimalValue);
         }
         /// <summary>
         /// Columns 12, 15 and 16 and the two adjustment fields of the first vehicle's worksheet
@@ -283,7 +283,7 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3114_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol12_1");
-            Context.Assign("T2125UL_5", "SanCalc4088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3114", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3116_Script(CurrentContextCS Context)
@@ -295,25 +295,25 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3117_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol15_1");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3117", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3118_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol16_1");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3118", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_SanCalc4094_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCAdjustment_UL_1");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc4094", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_SanCalc4091_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "AdditionsAdj_UL_1");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc4091", Context.CurrentMultiple(), decimalValue);
         }
         /// <summary>
         /// Second table, second vehicle: the same fields as the first vehicle, read from the _2
@@ -322,13 +322,13 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3124_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCRemaining_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3086", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3124", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3129_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCABase_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3129", Context.CurrentMultiple(), decimalValue);
         }
 
         /// <summary>
@@ -337,54 +337,54 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3131_Script(CurrentContextCS Context)
         {
             string stringValue = "30";
-            Context.Assign("T2125UL_5", "sanCalc3120", Context.CurrentMultiple(), stringValue);
+            Context.Assign("T2125UL_5", "sanCalc3131", Context.CurrentMultiple(), stringValue);
         }
 
         public static void T2125UL_5_sanCalc3128_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCAPortion_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3128", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3130_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCEnd_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3130", Context.CurrentMultiple(), decimalValue);
         }
         public static void T2125UL_5_sanCalc3123_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol12_2");
-            Context.Assign("T2125UL_5", "SanCalc4088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3123", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3125_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "PODAvailable_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3116", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3125", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3126_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol15_2");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3126", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3127_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol16_2");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3127", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_SanCalc4093_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCAdjustment_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc4093", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_SanCalc4090_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "AdditionsAdj_UL_2");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc4090", Context.CurrentMultiple(), decimalValue);
         }
         /// <summary>
         /// Second table, third vehicle: the same fields again, read from the _3 worksheet fields.
@@ -392,13 +392,13 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3133_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCRemaining_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3086", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3133", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3138_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCABase_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3138", Context.CurrentMultiple(), decimalValue);
         }
 
         /// <summary>
@@ -407,54 +407,54 @@ namespace TaxElementsEx
         public static void T2125UL_5_sanCalc3140_Script(CurrentContextCS Context)
         {
             string stringValue = "30";
-            Context.Assign("T2125UL_5", "sanCalc3120", Context.CurrentMultiple(), stringValue);
+            Context.Assign("T2125UL_5", "sanCalc3140", Context.CurrentMultiple(), stringValue);
         }
 
         public static void T2125UL_5_sanCalc3137_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "CCAPortion_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3137", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3139_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCEnd_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3090", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3139", Context.CurrentMultiple(), decimalValue);
         }
         public static void T2125UL_5_sanCalc3132_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol12_3");
-            Context.Assign("T2125UL_5", "SanCalc4088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3132", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3134_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "PODAvailable_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3116", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3134", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3135_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol15_3");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3135", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_sanCalc3136_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "Additions_ULCol16_3");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "sanCalc3136", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_SanCalc4092_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "UCCAdjustment_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3088", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc4092", Context.CurrentMultiple(), decimalValue);
         }
 
         public static void T2125UL_5_SanCalc4089_Script(CurrentContextCS Context)
         {
             decimal decimalValue = Context.GetValue("MotorVehicleExpenses_UL", "AdditionsAdj_UL_3");
-            Context.Assign("T2125UL_5", "sanCalc3089", Context.CurrentMultiple(), decimalValue);
+            Context.Assign("T2125UL_5", "SanCalc4089", Context.CurrentMultiple(), decimalValue);
         }
 
         /// <summary>
