@@ -53,20 +53,16 @@ namespace TaxElementsEx {
 			decimal Bus8224AmtRounded = Context.Round(Bus8224Amt, 0);
 			decimal Bus9220Amt = Context.GetRelatedValue("T2125_2", "Bus9220");
 			decimal Bus9220AmtRounded = Context.Round(Bus9220Amt, 0);
-			// The key is "T2124_102", not a T2125 name, even though the value is read from
-			// T2125_2. Keep the key exactly as written when editing.
-			decimal T2125_102Amt = Context.GetRelatedValue("T2125_2", "T2124_102");
-			decimal T2125_102AmtRounded = Context.Round(T2125_102Amt, 0);
 			decimal T2125_9270Amt = Context.GetRelatedValue("T2125_2", "T2125Field9270");
 			decimal T2125_9270AmtRounded = Context.Round(T2125_9270Amt, 0);
 			decimal BusCCAAmt = Context.GetRelatedValue("T2125_2", "T2124BusCCA");
 			decimal BusCCAAmtRounded = Context.Round(BusCCAAmt, 0);
-			// This set of 22 lines must stay the same as the set summed in the E2_T2125_9369
+			// This set of 21 lines must stay the same as the set summed in the E2_T2125_9369
 			// script. Otherwise the two results stop describing the same deductions.
 			decimal E2_T2125_9368 = Bus8204AmtRounded + Bus8205AmtRounded + BusTaxesamtrounded + Bus8211AmtRounded + Bus8212AmtRounded + Bus8213AmtRounded + 
 				Bus8214AmountRounded + Bus8215AmtRounded + Bus8216AmtRounded + Bus8217AmtRounded + Bus8218AmtRounded + Bus8219AmtRounded + 
 				Bus8252AmtRounded + Bus8220AmtRounded + Bus8221AmtRounded + Bus8222AmtRounded + Bus8223AmtRounded + Bus8224AmtRounded + 
-				Bus9220AmtRounded + T2125_102AmtRounded + T2125_9270AmtRounded + BusCCAAmtRounded;
+				Bus9220AmtRounded + T2125_9270AmtRounded + BusCCAAmtRounded;
 			// The value is written to the current multiple, so each business copy gets its own
 			// total.
 			Context.Assign("E2_T2125_1", "E2_T2125_9368", Context.CurrentMultiple(), E2_T2125_9368);
@@ -94,7 +90,6 @@ namespace TaxElementsEx {
 			decimal Bus8204Amt = Context.GetRelatedValue("T2125_2", "Bus8204");
 			decimal T2125_2GrossProfAmt = Context.GetRelatedValue("T2125_2", "T2125_2GrossProfit");
 			decimal Bus9220Amt = Context.GetRelatedValue("T2125_2", "Bus9220");
-			decimal T2125_102Amt = Context.GetRelatedValue("T2125_2", "T2124_102");
 			decimal T2125_9270Amt = Context.GetRelatedValue("T2125_2", "T2125Field9270");
 			decimal Bus8224Amt = Context.GetRelatedValue("T2125_2", "Bus8224");
 			decimal Bus8205Amt = Context.GetRelatedValue("T2125_2", "Bus8205");
@@ -123,14 +118,13 @@ namespace TaxElementsEx {
 			decimal Bus8223AmtRounded = Context.Round(Bus8223Amt, 0);
 			decimal Bus8224Amtrounded = Context.Round(Bus8224Amt, 0);
 			decimal Bus9220Amtrounded = Context.Round(Bus9220Amt, 0);
-			decimal T2125_102Amtrounded = Context.Round(T2125_102Amt, 0);
 			decimal T2125_9270Amtrounded = Context.Round(T2125_9270Amt, 0);
 			decimal BusCCAAmtrounded = Context.Round(BusCCAAmt, 0);
 			// The list here must match the terms added in the E2_T2125_9368 script one for one.
 			decimal TotalDed = Context.Sum("T2125_2",Bus8204AmtRounded,Bus8205AmtRounded,BusTaxesamtrounded,Bus8211AmtRounded,Bus8212AmtRounded,
 				Bus8213AmtRounded,Bus8214AmountRounded,Bus8215AmtRounded,Bus8216AmtRounded,Bus8217AmtRounded,Bus8218AmtRounded,
 				Bus8219AmtRounded,Bus8252AmtRounded,Bus8220AmtRounded,Bus8221AmtRounded,Bus8222AmtRounded,Bus8223AmtRounded,Bus8224Amtrounded,
-				Bus9220Amtrounded,T2125_102Amtrounded,T2125_9270Amtrounded,BusCCAAmtrounded);
+				Bus9220Amtrounded,T2125_9270Amtrounded,BusCCAAmtrounded);
 			// The result is positive when rounded gross profit is more than the deductions, and
 			// negative when the deductions are more.
 			decimal MustBeZero = E2_T2125_2GrossProfAmtRounded - TotalDed;

@@ -34,9 +34,9 @@ namespace TaxElementsEx
 			pro = Context.GetRelatedValue("T2125_Income", "T2125ProfGross");
 			}
 			decimal expense = check ? gross : pro;
-			// The result is written to the T2125_1 form, not to T2125_2, although T2125_2 reads
+			// The result is written to the T2125_2 form, where T2125_2 reads
 			// T2125_2GrossProfit later.
-			Context.Assign("T2125_1", "T2125_2GrossProfit", Context.CurrentMultiple(), expense);
+			Context.Assign("T2125_2", "T2125_2GrossProfit", Context.CurrentMultiple(), expense);
 		}
 		/// <summary>
 		/// Builds the method label from three flags checked in order: Quick, then Simplified, then
@@ -976,8 +976,8 @@ namespace TaxElementsEx
 		}
 		/// <summary>
 		/// Total net business expenses, line L. Every operand must be a net-of-GST field, and the
-		/// GST scripts must run first. Line 9270 pieces enter both through T2124_102 and through
-		/// T2125Field9270, which already includes T2124_102.
+		/// GST scripts must run first. Line 9270 pieces enter only through T2125Field9270, which
+		/// already includes T2124_102.
 		/// </summary>
 		public static  void T2125_2_T2124_107_Script(CurrentContextCS Context)
 		{
@@ -1003,9 +1003,8 @@ namespace TaxElementsEx
 			decimal bus8211 = Context.GetValue("T2125_2", "Bus8211");
 			decimal bus8218 = Context.GetValue("T2125_2", "Bus8218");
 			decimal bus9936 = Context.GetValue("T2125_2", "T2124BusCCA");
-			decimal bus9943 = Context.GetValue("T2125_2", "T2124_102");
 			decimal t2125_9270 = Context.GetValue("T2125_2", "T2125Field9270");
-			decimal result = Context.Sum("T2125_2", bus8204, bus8217, bus8205, bus8213, bus8214 , bus8216, busBankFees, bus8219, bus8252, bus8220, bus8212, bus8222, bus8215a, bus8215b , bus8223, bus8221, bus8224, bus9220, bus8225, bus8211, bus8218, bus9936, bus9943, t2125_9270);
+			decimal result = Context.Sum("T2125_2", bus8204, bus8217, bus8205, bus8213, bus8214 , bus8216, busBankFees, bus8219, bus8252, bus8220, bus8212, bus8222, bus8215a, bus8215b , bus8223, bus8221, bus8224, bus9220, bus8225, bus8211, bus8218, bus9936, t2125_9270);
 			Context.Assign("T2125_2", "T2124_107", Context.CurrentMultiple(), result);
 		}
 		public static  void T2125_2_Diag_GSTOther_Script(CurrentContextCS Context)
@@ -1154,9 +1153,8 @@ namespace TaxElementsEx
 			decimal total9224 = Context.GetValue("T2125_2", "Bus8212");
 			decimal total9275 = Context.GetValue("T2125_2", "Bus8211");
 			decimal totalBusOtherReserves = Context.GetValue("T2125_2", "Bus8218");
-			decimal total9943 = Context.GetValue("T2125_2", "T2124_102");
 			decimal total9270 = Context.GetValue("T2125_2", "T2125Field9270");
-			decimal othAdj = Context.Sum("T2125_2", total8521, total8523, total8590, total8690, total8710, total8760, total8710a, total8810, total8811, total8860, total8871, total8910, total8960a, total8960, total9060, total9180, total9200, total9220, total9224, total9275, totalBusOtherReserves, total9943, total9270);
+			decimal othAdj = Context.Sum("T2125_2", total8521, total8523, total8590, total8690, total8710, total8760, total8710a, total8810, total8811, total8860, total8871, total8910, total8960a, total8960, total9060, total9180, total9200, total9220, total9224, total9275, totalBusOtherReserves, total9270);
 			decimal busAdjust = grossPlus09370-othAdj;
 			decimal partnership = Context.GetRelatedValue("T2125_1", "T2124_NORRANIAPercent");
 			decimal partnerShip = busAdjust*partnership;

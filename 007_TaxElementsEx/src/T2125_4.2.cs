@@ -30,11 +30,10 @@ namespace TaxElementsEx
 			decimal Bus8223 = Context.GetRelatedValue("T2125_2", @"Bus8223");
 			decimal Bus8224 = Context.GetRelatedValue("T2125_2", @"Bus8224");
 			decimal Bus9220 = Context.GetRelatedValue("T2125_2", @"Bus9220");
-			decimal T2124_102 = Context.GetRelatedValue("T2125_2", @"T2124_102");
 			decimal T2125Field9270 = Context.GetRelatedValue("T2125_2", @"T2125Field9270");
 			// All expense and tax lines read from T2125_2 are summed in one call. Any line added
 			// to or removed from this list changes the deduction below.
-			decimal Bus_Taxes = Context.Sum(@"T2125_2", Bus8204, Bus8205, BusTaxes, Bus8211, Bus8212, Bus8213, Bus8214, Bus8215, Bus8216, Bus8217, Bus8218, Bus8219, Bus8252, Bus8220, Bus8221, Bus8222, Bus8223, Bus8224, Bus9220, T2124_102, T2125Field9270);
+			decimal Bus_Taxes = Context.Sum(@"T2125_2", Bus8204, Bus8205, BusTaxes, Bus8211, Bus8212, Bus8213, Bus8214, Bus8215, Bus8216, Bus8217, Bus8218, Bus8219, Bus8252, Bus8220, Bus8221, Bus8222, Bus8223, Bus8224, Bus9220, T2125Field9270);
 			// This can go negative when expenses exceed gross profit. Only the later clamp keeps
 			// the stored value non-negative.
 			decimal ResultForBus_IE_9946 = GrossProfit - Bus_Taxes;
