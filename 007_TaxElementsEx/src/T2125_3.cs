@@ -1732,13 +1732,13 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Amount (2): net income after adjustments from the T2125_2 page, floored at 0 so that a
-        /// loss cannot increase the carry-forward. The result is written back to T2125_2.
+        /// loss cannot increase the carry-forward. The result is written to this page.
         /// </summary>
         public static void T2125_3_T2124_2_34_Script(CurrentContextCS Context)
         {
             decimal T2124_2_34 = Context.GetRelatedValue("T2125_2", "AdjBusiness");
             decimal T2124_2_341 = Context.Maximum(0, T2124_2_34);
-            Context.Assign("T2125_2", "T2124_2_34", Context.CurrentMultiple(), T2124_2_341);
+            Context.Assign("T2125_3", "T2124_2_34", Context.CurrentMultiple(), T2124_2_341);
         }
 
         /// <summary>
