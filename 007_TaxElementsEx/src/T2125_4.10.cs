@@ -508,7 +508,7 @@ namespace TaxElementsEx
             decimal mCol12_3 = Context.GetValue("T2125_4", "STBusNewCol12_3");
 
             decimal mCol12 = mCol12_1 + mCol12_2 + mCol12_3;
-            Context.Assign("T2125_4", "SanCalc3721", Context.CurrentMultiple(), mCol12);
+            Context.Assign("T2125_4", "SanCalc1929", Context.CurrentMultiple(), mCol12);
         }
 
         public static void T2125_4_SanCalc3722_Script(CurrentContextCS Context)
@@ -538,7 +538,7 @@ namespace TaxElementsEx
             decimal mCol15_3 = Context.GetValue("T2125_4", "STBusNewCol15_3");
 
             decimal mCol15 = mCol15_1 + mCol15_2 + mCol15_3;
-            Context.Assign("T2125_4", "SanCalc3717", Context.CurrentMultiple(), mCol15);
+            Context.Assign("T2125_4", "SanCalc3955", Context.CurrentMultiple(), mCol15);
         }
 
         // Enhancement 1
