@@ -44,7 +44,7 @@ namespace TaxElementsEx {
                 localvar4 = "0";
             }
             decimal localvar28 = localvar4 == "14" ? Context.GetValue("T2125_4", "BusNetAdd14") : (localvar4 == "13" ? Context.GetValue("T2125_4", "BusNetAdd13") : (localvar4 == "12" ? Context.GetValue("T2125_4", "BusNetAdd12") : (localvar4 == "11" ? Context.GetValue("T2125_4", "BusNetAdd11") : (localvar4 == "10" ? Context.GetValue("T2125_4", "BusNetAdd10") : (localvar4 == "9" ? Context.GetValue("T2125_4", "BusNetAdd9") : (localvar4 == "8" ? Context.GetValue("T2125_4", "BusNetAdd8") : (localvar4 == "7" ? Context.GetValue("T2125_4", "BusNetAdd7") : (localvar4 == "6" ? Context.GetValue("T2125_4", "BusNetAdd6") : (localvar4 == "5" ? Context.GetValue("T2125_4", "BusNetAdd5") : (localvar4 == "4" ? Context.GetValue("T2125_4", "BusNetAdd4") : (localvar4 == "3" ? Context.GetValue("T2125_4", "BusNetAdd3") : (localvar4 == "2" ? Context.GetValue("T2125_4", "BusNetAdd2") : (localvar4 == "1" ? Context.GetValue("T2125_4", "BusNetAdd1") : (decimal)0)))))))))))));
-            Context.Assign("T2125_4", "T2124_3_128", Context.CurrentMultiple(), localvar28);
+            Context.Assign("T2125_4", "T2124_3_148", Context.CurrentMultiple(), localvar28);
         }
         /// <summary>
         /// Balance for line 150, floored at zero.
@@ -105,7 +105,7 @@ namespace TaxElementsEx {
                 localvar4 = "0";
             }
             decimal localvar28 = localvar4 == "14" ? Context.GetValue("T2125_4", "BusNetAdd14") : (localvar4 == "13" ? Context.GetValue("T2125_4", "BusNetAdd13") : (localvar4 == "12" ? Context.GetValue("T2125_4", "BusNetAdd12") : (localvar4 == "11" ? Context.GetValue("T2125_4", "BusNetAdd11") : (localvar4 == "10" ? Context.GetValue("T2125_4", "BusNetAdd10") : (localvar4 == "9" ? Context.GetValue("T2125_4", "BusNetAdd9") : (localvar4 == "8" ? Context.GetValue("T2125_4", "BusNetAdd8") : (localvar4 == "7" ? Context.GetValue("T2125_4", "BusNetAdd7") : (localvar4 == "6" ? Context.GetValue("T2125_4", "BusNetAdd6") : (localvar4 == "5" ? Context.GetValue("T2125_4", "BusNetAdd5") : (localvar4 == "4" ? Context.GetValue("T2125_4", "BusNetAdd4") : (localvar4 == "3" ? Context.GetValue("T2125_4", "BusNetAdd3") : (localvar4 == "2" ? Context.GetValue("T2125_4", "BusNetAdd2") : (localvar4 == "1" ? Context.GetValue("T2125_4", "BusNetAdd1") : (decimal)0)))))))))))));
-            Context.Assign("T2125_4", "T2124_3_128", Context.CurrentMultiple(), localvar28);
+            Context.Assign("T2125_4", "T2124_3_154", Context.CurrentMultiple(), localvar28);
         }
         /// <summary>
         /// Balance for line 156, floored at zero.
@@ -151,7 +151,7 @@ namespace TaxElementsEx {
                 localvar4 = "0";
             }
             decimal localvar28 = localvar4 == "14" ? Context.GetValue("T2125_4", "BusNetAdd14") : (localvar4 == "13" ? Context.GetValue("T2125_4", "BusNetAdd13") : (localvar4 == "12" ? Context.GetValue("T2125_4", "BusNetAdd12") : (localvar4 == "11" ? Context.GetValue("T2125_4", "BusNetAdd11") : (localvar4 == "10" ? Context.GetValue("T2125_4", "BusNetAdd10") : (localvar4 == "9" ? Context.GetValue("T2125_4", "BusNetAdd9") : (localvar4 == "8" ? Context.GetValue("T2125_4", "BusNetAdd8") : (localvar4 == "7" ? Context.GetValue("T2125_4", "BusNetAdd7") : (localvar4 == "6" ? Context.GetValue("T2125_4", "BusNetAdd6") : (localvar4 == "5" ? Context.GetValue("T2125_4", "BusNetAdd5") : (localvar4 == "4" ? Context.GetValue("T2125_4", "BusNetAdd4") : (localvar4 == "3" ? Context.GetValue("T2125_4", "BusNetAdd3") : (localvar4 == "2" ? Context.GetValue("T2125_4", "BusNetAdd2") : (localvar4 == "1" ? Context.GetValue("T2125_4", "BusNetAdd1") : (decimal)0)))))))))))));
-            Context.Assign("T2125_4", "T2124_3_128", Context.CurrentMultiple(), localvar28);
+            Context.Assign("T2125_4", "T2124_3_159", Context.CurrentMultiple(), localvar28);
         }
         /// <summary>
         /// Balance for line 161, floored at zero.
