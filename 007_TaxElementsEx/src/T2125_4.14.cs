@@ -164,7 +164,7 @@ namespace TaxElementsEx
 				T2125_4_CalcStr_2 = Context.GetValue("T2125_4", "BusClass2");
 			else if (T2125_4_CalcString_11 == "1")
 				T2125_4_CalcStr_2 = Context.GetValue("T2125_4", "BusClass1");
-			Context.Assign("T2125_4", "T2124_3_152", Context.CurrentMultiple(), T2125_4_CalcStr_2);
+			Context.Assign("T2125_4", "T2124_3_189", Context.CurrentMultiple(), T2125_4_CalcStr_2);
 			
 		}
 		
@@ -214,7 +214,7 @@ namespace TaxElementsEx
 				T2125_4_CalcStr_2 = Context.GetValue("T2125_4", "BusClass2");
 			else if (T2125_4_CalcString_11 == "1")
 				T2125_4_CalcStr_2 = Context.GetValue("T2125_4", "BusClass1");
-			Context.Assign("T2125_4", "T2124_3_152", Context.CurrentMultiple(), T2125_4_CalcStr_2);
+			Context.Assign("T2125_4", "T2124_3_194", Context.CurrentMultiple(), T2125_4_CalcStr_2);
 			
 		}
 		
