@@ -163,10 +163,10 @@ namespace TaxElementsEx
 			bool boolOnBusClass14 = BusClass14 > 0;
 			// This is true when any of the fourteen class cells holds a positive value.
 			bool boolOnBusClassFrom1to14 = boolOnbusClass1 || boolOnBusClass2 || boolOnBusClass3 || boolOnBusClass4 || boolOnBusClass5 || boolOnBusClass6 || boolOnBusClass7 || boolOnBusClass8 || boolOnBusClass9 || boolOnBusClass10 || boolOnBusClass11 || boolOnBusClass12 || boolOnBusClass13 || boolOnBusClass14;
-			bool boolOnBusClassOnly10 = Context.ToBool(10.1m);
-			// The flag requires the row 1 addition to be over the limit and the any-class test to
-			// match the boolean returned for 10.1.
-			bool addIsOver38000OnClass10 = AddIsOver38000 && boolOnBusClassFrom1to14 == boolOnBusClassOnly10;
+			bool boolOnBusClassOnly10 = BusClass1 == 10.1m;
+			// The flag requires the row 1 addition to be over the limit, a class to be entered and
+			// the row 1 class to be 10.1.
+			bool addIsOver38000OnClass10 = AddIsOver38000 && boolOnBusClassFrom1to14 && boolOnBusClassOnly10;
 			Context.Assign("T2125_4", @"T2125CCA_Class10Error", Context.CurrentMultiple(), addIsOver38000OnClass10);
 		}
 
@@ -204,10 +204,10 @@ namespace TaxElementsEx
 			decimal BusClass14 = Context.GetValue("T2125_4", @"BusClass14");
 			bool boolOnBusClass14 = BusClass14 > 0;
 			bool boolOnBusClassFrom1to14 = boolOnbusClass1 || boolOnBusClass2 || boolOnBusClass3 || boolOnBusClass4 || boolOnBusClass5 || boolOnBusClass6 || boolOnBusClass7 || boolOnBusClass8 || boolOnBusClass9 || boolOnBusClass10 || boolOnBusClass11 || boolOnBusClass12 || boolOnBusClass13 || boolOnBusClass14;
-			bool boolOnBusClassOnly54 = Context.ToBool(54m);
-			// The flag requires the row 1 addition to be over the limit and the any-class test to
-			// match the boolean returned for 54.
-			bool addIsOver61000OnClass54 = AddIsOver61000 && boolOnBusClassFrom1to14 == boolOnBusClassOnly54;
+			bool boolOnBusClassOnly54 = BusClass1 == 54m;
+			// The flag requires the row 1 addition to be over the limit, a class to be entered and
+			// the row 1 class to be 54.
+			bool addIsOver61000OnClass54 = AddIsOver61000 && boolOnBusClassFrom1to14 && boolOnBusClassOnly54;
 			Context.Assign("T2125_4", @"T2125CCA_Class54Error", Context.CurrentMultiple(), addIsOver61000OnClass54);
 		}
 
@@ -406,7 +406,7 @@ namespace TaxElementsEx
 			decimal BusProceeds2 = Context.GetValue("T2125_4", @"BusProceeds2");
 			// Column 6 for row 2 is computed from the row 2 DIEP amount and proceeds.
 			decimal T2125_4_BusDIEP_POD2 = Context.GetFunctionValueDouble(@"T1G", @"FuncCCACol6", BusDIEP2, BusProceeds2);
-			Context.Assign("T2125_4", @"BusDIEP_POD2", Context.CurrentMultiple(), T2125_4_BusDIEP_POD2);
+			Context.Assign("T2125_4", @"BusDIEP_POD2DE", Context.CurrentMultiple(), T2125_4_BusDIEP_POD2);
 		}
 
 		public static void T2125_4_BusDIEP_POD2_Script(CurrentContextCS Context)
@@ -459,7 +459,7 @@ namespace TaxElementsEx
 			decimal BusClass3 = Context.GetValue("T2125_4", @"BusClass3");
 			// Column 4 for row 3 uses the clamped net addition and the row 3 class.
 			decimal BusDIEP3DE = Context.GetFunctionValueDouble(@"T1G", @"FuncCCACol4", BusAdd3_1to4_Amount, BusClass3);
-			Context.Assign("T2125_4", @"BusDIEP3", Context.CurrentMultiple(), BusDIEP3DE);
+			Context.Assign("T2125_4", @"BusDIEP3DE", Context.CurrentMultiple(), BusDIEP3DE);
 		}
 
 		public static void T2125_4_BusDIEP3_Script(CurrentContextCS Context)
@@ -482,7 +482,7 @@ namespace TaxElementsEx
 			decimal BusProceeds3 = Context.GetValue("T2125_4", @"BusProceeds3");
 			// Column 6 for row 3 is computed from the row 3 DIEP amount and proceeds.
 			decimal BusDIEP_POD3DE = Context.GetFunctionValueDouble(@"T1G", @"FuncCCACol6", BusDIEP3, BusProceeds3);
-			Context.Assign("T2125_4", @"BusDIEP_POD3", Context.CurrentMultiple(), BusDIEP_POD3DE);
+			Context.Assign("T2125_4", @"BusDIEP_POD3DE", Context.CurrentMultiple(), BusDIEP_POD3DE);
 		}
 
 		public static void T2125_4_BusDIEP_POD3_Script(CurrentContextCS Context)
@@ -535,7 +535,7 @@ namespace TaxElementsEx
 			decimal BusClass4 = Context.GetValue("T2125_4", @"BusClass4");
 			// Column 4 for row 4 uses the clamped net addition and the row 4 class.
 			decimal BusDIEP4DE = Context.GetFunctionValueDouble(@"T1G", @"FuncCCACol4", BusAdd4_1to4_Amount, BusClass4);
-			Context.Assign("T2125_4", @"BusDIEP4", Context.CurrentMultiple(), BusDIEP4DE);
+			Context.Assign("T2125_4", @"BusDIEP4DE", Context.CurrentMultiple(), BusDIEP4DE);
 		}
 	}
 }
