@@ -24,7 +24,7 @@ namespace TaxElementsEx
 			decimal x_BusClass13 = Context.GetValue("T2125_4", "BusClass13");
 			// Patch
 			decimal varBusDIEP13DE = Context.GetFunctionValueDouble("T1G", "FuncCCACol4", new Object[] { x_netpos, x_BusClass13 });
-			Context.Assign("T2125_4", "BusDIEP13", Context.CurrentMultiple(), varBusDIEP13DE);
+			Context.Assign("T2125_4", "BusDIEP13DE", Context.CurrentMultiple(), varBusDIEP13DE);
         }
 
         public static void T2125_4_BusDIEP13_Script(TaxElements.CurrentContextCS Context)
@@ -51,7 +51,7 @@ namespace TaxElementsEx
 			// This passes the enhanced amount and the proceeds, so BusDIEP13 must be current
 			// before this runs.
 			decimal varBusDIEP_POD13DE = Context.GetFunctionValueDouble("T1G", "FuncCCACol6", new Object[] { x_BusDIEP13, x_BusProceeds13 });
-			Context.Assign("T2125_4", "BusDIEP_POD13", Context.CurrentMultiple(), varBusDIEP_POD13DE);
+			Context.Assign("T2125_4", "BusDIEP_POD13DE", Context.CurrentMultiple(), varBusDIEP_POD13DE);
         }
 
         public static void T2125_4_BusDIEP_POD13_Script(TaxElements.CurrentContextCS Context)
@@ -113,7 +113,7 @@ namespace TaxElementsEx
 			decimal x_BusClass14 = Context.GetValue("T2125_4", "BusClass14");
 			// Patch
 			decimal varBusDIEP14DE = Context.GetFunctionValueDouble("T1G", "FuncCCACol4", new Object[] { x_net14pos, x_BusClass14 });
-			Context.Assign("T2125_4", "BusDIEP14", Context.CurrentMultiple(), varBusDIEP14DE);
+			Context.Assign("T2125_4", "BusDIEP14DE", Context.CurrentMultiple(), varBusDIEP14DE);
         }
 
         public static void T2125_4_BusDIEP14_Script(TaxElements.CurrentContextCS Context)
@@ -140,7 +140,7 @@ namespace TaxElementsEx
 			// This passes the enhanced amount and the proceeds, so BusDIEP14 must be current
 			// before this runs.
 			decimal varBusDIEP_POD14DE = Context.GetFunctionValueDouble("T1G", "FuncCCACol6", new Object[] { x_BusDIEP14, x_BusProceeds14 });
-			Context.Assign("T2125_4", "BusDIEP_POD14", Context.CurrentMultiple(), varBusDIEP_POD14DE);
+			Context.Assign("T2125_4", "BusDIEP_POD14DE", Context.CurrentMultiple(), varBusDIEP_POD14DE);
         }
 
         public static void T2125_4_BusDIEP_POD14_Script(TaxElements.CurrentContextCS Context)
