@@ -285,7 +285,7 @@ namespace TaxElementsEx
             decimal BusNewCol12_13 = Context.GetValue("T2125_4", "BusNewCol12_13");
             decimal BusNewCol12_14 = Context.GetValue("T2125_4", "BusNewCol12_14");
             decimal SanCalc3735 = BusNewCol12_1 + BusNewCol12_2 + BusNewCol12_3 + BusNewCol12_4 + BusNewCol12_5 + BusNewCol12_6 + BusNewCol12_7 + BusNewCol12_8 + BusNewCol12_9 + BusNewCol12_10 + BusNewCol12_11 + BusNewCol12_12 + BusNewCol12_13 + BusNewCol12_14;
-            Context.Assign("T2125_4", "SanCalc3735", Context.CurrentMultiple(), SanCalc3735);
+            Context.Assign("T2125_4", "SanCalc3956", Context.CurrentMultiple(), SanCalc3735);
         }
         public static void T2125_4_SanCalc3736_Script(CurrentContextCS Context)
         {
@@ -365,7 +365,7 @@ namespace TaxElementsEx
             decimal BusNewCol16_13 = Context.GetValue("T2125_4", "BusNewCol16_13");
             decimal BusNewCol16_14 = Context.GetValue("T2125_4", "BusNewCol16_14");
             decimal SanCalc3739 = BusNewCol16_1 + BusNewCol16_2 + BusNewCol16_3 + BusNewCol16_4 + BusNewCol16_5 + BusNewCol16_6 + BusNewCol16_7 + BusNewCol16_8 + BusNewCol16_9 + BusNewCol16_10 + BusNewCol16_11 + BusNewCol16_12 + BusNewCol16_13 + BusNewCol16_14;
-            Context.Assign("T2125_4", "SanCalc3739", Context.CurrentMultiple(), SanCalc3739);
+            Context.Assign("T2125_4", "SanCalc137", Context.CurrentMultiple(), SanCalc3739);
         }
         public static void T2125_4_SanCalc1917_Script(CurrentContextCS Context)
         {
@@ -385,7 +385,7 @@ namespace TaxElementsEx
             decimal BusNewCol17_13 = Context.GetValue("T2125_4", "BusNewCol17_13");
             decimal BusNewCol17_14 = Context.GetValue("T2125_4", "BusNewCol17_14");
             decimal SanCalc3739 = BusNewCol17_1 + BusNewCol17_2 + BusNewCol17_3 + BusNewCol17_4 + BusNewCol17_5 + BusNewCol17_6 + BusNewCol17_7 + BusNewCol17_8 + BusNewCol17_9 + BusNewCol17_10 + BusNewCol17_11 + BusNewCol17_12 + BusNewCol17_13 + BusNewCol17_14;
-            Context.Assign("T2125_4", "SanCalc3739", Context.CurrentMultiple(), SanCalc3739);
+            Context.Assign("T2125_4", "SanCalc1917", Context.CurrentMultiple(), SanCalc3739);
         }
 
         public static void T2125_4_sanScrLabel1951_Script(CurrentContextCS Context)
