@@ -211,22 +211,22 @@ namespace TaxElementsEx
 			Context.Assign("T2125_4", "BusUCCEnd3", Context.CurrentMultiple(), Result);
 		}
 		/// <summary>
-		/// This method writes BusCol15_4 through FuncCCACol15 and takes no column-12 input. Its
-		/// shape differs from the other rows' column-18 methods, so do not treat the rows as
-		/// interchangeable when editing.
+		/// Computes the row-4 column-18 amount that T2124_3_59 reads. It follows the same inputs
+		/// as rows 3, 5 and 6.
 		/// </summary>
 		public static void T2125_4_BusNewCol18_4_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal d_4 = Context.GetValue("T2125_4", "BusCol10_4"); // BusCol10_4
 			decimal d_5 = Context.GetValue("T2125_4", "BusCol11_4"); // BusCol11_4
-			decimal d_6 = Context.GetValue("T2125_4", "BusProceeds4"); // Asset sale proceeds
-			decimal d_7 = Context.GetValue("T2125_4", "BusClass4"); // Asset class
-			decimal Result = Context.GetFunctionValueDouble("T1G", "FuncCCACol15", d_4, d_5, d_6, d_7);
-			Context.Assign("T2125_4", "BusCol15_4", Context.CurrentMultiple(), Result);
+			decimal d_6 = Context.GetValue("T2125_4", "BusNewCol12_4"); // BusNewCol12_4
+			decimal d_7 = Context.GetValue("T2125_4", "BusProceeds4"); // Asset sale proceeds
+			decimal d_8 = Context.GetValue("T2125_4", "BusClass4"); // Asset class
+			decimal Result = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col18", d_4, d_5, d_6, d_7, d_8);
+			Context.Assign("T2125_4", "BusNewCol18_4", Context.CurrentMultiple(), Result);
 		}
 		/// <summary>
-		/// The row-4 counterpart of T2124_3_25. It reads BusNewCol18_4, which the method above does
-		/// not assign.
+		/// The row-4 counterpart of T2124_3_25. It reads BusNewCol18_4, which the method above
+		/// assigns.
 		/// </summary>
 		public static void T2125_4_T2124_3_59_Script(TaxElements.CurrentContextCS Context)
 		{
