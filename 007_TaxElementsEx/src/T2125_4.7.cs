@@ -728,7 +728,7 @@ namespace TaxElementsEx
             decimal R97Col4 = Context.GetValue("T2125_4", "BusClass10");
             // Same five-argument order as the other column 18 scripts.
             decimal R98Col10 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col18", R97Col9, R97Col10, R97Col19, R97Col6, R97Col4);
-            Context.Assign("T2125_4", "BusNewCol18_0", Context.CurrentMultiple(), R98Col10);
+            Context.Assign("T2125_4", "BusNewCol18_10", Context.CurrentMultiple(), R98Col10);
         }
         #endregion T2124:3 - Column 13
 
