@@ -96,8 +96,8 @@ namespace TaxElementsEx {
     }
 
     /// <summary>
-    /// The script name says Termina14 but it assigns the field Terminal14. The T2125CCATLoss total,
-    /// however, reads fields named Termina8 to Termina14 for rows 8 and up. That total therefore
+    /// The script name says Termina14 and it assigns the field Termina14. The T2125CCATLoss total
+    /// reads fields named Termina8 to Termina14 for rows 8 and up. That total therefore
     /// only sees values stored under those exact names.
     /// </summary>
     public static void T2125_4_Termina14_Script(CurrentContextCS Context) {
@@ -107,7 +107,7 @@ namespace TaxElementsEx {
       decimal T2125_4_BTLoss14 = (Context.GetValueBool("T2125_4", "BTLoss14")) ? 1 : 0;
       decimal T2125_4_BusClass14 = Context.GetValue("T2125_4", "BusClass14");
       var T2125_4_Terminal14 = Context.GetFunctionValueDouble("T1G", "FuncCCATerminal", new object[] {T2124_3_201, T2125_4_BTLoss14, T2125_4_BusClass14});
-      Context.Assign("T2125_4", "Terminal14", Context.CurrentMultiple(), T2125_4_Terminal14);
+      Context.Assign("T2125_4", "Termina14", Context.CurrentMultiple(), T2125_4_Terminal14);
     }
 
     /// <summary>
