@@ -165,9 +165,8 @@ namespace TaxElementsEx
                 }
                 ifRes961 = ifRes962;
             }
-            // The result goes to T2124_3_183, the same field that the other three class lookups in
-            // this file write. Whichever of them runs last decides the stored value.
-            Context.Assign("T2125_4", "T2124_3_183", Context.CurrentMultiple(), ifRes961);
+            // The result goes to T2124_3_163, the line this rule computes.
+            Context.Assign("T2125_4", "T2124_3_163", Context.CurrentMultiple(), ifRes961);
         }
         // Segment: T2124_3_165_Script
         /// <summary>
@@ -283,7 +282,7 @@ namespace TaxElementsEx
         {
 
             // Same class lookup as the line 163 rule, reading position 1 and writing to
-            // T2124_3_183. Changing the position or the target here changes the shared field.
+            // T2124_3_168.
             string EquipStr = Context.GetValueStr("T2125_4", "EquipmentString");
             decimal ENum = (decimal)Context.Length(EquipStr);
             // Guard against reading past the end of the string. When it fails, the code becomes
@@ -432,9 +431,8 @@ namespace TaxElementsEx
                 }
                 ifRes927 = ifRes928;
             }
-            // The shared target field means the run order among the class lookups determines the
-            // final value.
-            Context.Assign("T2125_4", "T2124_3_183", Context.CurrentMultiple(), ifRes927);
+            // Each class lookup writes its own line.
+            Context.Assign("T2125_4", "T2124_3_168", Context.CurrentMultiple(), ifRes927);
         }
         // Segment: T2124_3_170_Script
         /// <summary>
@@ -546,7 +544,7 @@ namespace TaxElementsEx
         static public void T2125_4_T2124_3_173_Script(TaxElements.CurrentContextCS Context)
         {
 
-            // Another position 1 class lookup that writes to the shared T2124_3_183 field.
+            // Another position 1 class lookup, writing to T2124_3_173.
             string EquipStr = Context.GetValueStr("T2125_4", "EquipmentString");
             decimal ENum = (decimal)Context.Length(EquipStr);
             // Falls back to "0", and so to zero, when the string is too short for position 1.
@@ -694,7 +692,7 @@ namespace TaxElementsEx
                 }
                 ifRes922 = ifRes923;
             }
-            Context.Assign("T2125_4", "T2124_3_183", Context.CurrentMultiple(), ifRes922);
+            Context.Assign("T2125_4", "T2124_3_173", Context.CurrentMultiple(), ifRes922);
         }
         // Segment: T2124_3_175_Script
         /// <summary>
@@ -815,7 +813,7 @@ namespace TaxElementsEx
         static public void T2125_4_T2124_3_178_Script(TaxElements.CurrentContextCS Context)
         {
 
-            // Another position 1 class lookup that also writes to T2124_3_183.
+            // Another position 1 class lookup, writing to T2124_3_178.
             string EquipStr = Context.GetValueStr("T2125_4", "EquipmentString");
             decimal ENum = (decimal)Context.Length(EquipStr);
             // A string no longer than 1 leaves the code at "0" and the result at zero.
@@ -963,7 +961,7 @@ namespace TaxElementsEx
                 }
                 ifRes913 = ifRes914;
             }
-            Context.Assign("T2125_4", "T2124_3_183", Context.CurrentMultiple(), ifRes913);
+            Context.Assign("T2125_4", "T2124_3_178", Context.CurrentMultiple(), ifRes913);
         }
         // Segment: T2124_3_180_Script
         /// <summary>
