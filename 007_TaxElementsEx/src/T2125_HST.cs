@@ -291,7 +291,7 @@ Context.Assign("T2125_HST", "T2125_GST_Line113A", Multiple, T2125_GST_Line113ANu
 
 		#region T2125_GST_Line113Check
 		/// <summary>
-		/// This writes the signed balance 113 A for use by another form.
+		/// This writes the signed balance 113 A for use by the 113 C, 114 and 115 steps.
 		/// </summary>
 		public static void T2125_HST_T2125_GST_Line113Check_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -300,10 +300,10 @@ decimal Multiple = Context.CurrentMultiple();
 decimal T2125_GST_Line109Check = Context.GetValue("T2125_HST", "T2125_GST_Line109Check");
 decimal T2125_GST_Line112 = Context.GetValue("T2125_HST", "T2125_GST_Line112");
 // This is the signed balance 113 A, kept with its sign so that 113 C can add the debits to it. It
-// is written to the HST_GSTReturn_UL form under UL_GST_Line113Check, not to this form.
+// is written to this form under T2125_GST_Line113Check.
 decimal T2125_GST_Line113A = T2125_GST_Line109Check - T2125_GST_Line112;
 
-Context.Assign("HST_GSTReturn_UL", "UL_GST_Line113Check", Multiple, T2125_GST_Line113A);
+Context.Assign("T2125_HST", "T2125_GST_Line113Check", Multiple, T2125_GST_Line113A);
 		}
 		#endregion
 
@@ -330,7 +330,7 @@ Context.Assign("T2125_HST", "T2125_GST_Line113B", Multiple, T2125_GST_Line113B);
 		{
 decimal Multiple = Context.CurrentMultiple();
 
-// This reads Line113Check from this form, not the field written by the Line113Check script.
+// This reads Line113Check from this form, the field written by the Line113Check script.
 decimal T2125_GST_Line113Check = Context.GetValue("T2125_HST", "T2125_GST_Line113Check");
 decimal T2125_GST_Line113B = Context.GetValue("T2125_HST", "T2125_GST_Line113B");
 // This is the signed balance 113 C: the signed 113 A plus the debits on 113 B. With 113 A at -200
