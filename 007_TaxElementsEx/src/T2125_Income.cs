@@ -977,15 +977,15 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// This writes the professional check into Diag_GST_Bus, the same field the business diagnostic
-    /// sets. Whichever runs last decides its value.
+    /// This writes the professional check into Diag_GST_Prof, separate from the field the business
+    /// diagnostic sets.
     /// </summary>
     public static void T2125_Income_Diag_GST_Prof_Script(CurrentContextCS Context)
     {
       decimal ProfGSTIncluded = Context.GetValue("T2125_Income", "ProfGSTIncluded");
       decimal fProf110GSTIncluded = Context.GetValue("T2125_Income", "Prof110_GSTIncluded");
       bool ProfReturnsGST = ProfGSTIncluded > fProf110GSTIncluded;
-      Context.Assign("T2125_Income", "Diag_GST_Bus", Context.CurrentMultiple(), ProfReturnsGST);
+      Context.Assign("T2125_Income", "Diag_GST_Prof", Context.CurrentMultiple(), ProfReturnsGST);
     }
 
     public static void T2125_Income_ProfWIPEnd_GST_Script(CurrentContextCS Context)
@@ -1060,7 +1060,7 @@ namespace TaxElementsEx
       decimal ProfSupIncome = 0;
       if (fCheckProfx4)
       {
-        ProfSupIncome = Context.GetValue("T2125_Income", "T2125_NetSupIncome");
+        ProfSupIncome = Context.GetValue("T2125_Income", "T2125_NetSupIncome") + Context.GetValue("T2125_Income", "T2125_SupGST");
       }
       decimal tmp0 = fCheckProfx4 ? ProfSupIncome : 0;
       Context.Assign("T2125_Income", "T2125_GrossSupIncomeProf", Context.CurrentMultiple(), tmp0);
@@ -1611,15 +1611,14 @@ namespace TaxElementsEx
     }
 
     /// <summary>
-    /// This writes to T2125BusGross, not to a field named after the method. Readers must use that
-    /// name.
+    /// Business gross income, zeroed when CheckBus is off.
     /// </summary>
     public static void T2125_Income_T2125Gross_Script(CurrentContextCS Context)
     {
       decimal BusGross = Context.GetValue("T2125_Income", "BusGross");
       bool fCheckBus_0 = Context.GetValueBool("T2125_Income", "CheckBus");
       decimal tmp0 = BusGross * Context.ToDouble(fCheckBus_0);
-      Context.Assign("T2125_Income", "T2125BusGross", Context.CurrentMultiple(), tmp0);
+      Context.Assign("T2125_Income", "T2125Gross", Context.CurrentMultiple(), tmp0);
     }
 
     /// <summary>
