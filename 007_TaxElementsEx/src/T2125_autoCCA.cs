@@ -172,7 +172,7 @@ namespace TaxElementsEx{
 		{
 		Auto3 = Context.GetValue("T2125_5", AutoColNumb, "T2125_NewAutoCol4_3");
 		}	decimal Auto4 = AutoResult ? Auto2 : Auto3;
-		Context.Assign("T2125_autoCCA", "sanUser1832", Context.CurrentMultiple(), Auto4);
+		Context.Assign("T2125_autoCCA", "SanCalc4076", Context.CurrentMultiple(), Auto4);
 		}
 		/// <summary>
 		/// Copies sales taxes paid from the chosen column into sanUser1832.
@@ -386,7 +386,7 @@ namespace TaxElementsEx{
 		{
 		Auto3 = Context.GetValue("T2125_5", AutoColNumb, "T2125_NewAutoCol15_3");
 		}	decimal Auto4 = AutoResult ? Auto2 : Auto3;
-		Context.Assign("T2125_autoCCA", "sanCalc3394", Context.CurrentMultiple(), Auto4);
+		Context.Assign("T2125_autoCCA", "SanCalc4079", Context.CurrentMultiple(), Auto4);
 		}
 		public static void T2125_autoCCA_SanCalc4077_Script(TaxElements.CurrentContextCS Context ) {
 		decimal AutoColNumb = Context.GetRelatedValue("T2125P_Auto", "T2125AutoInstNo");
@@ -401,7 +401,7 @@ namespace TaxElementsEx{
 		{
 		Auto3 = Context.GetValue("T2125_5", AutoColNumb, "T2125_NewAutoCol16_3");
 		}	decimal Auto4 = AutoResult ? Auto2 : Auto3;
-		Context.Assign("T2125_autoCCA", "sanCalc3393", Context.CurrentMultiple(), Auto4);
+		Context.Assign("T2125_autoCCA", "SanCalc4077", Context.CurrentMultiple(), Auto4);
 		}
 		public static void T2125_autoCCA_SanCalc4084_Script(TaxElements.CurrentContextCS Context ) {
 		decimal AutoColNumb = Context.GetRelatedValue("T2125P_Auto", "T2125AutoInstNo");
@@ -416,7 +416,7 @@ namespace TaxElementsEx{
 		{
 		Auto3 = Context.GetValue("T2125_5", AutoColNumb, "T2125_NewAutoCol17_3");
 		}	decimal Auto4 = AutoResult ? Auto2 : Auto3;
-		Context.Assign("T2125_autoCCA", "sanCalc3400", Context.CurrentMultiple(), Auto4);
+		Context.Assign("T2125_autoCCA", "SanCalc4084", Context.CurrentMultiple(), Auto4);
 		}
 		public static void T2125_autoCCA_SanCalc4085_Script(TaxElements.CurrentContextCS Context ) {
 		decimal AutoColNumb = Context.GetRelatedValue("T2125P_Auto", "T2125AutoInstNo");
@@ -431,7 +431,7 @@ namespace TaxElementsEx{
 		{
 		Auto3 = Context.GetValue("T2125_5", AutoColNumb, "T2125_NewAutoCol18_3");
 		}	decimal Auto4 = AutoResult ? Auto2 : Auto3;
-		Context.Assign("T2125_autoCCA", "sanCalc3403", Context.CurrentMultiple(), Auto4);
+		Context.Assign("T2125_autoCCA", "SanCalc4085", Context.CurrentMultiple(), Auto4);
 		}
 		/// <summary>
 		/// Copies the allowance base from the chosen column.
