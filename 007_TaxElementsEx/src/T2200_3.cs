@@ -556,7 +556,7 @@ namespace TaxElementsEx
             g.DrawString("Partie E – L'employé",TaxFonts.Font6,Brushes.Black,new RectangleF(48,948,619,16),sf,false);
             g.DrawRectangle(47,971,720,125,1,0,"",TaxFonts.Font5,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
             // StaticText.Cs
-            g.DrawString("J'atteste que les renseignements fournis dans ce formulaire sont, à ma connaissance, exacts et complets.",TaxFonts.Font4,Brushes.Black,new RectangleF(48,972,619,16),sf,false);
+            g.DrawString("L'employé doit remplir cette section si l'ARC lui demande d'envoyer ce formulaire.",TaxFonts.Font4,Brushes.Black,new RectangleF(48,972,619,16),sf,false);
             // StaticText.Cs
             g.DrawString("Nom de l'employé",TaxFonts.Font4,Brushes.Black,new RectangleF(48,996,230,16),sf,false);
             // StaticText.Cs
