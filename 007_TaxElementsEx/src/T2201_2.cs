@@ -31,9 +31,9 @@ namespace TaxElementsEx
 		public static void T2201_2_T2201_AuthorizationDate_Script(TaxElements.CurrentContextCS Context)
 		{
 			string date = Context.GetSystemText("TheDate");
-			// This writes the date to T2201_1, not to this page, so the authorization date lives
-			// on page 1.
-			Context.Assign("T2201_1", "T2201_AuthorizationDate", Context.CurrentMultiple(), date);
+			// This writes the date to this page, so the authorization date lives
+			// on page 2.
+			Context.Assign("T2201_2", "T2201_AuthorizationDate", Context.CurrentMultiple(), date);
 		}
 
 		public static void T2201_2_T2201_2Print_Script(TaxElements.CurrentContextCS Context)
