@@ -10,8 +10,8 @@ namespace TaxElementsEx
     internal sealed class T2201_6
     {
         /// <summary>
-        /// Copies the filer's name from the system fields onto the PatientName6 field, which
-        /// belongs to the T2201_5 page rather than this one.
+        /// Copies the filer's name from the system fields onto the PatientName6 field of this
+        /// page.
         /// </summary>
         public static void T2201_6_PatientName6_Script(CurrentContextCS Context)
         {
@@ -21,7 +21,7 @@ namespace TaxElementsEx
             // First name, one space, then surname. When a part is blank, the space is still placed
             // between the parts.
             string RefSection_8_sanCalc = (Context.Concatenate(first, " ", last));
-            Context.Assign("T2201_5", "PatientName6", Context.CurrentMultiple(), RefSection_8_sanCalc);
+            Context.Assign("T2201_6", "PatientName6", Context.CurrentMultiple(), RefSection_8_sanCalc);
         }
 
         /// <summary>
