@@ -17,9 +17,8 @@ namespace TaxElementsEx
             string firstName = Context.GetSystemText("Firstnames");
             string lastName = Context.GetSystemText("Surname");
             string fullName = Context.Concatenate(new object[] {firstName, " ", lastName});
-            // The result is written to T2205_8, not to this page, so the name shows on that
-            // related form for the same instance.
-            Context.Assign("T2205_8", "PatientName8", Context.CurrentMultiple(), fullName);
+            // The result is written to this page's patient name field for the same instance.
+            Context.Assign("T2201_8", "PatientName8", Context.CurrentMultiple(), fullName);
         }
 
 		/// <summary>
