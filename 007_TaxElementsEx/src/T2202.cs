@@ -21,9 +21,8 @@ namespace TaxElementsEx
 		public static void T2202_seeCalc917_Script(CurrentContextCS Context)
 		{
 			var SIN = Context.GetSystemText("SIN");
-			// Writes the SIN into the T1_1 form, not into T2202, so this script changes another
-			// form's field for the current multiple.
-			Context.Assign("T1_1","T1_1_6", Context.CurrentMultiple(), SIN);
+			// Writes the taxpayer's SIN into the certificate's own field for the current multiple.
+			Context.Assign("T2202", "seeCalc917", Context.CurrentMultiple(), SIN);
 		}
 		
 		public static void T2202_T2202_B24_Script(CurrentContextCS Context)
