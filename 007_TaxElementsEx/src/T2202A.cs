@@ -557,10 +557,10 @@ namespace TaxElementsEx
 			value5 = Context.GetValue("BCS11_2", "BCS11_Line16");
 			value6 = value + value2 + value3 + value4 + value5;
 			value7 = Context.GetSystemValue("MaritalStatus");
-			// The spouse-request limit applies only when MaritalStatus is below 4 and this return
+			// The spouse-request limit applies only when MaritalStatus is below 3 and this return
 			// is not transferring to someone other than the spouse. Otherwise the full provincial
 			// unused amount is kept.
-			value8 = (value7 < 4);
+			value8 = (value7 < 3);
 			isSpouse = Context.GetValueBool("T2202A", "ThisSpouse2202");
 			applies = value8 && (isSpouse == false);
 
