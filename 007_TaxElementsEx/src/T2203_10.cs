@@ -133,8 +133,8 @@ namespace TaxElementsEx
 
 
         /// <summary>
-        /// The third threshold is the last upper bound among lines 2 to 5, so every income above it
-        /// stays on line 5.
+        /// Bracket 4 keeps the full income only when it is above the third threshold and at or
+        /// below the fourth.
         /// </summary>
         public static void T2203_10_T2203_10_5_Script(CurrentContextCS Context)
         {
@@ -142,13 +142,16 @@ namespace TaxElementsEx
             decimal Svalue27 = Context.GetSystemValue("kPNStax3");
             bool flag629 = Svalue26 > Svalue27;
             decimal Svalue28 = Svalue26 * Context.ToDouble(flag629);
-            Context.Assign("T2203_10", "T2203_10_5", Context.CurrentMultiple(), Svalue28);
+            decimal Svalue154 = Context.GetSystemValue("kPNStax4");
+            bool flag701 = Svalue26 <= Svalue154;
+            decimal Svalue155 = Svalue28 * Context.ToDouble(flag701);
+            Context.Assign("T2203_10", "T2203_10_5", Context.CurrentMultiple(), Svalue155);
         }
 
 
         /// <summary>
-        /// This column is tested against a fourth threshold. The income above it still appears on
-        /// line 5 as well, so the two overlap unless the thresholds are set up to keep them apart.
+        /// This column is tested against a fourth threshold. Line 5 stops at that threshold, so
+        /// the two do not overlap.
         /// </summary>
         public static void T2203_10_T2203_10_line2_Script(CurrentContextCS Context)
         {
@@ -223,7 +226,7 @@ namespace TaxElementsEx
             decimal Svalue46 = Context.GetSystemValue("kPNStax4");
             decimal Svalue47 = Svalue45 - Svalue46;
             decimal Svalue48 = Context.Maximum(new object[] { 0, Svalue47 });
-            Context.Assign("T2203_10", "T2203_10_lin4", Context.CurrentMultiple(), Svalue48);
+            Context.Assign("T2203_10", "T2203_10_line4", Context.CurrentMultiple(), Svalue48);
         }
 
 
@@ -354,7 +357,7 @@ namespace TaxElementsEx
             decimal Svalue90 = Context.GetValue("T2203_10", "T2203_10_line2");
             bool flag698 = Svalue90 > 0;
             decimal Svalue91 = Svalue89 * Context.ToDouble(flag698);
-            Context.Assign("T2203_10", "T2203_10_lne8", Context.CurrentMultiple(), Svalue91);
+            Context.Assign("T2203_10", "T2203_10_line8", Context.CurrentMultiple(), Svalue91);
         }
 
 
