@@ -457,7 +457,7 @@ namespace TaxElementsEx
 			// Income
 			decimal Claim;
 			Claim = Context.GetValue("T2203_11", "T2203_11_20");
-			Context.Assign("T2202_11", "lynCalc16", Context.CurrentMultiple(), Claim);
+			Context.Assign("T2203_11", "lynCalc16", Context.CurrentMultiple(), Claim);
 		}
 		
 		public static void T2203_11_lynCalc17_Script(CurrentContextCS Context)
@@ -488,7 +488,7 @@ namespace TaxElementsEx
 		{
 			// 5%
 			decimal Total1;
-			Total1 = Context.GetValue("T2203_11", "T2203_11_28");
+			Total1 = Context.GetValue("T2203_11", "lynCalc18");
 			decimal Total2;
 			// Five percent is rounded to cents. For example, 2,345.67 gives 117.2835, which rounds
 			// to 117.28.
