@@ -141,15 +141,15 @@ namespace TaxElementsEx
             decimal value3 = Context.Round(num, 2);
             decimal value4 = Context.Minimum(value, value3);
             // Assign value
-            Context.Assign("T2203_12", "T2203_12_59", Context.CurrentMultiple(), value4);
+            Context.Assign("T2203_12", "T2203_12_line59", Context.CurrentMultiple(), value4);
         }
         /// <summary>
-        /// Line 55 less line 56, floored at zero. The result is stored as line60 and feeds line 62.
+        /// Line 58 less line 59, floored at zero. The result is stored as line60 and feeds line 62.
         /// </summary>
         public static void T2203_12_T2203_12_line60_Script(global::TaxElements.CurrentContextCS Context)
         {
-            decimal value = Context.GetValue("T2203_12", "T2203_12_55");
-            decimal value2 = Context.GetValue("T2203_12", "T2203_12_56");
+            decimal value = Context.GetValue("T2203_12", "T2203_12_line58");
+            decimal value2 = Context.GetValue("T2203_12", "T2203_12_line59");
             decimal num = value - value2;
             decimal value3 = Context.Maximum(0, num);
             // Assign value
@@ -164,7 +164,7 @@ namespace TaxElementsEx
             Context.Assign("T2203_12", "T2203_12_line61", Context.CurrentMultiple(), value);
         }
         /// <summary>
-        /// Line 60 less line 61, floored at zero. The result is written to the field T2203_12_62.
+        /// Line 60 less line 61, floored at zero. The result is written to the field T2203_12_line62.
         /// </summary>
         public static void T2203_12_T2203_12_line62_Script(global::TaxElements.CurrentContextCS Context)
         {
@@ -173,7 +173,7 @@ namespace TaxElementsEx
             decimal num = value - value2;
             decimal value3 = Context.Maximum(0, num);
             // Assign value
-            Context.Assign("T2203_12", "T2203_12_62", Context.CurrentMultiple(), value3);
+            Context.Assign("T2203_12", "T2203_12_line62", Context.CurrentMultiple(), value3);
         }
         /// <summary>
         /// Copies line 4 of T225 unchanged.
