@@ -87,7 +87,7 @@ namespace TaxElementsEx {
             decimal num0 = Context.GetValue("T2203_13", "T2203_13_43");
             decimal num1 = Context.GetValue("T2203_13", "T2203_13_44");
             decimal tmp0 = num0 + num1;
-            Context.Assign("T2203_13", "gvT2203_13_45", Context.CurrentMultiple(), tmp0);
+            Context.Assign("T2203_13", "T2203_13_45", Context.CurrentMultiple(), tmp0);
         }
         #endregion
 
