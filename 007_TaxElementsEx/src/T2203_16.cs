@@ -250,9 +250,9 @@ namespace TaxElementsEx
             decimal val2 = 0m;
             decimal ans = val1 + val2;
 
-            // The gate tests line 3, the second-bracket column, not line 2. So line 17 is 0 unless
-            // income falls in the middle bracket.
-            decimal taxableIncome = Context.GetValue( "T2203_16", "T2203_16_3" );
+            // The gate tests line 2, the first-bracket column. So line 17 is 0 unless
+            // income falls in the first bracket.
+            decimal taxableIncome = Context.GetValue( "T2203_16", "T2203_16_2" );
             bool nonzeroIncome = taxableIncome > 0;
             
             ans *= Context.ToDouble( nonzeroIncome );
