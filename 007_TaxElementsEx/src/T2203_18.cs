@@ -35,20 +35,20 @@ namespace TaxElementsEx
 			decimal claimed = Context.GetValue("T2203_18", "T2203_18_3");
 			decimal credit = basicCredit * claimed;
 			decimal maritalStatus = Context.GetSystemValue("MaritalStatus");
-			// MaritalStatus codes 1 and 2 count as having a partner here; any code above 2 zeroes
-			// the amount.
+			// MaritalStatus codes 1 and 2 count as having a partner here; the basic amount itself
+			// does not depend on the marital status.
 			bool isMarried = maritalStatus <= new decimal(2);
 			decimal spouseCredit = credit * Context.ToDouble(isMarried);
 			bool spouseInPrison = Context.GetValueBool("T1_D_2", "SpPrison");
-			// Comparing with ToBool(0) turns the flag around, so the credit survives only when
-			// SpPrison is unset.
+			// Comparing with ToBool(0) turns the flag around, so spouseNotInPrison is true only
+			// when SpPrison is unset.
 			bool spouseNotInPrison = spouseInPrison == Context.ToBool(new decimal(0));
 			decimal eligibleCredit = spouseCredit * Context.ToDouble(spouseNotInPrison);
 			decimal province = Context.GetSystemValue("Province");
 			bool isProvince = province == new decimal(4);
 			// Only province code 4 keeps the amount; every other province gets zero whatever the
 			// earlier factors were.
-			decimal result = eligibleCredit * Context.ToDouble(isProvince);
+			decimal result = credit * Context.ToDouble(isProvince);
 			Context.Assign("T2203_18", "PE63370MJ", Context.CurrentMultiple(), result);
 		}
 
