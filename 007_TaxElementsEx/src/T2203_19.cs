@@ -215,7 +215,7 @@ public static void T2203_19_T2203_19_Line2_Script(TaxElements.CurrentContextCS C
 /// </summary>
 public static void T2203_19_T2203_19_8_Script(TaxElements.CurrentContextCS Context)
 {
-	var Script_kPNLtax2 = Context.GetSystemValue("kPNLtax2");
+	var Script_kPNLtax2 = Context.GetSystemValue("kPONtax2");
 	// Thresholds come from system values, so changing a year's brackets needs no code change. Each
 	// band must read the same keys its neighbours use as bounds.
 	Context.Assign("T2203_19", "T2203_19_8", Context.CurrentMultiple(), Script_kPNLtax2);
@@ -411,7 +411,7 @@ public static void T2203_19_T2203_19_17_Script(TaxElements.CurrentContextCS Cont
 	var Script_kPNLtaxrate4 = Context.GetSystemValue("kPNLtaxrate4");
 	var Script_Line2 = Script_Line1 * Script_kPNLtaxrate4;
 	var Script_H7b35e19c13874d6db83c415c13ede897 = Context.Round(Script_Line2, 2);
-	Context.Assign("T2203_19", "T2203_19_line6", Context.CurrentMultiple(), Script_H7b35e19c13874d6db83c415c13ede897);
+	Context.Assign("T2203_19", "T2203_19_17", Context.CurrentMultiple(), Script_H7b35e19c13874d6db83c415c13ede897);
 }
 
 		/// <summary>
@@ -419,9 +419,9 @@ public static void T2203_19_T2203_19_17_Script(TaxElements.CurrentContextCS Cont
 /// </summary>
 public static void T2203_19_T2203_19_Line6_Script(TaxElements.CurrentContextCS Context)
 {
-	var Script_Line1 = Context.GetValue("T2203_19", "T2203_19_4");
+	var Script_Line1 = Context.GetValue("T2203_19", "T2203_19_Line4");
 	var Script_Hee6153451ead454b8fffeb4836bd2a41 = Context.GetSystemValue("kPNLtaxrate5");
-	// This multiplies line 4 itself, not its excess in line 12, by rate 5, and stores the result
+	// This multiplies the top-band excess in Line4 by rate 5, and stores the result
 	// under the Line6 key that line Line8 reads.
 	var Script_Line6 = Context.Round(Script_Line1 * Script_Hee6153451ead454b8fffeb4836bd2a41, 2);
 	Context.Assign("T2203_19", "T2203_19_Line6", Context.CurrentMultiple(), Script_Line6);
@@ -482,7 +482,7 @@ public static void T2203_19_T2203_19_22_Script(TaxElements.CurrentContextCS Cont
 	var Script_Line1 = Context.GetValue("T2203_19", "T2203_19_14");
 	var Script_Line3 = Context.GetValue("T2203_19", "T2203_19_18");
 	var Script_Line9 = Script_Line1 + Script_Line3;
-	var Script_Line10 = Context.GetValue("T2203_19", "T2203_19_3");
+	var Script_Line10 = Context.GetValue("T2203_19", "T2203_19_2");
 	var Script_Hceeb9dd941a141b7ac22833ec6b91fc4 = Script_Line10 > 0;
 	// Base amount plus band tax counts only when the band's income line is positive. Otherwise a
 	// fixed base from line 18 or 19 would be added for a person whose income is in another band.
@@ -596,7 +596,7 @@ public static void T2203_19_ONLine12MJ_Script(TaxElements.CurrentContextCS Conte
 	// cents.
 	var Script_H6837814c718744dd8f477ef8edf3257c = Script_Line1 * 0.3367m;
 	var Script_Hb875bf31816d4b1a932f9be945644bdb = Context.Round(Script_H6837814c718744dd8f477ef8edf3257c, 2);
-	Context.Assign("T2209_19", "ONLine12MJ", Context.CurrentMultiple(), Script_Hb875bf31816d4b1a932f9be945644bdb);
+	Context.Assign("T2203_19", "ONLine12MJ", Context.CurrentMultiple(), Script_Hb875bf31816d4b1a932f9be945644bdb);
 }
 
 		/// <summary>
@@ -605,7 +605,7 @@ public static void T2203_19_ONLine12MJ_Script(TaxElements.CurrentContextCS Conte
 public static void T2203_19_ONLine13MJ_Script(TaxElements.CurrentContextCS Context)
 {
 	var Script_ONWS_DividendLine6 = Context.GetValue("ONWorksheet2", "ONWS_DividendLine6");
-	Context.Assign("T2209_19", "ONLine13MJ", Context.CurrentMultiple(), Script_ONWS_DividendLine6);
+	Context.Assign("T2203_19", "ONLine13MJ", Context.CurrentMultiple(), Script_ONWS_DividendLine6);
 }
 
 		/// <summary>
@@ -618,7 +618,7 @@ public static void T2203_19_ONLine14MJ_Script(TaxElements.CurrentContextCS Conte
 	var Script_Line3 = Script_Line1 - Script_Line2;
 	// A credit larger than line 12 cannot push line 14 below zero.
 	var Script_H1d8f8384de7f4d0d96b3ed78d1c2ca92 = Context.Maximum(0, Script_Line3);
-	Context.Assign("T2209_19", "ONLine14MJ", Context.CurrentMultiple(), Script_H1d8f8384de7f4d0d96b3ed78d1c2ca92);
+	Context.Assign("T2203_19", "ONLine14MJ", Context.CurrentMultiple(), Script_H1d8f8384de7f4d0d96b3ed78d1c2ca92);
 }
 
 		/// <summary>
@@ -630,7 +630,7 @@ public static void T2203_19_ONLine15MJ_Script(TaxElements.CurrentContextCS Conte
 	// Carryover scaled by a fixed 0.58. For example, 1250 × 0.58 = 725.00.
 	var Script_H60a128954dac47dd8095cd166bf80d73 = Script_AMTCarryOver * 0.58m;
 	var Script_Ha2f0e9e6f88f46a3b53f5b74809caec6 = Context.Round(Script_H60a128954dac47dd8095cd166bf80d73, 2);
-	Context.Assign("T2203_19", "T2203_19_Line14", Context.CurrentMultiple(), Script_Ha2f0e9e6f88f46a3b53f5b74809caec6);
+	Context.Assign("T2203_19", "ONLine15MJ", Context.CurrentMultiple(), Script_Ha2f0e9e6f88f46a3b53f5b74809caec6);
 }
 
 		/// <summary>
@@ -719,7 +719,7 @@ public static void T2203_19_ONLine21MJ_Script(TaxElements.CurrentContextCS Conte
 	var Script_PIANfd2203 = Context.GetValue("T2203", "PIANfd2203");
 	// Complement of the allocation share. A share of 0.25 gives 0.75.
 	var Script_Hbd66a8dda4554ea8b11ff6d0e843b07e = 1 - Script_PIANfd2203;
-	Context.Assign("T2203_19", "T2203_7_Line24", Context.CurrentMultiple(), Script_Hbd66a8dda4554ea8b11ff6d0e843b07e);
+	Context.Assign("T2203_19", "ONLine21MJ", Context.CurrentMultiple(), Script_Hbd66a8dda4554ea8b11ff6d0e843b07e);
 }
 
 		/// <summary>
@@ -752,7 +752,7 @@ public static void T2203_19_ONLine23MJ_Script(TaxElements.CurrentContextCS Conte
 	var Script_Line2 = Context.GetValue("T2203_19", "ONLine22MJ");
 	var Script_H4bb73342463d4cd49901b0bac03f831a = Script_Line1 - Script_Line2;
 	var Script_H71f663528c8f4a37958fbe3d66154ccd = Context.Maximum(Script_H4bb73342463d4cd49901b0bac03f831a);
-	Context.Assign("T2203_19", "ONLine23MJ", Context.CurrentMultiple(), Script_Line1);
+	Context.Assign("T2203_19", "ONLine23MJ", Context.CurrentMultiple(), Script_H71f663528c8f4a37958fbe3d66154ccd);
 }
 
 		/// <summary>
@@ -802,7 +802,7 @@ public static void T2203_19_T2203_19_41_Script(TaxElements.CurrentContextCS Cont
 	var Script_Line1 = Context.GetValue("T2203_19", "T2203_19_27");
 	var Script_Line2 = Context.GetValue("T2203_19", "T2203_19_28");
 	var Script_H82191199c7f74a18ab764edc1b3765eb = Script_Line1 - Script_Line2;
-	var Script_Hf552fe7515d24ad9b5a0c315f26af85d = Context.Maximum(Script_H82191199c7f74a18ab764edc1b3765eb);
+	var Script_Hf552fe7515d24ad9b5a0c315f26af85d = Context.Maximum(0, Script_H82191199c7f74a18ab764edc1b3765eb);
 	Context.Assign("T2203_19", "T2203_19_41", Context.CurrentMultiple(), Script_Hf552fe7515d24ad9b5a0c315f26af85d);
 }
 
@@ -892,9 +892,9 @@ public static void T2203_19_T2203_19_48_Script(TaxElements.CurrentContextCS Cont
 {
 	var Script_Line1 = Context.GetValue("T2203_19", "T2203_19_42");
 	var Script_Line2 = Context.GetValue("T2203_19", "T2203_19_47");
-	// Base tax plus the two tiers, written to ONLine33MJ.
+	// Base tax plus the two tiers, written to line 48.
 	var Script_H9a11044e83214f348f346e009d64b45e = Script_Line1 + Script_Line2;
-	Context.Assign("T2203_19", "ONLine33MJ", Context.CurrentMultiple(), Script_H9a11044e83214f348f346e009d64b45e);
+	Context.Assign("T2203_19", "T2203_19_48", Context.CurrentMultiple(), Script_H9a11044e83214f348f346e009d64b45e);
 }
 
 		/// <summary>
