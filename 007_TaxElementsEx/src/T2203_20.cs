@@ -263,7 +263,7 @@ namespace TaxElementsEx
 		public static void T2203_20_lynCalc361_Script(CurrentContextCS Context)
 		{
 			var ON_Total = Context.GetValue("T2203_20","T2203_20_8");
-			Context.Assign("T2203_20","T2203_20_10",Context.CurrentMultiple(),ON_Total);//ON.T2203_20_10
+			Context.Assign("T2203_20","lynCalc361",Context.CurrentMultiple(),ON_Total);//ON.lynCalc361
 		}
 		public static void T2203_20_T2203_20_9_Script(CurrentContextCS Context)
 		{
