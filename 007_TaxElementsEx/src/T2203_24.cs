@@ -46,7 +46,7 @@ namespace TaxElementsEx
 
 		public static void T2203_24_T2203_24_3_Script (CurrentContextCS Context)
 		{
-			decimal kPMBmaxpolitical = Context.GetSystemValue("kPMBmaxpolitical");
+			decimal kPSKmaxpolitical = Context.GetSystemValue("kPSKmaxpolitical");
 			decimal SK6368MJ = Context.GetValue("T2203_24", "SK6368MJ");
 			// Political-contribution credit tiers: 75% of the first part of SK6368MJ, capped at
 			// 300.
@@ -62,15 +62,15 @@ namespace TaxElementsEx
 			decimal Cal17 = Cal12 + Cal10;
 			// Third tier: a third of the amount above 750, rounded to 2 places and floored at 0.
 			// Example: a contribution of 1000 gives 300 + 175 + 83.33 = 558.33 before the
-			// kPMBmaxpolitical cap.
+			// kPSKmaxpolitical cap.
 			decimal Cal22 = SK6368MJ - 750m;
 			decimal Cal23 = Context.Divide(Cal22, 3m);
 			decimal Cal19 = Context.Round(Cal23 , 2);
 			decimal Cal18 = Context.Maximum(0, Cal19);
 			decimal Cal20 = Cal17 + Cal18;
-			// The cap is read from the system value kPMBmaxpolitical, while the label on this page
-			// shows kPSKmaxpolitical, so changing one constant does not change the other.
-			decimal Cal11 = Context.Minimum(kPMBmaxpolitical, Cal20);
+			// The cap is read from the system value kPSKmaxpolitical, the same value the label on
+			// this page shows.
+			decimal Cal11 = Context.Minimum(kPSKmaxpolitical, Cal20);
 			Context.Assign("T2203_24", "T2203_24_3", Context.CurrentMultiple(), Cal11);
 		}
 
