@@ -97,9 +97,9 @@ namespace TaxElementsEx
             taxreal zero = 0;
             bool gezero = line1 > zero;
             taxreal amount1 = line1 * Context.ToDouble(gezero);
-            taxreal amount2 = Context.GetValue("T2203_25", "T2203_25_7");
+            taxreal amount2 = Context.GetValue("T2203_25", "T2203_25_6");
             bool ge = line1 <= amount2;
-            // Line 1 is kept only when it is also at or below the T2203_25_7 threshold. For
+            // Line 1 is kept only when it is also at or below the T2203_25_6 threshold. For
             // example, with line 1 = 40000 and threshold 50000 the result is 40000, and with line
             // 1 = 60000 it is 0.
             taxreal value = amount1 * Context.ToDouble(ge);
@@ -339,7 +339,7 @@ namespace TaxElementsEx
             // two decimals before lines are summed.
             taxreal value = col1Line2value * taxrate1;
             taxreal value2 = Context.Round(value, 2);
-            Context.Assign("T2203_7", "T2203_7_14", Context.CurrentMultiple(), value2);
+            Context.Assign("T2203_25", "T2203_25_14", Context.CurrentMultiple(), value2);
         }
 
         public static void T2203_25_T2203_25_15_Script(TaxElements.CurrentContextCS Context)
@@ -450,7 +450,7 @@ namespace TaxElementsEx
             // gating column amount is strictly positive, so an empty column never contributes its
             // base.
             taxreal col1Tax1 = string9 + string10;
-            taxreal sub2 = Context.GetValue("T2203_25", "T2203_25_Col2Line2");
+            taxreal sub2 = Context.GetValue("T2203_25", "T2203_25_Col1Line2");
             bool ge = sub2 > 0;
             taxreal value = col1Tax1 * Context.ToDouble(ge);
             Context.Assign("T2203_25", "T2203_25_22", Context.CurrentMultiple(), value);
