@@ -275,7 +275,7 @@ namespace TaxElementsEx
             // would be negative. Example: 50000 - 40000 = 10000.
             decimal v3 = (v - v2);
             decimal v4 = Context.Maximum(0, v3);
-            Context.Assign("T2203_26", "T2203_26_4", Context.CurrentMultiple(), v4);
+            Context.Assign("T2203_26", "T2203_26_14", Context.CurrentMultiple(), v4);
         }
         
         public static void T2203_26_T2203_26_15_Script(CurrentContextCS Context)
@@ -389,7 +389,7 @@ namespace TaxElementsEx
         
         public static void T2203_26_T2203_26_20_Script(CurrentContextCS Context)
         {
-            decimal v = Context.GetValue("T2203_26", "T2203_26_4");
+            decimal v = Context.GetValue("T2203_26", "T2203_26_14");
             decimal v2 = Context.GetSystemValue("kPBCtaxrate2");
             decimal v3 = (v * v2);
             decimal v4 = Context.Round(v3, 2);
@@ -482,7 +482,7 @@ namespace TaxElementsEx
         public static void T2203_26_T2203_26_Line7_Script(CurrentContextCS Context)
         {
             decimal v = Context.GetSystemValue("kPBCbase6");
-            Context.Assign("T2203_26", "T2203_26_31", Context.CurrentMultiple(), v);
+            Context.Assign("T2203_26", "T2203_26_Line7", Context.CurrentMultiple(), v);
         }
         
         public static void T2203_26_T2203_26_31_Script(CurrentContextCS Context)
