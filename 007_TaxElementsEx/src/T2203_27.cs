@@ -222,13 +222,13 @@ namespace TaxElementsEx
 			decimal result_minimum;
 			result_minimum = Context.Minimum(line6a_Total, 75);
 			decimal temp_netIncome;
-			// Tier 2 is 50% of the part over 100, capped at 190. Below 100 the product is
+			// Tier 2 is 50% of the part over 100, capped at 225. Below 100 the product is
 			// negative, so the zero floor at step 203 applies.
 			temp_netIncome = BC428_2_BC6040 - 100;
 			decimal result_multiply;
 			result_multiply = temp_netIncome * 0.5M;
 			decimal lKK1;
-			lKK1 = Context.Minimum(result_multiply, 190);
+			lKK1 = Context.Minimum(result_multiply, (550 - 100) * 0.5M);
 			decimal kPBCreductionlimit;
 			kPBCreductionlimit = Context.Maximum(0, lKK1);
 			decimal else11_Then;
@@ -245,7 +245,7 @@ namespace TaxElementsEx
 			// SON115663
 			decimal temp_netIncome3;
 			// The tiers are added and the total is capped at kPBCmaxpolitical. For example, with
-			// 1,000 the tiers are 75 + 190 + 150 = 415 before the cap. With 50 they are 37.50 + 0
+			// 1,000 the tiers are 75 + 225 + 150 = 450 before the cap. With 50 they are 37.50 + 0
 			// + 0 = 37.50.
 			temp_netIncome3 = result_minimum + kPBCreductionlimit + else11_Then;
 			decimal line6c_Total;
