@@ -207,7 +207,7 @@ namespace TaxElementsEx
 			decimal T2203_28_7 = Context.GetValue("T2203_28", "T2203_28_7");
 			decimal amount = T2203_28_3 - T2203_28_7;
 			decimal value = Context.Maximum(0, amount);
-			Context.Assign("T2203_28", "YT428_2_11", Context.CurrentMultiple(), value);
+			Context.Assign("T2203_28", "T2203_28_11", Context.CurrentMultiple(), value);
 		}
 		public static void T2203_28_T2203_28_12_Script(CurrentContextCS Context)
 		{
@@ -235,8 +235,7 @@ namespace TaxElementsEx
 		}
 		/// <summary>
 		/// Tax on the excess for each column is the excess times that column's rate, rounded to
-		/// cents. Example: 30,000 x 0.09 = 2,700.00. Each column reads its own rate key, and the
-		/// last two columns both read kPYTtaxrate5.
+		/// cents. Example: 30,000 x 0.09 = 2,700.00. Each column reads its own rate key.
 		/// </summary>
 		public static void T2203_28_T2203_28_14_Script(CurrentContextCS Context)
 		{
@@ -265,7 +264,7 @@ namespace TaxElementsEx
 		public static void T2203_28_T2203_28_17_Script(CurrentContextCS Context)
 		{
 			decimal T2203_28_4 = Context.GetValue("T2203_28", "T2203_28_13");
-			decimal KPYTTaxRate = Context.GetSystemValue("kPYTtaxrate5");
+			decimal KPYTTaxRate = Context.GetSystemValue("kPYTtaxrate4");
 			decimal value = T2203_28_4 * KPYTTaxRate;
 			decimal value2 = Context.Round(value, 2);
 			Context.Assign("T2203_28", "T2203_28_17", Context.CurrentMultiple(), value2);
@@ -316,7 +315,7 @@ namespace TaxElementsEx
 			decimal T2203_28_7 = Context.GetValue("T2203_28", "T2203_28_14");
 			decimal T2203_28_8 = Context.GetValue("T2203_28", "T2203_28_18");
 			decimal subtotal = T2203_28_7 + T2203_28_8;
-			decimal T2203_28_9 = Context.GetValue("T2203_28", "T2203_28_3");
+			decimal T2203_28_9 = Context.GetValue("T2203_28", "T2203_28_2");
 			bool flag = T2203_28_9 > 0m;
 			decimal value = subtotal * (flag ? 1m : 0m);
 			Context.Assign("T2203_28", "T2203_28_22", Context.CurrentMultiple(), value);
@@ -486,15 +485,15 @@ namespace TaxElementsEx
 			Context.Assign("T2203_28", "T2203_28_42", Context.CurrentMultiple(), value2);
 		}
 		/// <summary>
-		/// This line stays zero unless the province code is 1. It reads line 42, which is non-zero
-		/// only for code 10, so both codes must hold at once for a non-zero result. The factor
+		/// This line stays zero unless the province code is 10. It reads line 42, which is non-zero
+		/// only for code 10 as well. The factor
 		/// 0.064 is applied before rounding to cents.
 		/// </summary>
 		public static void T2203_28_T2203_28_43_Script(CurrentContextCS Context)
 		{
 			decimal T2203_28_7 = Context.GetValue("T2203_28", "T2203_28_42");
 			decimal Province = Context.GetSystemValue("Province");
-			bool flag = Province == 1m;
+			bool flag = Province == 10m;
 			decimal value1 = T2203_28_7 * (flag ? 1m : 0m);
 			decimal value2 = value1 * 0.064m;
 			decimal value3 = Context.Round(value2, 2);
@@ -516,10 +515,10 @@ namespace TaxElementsEx
 		{
 			decimal PIANfd = Context.GetValue("T2203", "PIANfd2203");
 			decimal value = 1m - PIANfd;
-			Context.Assign("T2203_28", "T2203_25_Line24", Context.CurrentMultiple(), value);
+			Context.Assign("T2203_28", "T2203_28_46", Context.CurrentMultiple(), value);
 		}
 		/// <summary>
-		/// This result is stored under a T2203_25 field name, not under this form's line 46.
+		/// This result is stored under this form's line 47.
 		/// </summary>
 		public static void T2203_28_T2203_28_47_Script(CurrentContextCS Context)
 		{
