@@ -75,8 +75,8 @@ decimal num = 0;
 // test, and the same pattern is used in every band script below.
 decimal condition1 = Convert.ToDecimal((T2203_7_1 > num));
 decimal value1 = T2203_7_1 * condition1;
-decimal kPNLtax2 = Context.GetValue("T2203_7", "T2203_7_7");
-decimal condition2 = Convert.ToDecimal((T2203_7_1 <= kPNLtax2));
+decimal kPNLtax1 = Context.GetValue("T2203_7", "T2203_7_6");
+decimal condition2 = Convert.ToDecimal((T2203_7_1 <= kPNLtax1));
 decimal sitax1i = value1 * condition2;
 Context.Assign( "T2203_7","T2203_7_2",Context.CurrentMultiple(),sitax1i);
         }
@@ -307,10 +307,10 @@ Context.Assign( "T2203_7","T2203_7_line7",Context.CurrentMultiple(),T2203_7_line
 decimal T2203_7_14 = Context.GetValue("T2203_7", "T2203_7_14");
 decimal f1 = Context.GetValue("T2203_7", "T2203_7_18");
 decimal fexpr0 = T2203_7_14 + f1;
-decimal T2203_7_3 = Context.GetValue("T2203_7", "T2203_7_3");
-// The base amount is added only when the band line (line 3 here) is positive. If it is zero, the
+decimal T2203_7_2 = Context.GetValue("T2203_7", "T2203_7_2");
+// The base amount is added only when the band line (line 2 here) is positive. If it is zero, the
 // whole sum, including the base, drops to zero, so a band outside the income adds nothing.
-decimal condition0 = Convert.ToDecimal((T2203_7_3 > 0));
+decimal condition0 = Convert.ToDecimal((T2203_7_2 > 0));
 decimal expr3 = fexpr0 * condition0;
 decimal T2203_7_22Result = expr3;
 Context.Assign( "T2203_7","T2203_7_22",Context.CurrentMultiple(),T2203_7_22Result);
