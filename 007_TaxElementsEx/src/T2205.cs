@@ -37,15 +37,15 @@ namespace TaxElementsEx
 			Context.Assign("T2205","T2205Line15",Context.CurrentMultiple(),total);
 		}
 		/// <summary>
-		/// Line 18 fallback: the form says to add lines 7 and 10 when Part 1 was used. Here the two
-		/// fields are simply added with no check for an entry, so both must already hold their
-		/// values.
+		/// Line 18, like line 17: a user entry is kept as entered, and lines 7 and 10 are added
+		/// (the form's rule when Part 1 was used) only when the entry is zero.
 		/// </summary>
 		public static void T2205_T2205Line16_Script(CurrentContextCS Context)
 		{
-			decimal first = Context.GetValue("T2205","T2205_18");
-			decimal second = Context.GetValue("T2205","T2205_19");
-			decimal total = first + second;
+			decimal enteredAmount = Context.GetValue("T2205","T2205_18");
+			decimal first = Context.GetValue("T2205","T2205_Line7");
+			decimal second = Context.GetValue("T2205","T2205Line8");
+			decimal total = (enteredAmount != 0m) ? enteredAmount : first + second;
 			Context.Assign("T2205","T2205Line16",Context.CurrentMultiple(),total);
 		}
 		/// <summary>
@@ -138,10 +138,9 @@ namespace TaxElementsEx
 			decimal line3 = Context.GetValue("T2205","T2205_Line3");
 			decimal line4 = Context.GetValue("T2205","T2205_Line4");
 			decimal difference = line3 - line4;
-			// The result is written to T2205_5, while line 10 later reads T2205_Line5. The two ids
-			// differ, so line 10 only sees this value if both ids name the same field.
+			// The result is written to T2205_Line5, the same id that line 10 later reads.
 			decimal result = Context.Maximum(0, difference);
-			Context.Assign("T2205","T2205_5",Context.CurrentMultiple(),result);
+			Context.Assign("T2205","T2205_Line5",Context.CurrentMultiple(),result);
 		}
 		/// <summary>
 		/// Line 8 = line 6 minus line 7, floored at 0: the recent spousal contributions not already
@@ -227,13 +226,13 @@ namespace TaxElementsEx
 			Context.Assign("T2205","T2205_14",Context.CurrentMultiple(),total);
 		}
 		/// <summary>
-		/// Line 19 = line 17 minus line 18, floored at 0. It reads the user entry T2205_15 and the
-		/// entry T2205_18 directly, not the fallback totals T2205Line15 and T2205Line16.
+		/// Line 19 = line 17 minus line 18, floored at 0. It reads the totals T2205Line15 and
+		/// T2205Line16, which apply the Part 1 fallbacks.
 		/// </summary>
 		public static void T2205_T2205_19_Script(CurrentContextCS Context)
 		{
-			decimal line17 = Context.GetValue("T2205","T2205_15");
-			decimal line18 = Context.GetValue("T2205","T2205_18");
+			decimal line17 = Context.GetValue("T2205","T2205Line15");
+			decimal line18 = Context.GetValue("T2205","T2205Line16");
 			decimal difference = line17 - line18;
 			decimal result = Context.Maximum(0, difference);
 			Context.Assign("T2205","T2205_19",Context.CurrentMultiple(),result);

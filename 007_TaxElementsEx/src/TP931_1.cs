@@ -192,7 +192,7 @@ namespace TaxElementsEx
 
     public static void TP931_1_TP931_1_31_Script(CurrentContextCS Context)
     {
-      decimal TaxFed2205Line18 = Context.GetValue("T2205", "T2205_18");
+      decimal TaxFed2205Line18 = Context.GetValue("T2205", "T2205Line16");
 
       Context.Assign("TP931_1", "TP931_1_31", Context.CurrentMultiple(), TaxFed2205Line18);
     }
