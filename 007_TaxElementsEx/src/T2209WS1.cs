@@ -1565,7 +1565,7 @@ namespace TaxElementsEx {
                         LocalVarDec_o = Context.SumAllCondionally("T5013_1", "T5013_Box111", "", "=", new Decimal(0));
                         LocalVarDec_p = Context.SumAllCondionally("T5013_1", "T5013_Box112", "", "=", new Decimal(0));
                         LocalVarDec_q = Context.SumAllCondionally("T5013_1", "T5013_Box156", "", "=", new Decimal(0));
-                        LocalVarDec_5 = LocalVarDec_n + LocalVarDec_o + LocalVarDec_p + LocalVarDec_q;
+                        LocalVarDec_5 = LocalVarDec_o + LocalVarDec_p + Context.Round((LocalVarDec_n + LocalVarDec_q) * 0.5m, 2);
                     }
                     if (LocalVarBool_3) {
                         LocalVarDec_6 = LocalVarDec_5; //preset_value
@@ -1879,7 +1879,7 @@ namespace TaxElementsEx {
             LocalVarBool_3 = LocalVarBool_1;
             LocalVarBool_3 = !LocalVarBool_3;
             Decimal LocalVarDec_4;
-            LocalVarDec_4 = Context.SumAllCondionally("ForeignIncome", "TotForPensionTaxes", "FIncomeCountry", "=", LocalVarStr_2);
+            LocalVarDec_4 = Context.SumAllCondionally("ForeignIncome", "TotForPensionTaxes", "FIncomeCountry", "=", LocalVarStr_2) + Context.SumAllCondionally("ForeignIncome", "TotForPensionTaxes", "FIncomeCountry", "=", "3");
             Decimal LocalVarDec_5;
             LocalVarDec_5 = Context.CurrentMultiple();
             Decimal LocalVarDec_6;
