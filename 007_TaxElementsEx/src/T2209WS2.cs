@@ -735,9 +735,9 @@ namespace TaxElementsEx
 			V_7 = Context.GetValue("S1_2","Line43G");
 			}
 			V_8 = V_5 ? V_6: V_7;
-			// The previous multiple's Line429Used is subtracted from the tax amount. This keeps
-			// the multiples from using the same tax twice.
-			decimal V_9 = Context.GetPrevious("T2209WS2","Line429Used");
+			// The running total of Line429Used from earlier multiples is subtracted from the tax
+			// amount. This keeps the multiples from using the same tax twice.
+			decimal V_9 = Context.GetPrevious("T2209WS2","T2209WS2_Line3");
 			decimal V_10 = V_8-V_9;
 			decimal V_11 = Context.Maximum(0m,V_10);
 			// For example, min(210, 320) = 210. With a tax amount of 5000 and 4900 already used,
@@ -897,9 +897,10 @@ namespace TaxElementsEx
 			V_9 = Context.GetValue("S1_2","Line43G");
 			}
 			V_10 = V_8 ? V_10 : V_9;
-			// Both the previous multiple's and this multiple's non-business usage are subtracted
-			// before the business amount is capped. Line429Used must therefore be evaluated first.
-			decimal V_11 = Context.GetPrevious("T2209WS2","Line429Used");
+			// The running total of earlier multiples' non-business usage and this multiple's usage
+			// are subtracted before the business amount is capped. Line429Used must therefore be
+			// evaluated first.
+			decimal V_11 = Context.GetPrevious("T2209WS2","T2209WS2_Line3");
 			decimal V_12 = Context.GetValue("T2209WS2","Line429Used");
 			decimal V_13 = V_10-V_11-V_12;
 			decimal V_14 = Context.Maximum(0m,V_13);
@@ -927,7 +928,7 @@ namespace TaxElementsEx
 			decimal V_1 = Context.GetValue("T2209WS2","T2209WS2_23");
 			decimal V_2 = Context.GetPrevious("T2209WS2","T2209WS2_nfnbi2");
 			decimal V_3 = V_1 + V_2;
-			Context.Assign("T2209WS2","T2209WS2_nfnb2",Context.CurrentMultiple(),V_3);
+			Context.Assign("T2209WS2","T2209WS2_nfnbi2",Context.CurrentMultiple(),V_3);
 		}
 		#endregion script T2209WS2_T2209WS2_nfnbi2
 		
@@ -937,7 +938,7 @@ namespace TaxElementsEx
 		{//2017 Added surtax 2203
 			decimal V_1 = Context.GetValue("T2203_2","FSurtax2203");
 			decimal V_2 = Context.GetValue("S1_2N","Line429BN");
-			decimal V_3 = V_1 + V_2 + V_1;
+			decimal V_3 = V_1 + V_2;
 			
 			Context.Assign("T2209WS2","T2209WS2_27",Context.CurrentMultiple(),V_3);
 		}
@@ -1108,7 +1109,7 @@ namespace TaxElementsEx
 			decimal V_1 = Context.GetValue("T2209WS2","T2209WS2_30");
 			decimal V_2 = Context.GetPrevious("T2209WS2","T2209WS2_Line8e");
 			decimal V_3 = V_1 + V_2;
-			Context.Assign("T2209WS2","T2209WS2_Line8b",Context.CurrentMultiple(),V_3);
+			Context.Assign("T2209WS2","T2209WS2_Line8e",Context.CurrentMultiple(),V_3);
 		}
 		#endregion script T2209WS2_T2209WS2_Line8b
 		
