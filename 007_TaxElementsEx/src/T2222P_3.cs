@@ -28,7 +28,7 @@ namespace TaxElementsEx
         public static void T2222P_3_ashCalc675_Script(CurrentContextCS Context)
         {
              String val = Context.GetValueStr("T2222", "NRProvince1");
-             Context.Assign("T2222P_3", "ashCalc673", Context.CurrentMultiple(), val);
+             Context.Assign("T2222P_3", "ashCalc675", Context.CurrentMultiple(), val);
         }
 
         public static void T2222P_3_ashCalc677_Script(CurrentContextCS Context)
@@ -36,13 +36,13 @@ namespace TaxElementsEx
              // This is read as a Decimal rather than a string, so the target field receives a
              // numeric value.
              Decimal val = Context.GetValue("T2222", "NRADate1");
-             Context.Assign("T2222P_3", "ashCalc673", Context.CurrentMultiple(), val);
+             Context.Assign("T2222P_3", "ashCalc677", Context.CurrentMultiple(), val);
         }
 
         public static void T2222P_3_ashCalc679_Script(CurrentContextCS Context)
         {
              Decimal val = Context.GetValue("T2222", "NRADate2");
-             Context.Assign("T2222P_3", "ashCalc673", Context.CurrentMultiple(), val);
+             Context.Assign("T2222P_3", "ashCalc679", Context.CurrentMultiple(), val);
         }
 
         public static void T2222P_3_ashCalc671_Script(CurrentContextCS Context)
@@ -55,13 +55,13 @@ namespace TaxElementsEx
         public static void T2222P_3_ashCalc672_Script(CurrentContextCS Context)
         {
              String val = Context.GetValueStr("T2222", "NResidence2");
-             Context.Assign("T2222P_3", "ashCalc671", Context.CurrentMultiple(), val);
+             Context.Assign("T2222P_3", "ashCalc672", Context.CurrentMultiple(), val);
         }
 
         public static void T2222P_3_ashCalc674_Script(CurrentContextCS Context)
         {
              String val = Context.GetValueStr("T2222", "NRProvince2");
-             Context.Assign("T2222P_3", "ashCalc671", Context.CurrentMultiple(), val);
+             Context.Assign("T2222P_3", "ashCalc674", Context.CurrentMultiple(), val);
         }
          
         public static void T2222P_3_ashCalc676_Script(CurrentContextCS Context)
@@ -69,13 +69,13 @@ namespace TaxElementsEx
              // This is read as a Decimal rather than a string, so the target field receives a
              // numeric value.
              Decimal val = Context.GetValue("T2222", "NRBDate1");
-             Context.Assign("T2222P_3", "ashCalc671", Context.CurrentMultiple(), val);
+             Context.Assign("T2222P_3", "ashCalc676", Context.CurrentMultiple(), val);
         }
 
         public static void T2222P_3_ashCalc678_Script(CurrentContextCS Context)
         {
              Decimal val = Context.GetValue("T2222", "NRBDate2");
-             Context.Assign("T2222P_3", "ashCalc671", Context.CurrentMultiple(), val);
+             Context.Assign("T2222P_3", "ashCalc678", Context.CurrentMultiple(), val);
         }
 
         public static void T2222P_3_ashCalc680_Script(CurrentContextCS Context)
