@@ -1002,6 +1002,16 @@ namespace Tests
                 "T1255", "Line9956", "T2091_WS.T2091WS_Line3", 3m, "DeceasedDate", 2024.100m).GetStringValue());
         }
 
+        /// <summary>
+        /// Without minimum tax, the investment tax credit claim is the lesser of amount G (amount 5
+        /// less amount 6) and amount H: 1,500 less 300 against 2,000 gives 1,200.
+        /// </summary>
+        [Fact]
+        public void InvestmentTaxCreditClaimIsCappedByAmountG()
+        {
+            Assert.Equal(1200m, Amount("T2038_6", "T2038_6", "ITCCol6Cal", "T2038_6.ITCLineC", 1500m, "T2038_6.sanCalc1409", 1200m, "T2038_6.ITCLineD", 2000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
