@@ -1012,6 +1012,16 @@ namespace Tests
             Assert.Equal(1200m, Amount("T2038_6", "T2038_6", "ITCCol6Cal", "T2038_6.ITCLineC", 1500m, "T2038_6.sanCalc1409", 1200m, "T2038_6.ITCLineD", 2000m));
         }
 
+        /// <summary>
+        /// A taxpayer who separated (status 5) in May of the year counts the months of marriage up
+        /// to the change: 5.
+        /// </summary>
+        [Fact]
+        public void SeparationInTheYearCountsTheMonthsUpToTheChange()
+        {
+            Assert.Equal(5m, Amount("T1_D_2", "T1_D_2", "noofmonthsmarital", "MaritalStatus", 5m, "T1_D_2.DOM", 2024.130m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
