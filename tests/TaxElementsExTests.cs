@@ -1022,6 +1022,16 @@ namespace Tests
             Assert.Equal(5m, Amount("T1_D_2", "T1_D_2", "noofmonthsmarital", "MaritalStatus", 5m, "T1_D_2.DOM", 2024.130m));
         }
 
+        /// <summary>
+        /// Part B of the RRSP excess-contribution form applies when line 12 has an amount in any
+        /// month, July to September included.
+        /// </summary>
+        [Fact]
+        public void ExcessContributionPartBCountsJulyToSeptember()
+        {
+            Assert.True(Calculate("T1_OVP_3", "T1_OVP_3_T1_OVP_PartB_Script", "T1_OVP_3", "T1_OVP_PartB", "T1_OVP_3.T1_OVP_Line12Aug", 500m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
