@@ -1032,6 +1032,17 @@ namespace Tests
             Assert.True(Calculate("T1_OVP_3", "T1_OVP_3_T1_OVP_PartB_Script", "T1_OVP_3", "T1_OVP_PartB", "T1_OVP_3.T1_OVP_Line12Aug", 500m).GetBoolValue());
         }
 
+        /// <summary>
+        /// The second and fourth column totals of the comparative farm page start with their first
+        /// row (fields 6 and 8): 100 there and 50 in the next row give 150.
+        /// </summary>
+        [Fact]
+        public void ComparativeColumnTotalsIncludeTheFirstRow()
+        {
+            Assert.Equal(150m, Amount("T2042C_2", "T2042C_2", "T2042C_2_156", "T2042C_2.T2042C_2_6", 100m, "T2042C_2.T2042C_2_11", 50m));
+            Assert.Equal(150m, Amount("T2042C_2", "T2042C_2", "T2042C_2_158", "T2042C_2.T2042C_2_8", 100m, "T2042C_2.T2042C_2_13", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
