@@ -1043,6 +1043,15 @@ namespace Tests
             Assert.Equal(150m, Amount("T2042C_2", "T2042C_2", "T2042C_2_158", "T2042C_2.T2042C_2_8", 100m, "T2042C_2.T2042C_2_13", 50m));
         }
 
+        /// <summary>
+        /// A negative second short-term farm balance is recaptured once: -200 gives 200.
+        /// </summary>
+        [Fact]
+        public void NegativeSecondFarmBalanceIsRecapturedOnce()
+        {
+            Assert.Equal(200m, Amount("T2042_1", "T2042_1", "FarmCCARecap", "T2042_3.STFarmBal2", -200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
