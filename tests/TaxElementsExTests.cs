@@ -1052,6 +1052,15 @@ namespace Tests
             Assert.Equal(200m, Amount("T2042_1", "T2042_1", "FarmCCARecap", "T2042_3.STFarmBal2", -200m));
         }
 
+        /// <summary>
+        /// Column 11 of the third short-term farm row is that row's own column 10, not row 1's.
+        /// </summary>
+        [Fact]
+        public void ThirdShortTermFarmRowColumn11IsItsOwnColumn10()
+        {
+            Assert.Equal(500m, Amount("T2042_3", "T2042_3", "STFarmCol11_3", "T2042_3.STFarmCol10_1", 200m, "T2042_3.STFarmCol10_3", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
