@@ -1061,6 +1061,21 @@ namespace Tests
             Assert.Equal(500m, Amount("T2042_3", "T2042_3", "STFarmCol11_3", "T2042_3.STFarmCol10_1", 200m, "T2042_3.STFarmCol10_3", 500m));
         }
 
+        /// <summary>
+        /// The fishing CCA cap of vehicles 2 and 3 adds that vehicle's own column 9 (not vehicle 1's):
+        /// a base of 0, column 9 of 400 and a full-year period cap a claim of 5,000 at 400.
+        /// </summary>
+        [Fact]
+        public void FishingVehicleCcaCapTakesItsOwnColumn9()
+        {
+            for (int vehicle = 2; vehicle <= 3; vehicle++)
+            {
+                string n = vehicle.ToString();
+                Assert.Equal(400m, Amount("T2121Auto", "T2121Auto", "T2121autocca" + n + "x", "T2121Auto.FishAutoCol9_1", 1000m, "T2121Auto.FishAutoCol9_" + n, 400m,
+                    "T2121Auto.Fishautocca" + n, 5000m, "T2121.T2121_NORRANIAStart", 2025.001m, "T2121.T2121_NORRANIAEnd", 2025.365m));
+            }
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
