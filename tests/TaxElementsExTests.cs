@@ -1076,6 +1076,16 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The first column's expense total of the fishing comparison (T2121_Comp_139) adds all
+        /// eighteen expense lines, 49 through 134, as the other columns do: 1000 and 200 give 1200.
+        /// </summary>
+        [Fact]
+        public void FishingComparisonFirstExpenseTotalAddsEveryExpenseLine()
+        {
+            Assert.Equal(1200m, Amount("T2121_Comp", "T2121_Comp", "T2121_Comp_139", "T2121_Comp.T2121_Comp_49", 1000m, "T2121_Comp.T2121_Comp_134", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
