@@ -1086,6 +1086,17 @@ namespace Tests
             Assert.Equal(1200m, Amount("T2121_Comp", "T2121_Comp", "T2121_Comp_139", "T2121_Comp.T2121_Comp_49", 1000m, "T2121_Comp.T2121_Comp_134", 200m));
         }
 
+        /// <summary>
+        /// The terminal loss of business CCA row 13 follows that row's own loss box (CCAsupLoss13),
+        /// not row 1's: a positive column 6 of 5000 with the row 13 box ticked gives 5000.
+        /// </summary>
+        [Fact]
+        public void Row13TerminalLossFollowsItsOwnLossBox()
+        {
+            Assert.Equal(5000m, Amount("T2124_CCA", "T2124_CCA", "CCATerminal13", "T2124_CCA.T2124_CCA_175", 5000m,
+                "T2124_CCA.CCAsupLoss13", true, "T2124_CCA.CCAsupLoss1", false, "T2124_CCA.T2124_CCA_169", 8m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
