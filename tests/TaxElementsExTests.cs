@@ -1097,6 +1097,19 @@ namespace Tests
                 "T2124_CCA.CCAsupLoss13", true, "T2124_CCA.CCAsupLoss1", false, "T2124_CCA.T2124_CCA_169", 8m));
         }
 
+        /// <summary>
+        /// The terminal loss (T2124_102) is part of the line 9270 subtotal and counts once in the
+        /// business expenses and in the income before CCA: 1000 + a 9270 subtotal of 500 that holds
+        /// a 300 loss gives 1500 of expenses, and 2000 of gross profit less 1500 gives 500.
+        /// </summary>
+        [Fact]
+        public void TerminalLossCountsOnceThroughTheLine9270Subtotal()
+        {
+            Assert.Equal(1500m, Amount("T2125_2", "T2125_2", "T2124_107", "T2125_2.Bus8204", 1000m, "T2125_2.T2124_102", 300m, "T2125_2.T2125Field9270", 500m));
+            Assert.Equal(500m, Amount("T2125_4", "T2125_4", "Bus_IE_9946", "T2125_2.T2125_2GrossProfit", 2000m, "T2125_2.Bus8204", 1000m,
+                "T2125_2.T2124_102", 300m, "T2125_2.T2125Field9270", 500m, "T2125_1.T2124_NORRANIAPercent", 1m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
