@@ -1110,6 +1110,17 @@ namespace Tests
                 "T2125_2.T2124_102", 300m, "T2125_2.T2125Field9270", 500m, "T2125_1.T2124_NORRANIAPercent", 1m));
         }
 
+        /// <summary>
+        /// Nova Scotia line 5 (fourth bracket) holds the income only up to the fourth threshold:
+        /// an income above it is left to line2 alone, so it is not taxed in two brackets.
+        /// </summary>
+        [Fact]
+        public void NovaScotiaFourthBracketStopsAtTheFourthThreshold()
+        {
+            Assert.Equal(0m, Amount("T2203_10", "T2203_10", "T2203_10_5", "T2203_10.T2203_10_1", 200000m, "kPNStax3", 100000m, "kPNStax4", 150000m));
+            Assert.Equal(120000m, Amount("T2203_10", "T2203_10", "T2203_10_5", "T2203_10.T2203_10_1", 120000m, "kPNStax3", 100000m, "kPNStax4", 150000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
