@@ -1121,6 +1121,17 @@ namespace Tests
             Assert.Equal(120000m, Amount("T2203_10", "T2203_10", "T2203_10_5", "T2203_10.T2203_10_1", 120000m, "kPNStax3", 100000m, "kPNStax4", 150000m));
         }
 
+        /// <summary>
+        /// Gross supplementary income for professionals, like that for business, is the net slip
+        /// income plus its GST: 1,000 and 50 give 1,050.
+        /// </summary>
+        [Fact]
+        public void ProfessionalGrossSlipIncomeIncludesTheSlipGst()
+        {
+            Assert.Equal(1050m, Amount("T2125_Income", "T2125_Income", "T2125_GrossSupIncomeProf", "T2125_Income.CheckProf", true,
+                "T2125_Income.SupIncomeGross", true, "T2125_Income.T2125_NetSupIncome", 1000m, "T2125_Income.T2125_SupGST", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
