@@ -1132,6 +1132,16 @@ namespace Tests
                 "T2125_Income.SupIncomeGross", true, "T2125_Income.T2125_NetSupIncome", 1000m, "T2125_Income.T2125_SupGST", 50m));
         }
 
+        /// <summary>
+        /// A widowed taxpayer (marital status 3) has no spouse request to cap the provincial tuition
+        /// amount available on T2202A: the full unused amount is kept.
+        /// </summary>
+        [Fact]
+        public void WidowedTaxpayerKeepsTheFullProvincialUnusedTuition()
+        {
+            Assert.Equal(1000m, Amount("T2202A", "T2202A", "T2202A_19", "PS11.pUnusedTuitionG", 1000m, "MaritalStatus", 3m, "T2202A.ProvTutReqBySpouse", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
