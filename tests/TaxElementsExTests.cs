@@ -1142,6 +1142,16 @@ namespace Tests
             Assert.Equal(1000m, Amount("T2202A", "T2202A", "T2202A_19", "PS11.pUnusedTuitionG", 1000m, "MaritalStatus", 3m, "T2202A.ProvTutReqBySpouse", 200m));
         }
 
+        /// <summary>
+        /// The Nova Scotia 5% line of T2203_11 is 5% of the income above the base (lynCalc18), not
+        /// of its own earlier value: an excess of 2000 gives 100.
+        /// </summary>
+        [Fact]
+        public void NovaScotiaFivePercentLineIsFivePercentOfTheExcess()
+        {
+            Assert.Equal(100m, Amount("T2203_11", "T2203_11", "T2203_11_28", "T2203_11.lynCalc18", 2000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
