@@ -1152,6 +1152,16 @@ namespace Tests
             Assert.Equal(100m, Amount("T2203_11", "T2203_11", "T2203_11_28", "T2203_11.lynCalc18", 2000m));
         }
 
+        /// <summary>
+        /// Line 60 of T2203_12 is line 58 less line 59 (the labour credit), floored at 0: 1000 and
+        /// 300 give 700.
+        /// </summary>
+        [Fact]
+        public void T2203_12Line60IsLine58LessLine59()
+        {
+            Assert.Equal(700m, Amount("T2203_12", "T2203_12", "T2203_12_line60", "T2203_12.T2203_12_line58", 1000m, "T2203_12.T2203_12_line59", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
