@@ -1162,6 +1162,20 @@ namespace Tests
             Assert.Equal(700m, Amount("T2203_12", "T2203_12", "T2203_12_line60", "T2203_12.T2203_12_line58", 1000m, "T2203_12.T2203_12_line59", 300m));
         }
 
+        /// <summary>
+        /// On the T2203 provincial tax pages the first-bracket tax counts when the income is in the
+        /// first bracket column: a column amount of 5000 keeps a tax of 500.
+        /// </summary>
+        [Fact]
+        public void FirstBracketTaxCountsForFirstBracketIncome()
+        {
+            Assert.Equal(500m, Amount("T2203_16", "T2203_16", "T2203_16_17", "T2203_16.T2203_16_11", 500m, "T2203_16.T2203_16_2", 5000m));
+            Assert.Equal(500m, Amount("T2203_7", "T2203_7", "T2203_7_22", "T2203_7.T2203_7_14", 500m, "T2203_7.T2203_7_2", 5000m));
+            Assert.Equal(500m, Amount("T2203_19", "T2203_19", "T2203_19_22", "T2203_19.T2203_19_14", 500m, "T2203_19.T2203_19_2", 5000m));
+            Assert.Equal(500m, Amount("T2203_25", "T2203_25", "T2203_25_22", "T2203_25.T2203_25_14", 500m, "T2203_25.T2203_25_Col1Line2", 5000m));
+            Assert.Equal(500m, Amount("T2203_28", "T2203_28", "T2203_28_22", "T2203_28.T2203_28_14", 500m, "T2203_28.T2203_28_2", 5000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
