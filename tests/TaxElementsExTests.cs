@@ -1176,6 +1176,17 @@ namespace Tests
             Assert.Equal(500m, Amount("T2203_28", "T2203_28", "T2203_28_22", "T2203_28.T2203_28_14", 500m, "T2203_28.T2203_28_2", 5000m));
         }
 
+        /// <summary>
+        /// Income above the first threshold stays out of the first bracket column (Newfoundland and
+        /// Alberta T2203 pages): 60000 with thresholds 50000 and 100000 gives 0 there.
+        /// </summary>
+        [Fact]
+        public void IncomeAboveTheFirstThresholdIsNotInTheFirstColumn()
+        {
+            Assert.Equal(0m, Amount("T2203_7", "T2203_7", "T2203_7_2", "T2203_7.T2203_7_1", 60000m, "T2203_7.T2203_7_6", 50000m, "T2203_7.T2203_7_7", 100000m));
+            Assert.Equal(0m, Amount("T2203_25", "T2203_25", "T2203_25_Col1Line2", "T2203_25.T2203_25_1", 60000m, "T2203_25.T2203_25_6", 50000m, "T2203_25.T2203_25_7", 100000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
