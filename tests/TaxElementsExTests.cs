@@ -1187,6 +1187,19 @@ namespace Tests
             Assert.Equal(0m, Amount("T2203_25", "T2203_25", "T2203_25_Col1Line2", "T2203_25.T2203_25_1", 60000m, "T2203_25.T2203_25_6", 50000m, "T2203_25.T2203_25_7", 100000m));
         }
 
+        /// <summary>
+        /// A bracket's tax on the T2203 pages is the excess over the bracket's threshold times that
+        /// bracket's own rate: 10000 of excess gives 1316 (Ontario top rate 13.16%), 770 (BC
+        /// second rate 7.7%) and 1280 (Yukon fourth rate 12.8%).
+        /// </summary>
+        [Fact]
+        public void BracketTaxIsTheExcessTimesTheBracketsOwnRate()
+        {
+            Assert.Equal(1316m, Amount("T2203_19", "T2203_19", "T2203_19_Line6", "T2203_19.T2203_19_Line4", 10000m, "T2203_19.T2203_19_4", 90000m, "kPNLtaxrate5", 0.1316m));
+            Assert.Equal(770m, Amount("T2203_26", "T2203_26", "T2203_26_20", "T2203_26.T2203_26_14", 10000m, "T2203_26.T2203_26_4", 50000m, "kPBCtaxrate2", 0.077m));
+            Assert.Equal(1280m, Amount("T2203_28", "T2203_28", "T2203_28_17", "T2203_28.T2203_28_13", 10000m, "kPYTtaxrate4", 0.128m, "kPYTtaxrate5", 0.15m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
