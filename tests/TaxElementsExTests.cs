@@ -1200,6 +1200,16 @@ namespace Tests
             Assert.Equal(1280m, Amount("T2203_28", "T2203_28", "T2203_28_17", "T2203_28.T2203_28_13", 10000m, "kPYTtaxrate4", 0.128m, "kPYTtaxrate5", 0.15m));
         }
 
+        /// <summary>
+        /// A single Prince Edward Island filer who claims the low-income reduction gets the basic
+        /// reduction on the T2203 page (PE63370MJ): 350 with marital status 3.
+        /// </summary>
+        [Fact]
+        public void SinglePrinceEdwardIslandFilerGetsTheBasicReduction()
+        {
+            Assert.Equal(350m, Amount("T2203_18", "T2203_18", "PE63370MJ", "kPPEIbasicred", 350m, "T2203_18.T2203_18_3", 1m, "MaritalStatus", 3m, "Province", 4m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
