@@ -1210,6 +1210,16 @@ namespace Tests
             Assert.Equal(350m, Amount("T2203_18", "T2203_18", "PE63370MJ", "kPPEIbasicred", 350m, "T2203_18.T2203_18_3", 1m, "MaritalStatus", 3m, "Province", 4m));
         }
 
+        /// <summary>
+        /// Line 19 of T2205 is the line 17 total less the line 18 total (each the entry or its
+        /// Part 1 fallback): 3000 and 1500 give 1500.
+        /// </summary>
+        [Fact]
+        public void T2205Line19IsTheLine17TotalLessTheLine18Total()
+        {
+            Assert.Equal(1500m, Amount("T2205", "T2205", "T2205_19", "T2205.T2205Line15", 3000m, "T2205.T2205Line16", 1500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
