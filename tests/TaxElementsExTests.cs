@@ -1220,6 +1220,16 @@ namespace Tests
             Assert.Equal(1500m, Amount("T2205", "T2205", "T2205_19", "T2205.T2205Line15", 3000m, "T2205.T2205Line16", 1500m));
         }
 
+        /// <summary>
+        /// Line 27 of the federal foreign tax credit worksheet adds the T2203 federal surtax once:
+        /// a surtax of 100 and line 429 of 1000 give 1100.
+        /// </summary>
+        [Fact]
+        public void ForeignTaxCreditLine27AddsTheSurtaxOnce()
+        {
+            Assert.Equal(1100m, Amount("T2209WS2", "T2209WS2", "T2209WS2_27", "T2203_2.FSurtax2203", 100m, "S1_2N.Line429BN", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
