@@ -1002,6 +1002,234 @@ namespace Tests
                 "T1255", "Line9956", "T2091_WS.T2091WS_Line3", 3m, "DeceasedDate", 2024.100m).GetStringValue());
         }
 
+        /// <summary>
+        /// Without minimum tax, the investment tax credit claim is the lesser of amount G (amount 5
+        /// less amount 6) and amount H: 1,500 less 300 against 2,000 gives 1,200.
+        /// </summary>
+        [Fact]
+        public void InvestmentTaxCreditClaimIsCappedByAmountG()
+        {
+            Assert.Equal(1200m, Amount("T2038_6", "T2038_6", "ITCCol6Cal", "T2038_6.ITCLineC", 1500m, "T2038_6.sanCalc1409", 1200m, "T2038_6.ITCLineD", 2000m));
+        }
+
+        /// <summary>
+        /// A taxpayer who separated (status 5) in May of the year counts the months of marriage up
+        /// to the change: 5.
+        /// </summary>
+        [Fact]
+        public void SeparationInTheYearCountsTheMonthsUpToTheChange()
+        {
+            Assert.Equal(5m, Amount("T1_D_2", "T1_D_2", "noofmonthsmarital", "MaritalStatus", 5m, "T1_D_2.DOM", 2024.130m));
+        }
+
+        /// <summary>
+        /// Part B of the RRSP excess-contribution form applies when line 12 has an amount in any
+        /// month, July to September included.
+        /// </summary>
+        [Fact]
+        public void ExcessContributionPartBCountsJulyToSeptember()
+        {
+            Assert.True(Calculate("T1_OVP_3", "T1_OVP_3_T1_OVP_PartB_Script", "T1_OVP_3", "T1_OVP_PartB", "T1_OVP_3.T1_OVP_Line12Aug", 500m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// The second and fourth column totals of the comparative farm page start with their first
+        /// row (fields 6 and 8): 100 there and 50 in the next row give 150.
+        /// </summary>
+        [Fact]
+        public void ComparativeColumnTotalsIncludeTheFirstRow()
+        {
+            Assert.Equal(150m, Amount("T2042C_2", "T2042C_2", "T2042C_2_156", "T2042C_2.T2042C_2_6", 100m, "T2042C_2.T2042C_2_11", 50m));
+            Assert.Equal(150m, Amount("T2042C_2", "T2042C_2", "T2042C_2_158", "T2042C_2.T2042C_2_8", 100m, "T2042C_2.T2042C_2_13", 50m));
+        }
+
+        /// <summary>
+        /// A negative second short-term farm balance is recaptured once: -200 gives 200.
+        /// </summary>
+        [Fact]
+        public void NegativeSecondFarmBalanceIsRecapturedOnce()
+        {
+            Assert.Equal(200m, Amount("T2042_1", "T2042_1", "FarmCCARecap", "T2042_3.STFarmBal2", -200m));
+        }
+
+        /// <summary>
+        /// Column 11 of the third short-term farm row is that row's own column 10, not row 1's.
+        /// </summary>
+        [Fact]
+        public void ThirdShortTermFarmRowColumn11IsItsOwnColumn10()
+        {
+            Assert.Equal(500m, Amount("T2042_3", "T2042_3", "STFarmCol11_3", "T2042_3.STFarmCol10_1", 200m, "T2042_3.STFarmCol10_3", 500m));
+        }
+
+        /// <summary>
+        /// The fishing CCA cap of vehicles 2 and 3 adds that vehicle's own column 9 (not vehicle 1's):
+        /// a base of 0, column 9 of 400 and a full-year period cap a claim of 5,000 at 400.
+        /// </summary>
+        [Fact]
+        public void FishingVehicleCcaCapTakesItsOwnColumn9()
+        {
+            for (int vehicle = 2; vehicle <= 3; vehicle++)
+            {
+                string n = vehicle.ToString();
+                Assert.Equal(400m, Amount("T2121Auto", "T2121Auto", "T2121autocca" + n + "x", "T2121Auto.FishAutoCol9_1", 1000m, "T2121Auto.FishAutoCol9_" + n, 400m,
+                    "T2121Auto.Fishautocca" + n, 5000m, "T2121.T2121_NORRANIAStart", 2025.001m, "T2121.T2121_NORRANIAEnd", 2025.365m));
+            }
+        }
+
+        /// <summary>
+        /// The first column's expense total of the fishing comparison (T2121_Comp_139) adds all
+        /// eighteen expense lines, 49 through 134, as the other columns do: 1000 and 200 give 1200.
+        /// </summary>
+        [Fact]
+        public void FishingComparisonFirstExpenseTotalAddsEveryExpenseLine()
+        {
+            Assert.Equal(1200m, Amount("T2121_Comp", "T2121_Comp", "T2121_Comp_139", "T2121_Comp.T2121_Comp_49", 1000m, "T2121_Comp.T2121_Comp_134", 200m));
+        }
+
+        /// <summary>
+        /// The terminal loss of business CCA row 13 follows that row's own loss box (CCAsupLoss13),
+        /// not row 1's: a positive column 6 of 5000 with the row 13 box ticked gives 5000.
+        /// </summary>
+        [Fact]
+        public void Row13TerminalLossFollowsItsOwnLossBox()
+        {
+            Assert.Equal(5000m, Amount("T2124_CCA", "T2124_CCA", "CCATerminal13", "T2124_CCA.T2124_CCA_175", 5000m,
+                "T2124_CCA.CCAsupLoss13", true, "T2124_CCA.CCAsupLoss1", false, "T2124_CCA.T2124_CCA_169", 8m));
+        }
+
+        /// <summary>
+        /// The terminal loss (T2124_102) is part of the line 9270 subtotal and counts once in the
+        /// business expenses and in the income before CCA: 1000 + a 9270 subtotal of 500 that holds
+        /// a 300 loss gives 1500 of expenses, and 2000 of gross profit less 1500 gives 500.
+        /// </summary>
+        [Fact]
+        public void TerminalLossCountsOnceThroughTheLine9270Subtotal()
+        {
+            Assert.Equal(1500m, Amount("T2125_2", "T2125_2", "T2124_107", "T2125_2.Bus8204", 1000m, "T2125_2.T2124_102", 300m, "T2125_2.T2125Field9270", 500m));
+            Assert.Equal(500m, Amount("T2125_4", "T2125_4", "Bus_IE_9946", "T2125_2.T2125_2GrossProfit", 2000m, "T2125_2.Bus8204", 1000m,
+                "T2125_2.T2124_102", 300m, "T2125_2.T2125Field9270", 500m, "T2125_1.T2124_NORRANIAPercent", 1m));
+        }
+
+        /// <summary>
+        /// Nova Scotia line 5 (fourth bracket) holds the income only up to the fourth threshold:
+        /// an income above it is left to line2 alone, so it is not taxed in two brackets.
+        /// </summary>
+        [Fact]
+        public void NovaScotiaFourthBracketStopsAtTheFourthThreshold()
+        {
+            Assert.Equal(0m, Amount("T2203_10", "T2203_10", "T2203_10_5", "T2203_10.T2203_10_1", 200000m, "kPNStax3", 100000m, "kPNStax4", 150000m));
+            Assert.Equal(120000m, Amount("T2203_10", "T2203_10", "T2203_10_5", "T2203_10.T2203_10_1", 120000m, "kPNStax3", 100000m, "kPNStax4", 150000m));
+        }
+
+        /// <summary>
+        /// Gross supplementary income for professionals, like that for business, is the net slip
+        /// income plus its GST: 1,000 and 50 give 1,050.
+        /// </summary>
+        [Fact]
+        public void ProfessionalGrossSlipIncomeIncludesTheSlipGst()
+        {
+            Assert.Equal(1050m, Amount("T2125_Income", "T2125_Income", "T2125_GrossSupIncomeProf", "T2125_Income.CheckProf", true,
+                "T2125_Income.SupIncomeGross", true, "T2125_Income.T2125_NetSupIncome", 1000m, "T2125_Income.T2125_SupGST", 50m));
+        }
+
+        /// <summary>
+        /// A widowed taxpayer (marital status 3) has no spouse request to cap the provincial tuition
+        /// amount available on T2202A: the full unused amount is kept.
+        /// </summary>
+        [Fact]
+        public void WidowedTaxpayerKeepsTheFullProvincialUnusedTuition()
+        {
+            Assert.Equal(1000m, Amount("T2202A", "T2202A", "T2202A_19", "PS11.pUnusedTuitionG", 1000m, "MaritalStatus", 3m, "T2202A.ProvTutReqBySpouse", 200m));
+        }
+
+        /// <summary>
+        /// The Nova Scotia 5% line of T2203_11 is 5% of the income above the base (lynCalc18), not
+        /// of its own earlier value: an excess of 2000 gives 100.
+        /// </summary>
+        [Fact]
+        public void NovaScotiaFivePercentLineIsFivePercentOfTheExcess()
+        {
+            Assert.Equal(100m, Amount("T2203_11", "T2203_11", "T2203_11_28", "T2203_11.lynCalc18", 2000m));
+        }
+
+        /// <summary>
+        /// Line 60 of T2203_12 is line 58 less line 59 (the labour credit), floored at 0: 1000 and
+        /// 300 give 700.
+        /// </summary>
+        [Fact]
+        public void T2203_12Line60IsLine58LessLine59()
+        {
+            Assert.Equal(700m, Amount("T2203_12", "T2203_12", "T2203_12_line60", "T2203_12.T2203_12_line58", 1000m, "T2203_12.T2203_12_line59", 300m));
+        }
+
+        /// <summary>
+        /// On the T2203 provincial tax pages the first-bracket tax counts when the income is in the
+        /// first bracket column: a column amount of 5000 keeps a tax of 500.
+        /// </summary>
+        [Fact]
+        public void FirstBracketTaxCountsForFirstBracketIncome()
+        {
+            Assert.Equal(500m, Amount("T2203_16", "T2203_16", "T2203_16_17", "T2203_16.T2203_16_11", 500m, "T2203_16.T2203_16_2", 5000m));
+            Assert.Equal(500m, Amount("T2203_7", "T2203_7", "T2203_7_22", "T2203_7.T2203_7_14", 500m, "T2203_7.T2203_7_2", 5000m));
+            Assert.Equal(500m, Amount("T2203_19", "T2203_19", "T2203_19_22", "T2203_19.T2203_19_14", 500m, "T2203_19.T2203_19_2", 5000m));
+            Assert.Equal(500m, Amount("T2203_25", "T2203_25", "T2203_25_22", "T2203_25.T2203_25_14", 500m, "T2203_25.T2203_25_Col1Line2", 5000m));
+            Assert.Equal(500m, Amount("T2203_28", "T2203_28", "T2203_28_22", "T2203_28.T2203_28_14", 500m, "T2203_28.T2203_28_2", 5000m));
+        }
+
+        /// <summary>
+        /// Income above the first threshold stays out of the first bracket column (Newfoundland and
+        /// Alberta T2203 pages): 60000 with thresholds 50000 and 100000 gives 0 there.
+        /// </summary>
+        [Fact]
+        public void IncomeAboveTheFirstThresholdIsNotInTheFirstColumn()
+        {
+            Assert.Equal(0m, Amount("T2203_7", "T2203_7", "T2203_7_2", "T2203_7.T2203_7_1", 60000m, "T2203_7.T2203_7_6", 50000m, "T2203_7.T2203_7_7", 100000m));
+            Assert.Equal(0m, Amount("T2203_25", "T2203_25", "T2203_25_Col1Line2", "T2203_25.T2203_25_1", 60000m, "T2203_25.T2203_25_6", 50000m, "T2203_25.T2203_25_7", 100000m));
+        }
+
+        /// <summary>
+        /// A bracket's tax on the T2203 pages is the excess over the bracket's threshold times that
+        /// bracket's own rate: 10000 of excess gives 1316 (Ontario top rate 13.16%), 770 (BC
+        /// second rate 7.7%) and 1280 (Yukon fourth rate 12.8%).
+        /// </summary>
+        [Fact]
+        public void BracketTaxIsTheExcessTimesTheBracketsOwnRate()
+        {
+            Assert.Equal(1316m, Amount("T2203_19", "T2203_19", "T2203_19_Line6", "T2203_19.T2203_19_Line4", 10000m, "T2203_19.T2203_19_4", 90000m, "kPNLtaxrate5", 0.1316m));
+            Assert.Equal(770m, Amount("T2203_26", "T2203_26", "T2203_26_20", "T2203_26.T2203_26_14", 10000m, "T2203_26.T2203_26_4", 50000m, "kPBCtaxrate2", 0.077m));
+            Assert.Equal(1280m, Amount("T2203_28", "T2203_28", "T2203_28_17", "T2203_28.T2203_28_13", 10000m, "kPYTtaxrate4", 0.128m, "kPYTtaxrate5", 0.15m));
+        }
+
+        /// <summary>
+        /// A single Prince Edward Island filer who claims the low-income reduction gets the basic
+        /// reduction on the T2203 page (PE63370MJ): 350 with marital status 3.
+        /// </summary>
+        [Fact]
+        public void SinglePrinceEdwardIslandFilerGetsTheBasicReduction()
+        {
+            Assert.Equal(350m, Amount("T2203_18", "T2203_18", "PE63370MJ", "kPPEIbasicred", 350m, "T2203_18.T2203_18_3", 1m, "MaritalStatus", 3m, "Province", 4m));
+        }
+
+        /// <summary>
+        /// Line 19 of T2205 is the line 17 total less the line 18 total (each the entry or its
+        /// Part 1 fallback): 3000 and 1500 give 1500.
+        /// </summary>
+        [Fact]
+        public void T2205Line19IsTheLine17TotalLessTheLine18Total()
+        {
+            Assert.Equal(1500m, Amount("T2205", "T2205", "T2205_19", "T2205.T2205Line15", 3000m, "T2205.T2205Line16", 1500m));
+        }
+
+        /// <summary>
+        /// Line 27 of the federal foreign tax credit worksheet adds the T2203 federal surtax once:
+        /// a surtax of 100 and line 429 of 1000 give 1100.
+        /// </summary>
+        [Fact]
+        public void ForeignTaxCreditLine27AddsTheSurtaxOnce()
+        {
+            Assert.Equal(1100m, Amount("T2209WS2", "T2209WS2", "T2209WS2_27", "T2203_2.FSurtax2203", 100m, "S1_2N.Line429BN", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
