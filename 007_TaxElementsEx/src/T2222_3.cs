@@ -266,9 +266,9 @@ namespace TaxElementsEx
 				"intermédiaire visée par règlement entre le 1er janvier et le 31 décembre 2025 ",
 				TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(48f,63f,414f,48f),sf,true);
 			sf.Alignment=System.Drawing.StringAlignment.Center;
-			// The French label shows a different daily rate from the 5.50 used in the calculation.
+			// The French label shows the same 5.50 daily rate used in the calculation.
 			// The calculation does not read this text.
-			g.DrawString("x 11, 00 $  ",TaxFonts.Font6,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(552f,95f,61f,16f),sf,true);
+			g.DrawString("x 5, 50 $  ",TaxFonts.Font6,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(552f,95f,61f,16f),sf,true);
 			sf.Alignment=System.Drawing.StringAlignment.Near;
 			g.DrawString("6",TaxFonts.Font6,System.Drawing.Brushes.Black,
 				new System.Drawing.RectangleF(700f,95f,13f,16f),sf,false);
@@ -280,7 +280,7 @@ namespace TaxElementsEx
 			g.DrawString("=", TaxFonts.Font4, System.Drawing.Brushes.Black,
 				new System.Drawing.RectangleF(552f, 152f, 13f, 16f), sf, false);
 			sf.Alignment = System.Drawing.StringAlignment.Center;
-			g.DrawString("x 11, 00 $  ",TaxFonts.Font6,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(554f,152f,61f,16f),sf,true);
+			g.DrawString("x 5, 50 $  ",TaxFonts.Font6,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(554f,152f,61f,16f),sf,true);
 			sf.Alignment=System.Drawing.StringAlignment.Near;
 			g.DrawString("7",TaxFonts.Font6,System.Drawing.Brushes.Black,
 				new System.Drawing.RectangleF(702f,152f,13f,16f),sf,false);
