@@ -337,7 +337,7 @@ namespace TaxElementsEx
             g.FillUserEntryField(660, 406, 81, 16);
             g.DrawString("2", Font6, Brushes.Black,
                 new RectangleF(748, 406, 12, 16), sf);
-            g.DrawString("Inscrivez le montant de la ligne 1", Font4, Brushes.Black,
+            g.DrawString("Ligne 1 plus ligne 2", Font4, Brushes.Black,
                 new RectangleF(52, 430, 601, 16), sf, true);
             g.DrawString("3", Font4, Brushes.Black,
                 new RectangleF(747, 430, 12, 16), sf);
@@ -357,11 +357,11 @@ namespace TaxElementsEx
             g.DrawRectangle(47, 605, 725, 145, 1, 0, "Certification", Font5, Color1, Color2, Color3, 1);
             g.DrawString("Partie 2 – Crédit disponible à reporter aux années suivantes", Font4, Brushes.Black,
                 new RectangleF(48, 613, 602, 32), sf);
-            g.DrawString("Inscrivez le montant de la ligne 1", Font4, Brushes.Black,
+            g.DrawString("Inscrivez le montant de la ligne 3", Font4, Brushes.Black,
                 new RectangleF(48, 657, 601, 16), sf, true);
             g.DrawString("6", Font6, Brushes.Black,
                 new RectangleF(746, 657, 13, 16), sf);
-            g.DrawString("Inscrivez le montant de la ligne 3.", Font4, Brushes.Black,
+            g.DrawString("Inscrivez le montant de la ligne 5.", Font4, Brushes.Black,
                 new RectangleF(48, 681, 601, 16), sf, true);
             g.DrawString("7", Font6, Brushes.Black,
                 new RectangleF(746, 681, 13, 16), sf);
@@ -369,7 +369,7 @@ namespace TaxElementsEx
             g.DrawString("Crédit d'impôt de la Nouvelle-Écosse pour le capital de risque  Inutilisé disponible à reporter aux années suivantes", Font6, Brushes.Black,
                 new RectangleF(296, 705, 353, 32), sf, true);
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Ligne 4 moins ligne 5", Font4, Brushes.Black,
+            g.DrawString("Ligne 6 moins ligne 7", Font4, Brushes.Black,
                 new RectangleF(48, 721, 338, 16), sf, true);
             g.DrawString("8", Font6, Brushes.Black,
                 new RectangleF(746, 721, 13, 16), sf);
