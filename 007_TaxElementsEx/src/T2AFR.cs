@@ -603,11 +603,11 @@ namespace TaxElementsEx
             // the response node character for character.
             capitalDividendAccount.AddElement("AmountPursuant184_3_Amount", elementAttributes);
 
-            // CDABalDate is mapped with the Integral format.
+            // CDABalDate is mapped with the Date format.
             elementAttributes.Clear();
             elementAttributes.Add("CellName", "CDABalDate");
             elementAttributes.Add("Type", "Simple");
-            elementAttributes.Add("ValueFormat", "Integral");
+            elementAttributes.Add("ValueFormat", "Date");
             capitalDividendAccount.AddElement("CapitalDividendAccountBalanceProcessedDate", elementAttributes);
 
             elementAttributes.Clear();
