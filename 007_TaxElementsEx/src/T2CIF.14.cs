@@ -348,7 +348,7 @@ namespace TaxElementsEx
         }
         public static void CIF_S7_S7_2_SPINCT3_SPINCT34_PreScript(CurrentContextCS Context)
         {
-             string _Value = Context.GetRelatedValueStr("S7_3", "S7_Line425_1");
+             string _Value = Context.GetRelatedValueStr("S7_3", "RepS7_Line425_4");
              Context.Assign("P", "E", Context.CurrentMultiple(), !Context.IfBlank(_Value));
         }
         public static void CIF_S7_S7_2_SPINCT3_SPINCT34_S7_Line425_4_ProcessScript(CurrentContextCS Context)
