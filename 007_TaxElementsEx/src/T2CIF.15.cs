@@ -314,7 +314,7 @@ namespace TaxElementsEx
         public static void CIF_S8_S8_CCAD_CCAD3_S8_11_3_ProcessScript(CurrentContextCS Context)
         {
             string str1 = Context.GetRelatedValueStr("S8", "CCAClass3");
-            Context.Assign("S8", "CCAClass3", Context.CurrentMultiple(), str1);
+            Context.Assign("S8", "S8_11_3", Context.CurrentMultiple(), str1);
         }
 
         /// <summary>
@@ -461,7 +461,7 @@ namespace TaxElementsEx
         public static void CIF_S8_S8_CCAD_CCAD4_S8_11_4_ProcessScript(CurrentContextCS Context)
         {
             string str1 = Context.GetRelatedValueStr("S8", "CCAClass4");
-            Context.Assign("S8", "CCAClass4", Context.CurrentMultiple(), str1);
+            Context.Assign("S8", "S8_11_4", Context.CurrentMultiple(), str1);
         }
 
         /// <summary>
@@ -607,7 +607,7 @@ namespace TaxElementsEx
         public static void CIF_S8_S8_CCAD_CCAD5_S8_11_5_ProcessScript(CurrentContextCS Context)
         {
             string str1 = Context.GetRelatedValueStr("S8", "CCAClass5");
-            Context.Assign("S8", "CCAClass5", Context.CurrentMultiple(), str1);
+            Context.Assign("S8", "S8_11_5", Context.CurrentMultiple(), str1);
         }
 
         /// <summary>
