@@ -651,27 +651,27 @@ namespace TaxElementsEx
         public static void CIF_S1_S1_S1Line251_ProcessScript(CurrentContextCS Context)
         {
             decimal A = Context.GetValue("S1_2", "S1Line251");
-            Context.Assign("S1", "S1Line250", Context.CurrentMultiple(), A);
+            Context.Assign("S1", "S1Line251", Context.CurrentMultiple(), A);
         }
         public static void CIF_S1_S1_S1Line252_ProcessScript(CurrentContextCS Context)
         {
             decimal A = Context.GetValue("S1_2", "S1Line252");
-            Context.Assign("S1", "S1Line250", Context.CurrentMultiple(), A);
+            Context.Assign("S1", "S1Line252", Context.CurrentMultiple(), A);
         }
         public static void CIF_S1_S1_S1Line253_ProcessScript(CurrentContextCS Context)
         {
             decimal A = Context.GetValue("S1_2", "S1Line253");
-            Context.Assign("S1", "S1Line250", Context.CurrentMultiple(), A);
+            Context.Assign("S1", "S1Line253", Context.CurrentMultiple(), A);
         }
         public static void CIF_S1_S1_S1Line254_ProcessScript(CurrentContextCS Context)
         {
             decimal A = Context.GetValue("S1_2", "S1Line254");
-            Context.Assign("S1", "S1Line250", Context.CurrentMultiple(), A);
+            Context.Assign("S1", "S1Line254", Context.CurrentMultiple(), A);
         }
         public static void CIF_S1_S1_S1Line255_ProcessScript(CurrentContextCS Context)
         {
             decimal A = Context.GetValue("S1_2", "S1Line255");
-            Context.Assign("S1", "S1Line250", Context.CurrentMultiple(), A);
+            Context.Assign("S1", "S1Line255", Context.CurrentMultiple(), A);
         }
         /// <summary>
         /// Pairs with the S1_1081 routine above. The lower source line, 248, feeds the higher
