@@ -317,12 +317,12 @@ namespace TaxElementsEx
         public static void CIF_S31_S31_5_S31Line440_ProcessScript(CurrentContextCS Context)
         {
             decimal S31_5440_440_1 = Context.GetValue("S31_5", "S31Line440");
-            Context.Assign("S31_5", "S31Line430", Context.CurrentMultiple(), S31_5440_440_1);
+            Context.Assign("S31_5", "S31Line440", Context.CurrentMultiple(), S31_5440_440_1);
         }
         public static void CIF_S31_S31_5_S31Line450_ProcessScript(CurrentContextCS Context)
         {
             decimal S31_5450_450_1 = Context.GetValue("S31_5", "S31Line450");
-            Context.Assign("S31_5", "S31Line430", Context.CurrentMultiple(), S31_5450_450_1);
+            Context.Assign("S31_5", "S31Line450", Context.CurrentMultiple(), S31_5450_450_1);
         }
         public static void CIF_S31_S31_5_S31Line460_ProcessScript(CurrentContextCS Context)
         {
