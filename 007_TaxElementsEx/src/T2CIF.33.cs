@@ -685,11 +685,10 @@ namespace TaxElementsEx
         // Source Page: 12
         public static void CIF_S31_S31_13_S31Line185_ProcessScript(TaxElements.CurrentContextCS Context)
         {
-            // This reads S31Line185 from the source but writes it into S31Line200 in the target,
-            // not into S31Line185. The S31Line200 script in the same paragraph also assigns
-            // S31Line200, so whichever of the two runs last decides that target field.
+            // This reads S31Line185 from the source and writes it into S31Line185 in the target.
+            // S31Line200 is left to its own script in the same paragraph.
             decimal S31Line185 = Context.GetValue("S31_13", "S31Line185");
-            Context.Assign("S31_13", "S31Line200", Context.CurrentMultiple(), S31Line185);
+            Context.Assign("S31_13", "S31Line185", Context.CurrentMultiple(), S31Line185);
         }
 
         // Category   : Fixed Design
