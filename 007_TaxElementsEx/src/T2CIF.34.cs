@@ -361,17 +361,17 @@ namespace TaxElementsEx
         public static void CIF_S32_T661_6_Project_costs_Project_costs_6_T661_6_ProjectSalary6_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_ProjectSalary6");
-            Context.Assign("T661Sup_1", "T661_6_Project6", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_ProjectSalary6", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_6_T661_6_Projectmaterial6_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectmaterial6");
-            Context.Assign("T661Sup_1", "T661_6_Project6", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectmaterial6", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_6_T661_6_Projectcontract6_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectcontract6");
-            Context.Assign("T661Sup_1", "T661_6_Project6", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectcontract6", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_6_T661_6_ProjectOverhead6_ProcessScript(CurrentContextCS Context)
         {
@@ -402,17 +402,17 @@ namespace TaxElementsEx
         public static void CIF_S32_T661_6_Project_costs_Project_costs_7_T661_6_ProjectSalary7_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_ProjectSalary7");
-            Context.Assign("T661Sup_1", "T661_6_Project7", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_ProjectSalary7", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_7_T661_6_Projectmaterial7_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectmaterial7");
-            Context.Assign("T661Sup_1", "T661_6_Project7", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectmaterial7", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_7_T661_6_Projectcontract7_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectcontract7");
-            Context.Assign("T661Sup_1", "T661_6_Project7", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectcontract7", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_7_T661_6_ProjectOverhead7_ProcessScript(CurrentContextCS Context)
         {
@@ -440,17 +440,17 @@ namespace TaxElementsEx
         public static void CIF_S32_T661_6_Project_costs_Project_costs_8_T661_6_ProjectSalary8_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_ProjectSalary8");
-            Context.Assign("T661Sup_1", "T661_6_Project8", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_ProjectSalary8", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_8_T661_6_Projectmaterial8_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectmaterial8");
-            Context.Assign("T661Sup_1", "T661_6_Project8", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectmaterial8", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_8_T661_6_Projectcontract8_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectcontract8");
-            Context.Assign("T661Sup_1", "T661_6_Project8", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectcontract8", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_8_T661_6_ProjectOverhead8_ProcessScript(CurrentContextCS Context)
         {
@@ -478,17 +478,17 @@ namespace TaxElementsEx
         public static void CIF_S32_T661_6_Project_costs_Project_costs_9_T661_6_ProjectSalary9_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_ProjectSalary9");
-            Context.Assign("T661Sup_1", "T661_6_Project9", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_ProjectSalary9", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_9_T661_6_Projectmaterial9_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectmaterial9");
-            Context.Assign("T661Sup_1", "T661_6_Project9", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectmaterial9", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_9_T661_6_Projectcontract9_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectcontract9");
-            Context.Assign("T661Sup_1", "T661_6_Project9", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectcontract9", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_9_T661_6_ProjectOverhead9_ProcessScript(CurrentContextCS Context)
         {
@@ -516,17 +516,17 @@ namespace TaxElementsEx
         public static void CIF_S32_T661_6_Project_costs_Project_costs_10_T661_6_ProjectSalary10_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_ProjectSalary10");
-            Context.Assign("T661Sup_1", "T661_6_Project10", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_ProjectSalary10", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_10_T661_6_Projectmaterial10_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectmaterial10");
-            Context.Assign("T661Sup_1", "T661_6_Project10", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectmaterial10", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_10_T661_6_Projectcontract10_ProcessScript(CurrentContextCS Context)
         {
             decimal value = Context.GetValue("T661Sup_1", "T661_6_Projectcontract10");
-            Context.Assign("T661Sup_1", "T661_6_Project10", Context.CurrentMultiple(), value);
+            Context.Assign("T661Sup_1", "T661_6_Projectcontract10", Context.CurrentMultiple(), value);
         }
         public static void CIF_S32_T661_6_Project_costs_Project_costs_10_T661_6_ProjectOverhead10_ProcessScript(CurrentContextCS Context)
         {
