@@ -32,19 +32,19 @@ namespace TaxElementsEx
             // indexed lookup used for line 246. It carries no explicit multiple, so which row it
             // comes from depends on the context's current relation.
             string Line246Ext = Context.GetRelatedValueStr("T661_2_246", "S60_Line246Ext");
-            // The target form here is T661_240, which differs from the T661_246 form that receives
-            // the line 246 value. Renaming either form breaks the pairing between a line and its
+            // The target form here is T661_246, the same form that receives the line 246 value.
+            // Renaming either form breaks the pairing between a line and its
             // extension.
-            Context.Assign("T661_240", "S60_Line246Ext", Context.CurrentMultiple(), Line246Ext);
+            Context.Assign("T661_246", "S60_Line246Ext", Context.CurrentMultiple(), Line246Ext);
         }
 
         public static void CIF_S60_T661_242_S60_Line242_ProcessScript(CurrentContextCS Context)
         {
             string Line242 = Context.GetValueStr("T661_2", (decimal) Context.CurrentMultiple(), "S60_Line242");
-            // Line 242 is written back to T661_2, the form it was read from, while its extension
-            // goes to T661_242. Any change to the target form names has to keep both 242 scripts
+            // Line 242 is written to T661_242, the same form its extension
+            // goes to. Any change to the target form names has to keep both 242 scripts
             // consistent.
-            Context.Assign("T661_2", "S60_Line242", Context.CurrentMultiple(), Line242);
+            Context.Assign("T661_242", "S60_Line242", Context.CurrentMultiple(), Line242);
         }
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace TaxElementsEx
         public static void CIF_S60_T661_244_S60_Line244_ProcessScript(CurrentContextCS Context)
         {
             string Line244 = Context.GetValueStr("T661_2", (decimal) Context.CurrentMultiple(), "S60_Line244");
-            // Line 244 is written back to T661_2, the form it was read from, just like line 242,
-            // while its extension goes to T661_244.
-            Context.Assign("T661_2", "S60_Line244", Context.CurrentMultiple(), Line244);
+            // Line 244 is written to T661_244, just like line 242,
+            // the same form its extension goes to.
+            Context.Assign("T661_244", "S60_Line244", Context.CurrentMultiple(), Line244);
         }
 
         /// <summary>
