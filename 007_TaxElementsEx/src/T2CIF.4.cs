@@ -304,7 +304,7 @@ namespace TaxElementsEx
         public static void CIF_S1_S1_S1Add_S1Add11_S1L295_rent_ProcessScript(CurrentContextCS Context)
         {
             decimal decimalVariable = Context.GetValue("S1_2", "S1Line295NCExp");
-            Context.Assign("S1", "S1L295_Prov", Context.CurrentMultiple(), decimalVariable);
+            Context.Assign("S1", "S1L295_rent", Context.CurrentMultiple(), decimalVariable);
         }
 
         /// <summary>
