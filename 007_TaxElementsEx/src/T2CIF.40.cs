@@ -736,7 +736,7 @@ public sealed partial class T2CIF
 		// becomes "1234".
 		string sValue = Context.GetRelatedValueStr("S52_1", "S52Part1200_1");
 		string sValueOut = Context.StripChar(" ", sValue);
-		Context.Assign("P", "E", Context.CurrentMultiple(), sValueOut);
+		Context.Assign("S52_1", "S52Part1200_1", Context.CurrentMultiple(), sValueOut);
 	}
 
 	/// <summary>
@@ -783,7 +783,7 @@ public sealed partial class T2CIF
 	{
 		string sValue = Context.GetRelatedValueStr("S52_1", "S52Part1200_2");
 		string sValueOut = Context.StripChar(" ", sValue);
-		Context.Assign("P", "E", Context.CurrentMultiple(), sValueOut);
+		Context.Assign("S52_1", "S52Part1200_2", Context.CurrentMultiple(), sValueOut);
 	}
 
 	/// <summary>
@@ -830,7 +830,7 @@ public sealed partial class T2CIF
 	{
 		string sValue = Context.GetRelatedValueStr("S52_1", "S52Part1200_3");
 		string sValueOut = Context.StripChar(" ", sValue);
-		Context.Assign("P", "E", Context.CurrentMultiple(), sValueOut);
+		Context.Assign("S52_1", "S52Part1200_3", Context.CurrentMultiple(), sValueOut);
 	}
 
 	/// <summary>
@@ -877,7 +877,7 @@ public sealed partial class T2CIF
 	{
 		string sValue = Context.GetRelatedValueStr("S52_1", "S52Part1200_4");
 		string sValueOut = Context.StripChar(" ", sValue);
-		Context.Assign("P", "E", Context.CurrentMultiple(), sValueOut);
+		Context.Assign("S52_1", "S52Part1200_4", Context.CurrentMultiple(), sValueOut);
 	}
 
 	/// <summary>
@@ -924,7 +924,7 @@ public sealed partial class T2CIF
 	{
 		string sValue = Context.GetRelatedValueStr("S52_1", "S52Part1200_5");
 		string sValueOut = Context.StripChar(" ", sValue);
-		Context.Assign("P", "E", Context.CurrentMultiple(), sValueOut);
+		Context.Assign("S52_1", "S52Part1200_5", Context.CurrentMultiple(), sValueOut);
 	}
 
 	/// <summary>
