@@ -592,7 +592,7 @@ namespace TaxElementsEx
         public static void CIF_S62_S62_S62Line020_PreScript(TaxElements.CurrentContextCS Context)
         { // Begin Pre Script for Prefix BEGIN
         decimal valueFromElement1 = Context.GetValue("ID", "YendAfterDec15_2024");
-        Context.Assign("S62", "S62Line020", Context.CurrentMultiple(), valueFromElement1);
+        Context.Assign("P", "E", Context.CurrentMultiple(), valueFromElement1);
         return;
         } // End Pre Script for Prefix BEGIN
         
