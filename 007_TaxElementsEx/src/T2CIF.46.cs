@@ -652,9 +652,9 @@ namespace TaxElementsEx
 		public static void CIF_EVVAREL0_LongtermLiabilities_G3450_G3263_ProcessScript(CurrentContextCS Context)
 		{
 			// The source field is G3263, and the target element is the one written in the Assign
-			// call below. The two numbers are not the same in this script.
+			// call below. The two numbers are the same in this script.
 			decimal gvalue = Context.GetValue("G3450", "G3450_G3263");
-			Context.Assign("EDIMapper", "G3450_G3262_Process", Context.CurrentMultiple(), gvalue);
+			Context.Assign("EDIMapper", "G3450_G3263_Process", Context.CurrentMultiple(), gvalue);
 		}
 
 		public static void CIF_EVVAREL0_Subordinated_Debt_EVVAREL0_EDI_3460_ProcessScript(CurrentContextCS Context)
