@@ -109,10 +109,10 @@ namespace TaxElementsEx
 
         public static void CIF_S550_S550_2_COOP_WS_CETC2_10_COOP_WS_EAmt_ProcessScript(TaxElements.CurrentContextCS Context)
         {
-            decimal autoValue285 = Context.GetRelatedValue("COOP_WS", "COOP_WS_EAmt1");
-            // This set-10 script reads and writes the EAmt1 field, not an EAmt5 field, so it
-            // affects the same field name whichever set runs it.
-            Context.Assign("COOP_WS", "COOP_WS_EAmt1", Context.CurrentMultiple(), autoValue285);
+            decimal autoValue285 = Context.GetRelatedValue("COOP_WS", "COOP_WS_EAmt5");
+            // This set-10 script reads and writes the EAmt5 field, like the other set-10
+            // scripts.
+            Context.Assign("COOP_WS", "COOP_WS_EAmt5", Context.CurrentMultiple(), autoValue285);
         }
 
         public static void CIF_S550_S550_2_COOP_WS_CETC2_10_COOP_WS_Max_ProcessScript(TaxElements.CurrentContextCS Context)
