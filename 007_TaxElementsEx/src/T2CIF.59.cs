@@ -427,14 +427,13 @@ public sealed partial class T2CIF
 	}
 
 	/// <summary>
-	/// The target here is S566Line708, the same field the Line708 script writes, so whichever of
-	/// the two runs last sets its value.
+	/// The value comes from S566Line707 on S566_5a and lands in S566Line707 on S566_5.
 	/// </summary>
 	public static void CIF_S566_S566_5_S566Line707_ProcessScript(TaxElements.CurrentContextCS Context)
 	{
-		// (MoveTo) Move value without validation to different leaf 566_5_708
+		// (MoveTo) Move value without validation to different leaf 566_5_707
 		decimal val= Context.GetValue("S566_5a","S566Line707");
-		Context.Assign("S566_5","S566Line708", Context.CurrentMultiple(), val);
+		Context.Assign("S566_5","S566Line707", Context.CurrentMultiple(), val);
 	}
 
 	public static void CIF_S566_S566_5_S566Line712_ProcessScript(TaxElements.CurrentContextCS Context)
