@@ -267,9 +267,9 @@ namespace TaxElementsEx
 		public static void CIF_S3_S3A_DRTY_DRTY1_S3_235_1_ProcessScript(global::TaxElements.CurrentContextCS Context)
 		{
 			decimal relatedValue = Context.GetRelatedValue("S3A", "S3_235_1");
-			// Each dividend row copies its own S3_235 amount into the single S3A_85 field of the
-			// current instance. The value left behind comes from whichever row script runs last.
-			Context.Assign("S3A", "S3A_85", Context.CurrentMultiple(), relatedValue);
+			// Each dividend row copies its own S3_235 amount into its own S3_235 field of the
+			// current instance.
+			Context.Assign("S3A", "S3_235_1", Context.CurrentMultiple(), relatedValue);
 		}
 
 		public static void CIF_S3_S3A_DRTY_DRTY1_S3A_18_ProcessScript(global::TaxElements.CurrentContextCS Context)
@@ -397,7 +397,7 @@ namespace TaxElementsEx
 		public static void CIF_S3_S3A_DRTY_DRTY2_S3_235_2_ProcessScript(global::TaxElements.CurrentContextCS Context)
 		{
 			decimal relatedValue = Context.GetRelatedValue("S3A", "S3_235_2");
-			Context.Assign("S3A", "S3A_85", Context.CurrentMultiple(), relatedValue);
+			Context.Assign("S3A", "S3_235_2", Context.CurrentMultiple(), relatedValue);
 		}
 
 		public static void CIF_S3_S3A_DRTY_DRTY2_S3A_35_ProcessScript(global::TaxElements.CurrentContextCS Context)
@@ -516,7 +516,7 @@ namespace TaxElementsEx
 		public static void CIF_S3_S3A_DRTY_DRTY3_S3_235_3_ProcessScript(global::TaxElements.CurrentContextCS Context)
 		{
 			decimal relatedValue = Context.GetRelatedValue("S3A", "S3_235_3");
-			Context.Assign("S3A", "S3A_85", Context.CurrentMultiple(), relatedValue);
+			Context.Assign("S3A", "S3_235_3", Context.CurrentMultiple(), relatedValue);
 		}
 
 		public static void CIF_S3_S3A_DRTY_DRTY3_S3A_52_ProcessScript(global::TaxElements.CurrentContextCS Context)
@@ -636,7 +636,7 @@ namespace TaxElementsEx
 		public static void CIF_S3_S3A_DRTY_DRTY4_S3_235_4_ProcessScript(global::TaxElements.CurrentContextCS Context)
 		{
 			decimal relatedValue = Context.GetRelatedValue("S3A", "S3_235_4");
-			Context.Assign("S3A", "S3A_85", Context.CurrentMultiple(), relatedValue);
+			Context.Assign("S3A", "S3_235_4", Context.CurrentMultiple(), relatedValue);
 		}
 
 		public static void CIF_S3_S3A_DRTY_DRTY4_S3A_69_ProcessScript(global::TaxElements.CurrentContextCS Context)

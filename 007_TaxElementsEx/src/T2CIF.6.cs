@@ -55,17 +55,15 @@ namespace TaxElementsEx
         public static void CIF_S3_S3A_DRTY_DRTY5_S3A_85_ProcessScript(CurrentContextCS Context)
         {
             decimal LOC_1 = (decimal)Context.GetRelatedValue("S3A", "S3A_215");
-            // This script and the S3_235_5 script below both assign S3A_85 for the current
-            // multiple. The one that runs later decides the value that is kept.
+            // This script assigns S3A_85 for the current multiple.
             Context.Assign("S3A", "S3A_85", Context.CurrentMultiple(), LOC_1);
         }
 
         public static void CIF_S3_S3A_DRTY_DRTY5_S3_235_5_ProcessScript(CurrentContextCS Context)
         {
             decimal LOC_1 = (decimal)Context.GetRelatedValue("S3A", "S3_235_5");
-            // This writes to S3A_85, not to a field named S3_235_5, so its run order relative to
-            // the S3A_85 script matters.
-            Context.Assign("S3A", "S3A_85", Context.CurrentMultiple(), LOC_1);
+            // This writes to the S3_235_5 field for the current multiple.
+            Context.Assign("S3A", "S3_235_5", Context.CurrentMultiple(), LOC_1);
         }
 
         public static void CIF_S3_S3A_DRTY_DRTY5_S3A_86_ProcessScript(CurrentContextCS Context)
