@@ -277,14 +277,14 @@ namespace TaxElementsEx
     }
     
     /// <summary>
-    /// Row 1 of Part 3 reads S58_Valid1 from S58_2 and writes the result to S58_1's S58_ElgYes.
-    /// Rows 2 to 9 write their flag to "P","E" instead.
+    /// Row 1 of Part 3 reads S58_Valid1 from S58_2 and writes its flag to "P","E".
+    /// Rows 2 to 9 write their flag to "P","E" as well.
     /// </summary>
     public static void CIF_S58_S58_S58Rows_S58Part3_1_PreScript(TaxElements.CurrentContextCS Context)
     {
         bool tempBoolValue;
         tempBoolValue = Context.GetValueBool("S58_2", "S58_Valid1") == true;
-        Context.Assign("S58_1", "S58_ElgYes", Context.CurrentMultiple(), tempBoolValue);
+        Context.Assign("P", "E", Context.CurrentMultiple(), tempBoolValue);
     }
     
     /// <summary>
