@@ -308,44 +308,43 @@ namespace TaxElementsEx {
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_6_PreScript(CurrentContextCS Context) {
-			// This pre script for mining row 6 reads row 1's S444_Mine_1_1 and not an
-			// S444_Mine_1_6 field. Its process scripts below also fill the _1 fields, so row 6
-			// shows whenever row 1 does and writes the same values. Take care before renaming or
-			// splitting these field names.
-			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_1_1");
+			// This pre script for mining row 6 reads its own S444_Mine_1_6 field. Its process
+			// scripts below fill the _6 fields, so row 6 shows and writes its own values. Take
+			// care before renaming or splitting these field names.
+			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_1_6");
 			Context.Assign("P", "E", Context.CurrentMultiple(), result);
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_1_1_ProcessScript(CurrentContextCS Context) {
-			// Writes into the same target field as the row 1 process script, S444_Mine_1_1 on
-			// S444. The two assignments give the same value because they read the same source.
-			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_1_1");
-			Context.Assign("S444", "S444_Mine_1_1", Context.CurrentMultiple(), result);
+			// Writes into row 6's own target field, S444_Mine_1_6 on S444, read from the
+			// matching source field.
+			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_1_6");
+			Context.Assign("S444", "S444_Mine_1_6", Context.CurrentMultiple(), result);
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_2_1_ProcessScript(CurrentContextCS Context) {
-			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_2_1");
-			Context.Assign("S444", "S444_Mine_2_1", Context.CurrentMultiple(), result);
+			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_2_6");
+			Context.Assign("S444", "S444_Mine_2_6", Context.CurrentMultiple(), result);
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_3_1_ProcessScript(CurrentContextCS Context) {
-			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_3_1");
-			Context.Assign("S444", "S444_Mine_3_1", Context.CurrentMultiple(), result);
+			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_3_6");
+			Context.Assign("S444", "S444_Mine_3_6", Context.CurrentMultiple(), result);
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_4_1_ProcessScript(CurrentContextCS Context) {
-			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_4_1");
-			Context.Assign("S444", "S444_Mine_4_1", Context.CurrentMultiple(), result);
+			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_4_6");
+			Context.Assign("S444", "S444_Mine_4_6", Context.CurrentMultiple(), result);
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_5_1_ProcessScript(CurrentContextCS Context) {
-			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_5_1");
-			Context.Assign("S444", "S444_Mine_5_1", Context.CurrentMultiple(), result);
+			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_5_6");
+			Context.Assign("S444", "S444_Mine_5_6", Context.CurrentMultiple(), result);
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_7_1_ProcessScript(CurrentContextCS Context) {
-			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_7_1");
-			Context.Assign("S444", "S444_Mine_7_1", Context.CurrentMultiple(), result);
+			decimal result = Context.GetRelatedValue("S444_0", "S444_Mine_7_6");
+			Context.Assign("S444", "S444_Mine_7_6", Context.CurrentMultiple(), result);
 		}
 
 		public static void CIF_S444_S444_S444Gp1_S444Mining_7_PreScript(CurrentContextCS Context) {
