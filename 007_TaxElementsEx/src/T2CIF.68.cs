@@ -123,8 +123,8 @@ Context.Assign("S130_2","S130Part4_Col3_1",Context.CurrentMultiple(),Dec267);
 		public static void CIF_S130_Part1C_Part1C_1_S130Part4_Col4_1_ProcessScript( CurrentContextCS Context )
         {
 decimal Dec268;
-Dec268 = Context.GetRelatedValue("S130_2","S130Part3_Col4_1");
-Context.Assign("S130_2","S130Part3_Col4_1",Context.CurrentMultiple(),Dec268);
+Dec268 = Context.GetRelatedValue("S130_2","S130Part4_Col4_1");
+Context.Assign("S130_2","S130Part4_Col4_1",Context.CurrentMultiple(),Dec268);
         }
 		public static void CIF_S130_Part1C_Part1C_1_S130Part4_Col5_1_ProcessScript( CurrentContextCS Context )
         {
@@ -168,8 +168,8 @@ Context.Assign("S130_2","S130Part4_Col3_2",Context.CurrentMultiple(),Dec274);
 		public static void CIF_S130_Part1C_Part1C_2_S130Part4_Col4_2_ProcessScript( CurrentContextCS Context )
         {
 decimal Dec275;
-Dec275 = Context.GetRelatedValue("S130_2","S130Part3_Col4_2");
-Context.Assign("S130_2","S130Part3_Col4_2",Context.CurrentMultiple(),Dec275);
+Dec275 = Context.GetRelatedValue("S130_2","S130Part4_Col4_2");
+Context.Assign("S130_2","S130Part4_Col4_2",Context.CurrentMultiple(),Dec275);
         }
 		public static void CIF_S130_Part1C_Part1C_2_S130Part4_Col5_2_ProcessScript( CurrentContextCS Context )
         {
@@ -213,8 +213,8 @@ Context.Assign("S130_2","S130Part4_Col3_3",Context.CurrentMultiple(),Dec281);
 		public static void CIF_S130_Part1C_Part1C_3_S130Part4_Col4_3_ProcessScript( CurrentContextCS Context )
         {
 decimal Dec282;
-Dec282 = Context.GetRelatedValue("S130_2","S130Part3_Col4_3");
-Context.Assign("S130_2","S130Part3_Col4_3",Context.CurrentMultiple(),Dec282);
+Dec282 = Context.GetRelatedValue("S130_2","S130Part4_Col4_3");
+Context.Assign("S130_2","S130Part4_Col4_3",Context.CurrentMultiple(),Dec282);
         }
 		public static void CIF_S130_Part1C_Part1C_3_S130Part4_Col5_3_ProcessScript( CurrentContextCS Context )
         {
@@ -258,8 +258,8 @@ Context.Assign("S130_2","S130Part4_Col3_4",Context.CurrentMultiple(),Dec288);
 		public static void CIF_S130_Part1C_Part1C_4_S130Part4_Col4_4_ProcessScript( CurrentContextCS Context )
         {
 decimal Dec289;
-Dec289 = Context.GetRelatedValue("S130_2","S130Part3_Col4_4");
-Context.Assign("S130_2","S130Part3_Col4_4",Context.CurrentMultiple(),Dec289);
+Dec289 = Context.GetRelatedValue("S130_2","S130Part4_Col4_4");
+Context.Assign("S130_2","S130Part4_Col4_4",Context.CurrentMultiple(),Dec289);
         }
 		public static void CIF_S130_Part1C_Part1C_4_S130Part4_Col5_4_ProcessScript( CurrentContextCS Context )
         {
