@@ -24,11 +24,11 @@ public sealed partial class T2CIF
     public static void CIF_S4_S4_4_LPLMY_LPLMY2_S4_4_81_ProcessScript(CurrentContextCS Context){string lvString1;string lvString2;lvString1=Context.GetRelatedValueStr("Sch4_6","S4_4_74");lvString2=Context.StripChar(" ",lvString1);Context.Assign("S4_4","S4_4_81",Context.CurrentMultiple(),lvString2);}
 
     /// <summary>
-    /// The year field S4_4_85 is read with GetValueStr, while the field scripts below read it with
-    /// GetRelatedValueStr. The flag is the opposite of IfBlank, so a row with no year entry sets it
+    /// The year field S4_4_85 is read with GetRelatedValueStr, as the field scripts below read it.
+    /// The flag is the opposite of IfBlank, so a row with no year entry sets it
     /// false and any non-blank text sets it true.
     /// </summary>
-    public static void CIF_S4_S4_4_LPLMY_LPLMY3_PreScript(CurrentContextCS Context){string lvString1;bool lvBoolean1;bool lvBoolean2;lvString1=Context.GetValueStr("Sch4_6","S4_4_85");lvBoolean1=Context.IfBlank(lvString1);lvBoolean2=!lvBoolean1;Context.Assign("P","E",Context.CurrentMultiple(),lvBoolean2);}
+    public static void CIF_S4_S4_4_LPLMY_LPLMY3_PreScript(CurrentContextCS Context){string lvString1;bool lvBoolean1;bool lvBoolean2;lvString1=Context.GetRelatedValueStr("Sch4_6","S4_4_85");lvBoolean1=Context.IfBlank(lvString1);lvBoolean2=!lvBoolean1;Context.Assign("P","E",Context.CurrentMultiple(),lvBoolean2);}
 
     public static void CIF_S4_S4_4_LPLMY_LPLMY3_S4_4_86_ProcessScript(CurrentContextCS Context){decimal lvBigDecimal1;lvBigDecimal1=Context.GetRelatedValue("Sch4_6","S4_4_86");Context.Assign("S4_4","S4_4_86",Context.CurrentMultiple(),lvBigDecimal1);}
 
@@ -52,7 +52,7 @@ public sealed partial class T2CIF
     /// row gates on its own year field, so rows can show independently and a blank row in the
     /// middle does not hide later ones.
     /// </summary>
-    public static void CIF_S4_S4_4_LPLMY_LPLMY4_PreScript(CurrentContextCS Context){string lvString1;bool lvBoolean1;bool lvBoolean2;lvString1=Context.GetValueStr("Sch4_6","S4_4_96");lvBoolean1=Context.IfBlank(lvString1);lvBoolean2=!lvBoolean1;Context.Assign("P","E",Context.CurrentMultiple(),lvBoolean2);}
+    public static void CIF_S4_S4_4_LPLMY_LPLMY4_PreScript(CurrentContextCS Context){string lvString1;bool lvBoolean1;bool lvBoolean2;lvString1=Context.GetRelatedValueStr("Sch4_6","S4_4_96");lvBoolean1=Context.IfBlank(lvString1);lvBoolean2=!lvBoolean1;Context.Assign("P","E",Context.CurrentMultiple(),lvBoolean2);}
 
     public static void CIF_S4_S4_4_LPLMY_LPLMY4_S4_4_97_ProcessScript(CurrentContextCS Context){decimal lvBigDecimal1;lvBigDecimal1=Context.GetRelatedValue("Sch4_6","S4_4_97");Context.Assign("S4_4","S4_4_97",Context.CurrentMultiple(),lvBigDecimal1);}
 
@@ -69,7 +69,7 @@ public sealed partial class T2CIF
     /// <summary>
     /// This is the row 5 gate, keyed on year field S4_4_107, using the same negated IfBlank rule.
     /// </summary>
-    public static void CIF_S4_S4_4_LPLMY_LPLMY5_PreScript(CurrentContextCS Context){string lvString1;bool lvBoolean1;bool lvBoolean2;lvString1=Context.GetValueStr("Sch4_6","S4_4_107");lvBoolean1=Context.IfBlank(lvString1);lvBoolean2=!lvBoolean1;Context.Assign("P","E",Context.CurrentMultiple(),lvBoolean2);}
+    public static void CIF_S4_S4_4_LPLMY_LPLMY5_PreScript(CurrentContextCS Context){string lvString1;bool lvBoolean1;bool lvBoolean2;lvString1=Context.GetRelatedValueStr("Sch4_6","S4_4_107");lvBoolean1=Context.IfBlank(lvString1);lvBoolean2=!lvBoolean1;Context.Assign("P","E",Context.CurrentMultiple(),lvBoolean2);}
 
     public static void CIF_S4_S4_4_LPLMY_LPLMY5_S4_4_108_ProcessScript(CurrentContextCS Context){decimal lvBigDecimal1;lvBigDecimal1=Context.GetRelatedValue("Sch4_6","S4_4_108");Context.Assign("S4_4","S4_4_108",Context.CurrentMultiple(),lvBigDecimal1);}
 

@@ -39,10 +39,10 @@ namespace TaxElementsEx
         public static void CIF_S4_S4_4_LPLMY_LPLMY1_PreScript(CurrentContextCS Context)
         {
             //S4.4.63 Related party name looked up from Sch4.6 S4.4.63
-            string S4_4_63_val = Context.GetValueStr("Sch4_6", "S4_4_63");
+            string S4_4_63_val = Context.GetRelatedValueStr("Sch4_6", "S4_4_63");
             // E takes the negation of IfBlank's result for the related party name, so the name
-            // field alone decides this section's E flag. This read uses GetValueStr, while the
-            // LPLY sections use GetRelatedValueStr.
+            // field alone decides this section's E flag. This read uses GetRelatedValueStr, as
+            // the LPLY sections do.
             bool not_blank1 = Context.IfBlank(S4_4_63_val);
 
             bool S4_E_val = !not_blank1;
@@ -1102,8 +1102,8 @@ namespace TaxElementsEx
         public static void CIF_S4_S4_4_LPLMY_LPLMY2_PreScript(CurrentContextCS Context)
         {
             //S4_4.74 Related party name looked up from Sch4.6 S4_4.74
-            string S4_4_74_val = Context.GetValueStr("Sch4_6", "S4_4_74");
-            // E is the negation of IfBlank on S4_4_74 read with GetValueStr. This is the same
+            string S4_4_74_val = Context.GetRelatedValueStr("Sch4_6", "S4_4_74");
+            // E is the negation of IfBlank on S4_4_74 read with GetRelatedValueStr. This is the same
             // pattern as the LPLMY1 PreScript.
             bool not_blank1_2 = Context.IfBlank(S4_4_74_val);
 
