@@ -57,7 +57,7 @@ namespace TaxElementsEx
 			string tp18001 = Context.GetValueStr("ID", "Line950");
 			// The name is stored in upper case, whatever case was typed on ID.
 			string tp18002 = Context.UpperCase(tp18001);
-			Context.Assign("T2DD", "DDName", Context.CurrentMultiple(), tp18002);
+			Context.Assign("T2DD", "T2DD_seeUser21", Context.CurrentMultiple(), tp18002);
 		}
 
 		public static void T2DD_DDName_Script(CurrentContextCS Context)
