@@ -217,8 +217,8 @@ namespace TaxElementsEx
         {
             string BN = Context.GetSystemText("BN");
             string bn2 = Context.MidString(BN, 6, 4);
-            /* seeCalc452 */
-            Context.Assign("T2_1", "seeCalc452", Context.CurrentMultiple(), bn2);
+            /* seeCalc516 */
+            Context.Assign("T2_1", "seeCalc516", Context.CurrentMultiple(), bn2);
         }
 
         public static void T2_1_RCTSub_Script(CurrentContextCS Context)
@@ -309,8 +309,8 @@ namespace TaxElementsEx
         {
             string a = Context.GetSystemText("CompanyName");
             string b = Context.MidString(a, 56, 55);
-            /* seeCalc453 */
-            Context.Assign("T2_1", "seeCalc453", Context.CurrentMultiple(), b);
+            /* seeCalc457 */
+            Context.Assign("T2_1", "seeCalc457", Context.CurrentMultiple(), b);
         }
 
         /// <summary>
@@ -707,8 +707,8 @@ namespace TaxElementsEx
         public static void T2_1_sanRadio30_Script(CurrentContextCS Context)
         {
             bool a = Context.GetValueBool("ID", "Line020");
-            /* sanRadio10 */
-            Context.Assign("T2_1", "sanRadio10", Context.CurrentMultiple(), a);
+            /* sanRadio30 */
+            Context.Assign("T2_1", "sanRadio30", Context.CurrentMultiple(), a);
         }
 
         public static void T2_1_sanRadio29_Script(CurrentContextCS Context)
@@ -976,8 +976,8 @@ namespace TaxElementsEx
         public static void T2_1_sanRadio18_Script(CurrentContextCS Context)
         {
             bool a = Context.GetValueBool("ID", "FinalReturn");
-            /* sanRadio13 */
-            Context.Assign("T2_1", "sanRadio13", Context.CurrentMultiple(), a);
+            /* sanRadio18 */
+            Context.Assign("T2_1", "sanRadio18", Context.CurrentMultiple(), a);
         }
 
         public static void T2_1_sanRadio17_Script(CurrentContextCS Context)
@@ -1234,8 +1234,8 @@ namespace TaxElementsEx
         public static void T2_1_sanCalc77_Script(CurrentContextCS Context)
         {
             string Line028 = Context.GetValueStr("ID", "RCountry");
-            /* sanCalc54 */
-            Context.Assign("T2_1", "sanCalc54", Context.CurrentMultiple(), Line028);
+            /* sanCalc77 */
+            Context.Assign("T2_1", "sanCalc77", Context.CurrentMultiple(), Line028);
         }
 
         /// <summary>
@@ -2228,7 +2228,7 @@ namespace TaxElementsEx
 
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(242, 293, 31, 15));
-            g.DrawString("060", TaxFonts.Font40, Brushes.White, new RectangleF(242, 293, 31, 15), sf, false);
+            g.DrawString("010", TaxFonts.Font40, Brushes.White, new RectangleF(242, 293, 31, 15), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("1 Oui", TaxFonts.Font6, Brushes.Black, new RectangleF(278, 293, 36, 15), sf, false);
             g.DrawString("2 Non", TaxFonts.Font6, Brushes.Black, new RectangleF(343, 293, 39, 15), sf, false);
@@ -2532,7 +2532,7 @@ namespace TaxElementsEx
             g.DrawString("1 Société privé dont "+
                 " le contrôle est canadien ",
                 TaxFonts.Font6, Brushes.Black, new RectangleF(82, 843, 147, 31), sf, false);
-            g.DrawString("5 Société contrôlée "+
+            g.DrawString("4 Société contrôlée "+
                 " par une soc. pub. ",
                 TaxFonts.Font6, Brushes.Black, new RectangleF(265, 843, 130, 31), sf, false);
             g.DrawString("Si oui, fournir l'annexe 91",
@@ -2544,7 +2544,7 @@ namespace TaxElementsEx
 
             g.DrawString("2 Autre société privée",
                 TaxFonts.Font6, Brushes.Black, new RectangleF(82, 879, 140, 15), sf, false);
-            g.DrawString("4 Autre (précisez)",
+            g.DrawString("5 Autre (précisez)",
                 TaxFonts.Font6, Brushes.Black, new RectangleF(261, 879, 130, 15), sf, false);
             g.DrawString("Exonérée en vertu de 149(1)e) ou l)",
                 TaxFonts.Font6, Brushes.Black, new RectangleF(482, 892, 224, 16), sf, false);
@@ -2596,7 +2596,7 @@ namespace TaxElementsEx
             g.FillRectangle(Brushes.Black, new RectangleF(311, 994, 31, 15));
             g.DrawString("096", TaxFonts.Font1, Brushes.White, new RectangleF(311, 994, 31, 15), sf, false);
             g.FillRectangle(Brushes.Black, new RectangleF(591, 994, 31, 15));
-            g.DrawString("096", TaxFonts.Font1, Brushes.White, new RectangleF(591, 994, 31, 15), sf, false);
+            g.DrawString("898", TaxFonts.Font1, Brushes.White, new RectangleF(591, 994, 31, 15), sf, false);
             g.DrawLine(Pens.Black, 48, 1009, 768, 1009);
 
             g.DrawString("Pour plus de renseignements voir www.arc.gc.ca ou "+
