@@ -1270,13 +1270,13 @@ namespace TaxElementsEx
             g.DrawString("172", TaxFonts.Font1, Brushes.White, new RectangleF(645, 413, 31, 16), sf, false);
             g.DrawString("---", TaxFonts.Font6, Brushes.Black, new RectangleF(712, 413, 48, 16), sf, false);
 
-            // row 201
+            // row 180
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Rev. net indiqué dans les états financiers diffère-t-il du rev. net aux fins de l'impôt ?", TaxFonts.Font15, Brushes.Black, new RectangleF(48, 430, 594, 16), sf, true);
+            g.DrawString("La société tire-t-elle des revenus d'une ou de plusieurs pages Web ou sites Web ?", TaxFonts.Font15, Brushes.Black, new RectangleF(48, 430, 594, 16), sf, true);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(645, 430, 31, 16));
-            g.DrawString("201", TaxFonts.Font1, Brushes.White, new RectangleF(645, 430, 31, 16), sf, false);
-            g.DrawString("1", TaxFonts.Font6, Brushes.Black, new RectangleF(712, 430, 48, 16), sf, false);
+            g.DrawString("180", TaxFonts.Font1, Brushes.White, new RectangleF(645, 430, 31, 16), sf, false);
+            g.DrawString("88", TaxFonts.Font6, Brushes.Black, new RectangleF(712, 430, 48, 16), sf, false);
 
             // row 201
             sf.Alignment = StringAlignment.Near;
@@ -1491,17 +1491,17 @@ namespace TaxElementsEx
             g.DrawString("254", TaxFonts.Font1, Brushes.White, new RectangleF(645, 980, 31, 16), sf, false);
             g.DrawString("T1177†", TaxFonts.Font6, Brushes.Black, new RectangleF(712, 980, 48, 16), sf, false);
 
-            // row 255
-            sf.Alignment = StringAlignment.Near;
-            g.DrawString("Demande-t-elle un remboursement du cr. d'impôt pour svcs de prod. cinémato. et magnéto. ?", TaxFonts.Font15, Brushes.Black, new RectangleF(48, 997, 594, 16), sf, true);
-            sf.Alignment = StringAlignment.Center;
-            g.FillRectangle(Brushes.Black, new RectangleF(645, 997, 31, 16));
-            g.DrawString("255", TaxFonts.Font1, Brushes.White, new RectangleF(645, 997, 31, 16), sf, false);
-            g.DrawString("92*", TaxFonts.Font6, Brushes.Black, new RectangleF(712, 997, 48, 16), sf, false);
-
             // row 272
             sf.Alignment = StringAlignment.Near;
-            g.DrawString("Demande-t-elle un remboursement du cr. d'impôt pour svcs de prod. cinémato. et magnéto. ?", TaxFonts.Font15, Brushes.Black, new RectangleF(48, 1014, 594, 16), sf, true);
+            g.DrawString("La société demande-t-elle un crédit d'impôt pour la main-d'œuvre journalistique canadienne ?", TaxFonts.Font15, Brushes.Black, new RectangleF(48, 997, 594, 16), sf, true);
+            sf.Alignment = StringAlignment.Center;
+            g.FillRectangle(Brushes.Black, new RectangleF(645, 997, 31, 16));
+            g.DrawString("272", TaxFonts.Font1, Brushes.White, new RectangleF(645, 997, 31, 16), sf, false);
+            g.DrawString("58", TaxFonts.Font6, Brushes.Black, new RectangleF(712, 997, 48, 16), sf, false);
+
+            // row 255
+            sf.Alignment = StringAlignment.Near;
+            g.DrawString("La société est-elle assujettie à l'impôt de la partie XIII.1 ? (Indiquez vos calculs sur une feuille que vous identifiez comme annexe 92.)", TaxFonts.Font15, Brushes.Black, new RectangleF(48, 1014, 594, 16), sf, true);
             sf.Alignment = StringAlignment.Center;
             g.FillRectangle(Brushes.Black, new RectangleF(645, 1014, 31, 16));
             g.DrawString("255", TaxFonts.Font1, Brushes.White, new RectangleF(645, 1014, 31, 16), sf, false);
