@@ -20,7 +20,7 @@ namespace TaxElementsEx
       {
         return new Dictionary<string, List<Reference>>()
         {
-          { "Line336", Reference.MakeList("AT112_2", "AT112_Line130Differ", "S112Line131", "S112Line130") },
+          { "Line336", Reference.MakeList("AT112_2", "AT112_Line130Differ", "S112Line131", "S112Line130", null, "T2_3", "T2_3_72") },
           { "Line352", Reference.MakeList("S21_3", "S21_Line352", null, "AT112_2", "S112Line141", "S112Line140", null, "T2_3", "T2_3_72") },
           { "AB_NIPreLosses", Reference.MakeList("AT173_3", "AB173Line167Yr9", "AB176Wgbj628Fq03", "AB173Line167Yr7", "AB173Line167Yr13", "AB173Line167Yr3", 
                                                                "AB173Line167Yr15", "AB173Line167Yr5", "AB173Line167Yr11", "AB173Line167Yr20", "AB173Line167Yr1", 

@@ -142,7 +142,7 @@ namespace TaxElementsEx
 			decimal Line340=Context.GetValue("T2_3","Line340");
 			decimal I5926=G5924 + Line340;
 			decimal I5927=I5926 + Line350;
-			decimal I5928=I5927 + Line350;
+			decimal I5928=I5927;
 			decimal I5925=Line300 - I5928;
 			// A negative result becomes 0. Example: line 300 of 10,000 against deductions of
 			// 12,000 gives 0, not -2,000.
@@ -291,7 +291,7 @@ namespace TaxElementsEx
 			bool substantive=Context.GetValueBool("T2_4","substantive");
 			bool B2294=substantive;
 			bool A2294=!B2294;
-			Context.Assign("T2_3","sanRadio42",Context.CurrentMultiple(),A2294);
+			Context.Assign("T2_3","seeRadio12",Context.CurrentMultiple(),A2294);
 		}
 		
 		/// <summary>
@@ -509,9 +509,10 @@ namespace TaxElementsEx
 			decimal Line333=Context.GetValue("T2_3","Line333");
 			decimal Line334=Context.GetValue("T2_3","Line334");
 			decimal Line335=Context.GetValue("T2_3","Line335");
+			decimal Line336=Context.GetValue("T2_3","Line336");
 			decimal Line340=Context.GetValue("T2_3","Line340");
 			decimal Line350=Context.GetValue("T2_3","Line350");
-			decimal Sum=Context.Sum("T2_3",Line352,Line311,Line313,Line314,Line320,Line325,Line331,Line332,Line333,Line334,Line335,Line340,Line350);
+			decimal Sum=Context.Sum("T2_3",Line352,Line311,Line313,Line314,Line320,Line325,Line331,Line332,Line333,Line334,Line335,Line336,Line340,Line350);
 			decimal Floor=Context.Floor(Sum);
 			Context.Assign("T2_3","T2_3_72",Context.CurrentMultiple(),Floor);
 		}
@@ -556,7 +557,7 @@ namespace TaxElementsEx
 		
 		public static void T2_3_sanCalc453_Script(TaxElements.CurrentContextCS Context) {
 			decimal S7Line520=Context.GetValue("S7_4","S7Line520");
-			Context.Assign("T2_3","Line360",Context.CurrentMultiple(),S7Line520);
+			Context.Assign("T2_3","sanCalc453",Context.CurrentMultiple(),S7Line520);
 		}
 		
 		/// <summary>
@@ -996,35 +997,35 @@ namespace TaxElementsEx
 			g.DrawString("269",TaxFonts.Font16,Brushes.White,new RectangleF(625,297,31,16),sf,false);
 			g.DrawString("54",TaxFonts.Font6,Brushes.Black,new RectangleF(713,301,48,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
-			g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ",TaxFonts.Font15,Brushes.Black,new RectangleF(52,335,567,15),sf,true);
+			g.DrawString("Êtes-vous un employeur qui déclare une convention relative à des titres non admissibles selon le paragraphe 110(1.9) ?",TaxFonts.Font15,Brushes.Black,new RectangleF(52,335,567,15),sf,true);
 			sf.Alignment=StringAlignment.Center;
 			g.FillRectangle(Brushes.Black,new RectangleF(625,335,31,16));
-			g.DrawString("266",TaxFonts.Font16,Brushes.White,new RectangleF(625,335,31,16),sf,false);
-			g.DrawString("T2002",TaxFonts.Font6,Brushes.Black,new RectangleF(713,335,48,16),sf,false);
+			g.DrawString("274",TaxFonts.Font16,Brushes.White,new RectangleF(625,335,31,16),sf,false);
+			g.DrawString("59†",TaxFonts.Font6,Brushes.Black,new RectangleF(713,335,48,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
-			g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ",TaxFonts.Font15,Brushes.Black,new RectangleF(52,354,567,15),sf,true);
+			g.DrawString("La société est-elle assujettie à l'impôt supplémentaire de 1,5 % sur les banques et les assureurs-vie ?",TaxFonts.Font15,Brushes.Black,new RectangleF(52,354,567,15),sf,true);
 			sf.Alignment=StringAlignment.Center;
 			g.FillRectangle(Brushes.Black,new RectangleF(625,354,31,16));
-			g.DrawString("266",TaxFonts.Font16,Brushes.White,new RectangleF(625,354,31,16),sf,false);
-			g.DrawString("T2002",TaxFonts.Font6,Brushes.Black,new RectangleF(713,354,48,16),sf,false);
+			g.DrawString("276",TaxFonts.Font16,Brushes.White,new RectangleF(625,354,31,16),sf,false);
+			g.DrawString("68†",TaxFonts.Font6,Brushes.Black,new RectangleF(713,354,48,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
-			g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ",TaxFonts.Font15,Brushes.Black,new RectangleF(52,373,567,15),sf,true);
+			g.DrawString("La société est-elle une entité visée qui a racheté, acquis ou annulé de ses capitaux propres au cours de l'année d'imposition ?",TaxFonts.Font15,Brushes.Black,new RectangleF(52,373,567,15),sf,true);
 			sf.Alignment=StringAlignment.Center;
 			g.FillRectangle(Brushes.Black,new RectangleF(625,373,31,16));
-			g.DrawString("266",TaxFonts.Font16,Brushes.White,new RectangleF(625,373,31,16),sf,false);
-			g.DrawString("T2002",TaxFonts.Font6,Brushes.Black,new RectangleF(713,373,48,16),sf,false);
+			g.DrawString("277",TaxFonts.Font16,Brushes.White,new RectangleF(625,373,31,16),sf,false);
+			g.DrawString("56†",TaxFonts.Font6,Brushes.Black,new RectangleF(713,373,48,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
-			g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ",TaxFonts.Font15,Brushes.Black,new RectangleF(52,392,567,36),sf,true);
+			g.DrawString("La société est-elle assujettie aux règles de restriction des dépenses excessives d'intérêts et de financement (RDEIF) prévues principalement aux articles 18.2 et 18.21 ? Si la société est exemptée de produire l'annexe 130 parce qu'elle remplit les conditions prévues, ne cochez pas la case 278",TaxFonts.Font15,Brushes.Black,new RectangleF(52,392,567,36),sf,true);
 			sf.Alignment=StringAlignment.Center;
 			g.FillRectangle(Brushes.Black,new RectangleF(625,412,31,16));
-			g.DrawString("266",TaxFonts.Font16,Brushes.White,new RectangleF(625,412,31,16),sf,false);
-			g.DrawString("T2002",TaxFonts.Font6,Brushes.Black,new RectangleF(713,412,48,16),sf,false);
+			g.DrawString("278",TaxFonts.Font16,Brushes.White,new RectangleF(625,412,31,16),sf,false);
+			g.DrawString("130",TaxFonts.Font6,Brushes.Black,new RectangleF(713,412,48,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
-			g.DrawString("La société a-t-elle fait un choix selon le paragraphe 89(11) de ne pas être une SPCC? ",TaxFonts.Font15,Brushes.Black,new RectangleF(52,392,567,36),sf,true);
+			g.DrawString("La société est-elle une SPCC associée qui choisit de calculer sa limite de dépenses selon le paragraphe 127(10.32), ou une société publique canadienne admissible faisant partie, à un moment de l'année, d'un groupe consolidé selon le paragraphe 127(10.62) ?",TaxFonts.Font15,Brushes.Black,new RectangleF(52,392,567,36),sf,true);
 			sf.Alignment=StringAlignment.Center;
 			g.FillRectangle(Brushes.Black,new RectangleF(625,412,31,16));
-			g.DrawString("266",TaxFonts.Font16,Brushes.White,new RectangleF(625,412,31,16),sf,false);
-			g.DrawString("266",TaxFonts.Font2,Brushes.Black,new RectangleF(778,368,31,16),sf,false);
+			g.DrawString("279",TaxFonts.Font16,Brushes.White,new RectangleF(625,412,31,16),sf,false);
+			g.DrawString("279",TaxFonts.Font2,Brushes.Black,new RectangleF(778,368,31,16),sf,false);
 			g.DrawRectangle(46,434,727,230,2,0,"",TaxFonts.Font3,TaxColors.Color1,TaxColors.Color2,TaxColors.Color3,1);
 			sf.Alignment=StringAlignment.Near;
 			g.DrawString("La société est-elle utilisé les NIIF ou IFRS pour ses états financiers ?",TaxFonts.Font15,Brushes.Black,new RectangleF(52,450,551,15),sf,true);
@@ -1160,10 +1161,10 @@ namespace TaxElementsEx
 			g.FillRectangle(Brushes.Black,new RectangleF(546,857,31,16));
 			g.DrawString("335",TaxFonts.Font1,Brushes.White,new RectangleF(546,857,31,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
-			g.DrawString("Pertes comme commanditaire des d'années précédentes - S4",TaxFonts.Font15,Brushes.Black,new RectangleF(64,874,475,15),sf,true);
+			g.DrawString("Intérêts et frais de financement restreints des années précédentes - S4",TaxFonts.Font15,Brushes.Black,new RectangleF(64,874,475,15),sf,true);
 			sf.Alignment=StringAlignment.Center;
 			g.FillRectangle(Brushes.Black,new RectangleF(546,874,31,16));
-			g.DrawString("335",TaxFonts.Font1,Brushes.White,new RectangleF(546,874,31,16),sf,false);
+			g.DrawString("336",TaxFonts.Font1,Brushes.White,new RectangleF(546,874,31,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
 			g.DrawString("Gains en capital imposables ou dividendes imposables  répartis par une caisse de crédit centrale ",TaxFonts.Font15,Brushes.Black,new RectangleF(64,890,475,15),sf,true);
 			sf.Alignment=StringAlignment.Center;
@@ -1177,10 +1178,10 @@ namespace TaxElementsEx
 			g.DrawString("350",TaxFonts.Font1,Brushes.White,new RectangleF(546,907,31,16),sf,false);
 			g.FillUserEntryField(580,907,96,16,false);
 			sf.Alignment=StringAlignment.Near;
-			g.DrawString("Actions de prospecteur ou de commanditaire en prospection",TaxFonts.Font15,Brushes.Black,new RectangleF(64,924,475,15),sf,true);
+			g.DrawString("Déduction de l'employeur pour titres non admissibles",TaxFonts.Font15,Brushes.Black,new RectangleF(64,924,475,15),sf,true);
 			sf.Alignment=StringAlignment.Center;
 			g.FillRectangle(Brushes.Black,new RectangleF(546,924,31,16));
-			g.DrawString("350",TaxFonts.Font1,Brushes.White,new RectangleF(546,924,31,16),sf,false);
+			g.DrawString("352",TaxFonts.Font1,Brushes.White,new RectangleF(546,924,31,16),sf,false);
 			sf.Alignment=StringAlignment.Near;
 			g.DrawString("B",TaxFonts.Font2,Brushes.Black,new RectangleF(755,943,15,15),sf,false);
 			sf.Alignment=StringAlignment.Far;
