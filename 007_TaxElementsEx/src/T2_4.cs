@@ -304,10 +304,10 @@ namespace TaxElementsEx {
         }
         AmtS23 = inS23 ? fromS23 : BLimit;
         daysInFY = Context.GetSystemValue("DaysinFY");
-        // Years shorter than 365 days are prorated by days/365. Example: 182 days gives 500,000 ×
-        // 182 / 365 = 249,315.07, which rounds to 249,315. Years of 365 days or more keep the full
+        // Years shorter than 357 days (51 weeks) are prorated by days/365. Example: 182 days gives 500,000 ×
+        // 182 / 365 = 249,315.07, which rounds to 249,315. Years of 357 days or more keep the full
         // amount and are never scaled up.
-        bool partialYear = (daysInFY < 365);
+        bool partialYear = (daysInFY < 357);
         if (partialYear) {
           propDays = Context.Divide(daysInFY, 365);
         }
@@ -338,7 +338,7 @@ namespace TaxElementsEx {
     }
 
     /// <summary>
-    /// T2Line4 uses a different proration than Line410: the cut-off is fewer than 357 days, and the
+    /// T2Line4 uses the same cut-off as Line410 (fewer than 357 days), but the
     /// divisor is 366 when the bFYisLeap system value is 1. Example: 300 days in a non-leap year
     /// gives 500,000 × 300 / 365 = 410,959.
     /// </summary>
