@@ -510,7 +510,7 @@ namespace TaxElementsEx
 
 			}
 
-			decimal result = (corpType > 0 ? ccpcReduction : generalReduction);
+			decimal result = (corpType > 0 ? 0 : generalReduction);
 
 
       Context.Assign("T2_7", "Line639", Context.CurrentMultiple(), result);
