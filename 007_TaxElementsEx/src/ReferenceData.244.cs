@@ -27,7 +27,7 @@ namespace TaxElementsEx
             // and "T2_8" owns "FederalTax".
             d["Line726"] = Reference.MakeList("BCR_3", "seeCalc1121", null, "T2_8", "FederalTax");
             d["Line705"] = Reference.MakeList("T2_8", "FederalTax", null, "Comp5_2", "T2_Line705", null, "T183", "seeCalc202");
-            d["seeUser1"] = Reference.MakeList("Comp5_2", "T2_Line725");
+            d["seeUser1"] = Reference.MakeList("Comp5_2", "T2_Line725", null, "T2_8", "FederalTax");
             d["Line795"] = Reference.MakeList("T2_8", "TotalCredits", null, "Comp5_2", "T2_Line795");
             d["Line798"] = Reference.MakeList("T2_8", "TotalCredits", null, "Comp5_2", "T2_Line798");
             d["S3ColumnITotal"] = Reference.MakeList("S3_2", "S3B_6", null, "T2_6_2", "RDTOHLineR");

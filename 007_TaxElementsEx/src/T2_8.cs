@@ -98,10 +98,10 @@ namespace TaxElementsEx
             Context.Assign("T2_8", "Line728", Context.CurrentMultiple(), S20Line126);
         }
         /// <summary>
-        /// Federal tax is the sum of the ten federal lines stored on this form. The scripts that
+        /// Federal tax is the sum of the eleven federal lines stored on this form. The scripts that
         /// fill Line700, Line705, Line710, Line712, Line726 and Line728 must run before this one.
-        /// Lines 716, 720, 724 and 727 have no script here and are painted as user entry fields, so
-        /// their values come from what the user types.
+        /// Lines 716, 720, 724, 725 and 727 have no script here and are painted as user entry fields, so
+        /// their values come from what the user types (line 725 is the field seeUser1).
         /// </summary>
         public static void T2_8_FederalTax_Script(CurrentContextCS Context)
         {
@@ -112,12 +112,13 @@ namespace TaxElementsEx
             decimal Line716 = Context.GetValue("T2_8", "Line716");
             decimal Line720 = Context.GetValue("T2_8", "Line720");
             decimal Line724 = Context.GetValue("T2_8", "Line724");
+            decimal Line725 = Context.GetValue("T2_8", "seeUser1");
             decimal Line726 = Context.GetValue("T2_8", "Line726");
             decimal Line727 = Context.GetValue("T2_8", "Line727");
             decimal Line728 = Context.GetValue("T2_8", "Line728");
             // All values are passed through Context.Sum, scoped to "T2_8", rather than added with
             // +. Any change to how that helper treats its inputs applies to the whole total.
-            decimal sum = Context.Sum("T2_8", Line700, Line705, Line710, Line712, Line716, Line720, Line724, Line726, Line727, Line728);
+            decimal sum = Context.Sum("T2_8", Line700, Line705, Line710, Line712, Line716, Line720, Line724, Line725, Line726, Line727, Line728);
             Context.Assign("T2_8", "FederalTax", Context.CurrentMultiple(), sum);
         }
         /// <summary>
@@ -812,10 +813,10 @@ namespace TaxElementsEx
             g.FillRectangle    (System.Drawing.Brushes.Black     , new System.Drawing.RectangleF(617,  59,  31,   16));
             g.DrawString("700",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617,  59,  31,   16), sf, false);
             sf.Alignment  = System.Drawing.StringAlignment.Near;
-            g.DrawString("Impôt de la partie IV.1 à payer - l'annexe 43", TaxFonts.Font10, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47,  76, 563,   16), sf, true);
+            g.DrawString("Impôt de la partie II.2 à payer - l'annexe 56", TaxFonts.Font10, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47,  76, 563,   16), sf, true);
             sf.Alignment  = System.Drawing.StringAlignment.Center;
             g.FillRectangle    (System.Drawing.Brushes.Black     , new System.Drawing.RectangleF(617,  76,  31,   16));
-            g.DrawString("716",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617,  76,  31,   16), sf, false);
+            g.DrawString("705",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617,  76,  31,   16), sf, false);
             sf.Alignment  = System.Drawing.StringAlignment.Near;
             g.DrawString("Impôt de la partie III.1 à payer - l'annexe 55",TaxFonts.Font10, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47,  93, 563,   16), sf, true);
             sf.Alignment  = System.Drawing.StringAlignment.Center;
@@ -847,16 +848,16 @@ namespace TaxElementsEx
             g.DrawString("724",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617, 161,  31,   16), sf, false);
             g.FillUserEntryField(651, 161, 100, 16, false);
             sf.Alignment  = System.Drawing.StringAlignment.Near;
-            g.DrawString("Impôt de la partie VI.1 à payer - l'annexe 43", TaxFonts.Font6, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47, 178, 563,   16), sf, true);
+            g.DrawString("Impôt de la partie VI.2 à payer - l'annexe 67", TaxFonts.Font6, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47, 178, 563,   16), sf, true);
             sf.Alignment  = System.Drawing.StringAlignment.Center;
             g.FillRectangle    (System.Drawing.Brushes.Black     , new System.Drawing.RectangleF(617, 178,  31,   16));
-            g.DrawString("724",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617, 178,  31,   16), sf, false);
+            g.DrawString("725",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617, 178,  31,   16), sf, false);
             g.FillUserEntryField(651, 178, 100, 16, false);
             sf.Alignment  = System.Drawing.StringAlignment.Near;
-            g.DrawString("Impôt de la partie XIV à payer - l'annexe 20",  TaxFonts.Font10, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47, 194, 563,   16), sf, true);
+            g.DrawString("Impôt de la partie XII.7 à payer - l'annexe 78",  TaxFonts.Font10, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47, 194, 563,   16), sf, true);
             sf.Alignment  = System.Drawing.StringAlignment.Center;
             g.FillRectangle    (System.Drawing.Brushes.Black     , new System.Drawing.RectangleF(617, 194,  31,   16));
-            g.DrawString("728",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617, 194,  31,   16), sf, false);
+            g.DrawString("726",   TaxFonts.Font56, System.Drawing.Brushes.White           , new System.Drawing.RectangleF(617, 194,  31,   16), sf, false);
             sf.Alignment  = System.Drawing.StringAlignment.Near;
             g.DrawString("Impôt de la partie XIII.1 à payer - l'annexe 92",TaxFonts.Font10, System.Drawing.Brushes.Black           , new System.Drawing.RectangleF(  47, 210, 563,   16), sf, true);
             sf.Alignment  = System.Drawing.StringAlignment.Center;
