@@ -128,7 +128,7 @@ namespace TaxElementsEx
             d["T3010_885"] = Reference.MakeList("T3010_11", "T3010_890");
             d["T3010_880"] = Reference.MakeList("T3010_11", "T3010_885");
             // A group can name two dependents of the same form without a null between them.
-            d["T3010_870"] = Reference.MakeList("T3010_11", "T3010_880", "T3010_875");
+            d["T3010_870"] = Reference.MakeList("T3010_11", "T3010_880", "T3010_875", "T3010_890");
             d["T3010_860"] = Reference.MakeList("T3010_11", "T3010_865");
             d["T3010_855"] = Reference.MakeList("T3010_11", "T3010_860");
             d["T3010_850"] = Reference.MakeList("T3010_11", "T3010_860");
@@ -138,7 +138,7 @@ namespace TaxElementsEx
             d["T3010_830"] = Reference.MakeList("T3010_11", "T3010_835");
             d["T3010_820"] = Reference.MakeList("T3010_11", "T3010_840");
             d["T3010_825"] = Reference.MakeList("T3010_11", "T3010_830");
-            d["T3010_815"] = Reference.MakeList("T3010_11", "T3010_820", "T3010_825");
+            d["T3010_815"] = Reference.MakeList("T3010_11", "T3010_820", "T3010_825", "T3010_835");
             d["T3010_810"] = Reference.MakeList("T3010_11", "T3010_815");
             d["T3010_805"] = Reference.MakeList("T3010_11", "T3010_815");
             return d;

@@ -20,7 +20,7 @@ namespace TaxElementsEx {
         public static void T3010_11_T3010_825_Script(TaxElements.CurrentContextCS Context) {
             var T3010_815 = Context.GetValue("T3010_11", "T3010_815");
             var X0 = T3010_815 > 1000000;
-            var X1 = X0 ? T3010_815 : (decimal)0;
+            var X1 = X0 ? T3010_815 : (decimal)1000000;
             var X2 = X1 - 1000000;
             var value = Context.Round(X2, 0);
             Context.Assign("T3010_11", "T3010_825", Context.CurrentMultiple(), value);
@@ -50,7 +50,8 @@ namespace TaxElementsEx {
             // quota for a base above the threshold. For example, an excess of 500,000 gives 25,000
             // + 35,000 = 60,000.
             var T3010_830 = Context.GetValue("T3010_11", "T3010_830");
-            var value = T3010_830 + 35000;
+            var T3010_815 = Context.GetValue("T3010_11", "T3010_815");
+            var value = T3010_815 >= 1000000 ? T3010_830 + 35000 : (decimal)0;
             Context.Assign("T3010_11", "T3010_835", Context.CurrentMultiple(), value);
         }
 
@@ -87,7 +88,7 @@ namespace TaxElementsEx {
         public static void T3010_11_T3010_880_Script(TaxElements.CurrentContextCS Context) {
             var T3010_870 = Context.GetValue("T3010_11", "T3010_870");
             var X0 = T3010_870 > 1000000;
-            var X1 = X0 ? T3010_870 : (decimal)0;
+            var X1 = X0 ? T3010_870 : (decimal)1000000;
             var X2 = X1 - 1000000;
             var value = Context.Round(X2, 0);
             Context.Assign("T3010_11", "T3010_880", Context.CurrentMultiple(), value);
@@ -104,8 +105,9 @@ namespace TaxElementsEx {
         // value: T3010_890
         public static void T3010_11_T3010_890_Script(TaxElements.CurrentContextCS Context) {
             var T3010_885 = Context.GetValue("T3010_11", "T3010_885");
+            var T3010_870 = Context.GetValue("T3010_11", "T3010_870");
             // Same 35,000 as on 835, for the second value. For example, 50,000 becomes 85,000.
-            var value = T3010_885 + 35000;
+            var value = T3010_870 >= 1000000 ? T3010_885 + 35000 : (decimal)0;
             Context.Assign("T3010_11", "T3010_890", Context.CurrentMultiple(), value);
         }
 
