@@ -26,18 +26,18 @@ namespace TaxElementsEx
             //Enter the amount of each adjustment that reduced your gain on the disposition of each eligible property
             var T4037_B_5 = Context.GetValue("T4037_B", "T4037_B_5");
 
-            // The per-row adjustments are added to the proceeds before the cost base is
-            // subtracted.
+            // The per-row adjustments are added to the proceeds, and that total is subtracted
+            // from the cost base.
             var lot = T4037_B_4 + T4037_B_5;
 
             //Add the adjusted cost base of the property to the outlays and expenses to dispose of each property
             var T4037_B_3 = Context.GetValue("T4037_B", "T4037_B_3");
 
-            var tnt = lot - T4037_B_3;
+            var tnt = T4037_B_3 - lot;
 
-            // A negative result, where the cost base and expenses exceed proceeds plus
-            // adjustments, is clamped to zero. Example: proceeds 1000, adjustments 200 and cost
-            // 1500 give 0. This follows the rule written in the code itself; a maintainer should
+            // A negative result, where proceeds plus adjustments exceed the cost base and
+            // expenses, is clamped to zero. Example: proceeds 1000, adjustments 200 and cost
+            // 1500 give 300. This follows the rule written in the code itself; a maintainer should
             // not read it as proof that the form permits a negative loss column.
             var T4037_B_6 = Context.Maximum(0, tnt);
             // Each result is stored under Context.CurrentMultiple(), so every repeated row of the
@@ -57,7 +57,7 @@ namespace TaxElementsEx
             //Add the adjusted cost base of the property to the outlays and expenses to dispose of each property
             var T4037_B_9 = Context.GetValue("T4037_B", "T4037_B_9");
 
-            var tnt = lot - T4037_B_9;
+            var tnt = T4037_B_9 - lot;
 
             var T4037_B_12 = Context.Maximum(0, tnt);
             Context.Assign("T4037_B", "T4037_B_12", Context.CurrentMultiple(), T4037_B_12);
@@ -75,7 +75,7 @@ namespace TaxElementsEx
             //Add the adjusted cost base of the property to the outlays and expenses to dispose of each property
             var T4037_B_15 = Context.GetValue("T4037_B", "T4037_B_15");
 
-            var tnt = lot - T4037_B_15;
+            var tnt = T4037_B_15 - lot;
 
             var T4037_B_18 = Context.Maximum(0, tnt);
             Context.Assign("T4037_B", "T4037_B_18", Context.CurrentMultiple(), T4037_B_18);
@@ -93,7 +93,7 @@ namespace TaxElementsEx
             //Add the adjusted cost base of the property to the outlays and expenses to dispose of each property
             var T4037_B_21 = Context.GetValue("T4037_B", "T4037_B_21");
 
-            var tnt = lot - T4037_B_21;
+            var tnt = T4037_B_21 - lot;
 
             var T4037_B_24 = Context.Maximum(0, tnt);
             Context.Assign("T4037_B", "T4037_B_24", Context.CurrentMultiple(), T4037_B_24);
@@ -111,7 +111,7 @@ namespace TaxElementsEx
             //Add the adjusted cost base of the property to the outlays and expenses to dispose of each property
             var T4037_B_27 = Context.GetValue("T4037_B", "T4037_B_27");
 
-            var tnt = lot - T4037_B_27;
+            var tnt = T4037_B_27 - lot;
 
             var T4037_B_30 = Context.Maximum(0, tnt);
             Context.Assign("T4037_B", "T4037_B_30", Context.CurrentMultiple(), T4037_B_30);
