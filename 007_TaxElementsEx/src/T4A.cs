@@ -930,8 +930,8 @@ namespace TaxElementsEx
         
         bool c15 = ((c9) ? (c10) : (c13));
         
-        // The result is written to form "T4", not "T4A".
-        Context.Assign("T4", "T4A_NoEntryDiag", Context.CurrentMultiple(), c15);
+        // The result is written to form "T4A".
+        Context.Assign("T4A", "T4A_NoEntryDiag", Context.CurrentMultiple(), c15);
     }
     
     
@@ -1000,7 +1000,7 @@ namespace TaxElementsEx
         bool Return = false;
         if(c8)
         {
-            Return = Context.IncludeMultiples("RL_1", c7);
+            Return = Context.IncludeMultiples("RL1_T4A", c7);
         }
         else
         {
@@ -1167,13 +1167,12 @@ namespace TaxElementsEx
     
     
     /// <summary>
-    /// Unlike the other running totals, this adds the previous slip's own box 124, not the previous
-    /// running total. So it holds only the sum of two adjacent slips. For example, 10, 20, 30 give
-    /// 10, 30, 50.
+    /// Like the other running totals, this adds the previous slip's running total to this slip's
+    /// box 124. For example, 10, 20, 30 give 10, 30, 60.
     /// </summary>
     public static void T4A_T4ABox124s_Script(TaxElements.CurrentContextCS Context)
     {
-        decimal c7 = Context.GetPrevious("T4A", "T4ABox124");
+        decimal c7 = Context.GetPrevious("T4A", "T4ABox124s");
         
         decimal c9 = Context.GetValue("T4A", "T4ABox124");
         
