@@ -185,9 +185,8 @@ namespace TaxElementsEx
             Context.Assign("T4AP", "Diag_NoOfMonths", Context.CurrentMultiple(), condition3);
         }
         /// <summary>
-        /// Quebec counterpart of the month-count check; it writes the same Diag_NoOfMonths field as
-        /// the non-Quebec script, so whichever of the two runs last on a slip decides the stored
-        /// flag. Outside province 13 it always assigns false.
+        /// Quebec counterpart of the month-count check; it writes its own Diag_NoOfMonthsQC field.
+        /// Outside province 13 it always assigns false.
         /// </summary>
         public static void T4AP_Diag_NoOfMonthsQC_Script(CurrentContextCS Context)
         {
@@ -202,7 +201,7 @@ namespace TaxElementsEx
                 condition2 = (NoOfMonthsTotal > 12);
             }
             bool condition3 = Convert.ToBoolean(condition1) ? condition2 : false;
-            Context.Assign("T4AP", "Diag_NoOfMonths", Context.CurrentMultiple(), condition3);
+            Context.Assign("T4AP", "Diag_NoOfMonthsQC", Context.CurrentMultiple(), condition3);
         }
         /// <summary>
         /// Disclaimer pointer shown only for a deceased taxpayer. A non-zero Language takes text
