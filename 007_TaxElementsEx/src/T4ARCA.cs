@@ -18,11 +18,11 @@ namespace TaxElementsEx
 		 // Running total across slips: the previous slip's total plus this slip's claim, where the
 		 // claim is capped at the slip's own income. For example, income 5,000 with deduction
 		 // 7,000 adds 5,000.
-		 decimal _CurrentValue = _T4ARCALine232 + Context.Minimum(_CurrentT4ARCAincome, _T4ARCADeduction);
+		 decimal _CurrentValue = Context.Minimum(_CurrentT4ARCAincome, _T4ARCADeduction);
 		 bool _T4ARCAdeductionconfirmed = Context.GetValueBool("T4ARCA", "T4ARCAdeductionconfirmed");
-		 // The confirmation flag becomes a 0 or 1 factor, so an unconfirmed deduction zeroes the
-		 // whole running total, not just this slip's share.
-		 decimal _Value = _CurrentValue * Context.ToDouble(_T4ARCAdeductionconfirmed);
+		 // The confirmation flag becomes a 0 or 1 factor, so an unconfirmed deduction zeroes only
+		 // this slip's share and the earlier total carries forward.
+		 decimal _Value = _T4ARCALine232 + _CurrentValue * Context.ToDouble(_T4ARCAdeductionconfirmed);
 		 Context.Assign("T4ARCA", "T4ARCALine232", Context.CurrentMultiple(), _Value);
 	}
 	public static void T4ARCA_SumT4ARCA12_Script(TaxElements.CurrentContextCS Context) {
