@@ -177,8 +177,8 @@ namespace TaxElementsEx
 			Context.Assign("T4E","CerbBox30",Context.CurrentMultiple(),flag);
 		}
 		/// <summary>
-		/// This is set when T4ECerbRepay is larger than a positive T4E30. It writes the same
-		/// CerbBox30 field as the script above it.
+		/// This is set when T4ECerbRepay is larger than a positive T4E30. It writes its own
+		/// CerbMoreBox30 field.
 		/// </summary>
 		public static void T4E_CerbMoreBox30_Script (CurrentContextCS Context) 
 		{
@@ -187,7 +187,7 @@ namespace TaxElementsEx
 			decimal cerbRepayment = Context.GetValue("T4E","T4ECerbRepay");
 			bool cerbExceeds = cerbRepayment > overpaymentRepaid;
 			bool flag = hasOverpayment && cerbExceeds;
-			Context.Assign("T4E","CerbBox30",Context.CurrentMultiple(),flag);
+			Context.Assign("T4E","CerbMoreBox30",Context.CurrentMultiple(),flag);
 		}
 		/// <summary>
 		/// The label shows the system base amount kEIClawback. It is the same value that T4E_25 and
