@@ -203,9 +203,8 @@ namespace TaxElementsEx
          decimal
             t;
          t = sw ? s : 0;
-         // The result is written to the T4ASum_1 form, not T4FHSASum_1, so this method's output is
-         // read from that form.
-         Context.Assign("T4ASum_1","T4FHSA_53450", Context.CurrentMultiple(), t);
+         // The result is written to the T4FHSASum_1 form, like the other totals.
+         Context.Assign("T4FHSASum_1","T4FHSA_53450", Context.CurrentMultiple(), t);
       }
       
       public static void T4FHSASum_1_RL32Sum_BoxD_Script(CurrentContextCS Context)
@@ -311,7 +310,7 @@ namespace TaxElementsEx
          g.DrawString("Total des montants désignés – transferts vers le REER ou le FERR (Case 36)", TaxFonts.Font4, Brushes.Black, new RectangleF((float) 48, (float) 336, (float) 620, (float) 16), sf, System.Convert.ToBoolean(1));
          g.DrawString("Total des montants Désignés – retraits (Case 38)", TaxFonts.Font4, Brushes.Black, new RectangleF((float) 48, (float) 360, (float) 620, (float) 16), sf, System.Convert.ToBoolean(1));
          g.DrawString("Montants des revenus déclarés par le T4FHSA sur lesquels l\'impôt a été retenu", TaxFonts.Font4, Brushes.Black, new RectangleF((float) 48, (float) 384, (float) 620, (float) 16), sf, System.Convert.ToBoolean(1));
-         g.DrawString("Montants des revenus déclarés par le T4FHSA sur lesquels l\'impôt a été retenu", TaxFonts.Font4, Brushes.Black, new RectangleF((float) 48, (float) 407, (float) 620, (float) 16), sf, System.Convert.ToBoolean(1));
+         g.DrawString("Montants des revenus déclarés par le T4FHSA sur lesquels l\'impôt du Québec a été retenu", TaxFonts.Font4, Brushes.Black, new RectangleF((float) 48, (float) 407, (float) 620, (float) 16), sf, System.Convert.ToBoolean(1));
          // The French underlines sit at the label's y + 15, except after the two-row label. The
          // last one stays at 422 to match the English page.
          g.DrawLine(TaxPens.Regular, 674, 95, 755, 95);
