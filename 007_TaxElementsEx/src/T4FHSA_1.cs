@@ -156,7 +156,7 @@ namespace TaxElementsEx
                     error = noError;
 
 
-                Context.Assign("T4FHSA_1", "T4FHSA_Box38Error", Context.CurrentMultiple(), error && firstYear);
+                Context.Assign("T4FHSA_1", "T4FHSA_Box36Error", Context.CurrentMultiple(), error && firstYear);
             }
         }
 
