@@ -83,9 +83,8 @@ namespace TaxElementsEx
             bool    deductNoSourceState = (fincomeTaxesExState > 0);
             bool    blankCountry2State	= !string.IsNullOrEmpty(fincomeCountryState);
             bool    notEqual2State		= (fincomeCountryState != "3");
-            // A non-empty country always passes. The "3" test only applies when the country is
-            // empty, and an empty country is then rejected by t2209LengthState anyway.
-            bool    countryIsOkState	= blankCountry2State ? true : notEqual2State;
+            // A country passes only when it is non-empty and not "3".
+            bool    countryIsOkState	= blankCountry2State && notEqual2State;
             decimal foundState			= Context.SumAllCondionally(
                                                     "T2209WS1",
                                                     "T2209WS1CountryValue",

@@ -42,7 +42,7 @@ namespace TaxElementsEx
 			bool value_3 = GetValue0 > 0m;
 			bool value_4 = str_1 != "";
 			bool value_5 = str_1 != "3";
-			bool value_6 = value_4 | value_5;
+			bool value_6 = value_4 && value_5;
 			
 			// value_7 needs foreign income (T4PS_14) above zero. It also needs no T2209WS1 row
 			// whose Country equals the related T5 country.

@@ -869,7 +869,7 @@ namespace TaxElementsEx
             // zero or below add nothing.
             decimal foreignIncome = line55 + line57 + line351 + line81Total + line82Total;
             bool hasForeignIncome = foreignIncome > 0M;
-            bool flag2 = (countryValue != "") ? true : (countryValue != "3");
+            bool flag2 = (countryValue != "") && (countryValue != "3");
             decimal countryTotal = Context.SumAllCondionally("T2209WS1", "T2209WS1CountryValue", "Country", "=", countryValue);
             // A worksheet is needed only when some worksheet does not already carry this country,
             // which avoids adding a duplicate for a country that is already present.

@@ -1255,7 +1255,7 @@ namespace TaxElementsEx
             bool tmp11 = tmp10 > 0;
             bool tmp12 = tmp1 != "";
             bool tmp13 = tmp1 != "3";
-            bool tmp14 = tmp12 ? true : tmp13;
+            bool tmp14 = tmp12 && tmp13;
             // A zero here means no worksheet row holds this country yet.
             decimal tmp15 = Context.SumAllCondionally("T2209WS1", "T2209WS1CountryValue", "Country", "=", tmp1);
             bool tmp16 = tmp15 == 0;
