@@ -177,7 +177,7 @@ Context.Assign("T4RSPSum_1","SameHome",Context.CurrentMultiple() ,result);
 {
 // 6:RSP	1198:T4RSPBox28Minus	1	T4RSPSum_1!"T4RSPBox28Minus" - Minimum(0,T4RSP!T4RSPBox28)
 decimal previous = Context.GetPrevious("T4RSPSum_1","T4RSPBox28Minus");
-decimal box28 = Context.GetValue("T4RSP","T4RSPBox28");
+decimal box28 = Context.GetRelatedValue("T4RSP","T4RSPBox28");
 decimal negativePart = Context.Minimum(0,box28);
 decimal result = previous-negativePart;
 Context.Assign("T4RSPSum_1","T4RSPBox28Minus",Context.CurrentMultiple() ,result);
