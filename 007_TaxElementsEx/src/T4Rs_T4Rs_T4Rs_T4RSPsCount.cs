@@ -999,11 +999,11 @@ namespace TaxElementsEx
     static public void T4Rs_T4Rs_T4Rs_T4Rs_91_Script(TaxElements.CurrentContextCS Context)
     {
       // This sets the slip index of the first retirement income fund row on this page, as one past
-      // the last index used on the previous page. Unlike the _19 row, the first page has no
-      // special case. Its start depends entirely on what GetPrevious returns when there is no
-      // earlier page.
-      decimal f = Context.GetPrevious("T4Rs", "T4Rs_T4Rs_RIFsCount");
-      decimal g = f + 1;
+      // the last index used on the previous page. As in the _19 row, the first page starts at
+      // slip 0 and no earlier value is looked up.
+      bool s = Context.CurrentMultiple() == 0;
+      decimal f = !s ? Context.GetPrevious("T4Rs", "T4Rs_T4Rs_RIFsCount") : 0;
+      decimal g = s ? 0 : f + 1;
       Context.Assign("T4Rs", "T4Rs_T4Rs_T4Rs_91", Context.CurrentMultiple(), g);
     }
 
