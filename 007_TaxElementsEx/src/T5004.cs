@@ -581,15 +581,15 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This reads the slot 1 activity through the valid-claim ordinal. TSLineNo1 reads it, and
-        /// 0 means either no slip or a zero activity.
+        /// This reads the slot 1 activity through the counter-based ordinal in T5004_275. TSLineNo1
+        /// reads it, and 0 means either no slip or a zero activity.
         /// </summary>
         public static void T5004_T5004_281_Script(CurrentContextCS Context)
         {
             decimal a = Context.CurrentMultiple() * 15 + 1;
             string b = Context.GetValueStr("T5003", "T5003ValildClaim");
             decimal c = 0;
-            c = Context.InstanceFromString(b, a);
+            c = Context.GetValue("T5004", "T5004_275");
             bool d = !(c == -1);
             decimal e = 0;
 
