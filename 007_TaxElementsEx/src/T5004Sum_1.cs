@@ -146,10 +146,10 @@ namespace TaxElementsEx
 	x_TSLossDedic13 = x_TSLineNo13 == 126 ? x_TSLossDed13 : 0;
 	x_TSLossDedic14 = x_TSLineNo14 == 126 ? x_TSLossDed14 : 0;
 	x_TSLossDedic15 = x_TSLineNo15 == 126 ? x_TSLossDed15 : 0;
-	// Rows tagged 126 are summed and added on top of line 183. The total therefore starts from the
-	// claimed amount rather than from zero.
+	// Rows tagged 126 are summed to start the running total. The total therefore starts from zero
+	// rather than from the claimed amount.
 	decimal x1 = Context.Sum("T5004Sum_1", x_TSLossDedic1, x_TSLossDedic2, x_TSLossDedic3, x_TSLossDedic4, x_TSLossDedic5, x_TSLossDedic6, x_TSLossDedic7, x_TSLossDedic8, x_TSLossDedic9, x_TSLossDedic10, x_TSLossDedic11, x_TSLossDedic12, x_TSLossDedic13, x_TSLossDedic14, x_TSLossDedic15);
-	x_TSLossDedutotal1 = x_Line183 + x1;
+	x_TSLossDedutotal1 = x1;
 	// The same fifteen variables are reused for each group. Each group must overwrite all fifteen
 	// before its Sum call, or values left over from the previous group would be summed again.
 	x_TSLossDedic1 = x_TSLineNo1 == 135 ? x_TSLossDed1 : 0;
@@ -247,11 +247,10 @@ namespace TaxElementsEx
 	x_TSLossDedic15 = x_TSLineNo15 == 232 ? x_TSLossDed15 : 0;
 	decimal x7 = Context.Sum("T5004Sum_1", x_TSLossDedic1, x_TSLossDedic2, x_TSLossDedic3, x_TSLossDedic4, x_TSLossDedic5, x_TSLossDedic6, x_TSLossDedic7, x_TSLossDedic8, x_TSLossDedic9, x_TSLossDedic10, x_TSLossDedic11, x_TSLossDedic12, x_TSLossDedic13, x_TSLossDedic14, x_TSLossDedic15);
     x_CarryForwardTotal = x_TSLossDedutotal7 + x7;
-	// Unbalanced when the running total differs from line 183 in either direction. Because line
-	// 183 is both the starting value and the comparison target, the flag is set whenever any
-	// grouped deduction or line 217 or 221 is nonzero, unless those amounts cancel out. Example:
-	// line 183 = 500 and one row of 100 on line 126 give 600, which is not 500, so the flag is
-	// true.
+	// Unbalanced when the running total differs from line 183 in either direction. The flag is
+	// clear only when the grouped deductions and lines 217 and 221 add up exactly to line 183.
+	// Example: line 183 = 500 and one row of 100 on line 126 give 100, which is not 500, so the
+	// flag is true.
 	x_TSUnBalance = x_CarryForwardTotal != x_Line183;
 	Context.Assign("T5004Sum_1", "TSUnBalance", Context.CurrentMultiple(), (bool)x_TSUnBalance);
 }
