@@ -76,12 +76,12 @@ namespace TaxElementsEx {
   /// <summary>T5006_NB_T5006_NB_71_Script custom script</summary>
     public static void T5006_NB_T5006_NB_71_Script(CurrentContextCS Context) {
       // 20% of line 70 capped at the ceiling, with no rounding to cents, e.g. 1234.57 gives
-      // 246.914. The result is stored in T5006_NB_16, not in the field named by the script.
+      // 246.914. The result is stored in T5006_NB_71.
       decimal kPNBlabourcredit = Context.GetSystemValue("kPNBlabourcredit");
       decimal s0 = Context.GetValue("T5006_NB", "T5006_NB_70");
       decimal s1 = (s0 * 0.2M);
       decimal s2 = Context.Minimum(kPNBlabourcredit, s1);
-      Context.Assign("T5006_NB", "T5006_NB_16", Context.CurrentMultiple(), s2);
+      Context.Assign("T5006_NB", "T5006_NB_71", Context.CurrentMultiple(), s2);
       return;
     }
 
