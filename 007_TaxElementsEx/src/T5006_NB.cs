@@ -31,7 +31,7 @@ namespace TaxElementsEx {
 
   /// <summary>T5006_NB_PNB5006Box11_CUM_Script custom script</summary>
     public static void T5006_NB_PNB5006Box11_CUM_Script(CurrentContextCS Context) {
-      // Unlike Nova Scotia, the New Brunswick box 11 total does accumulate across slips.
+      // As in Nova Scotia, the New Brunswick box 11 total accumulates across slips.
       decimal s0 = Context.GetPrevious("T5006_NB", "PNB5006Box11_CUM");
       s0 = s0 + Context.GetValue("T5006_NB", "PNB5006Box11");
       Context.Assign("T5006_NB", "PNB5006Box11_CUM", Context.CurrentMultiple(), s0);

@@ -45,9 +45,10 @@ namespace TaxElementsEx {
 
   /// <summary>T5006_NS_PNST5006Box11_CUM_Script custom script</summary>
     public static void T5006_NS_PNST5006Box11_CUM_Script(CurrentContextCS Context) {
-      // Unlike the other _CUM fields this one does not add the previous slip's value, so it holds
-      // only the current slip's box 11 amount.
-      decimal s0 = Context.GetValue("T5006_NS", "PNST5006Box11");
+      // Like the other _CUM fields this one adds the previous slip's value, so the last slip holds
+      // the box 11 total for all slips.
+      decimal s0 = Context.GetPrevious("T5006_NS", "PNST5006Box11_CUM");
+      s0 = s0 + Context.GetValue("T5006_NS", "PNST5006Box11");
       Context.Assign("T5006_NS", "PNST5006Box11_CUM", Context.CurrentMultiple(), s0);
       return;
     }
