@@ -36,12 +36,12 @@ namespace TaxElementsEx
 
 		public static void T5006_SK_PSKT5006Box11_CUM_Script(TaxElements.CurrentContextCS Context) // PSKT5006Box11_CUM
 		{
-			// Unlike the other _CUM fields, this one does not add the previous copy's value. It
-			// only copies box 11 of the current copy, and it writes to a field name that differs
-			// from the script name.
+			// Running total of box 11 over the copies, built the same way as the other _CUM fields.
+			decimal previousTotal = Context.GetPrevious("T5006_SK", "PSKT5006Box11_CUM");
 			decimal PSK5006Box11 = Context.GetValue("T5006_SK", "PSK5006Box11");
+			decimal runningTotal = previousTotal + PSK5006Box11;
 			 
-			Context.Assign("T5006_SK", "PSK5006Box11_CUM", Context.CurrentMultiple(), PSK5006Box11);
+			Context.Assign("T5006_SK", "PSKT5006Box11_CUM", Context.CurrentMultiple(), runningTotal);
 		}
 
 		public static void T5006_SK_SKLSVCCost_Script(TaxElements.CurrentContextCS Context) // SKLSVCCost
