@@ -212,7 +212,7 @@ namespace TaxElementsEx
 			decimal RL18Box202 = Context.GetValue("T5008","RL18Box202");
 			decimal split = Context.GetValue("T5008","T5008Split");
 			decimal calc = RL18Box202 * split;
-			decimal total = calc + Context.GetPrevious("T5008","RL18Box202");
+			decimal total = calc + Context.GetPrevious("T5008","RL18QCTax");
 			Context.Assign("T5008","RL18QCTax",Context.CurrentMultiple(),total);
 		}
 		
@@ -385,7 +385,7 @@ namespace TaxElementsEx
 			bool c1 = ftpaid > 0;
 			bool b1 = country1 != "";
 			bool b2 = country1!="3";
-			bool b3 = b1 | b2;
+			bool b3 = b1 & b2;
 			decimal temp = Context.Length(countries);
 			// Each entry that T5008ListForeignCountry appends is a three-character code plus ":",
 			// so dividing the list length by 4 gives the number of listed countries. For example,
