@@ -25,12 +25,12 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Unlike its neighbours, this one reads with GetValue instead of GetRelatedValue, so it
-		/// does not go through the related-slip lookup.
+		/// Like its neighbours, this one reads with GetRelatedValue, so it
+		/// goes through the related-slip lookup.
 		/// </summary>
 		public static void T5008Sum_1_T5008_91_P1_Script(TaxElements.CurrentContextCS Context)
 		{
-			decimal p5_1 = Context.GetValue("T5008" , "T5008_Gain_Period1");
+			decimal p5_1 = Context.GetRelatedValue("T5008" , "T5008_Gain_Period1");
 			Context.Assign("T5008Sum_1" , "T5008_91_P1" , Context.CurrentMultiple() , p5_1);
 
 		}
