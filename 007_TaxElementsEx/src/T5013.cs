@@ -101,7 +101,7 @@ namespace TaxElementsEx
 
         public static void T5013_T5013Line221_Script(CurrentContextCS Context)
         {
-            Context.Assign("T5013", "T5013Line221", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T5013", "T5013AmountFunc", new object[] { 0x6c }));
+            Context.Assign("T5013", "T5013Line221", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T5013", "T5013AmountFunc", new object[] { 0x69 }));
         }
 
         public static void T5013_T5013Line222_Script(CurrentContextCS Context)
@@ -1234,7 +1234,7 @@ namespace TaxElementsEx
             bool noLine511 = line511 == 0M;
             decimal line51 = Context.GetValue("T5013", "T5013Line51");
             bool hasLine51 = line51 > 0M;
-            Context.Assign("T5013", "T5013_EligibleDividendError", Context.CurrentMultiple(), noLine511 && hasLine51);
+            Context.Assign("T5013", "T5013_DividendError", Context.CurrentMultiple(), noLine511 && hasLine51);
         }
 
         public static void T5013_T5013Line705_Script(CurrentContextCS Context)
