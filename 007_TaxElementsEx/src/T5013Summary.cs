@@ -454,7 +454,7 @@ namespace TaxElementsEx
 			// The flag is true only when both conditions hold: a positive SBox152 and province
 			// value 13.
 			bool dgvalue = asvalue ? dfvalue : false;
-			Context.Assign("T5013Summary", "T5013_DiagBox152", Context.CurrentMultiple(), dgvalue);
+			Context.Assign("T5013Summary", "T5013_DiagBox152Q", Context.CurrentMultiple(), dgvalue);
 		}
 
 		/// <summary>_DiagBox152</summary>
@@ -608,7 +608,7 @@ namespace TaxElementsEx
 			decimal fyvalue14 = Context.GetRelatedValue("T5013_1", "T5013_Box244");
 			// T5013_1MJ is read with GetValue, unlike the other terms, which use GetRelatedValue.
 			decimal fyvalue15 = Context.GetValue("T5013_1", "T5013_1MJ");
-			var fyvalue16 = fyvalue + fyvalue2 + fyvalue3 + fyvalue4 + fyvalue5 + fyvalue6 + fyvalue7 + fyvalue8 + fyvalue8 + fyvalue9 + fyvalue10 + fyvalue11 + fyvalue12 + fyvalue13 + fyvalue14 + fyvalue15;
+			var fyvalue16 = fyvalue + fyvalue2 + fyvalue3 + fyvalue4 + fyvalue5 + fyvalue6 + fyvalue7 + fyvalue8 + fyvalue9 + fyvalue10 + fyvalue11 + fyvalue12 + fyvalue13 + fyvalue14 + fyvalue15;
 			// The total is the sum of the three groups. For example, 100 + 0 + 250 gives 350.
 			decimal ggvalue = djvalue + fgvalue2 + fyvalue16;
 			Context.Assign("T5013Summary", "T5013_1T1229Need", Context.CurrentMultiple(), ggvalue);
