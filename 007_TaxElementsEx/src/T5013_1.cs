@@ -435,7 +435,7 @@ namespace TaxElementsEx
             // leave it clear.
             decimal tmp2 = tmp0 + tmp1;
             bool tmp3 = tmp2 != 0;
-            Context.Assign("T5013_1", "T5013_R", Context.CurrentMultiple(), tmp3);
+            Context.Assign("T5013_1", "T5013_1R", Context.CurrentMultiple(), tmp3);
             return;
         }
 
@@ -2643,7 +2643,7 @@ namespace TaxElementsEx
                 tmp5 = !tmp6;
             }
             bool tmp7 = tmp4 ? tmp5 : false;
-            Context.Assign("T5013", "T5013_1Box137Error", Context.CurrentMultiple(), tmp7);
+            Context.Assign("T5013", "T5013_1Box104Diag", Context.CurrentMultiple(), tmp7);
             return;
         }
 
