@@ -314,8 +314,7 @@ namespace TaxElementsEx
 			decimal iPYF = iPYk*Context.ToDouble(bFlag);
 			decimal i6 = iA+iPYF;
 		
-            // The running total is written to the first page's field, not to this page.
-            Context.Assign("T5013_1","T5013NetRFL",Context.CurrentMultiple(),i6);
+            Context.Assign("T5013_3","T5013NetRFL",Context.CurrentMultiple(),i6);
 		
 		}	
 		
