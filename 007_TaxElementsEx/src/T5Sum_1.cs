@@ -138,9 +138,9 @@ namespace TaxElementsEx
 			{
 				var v4 = Context.GetRelatedValue("T5", "T5Box19");
 				var v5 = Context.GetRelatedValue("T5", "T5Taxpayersplit");
-				// Unlike the other box calculations, this product is assigned without a call to
+				// As in the other box calculations, this product is rounded to two decimals with
 				// Context.Round.
-				v3 = (v4 * v5);
+				v3 = Context.Round((v4 * v5), 2);
 			}
 			// Both branches agree with the initial value of v3, so the annuity case stays 0.
 			var v6 = v2
