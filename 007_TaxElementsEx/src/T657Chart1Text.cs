@@ -730,7 +730,7 @@ namespace TaxElementsEx
             g.DrawString("N/A", TaxFonts.Font4, Brushes.Black, new RectangleF(409F, 979F, 27F, 15F), sf, false);
             g.DrawString("2000", TaxFonts.Font4, Brushes.Black, new RectangleF(62F, 980F, 54F, 19F), sf, false);
             g.DrawLine(Pens.Black, 48, 1003, 764, 1003);
-            g.DrawString("2001 to 2024", TaxFonts.Font4, Brushes.Black, new RectangleF(62F, 1012F, 54F, 29F), sf, false);
+            g.DrawString("2001 to 2023", TaxFonts.Font4, Brushes.Black, new RectangleF(62F, 1012F, 54F, 29F), sf, false);
             g.DrawString("N/A", TaxFonts.Font4, Brushes.Black, new RectangleF(239F, 1015F, 27F, 15F), sf, false);
             g.DrawString("N/A", TaxFonts.Font4, Brushes.Black, new RectangleF(409F, 1015F, 27F, 15F), sf, false);
             g.DrawString("Total", TaxFonts.Font6, Brushes.Black, new RectangleF(601F, 1078F, 35F, 20F), sf, false);
@@ -835,7 +835,7 @@ namespace TaxElementsEx
             g.DrawString("N/A", TaxFonts.Font4, Brushes.Black, new RectangleF(409F, 979F, 27F, 15F), sf, false);
             g.DrawString("2000", TaxFonts.Font4, Brushes.Black, new RectangleF(62F, 980F, 54F, 19F), sf, false);
             g.DrawLine(Pens.Black, 48, 1003, 764, 1003);
-            g.DrawString("2001 to 2024", TaxFonts.Font4, Brushes.Black, new RectangleF(62F, 1012F, 54F, 29F), sf, false);
+            g.DrawString("2001 to 2023", TaxFonts.Font4, Brushes.Black, new RectangleF(62F, 1012F, 54F, 29F), sf, false);
             g.DrawString("N/A", TaxFonts.Font4, Brushes.Black, new RectangleF(239F, 1015F, 27F, 15F), sf, false);
             g.DrawString("N/A", TaxFonts.Font4, Brushes.Black, new RectangleF(409F, 1015F, 27F, 15F), sf, false);
             g.DrawString("Total", TaxFonts.Font6, Brushes.Black, new RectangleF(601F, 1078F, 35F, 20F), sf, false);
