@@ -239,9 +239,9 @@ namespace TaxElementsEx {
      decimal T657_Line19;
      T657_Line19Sub = (decimal)Context.GetValue("T657_1","T657_Line19Sub");
      T657_Line18 = (decimal)Context.GetValue("T657_1","T657_Line18");
-     // T657_Line18 is subtracted again here, so line 19 equals line 14 minus twice line 18: 1,000
-     // and 200 give 600.
-     Subtract = T657_Line19Sub-T657_Line18;
+     // T657_Line18 was already subtracted in line 19Sub, so line 19 equals line 14 minus line 18: 1,000
+     // and 200 give 800.
+     Subtract = T657_Line19Sub;
      T657_Line19 = Subtract;
      Context.Assign("T657_1","T657_Line19", Context.CurrentMultiple(),(object)T657_Line19);
    }
