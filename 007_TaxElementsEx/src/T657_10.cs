@@ -45,7 +45,7 @@ internal sealed class T657_10 {
 		}
 		decimal Res = ((T657_Q_T657Q8Yes)?(res):(0));
 		// End
-		Context.Assign("T657_9","T657_10Line92",Context.CurrentMultiple(),Res);
+		Context.Assign("T657_10","T657_10Line92",Context.CurrentMultiple(),Res);
 	}
 
 	// Form:T657  Schedule:T657_10
@@ -74,7 +74,7 @@ internal sealed class T657_10 {
 		}
 		decimal Res = ((T657_Q_T657Q7Yes)?(res):(0));
 		// End
-		Context.Assign("T657_9","T657_10FieldB",Context.CurrentMultiple(),Res);
+		Context.Assign("T657_10","T657_10LineB",Context.CurrentMultiple(),Res);
 	}
 
 	// Form:T657  Schedule:T657_10
