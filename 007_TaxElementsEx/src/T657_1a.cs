@@ -198,9 +198,8 @@ namespace TaxElementsEx {
 			Context.Assign("T657_1a", "CGLine26", Context.CurrentMultiple(), value);
 		}
 		/// <summary>
-		/// This also writes CGLine22, but it sums only 2002 through 2017, leaves out
-		/// T657Part1Line15, and reads 2017 first. Whichever script runs last decides the stored
-		/// value.
+		/// This writes its own field, summing only 2002 through 2017; it leaves out
+		/// T657Part1Line15 and reads 2017 first. CGLine22 is set only by its own script.
 		/// </summary>
 		public static void T657_1a_sanFunctionField16_Script(CurrentContextCS Context) {
 			decimal v1;
@@ -237,7 +236,7 @@ namespace TaxElementsEx {
 			v15 = Context.GetValue("History", "TCG2015");
 			v16 = Context.GetValue("History", "TCG2016");
 			value = v1 + v2 + v3 + v4 + v5 + v6 + v7 + v8 + v9 + v10 + v11 + v12 + v13 + v14 + v15 + v16;
-			Context.Assign("T657_1a", "CGLine22", Context.CurrentMultiple(), value);
+			Context.Assign("T657_1a", "sanFunctionField16", Context.CurrentMultiple(), value);
 		}
 		public static void T657_1a_T657_1_40_Script(CurrentContextCS Context) {
 			decimal value;
