@@ -202,8 +202,8 @@ namespace TaxElementsEx
     {
       System.Decimal a_2163;
       a_2163 = Context.GetValue("T657_2", "PrintCG");
-      // Writes the value read from T657_2 PrintCG back to the same field for the current multiple.
-      Context.Assign("T657_2", "PrintCG", Context.CurrentMultiple(), a_2163);
+      // Copies the value read from T657_2 PrintCG into this page's T6572aPrint for the current multiple.
+      Context.Assign("T657_2a", "T6572aPrint", Context.CurrentMultiple(), a_2163);
     }
     // END CDKFormScriptMethod
 
