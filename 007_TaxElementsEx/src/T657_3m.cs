@@ -185,12 +185,12 @@ Context.Assign("T657_3m", "T657_3mL139", Context.CurrentMultiple(), E);
 }
 
 /// <summary>
-/// This assigns to form T657_3k rather than T657_3m, using the PrintCG value from T657_2.
+/// This assigns to form T657_3m, using the PrintCG value from T657_2.
 /// </summary>
 public static void  T657_3m_T657_Print3m_Script(CurrentContextCS Context) {
 
 decimal A = Context.GetValue("T657_2", "PrintCG");
-Context.Assign("T657_3k", "T657_Print3m", Context.CurrentMultiple(), A);
+Context.Assign("T657_3m", "T657_Print3m", Context.CurrentMultiple(), A);
 }
 
 public static void  T657_3m_Paint(IPrint g, System.Drawing.StringFormat sf) {
