@@ -164,7 +164,7 @@ namespace TaxElementsEx
         // T657_3oL153
         public static void T657_3o_T657_3oL153_Script(CurrentContextCS Context)
         {
-            bool qOn = Context.GetValueBool("T657_Q", "T657QQFP20Yes");
+            bool qOn = Context.GetValueBool("T657_Q", "T657QQFP21Yes");
             decimal value = 0;
             if (qOn)
             {
