@@ -160,7 +160,7 @@ namespace TaxElementsEx
 				});
 			}
 			decimal value5 = valueBool ? num : new decimal(0);
-			Context.Assign("T657_13", "T657_11Line119f", Context.CurrentMultiple(), value5);
+			Context.Assign("T657_4", "T657_24P1_lineIsub", Context.CurrentMultiple(), value5);
 		}
 
 		public static void T657_4_T657_24P1_lineI_Script(CurrentContextCS Context)
