@@ -162,7 +162,7 @@ namespace TaxElementsEx
         public static void T657_8_T657_8Print_Script(CurrentContextCS Context)
         {
             decimal fromCG = Context.GetValue("T657_2", "PrintCG");
-            Context.Assign("T657_7", "T657_8Print", Context.CurrentMultiple(), fromCG);
+            Context.Assign("T657_8", "T657_8Print", Context.CurrentMultiple(), fromCG);
         }
 
         // Painting for T657_8
