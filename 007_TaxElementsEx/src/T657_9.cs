@@ -94,7 +94,7 @@ namespace TaxElementsEx
 				decCGFFPYes = Context.Maximum(0, decMath);
 			}
 			decimal decResultantValue  = boolCGYes ? decCGFFPYes : new decimal(0);
-			Context.Assign("T657_9", "T657_9FieldB1", Context.CurrentMultiple(), decResultantValue);
+			Context.Assign("T657_9", "T657_9LineB1", Context.CurrentMultiple(), decResultantValue);
 		}
 
 		public static void T657_9_T657_9FieldD1_Script(CurrentContextCS Context)
@@ -122,7 +122,6 @@ namespace TaxElementsEx
 			decimal decCGFFPYes = new decimal(0);
 			if (boolCGFFPYes)
 			{
-				// This reads T657_9LineB1, while the B1 script stores its result in T657_9FieldB1.
 				decimal dec621  = Context.GetValue("T657_9", "T657_9LineB1");
 				decimal dec631  = Context.GetValue("T657_9", "T657_9FieldD1");
 				decimal decMath  = dec621  + dec631 ;
@@ -200,8 +199,8 @@ namespace TaxElementsEx
 		public static void T657_9_T657_9Print_Script(CurrentContextCS Context)
 		{
 			decimal decCG = Context.GetValue("T657_2", "PrintCG");
-			// Writes into form T657_7, not T657_9.
-			Context.Assign("T657_7", "T657_9Print", Context.CurrentMultiple(), decCG);
+			// Writes into form T657_9.
+			Context.Assign("T657_9", "T657_9Print", Context.CurrentMultiple(), decCG);
 		}
 
 		public static void T657_9_Paint(IPrint g, StringFormat sf)
