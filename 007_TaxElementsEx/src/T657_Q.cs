@@ -83,9 +83,9 @@ namespace TaxElementsEx
 		{
 			decimal Field6701_Disp2019 = Context.GetValue("T2017", "Field6701_Disp2019");
 			bool field6701Positive = (Field6701_Disp2019 > 0);
-			// This reads the 2019 disposition amount but assigns to T657QFFP18Yes, the same field
-			// the 2018 script writes, so whichever script runs last decides that field.
-			Context.Assign("T657_Q", "T657QFFP18Yes", Context.CurrentMultiple(), field6701Positive);
+			// This reads the 2019 disposition amount and assigns to T657QFFP19Yes, separate from
+			// the field the 2018 script writes.
+			Context.Assign("T657_Q", "T657QFFP19Yes", Context.CurrentMultiple(), field6701Positive);
 		}
 
 		public static void T657_Q_T657QQFP20Yes_Script(TaxElements.CurrentContextCS Context) // T657QQFP20Yes
