@@ -129,7 +129,7 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void T661_T661_6_Script(CurrentContextCS Context) {
 			decimal StartYear_Local = Context.GetSystemValue("FYStart");
-			string P1CYear_Local = Context.DoubleToStr(StartYear_Local, new decimal(0));
+			string P1CYear_Local = Context.DoubleToStr(Context.Year(StartYear_Local), new decimal(0));
 			string P1Month_Local = Context.GetValueStr("T661", "T661_7");
 			// Left-pads the month to two characters. Prefix "0", then take 2 characters starting
 			// at the original length. With MidString 1-based: "3" gives "03" from position 1,
@@ -155,7 +155,7 @@ namespace TaxElementsEx
 			// one before: 108=1, 111=2, 114=3, 117=4, 120=5, 123=6, 126=7, 129=8, 132=9, 135=10,
 			// 138=11, 141=12. Changing this seed shifts every later number.
 			decimal YEnd_Local = Context.GetSystemValue("FYEnd");
-			string P1CYear_Local = Context.DoubleToStr(YEnd_Local, new decimal(0));
+			string P1CYear_Local = Context.DoubleToStr(Context.Year(YEnd_Local), new decimal(0));
 			string P1Month_Local = Context.GetValueStr("T661", "T661_14");
 			string C1Temp2_Local = Context.Concatenate((object)"0", (object)P1Month_Local);
 			decimal C1Temp1_Local = (decimal)Context.Length(P1Month_Local);
