@@ -51,15 +51,15 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Pulls the title for this row from S32Line200 on T661_2. The row index there is
-		/// CurrentMultiple() * 5 + 5. For copy 0 that is row 5, for copy 1 row 10, for copy 2 row
-		/// 15.
+		/// CurrentMultiple() * 15 + 5. For copy 0 that is row 5, for copy 1 row 20, for copy 2 row
+		/// 35.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project6_Script(CurrentContextCS Context)
 		{
 			// The offset rises by one per project number: Project6 uses +5 and Project20 uses +19.
 			// The int result is cast to decimal because the indexed GetValueStr overload takes a
 			// decimal row.
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 5);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 5);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
 			Context.Assign("T661Sup_1", "T661_6_Project6", Context.CurrentMultiple(), valueStr);
 		}
@@ -82,15 +82,15 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 6. For example, copy 1 reads T661_2 row 11.
+		/// Row index is CurrentMultiple() * 15 + 6. For example, copy 1 reads T661_2 row 21.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project7_Script(CurrentContextCS Context)
 		{
 			// The offset must stay one above the previous project's, or titles will land on the
 			// wrong row of the supplementary page.
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 6);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 6);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project7", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project7", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -105,13 +105,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 7. For example, copy 2 reads T661_2 row 17.
+		/// Row index is CurrentMultiple() * 15 + 7. For example, copy 2 reads T661_2 row 37.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project8_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 7);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 7);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project8", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project8", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -144,13 +144,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 8. For example, copy 0 reads row 8.
+		/// Row index is CurrentMultiple() * 15 + 8. For example, copy 0 reads row 8.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project9_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 8);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 8);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project9", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project9", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -182,13 +182,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 9. For example, copy 1 reads row 14.
+		/// Row index is CurrentMultiple() * 15 + 9. For example, copy 1 reads row 24.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project10_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 9);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 9);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project10", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project10", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -220,23 +220,23 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 10. For example, copy 0 reads row 10.
+		/// Row index is CurrentMultiple() * 15 + 10. For example, copy 0 reads row 10.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project11_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 10);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 10);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project11", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project11", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 11. For example, copy 1 reads row 16.
+		/// Row index is CurrentMultiple() * 15 + 11. For example, copy 1 reads row 26.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project12_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 11);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 11);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project12", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project12", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -268,13 +268,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 12. For example, copy 0 reads row 12.
+		/// Row index is CurrentMultiple() * 15 + 12. For example, copy 0 reads row 12.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project13_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 12);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 12);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project13", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project13", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -306,13 +306,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 13. For example, copy 2 reads row 23.
+		/// Row index is CurrentMultiple() * 15 + 13. For example, copy 2 reads row 43.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project14_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 13);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 13);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project14", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project14", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -344,13 +344,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 14. For example, copy 0 reads row 14.
+		/// Row index is CurrentMultiple() * 15 + 14. For example, copy 0 reads row 14.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project15_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 14);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 14);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project15", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project15", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -382,23 +382,23 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 15. For example, copy 1 reads row 20.
+		/// Row index is CurrentMultiple() * 15 + 15. For example, copy 1 reads row 30.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project16_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 15);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 15);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project16", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project16", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 16. For example, copy 0 reads row 16.
+		/// Row index is CurrentMultiple() * 15 + 16. For example, copy 0 reads row 16.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project17_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 16);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 16);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project17", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project17", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -430,13 +430,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 17. For example, copy 0 reads row 17.
+		/// Row index is CurrentMultiple() * 15 + 17. For example, copy 0 reads row 17.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project18_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 17);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 17);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project18", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project18", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -468,13 +468,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 18. For example, copy 1 reads row 23.
+		/// Row index is CurrentMultiple() * 15 + 18. For example, copy 1 reads row 33.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project19_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 18);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 18);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project19", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project19", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -506,14 +506,14 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 19. This is the last of the fifteen offsets, 5
+		/// Row index is CurrentMultiple() * 15 + 19. This is the last of the fifteen offsets, 5
 		/// through 19.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project20_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 19);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 19);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project20", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project20", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
