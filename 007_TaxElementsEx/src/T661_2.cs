@@ -56,9 +56,8 @@ namespace TaxElementsEx
 			bool flag2 = Context.IncludePage(flag, "T661Sup_1");
 			bool flag3 = Context.IncludePage(flag, "T661CapitalProperty_1");
 			bool multipleValue = flag2 || flag3;
-			// This writes to seePageFunctionField33, the same field that the AT29_WS script
-			// assigns.
-			Context.Assign("T661_2", "seePageFunctionField33", Context.CurrentMultiple(), multipleValue);
+			// This writes to PGI_661Sup, the field this script computes.
+			Context.Assign("T661_2", "PGI_661Sup", Context.CurrentMultiple(), multipleValue);
 			return;
 		}
 		public static void T661_2_T661ProjInstances_Script(TaxElements.CurrentContextCS Context)
