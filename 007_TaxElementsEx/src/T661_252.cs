@@ -120,7 +120,7 @@ namespace TaxElementsEx
 			// Vertical Alignment Assignment.
 			sf.LineAlignment = StringAlignment.Center;
 			// Draws a text string from a static or dynamic value or field.
-			g.DrawString("Section B.  Développement expérimental", TaxFonts.Font3, Brushes.Black, new RectangleF(73, 87, 242, 15), sf);
+			g.DrawString("Section C.  Recherche fondamentale ou appliquée.", TaxFonts.Font3, Brushes.Black, new RectangleF(73, 87, 370, 15), sf);
 			// Draws a horizontal line for use in compositing flags and reusable sections.
 			g.DrawLine(Pens.Black, 20, 126, 787, 126);
 			// Draws a text string from a static or dynamic value or field.
