@@ -57,7 +57,7 @@ namespace TaxElementsEx
             bool by = Context.IncludePage(g ,"AT29_WS");
             bool _de = Context.IncludePage(g ,"S301");
             bool result = (((s || _as) || by) || _de);
-            Context.Assign("T661_4" ,"T661_4_43" ,Context.CurrentMultiple() ,result);
+            Context.Assign("T661_4" ,"sanPageFunctionField3" ,Context.CurrentMultiple() ,result);
         }
 
         /// <summary>
