@@ -211,7 +211,7 @@ namespace TaxElementsEx
 
         public static void T661_5_S32Line558_Script(CurrentContextCS Context)
         {
-            Context.GetValue("T661_5", "S32Line518");
+            decimal dec = Context.GetValue("T661_5", "S32Line518");
             decimal dec2 = Context.GetValue("T661_5", "S32Line512");
             decimal dec3 = Context.GetValue("T661_5", "S32Line514");
             decimal dec4 = Context.GetValue("T661_5", "S32Line516");
@@ -220,7 +220,7 @@ namespace TaxElementsEx
             decimal dec7 = Context.GetValue("T661_5", "S32Line540");
             decimal dec8 = Context.GetValue("T661_5", "S32Line543");
             decimal dec9 = Context.GetValue("T661_5", "S32Line546");
-            decimal num = dec3 + dec4 + dec5 + dec6 + dec7 + dec8 + dec9;
+            decimal num = dec + dec3 + dec4 + dec5 + dec6 + dec7 + dec8 + dec9;
             decimal v = dec2 - num;
             Context.Assign("T661_5", "S32Line558", Context.CurrentMultiple(), v);
         }
