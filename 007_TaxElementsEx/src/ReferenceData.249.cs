@@ -83,38 +83,38 @@ namespace TaxElementsEx
             // lease total and project 20's cost total on this sheet, then the lease cost total on
             // "T661_6". The project number in the key must match the number in
             // "T661_6Sup_ProjectCost<n>", or a different project's total would be refreshed.
-            dicReference["T661_6_LeaseCost20"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost20", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost20"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost20", "ValidProjectCost20", null, "T661_6", "T661_6_LeaseCostTotal");
             // Overhead follows the same two-group shape as lease cost. Unlike salary, material and
             // contract, it does not list "ValidProjectCost<n>", so changing only overhead or lease
             // does not re-run the per-project validity check.
             dicReference["T661_6_ProjectOverhead20"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost20", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost15"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost15", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost15"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost15", "ValidProjectCost15", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead15"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost15", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost10"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost10", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost10"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost10", "ValidProjectCost10", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead10"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost10", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost19"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost19", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost19"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost19", "ValidProjectCost19", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead19"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost19", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost14"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost14", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost14"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost14", "ValidProjectCost14", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead14"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost14", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost9"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost9", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost9"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost9", "ValidProjectCost9", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead9"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost9", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost18"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost18", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost18"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost18", "ValidProjectCost18", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead18"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost18", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost13"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost13", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost13"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost13", "ValidProjectCost13", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead13"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost13", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost8"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost8", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost8"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost8", "ValidProjectCost8", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead8"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost8", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost17"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost17", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost17"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost17", "ValidProjectCost17", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead17"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost17", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost12"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost12", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost12"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost12", "ValidProjectCost12", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead12"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost12", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost7"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost7", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost7"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost7", "ValidProjectCost7", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead7"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost7", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost16"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost16", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost16"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost16", "ValidProjectCost16", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead16"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost16", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost11"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost11", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost11"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost11", "ValidProjectCost11", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead11"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost11", null, "T661_6", "T661_6_ProjectOverheadTotal");
-            dicReference["T661_6_LeaseCost6"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost6", null, "T661_6", "T661_6_LeaseCostTotal");
+            dicReference["T661_6_LeaseCost6"] = Reference.MakeList("T661Sup_1", "T661_6_ProjectLease_Total", "T661_6Sup_ProjectCost6", "ValidProjectCost6", null, "T661_6", "T661_6_LeaseCostTotal");
             dicReference["T661_6_ProjectOverhead6"] = Reference.MakeList("T661Sup_1", "T661_6_Projectover_Total", "T661_6Sup_ProjectCost6", null, "T661_6", "T661_6_ProjectOverheadTotal");
             // Salary is the only cost kind with three groups. It updates the provincial
             // worksheet's "AT29LineB" directly, then this sheet's salary total, the project cost

@@ -27,10 +27,10 @@ namespace TaxElementsEx {
             dictionary["T661_6_ProjectOverhead4"] = Reference.MakeList("T661_6", "T661_6_ProjectCost4", "T661_6_ProjectOverheadTotal");
             dictionary["T661_6_ProjectOverhead3"] = Reference.MakeList("T661_6", "T661_6_ProjectCost3", "T661_6_ProjectOverheadTotal");
             dictionary["T661_6_ProjectOverhead2"] = Reference.MakeList("T661_6", "T661_6_ProjectCost2", "T661_6_ProjectOverheadTotal");
-            dictionary["T661_6_LeaseCost5"] = Reference.MakeList("T661_6", "T661_6_ProjectCost5", "T661_6_LeaseCostTotal");
-            dictionary["T661_6_LeaseCost4"] = Reference.MakeList("T661_6", "T661_6_ProjectCost4", "T661_6_LeaseCostTotal");
-            dictionary["T661_6_LeaseCost3"] = Reference.MakeList("T661_6", "T661_6_ProjectCost3", "T661_6_LeaseCostTotal");
-            dictionary["T661_6_LeaseCost2"] = Reference.MakeList("T661_6", "T661_6_ProjectCost2", "T661_6_LeaseCostTotal");
+            dictionary["T661_6_LeaseCost5"] = Reference.MakeList("T661_6", "T661_6_ProjectCost5", "T661_6_LeaseCostTotal", "ValidProjectCost5");
+            dictionary["T661_6_LeaseCost4"] = Reference.MakeList("T661_6", "T661_6_ProjectCost4", "T661_6_LeaseCostTotal", "ValidProjectCost4");
+            dictionary["T661_6_LeaseCost3"] = Reference.MakeList("T661_6", "T661_6_ProjectCost3", "T661_6_LeaseCostTotal", "ValidProjectCost3");
+            dictionary["T661_6_LeaseCost2"] = Reference.MakeList("T661_6", "T661_6_ProjectCost2", "T661_6_LeaseCostTotal", "ValidProjectCost2");
             // Only lease slot 1 also refreshes ValidProjectCost1; slots 2 to 5 refresh just the
             // project cost and the lease total.
             dictionary["T661_6_LeaseCost1"] = Reference.MakeList("T661_6", "T661_6_ProjectCost1", "T661_6_LeaseCostTotal", "ValidProjectCost1");

@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	{
 		/// <summary>
 		/// The flag is true when exactly one of two things holds: the project title is blank, or
-		/// salary plus materials plus contract costs is zero. Filled rows and fully empty rows both
+		/// salary plus materials plus contract plus lease costs is zero. Filled rows and fully empty rows both
 		/// give false. A title with no costs gives true, and so do costs with no title. Example:
 		/// title "P-1" with 0 + 0 + 0 gives false XOR true, which is true. A blank title with
 		/// salary 500 gives true XOR false, which is also true.
@@ -22,10 +22,11 @@ namespace TaxElementsEx
 			decimal value = Context.GetValue("T661Sup_1", "T661_6_ProjectSalary6");
 			decimal value2 = Context.GetValue("T661Sup_1", "T661_6_Projectmaterial6");
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract6");
-			// Only salary, materials and contract enter this test. Overhead and lease costs do
-			// not, so a row whose only cost is overhead or lease counts as zero here.
+			// Salary, materials, contract and lease costs enter this test, as on row 1. Overhead
+			// does not, so a row whose only cost is overhead counts as zero here.
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost6");
 			// The comparison is against exact decimal zero. Equal positive and negative amounts
 			// that cancel out are treated the same as an empty row.
 			bool bool_ = num == 0m;
@@ -76,6 +77,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract7");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost7");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost7", Context.CurrentMultiple(), value4);
@@ -127,6 +129,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract8");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost8");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost8", Context.CurrentMultiple(), value4);
@@ -165,6 +168,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract9");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost9");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost9", Context.CurrentMultiple(), value4);
@@ -203,6 +207,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract10");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost10");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost10", Context.CurrentMultiple(), value4);
@@ -251,6 +256,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract11");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost11");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost11", Context.CurrentMultiple(), value4);
@@ -289,6 +295,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract12");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost12");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost12", Context.CurrentMultiple(), value4);
@@ -327,6 +334,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract13");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost13");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost13", Context.CurrentMultiple(), value4);
@@ -365,6 +373,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract14");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost14");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost14", Context.CurrentMultiple(), value4);
@@ -413,6 +422,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract15");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost15");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost15", Context.CurrentMultiple(), value4);
@@ -462,6 +472,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract16");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost16");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost16", Context.CurrentMultiple(), value4);
@@ -500,6 +511,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract17");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost17");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost17", Context.CurrentMultiple(), value4);
@@ -671,7 +683,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Column total of lease costs over rows 6 through 20. As with overhead, lease cost is not
+		/// Column total of lease costs over rows 6 through 20. Unlike overhead, lease cost is also
 		/// part of the validity check.
 		/// </summary>
 		public static void T661Sup_1_T661_6_ProjectLease_Total_Script(CurrentContextCS Context)
@@ -731,6 +743,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract18");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost18");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost18", Context.CurrentMultiple(), value4);
@@ -759,6 +772,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract19");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost19");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost19", Context.CurrentMultiple(), value4);
@@ -787,6 +801,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract20");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost20");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost20", Context.CurrentMultiple(), value4);
@@ -794,7 +809,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Full cost of project row 6 across all five columns. Example: 1000 + 200 + 300 + 50 + 150
-		/// = 1700. This is wider than the three-column sum used by ValidProjectCost6.
+		/// = 1700. This is wider than the four-column sum used by ValidProjectCost6.
 		/// </summary>
 		public static void T661Sup_1_T661_6Sup_ProjectCost6_Script(CurrentContextCS Context)
 		{

@@ -1145,7 +1145,7 @@ Context.Assign("T661_6","T661_6_Project2C",Context.CurrentMultiple(),strIsNotBla
         }
 
         /// <summary>
-        /// Same name-versus-cost check as project 1, summing salary, material and contract.
+        /// Same name-versus-cost check as project 1, summing salary, material, contract and lease.
         /// </summary>
         public static void T661_6_ValidProjectCost2_Script(CurrentContextCS Context)
         {
@@ -1160,7 +1160,9 @@ decimal materials = Context.GetValue("T661_6", "T661_6_Projectmaterial2");
 
 decimal contracts = Context.GetValue("T661_6", "T661_6_Projectcontract2");
 
-decimal result = costs + materials + contracts;
+decimal lease = Context.GetValue("T661_6", "T661_6_LeaseCost2");
+
+decimal result = costs + materials + contracts + lease;
 
 bool nilfields = result == 0;
 
@@ -1210,7 +1212,9 @@ decimal materials = Context.GetValue("T661_6", "T661_6_Projectmaterial3");
 
 decimal contracts = Context.GetValue("T661_6", "T661_6_Projectcontract3");
 
-decimal result = costs + materials + contracts;
+decimal lease = Context.GetValue("T661_6", "T661_6_LeaseCost3");
+
+decimal result = costs + materials + contracts + lease;
 
 bool nilfields = result == 0;
 
@@ -1260,7 +1264,9 @@ decimal materials = Context.GetValue("T661_6", "T661_6_Projectmaterial4");
 
 decimal contracts = Context.GetValue("T661_6", "T661_6_Projectcontract4");
 
-decimal result = costs + materials + contracts;
+decimal lease = Context.GetValue("T661_6", "T661_6_LeaseCost4");
+
+decimal result = costs + materials + contracts + lease;
 
 bool nilfields = result == 0;
 
@@ -1310,7 +1316,9 @@ decimal materials = Context.GetValue("T661_6", "T661_6_Projectmaterial5");
 
 decimal contracts = Context.GetValue("T661_6", "T661_6_Projectcontract5");
 
-decimal result = costs + materials + contracts;
+decimal lease = Context.GetValue("T661_6", "T661_6_LeaseCost5");
+
+decimal result = costs + materials + contracts + lease;
 
 bool nilfields = result == 0;
 
