@@ -222,15 +222,15 @@ namespace TaxElementsEx
 		public static void T661_7_T661_7_34_Script(CurrentContextCS Context)
 		{
 			var sValue = System.Convert.ToDecimal(1);
-			// The script for 34 assigns T661_7_33, not T661_7_34.
-			Context.Assign("T661_7", "T661_7_33", Context.CurrentMultiple(), sValue);
+			// The script for 34 assigns T661_7_34.
+			Context.Assign("T661_7", "T661_7_34", Context.CurrentMultiple(), sValue);
 		}
 
 		public static void T661_7_T661_7_35_Script(CurrentContextCS Context)
 		{
-			// The script for 35 also assigns T661_7_33, not T661_7_35.
+			// The script for 35 assigns T661_7_35.
 			var sValue = System.Convert.ToDecimal(1);
-			Context.Assign("T661_7", "T661_7_33", Context.CurrentMultiple(), sValue);
+			Context.Assign("T661_7", "T661_7_35", Context.CurrentMultiple(), sValue);
 		}
 
 		public static void T661_7_T661_7_39_Script(CurrentContextCS Context)
