@@ -1457,12 +1457,12 @@ namespace TaxElementsEx
         #region Script T661_8_T661_8_Line975_Script
 
         /// <summary>
-        /// Copies line 955 of the ID data into the T661_8_Line975 field, written under T661_7.
+        /// Copies line 955 of the ID data into the T661_8_Line975 field of this page.
         /// </summary>
         public static void T661_8_T661_8_Line975_Script(CurrentContextCS Context)
         {
             decimal xLine955 = Context.GetValue("ID", "Line955");
-            Context.Assign("T661_7", "T661_8_Line975", Context.CurrentMultiple(), xLine955);
+            Context.Assign("T661_8", "T661_8_Line975", Context.CurrentMultiple(), xLine955);
         }
         #endregion
 
