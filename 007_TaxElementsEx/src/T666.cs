@@ -63,13 +63,12 @@ namespace TaxElementsEx
 			string nString = Context.GetValueStr("ID", "Line959");
 			bool flag = Context.IfBlank(nString);
 			string nString1 = string.Empty;
-			if (!flag)
+			if (flag)
 			{
 				nString1 = Context.GetValueStr("ID", "Line956");
 			}
-			// This looks reversed: a blank Line959 is passed on as is, and Line956 is read only
-			// when Line959 has text.
-			string nString2 = (flag ? nString : nString1);
+			// A blank Line959 falls back to Line956; a filled Line959 is passed on as is.
+			string nString2 = (flag ? nString1 : nString);
 			Context.Assign("T661", "T661_20", Context.CurrentMultiple(), nString2);
 		}
 		/// <summary>
