@@ -44,16 +44,16 @@ namespace TaxElementsEx {
             Context.Assign("T666_4", "BCSRED_TransferredTOCurrent", Context.CurrentMultiple(), seeCalc);
         }
         public static void T666_WS_BCSRED_AssitanceCap_Script(CurrentContextCS Context) {
-            decimal seeCalc = Context.GetValue("T661_5", "S32Line510");
-            Context.Assign("SRED_Worksheet", "ONSRED_OtherAdd_Capital", Context.CurrentMultiple(), seeCalc);
+            decimal seeCalc = Context.GetValue("T661_5", "S32Line516");
+            Context.Assign("T666_WS", "BCSRED_AssitanceCap", Context.CurrentMultiple(), seeCalc);
         }
         public static void T666_WS_BCSRED_OutsideCap_Script(CurrentContextCS Context) {
-            decimal seeCalc = Context.GetValue("T661_5", "S32Line510");
-            Context.Assign("SRED_Worksheet", "ONSRED_OtherAdd_Capital", Context.CurrentMultiple(), seeCalc);
+            decimal seeCalc = Context.GetValue("T666_WS", "BCSRED_OutsideCap");
+            Context.Assign("T666_WS", "BCSRED_OutsideCap", Context.CurrentMultiple(), seeCalc);
         }
         public static void T666_WS_BCSRED_NOPermanentCap_Script(CurrentContextCS Context) {
-            decimal seeCalc = Context.GetValue("T661_5", "S32Line510");
-            Context.Assign("SRED_Worksheet", "ONSRED_OtherAdd_Capital", Context.CurrentMultiple(), seeCalc);
+            decimal seeCalc = Context.GetValue("T666_WS", "BCSRED_NOPermanentCap");
+            Context.Assign("T666_WS", "BCSRED_NOPermanentCap", Context.CurrentMultiple(), seeCalc);
         }
         /// <summary>
         /// BCSRED_OutsideCap and BCSRED_NOPermanentCap are the user-entry fields on this worksheet.
@@ -61,11 +61,12 @@ namespace TaxElementsEx {
         /// </summary>
         public static void T666_WS_seeCalc930_Script(CurrentContextCS Context) {
             decimal seeCalc510 = Context.GetValue("T661_5", "S32Line510");
+            decimal seeCalcAssistCap = Context.GetValue("T666_WS", "BCSRED_AssitanceCap");
             decimal seeCalcOutCap = Context.GetValue("T666_WS", "BCSRED_OutsideCap");
             decimal seeCalcNOCap = Context.GetValue("T666_WS", "BCSRED_NOPermanentCap");
             // For example, 10000 transferred in, 12000 outside BC and 8000 with no permanent
             // establishment give 30000.
-            decimal seeCalc = seeCalc510 + seeCalcOutCap + seeCalcNOCap;
+            decimal seeCalc = seeCalc510 + seeCalcAssistCap + seeCalcOutCap + seeCalcNOCap;
             Context.Assign("T666_WS", "seeCalc930", Context.CurrentMultiple(), seeCalc);
         }
         /// <summary>
