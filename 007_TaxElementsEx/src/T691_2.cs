@@ -145,9 +145,9 @@ namespace TaxElementsEx
                 // and Minimum(-700, 200) = -700. A zero line 20 with line 21 = 0 gives 0.
                 va52050 = Context.Minimum(va50150, va50050);
             }
-            // When line 20 is positive, the signed difference is used as it stands, so it can be
-            // negative if line 21 is larger. Example: line 20 = 400 and line 21 = 1,000 give -600.
-            decimal va52550 = (va51550) ? (va50150) : (va52050);
+            // When line 20 is positive, line 22 is used, which is the size of the difference and
+            // never negative. Example: line 20 = 400 and line 21 = 1,000 give 600.
+            decimal va52550 = (va51550) ? (Context.Maximum(va50150, -va50150)) : (va52050);
             Context.Assign("T691_2", "T691_1_26", Context.CurrentMultiple(), va52550);
         }
         public static void T691_2_Line6789_Script(CurrentContextCS Context)
@@ -204,7 +204,7 @@ namespace TaxElementsEx
             // T4 boxes 39 and 91 are added from the totals across all T4 slips, which gives the
             // security options deduction for line 28.
             decimal va78350 = va74050 + va76450;
-            Context.Assign("T691_2", "SanCalc3638", Context.CurrentMultiple(), va78350);
+            Context.Assign("T691_2", "SanCalc3762", Context.CurrentMultiple(), va78350);
         }
         public static void T691_2_SanCalc3758_Script(CurrentContextCS Context)
         {
@@ -212,7 +212,7 @@ namespace TaxElementsEx
             // Half of T1212 line 2 is taken, matching the page footnote that asks for 50% of that
             // amount when securities were disposed of. Example: 3,000 gives 1,500.
             decimal va83350 = va82950 * (0.5m);
-            Context.Assign("T691_2", "SanCalc3639", Context.CurrentMultiple(), va83350);
+            Context.Assign("T691_2", "SanCalc3758", Context.CurrentMultiple(), va83350);
         }
         public static void T691_2_Line5569_Script(CurrentContextCS Context)
         {
