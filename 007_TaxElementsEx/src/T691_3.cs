@@ -37,7 +37,7 @@ namespace TaxElementsEx
                 Line338 = Line338GN + Line338Q;
             }
             decimal X = GreaterZero ? Line338 : 0m;
-            Context.Assign("T691_3", "T691_2_33", Context.CurrentMultiple(), X);
+            Context.Assign("T691_3", "SanCalc3695", Context.CurrentMultiple(), X);
         }
         #endregion
 
@@ -58,7 +58,7 @@ namespace TaxElementsEx
         public static void T691_3_SanCalc3697_Script(CurrentContextCS Context)
         {
             decimal DatSanT127_3_8 = Context.GetValue("S9", "Line99G");
-            Context.Assign("T691_3", "SanCalc7", Context.CurrentMultiple(), DatSanT127_3_8);
+            Context.Assign("T691_3", "SanCalc3697", Context.CurrentMultiple(), DatSanT127_3_8);
         }
         #endregion
 
