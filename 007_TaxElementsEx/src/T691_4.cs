@@ -101,9 +101,9 @@ namespace TaxElementsEx
 
 		public static void T691_4_AMTBFIT_Script( CurrentContextCS Context)
 		{
-			// Line 8, the business foreign tax paid. It is read directly from T2209_1_Line4 and is
-			// not summed across entries.
-			decimal result = Context.GetValue( "T2209_1", "T2209_1_Line4");
+			// Line 8, the business foreign tax paid. It totals T2209_1_Line4 across all T2209_1
+			// entries.
+			decimal result = Context.SumAllCondionally( "T2209_1", "T2209_1_Line4", "", "=", 0M);
 			Context.Assign( "T691_4", "AMTBFIT", Context.CurrentMultiple(), result);
 		}
 
