@@ -142,9 +142,9 @@ namespace TaxElementsEx
             // === begin label T691_5_AMTLine94 ===
             decimal T691_5T691_5T691_3_34AMTLine94 = Context.GetValue("T691_5","T691_3_34");
             decimal T691_5T691_5AMTLine94T691_3_35 = Context.GetValue("T691_5","T691_3_35");
-            // Unlike the neighbouring differences, this one is not floored. A negative result is
-            // stored as is, and the subtraction in SanCalc3702 then carries it through.
-            decimal T691_5AMTLine94 = T691_5T691_5T691_3_34AMTLine94 - T691_5T691_5AMTLine94T691_3_35;
+            // Like the neighbouring differences, this one is floored at zero. A negative result is
+            // stored as 0, so the subtraction in SanCalc3702 never adds to AMTLine91.
+            decimal T691_5AMTLine94 = Context.Maximum(0, T691_5T691_5T691_3_34AMTLine94 - T691_5T691_5AMTLine94T691_3_35);
             Context.Assign("T691_5","AMTLine94", Context.CurrentMultiple(), T691_5AMTLine94); //value to copy
             // === end label T691_5_AMTLine94 ===
             // === BLOCK 6 end ===
@@ -159,8 +159,8 @@ namespace TaxElementsEx
             // === begin label T691_5_SanCalc3702 ===
             decimal T691_5T691_5AMTLine91SanCalc3702 = Context.GetValue("T691_5","AMTLine91");
             decimal T691_5T691_5AMTLine94SanCalc3702 = Context.GetValue("T691_5","AMTLine94");
-            // Because AMTLine94 can be negative, subtracting it can raise this value above
-            // AMTLine91 before the zero floor is applied. For example, 1000 minus -200 gives 1200.
+            // Because AMTLine94 is never negative, subtracting it cannot raise this value above
+            // AMTLine91. For example, 1000 minus 200 gives 800.
             decimal T691_5SanCalc3702 = T691_5T691_5AMTLine91SanCalc3702 - T691_5T691_5AMTLine94SanCalc3702;
             decimal T691_5SanCalc3702a;
             // Floored at zero. This value feeds the surtax step in AMTLine95.
