@@ -15,7 +15,7 @@ namespace TaxElementsEx
             Decimal decSanCalc = decT691_4_17 - decT691_4_18;
             // For example, 4,000 - 1,500 = 2,500, while 1,000 - 1,500 = -500 is recorded as 0.
             Decimal decLine123 = Context.Maximum(0, decSanCalc);
-            Context.Assign("T691_4", "AMTLine123", Context.CurrentMultiple(), decLine123);
+            Context.Assign("T691_6", "AMTLine123", Context.CurrentMultiple(), decLine123);
         }
     }
 }
