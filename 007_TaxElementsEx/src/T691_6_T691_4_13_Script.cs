@@ -10,9 +10,9 @@ namespace TaxElementsEx
         public static void T691_6_T691_4_13_Script(CurrentContextCS Context)
         {
             Decimal decT691_1BroughtOverToPart6 = Context.GetValue("T691_1", "AMTBroughtOver");
-            // The assignment targets form T691_4 rather than T691_6, while the later scripts read
-            // T691_4_13 back from T691_6.
-            Context.Assign("T691_4", "T691_4_13", Context.CurrentMultiple(), decT691_1BroughtOverToPart6);
+            // The assignment targets form T691_6, where the later scripts read
+            // T691_4_13 back.
+            Context.Assign("T691_6", "T691_4_13", Context.CurrentMultiple(), decT691_1BroughtOverToPart6);
         }
     }
 }
