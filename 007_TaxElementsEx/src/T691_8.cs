@@ -52,8 +52,7 @@ namespace TaxElementsEx
             // SanCalc3749
             DT_0 = Context.GetValue("T691_8", "T691_4_2");
             retVal0 = Context.GetValue("T691_8", "SanCalc3746");
-            // Line 4 is line 2 plus line 3. Line 2 is read back from T691_8.T691_4_2, so it
-            // reflects whichever writer ran last.
+            // Line 4 is line 2 plus line 3. Line 2 is read back from T691_8.T691_4_2.
             retVal0 = DT_0 + retVal0;
             Context.Assign("T691_8", "SanCalc3749", Context.CurrentMultiple(), retVal0);
         }
@@ -111,10 +110,9 @@ namespace TaxElementsEx
             decimal retVal0;
             // SanCalc3754
             retVal0 = Context.GetValue("T691_8", "SanCalc3752");
-            // This writes into T691_8.T691_4_2, which is the same field the T691_4_2 script fills
-            // from T691_3.AMTLine67. SanCalc3749 reads that field. Whichever of the two scripts
-            // runs last decides the value of line 2, and so the values of lines 4, 8, 11 and 14.
-            Context.Assign("T691_8", "T691_4_2", Context.CurrentMultiple(), retVal0);
+            // This writes the line 7 total into its own field T691_8.SanCalc3754, leaving line 2
+            // in T691_8.T691_4_2 as filled by the T691_4_2 script.
+            Context.Assign("T691_8", "SanCalc3754", Context.CurrentMultiple(), retVal0);
         }
         /// <summary>
         /// SanCalc3753
