@@ -403,8 +403,7 @@ Context.Assign("T2125P_4", "seeCalc424", Context.CurrentMultiple(), temp1);
         }
 
         /// <summary>
-        /// The same mapping applied to rentRow3. The result is written to sanCalc1703, the same
-        /// target as the row 2 script, so whichever runs last sets the value.
+        /// The same mapping applied to rentRow3. The result is written to sanCalc1706.
         /// </summary>
         public static void T776P_1_sanCalc1706_Script(CurrentContextCS Context)
         {
@@ -465,7 +464,7 @@ else
 }
 
 decimal temp = (blnType4 ? decParts4 :decOwner3Length);
-Context.Assign("T776P_1", "sanCalc1703", Context.CurrentMultiple(), temp);
+Context.Assign("T776P_1", "sanCalc1706", Context.CurrentMultiple(), temp);
         }
 
         public static void T776P_1_sanCalc1707_Script(CurrentContextCS Context)
@@ -519,7 +518,7 @@ decimal decRent = Context.GetRelatedValue("T776_1", "Rent1");
 
 object temp = decRent; 
 
-Context.Assign("T776P_1", "sanCalc1709", Context.CurrentMultiple(), temp);   
+Context.Assign("T776P_1", "sanCalc1710", Context.CurrentMultiple(), temp);   
         }
 
         public static void T776P_1_SanCalc1410_Script(CurrentContextCS Context)
@@ -559,7 +558,7 @@ decimal decBedrms = Context.GetRelatedValue("T776_1", "T776L8230");
 
 object temp = decBedrms; 
 
-Context.Assign("T776P_1", "sanCalc1709", Context.CurrentMultiple(), temp);
+Context.Assign("T776P_1", "sanCalc1711", Context.CurrentMultiple(), temp);
         }
 
         /// <summary>
@@ -574,7 +573,7 @@ decimal decBedrms = Context.GetRelatedValue("T776_1", "Rent8124");
 
 object temp = decBedrms; 
 
-Context.Assign("T776P_1", "sanCalc1709", Context.CurrentMultiple(), temp); 
+Context.Assign("T776P_1", "sanCalc1712", Context.CurrentMultiple(), temp); 
         }
 
         public static void T776P_1_PrintT776P_1_Script(CurrentContextCS Context)
