@@ -52,7 +52,7 @@ namespace TaxElementsEx
 			Decimal dValueToAssign = j;
 			// The target form name is given as a string on each call. Check it against the page
 			// the field lives on when copying this pattern.
-			Context.Assign("T776_2", "T776P_STR_R1", Context.CurrentMultiple(), dValueToAssign);
+			Context.Assign("T776P_2", "T776P_STR_R1", Context.CurrentMultiple(), dValueToAssign);
 		}
 
 		public static void T776P_2_sanCalc1716_Script(CurrentContextCS Context)
@@ -73,7 +73,7 @@ namespace TaxElementsEx
 		{
 			decimal j = Context.GetRelatedValue("T776_STR", "ExpensesA2STR");
 			Decimal dValueToAssign = j;
-			Context.Assign("T776_2", "T776P_STR_R2", Context.CurrentMultiple(), dValueToAssign);
+			Context.Assign("T776P_2", "T776P_STR_R2", Context.CurrentMultiple(), dValueToAssign);
 		}
 
 		public static void T776P_2_sanCalc1718_Script(CurrentContextCS Context)
