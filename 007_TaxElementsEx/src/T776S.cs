@@ -94,7 +94,7 @@ namespace TaxElementsEx
         {
           // Copies the ownership percentage of record 0 straight across, without scaling it.
           decimal local1 = Context.GetValue("T776_1", 0, "OwnerTpPercent");
-          Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+          Context.Assign("T776S", "ashCalc144", Context.CurrentMultiple(), local1);
         }
 
         // T776S(SUM)-Rental Income Calc.
@@ -217,7 +217,7 @@ namespace TaxElementsEx
         public static void T776S_ashCalc197_Script( CurrentContextCS Context )
         {
           decimal local1 = Context.GetValue("T776_1", 1, "OwnerTpPercent");
-          Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+          Context.Assign("T776S", "ashCalc197", Context.CurrentMultiple(), local1);
         }
 
         // T776S(SUM)-Rental Income Calc.
@@ -342,7 +342,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc198_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_1", 2, "OwnerTpPercent");
-      Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "ashCalc198", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -444,7 +444,7 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_2_Script( CurrentContextCS Context )
     {
       decimal local1 = Context.GetValue("T776_2", 1, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_2", Context.CurrentMultiple(), local1);
     }
 
     // T776S (SUM)-Rental Income Calc.
@@ -465,7 +465,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc199_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_1", 3, "OwnerTpPercent");
-      Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "ashCalc199", Context.CurrentMultiple(), local1);
     }
 
     // T776S (SUM)-Rental Income Calc.
@@ -566,7 +566,7 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_3_Script( CurrentContextCS Context )
     {
       decimal local1 = Context.GetValue("T776_2", 2, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_3", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -587,7 +587,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc200_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_1", 4, "OwnerTpPercent");
-      Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "ashCalc200", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -687,7 +687,7 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_4_Script( CurrentContextCS Context )
     {
       decimal local1 = Context.GetValue("T776_2", 3, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_4", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -708,7 +708,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc201_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_1", 5, "OwnerTpPercent");
-      Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "ashCalc201", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -809,7 +809,7 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_5_Script( CurrentContextCS Context )
     {
       decimal local1 = Context.GetValue("T776_2", 4, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_5", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -830,7 +830,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc202_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_1", 6, "OwnerTpPercent");
-      Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "ashCalc202", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -932,7 +932,7 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_6_Script( CurrentContextCS Context )
     {
       decimal local1 = Context.GetValue("T776_2", 5, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_6", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -953,7 +953,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc203_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_1", 7, "OwnerTpPercent");
-      Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "ashCalc203", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -1055,7 +1055,7 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_7_Script( CurrentContextCS Context )
     {
       decimal local1 = Context.GetValue("T776_2", 6, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_7", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -1076,7 +1076,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc204_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_1", 8, "OwnerTpPercent");
-      Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "ashCalc204", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -1181,7 +1181,7 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_8_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_2", 7, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_8", Context.CurrentMultiple(), local1);
     }
 
     // T776S(SUM)-Rental Income Calc.
@@ -1201,7 +1201,7 @@ namespace TaxElementsEx
     public static void T776S_ashCalc206_Script( CurrentContextCS Context )
         {
           decimal local1 = Context.GetValue("T776_1", 9, "OwnerTpPercent");
-          Context.Assign("T776S", "seeCalc64", Context.CurrentMultiple(), local1);
+          Context.Assign("T776S", "ashCalc206", Context.CurrentMultiple(), local1);
         }
         public static void T776S_T776S_GI_10_Script( CurrentContextCS Context )
         {
@@ -1297,13 +1297,13 @@ namespace TaxElementsEx
     public static void T776S_AvailableIF_9_Script(CurrentContextCS Context)
     {
       decimal local1 = Context.GetValue("T776_2", 8, "T776_IE_Total");
-      Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+      Context.Assign("T776S", "AvailableIF_9", Context.CurrentMultiple(), local1);
     }
 
     public static void T776S_AvailableIF_10_Script( CurrentContextCS Context )
         {
           decimal local1 = Context.GetValue("T776_2", 9, "T776_IE_Total");
-          Context.Assign("T776S", "AvailableIF_1", Context.CurrentMultiple(), local1);
+          Context.Assign("T776S", "AvailableIF_10", Context.CurrentMultiple(), local1);
         }
 
         // T776S(SUM)-Rental Income Calc.
@@ -1385,7 +1385,7 @@ namespace TaxElementsEx
           decimal local10 = Context.GetValue("T776S", "T776S_NonCompliantSTR_10");
           // Adds up the ten non-compliant short-term rental amounts.
           decimal sum1 = Context.Sum("T776s", local1, local2, local3, local4, local5, local6, local7, local8, local9, local10);
-          Context.Assign("T776S", "T776S_SRP_Total", Context.CurrentMultiple(), sum1);
+          Context.Assign("T776S", "T776S_NonCompliantSTR_Total", Context.CurrentMultiple(), sum1);
         } 
 
         // T776S(SUM)-Rental Income Calc.
