@@ -66,9 +66,8 @@ namespace TaxElementsEx
 		{
 			decimal T776Col10_5AddEx = Context.GetValue("T776_2", "T776Col10_5");
 			decimal T776AddDate5 = Context.GetValue("T776_2", "T776AddDate5");
-			// This writes T776Col11_5, the same field the column 11 script writes, so whichever of
-			// the two scripts runs last decides the stored value.
-			Context.Assign("T776_2", "T776Col11_5", Context.CurrentMultiple(), 
+			// This writes T776NewCol12_5, a field separate from the one the column 11 script writes.
+			Context.Assign("T776_2", "T776NewCol12_5", Context.CurrentMultiple(), 
 				Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col12", T776Col10_5AddEx, T776AddDate5));
 		}
 		public static void T776_2_T776NewCol13_5_Script( CurrentContextCS Context )
@@ -114,9 +113,9 @@ namespace TaxElementsEx
 			decimal DaysinYear = Context.GetSystemValue("DaysinYOR");
 			decimal YearDivideby1k = Context.Divide(DaysinYear, 1000);
 			decimal Year_Plus_365 = YOR + YearDivideby1k;
-			// Row 6 reads Category5 rather than a Category6 field; both the column 8 and column 9
+			// Row 6 reads Category6; both the column 8 and column 9
 			// scripts for row 6 use this same field, so they stay consistent with each other.
-			string Category6Name = Context.GetValueStr("T776_2", "Category5");
+			string Category6Name = Context.GetValueStr("T776_2", "Category6");
 			decimal Category6 = Context.Value( Category6Name);
 			decimal RentIELimit = Context.GetValue("T776_2", "RentIELimit");
 			Context.Assign("T776_2", "T776Col9_6", Context.CurrentMultiple(), 
@@ -144,8 +143,8 @@ namespace TaxElementsEx
 		{
 			decimal T776Col10_6AddEx = Context.GetValue("T776_2", "T776Col10_6");
 			decimal T776AddDate6 = Context.GetValue("T776_2", "T776AddDate6");
-			// As in row 5, this targets T776Col11_6 and overlaps with the column 11 script.
-			Context.Assign("T776_2", "T776Col11_6", Context.CurrentMultiple(), 
+			// As in row 5, this targets T776NewCol12_6, separate from the column 11 script.
+			Context.Assign("T776_2", "T776NewCol12_6", Context.CurrentMultiple(), 
 				Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col12", T776Col10_6AddEx, T776AddDate6));
 		}
 		public static void T776_2_T776NewCol13_6_Script( CurrentContextCS Context )
@@ -160,7 +159,7 @@ namespace TaxElementsEx
 		{
 			decimal T776DIEP6 = Context.GetValue("T776_2", "T776DIEP6");
 			decimal T776DIEP_POD6 = Context.GetValue("T776_2", "T776DIEP_POD6");
-			string CategoryValStr6 = Context.GetValueStr("T776_2", "Category5");
+			string CategoryValStr6 = Context.GetValueStr("T776_2", "Category6");
 			decimal Category6 = Context.Value( CategoryValStr6);
 			Context.Assign("T776_2", "T776Col8_6", Context.CurrentMultiple(), 
 				Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", T776DIEP6, T776DIEP_POD6, Category6));
@@ -189,8 +188,8 @@ namespace TaxElementsEx
 			decimal DaysinYear = Context.GetSystemValue("DaysinYOR");
 			decimal YearDivideby1k = Context.Divide(DaysinYear, 1000);
 			decimal Year_Plus_365 = YOR + YearDivideby1k;
-			// Row 7 reads Category6, one row behind, matching the column 8 script for row 7.
-			string Category6Name = Context.GetValueStr("T776_2", "Category6");
+			// Row 7 reads Category7, matching the column 8 script for row 7.
+			string Category6Name = Context.GetValueStr("T776_2", "Category7");
 			decimal Category6 = Context.Value( Category6Name);
 			decimal RentIELimit = Context.GetValue("T776_2", "RentIELimit");
 			Context.Assign("T776_2", "T776Col9_7", Context.CurrentMultiple(), 
@@ -218,8 +217,8 @@ namespace TaxElementsEx
 		{
 			decimal T776Col10_7AddEx = Context.GetValue("T776_2", "T776Col10_7");
 			decimal T776AddDate7 = Context.GetValue("T776_2", "T776AddDate7");
-			// As in row 5, this targets T776Col11_7 and overlaps with the column 11 script.
-			Context.Assign("T776_2", "T776Col11_7", Context.CurrentMultiple(), 
+			// As in row 5, this targets T776NewCol12_7, separate from the column 11 script.
+			Context.Assign("T776_2", "T776NewCol12_7", Context.CurrentMultiple(), 
 				Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col12", T776Col10_7AddEx, T776AddDate7));
 		}
 		public static void T776_2_T776NewCol13_7_Script( CurrentContextCS Context )
@@ -234,7 +233,7 @@ namespace TaxElementsEx
 		{
 			decimal T776DIEP7 = Context.GetValue("T776_2", "T776DIEP7");
 			decimal T776DIEP_POD7 = Context.GetValue("T776_2", "T776DIEP_POD7");
-			string CategoryValStr7 = Context.GetValueStr("T776_2", "Category6");
+			string CategoryValStr7 = Context.GetValueStr("T776_2", "Category7");
 			decimal Category6 = Context.Value( CategoryValStr7);
 			Context.Assign("T776_2", "T776Col8_7", Context.CurrentMultiple(), 
 				Context.GetFunctionValueDouble("T1G", "FuncCCAColumn8", T776DIEP7, T776DIEP_POD7, Category6));
@@ -314,9 +313,8 @@ namespace TaxElementsEx
 			decimal Proceeds1 = Context.GetValue("T776_2", "Proceeds1");
 			string Category1 = Context.GetValueStr("T776_2", "T776_Combo1");
 			decimal Category1Val = Context.Value(Category1);
-			// The output goes to T776Col15_1, not T776NewCol18_1, yet the T776_2_8 script reads
-			// T776NewCol18_1.
-			Context.Assign("T776_2", "T776Col15_1", Context.CurrentMultiple(), 
+			// The output goes to T776NewCol18_1, which the T776_2_8 script reads.
+			Context.Assign("T776_2", "T776NewCol18_1", Context.CurrentMultiple(), 
 				Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col18", T776Col10_1, T776Col11_1, T776NewCol12_1, Proceeds1, Category1Val));
 		}
 		public static void T776_2_T776_2_8_Script( CurrentContextCS Context )
@@ -406,9 +404,8 @@ namespace TaxElementsEx
 			decimal Proceeds2 = Context.GetValue("T776_2", "Proceeds2");
 			string Category2 = Context.GetValueStr("T776_2", "Category2");
 			decimal Category2Val = Context.Value(Category2);
-			// As in row 1, column 18 is written to T776Col15_2, while T776_2_26 reads
-			// T776NewCol18_2.
-			Context.Assign("T776_2", "T776Col15_2", Context.CurrentMultiple(), 
+			// As in row 1, column 18 is written to T776NewCol18_2, which T776_2_26 reads.
+			Context.Assign("T776_2", "T776NewCol18_2", Context.CurrentMultiple(), 
 				Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col18", T776Col10_2, T776Col11_2, T776NewCol12_2, Proceeds2, Category2Val));
 		}
 		public static void T776_2_T776_2_26_Script( CurrentContextCS Context )
