@@ -141,9 +141,9 @@ namespace TaxElementsEx
 			vCategory3 = Context.GetValueStr("T776_2", "Category3");
 			vConselected_value3 = Context.Value(vCategory3);
 			vSystemResult = Context.GetFunctionValueDouble("T1G","FuncCCA_2025_Col18", vT776Col10_3, vT776Col11_3, vT776NewCol12_3, vProceeds3, vConselected_value3);
-			// The result is stored under T776Col15_3, not under a Col18 name. Any reader of this
+			// The result is stored under T776NewCol18_3. Any reader of this
 			// value has to use that field name.
-			Context.Assign("T776_2", "T776Col15_3", Context.CurrentMultiple(), vSystemResult);
+			Context.Assign("T776_2", "T776NewCol18_3", Context.CurrentMultiple(), vSystemResult);
 			return;
 		}
 
@@ -325,8 +325,8 @@ namespace TaxElementsEx
 			vCategory4 = Context.GetValueStr("T776_2", "Category4");
 			vConselected_value4 = Context.Value(vCategory4);
 			vSystemResult = Context.GetFunctionValueDouble("T1G","FuncCCA_2025_Col18", vT776Col10_4, vT776Col11_4, vT776NewCol12_4, vProceeds4, vConselected_value4);
-			// The result is stored under T776Col15_4. Readers have to use that field name.
-			Context.Assign("T776_2", "T776Col15_4", Context.CurrentMultiple(), vSystemResult);
+			// The result is stored under T776NewCol18_4. Readers have to use that field name.
+			Context.Assign("T776_2", "T776NewCol18_4", Context.CurrentMultiple(), vSystemResult);
 			return;
 		}
 
@@ -502,8 +502,8 @@ namespace TaxElementsEx
 			vCategory5 = Context.GetValueStr("T776_2", "Category5");
 			vConselected_value5 = Context.Value(vCategory5);
 			vSystemResult = Context.GetFunctionValueDouble("T1G","FuncCCA_2025_Col18", vT776Col10_5, vT776Col11_5, vT776NewCol12_5, vProceeds5, vConselected_value5);
-			// The result is stored under T776Col15_5. Readers have to use that field name.
-			Context.Assign("T776_2", "T776Col15_5", Context.CurrentMultiple(), vSystemResult);
+			// The result is stored under T776NewCol18_5. Readers have to use that field name.
+			Context.Assign("T776_2", "T776NewCol18_5", Context.CurrentMultiple(), vSystemResult);
 			return;
 		}
 
@@ -679,8 +679,8 @@ namespace TaxElementsEx
 			vCategory6 = Context.GetValueStr("T776_2", "Category6");
 			vConselected_value6 = Context.Value(vCategory6);
 			vSystemResult = Context.GetFunctionValueDouble("T1G","FuncCCA_2025_Col18", vT776Col10_6, vT776Col11_6, vT776NewCol12_6, vProceeds6, vConselected_value6);
-			// The result is stored under T776Col15_6. Readers have to use that field name.
-			Context.Assign("T776_2", "T776Col15_6", Context.CurrentMultiple(), vSystemResult);
+			// The result is stored under T776NewCol18_6. Readers have to use that field name.
+			Context.Assign("T776_2", "T776NewCol18_6", Context.CurrentMultiple(), vSystemResult);
 			return;
 		}
 
