@@ -34,8 +34,8 @@ namespace TaxElementsEx
             decimal Proceeds7 = Context.GetValue("T776_2", "Proceeds7");
             string uSStr1 = Context.GetValueStr("T776_2", "Category7");
             decimal uSInt1 = Context.Value(uSStr1);
-            decimal T776Col15_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col18", T776Col10_7, T776Col11_7, T776NewCol12_7, Proceeds7, uSInt1);
-            Context.Assign("T776_2", "T776Col15_7", Context.CurrentMultiple(), T776Col15_7);
+            decimal T776NewCol18_7 = Context.GetFunctionValueDouble("T1G", "FuncCCA_2025_Col18", T776Col10_7, T776Col11_7, T776NewCol12_7, Proceeds7, uSInt1);
+            Context.Assign("T776_2", "T776NewCol18_7", Context.CurrentMultiple(), T776NewCol18_7);
         }
 
         /**
