@@ -385,7 +385,7 @@ namespace TaxElementsEx
 		public static void T776_2_T776_2_143_Script(TaxElements.CurrentContextCS Context)
 		{
 			string category = Context.GetValueStr("T776_2", "Category3");
-			Context.Assign("T776_2", "T776_2_138", Context.CurrentMultiple(), category);
+			Context.Assign("T776_2", "T776_2_143", Context.CurrentMultiple(), category);
 		}
 		public static void T776_2_T776_2_147_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -409,7 +409,7 @@ namespace TaxElementsEx
 		public static void T776_2_T776_2_149_Script(TaxElements.CurrentContextCS Context)
 		{
 			string category = Context.GetValueStr("T776_2", "Category4");
-			Context.Assign("T776_2", "T776_2_138", Context.CurrentMultiple(), category);
+			Context.Assign("T776_2", "T776_2_149", Context.CurrentMultiple(), category);
 		}
 		public static void T776_2_T776_2_153_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -422,7 +422,7 @@ namespace TaxElementsEx
 		public static void T776_2_T776_2_154_Script(TaxElements.CurrentContextCS Context)
 		{
 			string category = Context.GetValueStr("T776_2", "Category5");
-			Context.Assign("T776_2", "T776_2_138", Context.CurrentMultiple(), category);
+			Context.Assign("T776_2", "T776_2_154", Context.CurrentMultiple(), category);
 		}
 		public static void T776_2_T776_2_158_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -445,7 +445,7 @@ namespace TaxElementsEx
 		public static void T776_2_T776_2_160_Script(TaxElements.CurrentContextCS Context)
 		{
 			string combo = Context.GetValueStr("T776_2", "T776_Combo1");
-			Context.Assign("T776_2", "T776_2_138", Context.CurrentMultiple(), combo);
+			Context.Assign("T776_2", "T776_2_160", Context.CurrentMultiple(), combo);
 		}
 		public static void T776_2_T776_2_164_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -458,7 +458,7 @@ namespace TaxElementsEx
 		public static void T776_2_T776_2_165_Script(TaxElements.CurrentContextCS Context)
 		{
 			string category = Context.GetValueStr("T776_2", "Category2");
-			Context.Assign("T776_2", "T776_2_138", Context.CurrentMultiple(), category);
+			Context.Assign("T776_2", "T776_2_165", Context.CurrentMultiple(), category);
 		}
 		public static void T776_2_T776_2_169_Script(TaxElements.CurrentContextCS Context)
 		{
