@@ -30,8 +30,8 @@ namespace TaxElementsEx
 
         public static void T776_2_sanCalc2124_Script(TaxElements.CurrentContextCS Context) {
             string l_modifiedText = "immediate expensing limit";
-            // The label text is written to the Dependant form, not T776_2.
-            Context.Assign("Dependant", "sanCalc541", Context.CurrentMultiple(), l_modifiedText);
+            // The label text is written to this form's sanCalc2124 field.
+            Context.Assign("T776_2", "sanCalc2124", Context.CurrentMultiple(), l_modifiedText);
         }
 	}
 }
