@@ -36,8 +36,10 @@ namespace TaxElementsEx {
         /// </summary>
         public static void T777PQC_2_sanCalc2949_QC_Script(CurrentContextCS Context) {
         decimal  num  = Context.GetRelatedValue("T777QC_6", "MDPrev1_QC");
-        // Counts the single MDPrev1_QC value three times, so 40 becomes 120.
-        decimal  num1  = num + num + num;
+        decimal  num2  = Context.GetRelatedValue("T777QC_6", "MDPrev2_QC");
+        decimal  num3  = Context.GetRelatedValue("T777QC_6", "MDPrev3_QC");
+        // Adds the three MDPrev column values of the row.
+        decimal  num1  = num + num2 + num3;
             Context.Assign("T777", "EmpExpVehicle_QC", Context.CurrentMultiple(),  num1 );
         }
         /// <summary>
