@@ -194,7 +194,7 @@ namespace TaxElementsEx
         public static void T777PQC_3_ashCalc343_QC_Script(CurrentContextCS Context)
         {
             decimal EmpHomeExpense_QC = Context.GetRelatedValue("T777PQC_3", "EmpHomeExpense_QC");
-            Context.Assign("T777PQC_3",  "EmpHomeExpense_QC" , Context.CurrentMultiple(), EmpHomeExpense_QC);
+            Context.Assign("T777PQC_3", "ashCalc343_QC" , Context.CurrentMultiple(), EmpHomeExpense_QC);
         }
 
         public static void T777PQC_3_sanCalc649_QC_Script(CurrentContextCS Context)
