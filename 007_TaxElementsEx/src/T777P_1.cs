@@ -151,7 +151,7 @@ namespace TaxElementsEx {
 			T7777Entert = val_qc ? foodvalue_qc : foodvalue_nonqc;
 			Context.Assign(
 				"T777P_1", 
-				"T7777Entert", 
+				"T777Entert", 
 				Context.CurrentMultiple(),
 				T7777Entert
 				);
@@ -168,7 +168,7 @@ namespace TaxElementsEx {
 			decimal foodvalue;
 			decimal T777_26;
 
-			// Reads T7777Entert from this part, so the entertainment script must run before this
+			// Reads T777Entert from this part, so the entertainment script must run before this
 			// one.
 			val_T777Entert = Context.GetRelatedValue(
 				"T777P_1", 
@@ -292,8 +292,7 @@ namespace TaxElementsEx {
 
 		/// <summary>
 		/// Copies the free-text "other" description from the non-Quebec worksheet, whatever the
-		/// province. ashCalc23 also assigns sanCalc91, with the vehicle model, so script order
-		/// decides the stored text.
+		/// province.
 		/// </summary>
 		public static void T777P_1_sanCalc91_Script(CurrentContextCS Context 
 		) {
@@ -696,7 +695,7 @@ namespace TaxElementsEx {
 
 		/// <summary>
 		/// Picks the vehicle model text from T777QC_2 for Quebec, or from T777_1 otherwise, and
-		/// writes it to sanCalc91.
+		/// writes it to ashCalc23.
 		/// </summary>
 		public static void T777P_1_ashCalc23_Script(CurrentContextCS Context 
 		) {
@@ -726,7 +725,7 @@ namespace TaxElementsEx {
 			sanCalc91 = val_qc ? T777WS_VehicleModel_QC : T777WS_VehicleModel;
 			Context.Assign(
 				"T777P_1", 
-				"sanCalc91", 
+				"ashCalc23", 
 				Context.CurrentMultiple(),
 				sanCalc91
 				);
@@ -810,9 +809,7 @@ namespace TaxElementsEx {
 
 
 		/// <summary>
-		/// Stores the business-distance ratio, rounded to two places, into T777_113.
-		/// T777P_1_T777_113_Script writes the same field with T777_V1Expenses, so the value that
-		/// remains depends on which script runs last.
+		/// Stores the business-distance ratio, rounded to two places, into sanCalc2121.
 		/// </summary>
 		public static void T777P_1_sanCalc2121_Script(CurrentContextCS Context 
 		) {
@@ -841,7 +838,7 @@ namespace TaxElementsEx {
 				);
 			Context.Assign(
 				"T777P_1", 
-				"T777_113", 
+				"sanCalc2121", 
 				Context.CurrentMultiple(),
 				T777_113
 				);
@@ -1480,8 +1477,7 @@ namespace TaxElementsEx {
 
 
 		/// <summary>
-		/// Copies the first vehicle's prorated expense into T777_113, the field that sanCalc2121
-		/// also assigns.
+		/// Copies the first vehicle's prorated expense into T777_113.
 		/// </summary>
 		public static void T777P_1_T777_113_Script(CurrentContextCS Context 
 		) {
