@@ -107,9 +107,8 @@ temp2 = (MPrev1 + MPrev2 + MPrev3);
 // Only the branch that ran set its total, so the unused temp keeps its initial 0 and the selection
 // never mixes Quebec and federal figures.
 object temp = (!blnQuebec ? temp2 : temp1);
-// The target here is the field named "EmpExpVehicle" on T777, the same name used by several
-// sibling scripts below.
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+// The target here is this script's own print field on this page.
+Context.Assign("T777P_2", "sanCalc2949", Context.CurrentMultiple(), temp);
         }
 
 
@@ -139,7 +138,7 @@ MTransport3 = Context.GetRelatedValue("LabourMobility","MDTransport3");
 temp2 = (MTransport1 + MTransport2 + MTransport3);
 }
 object temp = (!blnQuebec ? temp2 : temp1);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2950", Context.CurrentMultiple(), temp);
         }
 
 
@@ -169,7 +168,7 @@ MMeals3 = Context.GetRelatedValue("LabourMobility","MDMeals3");
 temp2 = (MMeals1 + MMeals2 + MMeals3);
 }
 object temp = (!blnQuebec ? temp2 : temp1);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2951", Context.CurrentMultiple(), temp);
         }
 
 
@@ -199,7 +198,7 @@ MLodging3 = Context.GetRelatedValue("LabourMobility","MDLodging3");
 temp2 = (MLodging1 + MLodging2 + MLodging3);
 }
 object temp = (!blnQuebec ? temp2 : temp1);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2952", Context.CurrentMultiple(), temp);
         }
 
 
@@ -229,7 +228,7 @@ MTotExp3 = Context.GetRelatedValue("LabourMobility","MDTotExp3");
 temp2 = (MTotExp1 + MTotExp2 + MTotExp3);
 }
 object temp = (!blnQuebec ? temp2 : temp1);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2953", Context.CurrentMultiple(), temp);
         }
 
 
@@ -259,12 +258,12 @@ MTotExp3 = Context.GetRelatedValue("LabourMobility","MDTotExp3");
 temp2 = (MTotExp1 + MTotExp2 + MTotExp3);
 }
 object temp = (!blnQuebec ? temp2 : temp1);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2954", Context.CurrentMultiple(), temp);
         }
 
 
         /// <summary>
-        /// Unlike its siblings, this total is stored on this page under its own name, because the
+        /// Like its siblings, this total is stored on this page under its own name, and the
         /// next script reads it back.
         /// </summary>
         public static void T777P_2_sanCalc2955_Script(CurrentContextCS Context)
@@ -306,7 +305,7 @@ Context.Assign("T777P_2", "sanCalc2955", Context.CurrentMultiple(), temp);
 decimal decEmpExp = Context.GetRelatedValue("T777P_2", "sanCalc2955");
 
 decimal temp = (decEmpExp*0.5m);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2956", Context.CurrentMultiple(), temp);
         }
 
 
@@ -352,7 +351,7 @@ Context.Assign("T777P_2", "sanCalc2957", Context.CurrentMultiple(), temp);
 decimal decEmpExp = Context.GetValue("T777P_2", "sanCalc2957");
 
 decimal temp = (decEmpExp);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2958", Context.CurrentMultiple(), temp);
         }
 
         public static void T777P_2_sanCalc2959_Script(CurrentContextCS Context)
@@ -381,7 +380,7 @@ MCfd3 = Context.GetRelatedValue("LabourMobility","MDCfd3");
 temp2 = (MCfd1 + MCfd2 + MCfd3);
 }
 object temp = (!blnQuebec ? temp2 : temp1);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2959", Context.CurrentMultiple(), temp);
         }
 
 
@@ -406,7 +405,7 @@ else//Federal Forms
 temp2 = Context.GetRelatedValue("LabourMobility","TotalMDClaim");
 }
 object temp = (!blnQuebec ? temp2 : temp1);
-Context.Assign("T777", "EmpExpVehicle", Context.CurrentMultiple(), temp);
+Context.Assign("T777P_2", "sanCalc2960", Context.CurrentMultiple(), temp);
         }
 
         /// <summary>
