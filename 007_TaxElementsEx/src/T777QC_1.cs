@@ -1037,7 +1037,7 @@ namespace TaxElementsEx
 			+ _NonLodging_Exp + _NonParking_Exp + _NonTelephone_Exp + _NonSupplies_Exp + _Vehicle_NonEliExp 
 			+ _Vehicle_NonEliInt + _NonLicense_Exp + _NonBondPremium_Exp + _NonEquipLeasing_Exp + _NonTrainingExp_Exp 
 			+ _NonOther_Exp + _NonTrades_Tools_Exp + _NonMech_Tools_Exp + _NonEligibleMDClaim_QC + _NonMusical_Exp + _NonMusical_CCA_Exp 
-			+ _NonArtist_Exp + _NonHomeOffice_Exp + _NonVehicle_CCANonEliGst_Exp);
+			+ _NonArtist_Exp + _NonHomeOffice_Exp + _NonVehicle_CCANonEliGst_Exp + _NonGSTEx_Culture);
 			Context.Assign("T777QC_1", "T777_TotalNonEliExp_QC", Context.CurrentMultiple(), _TotalNonEli_Exp);
 		} //end-of-method
 
