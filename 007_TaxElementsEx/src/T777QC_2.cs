@@ -577,7 +577,7 @@ namespace TaxElementsEx
 			decimal class54Value;
 			
 			if (T777_V1_Class54_QC == true)
-				class54Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls55_QC");
+				class54Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls54_QC");
 			else
 				class54Value = 0;
 			
@@ -592,7 +592,7 @@ namespace TaxElementsEx
 			decimal class55Value;
 			
 			if (T777_V1_Class55_QC == true)
-				class55Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls54_QC");
+				class55Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls55_QC");
 			else
 				class55Value = 0;
 			
@@ -673,7 +673,7 @@ namespace TaxElementsEx
 			decimal totalKm = Context.GetValue("T777QC_2","T777WS_TotalKM2_QC");
 			decimal ratio = Context.Divide(businessKm,totalKm);
 			decimal percent = Context.Round(ratio,2);
-			Context.Assign("T2125_5","T2125_KMPercent2_QC",Context.CurrentMultiple(),percent);
+			Context.Assign("T777QC_2","T777_KMPercent2_QC",Context.CurrentMultiple(),percent);
 			}
 		
 		public static void T777QC_2_SanScrLabel2257_QC_Script(CurrentContextCS Context)
@@ -1203,7 +1203,7 @@ namespace TaxElementsEx
 			decimal class54Value;
 			
 			if (T777_V2_Class54_QC == true)
-				class54Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls55_QC");
+				class54Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls54_QC");
 			else
 				class54Value = 0;
 			
@@ -1218,7 +1218,7 @@ namespace TaxElementsEx
 			decimal class55Value;
 			
 			if (T777_V2_Class55_QC == true)
-				class55Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls54_QC");
+				class55Value = Context.GetRelatedValue("T777QC_4","Recapture_Cls55_QC");
 			else
 				class55Value = 0;
 			
@@ -1833,7 +1833,7 @@ namespace TaxElementsEx
 			decimal leaseCharges = Context.GetValue("T777QC_2","T777_182_2_QC");
 			
 			bool hasLeaseCharges = leaseCharges > 0;
-			decimal leaseDate = Context.GetValue("T777QC_2","Eleasedate_QC");
+			decimal leaseDate = Context.GetValue("T777QC_2","Eleasedate2_QC");
 			
 			// A lease date below 1900.1 is treated as missing, which also catches an empty date of
 			// 0.

@@ -1152,7 +1152,7 @@ Context.Assign("T777_1", "T777WS_leasedate1",Context.CurrentMultiple(),((Context
         #region Script
         public static void T777_1_T777WS_leasedate_Error2_Script(CurrentContextCS Context)
         {
-Context.Assign("T777_1", "T777WS_leasedate_Error1",Context.CurrentMultiple(),((Context.GetValue("T777_1", "T777_182_2")>(new decimal(0)))&&(Context.GetValue("T777_1", "Eleasedate")<(new decimal(19001,0,0,false,1)))));
+Context.Assign("T777_1", "T777WS_leasedate_Error1",Context.CurrentMultiple(),((Context.GetValue("T777_1", "T777_182_2")>(new decimal(0)))&&(Context.GetValue("T777_1", "Eleasedate2")<(new decimal(19001,0,0,false,1)))));
         }
         #endregion
         #region Script
