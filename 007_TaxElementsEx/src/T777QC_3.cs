@@ -523,7 +523,7 @@ namespace TaxElementsEx
 		// Eligible employment income is floored at zero, so expenses larger than income never
 		// produce a negative cap. For example, income 30000 less expenses 28000 less related
 		// deductions 3000 gives -1000, which becomes 0.
-		Context.Assign("T777P_3","T777QC_EligibleEmpIncome",totalro,final);
+		Context.Assign("T777QC_3","T777QC_EligibleEmpIncomev",totalro,final);
 	
         }
 		
