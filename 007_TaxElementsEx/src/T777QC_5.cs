@@ -353,7 +353,7 @@ namespace TaxElementsEx {
 		// The repayment is the disposition proceeds less the part of the tool cost not already
 		// deducted. For example, proceeds of 1,000, a cost of 2,000 and a deduction of 1,500 give
 		// 1,000 - 500 = 500.
-		Context.Assign("T777QC_5", "T777WS2_ToolRepayment_QC", Context.CurrentMultiple(), disposition - (toolCost-toolDed));
+		Context.Assign("T777QC_5", "T777WS2_ToolRepayment_QC", Context.CurrentMultiple(), Context.Maximum(0, disposition - (toolCost-toolDed)));
         }
         public static void T777QC_5_T777WS2_WC1_QC_Script(TaxElements.CurrentContextCS Context) {
             
