@@ -22,7 +22,7 @@ namespace TaxElementsEx
         decimal V186 = Context.GetRelatedValue ("HomeOffice", "HOTempDays");
         decimal Line22610 = Context.ToDouble(temp_ho) * V186;
 
-        Context.Assign("HomeOffice", "ashCalc54", Context.CurrentMultiple(), Line22610);
+        Context.Assign("T777S_1", "ashCalc54", Context.CurrentMultiple(), Line22610);
     }
     public static void T777S_1_Field9939_Script(CurrentContextCS Context)
     {
