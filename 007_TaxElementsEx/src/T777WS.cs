@@ -163,7 +163,7 @@ namespace TaxElementsEx
 			decimal variable = Context.GetRelatedValue("T777WS", "T7777AD_5");
 			decimal variable2 = Context.GetRelatedValue("T777WS", "EXT777AD_5");
 			decimal value = variable + variable2;
-			Context.Assign("T777", "T777WS_Advertising", Context.CurrentMultiple(), value);
+			Context.Assign("T777WS", "T777WS_Advertising", Context.CurrentMultiple(), value);
 		}
 		/// <summary>
 		/// Advertising follows the commission-only rule as well. It is prorated under a commission
@@ -553,7 +553,7 @@ namespace TaxElementsEx
 			decimal variable8 = Context.GetValue("T777WS", "ExT777Other_5");
 			decimal num2 = variable2 + variable3 + variable4 + variable5 + variable6 + variable7 + variable8;
 			decimal value = num * num2;
-			Context.Assign("T777WS", "ExT777CCAMus_5", Context.CurrentMultiple(), value);
+			Context.Assign("T777WS", "ExT777HomeOffice_5", Context.CurrentMultiple(), value);
 		}
 		/// <summary>
 		/// The total home-office column uses the same personal-use reduction, applied to the
@@ -719,7 +719,7 @@ namespace TaxElementsEx
 			decimal variable = Context.GetRelatedValue("T777WS", "T7777CCAmus_5");
 			decimal variable2 = Context.GetRelatedValue("T777WS", "ExT777CCAMus_5");
 			decimal value = variable + variable2;
-			Context.Assign("T777WS", "T777AF", Context.CurrentMultiple(), value);
+			Context.Assign("T777WS", "T777WS_CCAMusical", Context.CurrentMultiple(), value);
 		}
 		/// <summary>
 		/// The tradesperson amount is prorated under a commission claim and passes through in full
@@ -751,7 +751,7 @@ namespace TaxElementsEx
 			decimal variable = Context.GetRelatedValue("T777WS", "T7777Art_5");
 			decimal variable2 = Context.GetRelatedValue("T777WS", "ExT777Art_5");
 			decimal value = variable + variable2;
-			Context.Assign("T777WS", "T777AF", Context.CurrentMultiple(), value);
+			Context.Assign("T777WS", "T777WS_Artist", Context.CurrentMultiple(), value);
 		}
 		public static void T777WS_T777MechTool_NonQC_Script(TaxElements.CurrentContextCS Context)
 		{
