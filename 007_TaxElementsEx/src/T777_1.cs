@@ -282,7 +282,7 @@ lvRate6=Context.GetRelatedValueStr("T777WS", "T777GSTRate");
 var lvRateValue6=Context.Value(lvRate6);
 var term18=((((lvRateValue6==(new decimal(5,0,0,false,2)))||(lvRateValue6==(new decimal(12,0,0,false,2))))||(lvRateValue6==(new decimal(13,0,0,false,2))))||(lvRateValue6==(new decimal(15,0,0,false,2))));
 var term19=((!term18))?Context.GetValue("T777_1", "T777_VehicleCCARecapture"):new decimal(0);
-Context.Assign("T777_1", "T777_RecaptureCar2_NonEliGst",Context.CurrentMultiple(),((!term18))?term19:new decimal(0));
+Context.Assign("T777_1", "T777_RecaptureCar1_NonEliGst",Context.CurrentMultiple(),((!term18))?term19:new decimal(0));
         }
         #endregion
         #region Script
@@ -333,9 +333,9 @@ Context.Assign("T777_1", "T777WS_Interest",Context.CurrentMultiple(),Context.Get
 var term26=Context.GetValueBool("T777_1", "T777_V1_Class10");
 var term27=(term26)?Context.GetRelatedValue("T777_2", "Recapture_Cls10"):new decimal(0);
 var term28=Context.GetValueBool("T777_1", "T777_V1_Class54");
-var term29=(term28)?Context.GetRelatedValue("T777_2", "Recapture_Cls55"):new decimal(0);
+var term29=(term28)?Context.GetRelatedValue("T777_2", "Recapture_Cls54"):new decimal(0);
 var term30=Context.GetValueBool("T777_1", "T777_V1_Class55");
-var term31=(term30)?Context.GetRelatedValue("T777_2", "Recapture_Cls54"):new decimal(0);
+var term31=(term30)?Context.GetRelatedValue("T777_2", "Recapture_Cls55"):new decimal(0);
 Context.Assign("T777_1", "T777_VehicleCCARecapture",Context.CurrentMultiple(),((term27+term29)+term31));
         }
         #endregion
@@ -443,13 +443,13 @@ Context.FormatLabel(lvFullDescription);
         #region Script
         public static void T777_1_T777WS_Fuel2_Script(CurrentContextCS Context)
         {
-Context.Assign("T777_1", "T777WS_Fuel",Context.CurrentMultiple(),(Context.GetRelatedValue("T777_1", "T7777Fuel_6")+Context.GetRelatedValue("T777_1", "ExT777Fuel_6")));
+Context.Assign("T777_1", "T777WS_Fuel2",Context.CurrentMultiple(),(Context.GetRelatedValue("T777_1", "T7777Fuel_6")+Context.GetRelatedValue("T777_1", "ExT777Fuel_6")));
         }
         #endregion
         #region Script
         public static void T777_1_T777WS_Repair2_Script(CurrentContextCS Context)
         {
-Context.Assign("T777_1", "T777WS_Repair",Context.CurrentMultiple(),(Context.GetRelatedValue("T777_1", "T7777Repair_6")+Context.GetRelatedValue("T777_1", "ExT777Repair_6")));
+Context.Assign("T777_1", "T777WS_Repair2",Context.CurrentMultiple(),(Context.GetRelatedValue("T777_1", "T7777Repair_6")+Context.GetRelatedValue("T777_1", "ExT777Repair_6")));
         }
         #endregion
         #region Script
@@ -498,7 +498,7 @@ Context.Assign("T777_1", "ExT777car_6",Context.CurrentMultiple(),((!term34))?ter
         #region Script
         public static void T777_1_T777WS_CCA2_Script(CurrentContextCS Context)
         {
-Context.Assign("T777_1", "T777WS_CCA",Context.CurrentMultiple(),(Context.GetRelatedValue("T777_1", "T7777car2")+Context.GetRelatedValue("T777_1", "ExT777car_6")));
+Context.Assign("T777_1", "T777WS_CCA2",Context.CurrentMultiple(),(Context.GetRelatedValue("T777_1", "T7777car2")+Context.GetRelatedValue("T777_1", "ExT777car_6")));
         }
         #endregion
         #region Script
@@ -600,7 +600,7 @@ Context.Assign("T777_1", "T777WS_InvalidVehicleClaim2",Context.CurrentMultiple()
         #region Script
         public static void T777_1_ExT777Interest_6_Script(CurrentContextCS Context)
         {
-Context.Assign("T777_1", "ExT777Interest_5",Context.CurrentMultiple(),Context.GetRelatedValue("T777_1", "MaxDed2"));
+Context.Assign("T777_1", "ExT777Interest_6",Context.CurrentMultiple(),Context.GetRelatedValue("T777_1", "MaxDed2"));
         }
         #endregion
         #region Script
@@ -630,7 +630,7 @@ Context.Assign("T777_1", "T777_Vehicle1CCAClaim",Context.CurrentMultiple(),(((te
         #region Script
         public static void T777_1_T7777lease_6_Script(CurrentContextCS Context)
         {
-Context.Assign("T777_1", "T7777lease_5",Context.CurrentMultiple(),Context.GetRelatedValue("T777_1", "T777_198_2"));
+Context.Assign("T777_1", "T7777lease_6",Context.CurrentMultiple(),Context.GetRelatedValue("T777_1", "T777_198_2"));
         }
         #endregion
         #region Script
@@ -726,9 +726,9 @@ Context.Assign("T777_1", "T777WS_Vehicle2Total",Context.CurrentMultiple(),Contex
 var term67=Context.GetValueBool("T777_1", "T777_V2_Class10");
 var term68=(term67)?Context.GetRelatedValue("T777_2", "Recapture_Cls10"):new decimal(0);
 var term69=Context.GetValueBool("T777_1", "T777_V2_Class54");
-var term70=(term69)?Context.GetRelatedValue("T777_2", "Recapture_Cls55"):new decimal(0);
+var term70=(term69)?Context.GetRelatedValue("T777_2", "Recapture_Cls54"):new decimal(0);
 var term71=Context.GetValueBool("T777_1", "T777_V2_Class55");
-var term72=(term71)?Context.GetRelatedValue("T777_2", "Recapture_Cls54"):new decimal(0);
+var term72=(term71)?Context.GetRelatedValue("T777_2", "Recapture_Cls55"):new decimal(0);
 Context.Assign("T777_1", "T777_Vehicle1CCARecapture",Context.CurrentMultiple(),((term68+term70)+term72));
         }
         #endregion
@@ -812,7 +812,7 @@ var term83=term81+term82;
 var term84=Context.DaysinPeriod(term79,term83);
 term80=Context.Minimum(term80,term84);
 }
-Context.Assign("T777_1", "T777days",Context.CurrentMultiple(),(term79>new decimal(0))?term80:new decimal(0));
+Context.Assign("T777_1", "T777days2",Context.CurrentMultiple(),(term79>new decimal(0))?term80:new decimal(0));
         }
         #endregion
         #region Script
@@ -855,7 +855,7 @@ Context.Assign("T777_1", "MaxDed",Context.CurrentMultiple(),Context.Minimum(Cont
 decimal lvMaxDailyInterest = 0;
 
 lvMaxDailyInterest = Context.GetRelatedValue("T777_1", "T777days2") * Context.GetRelatedValue("T777_1", "T777dailyinterest2");
-Context.Assign("T777_1", "MaxDed",Context.CurrentMultiple(),Context.Minimum(Context.GetRelatedValue("T777_1", "T777interest2"),lvMaxDailyInterest));
+Context.Assign("T777_1", "MaxDed2",Context.CurrentMultiple(),Context.Minimum(Context.GetRelatedValue("T777_1", "T777interest2"),lvMaxDailyInterest));
         }
         #endregion
         #region Script
@@ -1140,7 +1140,7 @@ term144=(term149)?term141:term142;
 }
 term147=(term148)?term143:term144;
 }
-Context.Assign("T777_1", "T777MaxCCAAllowed",Context.CurrentMultiple(),(term137>=new decimal(2025))?term146:term147);
+Context.Assign("T777_1", "T777MaxCCAAllowed_2",Context.CurrentMultiple(),(term137>=new decimal(2025))?term146:term147);
         }
         #endregion
         #region Script
@@ -1219,7 +1219,7 @@ var term181=Context.GetRelatedValue("T777_1", "T777_183_2");
 term171=(term180-term181);
 }
 var term182=(term169)?term170:term171;
-Context.Assign("T777_1", "T777_196",Context.CurrentMultiple(),Context.Maximum(new decimal(0),term182));
+Context.Assign("T777_1", "T777_196_2",Context.CurrentMultiple(),Context.Maximum(new decimal(0),term182));
         }
         #endregion
         #region Script
@@ -1377,7 +1377,7 @@ Context.Assign("T777_1", "T777_198",Context.CurrentMultiple(),Context.Minimum(Co
         #region Script
         public static void T777_1_T777_198_2_Script(CurrentContextCS Context)
         {
-Context.Assign("T777_1", "T777_198",Context.CurrentMultiple(),Context.Minimum(Context.GetRelatedValue("T777_1", "T777_196_2"),Context.GetRelatedValue("T777_1", "T777_197_2")));
+Context.Assign("T777_1", "T777_198_2",Context.CurrentMultiple(),Context.Minimum(Context.GetRelatedValue("T777_1", "T777_196_2"),Context.GetRelatedValue("T777_1", "T777_197_2")));
         }
         #endregion
         #region Script
