@@ -1466,7 +1466,7 @@ namespace TaxElementsEx
         public static void T777_2_T777_2_45_Script(TaxElements.CurrentContextCS Context)
         {
             var CCAadditons2 = Context.GetValue("T777_2", "CCAadditons2");
-            var kCCACurrYear10 = Context.GetSystemValue("kCCACurrYear10");
+            var kCCACurrYear10 = Context.GetSystemValue("kCCACurrYear10.1");
             var T777_PassengerTaxRate = Context.GetValue("T777_2", "T777_PassengerTaxRate");
             // The cost cap is grossed up by the tax multiplier before it limits additions. For
             // example, a cap of 30000 with multiplier 1.13 gives 33900, and additions of 40000 are
@@ -1496,8 +1496,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Repeats the capped-additions part of T777_2_45 alone, without the start amount or
-        /// dispositions. It reads the "kCCACurrYear10.1" cap, which is a different system key from
-        /// the "kCCACurrYear10" cap used in T777_2_45.
+        /// dispositions. It reads the same "kCCACurrYear10.1" cap that T777_2_45 uses.
         /// </summary>
         public static void T777_2_T777_2_Additions1_Script(TaxElements.CurrentContextCS Context)
         {
