@@ -265,11 +265,11 @@ namespace TaxElementsEx
         {
             Decimal result;
 
-            // The value is written to form "T777", not "T777_Comp". The subtotal below reads
+            // The value is written to form "T777_Comp". The subtotal below reads
             // T777Comp1771 from T777_Comp.
             result = Context.GetRelatedValue("T777WS", "T777WS_MDClaim");
 
-            Context.Assign("T777", "T777Comp1771", Context.CurrentMultiple(), result);
+            Context.Assign("T777_Comp", "T777Comp1771", Context.CurrentMultiple(), result);
         }
 
 
