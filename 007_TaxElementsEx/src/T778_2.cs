@@ -199,9 +199,8 @@ namespace TaxElementsEx
 		/// </summary>
 		public static void T778_2_KidsOver6_Script(CurrentContextCS Context)
 		{
-			// This value is read and then discarded, so being a child care dependant is not
-			// checked for line 3.
-			Context.GetRelatedValue("Dependant", "IsChildCareDependant");
+			// Only a child care dependant is counted for line 3.
+			var IsChildCareDependant = Context.GetRelatedValue("Dependant", "IsChildCareDependant");
 			var DepDOB1 = Context.GetRelatedValue("Dependant", "DepDOB1");
 			var YOR = Context.GetSystemValue("YOR");
 			var bDepDOB1Yr1 = DepDOB1 > 0;
@@ -227,7 +226,7 @@ namespace TaxElementsEx
 			var spFCACheck = Context.GetRelatedValueBool("Dependant", "spFCACheck");
 			var FCACheckOrspFCACheck = FCACheck || spFCACheck;
 			var FCACheckOrspFCACheckOrBetw6_17 = DepBetw6_17 || FCACheckOrspFCACheck;
-			var KidsOver6 = KidsOver6Kids && FCACheckOrspFCACheckOrBetw6_17;
+			var KidsOver6 = Context.ToBool(IsChildCareDependant) && KidsOver6Kids && FCACheckOrspFCACheckOrBetw6_17;
 			
 			Context.Assign("T778_2", "KidsOver6", Context.CurrentMultiple(), KidsOver6);
 		}
@@ -754,7 +753,7 @@ namespace TaxElementsEx
 			sf.Alignment = System.Drawing.StringAlignment.Far;
 			g.DrawString("8",TaxFonts.Font6,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(757,326,16,15),sf,false);
 			sf.Alignment = System.Drawing.StringAlignment.Near;
-			g.DrawString("Inscrivez le montant que l'autre personne ayant le revenu net le plus élevé a déduit à la ligne 21400 de sa déclaration de 2025",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(51,349,504,31),sf,true);
+			g.DrawString("Ligne 7 moins ligne 8. Si vous étiez aux études en 2025 et que vous êtes la seule personne à faire une demande, passez aussi à la partie D. Sinon, inscrivez ce montant à la ligne 21400 de votre déclaration.",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(51,349,504,31),sf,true);
 			g.DrawString("Montant déductible",TaxFonts.Font6,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(555,364,119,16),sf,true);
 			sf.Alignment = System.Drawing.StringAlignment.Far;
 			g.DrawString("9",TaxFonts.Font6,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(760,365,16,15),sf,false);
@@ -768,6 +767,7 @@ namespace TaxElementsEx
 			g.DrawString("NAS",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(491,518,81,16),sf,false);
 			g.DrawString("Revenu Net",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(678,518,81,16),sf,false);
 			sf.Alignment = System.Drawing.StringAlignment.Near;
+			g.DrawString("a)  L'autre personne suivait un programme d'enseignement à temps partiel",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(72,572,668,16),sf,false);
 			g.DrawString("b)  L'autre personne suivait un programme d'enseignement à temps plein",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(72,596,668,16),sf,false);
 			g.DrawString("c)  L'autre personne a été incapable de prendre soin des enfants en raison d'une déficience des fonctions physiques ou \n     mentales qui l'a obligée, durant une période d'au moins deux semaines, à garder le lit, à se déplacer en fauteuil \n     roulant ou à recevoir des soins dans un hôpital ou un établissement semblable. Joignez un certificat du médecin \n     traitant qui confirme la nature et la durée de la déficience",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(72,620,668,62),sf,false);
 			g.DrawString("d)  L'autre personne a été incapable de prendre soin des enfants en raison d'une déficience des fonctions physiques ou  mentales, et tout porte à croire qu'elle sera incapable de le faire pendant une période indéfinie. Joignez un certificat  du médecin traitant qui confirme la nature et la durée indéfinie de la déficience",TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(72,690,668,48),sf,false);
