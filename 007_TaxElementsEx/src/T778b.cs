@@ -25,7 +25,7 @@ namespace TaxElementsEx
 			// This repeats the DoNotPrnInst check on purpose, so the flag stays false even if the
 			// default above changes.
 			var w8fe2ea2aaab8480798214640af7fa5c0 = wa121da19f8854109b5c0ae2e68456f0e > 0 ? false : w7d8ad36e9c7b4c6481fa56b23a969c4b; 
-			Context.Assign( "T778","T778_Print",Context.CurrentMultiple(),w8fe2ea2aaab8480798214640af7fa5c0); 
+			Context.Assign( "T778","T778_Printb",Context.CurrentMultiple(),w8fe2ea2aaab8480798214640af7fa5c0); 
 		} 
 		public static void T778b_Paint(TaxElements.IPrint g,System.Drawing.StringFormat sf) 
 		{ 
