@@ -68,7 +68,7 @@ namespace TaxElementsEx
             Decimal p_160545_1 = Context.GetValue("S11", "TuitionFees");
             Boolean p_160545_2 = p_160545_1 > 0;
 
-            Context.Assign("T929", "T929_22", Context.CurrentMultiple(), p_160545_2);
+            Context.Assign("T929", "Study", Context.CurrentMultiple(), p_160545_2);
         }
         public static void T929_T929_17_Script(CurrentContextCS Context)
         {
@@ -174,7 +174,7 @@ namespace TaxElementsEx
                     "T1_4Q", p_160896_18, p_160896_19, p_160896_20, p_160896_21, p_160896_22, p_160896_23);
                 Decimal p_160896_3 = Context.GetValue("T1_4Q", "Line20805Q");
                 Decimal p_160896_4 = Context.Sum(
-                    "T1_4Q", p_160896_3, p_160896_24, p_160896_25, p_160896_26, p_160896_27, p_160896_28, p_160896_29,
+                    "T1_4Q", p_160896_3, p_160896_17, p_160896_24, p_160896_25, p_160896_26, p_160896_27, p_160896_28, p_160896_29,
                     p_160896_30, p_160896_31, p_160896_32, p_160896_33);
                 // The T1_4Q path uses Line20805Q in its own sum, not the Line20805G value read at
                 // the top.
