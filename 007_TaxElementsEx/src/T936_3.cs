@@ -73,9 +73,9 @@ namespace TaxElementsEx
         public static void T936_3_T936_2_7_Script(CurrentContextCS Context)
         {
             // The result is floored at zero, so it is never negative. For example, 4,000 on line
-            // 16 minus 6,500 on line 19 stores 0, not -2,500. This value is built from CNILLine16
-            // and CNILLine19 directly, not from CNILLine18.
-            Context.Assign("T936_3", "T936_2_7", Context.CurrentMultiple(), Context.Maximum(0, Context.GetValue("T936_3", "CNILLine16") - Context.GetValue("T936_3", "CNILLine19")));
+            // 18 minus 6,500 on line 19 stores 0, not -2,500. This value is built from CNILLine18
+            // and CNILLine19 directly.
+            Context.Assign("T936_3", "T936_2_7", Context.CurrentMultiple(), Context.Maximum(0, Context.GetValue("T936_3", "CNILLine18") - Context.GetValue("T936_3", "CNILLine19")));
         }
 
         // T936_3.T936_Print3_Script
