@@ -98,13 +98,13 @@ namespace TaxElementsEx
         //</Calculation>
 
         public static void T936_4_SanCalc1976_Script(CurrentContextCS Context)
-        //<Calculation id="1150" name="SanCalc1976" desc="Calculations for Line 13: Step 1 - Subtract line 14 from line 9" type="calculation">
+        //<Calculation id="1150" name="SanCalc1976" desc="Calculations for Line 13: Step 1 - Add line 14 to line 9" type="calculation">
         {
-            // Step 1 subtracts the T2017 amount held in T936_ChartALine14 (printed line 8) from
+            // Step 1 adds the T2017 amount held in T936_ChartALine14 (printed line 8) to
             // the line 4 to 6 total. It is not chart line 14, despite the similar field name.
             decimal A = (decimal)Context.GetValue("T936_4", "T936_ChartA_Line9");
             decimal B = (decimal)Context.GetValue("T936_4", "T936_ChartALine14");
-            decimal result = A - B;
+            decimal result = A + B;
             Context.Assign("T936_4", "SanCalc1976", Context.CurrentMultiple(), result);
         }
         //</Calculation>
