@@ -28,13 +28,12 @@ namespace TaxElementsEx {
         }
         
         /// <summary>
-        /// Writes the refund postal code into tp1000_105, the same field the address script fills,
-        /// so the value left there depends on which of the two scripts runs last.
+        /// Writes the refund postal code into its own field, separate from the address in tp1000_105.
         /// </summary>
         public static void TP1000_SanCalc2092_Script( CurrentContextCS Context ) {
             string RefundPCode = Context.GetSystemText("RefundPCode");
             
-            Context.Assign("TP1000", "tp1000_105", Context.CurrentMultiple(), RefundPCode);
+            Context.Assign("TP1000", "SanCalc2092", Context.CurrentMultiple(), RefundPCode);
         }
         
         public static void TP1000_tp1000_105_Script( CurrentContextCS Context ) {
