@@ -494,8 +494,8 @@ namespace TaxElementsEx
 			decimal TP1012A_34 = Context.GetValue("TP1012A_2", "TP1012A_34");
 			decimal SanCalc4217 = Context.GetValue("TP1012A_2", "SanCalc4217");
 			decimal SanCalc4218 = Context.GetValue("TP1012A_2", "SanCalc4218");
-			decimal TP1012A_35 = Context.Sum("TP1012EmpIncome", TP1012EmpIncome, TP1012A_5, TP1012A_8, TP1012A_11, TP1012A_14, TP1012A_17, TP1012A_20, TP1012A_23, TP1012A_25, TP1012A_26, TP1012A_27, TP1012A_28, TP1012A_34, SanCalc4217, SanCalc4218);
-			Context.Assign("TP1012EmpIncome", "TP1012A_35", Context.CurrentMultiple(), TP1012A_35);
+			decimal TP1012A_35 = Context.Sum("TP1012A_2", TP1012EmpIncome, TP1012A_5, TP1012A_8, TP1012A_11, TP1012A_14, TP1012A_17, TP1012A_20, TP1012A_23, TP1012A_25, TP1012A_26, TP1012A_27, TP1012A_28, TP1012A_34, SanCalc4217, SanCalc4218);
+			Context.Assign("TP1012A_2", "TP1012A_35", Context.CurrentMultiple(), TP1012A_35);
 		}
 
 		/// <summary>
