@@ -1007,8 +1007,8 @@ namespace TaxElementsEx
             vLine18 = Context.Round(vNum1, 2);      //Round the number
         }
         decimal valueLine171 = (vLine171 ? vLine18 : 0);               //Set value based on the outcome of a Boolean
-        // The result is stored under TP1029MD5_Line18.
-        Context.Assign("TP1029MD5", "TP1029MD5_Line18", Context.CurrentMultiple(), valueLine171);      //Variable action
+        // The result is stored under TP1029MD5Ligne18.
+        Context.Assign("TP1029MD5", "TP1029MD5Ligne18", Context.CurrentMultiple(), valueLine171);      //Variable action
     } //TP1029MD5_TP1029MD5Ligne18_Script
     
 /// <summary>
