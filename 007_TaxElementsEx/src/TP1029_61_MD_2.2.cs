@@ -263,9 +263,9 @@ namespace TaxElementsEx {
          decimal J116a = 0;
          if (J_SchJ_Validity) {
             // calculate person nursing needs
-            decimal percent = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingpercent", 1);
-            RangeMin = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmin", 1);
-            RangeMax = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmax", 1);
+            decimal percent = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingpercent", 2);
+            RangeMin = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmin", 2);
+            RangeMax = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmax", 2);
             decimal J111a = Context.GetValue("TP1029_61_MD_2", "J111a");
             var NeedResult = J111a * percent;
             // Nursing is clamped without rounding first, like basic and laundry.
