@@ -376,15 +376,15 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// February nursing amount. Unlike every other February script, all three nursing lookups
-		/// pass month 1, so February uses January's nursing rate, minimum and maximum.
+		/// February nursing amount. All three nursing lookups pass month 2, so February uses
+		/// February's nursing rate, minimum and maximum.
 		/// </summary>
 		public static void TP1029_61_MD_3_JSp116a_Script(CurrentContextCS Context)
 		{
 		//Script: JSp116a_Script
-		decimal nursingpercent = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingpercent", 1);
-		decimal nursingmin = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmin", 1);
-		decimal nursingmax = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmax", 1);
+		decimal nursingpercent = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingpercent", 2);
+		decimal nursingmin = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmin", 2);
+		decimal nursingmax = Context.GetFunctionValueDouble("TP1029_61_MD_2", "nursingmax", 2);
 		decimal JSp111a = (decimal) Context.GetValue("TP1029_61_MD_3", "JSp111a");
 		decimal calcJ0196 = JSp111a * nursingpercent;
 		decimal calcJ01963 = (calcJ0196 >= nursingmin ? calcJ0196 : nursingmin);
