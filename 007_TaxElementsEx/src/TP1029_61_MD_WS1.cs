@@ -562,7 +562,7 @@ namespace TaxElementsEx
         {
             decimal d_Result = Context.GetValue("TP1029_61_MD_WS1", "spJ101");
 
-            Context.Assign("TP1029_61_MD_WS1", "J111", Context.CurrentMultiple(), d_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spJ111", Context.CurrentMultiple(), d_Result);
         }
 
         public static void TP1029_61_MD_WS1_spps2_Script(CurrentContextCS Context)
@@ -583,28 +583,28 @@ namespace TaxElementsEx
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "spls1");
 
-            Context.Assign("TP1029_MD_WS1", "ls2", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spls2", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_sphs2_Script(CurrentContextCS Context)
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "sphs1");
 
-            Context.Assign("TP1029_MD_WS1", "hs2", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "sphs2", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_spms2_Script(CurrentContextCS Context)
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "spms1");
 
-            Context.Assign("TP1029_MD_WS1", "ms2", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spms2", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_spJ121_Script(CurrentContextCS Context)
         {
             decimal d_Result = Context.GetValue("TP1029_61_MD_WS1", "spJ111");
 
-            Context.Assign("TP1029_61_MD_WS1", "J121", Context.CurrentMultiple(), d_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spJ121", Context.CurrentMultiple(), d_Result);
         }
 
         public static void TP1029_61_MD_WS1_spns3_Script(CurrentContextCS Context)
@@ -632,21 +632,21 @@ namespace TaxElementsEx
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "spls2");
 
-            Context.Assign("TP1029_MD_WS1", "ls3", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spls3", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_sphs3_Script(CurrentContextCS Context)
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "sphs2");
 
-            Context.Assign("TP1029_MD_WS1", "hs3", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "sphs3", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_spms3_Script(CurrentContextCS Context)
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "spms2");
 
-            Context.Assign("TP1029_MD_WS1", "ms3", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spms3", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_spns4_Script(CurrentContextCS Context)
@@ -681,21 +681,21 @@ namespace TaxElementsEx
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "spls3");
 
-            Context.Assign("TP1029_MD_WS1", "ls4", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spls4", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_sphs4_Script(CurrentContextCS Context)
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "sphs3");
 
-            Context.Assign("TP1029_MD_WS1", "hs4", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "sphs4", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_spms4_Script(CurrentContextCS Context)
         {
             bool b_Result = Context.GetValueBool("TP1029_61_MD_WS1", "spms3");
 
-            Context.Assign("TP1029_MD_WS1", "ms4", Context.CurrentMultiple(), b_Result);
+            Context.Assign("TP1029_61_MD_WS1", "spms4", Context.CurrentMultiple(), b_Result);
         }
 
         public static void TP1029_61_MD_WS1_spJ141_Script(CurrentContextCS Context)
