@@ -73,9 +73,9 @@ namespace TaxElementsEx
         /// </summary>
         public static void TP1029_8_33_13_2_TP102983313_2_Line9A_Script(CurrentContextCS Context)
         {
-            // Column A reads line 7A while column B reads line 8B, so the two columns base their
-            // rates on different lines.
-            Decimal d0 = Context.GetValue("TP1029_8_33_13_2", "TP102983313_2_Line7A");
+            // Column A reads line 8A as column B reads line 8B, so both columns base their
+            // rates on the same line.
+            Decimal d0 = Context.GetValue("TP1029_8_33_13_2", "TP102983313_2_Line8A");
             Decimal d1 = (d0 <= 1000000) ? 1.65m : 0;
             Boolean b0 = (d0 > 1000000);
             Boolean b1 = (d0 < 7800000);
