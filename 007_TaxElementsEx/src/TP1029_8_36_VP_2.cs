@@ -40,10 +40,10 @@ namespace TaxElementsEx
 			decimal s7 = (s3 > 0) ? s3 : 1;
 			decimal s8 = (s4 > 0) ? s4 : 1;
 			decimal s9 = (s5 * s6 * s7 * s8);
-			// A product of exactly 1 is stored as 0. This covers the case where all four factors
-			// are blank, and also entries of 1 or a mix of 1s and blanks. For example, ia 0.5, ib
-			// blank, ic 2 and ie blank gives 0.5 * 1 * 2 * 1 = 1, which is stored as 0.
-			decimal s10 = (s9 == 1) ? 0m : s9;
+			// The product is stored as 0 only when all four factors are blank, zero or negative.
+			// Entries whose product is 1 keep the factor 1. For example, ia 0.5, ib blank, ic 2
+			// and ie blank gives 0.5 * 1 * 2 * 1 = 1, which is stored as 1.
+			decimal s10 = (s9 == 1 && s1 <= 0 && s2 <= 0 && s3 <= 0 && s4 <= 0) ? 0m : s9;
 			Context.Assign("TP1029_8_36_VP_2", /*Variable*/"TP1029836VP_32", Context.CurrentMultiple(),s10);
 }
 		public static void TP1029_8_36_VP_2_TP1029836VP_33_Script(CurrentContextCS Context)
