@@ -277,7 +277,7 @@ namespace TaxElementsEx
 			var Value_77 = Context.GetValue("TP1029_8_61_64", "HRelative4");
 			var Value_67 = Context.InstanceFromString(Value_74, Value_77);
 			var Value_66 = Context.GetValue("Dependant", Value_67, "DepDOB1");
-			Context.Assign("TP1029_8_61_64", "TP102986164_Ligne183", Context.CurrentMultiple(), Value_66);
+			Context.Assign("TP1029_8_61_64", "TP102986164_Ligne184From", Context.CurrentMultiple(), Value_66);
 		}
 		static public void TP1029_8_61_64_TP102986164_Ligne183_Script(CurrentContextCS Context)
 		{
@@ -290,9 +290,12 @@ namespace TaxElementsEx
 		}
 		static public void TP1029_8_61_64_HRelative4_Script(CurrentContextCS Context)
 		{
-			// The second slot is fixed at 4 and does not follow the page number the way HRelative3
-			// does.
-			Context.Assign("TP1029_8_61_64", "HRelative4", Context.CurrentMultiple(), 4);
+			// The second slot follows the page number the way HRelative3 does, taking the slot
+			// right after it.
+			var Value_68 = Context.GetRelatedValue("TP1029_8_61_64_3", "TP102986164Page");
+			var Value_69 = Value_68 * 2;
+			var Value_70 = Value_69 + 2;
+			Context.Assign("TP1029_8_61_64", "HRelative4", Context.CurrentMultiple(), Value_70);
 		}
 		static public void TP1029_8_61_64_TP102986164_Ligne243from_Script(CurrentContextCS Context)
 		{
