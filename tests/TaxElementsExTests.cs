@@ -1230,6 +1230,16 @@ namespace Tests
             Assert.Equal(1100m, Amount("T2209WS2", "T2209WS2", "T2209WS2_27", "T2203_2.FSurtax2203", 100m, "S1_2N.Line429BN", 1000m));
         }
 
+        /// <summary>
+        /// The fifth entry of the Schedule 550 co-op worksheet files EAmt5 (700), not EAmt1 (100).
+        /// </summary>
+        [Fact]
+        public void FifthCoopEntryFilesItsOwnEligibleAmount()
+        {
+            Assert.Equal(700m, Calculate("T2CIF", "CIF_S550_S550_2_COOP_WS_CETC2_10_COOP_WS_EAmt_ProcessScript", "S550_2", "COOP_WS_EAmt",
+                "COOP_WS.COOP_WS_EAmt1", 100m, "COOP_WS.COOP_WS_EAmt5", 700m).GetDecimalValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
