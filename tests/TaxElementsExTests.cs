@@ -1240,6 +1240,16 @@ namespace Tests
                 "COOP_WS.COOP_WS_EAmt1", 100m, "COOP_WS.COOP_WS_EAmt5", 700m).GetDecimalValue());
         }
 
+        /// <summary>
+        /// Row 6 of the Schedule 444 mining rows sends its own column 1 amount, not row 1's.
+        /// </summary>
+        [Fact]
+        public void MiningRowSixSendsItsOwnAmount()
+        {
+            Assert.Equal(100m, Calculate("T2CIF", "CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_1_1_ProcessScript", "S444", "S444_Mine_1_6",
+                "S444_0.S444_Mine_1_6", 100m, "S444_0.S444_Mine_1_1", 5m).GetDecimalValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
