@@ -1250,6 +1250,15 @@ namespace Tests
                 "S444_0.S444_Mine_1_6", 100m, "S444_0.S444_Mine_1_1", 5m).GetDecimalValue());
         }
 
+        /// <summary>
+        /// Net income before losses takes line 350 off once: line 300 of 10000 less 1000 is 9000.
+        /// </summary>
+        [Fact]
+        public void NetIncomeBeforeLossesTakesLine350OffOnce()
+        {
+            Assert.Equal(9000m, Amount("T2_3", "T2_3", "NIPreLosses", "T2_3.Line300", 10000m, "T2_3.Line350", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
