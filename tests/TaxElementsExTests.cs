@@ -1259,6 +1259,15 @@ namespace Tests
             Assert.Equal(9000m, Amount("T2_3", "T2_3", "NIPreLosses", "T2_3.Line300", 10000m, "T2_3.Line350", 1000m));
         }
 
+        /// <summary>
+        /// A fiscal year of 360 days (at least 51 weeks) keeps the full 500,000 business limit.
+        /// </summary>
+        [Fact]
+        public void YearOf51WeeksKeepsTheFullBusinessLimit()
+        {
+            Assert.Equal(500000m, Amount("T2_4", "T2_4", "Line410", "ID.T2_4TypeCorp", 1m, "ID.ValidExchangeRate", 1m, "DaysinFY", 360m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
