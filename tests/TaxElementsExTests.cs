@@ -1268,6 +1268,15 @@ namespace Tests
             Assert.Equal(500000m, Amount("T2_4", "T2_4", "Line410", "ID.T2_4TypeCorp", 1m, "ID.ValidExchangeRate", 1m, "DaysinFY", 360m));
         }
 
+        /// <summary>
+        /// A CCPC's general tax reduction is on line 638 only; line 639 stays 0.
+        /// </summary>
+        [Fact]
+        public void CcpcGeneralReductionIsNotRepeatedOnLine639()
+        {
+            Assert.Equal(0m, Amount("T2_7", "T2_7", "Line639", "ID.T2_4TypeCorp", 1m, "T2_5.GTRCLineL", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
