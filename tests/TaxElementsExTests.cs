@@ -1277,6 +1277,15 @@ namespace Tests
             Assert.Equal(0m, Amount("T2_7", "T2_7", "Line639", "ID.T2_4TypeCorp", 1m, "T2_5.GTRCLineL", 1000m));
         }
 
+        /// <summary>
+        /// The Part VI.2 tax entered on line 725 (field seeUser1) is part of the federal tax.
+        /// </summary>
+        [Fact]
+        public void Line725IsAddedToTheFederalTax()
+        {
+            Assert.Equal(1500m, Amount("T2_8", "T2_8", "FederalTax", "T2_8.Line700", 1000m, "T2_8.seeUser1", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
