@@ -1286,6 +1286,16 @@ namespace Tests
             Assert.Equal(1500m, Amount("T2_8", "T2_8", "FederalTax", "T2_8.Line700", 1000m, "T2_8.seeUser1", 500m));
         }
 
+        /// <summary>
+        /// A disbursement base of 1,000,000 or less has no excess: lines 825 and 835 are 0.
+        /// </summary>
+        [Fact]
+        public void BaseUpToAMillionHasNoExcessQuota()
+        {
+            Assert.Equal(0m, Amount("T3010_11", "T3010_11", "T3010_825", "T3010_11.T3010_815", 500000m));
+            Assert.Equal(0m, Amount("T3010_11", "T3010_11", "T3010_835", "T3010_11.T3010_815", 500000m, "T3010_11.T3010_830", 0m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
