@@ -1296,6 +1296,16 @@ namespace Tests
             Assert.Equal(0m, Amount("T3010_11", "T3010_11", "T3010_835", "T3010_11.T3010_815", 500000m, "T3010_11.T3010_830", 0m));
         }
 
+        /// <summary>
+        /// A business investment loss is the cost less the proceeds and adjustments: 1500 less
+        /// 1000 and 200 is 300.
+        /// </summary>
+        [Fact]
+        public void BusinessInvestmentLossIsCostLessProceeds()
+        {
+            Assert.Equal(300m, Amount("T4037_B", "T4037_B", "T4037_B_6", "T4037_B.T4037_B_4", 1000m, "T4037_B.T4037_B_5", 200m, "T4037_B.T4037_B_3", 1500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
