@@ -1306,6 +1306,15 @@ namespace Tests
             Assert.Equal(300m, Amount("T4037_B", "T4037_B", "T4037_B_6", "T4037_B.T4037_B_4", 1000m, "T4037_B.T4037_B_5", 200m, "T4037_B.T4037_B_3", 1500m));
         }
 
+        /// <summary>
+        /// The T1229 need total of the T5013 summary counts box 232 once: 100 in box 232 gives 100.
+        /// </summary>
+        [Fact]
+        public void T1229NeedCountsBox232Once()
+        {
+            Assert.Equal(100m, Amount("T5013Summary", "T5013Summary", "T5013_1T1229Need", "T5013_1.T5013_Box232", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
