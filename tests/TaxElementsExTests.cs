@@ -1315,6 +1315,15 @@ namespace Tests
             Assert.Equal(100m, Amount("T5013Summary", "T5013Summary", "T5013_1T1229Need", "T5013_1.T5013_Box232", 100m));
         }
 
+        /// <summary>
+        /// T657 line 19 takes line 18 off only once: line 19Sub of 800 (1000 less 200) gives 800.
+        /// </summary>
+        [Fact]
+        public void T657Line19SubtractsLine18Once()
+        {
+            Assert.Equal(800m, Amount("T657_1", "T657_1", "T657_Line19", "T657_1.T657_Line19Sub", 800m, "T657_1.T657_Line18", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
