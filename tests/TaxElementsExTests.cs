@@ -1324,6 +1324,16 @@ namespace Tests
             Assert.Equal(800m, Amount("T657_1", "T657_1", "T657_Line19", "T657_1.T657_Line19Sub", 800m, "T657_1.T657_Line18", 200m));
         }
 
+        /// <summary>
+        /// The T5 summary's box 19 share is rounded to cents like the other boxes: 100.11 split
+        /// 0.25 gives 25.03.
+        /// </summary>
+        [Fact]
+        public void T5Box19ShareIsRoundedToCents()
+        {
+            Assert.Equal(25.03m, Amount("T5Sum_1", "T5Sum_1", "T5Excludedbox19", "T5.T5Box19", 100.11m, "T5.T5Taxpayersplit", 0.25m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
