@@ -1334,6 +1334,16 @@ namespace Tests
             Assert.Equal(25.03m, Amount("T5Sum_1", "T5Sum_1", "T5Excludedbox19", "T5.T5Box19", 100.11m, "T5.T5Taxpayersplit", 0.25m));
         }
 
+        /// <summary>
+        /// The first retirement income fund row of the first T4Rs page reads slip 0, as the first
+        /// savings plan row does.
+        /// </summary>
+        [Fact]
+        public void FirstIncomeFundRowStartsAtSlip0()
+        {
+            Assert.Equal(0m, Amount("T4Rs", "T4Rs", "T4Rs_T4Rs_T4Rs_91"));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
