@@ -1344,6 +1344,17 @@ namespace Tests
             Assert.Equal(0m, Amount("T4Rs", "T4Rs", "T4Rs_T4Rs_T4Rs_91"));
         }
 
+        /// <summary>
+        /// The T5004 summary is balanced when the grouped deductions add up to line 183: one row
+        /// of 500 on line 126 against a line 183 of 500.
+        /// </summary>
+        [Fact]
+        public void T5004SummaryIsBalancedWhenTheDeductionsMakeLine183()
+        {
+            Assert.False(Calculate("T5004Sum_1", "T5004Sum_1_TSUnBalance_Script", "T5004Sum_1", "TSUnBalance",
+                "T5004.T5004_183", 500m, "T5004.TSLineNo1", 126m, "T5004.TSLossDed1", 500m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
