@@ -1355,6 +1355,16 @@ namespace Tests
                 "T5004.T5004_183", 500m, "T5004.TSLineNo1", 126m, "T5004.TSLossDed1", 500m).GetBoolValue());
         }
 
+        /// <summary>
+        /// Line 558 of T661 is line 512 less lines 514 to 546, line 518 among them: 1000 with 100
+        /// on line 518 gives 900.
+        /// </summary>
+        [Fact]
+        public void T661Line558SubtractsLine518()
+        {
+            Assert.Equal(900m, Amount("T661_5", "T661_5", "S32Line558", "T661_5.S32Line512", 1000m, "T661_5.S32Line518", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
