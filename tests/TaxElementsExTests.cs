@@ -1365,6 +1365,16 @@ namespace Tests
             Assert.Equal(900m, Amount("T661_5", "T661_5", "S32Line558", "T661_5.S32Line512", 1000m, "T661_5.S32Line518", 100m));
         }
 
+        /// <summary>
+        /// Line 23 of T691 takes line 22, never negative, when line 20 is positive: line 20 of 400
+        /// and line 21 of 1000 give 600.
+        /// </summary>
+        [Fact]
+        public void T691Line23TakesLine22WhenLine20IsPositive()
+        {
+            Assert.Equal(600m, Amount("T691_2", "T691_2", "T691_1_26", "T691_2.AMTLine24", 400m, "T691_2.T691_1_25", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
