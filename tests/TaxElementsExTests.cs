@@ -1375,6 +1375,16 @@ namespace Tests
             Assert.Equal(600m, Amount("T691_2", "T691_2", "T691_1_26", "T691_2.AMTLine24", 400m, "T691_2.T691_1_25", 1000m));
         }
 
+        /// <summary>
+        /// Line 153 of T657 Part 3o follows the 2021 answer, as its neighbours do: a yes for 2021
+        /// carries line 150sub of 500 through.
+        /// </summary>
+        [Fact]
+        public void T657Part3oLine153FollowsThe2021Answer()
+        {
+            Assert.Equal(500m, Amount("T657_3o", "T657_3o", "T657_3oL153", "T657_Q.T657QQFP21Yes", true, "T657_3o.T657_3oL150Sub", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
