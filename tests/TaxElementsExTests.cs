@@ -1385,6 +1385,16 @@ namespace Tests
             Assert.Equal(500m, Amount("T657_3o", "T657_3o", "T657_3oL153", "T657_Q.T657QQFP21Yes", true, "T657_3o.T657_3oL150Sub", 500m));
         }
 
+        /// <summary>
+        /// T691 line 97 (regular net federal tax less the federal surtax) is floored at 0: a tax of
+        /// 100 and a surtax of 300 give 0, not -200.
+        /// </summary>
+        [Fact]
+        public void T691RegularTaxLessSurtaxIsNotNegative()
+        {
+            Assert.Equal(0m, Amount("T691_5", "T691_5", "AMTLine94", "T691_5.T691_3_34", 100m, "T691_5.T691_3_35", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
