@@ -1395,6 +1395,15 @@ namespace Tests
             Assert.Equal(0m, Amount("T691_5", "T691_5", "AMTLine94", "T691_5.T691_3_34", 100m, "T691_5.T691_3_35", 300m));
         }
 
+        /// <summary>
+        /// The Quebec non-eligible expense total counts the cultural-event column: 100 there gives 100.
+        /// </summary>
+        [Fact]
+        public void QuebecNonEligibleTotalCountsCulturalEvents()
+        {
+            Assert.Equal(100m, Amount("T777QC_1", "T777QC_1", "T777_TotalNonEliExp_QC", "T777QC_1.ExT777CulEnter_5_QC", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
