@@ -1404,6 +1404,17 @@ namespace Tests
             Assert.Equal(100m, Amount("T777QC_1", "T777QC_1", "T777_TotalNonEliExp_QC", "T777QC_1.ExT777CulEnter_5_QC", 100m));
         }
 
+        /// <summary>
+        /// A vehicle ticked as class 54 takes the class 54 recapture, federal and Quebec: 500, not
+        /// the class 55 amount of 300.
+        /// </summary>
+        [Fact]
+        public void Class54VehicleTakesTheClass54Recapture()
+        {
+            Assert.Equal(500m, Amount("T777_1", "T777_1", "T777_VehicleCCARecapture", "T777_1.T777_V1_Class54", true, "T777_2.Recapture_Cls54", 500m, "T777_2.Recapture_Cls55", 300m));
+            Assert.Equal(500m, Amount("T777QC_2", "T777QC_2", "T777_VehicleCCARecapture_QC", "T777QC_2.T777_V1_Class54_QC", true, "T777QC_4.Recapture_Cls54_QC", 500m, "T777QC_4.Recapture_Cls55_QC", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
