@@ -1415,6 +1415,16 @@ namespace Tests
             Assert.Equal(500m, Amount("T777QC_2", "T777QC_2", "T777_VehicleCCARecapture_QC", "T777QC_2.T777_V1_Class54_QC", true, "T777QC_4.Recapture_Cls54_QC", 500m, "T777QC_4.Recapture_Cls55_QC", 300m));
         }
 
+        /// <summary>
+        /// The Quebec tool repayment is never negative: proceeds of 100 on 500 of undeducted cost
+        /// give 0, not -400.
+        /// </summary>
+        [Fact]
+        public void QuebecToolRepaymentIsNeverNegative()
+        {
+            Assert.Equal(0m, Amount("T777QC_5", "T777QC_5", "T777WS2_ToolRepayment_QC", "T777QC_5.T777WS2_ToolDisposition_QC", 100m, "T777QC_5.T777WS2_ToolCost_QC", 2000m, "T777QC_5.T777WS2_ToolDeduction_QC", 1500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
