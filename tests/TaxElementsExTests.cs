@@ -1425,6 +1425,16 @@ namespace Tests
             Assert.Equal(0m, Amount("T777QC_5", "T777QC_5", "T777WS2_ToolRepayment_QC", "T777QC_5.T777WS2_ToolDisposition_QC", 100m, "T777QC_5.T777WS2_ToolCost_QC", 2000m, "T777QC_5.T777WS2_ToolDeduction_QC", 1500m));
         }
 
+        /// <summary>
+        /// The printed Quebec labour mobility row for previous trips adds its three columns: 40, 10
+        /// and 5 give 55.
+        /// </summary>
+        [Fact]
+        public void QuebecLabourMobilityPreviousTripsRowAddsItsThreeColumns()
+        {
+            Assert.Equal(55m, Amount("T777PQC_2", "T777PQC_2", "sanCalc2949_QC", "T777QC_6.MDPrev1_QC", 40m, "T777QC_6.MDPrev2_QC", 10m, "T777QC_6.MDPrev3_QC", 5m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
