@@ -1435,6 +1435,15 @@ namespace Tests
             Assert.Equal(55m, Amount("T777PQC_2", "T777PQC_2", "sanCalc2949_QC", "T777QC_6.MDPrev1_QC", 40m, "T777QC_6.MDPrev2_QC", 10m, "T777QC_6.MDPrev3_QC", 5m));
         }
 
+        /// <summary>
+        /// On the Quebec path, T929 line 23 also deducts line 22215: 50000 less 1000 gives 49000.
+        /// </summary>
+        [Fact]
+        public void T929QuebecIncomeDeductsLine22215()
+        {
+            Assert.Equal(49000m, Amount("T929", "T929", "T929_23", "T1_4Q.T1_4Q_1", 50000m, "T1_4Q.T1QLine22215", 1000m, "Province", 13m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
