@@ -1444,6 +1444,15 @@ namespace Tests
             Assert.Equal(49000m, Amount("T929", "T929", "T929_23", "T1_4Q.T1_4Q_1", 50000m, "T1_4Q.T1QLine22215", 1000m, "Province", 13m));
         }
 
+        /// <summary>
+        /// CNIL line C is line 18 (line 16 less line 17) less line 21: 5000 less 1000 gives 4000.
+        /// </summary>
+        [Fact]
+        public void CnilLineCStartsFromLine18()
+        {
+            Assert.Equal(4000m, Amount("T936_3", "T936_3", "T936_2_7", "T936_3.CNILLine16", 8000m, "T936_3.CNILLine18", 5000m, "T936_3.CNILLine19", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
