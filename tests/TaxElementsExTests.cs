@@ -1453,6 +1453,15 @@ namespace Tests
             Assert.Equal(4000m, Amount("T936_3", "T936_3", "T936_2_7", "T936_3.CNILLine16", 8000m, "T936_3.CNILLine18", 5000m, "T936_3.CNILLine19", 1000m));
         }
 
+        /// <summary>
+        /// T936 Chart A line 9 is line 7 plus the T2017 amount on line 8: 1000 and 200 give 1200.
+        /// </summary>
+        [Fact]
+        public void T936ChartALine9AddsTheT2017Amount()
+        {
+            Assert.Equal(1200m, Amount("T936_4", "T936_4", "SanCalc1976", "T936_4.T936_ChartA_Line9", 1000m, "T936_4.T936_ChartALine14", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
