@@ -1462,6 +1462,15 @@ namespace Tests
             Assert.Equal(1200m, Amount("T936_4", "T936_4", "SanCalc1976", "T936_4.T936_ChartA_Line9", 1000m, "T936_4.T936_ChartALine14", 200m));
         }
 
+        /// <summary>
+        /// The column A rate of TP-1029.8.33.13 comes from line 8A: 2,000,000 gives 2.03.
+        /// </summary>
+        [Fact]
+        public void TP1029833132ColumnARateComesFromLine8A()
+        {
+            Assert.Equal(2.03m, Amount("TP1029_8_33_13_2", "TP1029_8_33_13_2", "TP102983313_2_Line9A", "TP1029_8_33_13_2.TP102983313_2_Line8A", 2000000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
