@@ -1471,6 +1471,15 @@ namespace Tests
             Assert.Equal(2.03m, Amount("TP1029_8_33_13_2", "TP1029_8_33_13_2", "TP102983313_2_Line9A", "TP1029_8_33_13_2.TP102983313_2_Line8A", 2000000m));
         }
 
+        /// <summary>
+        /// Entered factors whose product is 1 (ia 0.5, ic 2) keep the factor 1 on line 32.
+        /// </summary>
+        [Fact]
+        public void TP1029836VPFactorsWithAProductOf1KeepTheFactor1()
+        {
+            Assert.Equal(1m, Amount("TP1029_8_36_VP_2", "TP1029_8_36_VP_2", "TP1029836VP_32", "TP1029_8_36_VP_2.TP1029836VP_301e", 0.5m, "TP1029_8_36_VP_2.TP1029836VP_303e", 2m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
