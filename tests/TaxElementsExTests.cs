@@ -1480,6 +1480,15 @@ namespace Tests
             Assert.Equal(1m, Amount("TP1029_8_36_VP_2", "TP1029_8_36_VP_2", "TP1029836VP_32", "TP1029_8_36_VP_2.TP1029836VP_301e", 0.5m, "TP1029_8_36_VP_2.TP1029836VP_303e", 2m));
         }
 
+        /// <summary>
+        /// The second dependant slot of TP-1029.8.61.64 follows the page: page 2 gives slot 6.
+        /// </summary>
+        [Fact]
+        public void TP102986164SecondSlotFollowsThePage()
+        {
+            Assert.Equal(6m, Amount("TP1029_8_61_64", "TP1029_8_61_64", "HRelative4", "TP1029_8_61_64_3.TP102986164Page", 2m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
