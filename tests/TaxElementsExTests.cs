@@ -1230,6 +1230,265 @@ namespace Tests
             Assert.Equal(1100m, Amount("T2209WS2", "T2209WS2", "T2209WS2_27", "T2203_2.FSurtax2203", 100m, "S1_2N.Line429BN", 1000m));
         }
 
+        /// <summary>
+        /// The fifth entry of the Schedule 550 co-op worksheet files EAmt5 (700), not EAmt1 (100).
+        /// </summary>
+        [Fact]
+        public void FifthCoopEntryFilesItsOwnEligibleAmount()
+        {
+            Assert.Equal(700m, Calculate("T2CIF", "CIF_S550_S550_2_COOP_WS_CETC2_10_COOP_WS_EAmt_ProcessScript", "S550_2", "COOP_WS_EAmt",
+                "COOP_WS.COOP_WS_EAmt1", 100m, "COOP_WS.COOP_WS_EAmt5", 700m).GetDecimalValue());
+        }
+
+        /// <summary>
+        /// Row 6 of the Schedule 444 mining rows sends its own column 1 amount, not row 1's.
+        /// </summary>
+        [Fact]
+        public void MiningRowSixSendsItsOwnAmount()
+        {
+            Assert.Equal(100m, Calculate("T2CIF", "CIF_S444_S444_S444Gp1_S444Mining_6_S444_Mine_1_1_ProcessScript", "S444", "S444_Mine_1_6",
+                "S444_0.S444_Mine_1_6", 100m, "S444_0.S444_Mine_1_1", 5m).GetDecimalValue());
+        }
+
+        /// <summary>
+        /// Net income before losses takes line 350 off once: line 300 of 10000 less 1000 is 9000.
+        /// </summary>
+        [Fact]
+        public void NetIncomeBeforeLossesTakesLine350OffOnce()
+        {
+            Assert.Equal(9000m, Amount("T2_3", "T2_3", "NIPreLosses", "T2_3.Line300", 10000m, "T2_3.Line350", 1000m));
+        }
+
+        /// <summary>
+        /// A fiscal year of 360 days (at least 51 weeks) keeps the full 500,000 business limit.
+        /// </summary>
+        [Fact]
+        public void YearOf51WeeksKeepsTheFullBusinessLimit()
+        {
+            Assert.Equal(500000m, Amount("T2_4", "T2_4", "Line410", "ID.T2_4TypeCorp", 1m, "ID.ValidExchangeRate", 1m, "DaysinFY", 360m));
+        }
+
+        /// <summary>
+        /// A CCPC's general tax reduction is on line 638 only; line 639 stays 0.
+        /// </summary>
+        [Fact]
+        public void CcpcGeneralReductionIsNotRepeatedOnLine639()
+        {
+            Assert.Equal(0m, Amount("T2_7", "T2_7", "Line639", "ID.T2_4TypeCorp", 1m, "T2_5.GTRCLineL", 1000m));
+        }
+
+        /// <summary>
+        /// The Part VI.2 tax entered on line 725 (field seeUser1) is part of the federal tax.
+        /// </summary>
+        [Fact]
+        public void Line725IsAddedToTheFederalTax()
+        {
+            Assert.Equal(1500m, Amount("T2_8", "T2_8", "FederalTax", "T2_8.Line700", 1000m, "T2_8.seeUser1", 500m));
+        }
+
+        /// <summary>
+        /// A disbursement base of 1,000,000 or less has no excess: lines 825 and 835 are 0.
+        /// </summary>
+        [Fact]
+        public void BaseUpToAMillionHasNoExcessQuota()
+        {
+            Assert.Equal(0m, Amount("T3010_11", "T3010_11", "T3010_825", "T3010_11.T3010_815", 500000m));
+            Assert.Equal(0m, Amount("T3010_11", "T3010_11", "T3010_835", "T3010_11.T3010_815", 500000m, "T3010_11.T3010_830", 0m));
+        }
+
+        /// <summary>
+        /// A business investment loss is the cost less the proceeds and adjustments: 1500 less
+        /// 1000 and 200 is 300.
+        /// </summary>
+        [Fact]
+        public void BusinessInvestmentLossIsCostLessProceeds()
+        {
+            Assert.Equal(300m, Amount("T4037_B", "T4037_B", "T4037_B_6", "T4037_B.T4037_B_4", 1000m, "T4037_B.T4037_B_5", 200m, "T4037_B.T4037_B_3", 1500m));
+        }
+
+        /// <summary>
+        /// The T1229 need total of the T5013 summary counts box 232 once: 100 in box 232 gives 100.
+        /// </summary>
+        [Fact]
+        public void T1229NeedCountsBox232Once()
+        {
+            Assert.Equal(100m, Amount("T5013Summary", "T5013Summary", "T5013_1T1229Need", "T5013_1.T5013_Box232", 100m));
+        }
+
+        /// <summary>
+        /// T657 line 19 takes line 18 off only once: line 19Sub of 800 (1000 less 200) gives 800.
+        /// </summary>
+        [Fact]
+        public void T657Line19SubtractsLine18Once()
+        {
+            Assert.Equal(800m, Amount("T657_1", "T657_1", "T657_Line19", "T657_1.T657_Line19Sub", 800m, "T657_1.T657_Line18", 200m));
+        }
+
+        /// <summary>
+        /// The T5 summary's box 19 share is rounded to cents like the other boxes: 100.11 split
+        /// 0.25 gives 25.03.
+        /// </summary>
+        [Fact]
+        public void T5Box19ShareIsRoundedToCents()
+        {
+            Assert.Equal(25.03m, Amount("T5Sum_1", "T5Sum_1", "T5Excludedbox19", "T5.T5Box19", 100.11m, "T5.T5Taxpayersplit", 0.25m));
+        }
+
+        /// <summary>
+        /// The first retirement income fund row of the first T4Rs page reads slip 0, as the first
+        /// savings plan row does.
+        /// </summary>
+        [Fact]
+        public void FirstIncomeFundRowStartsAtSlip0()
+        {
+            Assert.Equal(0m, Amount("T4Rs", "T4Rs", "T4Rs_T4Rs_T4Rs_91"));
+        }
+
+        /// <summary>
+        /// The T5004 summary is balanced when the grouped deductions add up to line 183: one row
+        /// of 500 on line 126 against a line 183 of 500.
+        /// </summary>
+        [Fact]
+        public void T5004SummaryIsBalancedWhenTheDeductionsMakeLine183()
+        {
+            Assert.False(Calculate("T5004Sum_1", "T5004Sum_1_TSUnBalance_Script", "T5004Sum_1", "TSUnBalance",
+                "T5004.T5004_183", 500m, "T5004.TSLineNo1", 126m, "T5004.TSLossDed1", 500m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// Line 558 of T661 is line 512 less lines 514 to 546, line 518 among them: 1000 with 100
+        /// on line 518 gives 900.
+        /// </summary>
+        [Fact]
+        public void T661Line558SubtractsLine518()
+        {
+            Assert.Equal(900m, Amount("T661_5", "T661_5", "S32Line558", "T661_5.S32Line512", 1000m, "T661_5.S32Line518", 100m));
+        }
+
+        /// <summary>
+        /// Line 23 of T691 takes line 22, never negative, when line 20 is positive: line 20 of 400
+        /// and line 21 of 1000 give 600.
+        /// </summary>
+        [Fact]
+        public void T691Line23TakesLine22WhenLine20IsPositive()
+        {
+            Assert.Equal(600m, Amount("T691_2", "T691_2", "T691_1_26", "T691_2.AMTLine24", 400m, "T691_2.T691_1_25", 1000m));
+        }
+
+        /// <summary>
+        /// Line 153 of T657 Part 3o follows the 2021 answer, as its neighbours do: a yes for 2021
+        /// carries line 150sub of 500 through.
+        /// </summary>
+        [Fact]
+        public void T657Part3oLine153FollowsThe2021Answer()
+        {
+            Assert.Equal(500m, Amount("T657_3o", "T657_3o", "T657_3oL153", "T657_Q.T657QQFP21Yes", true, "T657_3o.T657_3oL150Sub", 500m));
+        }
+
+        /// <summary>
+        /// T691 line 97 (regular net federal tax less the federal surtax) is floored at 0: a tax of
+        /// 100 and a surtax of 300 give 0, not -200.
+        /// </summary>
+        [Fact]
+        public void T691RegularTaxLessSurtaxIsNotNegative()
+        {
+            Assert.Equal(0m, Amount("T691_5", "T691_5", "AMTLine94", "T691_5.T691_3_34", 100m, "T691_5.T691_3_35", 300m));
+        }
+
+        /// <summary>
+        /// The Quebec non-eligible expense total counts the cultural-event column: 100 there gives 100.
+        /// </summary>
+        [Fact]
+        public void QuebecNonEligibleTotalCountsCulturalEvents()
+        {
+            Assert.Equal(100m, Amount("T777QC_1", "T777QC_1", "T777_TotalNonEliExp_QC", "T777QC_1.ExT777CulEnter_5_QC", 100m));
+        }
+
+        /// <summary>
+        /// A vehicle ticked as class 54 takes the class 54 recapture, federal and Quebec: 500, not
+        /// the class 55 amount of 300.
+        /// </summary>
+        [Fact]
+        public void Class54VehicleTakesTheClass54Recapture()
+        {
+            Assert.Equal(500m, Amount("T777_1", "T777_1", "T777_VehicleCCARecapture", "T777_1.T777_V1_Class54", true, "T777_2.Recapture_Cls54", 500m, "T777_2.Recapture_Cls55", 300m));
+            Assert.Equal(500m, Amount("T777QC_2", "T777QC_2", "T777_VehicleCCARecapture_QC", "T777QC_2.T777_V1_Class54_QC", true, "T777QC_4.Recapture_Cls54_QC", 500m, "T777QC_4.Recapture_Cls55_QC", 300m));
+        }
+
+        /// <summary>
+        /// The Quebec tool repayment is never negative: proceeds of 100 on 500 of undeducted cost
+        /// give 0, not -400.
+        /// </summary>
+        [Fact]
+        public void QuebecToolRepaymentIsNeverNegative()
+        {
+            Assert.Equal(0m, Amount("T777QC_5", "T777QC_5", "T777WS2_ToolRepayment_QC", "T777QC_5.T777WS2_ToolDisposition_QC", 100m, "T777QC_5.T777WS2_ToolCost_QC", 2000m, "T777QC_5.T777WS2_ToolDeduction_QC", 1500m));
+        }
+
+        /// <summary>
+        /// The printed Quebec labour mobility row for previous trips adds its three columns: 40, 10
+        /// and 5 give 55.
+        /// </summary>
+        [Fact]
+        public void QuebecLabourMobilityPreviousTripsRowAddsItsThreeColumns()
+        {
+            Assert.Equal(55m, Amount("T777PQC_2", "T777PQC_2", "sanCalc2949_QC", "T777QC_6.MDPrev1_QC", 40m, "T777QC_6.MDPrev2_QC", 10m, "T777QC_6.MDPrev3_QC", 5m));
+        }
+
+        /// <summary>
+        /// On the Quebec path, T929 line 23 also deducts line 22215: 50000 less 1000 gives 49000.
+        /// </summary>
+        [Fact]
+        public void T929QuebecIncomeDeductsLine22215()
+        {
+            Assert.Equal(49000m, Amount("T929", "T929", "T929_23", "T1_4Q.T1_4Q_1", 50000m, "T1_4Q.T1QLine22215", 1000m, "Province", 13m));
+        }
+
+        /// <summary>
+        /// CNIL line C is line 18 (line 16 less line 17) less line 21: 5000 less 1000 gives 4000.
+        /// </summary>
+        [Fact]
+        public void CnilLineCStartsFromLine18()
+        {
+            Assert.Equal(4000m, Amount("T936_3", "T936_3", "T936_2_7", "T936_3.CNILLine16", 8000m, "T936_3.CNILLine18", 5000m, "T936_3.CNILLine19", 1000m));
+        }
+
+        /// <summary>
+        /// T936 Chart A line 9 is line 7 plus the T2017 amount on line 8: 1000 and 200 give 1200.
+        /// </summary>
+        [Fact]
+        public void T936ChartALine9AddsTheT2017Amount()
+        {
+            Assert.Equal(1200m, Amount("T936_4", "T936_4", "SanCalc1976", "T936_4.T936_ChartA_Line9", 1000m, "T936_4.T936_ChartALine14", 200m));
+        }
+
+        /// <summary>
+        /// The column A rate of TP-1029.8.33.13 comes from line 8A: 2,000,000 gives 2.03.
+        /// </summary>
+        [Fact]
+        public void TP1029833132ColumnARateComesFromLine8A()
+        {
+            Assert.Equal(2.03m, Amount("TP1029_8_33_13_2", "TP1029_8_33_13_2", "TP102983313_2_Line9A", "TP1029_8_33_13_2.TP102983313_2_Line8A", 2000000m));
+        }
+
+        /// <summary>
+        /// Entered factors whose product is 1 (ia 0.5, ic 2) keep the factor 1 on line 32.
+        /// </summary>
+        [Fact]
+        public void TP1029836VPFactorsWithAProductOf1KeepTheFactor1()
+        {
+            Assert.Equal(1m, Amount("TP1029_8_36_VP_2", "TP1029_8_36_VP_2", "TP1029836VP_32", "TP1029_8_36_VP_2.TP1029836VP_301e", 0.5m, "TP1029_8_36_VP_2.TP1029836VP_303e", 2m));
+        }
+
+        /// <summary>
+        /// The second dependant slot of TP-1029.8.61.64 follows the page: page 2 gives slot 6.
+        /// </summary>
+        [Fact]
+        public void TP102986164SecondSlotFollowsThePage()
+        {
+            Assert.Equal(6m, Amount("TP1029_8_61_64", "TP1029_8_61_64", "HRelative4", "TP1029_8_61_64_3.TP102986164Page", 2m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;

@@ -27,7 +27,7 @@ namespace TaxElementsEx
             // and "T2_8" owns "FederalTax".
             d["Line726"] = Reference.MakeList("BCR_3", "seeCalc1121", null, "T2_8", "FederalTax");
             d["Line705"] = Reference.MakeList("T2_8", "FederalTax", null, "Comp5_2", "T2_Line705", null, "T183", "seeCalc202");
-            d["seeUser1"] = Reference.MakeList("Comp5_2", "T2_Line725");
+            d["seeUser1"] = Reference.MakeList("Comp5_2", "T2_Line725", null, "T2_8", "FederalTax");
             d["Line795"] = Reference.MakeList("T2_8", "TotalCredits", null, "Comp5_2", "T2_Line795");
             d["Line798"] = Reference.MakeList("T2_8", "TotalCredits", null, "Comp5_2", "T2_Line798");
             d["S3ColumnITotal"] = Reference.MakeList("S3_2", "S3B_6", null, "T2_6_2", "RDTOHLineR");
@@ -128,7 +128,7 @@ namespace TaxElementsEx
             d["T3010_885"] = Reference.MakeList("T3010_11", "T3010_890");
             d["T3010_880"] = Reference.MakeList("T3010_11", "T3010_885");
             // A group can name two dependents of the same form without a null between them.
-            d["T3010_870"] = Reference.MakeList("T3010_11", "T3010_880", "T3010_875");
+            d["T3010_870"] = Reference.MakeList("T3010_11", "T3010_880", "T3010_875", "T3010_890");
             d["T3010_860"] = Reference.MakeList("T3010_11", "T3010_865");
             d["T3010_855"] = Reference.MakeList("T3010_11", "T3010_860");
             d["T3010_850"] = Reference.MakeList("T3010_11", "T3010_860");
@@ -138,7 +138,7 @@ namespace TaxElementsEx
             d["T3010_830"] = Reference.MakeList("T3010_11", "T3010_835");
             d["T3010_820"] = Reference.MakeList("T3010_11", "T3010_840");
             d["T3010_825"] = Reference.MakeList("T3010_11", "T3010_830");
-            d["T3010_815"] = Reference.MakeList("T3010_11", "T3010_820", "T3010_825");
+            d["T3010_815"] = Reference.MakeList("T3010_11", "T3010_820", "T3010_825", "T3010_835");
             d["T3010_810"] = Reference.MakeList("T3010_11", "T3010_815");
             d["T3010_805"] = Reference.MakeList("T3010_11", "T3010_815");
             return d;

@@ -31,7 +31,7 @@ namespace TaxElementsEx {
 
   /// <summary>T5006_NB_PNB5006Box11_CUM_Script custom script</summary>
     public static void T5006_NB_PNB5006Box11_CUM_Script(CurrentContextCS Context) {
-      // Unlike Nova Scotia, the New Brunswick box 11 total does accumulate across slips.
+      // As in Nova Scotia, the New Brunswick box 11 total accumulates across slips.
       decimal s0 = Context.GetPrevious("T5006_NB", "PNB5006Box11_CUM");
       s0 = s0 + Context.GetValue("T5006_NB", "PNB5006Box11");
       Context.Assign("T5006_NB", "PNB5006Box11_CUM", Context.CurrentMultiple(), s0);
@@ -76,12 +76,12 @@ namespace TaxElementsEx {
   /// <summary>T5006_NB_T5006_NB_71_Script custom script</summary>
     public static void T5006_NB_T5006_NB_71_Script(CurrentContextCS Context) {
       // 20% of line 70 capped at the ceiling, with no rounding to cents, e.g. 1234.57 gives
-      // 246.914. The result is stored in T5006_NB_16, not in the field named by the script.
+      // 246.914. The result is stored in T5006_NB_71.
       decimal kPNBlabourcredit = Context.GetSystemValue("kPNBlabourcredit");
       decimal s0 = Context.GetValue("T5006_NB", "T5006_NB_70");
       decimal s1 = (s0 * 0.2M);
       decimal s2 = Context.Minimum(kPNBlabourcredit, s1);
-      Context.Assign("T5006_NB", "T5006_NB_16", Context.CurrentMultiple(), s2);
+      Context.Assign("T5006_NB", "T5006_NB_71", Context.CurrentMultiple(), s2);
       return;
     }
 

@@ -101,7 +101,7 @@ namespace TaxElementsEx
 
         public static void T5013_T5013Line221_Script(CurrentContextCS Context)
         {
-            Context.Assign("T5013", "T5013Line221", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T5013", "T5013AmountFunc", new object[] { 0x6c }));
+            Context.Assign("T5013", "T5013Line221", Context.CurrentMultiple(), Context.GetFunctionValueDouble("T5013", "T5013AmountFunc", new object[] { 0x69 }));
         }
 
         public static void T5013_T5013Line222_Script(CurrentContextCS Context)
@@ -869,7 +869,7 @@ namespace TaxElementsEx
             // zero or below add nothing.
             decimal foreignIncome = line55 + line57 + line351 + line81Total + line82Total;
             bool hasForeignIncome = foreignIncome > 0M;
-            bool flag2 = (countryValue != "") ? true : (countryValue != "3");
+            bool flag2 = (countryValue != "") && (countryValue != "3");
             decimal countryTotal = Context.SumAllCondionally("T2209WS1", "T2209WS1CountryValue", "Country", "=", countryValue);
             // A worksheet is needed only when some worksheet does not already carry this country,
             // which avoids adding a duplicate for a country that is already present.
@@ -1234,7 +1234,7 @@ namespace TaxElementsEx
             bool noLine511 = line511 == 0M;
             decimal line51 = Context.GetValue("T5013", "T5013Line51");
             bool hasLine51 = line51 > 0M;
-            Context.Assign("T5013", "T5013_EligibleDividendError", Context.CurrentMultiple(), noLine511 && hasLine51);
+            Context.Assign("T5013", "T5013_DividendError", Context.CurrentMultiple(), noLine511 && hasLine51);
         }
 
         public static void T5013_T5013Line705_Script(CurrentContextCS Context)

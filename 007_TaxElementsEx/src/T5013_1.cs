@@ -435,7 +435,7 @@ namespace TaxElementsEx
             // leave it clear.
             decimal tmp2 = tmp0 + tmp1;
             bool tmp3 = tmp2 != 0;
-            Context.Assign("T5013_1", "T5013_R", Context.CurrentMultiple(), tmp3);
+            Context.Assign("T5013_1", "T5013_1R", Context.CurrentMultiple(), tmp3);
             return;
         }
 
@@ -1255,7 +1255,7 @@ namespace TaxElementsEx
             bool tmp11 = tmp10 > 0;
             bool tmp12 = tmp1 != "";
             bool tmp13 = tmp1 != "3";
-            bool tmp14 = tmp12 ? true : tmp13;
+            bool tmp14 = tmp12 && tmp13;
             // A zero here means no worksheet row holds this country yet.
             decimal tmp15 = Context.SumAllCondionally("T2209WS1", "T2209WS1CountryValue", "Country", "=", tmp1);
             bool tmp16 = tmp15 == 0;
@@ -2643,7 +2643,7 @@ namespace TaxElementsEx
                 tmp5 = !tmp6;
             }
             bool tmp7 = tmp4 ? tmp5 : false;
-            Context.Assign("T5013", "T5013_1Box137Error", Context.CurrentMultiple(), tmp7);
+            Context.Assign("T5013", "T5013_1Box104Diag", Context.CurrentMultiple(), tmp7);
             return;
         }
 

@@ -10,7 +10,7 @@ namespace TaxElementsEx
 	{
 		/// <summary>
 		/// The flag is true when exactly one of two things holds: the project title is blank, or
-		/// salary plus materials plus contract costs is zero. Filled rows and fully empty rows both
+		/// salary plus materials plus contract plus lease costs is zero. Filled rows and fully empty rows both
 		/// give false. A title with no costs gives true, and so do costs with no title. Example:
 		/// title "P-1" with 0 + 0 + 0 gives false XOR true, which is true. A blank title with
 		/// salary 500 gives true XOR false, which is also true.
@@ -22,10 +22,11 @@ namespace TaxElementsEx
 			decimal value = Context.GetValue("T661Sup_1", "T661_6_ProjectSalary6");
 			decimal value2 = Context.GetValue("T661Sup_1", "T661_6_Projectmaterial6");
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract6");
-			// Only salary, materials and contract enter this test. Overhead and lease costs do
-			// not, so a row whose only cost is overhead or lease counts as zero here.
+			// Salary, materials, contract and lease costs enter this test, as on row 1. Overhead
+			// does not, so a row whose only cost is overhead counts as zero here.
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost6");
 			// The comparison is against exact decimal zero. Equal positive and negative amounts
 			// that cancel out are treated the same as an empty row.
 			bool bool_ = num == 0m;
@@ -51,15 +52,15 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Pulls the title for this row from S32Line200 on T661_2. The row index there is
-		/// CurrentMultiple() * 5 + 5. For copy 0 that is row 5, for copy 1 row 10, for copy 2 row
-		/// 15.
+		/// CurrentMultiple() * 15 + 5. For copy 0 that is row 5, for copy 1 row 20, for copy 2 row
+		/// 35.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project6_Script(CurrentContextCS Context)
 		{
 			// The offset rises by one per project number: Project6 uses +5 and Project20 uses +19.
 			// The int result is cast to decimal because the indexed GetValueStr overload takes a
 			// decimal row.
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 5);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 5);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
 			Context.Assign("T661Sup_1", "T661_6_Project6", Context.CurrentMultiple(), valueStr);
 		}
@@ -76,21 +77,22 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract7");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost7");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost7", Context.CurrentMultiple(), value4);
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 6. For example, copy 1 reads T661_2 row 11.
+		/// Row index is CurrentMultiple() * 15 + 6. For example, copy 1 reads T661_2 row 21.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project7_Script(CurrentContextCS Context)
 		{
 			// The offset must stay one above the previous project's, or titles will land on the
 			// wrong row of the supplementary page.
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 6);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 6);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project7", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project7", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -105,13 +107,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 7. For example, copy 2 reads T661_2 row 17.
+		/// Row index is CurrentMultiple() * 15 + 7. For example, copy 2 reads T661_2 row 37.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project8_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 7);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 7);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project8", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project8", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -127,6 +129,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract8");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost8");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost8", Context.CurrentMultiple(), value4);
@@ -144,13 +147,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 8. For example, copy 0 reads row 8.
+		/// Row index is CurrentMultiple() * 15 + 8. For example, copy 0 reads row 8.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project9_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 8);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 8);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project9", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project9", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -165,6 +168,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract9");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost9");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost9", Context.CurrentMultiple(), value4);
@@ -182,13 +186,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 9. For example, copy 1 reads row 14.
+		/// Row index is CurrentMultiple() * 15 + 9. For example, copy 1 reads row 24.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project10_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 9);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 9);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project10", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project10", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -203,6 +207,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract10");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost10");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost10", Context.CurrentMultiple(), value4);
@@ -220,23 +225,23 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 10. For example, copy 0 reads row 10.
+		/// Row index is CurrentMultiple() * 15 + 10. For example, copy 0 reads row 10.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project11_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 10);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 10);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project11", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project11", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 11. For example, copy 1 reads row 16.
+		/// Row index is CurrentMultiple() * 15 + 11. For example, copy 1 reads row 26.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project12_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 11);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 11);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project12", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project12", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -251,6 +256,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract11");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost11");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost11", Context.CurrentMultiple(), value4);
@@ -268,13 +274,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 12. For example, copy 0 reads row 12.
+		/// Row index is CurrentMultiple() * 15 + 12. For example, copy 0 reads row 12.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project13_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 12);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 12);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project13", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project13", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -289,6 +295,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract12");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost12");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost12", Context.CurrentMultiple(), value4);
@@ -306,13 +313,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 13. For example, copy 2 reads row 23.
+		/// Row index is CurrentMultiple() * 15 + 13. For example, copy 2 reads row 43.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project14_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 13);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 13);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project14", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project14", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -327,6 +334,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract13");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost13");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost13", Context.CurrentMultiple(), value4);
@@ -344,13 +352,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 14. For example, copy 0 reads row 14.
+		/// Row index is CurrentMultiple() * 15 + 14. For example, copy 0 reads row 14.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project15_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 14);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 14);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project15", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project15", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -365,6 +373,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract14");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost14");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost14", Context.CurrentMultiple(), value4);
@@ -382,23 +391,23 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 15. For example, copy 1 reads row 20.
+		/// Row index is CurrentMultiple() * 15 + 15. For example, copy 1 reads row 30.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project16_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 15);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 15);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project16", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project16", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 16. For example, copy 0 reads row 16.
+		/// Row index is CurrentMultiple() * 15 + 16. For example, copy 0 reads row 16.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project17_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 16);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 16);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project17", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project17", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -413,6 +422,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract15");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost15");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost15", Context.CurrentMultiple(), value4);
@@ -430,13 +440,13 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 17. For example, copy 0 reads row 17.
+		/// Row index is CurrentMultiple() * 15 + 17. For example, copy 0 reads row 17.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project18_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 17);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 17);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project18", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project18", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -462,19 +472,20 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract16");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost16");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost16", Context.CurrentMultiple(), value4);
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 18. For example, copy 1 reads row 23.
+		/// Row index is CurrentMultiple() * 15 + 18. For example, copy 1 reads row 33.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project19_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 18);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 18);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project19", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project19", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -500,20 +511,21 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract17");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost17");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost17", Context.CurrentMultiple(), value4);
 		}
 
 		/// <summary>
-		/// Row index is CurrentMultiple() * 5 + 19. This is the last of the fifteen offsets, 5
+		/// Row index is CurrentMultiple() * 15 + 19. This is the last of the fifteen offsets, 5
 		/// through 19.
 		/// </summary>
 		public static void T661Sup_1_T661_6_Project20_Script(CurrentContextCS Context)
 		{
-			decimal num = (decimal)(Context.CurrentMultiple() * 5 + 19);
+			decimal num = (decimal)(Context.CurrentMultiple() * 15 + 19);
 			string valueStr = Context.GetValueStr("T661_2", num, "S32Line200");
-			Context.Assign("T661_6", "T661_6_Project20", Context.CurrentMultiple(), valueStr);
+			Context.Assign("T661Sup_1", "T661_6_Project20", Context.CurrentMultiple(), valueStr);
 		}
 
 		/// <summary>
@@ -671,7 +683,7 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Column total of lease costs over rows 6 through 20. As with overhead, lease cost is not
+		/// Column total of lease costs over rows 6 through 20. Unlike overhead, lease cost is also
 		/// part of the validity check.
 		/// </summary>
 		public static void T661Sup_1_T661_6_ProjectLease_Total_Script(CurrentContextCS Context)
@@ -731,6 +743,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract18");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost18");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost18", Context.CurrentMultiple(), value4);
@@ -759,6 +772,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract19");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost19");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost19", Context.CurrentMultiple(), value4);
@@ -787,6 +801,7 @@ namespace TaxElementsEx
 			decimal value3 = Context.GetValue("T661Sup_1", "T661_6_Projectcontract20");
 			decimal num = value + value2;
 			num += value3;
+			num += Context.GetValue("T661Sup_1", "T661_6_LeaseCost20");
 			bool bool_ = num == 0m;
 			bool value4 = left ^ bool_;
 			Context.Assign("T661Sup_1", "ValidProjectCost20", Context.CurrentMultiple(), value4);
@@ -794,7 +809,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Full cost of project row 6 across all five columns. Example: 1000 + 200 + 300 + 50 + 150
-		/// = 1700. This is wider than the three-column sum used by ValidProjectCost6.
+		/// = 1700. This is wider than the four-column sum used by ValidProjectCost6.
 		/// </summary>
 		public static void T661Sup_1_T661_6Sup_ProjectCost6_Script(CurrentContextCS Context)
 		{
