@@ -491,26 +491,16 @@ namespace TaxElementsEx
 
 			decimal corpType = Context.GetValue("ID", "T2_4TypeCorp");
 
-			decimal ccpcReduction = 0;
-
 			decimal generalReduction = 0;
 
-			if (corpType > 0)
-			{
-
-
-				ccpcReduction = Context.GetValue("T2_5", "GTRCLineL");
-
-			}
-
-			else
+			if (corpType <= 0)
 			{
 
 				generalReduction = Context.GetValue("T2_5", "GTRLineV");
 
 			}
 
-			decimal result = (corpType > 0 ? 0 : generalReduction);
+			decimal result = generalReduction;
 
 
       Context.Assign("T2_7", "Line639", Context.CurrentMultiple(), result);

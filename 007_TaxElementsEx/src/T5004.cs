@@ -586,8 +586,6 @@ namespace TaxElementsEx
         /// </summary>
         public static void T5004_T5004_281_Script(CurrentContextCS Context)
         {
-            decimal a = Context.CurrentMultiple() * 15 + 1;
-            string b = Context.GetValueStr("T5003", "T5003ValildClaim");
             decimal c = 0;
             c = Context.GetValue("T5004", "T5004_275");
             bool d = !(c == -1);
