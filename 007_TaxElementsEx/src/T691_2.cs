@@ -147,7 +147,7 @@ namespace TaxElementsEx
             }
             // When line 20 is positive, line 22 is used, which is the size of the difference and
             // never negative. Example: line 20 = 400 and line 21 = 1,000 give 600.
-            decimal va52550 = (va51550) ? (Context.Maximum(va50150, -va50150)) : (va52050);
+            decimal va52550 = (va51550) ? (Context.Absolute(va50150)) : (va52050);
             Context.Assign("T691_2", "T691_1_26", Context.CurrentMultiple(), va52550);
         }
         public static void T691_2_Line6789_Script(CurrentContextCS Context)
