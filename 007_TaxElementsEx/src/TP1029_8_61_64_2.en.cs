@@ -21,7 +21,7 @@ namespace TaxElementsEx
             decimal v3 = Context.InstanceFromString(v1, v2);
             decimal _v = Context.GetValue("Quebec_Dep", v3, "RespiteServices");
 
-            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne423", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Respite3", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace TaxElementsEx
             // The reduction can never exceed kQcHCareGivMaxBase.
             decimal _v = Context.Minimum(v1, v2);
 
-            Context.Assign("H2", "Ligne47H1", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne473", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace TaxElementsEx
             decimal v3 = Context.InstanceFromString(v1, v2);
             decimal _v = Context.GetValue("Quebec_Dep", v3, "HLigne50");
 
-            Context.Assign("H2", "Ligne50H1", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne503", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace TaxElementsEx
             decimal v3 = Context.InstanceFromString(v1, v2);
             decimal _v = Context.GetValue("Quebec_Dep", v3, "RespiteServices");
 
-            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne423", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Respite4", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace TaxElementsEx
             decimal v3 = Context.InstanceFromString(v1, v2);
             decimal _v = Context.GetValue("Quebec_Dep", v3, "Quebec_Dep_39");
 
-            Context.Assign("H2", "Ligne42H2", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne424", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace TaxElementsEx
             decimal v3 = Context.InstanceFromString(v1, v2);
             decimal _v = Context.GetValue("Quebec_Dep", v3, "HLigne50");
 
-            Context.Assign("H2", "Ligne50H1", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne504", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
@@ -419,7 +419,7 @@ namespace TaxElementsEx
             decimal v2 = v1 * 0.3M;
             decimal _v = Context.Round(v2, 2);
 
-            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne494", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne267a", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
@@ -429,7 +429,7 @@ namespace TaxElementsEx
         {
             decimal _v = Context.GetValue("TP1029_8_61_64_2", "TP102986164_2_Ligne267a");
 
-            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne494", Context.CurrentMultiple(), _v);
+            Context.Assign("TP1029_8_61_64_2", "TP102986164_2_Ligne267", Context.CurrentMultiple(), _v);
         }
 
         /// <summary>
