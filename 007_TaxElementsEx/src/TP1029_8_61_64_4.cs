@@ -187,9 +187,8 @@ namespace TaxElementsEx
             // entered or assigned elsewhere.
             decimal eighty_10_12 = eighty_8_14 - o1029861642_363a;
             decimal eighty_10_14 = Context.Maximum(0, eighty_10_12);
-            // The result is written to 142a, not 364a, so it replaces the value 142a's own script
-            // produced, and the 364a that 143b reads is not set here.
-            Context.Assign("TP1029_8_61_64_4", "TP102986164_142a", Context.CurrentMultiple(), eighty_10_14);
+            // The result is written to 364a, which 143b reads.
+            Context.Assign("TP1029_8_61_64_4", "TP102986164_364a", Context.CurrentMultiple(), eighty_10_14);
         }
 
         /// <summary>
@@ -294,9 +293,9 @@ namespace TaxElementsEx
         {
             string instance2 = Context.GetValueStr("Quebec_Dep", "H3DependantInstances");
             decimal relIndex2 = Context.GetValue("TP1029_8_61_64_3", "TP102986164_RelE");
-            // Uses RelE without the plus-one offset, so 140b reads HLigne50 from the first
-            // dependant's record, the same one 140a reads.
-            decimal xDepInstKeys2 = Context.InstanceFromString(instance2, relIndex2);
+            // Uses RelE with the plus-one offset, as 132b does, so 140b reads HLigne50 from the
+            // second dependant's record.
+            decimal xDepInstKeys2 = Context.InstanceFromString(instance2, relIndex2 + 1m);
             decimal hLigne50 = Context.GetValue("Quebec_Dep", xDepInstKeys2, "HLigne50");
             Context.Assign("TP1029_8_61_64_4", "TP102986164_140b", Context.CurrentMultiple(), hLigne50);
         }
@@ -343,11 +342,10 @@ namespace TaxElementsEx
             decimal eighty_8_17 = Context.GetValue("TP1029_8_61_64_4", "TP102986164_142b");
             decimal o1029861642_363b = Context.GetValue("TP1029_8_61_64_4", "TP102986164_363b");
             // Here 363b is added, not subtracted as 363a is for the (a) line, and the sum goes to
-            // 143b rather than 364b.
+            // 364b.
             decimal eighty_10_14 = eighty_8_17 + o1029861642_363b;
-            // 143b's own script also assigns this field; whichever runs last decides the stored
-            // value.
-            Context.Assign("TP1029_8_61_64_4", "TP102986164_143b", Context.CurrentMultiple(), eighty_10_14);
+            // 143b's own script reads this field into its running total.
+            Context.Assign("TP1029_8_61_64_4", "TP102986164_364b", Context.CurrentMultiple(), eighty_10_14);
         }
 
         /// <summary>
