@@ -26,9 +26,8 @@ namespace TaxElementsEx
 		public static void TP1029_9_1_TP10299_01b_Script(CurrentContextCS Context)
 		{
 			decimal v_1 = Context.GetValue("TP1029_9_WS1", "TP10299WS1_01b");
-			// The numeric 01b value is written into TP10299_01a, the same target as the string 01a
-			// script.
-			Context.Assign("TP1029_9_1", "TP10299_01a", Context.CurrentMultiple(), v_1);
+			// The numeric 01b value is written into TP10299_01b.
+			Context.Assign("TP1029_9_1", "TP10299_01b", Context.CurrentMultiple(), v_1);
 		}
 
 		public static void TP1029_9_1_TP10299_02_Script(CurrentContextCS Context)
@@ -58,15 +57,14 @@ namespace TaxElementsEx
 			else
 				v_7 = Context.Concatenate(v_1, " ", v_2, " ", v_3, " ", v_4);
 			string v_ret = v_5 ? v_6 : v_7;
-			// Both the 03 and 04 scripts write into TP10299_02, the same field that the name
-			// script fills.
-			Context.Assign("TP1029_9_1", "TP10299_02", Context.CurrentMultiple(), v_ret);
+			// The joined address text is written into TP10299_03.
+			Context.Assign("TP1029_9_1", "TP10299_03", Context.CurrentMultiple(), v_ret);
 		}
 
 		public static void TP1029_9_1_TP10299_04_Script(CurrentContextCS Context)
 		{
 			string v_1 = Context.GetValueStr("TP1029_9_WS1", "TP10299WS1_04");
-			Context.Assign("TP1029_9_1", "TP10299_02", Context.CurrentMultiple(), v_1);
+			Context.Assign("TP1029_9_1", "TP10299_04", Context.CurrentMultiple(), v_1);
 		}
 
 		public static void TP1029_9_1_TP10299_05a_Script(CurrentContextCS Context)
