@@ -14,8 +14,7 @@ namespace TaxElementsEx
     {        
         /// <summary>
         /// Sets the flat amount per permit: 594 when the condition holds, otherwise 0. The result
-        /// goes to TP1029_9_2, not TP1029_9_4, so TP10299_55 reads this page's TP10299_53 from
-        /// whatever else fills it.
+        /// goes to this page's TP10299_53, which TP10299_55 reads.
         /// </summary>
         public static void TP1029_9_4_TP10299_53_Script(CurrentContextCS Context)
         {
@@ -31,7 +30,7 @@ namespace TaxElementsEx
                 TP10299_53 = 0;
             }
 
-            Context.Assign("TP1029_9_2", "TP10299_53", Context.CurrentMultiple(), TP10299_53);
+            Context.Assign("TP1029_9_4", "TP10299_53", Context.CurrentMultiple(), TP10299_53);
         }   
         /// <summary>
         /// Copies the permit count from TP1029_9_2 without checking the condition. The _55 script
@@ -181,8 +180,7 @@ namespace TaxElementsEx
             Context.Assign("TP1029_9_4", "TP10299_62", Context.CurrentMultiple(), TP10299_62);
         }        
         /// <summary>
-        /// This script also assigns TP10299_62, copying TP10299_52 from TP1029_9_3. Whichever of it
-        /// and the _62 script runs last decides the field's value.
+        /// This script assigns TP10299_63, copying TP10299_52 from TP1029_9_3.
         /// </summary>
         public static void TP1029_9_4_TP10299_63_Script(CurrentContextCS Context)
         {
@@ -198,7 +196,7 @@ namespace TaxElementsEx
             {
                 TP10299_62 = 0;
             }                    
-            Context.Assign("TP1029_9_4", "TP10299_62", Context.CurrentMultiple(), TP10299_62);
+            Context.Assign("TP1029_9_4", "TP10299_63", Context.CurrentMultiple(), TP10299_62);
         }
         /// <summary>
         /// Prorates the deduction. When TP10299_52 on TP1029_9_3 is 0, _62 passes through
