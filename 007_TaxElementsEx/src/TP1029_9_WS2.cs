@@ -21,7 +21,7 @@ namespace TaxElementsEx
             bool PrintEmpty = false;
 
             // CurrentMultiple() picks which instance of a repeated form this page belongs to.
-            Context.Assign(@"TP1029_9_WS1", @"TP1029_9WS2_Print", Context.CurrentMultiple(), PrintEmpty);
+            Context.Assign(@"TP1029_9_WS2", @"TP1029_9WS2_Print", Context.CurrentMultiple(), PrintEmpty);
         }
 
         /// <summary>
