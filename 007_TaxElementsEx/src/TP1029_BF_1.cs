@@ -87,7 +87,7 @@ namespace TaxElementsEx
             // below zero. For example, a total of 700 with 400 + 500 withheld gives -200, which is
             // stored as 0.
             decimal TP10292UnusedTuitionDeffFromPYear = Context.Maximum(0, TP10292UnusedTuitionDeferrediyos);
-            Context.Assign("TP1029_BF_1", "TP1029BF_10", Context.CurrentMultiple(), TP10292UnusedTuitionDeffFromPYear);
+            Context.Assign("TP1029_BF_1", "TP1029BF_20", Context.CurrentMultiple(), TP10292UnusedTuitionDeffFromPYear);
         }
         public static void TP1029_BF_1_TP1029BF_10_Script(CurrentContextCS Context)
         {
@@ -137,7 +137,7 @@ namespace TaxElementsEx
             // 0. For example, 300 - 450 gives 0.
             TP10292UnusedAmountfromT3 = TotalColumnamounts - TotalPensionColumnamounts;
             line214PriorYearTextValue = Context.Maximum(0, TP10292UnusedAmountfromT3);
-            Context.Assign("TP1029_BF_1", "TP1029BF_12", Context.CurrentMultiple(), line214PriorYearTextValue);
+            Context.Assign("TP1029_BF_1", "TP1029BF_22", Context.CurrentMultiple(), line214PriorYearTextValue);
         }
 
         public static void TP1029_BF_1_TP1029BF_12_Script(CurrentContextCS Context)
@@ -160,7 +160,7 @@ namespace TaxElementsEx
             decimal line214PriorYearTextValue;
 
             line214PriorYearTextValue = Context.GetValue("RL1_T4ASum_1", "CaseOCAT4A_Prior");
-            Context.Assign("TP1029_BF_1", "TP1029BF_13", Context.CurrentMultiple(), line214PriorYearTextValue);
+            Context.Assign("TP1029_BF_1", "TP1029BF_23", Context.CurrentMultiple(), line214PriorYearTextValue);
         }
         public static void TP1029_BF_1_TP1029BF_13_Script(CurrentContextCS Context)
         {
@@ -331,10 +331,10 @@ namespace TaxElementsEx
             BF_32 = 0;
             if (Ligne)
             {
-                BF_32 = Context.GetValue("TP1_D", "P_3_Prior");
+                BF_32 = Context.GetValue("TP1_D", "BF_31_Prior");
             }
             decimal Amounts = Ligne ? BF_32 : 0;
-            Context.Assign("TP1029_BF_1", "TP1029BF_40", Context.CurrentMultiple(), Amounts);
+            Context.Assign("TP1029_BF_1", "TP1029BF_41", Context.CurrentMultiple(), Amounts);
         }
 
         public static void TP1029_BF_1_TP1029BF_31_Script(CurrentContextCS Context)
