@@ -302,10 +302,10 @@ Context.Assign("TP1029_SA_2","TP1029SA_60",Context.CurrentMultiple(),v);
         }
         public static void TP1029_SA_2_TP1029_SA_Print2_Script(TaxElements.CurrentContextCS Context)
         {
-            // Copies the related page's print flag so page 1 reflects whether this page is
-            // printed.
+            // Copies the related page's print flag into this page's own field so it reflects
+            // whether this page is printed.
             bool b1 = Context.GetRelatedValueBool("TP1029_SA_1", "TP1029_SA_Print");
-Context.Assign("TP1029_SA_1","TP1029_SA_Print2",Context.CurrentMultiple(),b1);
+Context.Assign("TP1029_SA_2","TP1029_SA_Print2",Context.CurrentMultiple(),b1);
         }
         /// <summary>
         /// Marks two user-entry boxes at fixed form coordinates; the French layout is offset by one
