@@ -114,7 +114,7 @@ namespace TaxElementsEx
 		{
 			decimal v_Print3 = Context.GetValue("TP1029_TM_1", "TP1029TMPrint");
 			bool v_Greater_than4 = (v_Print3 > 0);
-			Context.Assign("TP1029_TM_1", "TP1029TMPrint2", Context.CurrentMultiple(), v_Greater_than4);
+			Context.Assign("TP1029_TM_2", "TP1029TMPrint2", Context.CurrentMultiple(), v_Greater_than4);
 		}
 
 		public static void TP1029_TM_2_Paint(IPrint g, StringFormat sf)
