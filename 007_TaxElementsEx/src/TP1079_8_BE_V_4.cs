@@ -175,7 +175,7 @@ namespace TaxElementsEx
         // This reads the row 3 country text from copy 0.
         String l1 = Context.GetValueStr( "T1135_Part6", 0, "T1135_PT6_Country3" );
 
-           Context.Assign( "TP1079_8_BE_V_4", "TP1079_46B3", Context.CurrentMultiple( ), l1 );
+           Context.Assign( "TP1079_8_BE_V_4", "TP1079_56B3", Context.CurrentMultiple( ), l1 );
         
         }
 
@@ -528,7 +528,7 @@ namespace TaxElementsEx
         // This reads the Part 7 row 3 country text.
         String l1 = Context.GetValueStr( "T1135_Part7", 0, "T1135_PT7_Country3" );
 
-           Context.Assign( "TP1079_8_BE_V_4", "TP1079_46B3", Context.CurrentMultiple( ), l1 );
+           Context.Assign( "TP1079_8_BE_V_4", "TP1079_58B3", Context.CurrentMultiple( ), l1 );
         
         }
 
