@@ -202,7 +202,7 @@ internal sealed class TP1129_RI
  }
 
  /// <summary>
- /// Stored under the key "TP1129RI_006".
+ /// Stored under the key "TP1129RI_06".
  /// </summary>
  public static void TP1129_RI_TP1129RI_06_Script(CurrentContextCS Context)
  {
@@ -210,13 +210,12 @@ internal sealed class TP1129_RI
   decimal vTP1129_RI_05;
   vTP1129_RI_05 = Context.GetValue("TP1129_RI","TP1129RI_05");
   TP1129_RI_006	= vTP1129_RI_05;
-  Context.Assign("TP1129_RI", "TP1129RI_006", Context.CurrentMultiple(), TP1129_RI_006);
+  Context.Assign("TP1129_RI", "TP1129RI_06", Context.CurrentMultiple(), TP1129_RI_006);
  }
 
  /// <summary>
- /// Reads the key "TP1129RI_06", not the "TP1129RI_006" written above, so the two keys must match
- /// before RI_05 can reach this step. Multiplies by 25.75 percent and rounds to 2 places. For
- /// example, 1000 * 0.2575 = 257.50.
+ /// Reads the key "TP1129RI_06" written above. Multiplies by 25.75 percent and rounds to 2
+ /// places. For example, 1000 * 0.2575 = 257.50.
  /// </summary>
  public static void TP1129_RI_TP1129RI_08_Script(CurrentContextCS Context)
  {
