@@ -181,9 +181,9 @@ namespace TaxElementsEx
 
 		public static void TP128_L18p_Script(CurrentContextCS Context)
 		{
-			// Reads copy 10000 of T776_1 rather than the related copy, unlike the other address
-			// fields.
-			string v_TRProv = Context.GetValueStr("T776_1", 10000, "T776Province");
+			// Reads the related copy of T776_1, like the other address fields. Adding 10000 to the
+			// instance gives the province as shown, as E2_T776_1 reads it.
+			string v_TRProv = Context.GetValueStr("T776_1", Context.CurrentMultiple() + 10000, "T776Province");
 			string v_UpperCase6 = Context.UpperCase(v_TRProv);
 			string RtnRow_Value = v_UpperCase6;
 			Context.Assign("TP128", "L18p", Context.CurrentMultiple(), RtnRow_Value);
