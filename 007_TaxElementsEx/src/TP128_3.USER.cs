@@ -43,7 +43,7 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2578_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "ExpenseSTR1");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2578", Context.CurrentMultiple(), fValue);
 		}
 		///<summary>
 		///c) Number of days calculated for such business expenses incurred
@@ -51,7 +51,7 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2577_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR_NC1");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2577", Context.CurrentMultiple(), fValue);
 		}
 		///<summary>
 		///b) Business days on which expenses were incurred
@@ -59,7 +59,7 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2576_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR1");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2576", Context.CurrentMultiple(), fValue);
 		}
 		///<summary>
 		///d) Value of non-capital costs
@@ -75,17 +75,17 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2575_Script(CurrentContextCS Context)
 		{
 			string fValue = Context.GetRelatedValueStr("T776_STR", "AddressSTR2");
-			Context.Assign("TP128_3", "SanUser2580", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2575", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2571_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "UnitSTR2");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2571", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2567_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "ExpenseSTR2");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2567", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2563_Script(CurrentContextCS Context)
 		{
@@ -95,7 +95,7 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2562_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR2");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2562", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanCalc3454_Script(CurrentContextCS Context)
 		{
@@ -105,27 +105,27 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2574_Script(CurrentContextCS Context)
 		{
 			string fValue = Context.GetRelatedValueStr("T776_STR", "AddressSTR3");
-			Context.Assign("TP128_3", "SanUser2580", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2574", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2570_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "UnitSTR3");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2570", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2566_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "ExpenseSTR3");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2566", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2561_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR_NC3");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2561", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2560_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR3");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2560", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanCalc3453_Script(CurrentContextCS Context)
 		{
@@ -135,27 +135,27 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2573_Script(CurrentContextCS Context)
 		{
 			string fValue = Context.GetRelatedValueStr("T776_STR", "AddressSTR4");
-			Context.Assign("TP128_3", "SanUser2580", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2573", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2569_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "UnitSTR4");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2569", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2565_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "ExpenseSTR4");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2565", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2559_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR_NC4");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2559", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2558_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR4");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2558", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanCalc3452_Script(CurrentContextCS Context)
 		{
@@ -165,27 +165,27 @@ namespace TaxElementsEx
 		public static void TP128_3_SanUser2556_Script(CurrentContextCS Context)
 		{
 			string fValue = Context.GetRelatedValueStr("T776_STR", "AddressSTR5");
-			Context.Assign("TP128_3", "SanUser2580", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2556", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2557_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "UnitSTR5");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2557", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2564_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "ExpenseSTR5");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2564", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2568_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR_NC5");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2568", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanUser2572_Script(CurrentContextCS Context)
 		{
 			decimal fValue = Context.GetRelatedValue("T776_STR", "DaysSTR5");
-			Context.Assign("TP128_3", "SanUser2579", Context.CurrentMultiple(), fValue);
+			Context.Assign("TP128_3", "SanUser2572", Context.CurrentMultiple(), fValue);
 		}
 		public static void TP128_3_SanCalc3451_Script(CurrentContextCS Context)
 		{
