@@ -459,14 +459,14 @@ namespace TaxElementsEx {
             Context.Assign("TP128_TP130_3", "TP128_TP130AD_176", Context.CurrentMultiple(), (decimal)dIE_57);
         }
         /// <summary>
-        /// Reads TP130AD_Print2 through the relationship and writes it back to TP128_TP130_2 for
-        /// the current multiple as a bool. The value is true only when its numeric form is greater
+        /// Reads TP130AD_Print2 through the relationship and writes it to TP130AD_Print3 on this page
+        /// for the current multiple as a bool. The value is true only when its numeric form is greater
         /// than zero.
         /// </summary>
         public static void TP128_TP130_3_TP130AD_Print3_Script(TaxElements.CurrentContextCS Context) {
             bool relationshipDiscriminant_TP130AD_PrintB_1 = Context.GetRelatedValueBool("TP128_TP130_2", "TP130AD_Print2");
             
-            Context.Assign("TP128_TP130_2", "TP130AD_Print2", Context.CurrentMultiple(), (bool)(Context.ToDouble(relationshipDiscriminant_TP130AD_PrintB_1) > 0M));
+            Context.Assign("TP128_TP130_3", "TP130AD_Print3", Context.CurrentMultiple(), (bool)(Context.ToDouble(relationshipDiscriminant_TP130AD_PrintB_1) > 0M));
         }
         /// <summary>
         /// English layout. It shades six entry cells in the column at x 286, one per schedule line,
