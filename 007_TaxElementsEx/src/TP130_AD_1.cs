@@ -190,8 +190,8 @@ namespace TaxElementsEx
         #region event Block TP130_AD_1.T2125QST_GST_Operating
 
         /// <summary>
-        /// This method stores its result in T2124_Comp and not in TP130_AD_1, so the value is
-        /// placed next to the SanCalc1651 passthrough.
+        /// This method stores its result in the T2125QST_GST_Operating field of TP130_AD_1,
+        /// which the QST total reads.
         /// </summary>
         static public void TP130_AD_1_T2125QST_GST_Operating_Script(TaxElements.CurrentContextCS Context)
         {
@@ -215,7 +215,7 @@ namespace TaxElementsEx
                 T2125Operating_QCTax = Context.GetRelatedValue("T2125_2", "T2125Operating_QCTax");
             }
             decimal operand2 = (quickMethodIndicator) ? goodsandservicesIncome : T2125Operating_QCTax;
-            Context.Assign("T2124_Comp", "T2125_GST_Operating", Context.CurrentMultiple(), operand2);
+            Context.Assign("TP130_AD_1", "T2125QST_GST_Operating", Context.CurrentMultiple(), operand2);
         }
 
 
@@ -237,7 +237,7 @@ namespace TaxElementsEx
         #region event Block TP130_AD_1.T2125QST_GST_Partnership
 
         /// <summary>
-        /// The result is written to T2124_Comp, the same field that SanCalc1652 copies. Under the
+        /// The result is written to T2125QST_GST_Partnership in TP130_AD_1. Under the
         /// quick method it is always 0.
         /// </summary>
         static public void TP130_AD_1_T2125QST_GST_Partnership_Script(TaxElements.CurrentContextCS Context)
@@ -249,7 +249,7 @@ namespace TaxElementsEx
                 goodsandservicesIncome = Context.GetRelatedValue("T2125_2", "T2125Partner_QCTax");
             }
             decimal operand2 = (quickmethodIndicator) ? 0 : goodsandservicesIncome;
-            Context.Assign("T2124_Comp", "T2125_GST_Partnership", Context.CurrentMultiple(), operand2);
+            Context.Assign("TP130_AD_1", "T2125QST_GST_Partnership", Context.CurrentMultiple(), operand2);
 
         }
 
@@ -287,7 +287,7 @@ namespace TaxElementsEx
                 goodsandservicesIncome = Context.Round(PreRounded, 2);
             }
             decimal operand2 = (quickMethodIndicator) ? 0 : goodsandservicesIncome;
-            Context.Assign("T2124_Comp", "T2125_GST_Home", Context.CurrentMultiple(), operand2);
+            Context.Assign("TP130_AD_1", "T2125QST_GST_Home", Context.CurrentMultiple(), operand2);
         }
 
 
@@ -329,9 +329,9 @@ namespace TaxElementsEx
                 goodsandservicesIncome = Context.Round(Results, 2);
             }
             decimal operand2 = (quickMethodIndicator) ? goodsandservicesIncome : 0;
-            // This result is written to T2125_GST_CCA in T2124_Comp, which is the field that
-            // SanCalc1657 reads back.
-            Context.Assign("T2124_Comp", "T2125_GST_CCA", Context.CurrentMultiple(), operand2);
+            // This result is written to T2125QST_GST_CCA in TP130_AD_1, which is the field that
+            // the QST total reads.
+            Context.Assign("TP130_AD_1", "T2125QST_GST_CCA", Context.CurrentMultiple(), operand2);
         }
 
 
@@ -407,7 +407,7 @@ namespace TaxElementsEx
             // The subtraction is not floored at zero, so a rebate larger than the tax lowers the
             // total.
             decimal T2125_GST_CCAVehicle = operand3 + operand4 + operand5;
-            Context.Assign("T2124_Comp", "T2125_GST_CCAVehicle", Context.CurrentMultiple(), T2125_GST_CCAVehicle);
+            Context.Assign("TP130_AD_1", "T2125QST_GST_CCAVehicle", Context.CurrentMultiple(), T2125_GST_CCAVehicle);
         }
 
 
