@@ -13,7 +13,7 @@ namespace TaxElementsEx {
 			{
 				string V1;
 				V1 = Context.GetRelatedValueStr("TP80", "E14");
-				Context.Assign("TP130_AD_2", "TP130AD_010", Context.CurrentMultiple(), V1);
+				Context.Assign("TP130_AD_2", "TP130AD_B010", Context.CurrentMultiple(), V1);
 			}
 
 			public static void TP130_AD_2_TP130AD_B020_Script(TaxElements.CurrentContextCS Context)
