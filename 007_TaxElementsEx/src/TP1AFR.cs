@@ -1914,15 +1914,15 @@ namespace TaxElementsEx
 			xReleve16Grp.AddElement("NomEmetteur", AttrDict);
 			AttrDict.Clear();
 
-			// Three elements here share cell "RL_16_3": A_GainCapital, SecondBeneficiaire and
-			// NomFiducie. Any change to that cell affects all three.
-			AttrDict.Add("CellName", "RL_16_3");
+			// SecondBeneficiaire and NomFiducie carry the shared "cellName" value, so cell
+			// "RL_16_3" belongs to A_GainCapital alone.
+			AttrDict.Add("CellName", "cellName");
 			AttrDict.Add("Type", "Simple");
 			AttrDict.Add("ValueFormat", "Integral");
 			xReleve16Grp.AddElement("SecondBeneficiaire", AttrDict);
 			AttrDict.Clear();
 			
-			AttrDict.Add("CellName", "RL_16_3");
+			AttrDict.Add("CellName", "cellName");
 			AttrDict.Add("Type", "Simple");
 			AttrDict.Add("ValueFormat", "Integral");
 			xReleve16Grp.AddElement("NomFiducie", AttrDict);
@@ -2979,8 +2979,8 @@ namespace TaxElementsEx
 			AttrDict.Clear();
 			
 			AttrDict.Add("CellName", "cellName");
-			AttrDict.Add("Type", "Text");
-			AttrDict.Add("ValueFormat", "Integral");
+			AttrDict.Add("Type", "Simple");
+			AttrDict.Add("ValueFormat", "Text");
 			xfeuilletT4E.AddElement("NomEmetteur", AttrDict);
 			AttrDict.Clear();
 
