@@ -79,7 +79,7 @@ namespace TaxElementsEx
 
 
 
-            Context.Assign("T1_3", "Line101_Line3", Context.CurrentMultiple(), emergency_service_volunteer);
+            Context.Assign("TP1Sum_Line101", "Line101_Line3", Context.CurrentMultiple(), emergency_service_volunteer);
             
         } // End of TP1Sum_Line101_Line101_Line3_Script
 
@@ -95,7 +95,7 @@ namespace TaxElementsEx
 
 
 
-            Context.Assign("TP1_2", "Line101_Line4", Context.CurrentMultiple(), TP1_1_forwork_income_foreign);
+            Context.Assign("TP1Sum_Line101", "Line101_Line4", Context.CurrentMultiple(), TP1_1_forwork_income_foreign);
             
         } // End of TP1Sum_Line101_Line101_Line4_Script
 
@@ -115,7 +115,7 @@ namespace TaxElementsEx
 
 
 
-            Context.Assign("TP1Sum_Line101", "SanCalc3581", Context.CurrentMultiple(), total_income_for_status_indians);
+            Context.Assign("TP1Sum_Line101", "Line101_Line5", Context.CurrentMultiple(), total_income_for_status_indians);
             
         } // End of TP1Sum_Line101_Line101_Line5_Script
 
@@ -132,7 +132,7 @@ namespace TaxElementsEx
 
 
 
-            Context.Assign("TP1Sum_Line101", "SanCalc3581", Context.CurrentMultiple(), TP1_2_T1212_Line6521);
+            Context.Assign("TP1Sum_Line101", "Line101_Line6", Context.CurrentMultiple(), TP1_2_T1212_Line6521);
             
         } // End of TP1Sum_Line101_Line101_Line6_Script
 
@@ -148,7 +148,7 @@ namespace TaxElementsEx
 
 
 
-            Context.Assign("TP1_2", "Ligne101", Context.CurrentMultiple(), TP1_2_RL_25Sum_1_RL25S_BoxD1);
+            Context.Assign("TP1Sum_Line101", "Line101_Line7", Context.CurrentMultiple(), TP1_2_RL_25Sum_1_RL25S_BoxD1);
             
         } // End of TP1Sum_Line101_Line101_Line7_Script
 
