@@ -53,7 +53,7 @@ namespace TaxElementsEx
 			}
 			decimal __ret  =PartBorC?PartBorC01:0;
 			decimal Line248_Line2  =Context.Round(__ret,2);
-			Context.Assign("TP1Sum_Line101","Line248_Line2",Context.CurrentMultiple(),Line248_Line2);
+			Context.Assign("TP1Sum_Line248","Line248_Line2",Context.CurrentMultiple(),Line248_Line2);
     
     }
     /// <summary>
@@ -70,7 +70,7 @@ namespace TaxElementsEx
 			}
 			decimal __ret  =PartBorC?PartBorC01:0;
 			decimal Line248_Line3  =Context.Round(__ret,2);
-			Context.Assign("T1_3","Line248_Line3",Context.CurrentMultiple(),Line248_Line3);
+			Context.Assign("TP1Sum_Line248","Line248_Line3",Context.CurrentMultiple(),Line248_Line3);
     
     }
     /// <summary>
@@ -80,7 +80,7 @@ namespace TaxElementsEx
     {
     			decimal Ligne26R =Context.GetValue("R","Ligne26R");
 			decimal Line248_Line4  =Context.Round(Ligne26R,2);
-			Context.Assign("TP1_2","Line248_Line4",Context.CurrentMultiple(),Line248_Line4);
+			Context.Assign("TP1Sum_Line248","Line248_Line4",Context.CurrentMultiple(),Line248_Line4);
     
     }
     /// <summary>
@@ -129,7 +129,7 @@ namespace TaxElementsEx
 			}
 			decimal __ret  =PartBorC?0:PartBorC01;
 			decimal Line445_Line2  =Context.Round(__ret,2);
-			Context.Assign("TP1Sum_Line101","Line445_Line2",Context.CurrentMultiple(),Line445_Line2);
+			Context.Assign("TP1Sum_Line248","Line445_Line2",Context.CurrentMultiple(),Line445_Line2);
     
     }
     /// <summary>
@@ -352,7 +352,7 @@ namespace TaxElementsEx
 			decimal Line447_Line13 =Context.GetValue("TP1Sum_Line248","Line447_Line13");
 			bool vrai14 =Line447_Line13>0;
 			decimal TP1Sum_Line248Print  =Context.ToDouble(vrai)+Context.ToDouble(vrai11)+Context.ToDouble(vrai14);
-			Context.Assign("TP1Sum_Line101","TP1Sum_Line248Print",Context.CurrentMultiple(),TP1Sum_Line248Print);
+			Context.Assign("TP1Sum_Line248","TP1Sum_Line248Print",Context.CurrentMultiple(),TP1Sum_Line248Print);
 
     }
     /// <summary>
@@ -589,20 +589,20 @@ namespace TaxElementsEx
         sf.Alignment = StringAlignment.Center;
         g.DrawString("3", TaxFonts.Font4, Brushes.Black, new RectangleF(750F, 257F, 15F, 16F), sf, false);
         sf.Alignment = StringAlignment.Near;
-        g.DrawString("Cotisation au RRQ sur les revenus d'un travail autonome", TaxFonts.Font8, Brushes.Navy, new RectangleF(48F, 294F, 594F, 23F), sf, false);
-        g.DrawString("Cotisation au RRQ sur les revenus d'un travail autonome (Annexe U)", TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 321F, 570F, 16F), sf, true);
+        g.DrawString("Paiement en trop au Régime de rentes du Québec (RRQ) ou au\u00A0Régime de pensions du Canada (RPC)", TaxFonts.Font8, Brushes.Navy, new RectangleF(48F, 294F, 594F, 23F), sf, false);
+        g.DrawString("Paiement en trop au RRQ ou au\u00A0RPC (grille de calcul)", TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 321F, 570F, 16F), sf, true);
         sf.Alignment = StringAlignment.Center;
         g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(627F, 321F, 15F, 16F), sf, false);
         g.DrawString("1", TaxFonts.Font4, Brushes.Black, new RectangleF(749F, 321F, 15F, 16F), sf, false);
         sf.Alignment = StringAlignment.Near;
-        g.DrawString("Cotisation au RRQ sur les revenus d'un travail autonome (LE-35)", TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 345F, 570F, 16F), sf, true);
+        g.DrawString("Paiement en trop au RRQ ou au\u00A0RPC (LE-35)", TaxFonts.Font4, Brushes.Black, new RectangleF(48F, 345F, 570F, 16F), sf, true);
         sf.Alignment = StringAlignment.Center;
         g.DrawString("+", TaxFonts.Font4, Brushes.Black, new RectangleF(627F, 345F, 15F, 16F), sf, false);
         g.DrawString("2", TaxFonts.Font4, Brushes.Black, new RectangleF(749F, 345F, 15F, 16F), sf, false);
         sf.Alignment = StringAlignment.Near;
         g.DrawString("=", TaxFonts.Font4, Brushes.Black, new RectangleF(627F, 368F, 15F, 16F), sf, false);
         sf.Alignment = StringAlignment.Far;
-        g.DrawString("Cotisation au RRQ sur les revenus d'un travail autonome (Ligne 445)", TaxFonts.Font12, Brushes.Navy, new RectangleF(48F, 369F, 570F, 16F), sf, true);
+        g.DrawString("Paiement en trop au RRQ ou au\u00A0RPC (ligne 452)", TaxFonts.Font12, Brushes.Navy, new RectangleF(48F, 369F, 570F, 16F), sf, true);
         sf.Alignment = StringAlignment.Center;
         g.DrawString("3", TaxFonts.Font4, Brushes.Black, new RectangleF(749F, 369F, 15F, 16F), sf, false);
         sf.Alignment = StringAlignment.Near;
