@@ -2205,7 +2205,7 @@ namespace TaxElementsEx {
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			sf.LineAlignment = System.Drawing.StringAlignment.Center;
 
-			g.DrawString( "Montant net des subventions de recherche (ligne 154 du guide)" ,TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(52 , 1081 , 616 , 16) , sf , true);
+			g.DrawString( "Montant net des subventions de recherche (ligne 154 du guide)" ,TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(52 , 1057 , 616 , 16) , sf , true);
 			g.FillUserEntryField(671 , 1057 , 94 , 16, false);
 
 
@@ -2213,7 +2213,7 @@ namespace TaxElementsEx {
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			sf.LineAlignment = System.Drawing.StringAlignment.Center;
 
-			g.DrawString( "Total des montants des lignes 22 à 26 de l’annexe L. Ne tenez pas compte des pertes." ,TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(52 , 1105 , 616 , 16) , sf , true);
+			g.DrawString( "Total des montants des lignes 22 à 26 de l’annexe L. Ne tenez pas compte des pertes." ,TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(52 , 1081 , 616 , 16) , sf , true);
 			g.FillUserEntryField(671 , 1081 , 94 , 16, false);
 
 
@@ -2221,7 +2221,7 @@ namespace TaxElementsEx {
 			sf.Alignment = System.Drawing.StringAlignment.Near;
 			sf.LineAlignment = System.Drawing.StringAlignment.Center;
 
-			g.DrawString( "Prestations du Programme de protection des salariés (ligne 154, point 12)" ,TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(52 , 1057 , 616 , 16) , sf , true);
+			g.DrawString( "Prestations du Programme de protection des salariés (ligne 154, point 12)" ,TaxFonts.Font4,System.Drawing.Brushes.Black,new System.Drawing.RectangleF(52 , 1105 , 616 , 16) , sf , true);
 			g.FillUserEntryField(671 , 1105 , 94 , 16, false);
 
 
