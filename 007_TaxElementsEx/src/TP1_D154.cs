@@ -44,9 +44,11 @@ internal sealed class TP1_D154
 			var x67 = Context.GetValueStr("TP1_D154", $"TP1_D2_79"); // Codes
 
 			// TP1_D2_78 holds codes 01 to 06 and TP1_D2_79 holds codes 07 to 16, and joining them
-			// keeps the codes in ascending order. Each code carries its own leading space, so the
-			// result reads like " 01 03 07".
-			x0s = Context.Concatenate(x66, x67);
+			// with code 19 last keeps the codes in ascending order. Each code carries its own
+			// leading space, so the result reads like " 01 03 07".
+			var x68 = Context.GetValue("TP1_D154", $"Ligne154p19");
+			var x69 = (x68 > 0) ? " 19" : "";
+			x0s = Context.Concatenate(x66, x67, x69);
 		}
 		// For any code other than 66, this part of the list stays empty.
 		var x0x = (x0_) ? x0s : "";
