@@ -389,9 +389,8 @@ namespace TaxElementsEx
 			// this runs.
 			decimal mShow0149A2 = Context.GetValue("TP1_D2", "TP1_D2_34") > Context.GetValue("RL_5Sum_1", "Releve5E") ? 1 : 0;
 
-			// This writes a 0 or 1 into TP1_D2_28, the same field set by the TP1_D2_28 script, so
-			// the value of TP1_D2_28 depends on which of the two runs last.
-			Context.Assign("TP1_D2", "TP1_D2_28", Context.CurrentMultiple(), mShow0149A2);
+			// This writes a 0 or 1 into H0149A2.
+			Context.Assign("TP1_D2", "H0149A2", Context.CurrentMultiple(), mShow0149A2);
 		}
 		/// <summary>
 		/// @TP1_D2_TP1_D2_30_Script
