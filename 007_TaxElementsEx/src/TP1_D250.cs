@@ -187,13 +187,14 @@ namespace TaxElementsEx
                 r06f12 = Context.GetValue(TP1_D250Page, Ligne250p9);
                 r06f13 = r06f12 > 0m ? " 09" : "";
 
-                // Code 10 is never tested, and code 13 is also left out of this list even though
-                // TP1_D3_54 counts line 13. A single 13 therefore shows only through TP1_D3_54.
+                // Code 10 is never tested.
                 r06f14 = Context.GetValue(TP1_D250Page, Ligne250p11);
                 r06f15 = r06f14 > 0m ? " 11" : "";
 
                 r06f16 = Context.GetValue(TP1_D250Page, Ligne250p12);
                 r06f17 = r06f16 > 0m ? " 12" : "";
+
+                string r06f24 = Context.GetValue(TP1_D250Page, Ligne250p13) > 0m ? " 13" : "";
 
                 r06f18 = Context.GetValue(TP1_D250Page, Ligne250p14);
                 r06f19 = r06f18 > 0m ? " 14" : "";
@@ -209,7 +210,7 @@ namespace TaxElementsEx
                 r06f25 = r06f01 ? " 17" : "";
 
                 r06f03 = Context.Concatenate(r06f07, r06f09, r06f11, r06f13, r06f15, r06f17,
-                r06f19, r06f21, r06f23, r06f25);
+                r06f24, r06f19, r06f21, r06f23, r06f25);
             }
             else // this must be the text version
             {
