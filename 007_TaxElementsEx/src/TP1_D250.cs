@@ -242,11 +242,11 @@ namespace TaxElementsEx
         static public void TP1_D250_TP1_D3_55_Script(CurrentContextCS Context)
         {
             // TP1_D3_54 holds a number from 0 up to 77. It is formatted with no decimals and a
-            // leading zero is added: a single code 3 gives "03", code 12 gives "012", and the
-            // marker 77 gives "077". An empty schedule gives "00".
+            // one-digit code gets a leading zero: a single code 3 gives "03", code 12 stays "12",
+            // and the marker 77 stays "77". An empty schedule gives "00".
             decimal r07f01 = Context.GetValue(TP1_D250Page, TP1_D3_54);
             string r07f02 = Context.DoubleToStr(r07f01, 0m);
-            string r07f03 = Context.Concatenate("0", r07f02);
+            string r07f03 = r07f01 < 10m ? Context.Concatenate("0", r07f02) : r07f02;
 
             Context.Assign(TP1_D250Page, TP1_D3_55, Context.CurrentMultiple(), r07f03);
         }

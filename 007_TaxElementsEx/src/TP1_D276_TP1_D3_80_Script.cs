@@ -16,8 +16,9 @@ decimal D3S79 = Context.GetValue("TP1_D276", "TP1_D3_79");
 // Formats the code from TP1_D3_79 with no decimals, so it must run after that line is computed.
 string ret = Context.DoubleToStr(D3S79, 0);
 // A leading "0" makes single-digit codes two characters wide, like the printed boxes: 4 becomes
-// "04". A code of 28 becomes "028".
-ret = Context.Concatenate(new object[] {"0",ret});
+// "04". A code of 28 stays "28".
+if (ret.Length < 2)
+    ret = Context.Concatenate(new object[] {"0",ret});
 Context.Assign("TP1_D276", "TP1_D3_80", Context.CurrentMultiple(), ret);
         }
     }
