@@ -58,10 +58,10 @@ namespace TaxElementsEx
 			// TP1_D297_TP1_D3_153_Script.
 			decimal ValL397 = Context.GetValue("TP1_D297", "TP1_D3_153");
 
-			// The code is formatted with no decimals and then prefixed with "0". For example, code
-			// 6 gives "06".
+			// The code is formatted with no decimals and, when below 10, prefixed with "0". For
+			// example, code 6 gives "06".
 			string Line397 = Context.DoubleToStr(ValL397, 0);
-			var Value = Context.Concatenate("0", Line397);
+			var Value = Context.Concatenate(ValL397 < 10 ? "0" : "", Line397);
 			Context.Assign("TP1_D297", "TP1_D3_154", Context.CurrentMultiple(), Value);
 		}
 
@@ -530,7 +530,7 @@ namespace TaxElementsEx
 			// This total reads Ligne297p2 through Ligne297p25 only. Ligne297p26, the "Other"
 			// amount, is not among the values read here.
 			decimal Sum = Context.Sum("TP1_D297", Box1, Box2, Box3, Box4, Box5, Box6, Box7, Box8, Box9, Box10,
-											Box11, Box12, Box13, Box14, Box15, Box16, Box17, Box18, Box19, Box20, Box20);
+											Box11, Box12, Box13, Box14, Box15, Box16, Box17, Box18, Box19, Box20);
 			Context.Assign("TP1_D297", "Ligne297G2", Context.CurrentMultiple(), Sum);
 		}
 
