@@ -161,7 +161,7 @@ namespace TaxElementsEx
 			decimal f_RL1T4Sum_D1 = Context.GetValue("RL1_T4Sum_1","RL1Sum_D1Deduction");
 			// The result adds the RL-1/T4A box D-1 amount to the RL-1 summary D-1 deduction.
 			decimal dLine207p13D = f_RL1T4ACaseD1 + f_RL1T4Sum_D1;
-			Context.Assign("TP1_D3","TP1_207p10", Context.CurrentMultiple(), dLine207p13D);
+			Context.Assign("TP1_D3","Line207p13D", Context.CurrentMultiple(), dLine207p13D);
 		}
 
 		public static void TP1_D3_Ligne207p9Text_Script (CurrentContextCS Context)
@@ -226,7 +226,7 @@ namespace TaxElementsEx
 		{
 			//INTERNAL CALCULATION RULE 18 (script):  C22
 			decimal dTP1_D2_102 = Context.GetValue("T1Sum_Line22900","Deduction_Other");
-			Context.Assign("TP1_D3","TP1_D2_102", Context.CurrentMultiple(), dTP1_D2_102);
+			Context.Assign("TP1_D3","Line207p13E", Context.CurrentMultiple(), dTP1_D2_102);
 		}
 
 		public static void TP1_D3_TP1_D2_102_Script (CurrentContextCS Context)
@@ -376,14 +376,14 @@ namespace TaxElementsEx
 		{
 			//INTERNAL CALCULATION RULE 25 (script):   C306
 			string sLName = Context.GetValueStr("Deduction","SupPaidLname1");
-			Context.Assign("TP1_D3","Prenom224", Context.CurrentMultiple(), sLName);
+			Context.Assign("TP1_D3","Nom224", Context.CurrentMultiple(), sLName);
 		}
 
 		public static void TP1_D3_Ligne225Totala_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 26 (script):   C308
 			decimal dTotala = Context.GetValue("Deduction","SupPaidMade1");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotala);
+			Context.Assign("TP1_D3","Ligne225Totala", Context.CurrentMultiple(), dTotala);
 		}
 
 		public static void TP1_D3_Ligne225a_Script (CurrentContextCS Context)
@@ -426,21 +426,21 @@ namespace TaxElementsEx
 		{
 			//INTERNAL CALCULATION RULE 30 (script):   C314
 			string sLName = Context.GetValueStr("Deduction","SupPaidLname2");
-			Context.Assign("TP1_D3","Prenom2242", Context.CurrentMultiple(), sLName);
+			Context.Assign("TP1_D3","Nom2242", Context.CurrentMultiple(), sLName);
 		}
 
 		public static void TP1_D3_Ligne225Totalb_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 31 (script):   C316
 			decimal dTotala = Context.GetValue("Deduction","SupPaidMade2");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotala);
+			Context.Assign("TP1_D3","Ligne225Totalb", Context.CurrentMultiple(), dTotala);
 		}
 
 		public static void TP1_D3_Ligne225b_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 32 (script):   C317
 			decimal dTotalb = Context.GetValue("Deduction","SupPaidClaim2");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotalb);
+			Context.Assign("TP1_D3","Ligne225b", Context.CurrentMultiple(), dTotalb);
 		}
 
 		public static void TP1_D3_Ligne225Entered4_Script (CurrentContextCS Context)
@@ -476,21 +476,21 @@ namespace TaxElementsEx
 		{
 			//INTERNAL CALCULATION RULE 35 (script):   C322
 			string sLName = Context.GetValueStr("Deduction","SupPaidLname3");
-			Context.Assign("TP1_D3","Prenom2243", Context.CurrentMultiple(), sLName);
+			Context.Assign("TP1_D3","Nom2243", Context.CurrentMultiple(), sLName);
 		}
 
 		public static void TP1_D3_Ligne225Totalc_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 36 (script):   C324
 			decimal dTotala = Context.GetValue("Deduction","SupPaidMade3");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotala);
+			Context.Assign("TP1_D3","Ligne225Totalc", Context.CurrentMultiple(), dTotala);
 		}
 
 		public static void TP1_D3_Ligne225c_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 37 (script):   C325
 			decimal dTotalb = Context.GetValue("Deduction","SupPaidClaim3");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotalb);
+			Context.Assign("TP1_D3","Ligne225c", Context.CurrentMultiple(), dTotalb);
 		}
 
 		public static void TP1_D3_Prenom2244_Script (CurrentContextCS Context)
@@ -504,21 +504,21 @@ namespace TaxElementsEx
 		{
 			//INTERNAL CALCULATION RULE 39 (script):   C330
 			string sLName = Context.GetValueStr("Deduction","SupPaidLname4");
-			Context.Assign("TP1_D3","Prenom2244", Context.CurrentMultiple(), sLName);
+			Context.Assign("TP1_D3","Nom2244", Context.CurrentMultiple(), sLName);
 		}
 
 		public static void TP1_D3_Ligne225Totald_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 40 (script):   C332
 			decimal dTotala = Context.GetValue("Deduction","SupPaidMade4");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotala);
+			Context.Assign("TP1_D3","Ligne225Totald", Context.CurrentMultiple(), dTotala);
 		}
 
 		public static void TP1_D3_Ligne225d_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 41 (script):   C333
 			decimal dTotalb = Context.GetValue("Deduction","SupPaidClaim4");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotalb);
+			Context.Assign("TP1_D3","Ligne225d", Context.CurrentMultiple(), dTotalb);
 		}
 
 		public static void TP1_D3_Ligne225Entered5_Script (CurrentContextCS Context)
@@ -554,21 +554,21 @@ namespace TaxElementsEx
 		{
 			//INTERNAL CALCULATION RULE 44 (script):   C338
 			string sLName = Context.GetValueStr("Deduction","SupPaidLname5");
-			Context.Assign("TP1_D3","Prenom2245", Context.CurrentMultiple(), sLName);
+			Context.Assign("TP1_D3","Nom2245", Context.CurrentMultiple(), sLName);
 		}
 
 		public static void TP1_D3_Ligne225Totale_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 45 (script):   C340
 			decimal dTotala = Context.GetValue("Deduction","SupPaidMade5");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotala);
+			Context.Assign("TP1_D3","Ligne225Totale", Context.CurrentMultiple(), dTotala);
 		}
 
 		public static void TP1_D3_Ligne225e_Script (CurrentContextCS Context)
 		{
 			//INTERNAL CALCULATION RULE 46 (script):   C341
 			decimal dTotalb = Context.GetValue("Deduction","SupPaidClaim5");
-			Context.Assign("TP1_D3","Ligne225a", Context.CurrentMultiple(), dTotalb);
+			Context.Assign("TP1_D3","Ligne225e", Context.CurrentMultiple(), dTotalb);
 		}
 
 		public static void TP1_D3_TP1D3_SupportPaid_Script (CurrentContextCS Context)
@@ -674,7 +674,7 @@ namespace TaxElementsEx
 			decimal line208a = Context.GetValue("TP1_D3","TP1_D3_18");
 			decimal line208b = Context.GetValue("TP1_D3","TP1_D3_19");
 			decimal dTP1_D3_346 = line208a + line208b;
-			Context.Assign("TP1_D3","TP1_D3_20", Context.CurrentMultiple(), dTP1_D3_346);
+			Context.Assign("TP1_D3","TP1_D3_346", Context.CurrentMultiple(), dTP1_D3_346);
 		}
 
 		public static void TP1_D3_Ligne225G_Script (CurrentContextCS Context)
