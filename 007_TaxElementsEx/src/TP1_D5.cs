@@ -50,12 +50,12 @@ decimal spouse = Context.GetSpouseValue("T1G", "Spouse");
 	 }
 	 decimal transfer =  ownPositive ?  positiveTransfer :  negativeTransfer ; 
 	 decimal maritalStatus = Context.GetSystemValue("MaritalStatus"); 
-	 // Marital status codes up to 2 count as having a spouse. The two flags are added, not
-	 // combined with OR, so if both are true the transfer counts twice.
+	 // Marital status codes up to 2 count as having a spouse. The widowed flag adds the transfer
+	 // only when there is no spouse, so if both are true the transfer still counts once.
 	 bool hasSpouse =  maritalStatus <= 2; 
 	 decimal spouseTransfer =  Context.ToDouble( hasSpouse ) * transfer; 
 	 bool widowedInYear = Context.GetValueBool("T1_D_2", "widowedInYear"); 
-	 decimal widowTransfer =  Context.ToDouble( widowedInYear ) * transfer; 
+	 decimal widowTransfer =  Context.ToDouble( widowedInYear && !hasSpouse ) * transfer; 
 	 decimal result =  spouseTransfer + widowTransfer; 
 	 Context.Assign("TP1_D5", "Q431", Context.CurrentMultiple(), result);
 }
