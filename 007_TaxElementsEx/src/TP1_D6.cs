@@ -404,7 +404,7 @@ namespace TaxElementsEx
         {
             decimal ln474;
             ln474 = Context.GetValue("TP1_5","Ligne474");
-            Context.Assign("TP1_6","TP1_D_Ligne474",Context.CurrentMultiple(),ln474);
+            Context.Assign("TP1_D6","TP1_D_Ligne474",Context.CurrentMultiple(),ln474);
         }
         
         // Error I1
@@ -424,7 +424,7 @@ namespace TaxElementsEx
         {
             decimal ln475;
             ln475 = Context.GetValue("TP1_5","Ligne475");
-            Context.Assign("TP1_6","TP1_D_Ligne477",Context.CurrentMultiple(),ln475);
+            Context.Assign("TP1_D6","TP1_D_Ligne477",Context.CurrentMultiple(),ln475);
         }
         
         // 204 English
