@@ -165,7 +165,7 @@ namespace TaxElementsEx
          decimal ConvertLine29fromMrfTp21439 = Context.GetSystemValue("YOR");
          decimal Script_Value = ConvertLine29fromMrfTp21439 + .001M;
 
-         Context.Assign("T2125_1", "T2124_NORRANIAStart", Context.CurrentMultiple(),
+         Context.Assign("TP21_4_39_2", "TP21439_29", Context.CurrentMultiple(),
             Script_Value);
       }
       #endregion
@@ -176,7 +176,7 @@ namespace TaxElementsEx
          decimal ConvertLine30fromMrfTp21439 = Context.GetSystemValue("YOR");
          decimal Script_Value = ConvertLine30fromMrfTp21439 + .365M;
 
-         Context.Assign("T2125_1", "T2124_NORRANIAStart", Context.CurrentMultiple(),
+         Context.Assign("TP21_4_39_2", "TP21439_30", Context.CurrentMultiple(),
             Script_Value);
       }
       #endregion
