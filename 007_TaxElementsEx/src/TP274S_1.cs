@@ -141,9 +141,9 @@ namespace TaxElementsEx
 		{
 			decimal tP274S_Line10 = (decimal)Context.GetValue("TP274S_1", "TP274S_Line10"); // line 10
 			decimal tP274S_Line7 = (decimal)Context.GetValue("TP274S_1", "TP274S_Line7"); // line 7
-			// The name says "less than or equal", but the test is line 10 >= line 7. Cond1 is its
-			// negation, true when line 10 is less than line 7.
-			bool checkLessThanOrEqual = tP274S_Line10 >= tP274S_Line7; // button 1
+			// The test is line 10 <= line 7. Cond1 is its negation, true when line 10 is greater
+			// than line 7.
+			bool checkLessThanOrEqual = tP274S_Line10 <= tP274S_Line7; // button 1
 			bool checkNot = !checkLessThanOrEqual; // display button 1
 			Context.Assign("TP274S_1", "TP274S_Cond1", Context.CurrentMultiple(), checkNot); 
 		}
@@ -152,7 +152,7 @@ namespace TaxElementsEx
 		public static void TP274S_1_TP274S_Line14_Script(CurrentContextCS Context) 
 		{
 			bool tP274S_Cond1 = Context.GetValueBool("TP274S_1", "TP274S_Cond1"); // Cond1
-			// Lines 14 to 17 are filled only when Cond1 is false, meaning line 10 is at least line
+			// Lines 14 to 17 are filled only when Cond1 is false, meaning line 10 is at most line
 			// 7. Otherwise they are 0.
 			bool checkNot = !tP274S_Cond1; // display button 1
 			decimal result = 0; // line 14
