@@ -41,9 +41,9 @@ namespace TaxElementsEx {
         bool TP274_WS1_Var3 = TP274_WS1_Var2 == Context.ToBool((decimal)0);
         bool TP274_WS1_Var4 = Context.GetValueBool("TP274_WS1","TP274_RPIND1No");
         bool TP274_WS1_Var5 = TP274_WS1_Var4 == Context.ToBool((decimal)0);
-        // The error is raised if either box is unchecked, the RPIND1 box or the RPIND1No box. It
-        // clears only when both are set.
-        TP274_WS1_Line1 = TP274_WS1_Var3 || TP274_WS1_Var5;
+        // The error is raised only if both boxes are unchecked, the RPIND1 box and the RPIND1No
+        // box. It clears when either is set.
+        TP274_WS1_Line1 = TP274_WS1_Var3 && TP274_WS1_Var5;
       }
       // When TP274Yes is false, the error is forced off even if the boxes below are left blank.
       // The check never flags an identical-designation error on a worksheet that does not apply.
