@@ -45,14 +45,13 @@ namespace TaxElementsEx
          }
 
         /// <summary>
-        /// This script writes to line 45 (TP726_21_2_45), which script 45 also assigns. Whichever
-        /// of the two runs last determines the stored value.
+        /// This script copies line 48 into its own field, timCalc112, leaving line 45 to script 45.
         /// </summary>
         public static void TP350_1_3_timCalc112_Script( CurrentContextCS Context)
          {
              decimal a = Context.GetValue( "TP350_1_3","TP726_21_2_48");
 			decimal result = (a);
-			Context.Assign( "TP350_1_3","TP726_21_2_45",Context.CurrentMultiple() , result );
+			Context.Assign( "TP350_1_3","timCalc112",Context.CurrentMultiple() , result );
          }
 
         /// <summary>
