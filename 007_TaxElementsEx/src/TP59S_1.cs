@@ -54,7 +54,7 @@ namespace TaxElementsEx
 		}
 		/// <summary>
 		/// Doubles the days from TP59S_01, rounds to cents and caps the result at 400. For example,
-		/// 150 days gives 300 and 250 days gives 400. The result goes to TP59S_2.TP59S_17A.
+		/// 150 days gives 300 and 250 days gives 400. The result goes to TP59S_1.TP59S_02.
 		/// </summary>
 		public static void TP59S_1_TP59S_02_Script(CurrentContextCS Context)
 		{
@@ -71,7 +71,7 @@ namespace TaxElementsEx
 				decimal17A = result18;
 			}
 			decimal output1 = field0 ? decimal17A : 0;
-			Context.Assign("TP59S_2", "TP59S_17A", Context.CurrentMultiple(), output1);
+			Context.Assign("TP59S_1", "TP59S_02", Context.CurrentMultiple(), output1);
 		}
 		/// <summary>
 		/// Mirrors the print flag of the second page onto the first, so both pages print together.
