@@ -471,17 +471,18 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Recapture is kept as a positive amount. Only negative column balances (TP59_2_11,
-		/// TP59_2_24, TP59_2_37, TP59_2_Col74) are added to the prior value, and the absolute value
-		/// is taken at the end. For example, previous 0 with balances of -1200 and -300 gives 1500.
+		/// TP59_2_24, TP59_2_37, TP59_2_Col74) are added to the negated prior value, and the
+		/// absolute value is taken at the end. For example, previous 0 with balances of -1200 and
+		/// -300 gives 1500, and previous 1500 with a balance of -300 gives 1800.
 		/// </summary>
 		public static void TP59_3_TP592Recapture_Script(CurrentContextCS Context)
 		{
 			decimal TP59_3_value;
 			decimal dotnetExprResult;
 			decimal TP592Recapture_value;
-			// This uses GetPrevious, not GetValue, so the running total builds on the value held
-			// before this run. Any positive balance adds nothing.
-			TP592Recapture_value = Context.GetPrevious("TP59_3", "TP592Recapture");
+			// GetPrevious reads the preceding copy's positive total, so it is negated before this
+			// copy's negative balances are added. Any positive balance adds nothing.
+			TP592Recapture_value = -Context.GetPrevious("TP59_3", "TP592Recapture");
 			decimal TP59_2_11_value;
 			TP59_2_11_value = Context.GetValue("TP59_3", "TP59_2_11");
 			bool branchCond = TP59_2_11_value < new decimal(0);
@@ -773,7 +774,7 @@ namespace TaxElementsEx
 			decimal TP59_2_Col5_value;
 			TP59_2_Col5_value = Context.GetValue("TP59_3", "TP59_2_Col54");
 			decimal TP59_2_38_value;
-			TP59_2_38_value = Context.GetValue("TP59_3", "TP59_2_38");
+			TP59_2_38_value = Context.GetValue("TP59_3", "TP59_2_Col94");
 
 			decimal dotnetExprResult_temp = TP59_2_Col5_value - TP59_2_38_value;
 			dotnetExprResult = Context.Maximum(new object[] { 0, dotnetExprResult_temp });
