@@ -178,7 +178,7 @@ decimal _toMax22498= dTP59_3_T777_Vehicle1CCAClaimQC;
 dcmIf_TP59_3_T777_Vehicle1CCAClaimQC=Context.Maximum(0,_toMax22498);
 }
 decimal dcmResIf_TP59_3_T777_Vehicle1CCAClaimQC=(_toIf149153)? dcmIf_TP59_3_T777_Vehicle1CCAClaimQC:0;
-  Context.Assign("TP59_5","TP59_44",Context.CurrentMultiple(),dcmResIf_TP59_3_T777_Vehicle1CCAClaimQC);
+  Context.Assign("TP59_5","TP59_44_2",Context.CurrentMultiple(),dcmResIf_TP59_3_T777_Vehicle1CCAClaimQC);
     }
 
     public static void TP59_5_TP59_45_2_Script(CurrentContextCS Context )
@@ -223,7 +223,7 @@ if (_toIf149156)
 dcmIf_T777P_6_T777Line12_1=Context.GetRelatedValue("T777P_6","T777Line12_1");
 }
 decimal dcmResIf_T777P_6_T777Line12_1=(_toIf149156)? dcmIf_T777P_6_T777Line12_1:0;
-  Context.Assign("TP59_2","TP59_48",Context.CurrentMultiple(),dcmResIf_T777P_6_T777Line12_1);
+  Context.Assign("TP59_5","TP59_48_V2",Context.CurrentMultiple(),dcmResIf_T777P_6_T777Line12_1);
     }
 
     public static void TP59_5_TP59_48_2_Script(CurrentContextCS Context )
