@@ -78,7 +78,7 @@ namespace TaxElementsEx {
 
         /// <summary>
         /// The page number is the previous instance's page number plus one, combined with TP643Yes.
-        /// When TP643Yes is false, the stored result is false whatever the previous value was.
+        /// When TP643Yes is false, the stored result is 0 whatever the previous value was.
         /// </summary>
         public static void TP64_3_TP643PageNo_Script(CurrentContextCS Context) {
             decimal v1 = Context.GetPrevious("TP64_3", "TP643PageNo");
@@ -86,7 +86,7 @@ namespace TaxElementsEx {
             bool v3 = Context.GetValueBool("TP64_3", "TP643Yes");
             // ToBool on the incremented number is true for any non-zero value, so only a previous
             // value of -1 makes this part false.
-            bool v4 = Context.ToBool(v2) && v3;
+            decimal v4 = (Context.ToBool(v2) && v3) ? v2 : (decimal)0;
             Context.Assign("TP64_3", "TP643PageNo", Context.CurrentMultiple(), v4);
         }
 
