@@ -65,7 +65,7 @@ namespace TaxElementsEx
          decimal Val_15 = (decimal) 0;
          if (Field_18)
          {
-            Val_15 = (decimal) Context.GetValue("TP64_3_2", "TP64_3_2_5");
+            Val_15 = (decimal) Context.GetValue("TP64_3_2", "TP64_3_2_3");
          }
          decimal Val_15_S = Field_18 ? Val_15 : (decimal) 0;
          Context.Assign("TP64_3_2","TP64_3_2_6",Context.CurrentMultiple(),Val_15_S);
