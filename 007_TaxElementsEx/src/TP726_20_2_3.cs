@@ -113,7 +113,7 @@ namespace TaxElementsEx
              decimal a = Context.GetValue( "TP726_20_2_3","TP7262022_Ligne66a");
              decimal b = Context.GetValue( "TP726_20_2_3","TP7262022_Ligne69");
 			decimal result = Context.Maximum((((a ) - (b))),0.0M);
-			Context.Assign( "TP726_20_2_3","TP7262022_Ligne70a",Context.CurrentMultiple() , result );
+			Context.Assign( "TP726_20_2_3","TP7262022_Ligne70",Context.CurrentMultiple() , result );
          }
 
         /// <summary>
