@@ -19,14 +19,14 @@ internal sealed class TP726_30_2
 	}
 	
 	/// <summary>
-	/// The sum of lines 102 and 112 is written to field TP72630_12, not to TP72630_122a.
+	/// The sum of lines 102 and 112 is written to field TP72630_122a.
 	/// </summary>
 	public static void TP726_30_2_TP72630_122a_Script(CurrentContextCS Context)
 	{
 		decimal TP726_30_2TP72630_102 = Context.GetValue("TP726_30_2", "TP72630_102");
 		decimal TP726_30_2TP72630_112 = Context.GetValue("TP726_30_2", "TP72630_112");
 		decimal Temp = TP726_30_2TP72630_102 + TP726_30_2TP72630_112;
-		Context.Assign("TP726_30_2", "TP72630_12", Context.CurrentMultiple(), Temp);
+		Context.Assign("TP726_30_2", "TP72630_122a", Context.CurrentMultiple(), Temp);
 	}
 	
 	/// <summary>
@@ -40,8 +40,7 @@ internal sealed class TP726_30_2
 	}
 	
 	/// <summary>
-	/// TP72630_12 is line 121 plus line 122. The TP72630_122a script also writes this field, so the
-	/// value left depends on which script runs last.
+	/// TP72630_12 is line 121 plus line 122. Only this script writes this field.
 	/// </summary>
 	public static void TP726_30_2_TP72630_12_Script(CurrentContextCS Context)
 	{
@@ -52,15 +51,14 @@ internal sealed class TP726_30_2
 	}
 	
 	/// <summary>
-	/// The sum of lines 131 and 141 is written to TP72630_15, which the TP72630_15 script also
-	/// writes.
+	/// The sum of lines 131 and 141 is written to TP72630_151.
 	/// </summary>
 	public static void TP726_30_2_TP72630_151_Script(CurrentContextCS Context)
 	{
 		decimal TP726_30_2TP72630_131 = Context.GetValue("TP726_30_2", "TP72630_131");
 		decimal TP726_30_2TP72630_141 = Context.GetValue("TP726_30_2", "TP72630_141");
 		decimal Temp = TP726_30_2TP72630_131 + TP726_30_2TP72630_141;
-		Context.Assign("TP726_30_2", "TP72630_15", Context.CurrentMultiple(), Temp);
+		Context.Assign("TP726_30_2", "TP72630_151", Context.CurrentMultiple(), Temp);
 	}
 	
 	public static void TP726_30_2_TP72630_152a_Script(CurrentContextCS Context)
@@ -92,21 +90,21 @@ internal sealed class TP726_30_2
 	}
 	
 	/// <summary>
-	/// Fetches line 121 from the related TP726_30_2 instance and writes it to TP72630_16.
+	/// Fetches line 121 from the related TP726_30_2 instance and writes it to TP72630_161.
 	/// </summary>
 	public static void TP726_30_2_TP72630_161_Script(CurrentContextCS Context)
 	{
 		decimal Doc2Value = Context.GetRelatedValue("TP726_30_2", "TP72630_121");
-		Context.Assign("TP726_30_2", "TP72630_16", Context.CurrentMultiple(), Doc2Value);
+		Context.Assign("TP726_30_2", "TP72630_161", Context.CurrentMultiple(), Doc2Value);
 	}
 	
 	/// <summary>
-	/// Fetches the running line-17 total from TP726_30 and writes it to TP72630_17.
+	/// Fetches the running line-17 total from TP726_30 and writes it to TP72630_162.
 	/// </summary>
 	public static void TP726_30_2_TP72630_162_Script(CurrentContextCS Context)
 	{
 		decimal Doc2Value = Context.GetRelatedValue("TP726_30", "TP72630Line17Total");
-		Context.Assign("TP726_30_2", "TP72630_17", Context.CurrentMultiple(), Doc2Value);
+		Context.Assign("TP726_30_2", "TP72630_162", Context.CurrentMultiple(), Doc2Value);
 	}
 	
 	/// <summary>
@@ -118,19 +116,19 @@ internal sealed class TP726_30_2
 		decimal TP726_30_2TP72630_162 = Context.GetValue("TP726_30_2", "TP72630_162");
 		decimal Temp = TP726_30_2TP72630_161 - TP726_30_2TP72630_162;
 		decimal _result = Context.Round(Temp, 2);
-		Context.Assign("TP726_30_2", "TP72630_18", Context.CurrentMultiple(), _result);
+		Context.Assign("TP726_30_2", "TP72630_181", Context.CurrentMultiple(), _result);
 	}
 	
 	public static void TP726_30_2_TP72630_171_Script(CurrentContextCS Context)
 	{
 		decimal Doc2Value = Context.GetRelatedValue("TP726_30_2", "TP72630_122");
-		Context.Assign("TP726_30_2", "TP72630_16", Context.CurrentMultiple(), Doc2Value);
+		Context.Assign("TP726_30_2", "TP72630_171", Context.CurrentMultiple(), Doc2Value);
 	}
 	
 	public static void TP726_30_2_TP72630_172_Script(CurrentContextCS Context)
 	{
 		decimal Doc2Value = Context.GetRelatedValue("TP726_30", "TP72630Line17Total");
-		Context.Assign("TP726_30_2", "TP72630_17", Context.CurrentMultiple(), Doc2Value);
+		Context.Assign("TP726_30_2", "TP72630_172", Context.CurrentMultiple(), Doc2Value);
 	}
 	
 	/// <summary>
