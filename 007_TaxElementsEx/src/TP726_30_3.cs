@@ -68,9 +68,10 @@ namespace TaxElementsEx
 		{
 			decimal TP72630_21 = ((decimal)(Context.GetValue("TP726_30_3", "TP72630_21")));
 			decimal TP72630_203 = ((decimal)(Context.GetValue("TP726_30_3", "TP72630_203")));
-			// Unlike the parallel product in the TP72630_212 script, this one is not rounded, so
-			// TP72630_211 and TP72630_221 can carry more than two decimals.
-			decimal TP72630_211 = (decimal)(TP72630_21 * TP72630_203);
+			// Like the parallel product in the TP72630_212 script, this one is rounded to two
+			// decimals.
+			decimal TP72630_2111 = (decimal)(TP72630_21 * TP72630_203);
+			decimal TP72630_211 = (decimal)(Context.Round(TP72630_2111, 2));
 			Context.Assign("TP726_30_3", "TP72630_211", Context.CurrentMultiple(), TP72630_211);
 		}
 		public static void TP726_30_3_TP72630_221_Script(CurrentContextCS Context)
