@@ -305,7 +305,7 @@ decimal dTP726_30_4_TP72630_53=Context.GetValue("TP726_30_4","TP72630_53");
 
 
 decimal dTP726_30_4_TP72630_56=Context.GetValue("TP726_30_4","TP72630_56");
-  Context.Assign("TP726_30_5","TP726_71b",Context.CurrentMultiple(),dTP726_30_4_TP72630_56);
+  Context.Assign("TP726_30_5","TP726_73b",Context.CurrentMultiple(),dTP726_30_4_TP72630_56);
     }
 
     public static void TP726_30_5_TP72630_74c_Script(CurrentContextCS Context )
@@ -324,7 +324,7 @@ decimal decRes149237=Context.Maximum(_toRound149237,0);
 
 
 decimal dTP726_30_4_TP72630_601=Context.GetValue("TP726_30_4","TP72630_601");
-  Context.Assign("TP726_30_5","TP726_72a",Context.CurrentMultiple(),dTP726_30_4_TP72630_601);
+  Context.Assign("TP726_30_5","TP726_74a",Context.CurrentMultiple(),dTP726_30_4_TP72630_601);
     }
 
     public static void TP726_30_5_TP726_74b_Script(CurrentContextCS Context )
@@ -332,7 +332,7 @@ decimal dTP726_30_4_TP72630_601=Context.GetValue("TP726_30_4","TP72630_601");
 
 
 decimal dTP726_30_4_TP72630_604=Context.GetValue("TP726_30_4","TP72630_604");
-  Context.Assign("TP726_30_5","TP726_72b",Context.CurrentMultiple(),dTP726_30_4_TP72630_604);
+  Context.Assign("TP726_30_5","TP726_74b",Context.CurrentMultiple(),dTP726_30_4_TP72630_604);
     }
 
     /// <summary>
@@ -378,7 +378,7 @@ decimal dTP726_30_5_TP72630_62=Context.GetValue("TP726_30_5","TP72630_62");
 
 
 decimal dTP726_30_3_TP72630_221=Context.GetValue("TP726_30_3","TP72630_221");
-  Context.Assign("TP726_30_5","TP726_73a",Context.CurrentMultiple(),dTP726_30_3_TP72630_221);
+  Context.Assign("TP726_30_5","TP726_76a",Context.CurrentMultiple(),dTP726_30_3_TP72630_221);
     }
 
     public static void TP726_30_5_TP72630_76c_Script(CurrentContextCS Context )
@@ -386,7 +386,7 @@ decimal dTP726_30_3_TP72630_221=Context.GetValue("TP726_30_3","TP72630_221");
 
 
 decimal dTP726_30_5_TP726_76a=Context.GetValue("TP726_30_5","TP726_76a");
-  Context.Assign("TP726_30_5","TP726_73c",Context.CurrentMultiple(),dTP726_30_5_TP726_76a);
+  Context.Assign("TP726_30_5","TP72630_76c",Context.CurrentMultiple(),dTP726_30_5_TP726_76a);
     }
 
     public static void TP726_30_5_TP72630_80b_Script(CurrentContextCS Context )
@@ -394,7 +394,7 @@ decimal dTP726_30_5_TP726_76a=Context.GetValue("TP726_30_5","TP726_76a");
 
 
 decimal dTP726_30_4_TP72630_44=Context.GetValue("TP726_30_4","TP72630_44");
-  Context.Assign("TP726_30_5","TP726_80b",Context.CurrentMultiple(),dTP726_30_4_TP72630_44);
+  Context.Assign("TP726_30_5","TP72630_80b",Context.CurrentMultiple(),dTP726_30_4_TP72630_44);
     }
 
     /// <summary>
@@ -419,7 +419,7 @@ decimal decRes149239=Context.Maximum(_toRound149239,0);
 
 
 decimal dTP726_30_4_TP72630_41=Context.GetValue("TP726_30_4","TP72630_41");
-  Context.Assign("TP726_30_5","TP726_80a",Context.CurrentMultiple(),dTP726_30_4_TP72630_41);
+  Context.Assign("TP726_30_5","TP72630_80a",Context.CurrentMultiple(),dTP726_30_4_TP72630_41);
     }
 
     /// <summary>
@@ -441,7 +441,7 @@ decimal dTP726_30_4_TP72630_52=Context.GetValue("TP726_30_4","TP72630_52");
 
 
 decimal dTP726_30_4_TP72630_49=Context.GetValue("TP726_30_4","TP72630_49");
-  Context.Assign("TP726_30_5","TP726_81a",Context.CurrentMultiple(),dTP726_30_4_TP72630_49);
+  Context.Assign("TP726_30_5","TP72630_81a",Context.CurrentMultiple(),dTP726_30_4_TP72630_49);
     }
 
     public static void TP726_30_5_TP726_81c_Script(CurrentContextCS Context )
@@ -460,7 +460,7 @@ decimal decRes149240=Context.Maximum(_toRound149240,0);
 
 
 decimal dTP726_30_4_TP72630_57=Context.GetValue("TP726_30_4","TP72630_57");
-  Context.Assign("TP726_30_5","TP726_81a",Context.CurrentMultiple(),dTP726_30_4_TP72630_57);
+  Context.Assign("TP726_30_5","TP726_82a",Context.CurrentMultiple(),dTP726_30_4_TP72630_57);
     }
 
     public static void TP726_30_5_TP72630_82b_Script(CurrentContextCS Context )
@@ -468,7 +468,7 @@ decimal dTP726_30_4_TP72630_57=Context.GetValue("TP726_30_4","TP72630_57");
 
 
 decimal dTP726_30_4_TP72630_60=Context.GetValue("TP726_30_4","TP72630_60");
-  Context.Assign("TP726_30_5","TP726_81b",Context.CurrentMultiple(),dTP726_30_4_TP72630_60);
+  Context.Assign("TP726_30_5","TP72630_82b",Context.CurrentMultiple(),dTP726_30_4_TP72630_60);
     }
 
     public static void TP726_30_5_TP72630_81c_Script(CurrentContextCS Context )
@@ -487,7 +487,7 @@ decimal decRes149241=Context.Maximum(_toRound149241,0);
 
 
 decimal dTP726_30_5_TP72630_605=Context.GetValue("TP726_30_5","TP72630_605");
-  Context.Assign("TP726_30_5","TP726_81a",Context.CurrentMultiple(),dTP726_30_5_TP72630_605);
+  Context.Assign("TP726_30_5","TP72630_83a",Context.CurrentMultiple(),dTP726_30_5_TP72630_605);
     }
 
     public static void TP726_30_5_TP72630_83b_Script(CurrentContextCS Context )
@@ -495,7 +495,7 @@ decimal dTP726_30_5_TP72630_605=Context.GetValue("TP726_30_5","TP72630_605");
 
 
 decimal dTP726_30_5_TP72630_608=Context.GetValue("TP726_30_5","TP72630_608");
-  Context.Assign("TP726_30_5","TP726_81b",Context.CurrentMultiple(),dTP726_30_5_TP72630_608);
+  Context.Assign("TP726_30_5","TP72630_83b",Context.CurrentMultiple(),dTP726_30_5_TP72630_608);
     }
 
     /// <summary>
@@ -517,7 +517,7 @@ decimal decRes149242=Context.Maximum(_toRound149242,0);
 
 
 decimal dTP726_30_5_TP72630_621=Context.GetValue("TP726_30_5","TP72630_621");
-  Context.Assign("TP726_30_5","TP726_81a",Context.CurrentMultiple(),dTP726_30_5_TP72630_621);
+  Context.Assign("TP726_30_5","TP72630_84a",Context.CurrentMultiple(),dTP726_30_5_TP72630_621);
     }
 
     public static void TP726_30_5_TP72630_84b_Script(CurrentContextCS Context )
@@ -525,7 +525,7 @@ decimal dTP726_30_5_TP72630_621=Context.GetValue("TP726_30_5","TP72630_621");
 
 
 decimal dTP726_30_5_TP72630_624=Context.GetValue("TP726_30_5","TP72630_624");
-  Context.Assign("TP726_30_5","TP726_81b",Context.CurrentMultiple(),dTP726_30_5_TP72630_624);
+  Context.Assign("TP726_30_5","TP72630_84b",Context.CurrentMultiple(),dTP726_30_5_TP72630_624);
     }
 
     /// <summary>
