@@ -119,8 +119,8 @@ namespace TaxElementsEx
 			decimal re_gj_145 = Context.GetValue("TP726_6_2","TP726_6_2_QCNIL2current5");
 			decimal re_gj_146 = re_gj_144 + re_gj_145;
 			decimal re_gj_147 = Context.GetValue("TP726_6_2","TP726_6_2_QCNIL2current6");
-			// Line 36 adds line 29, the same value line 34 adds; it does not use line 30 or 31.
-			decimal re_gj_148 = Context.GetValue("TP726_6_2","TP726_6_2_29");
+			// Line 36 adds line 31 in the same way, so line 31 must be assigned before this runs.
+			decimal re_gj_148 = Context.GetValue("TP726_6_2","TP726_6_2_31");
 			decimal re_gj_149 = re_gj_146 + re_gj_147 + re_gj_148;
 
 			Context.Assign("TP726_6_2","TP726_6_2_36",Context.CurrentMultiple(), re_gj_149);

@@ -63,14 +63,15 @@ namespace Test
             references["TP726_6_2_56"] = Reference.MakeList("TP726_6_2", "QCNIL7592");
             references["TP726_6_2_57"] = Reference.MakeList("TP726_6_2", "QCNIL7500");
             references["TP726_6_2_58"] = Reference.MakeList("TP726_6_2", "QCNIL7502");
-            // A change here cascades through several entries: line 29, then lines 34 and 36, then
+            // A change here cascades through several entries: line 29, then line 34, then
             // QCNILRevenu, then line 38, then line 39, then line 41 and QCNIL35, and finally
             // TP726_7_24 on form TP726_7_2.
             references["QCNIL7192"] = Reference.MakeList("TP726_6_2", "TP726_6_2_29", "QCNIL7592");
             references["QCNIL7100"] = Reference.MakeList("TP726_6_2", "TP726_6_2_30", "QCNIL7500");
             references["QCNIL7102"] = Reference.MakeList("TP726_6_2", "TP726_6_2_31", "QCNIL7502");
-            references["TP726_6_2_29"] = Reference.MakeList("TP726_6_2", "TP726_6_2_34", "TP726_6_2_36");
+            references["TP726_6_2_29"] = Reference.MakeList("TP726_6_2", "TP726_6_2_34");
             references["TP726_6_2_30"] = Reference.MakeList("TP726_6_2", "TP726_6_2_35");
+            references["TP726_6_2_31"] = Reference.MakeList("TP726_6_2", "TP726_6_2_36");
             references["QCNILRevenu"] = Reference.MakeList("TP726_6_2", "TP726_6_2_38");
             // Lines 33 to 36 all feed QCNILRevenu, which in turn feeds line 38. This gives every
             // row a path to the final total.
