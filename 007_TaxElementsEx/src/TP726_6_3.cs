@@ -47,13 +47,13 @@ namespace TaxElementsEx
             Context.Assign("TP726_6_3", "QCNIL7502", Context.CurrentMultiple(), first);
         }
         /// <summary>
-        /// Reads from page TP726_6 but assigns to TP726_6_2, not to this page.
+        /// Reads from page TP726_6 and assigns to this page.
         /// </summary>
         public static void TP726_6_3_TP726_6Print3_Script(CurrentContextCS Context)
         {
             decimal value;
             value = Context.GetValue("TP726_6", "PrintQCNIL");
-            Context.Assign("TP726_6_2", "TP726_6Print3", Context.CurrentMultiple(), value);
+            Context.Assign("TP726_6_3", "TP726_6Print3", Context.CurrentMultiple(), value);
         }
         /// <summary>
         /// Two rows of three boxes, 67 by 17. The English columns start at x 578, 647 and 717.
