@@ -242,14 +242,14 @@ namespace TaxElementsEx
         Context.Assign("TP726_7_3","TP726_7_2_58",Context.CurrentMultiple(),T726_7_2_58);
       } // script
       /// <summary>
-      /// TCGL2015 reads T657_1a CGLine31, but the assignment targets the field "QGains54".
-      /// QCGains56 reads "QCGains54", which is a different key.
+      /// TCGL2015 reads T657_1a CGLine31, and the assignment targets the field "QCGains54".
+      /// QCGains56 reads "QCGains54", the same key.
       /// </summary>
       public static void TP726_7_3_QCGains54_Script(CurrentContextCS Context)
       {
         decimal TCGL2015;
         TCGL2015 =  Context.GetValue("T657_1a", "CGLine31");
-        Context.Assign("TP726_7_3","QGains54",Context.CurrentMultiple(),TCGL2015);
+        Context.Assign("TP726_7_3","QCGains54",Context.CurrentMultiple(),TCGL2015);
       } // script
       /// <summary>
       /// QCGains55 is taken directly from T1_3Q Line254Q. It is the comparison value for QCGains56.
@@ -633,8 +633,7 @@ namespace TaxElementsEx
       } // script
 
       /// <summary>
-      /// Reads TCE1992 through TCE1998 plus TCE1998's successor TCE1999? No: it reads TCE1992 to
-      /// TCE1998 only, as the keys show, while the local names span year pairs.
+      /// Reads TCE1992 through TCE1999, as the keys show, while the local names span year pairs.
       /// </summary>
       public static void TP726_7_3_QGains118F_Script(CurrentContextCS Context)
       {
@@ -665,8 +664,10 @@ namespace TaxElementsEx
         TCE19981999 =  Context.GetValue("History", "TCE1998");
         decimal n_TCE19921993_2a_TCE19931994_2a_TCE1993199419951996_2a_TCE19971998_2a_TCE19981999;
         n_TCE19921993_2a_TCE19931994_2a_TCE1993199419951996_2a_TCE19971998_2a_TCE19981999 =  n_TCE19921993_2a_TCE19931994_2a_TCE1993199419951996_2a_TCE19971998 + TCE19981999;
+        decimal TCE1999;
+        TCE1999 =  Context.GetValue("History", "TCE1999");
         decimal Sub199293;
-        Sub199293 =  n_TCE19921993_2a_TCE19931994_2a_TCE1993199419951996_2a_TCE19971998_2a_TCE19981999;
+        Sub199293 =  n_TCE19921993_2a_TCE19931994_2a_TCE1993199419951996_2a_TCE19971998_2a_TCE19981999 + TCE1999;
         decimal Q118F;
         Q118F =  Sub199293;
         Context.Assign("TP726_7_3","QGains118F",Context.CurrentMultiple(),Q118F);
@@ -803,6 +804,10 @@ namespace TaxElementsEx
         TCG2008 =  Context.GetValue("History", "TCG2008");
         decimal Min2008;
         Min2008 =  Context.Minimum(0, TCG2008);
+        decimal TCG2009;
+        TCG2009 =  Context.GetValue("History", "TCG2009");
+        decimal Min2009;
+        Min2009 =  Context.Minimum(0, TCG2009);
         decimal TCG2010;
         TCG2010 =  Context.GetValue("History", "TCG2010");
         decimal Min2010;
@@ -864,9 +869,8 @@ namespace TaxElementsEx
         decimal Min2024;
         Min2024 =  Context.Minimum(0, TCG2024);
         decimal TP726gainCurrent;
-        // The year list here skips 2009, while QGains120F reads TCE2009, so the two totals do not
-        // cover the same years.
-        TP726gainCurrent =  Min2002 + Min2003 + Min2004 + Min2005 + Min2006 + Min2007 + Min2008 + Min2010 + Min2011 + Min2012 + Min2013 + Min2014 + Min2015 + Min2016 + Min2017 + Min2018 + Min2019 + Min2020 + Min2021 + Min2022 + Min2023 + Min2024;
+        // The year list here covers 2002 to 2024, the same years that QGains120F reads.
+        TP726gainCurrent =  Min2002 + Min2003 + Min2004 + Min2005 + Min2006 + Min2007 + Min2008 + Min2009 + Min2010 + Min2011 + Min2012 + Min2013 + Min2014 + Min2015 + Min2016 + Min2017 + Min2018 + Min2019 + Min2020 + Min2021 + Min2022 + Min2023 + Min2024;
         Context.Assign("TP726_7_3","TP726gainCurrent",Context.CurrentMultiple(),TP726gainCurrent);
       } // script
       /// <summary>
