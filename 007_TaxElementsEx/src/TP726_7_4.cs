@@ -260,7 +260,7 @@ namespace TaxElementsEx
             decimal value = Context.GetValue("TP726_7_4", "TP7267_G2_ColC5");
             decimal value2 = Context.GetValue("TP726_7_4", "TP7267_G2_ColD5");
             decimal value3 = Context.Minimum(value, value2);
-            Context.Assign("TP726_7_4", "TP7267_G2_ColE5", Context.CurrentMultiple(), value3);
+            Context.Assign("TP726_7_4", "TP7267_G2_Col5", Context.CurrentMultiple(), value3);
         }
 
         public static void TP726_7_4_TP7267_G2_ColF6_Script(CurrentContextCS Context)
@@ -447,12 +447,12 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Column E of row 13 is capped by the row 12 room in column C, not by its own row. The
+        /// Column E of row 13 is capped by its own room in column C of row 13. The
         /// value is still the smaller of the two.
         /// </summary>
         public static void TP726_7_4_TP7267_G2_ColE13_Script(CurrentContextCS Context)
         {
-            decimal value = Context.GetValue("TP726_7_4", "TP7267_G2_ColC12");
+            decimal value = Context.GetValue("TP726_7_4", "TP7267_G2_ColC13");
             decimal value2 = Context.GetValue("TP726_7_4", "TP7267_G2_ColD13");
             decimal value3 = Context.Minimum(value, value2);
             Context.Assign("TP726_7_4", "TP7267_G2_ColE13", Context.CurrentMultiple(), value3);
