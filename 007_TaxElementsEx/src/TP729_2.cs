@@ -259,12 +259,12 @@ namespace TaxElementsEx
 			Context.Assign("TP729_2", "TP729_28", Context.CurrentMultiple(), StdRoundTP729);
 		}
 		/// <summary>
-		/// Totals line 1, TP729_21, TP729_23, TP729_26 and TP729_28 into TP729_29. This must run
+		/// Totals line 11, TP729_21, TP729_23, TP729_26 and TP729_28 into TP729_29. This must run
 		/// after all five of those scripts.
 		/// </summary>
 		public static void TP729_2_TP729_29_Script(CurrentContextCS Context)
 		{
-			decimal TP729_2_TP729_29_Script = Context.GetValue("TP729_2", "TP729Ligne1");
+			decimal TP729_2_TP729_29_Script = Context.GetValue("TP729_2", "TP729Line11");
 			decimal TP729_2_TP729_29_2_Script = Context.GetValue("TP729_2", "TP729_21");
 			decimal AutoTP729 = TP729_2_TP729_29_Script + TP729_2_TP729_29_2_Script;
 			decimal TP729_2_TP729_29_3_Script = Context.GetValue("TP729_2", "TP729_23");
@@ -284,14 +284,14 @@ namespace TaxElementsEx
 			Context.Assign("TP729_2", "TP729Line16", Context.CurrentMultiple(), TP729_2_TP729Line16_Script);
 		}
 		/// <summary>
-		/// Takes TP729_18 minus TP729_16 and floors the result at zero, matching the printed rule
+		/// Takes TP729_18 minus TP729_29 and floors the result at zero, matching the printed rule
 		/// that a negative result is entered as 0. For example, 500 − 700 gives 0, and 700 − 500
 		/// gives 200.
 		/// </summary>
 		public static void TP729_2_TP729_30_Script(CurrentContextCS Context)
 		{
 			decimal TP729_2_TP729_30_Script = Context.GetValue("TP729_2", "TP729_18");
-			decimal TP729_2_TP729_30_2_Script = Context.GetValue("TP729_2", "TP729_16");
+			decimal TP729_2_TP729_30_2_Script = Context.GetValue("TP729_2", "TP729_29");
 			decimal AutoTP729 = TP729_2_TP729_30_Script - TP729_2_TP729_30_2_Script;
 			decimal StdRoundTP729 = Context.Maximum(0, AutoTP729);
 			Context.Assign("TP729_2", "TP729_30", Context.CurrentMultiple(), StdRoundTP729);
