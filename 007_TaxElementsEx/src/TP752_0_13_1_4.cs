@@ -18,6 +18,7 @@ namespace TaxElementsEx
         public static void TP752_0_13_1_4_TP75201314_draddress_Script(CurrentContextCS Context)
         { // Statement Type: PARENT_ASSIGNMENT
             string _TP752_PhysicianAddress = Context.GetValueStr(@"TP752_0_13_1_2", @"TP752_PhysicianAddress");
+            Context.Assign(@"TP752_0_13_1_4", @"TP75201314_draddress", Context.CurrentMultiple(), _TP752_PhysicianAddress);
         }
         public static void TP752_0_13_1_4_TP75201314_Line19_Script(CurrentContextCS Context)
         { // Statement Type: SIMPLE_ASSIGNMENT
