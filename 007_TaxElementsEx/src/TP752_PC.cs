@@ -50,9 +50,7 @@ namespace TaxElementsEx
             // Every line total starts at zero, so a branch that is skipped leaves its line
             // contributing nothing to the sum.
             decimal ligne101 = 0, ligne105 = 0, ligne101_105 = 0, employmentIncome = 0, ligne24 = 0;
-            decimal ligne23 = 0, ligne22 = 0, ligne22Tot = 0, ligne23Tot = 0, ligne25 = 0, ligne24Tot = 0,
-                ligne25Sum = 0;
-            decimal ligne25Tot = 0, ligne26 = 0, ligne26Sum = 0;
+            decimal ligne23 = 0, ligne22 = 0, ligne22Tot = 0, ligne25 = 0, ligne26 = 0;
             var tp752pcCond = Context.GetValueBool("TP752_PC", "TP752_PC_cond");  // Check age
 
             // Calculate revenue
@@ -92,33 +90,15 @@ namespace TaxElementsEx
                 ligne23 = Context.GetValue("L_M", "Ligne23L");   // L
                 var has23 = ligne23 > 0;
                 ligne22 = Context.GetValue("L_M", "Ligne22L");   // L
-                // Each worksheet line is cumulative and counts only when its own line is positive.
-                // For example, 22 = 100 and 23 = 50 makes 23Tot = 150, but if 23 is 0 then 23Tot
-                // is 0 even though 22 is positive.
                 ligne22Tot = ligne22 > 0 ? ligne22 : 0;
-                var sum23 = ligne22Tot + ligne23;
-                ligne23Tot = has23 ? sum23 : 0;
-                var sum24 = ligne23Tot + ligne24;
                 ligne25 = Context.GetValue("L_M", "Ligne25L");   // L
-                ligne24Tot = has24 ? sum24 : 0;
                 var has25 = ligne25 > 0;
-                if (has25)
-                {
-                    ligne25Sum = ligne24Tot + ligne25;
-                }
-                ligne25Tot = has25 ? ligne25Sum : 0;
                 ligne26 = Context.GetValue("L_M", "Ligne26L");   // L
                 var has26 = ligne26 > 0;
-                if (has26)
-                {
-                    ligne26Sum = ligne25Tot + ligne26;
-                }
-                var ligne26Tot = has26 ? ligne26Sum : 0;
 
-                // The running totals are added together again here, so an earlier line is counted
-                // once for each later positive line. For example, 22 = 100 and 23 = 50 gives 100 +
-                // 150 = 250.
-                var ligne22_26Tot = ligne22Tot + ligne23Tot + ligne24Tot + ligne25Tot + ligne26Tot;
+                // Each positive line is added once. For example, 22 = 100 and 23 = 50 gives 100 +
+                // 50 = 150.
+                var ligne22_26Tot = ligne22Tot + (has23 ? ligne23 : 0) + (has24 ? ligne24 : 0) + (has25 ? ligne25 : 0) + (has26 ? ligne26 : 0);
 
                 var ligne423 = Context.GetValue("TP1_D154", "Ligne154p3");
                 var ligne402 = Context.GetValue("RL_16Sum_1", "TP16Sum_GRetiring");
