@@ -147,10 +147,10 @@ namespace TaxElementsEx
     {
          decimal v46 = Context.GetPrevious("TP75_2", "CumTP752Ligne44");
          decimal v47 = Context.GetValue("TP75_2_2", "TP75_2_75");
-         // This carries line 75 forward across pages. The previous value is read from TP75_2, and
-         // the total is stored under TP75_2_2.
+         // This carries line 75 forward across pages: the previous page's total of this TP75_2
+         // field plus this page's line 75.
          decimal v48 = v46 + v47;
-      Context.Assign("TP75_2_2", "CumTP752Ligne44", Context.CurrentMultiple(), v48);
+      Context.Assign("TP75_2", "CumTP752Ligne44", Context.CurrentMultiple(), v48);
    }
 
     public static void TP75_2_TP75_2_76_Script(CurrentContextCS Context)
