@@ -11,8 +11,7 @@ namespace TaxElementsEx
     {
         /// <summary>
         /// Multiplies line 50 by the value read from field TP75_2_2 of file TP75_2. The result goes
-        /// to LigneQA22, which the apprentice script below also assigns, so whichever runs last
-        /// sets the stored value.
+        /// to LigneQA22.
         /// </summary>
         public static void TP75_2_2_LigneQA22_Script(TaxElements.CurrentContextCS Context)
         {
@@ -150,9 +149,9 @@ namespace TaxElementsEx
             // Repeats the Disallow test so the assigned value is 0 even though every intermediate
             // variable was left at its default.
             decimal Result_ = TP752NonAdmissible > 0 ? 0M : TP752Ligne14_Result;
-            Context.Assign("TP75_2_2", "LigneQA22", Context.CurrentMultiple(), Result_);
+            Context.Assign("TP75_2_2", "TP752Apprenti", Context.CurrentMultiple(), Result_);
         }
-        //TaxElements file: TP75_2_2, variable: LigneQA22
+        //TaxElements file: TP75_2_2, variable: TP752Apprenti
         public static void TP75_2_2_TP75_2_61_Script(TaxElements.CurrentContextCS Context)
         {
             decimal TP752Ligne30 = Context.GetValue("TP75_2_2", "TP752Ligne30");
