@@ -152,8 +152,8 @@ namespace TaxElementsEx {
 
 		public static void TP766_3_4_3_TP76634_73_Script(CurrentContextCS Context) {
 			decimal TP76634_73 = Context.SumAllCondionally("TP772_4", "TP772Ligne90", "", "=", 0);
-			// The result is written to TP766_3_4_2, while line 75 reads line 73 from TP766_3_4_3.
-			Context.Assign("TP766_3_4_2","TP76634_73", Context.CurrentMultiple(), TP76634_73);
+			// The result is written to TP766_3_4_3, where line 75 reads line 73.
+			Context.Assign("TP766_3_4_3","TP76634_73", Context.CurrentMultiple(), TP76634_73);
 		}
 
 		public static void TP766_3_4_3_TP76634_75_Script(CurrentContextCS Context) {
