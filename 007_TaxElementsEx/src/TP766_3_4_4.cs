@@ -20,7 +20,7 @@ namespace TaxElementsEx
 			decimal F = Context.GetValue( "TP1_4" , "Ligne430" );
 			decimal G = Context.GetValue( "E" , "QAMTLiable" );
 			decimal S = ( F * G );
-			Context.Assign("E","Ligne10EG" , Context.CurrentMultiple() , S);
+			Context.Assign("TP766_3_4_4","TP76634_90" , Context.CurrentMultiple() , S);
 		}
 		//</Script>
 
@@ -30,7 +30,7 @@ namespace TaxElementsEx
 			decimal F = Context.GetValue( "TP1_4" , "Ligne431" );
 			decimal G = Context.GetValue( "E" , "QAMTLiable" );
 			decimal S = ( F * G );
-			Context.Assign("TP766_3_4_4","Ligne10EG" , Context.CurrentMultiple() , S);
+			Context.Assign("TP766_3_4_4","TP76634_91" , Context.CurrentMultiple() , S);
 		}
 		//</Script>
 
@@ -40,7 +40,7 @@ namespace TaxElementsEx
 			decimal F = Context.GetValue( "TP766_3_4_4" , "TP76634_90" );
 			decimal G = Context.GetValue( "TP766_3_4_4" , "TP76634_91" );
 			decimal S = ( F - G );
-			Context.Assign("TP766_3_4_4","Ligne10EG" , Context.CurrentMultiple() , S);
+			Context.Assign("TP766_3_4_4","TP76634_92" , Context.CurrentMultiple() , S);
 		}
 		//</Script>
 
@@ -214,7 +214,7 @@ namespace TaxElementsEx
 				L432C1Uno = ( TP25Element > 0 ? L432C1R : L432C1B );
 			}
 			decimal S2 = ( F2 ? S1 : L432C1Uno );
-			Context.Assign("TP766_3_4_4","L432Cond1" , Context.CurrentMultiple() , S2);
+			Context.Assign("TP766_3_4_4","L432Cond2" , Context.CurrentMultiple() , S2);
 		}
 		//</Script>
 
@@ -283,7 +283,7 @@ namespace TaxElementsEx
 			// Divide by 3 is clamped at zero, so a negative logging tax contributes nothing.
 			decimal F = Context.Divide( L76741 , 3 );
 			decimal S = Context.Maximum( 0 , F );
-			Context.Assign("TP766_3_4_4","TP76634_100" , Context.CurrentMultiple() , S);
+			Context.Assign("TP766_3_4_4","TP76634_101" , Context.CurrentMultiple() , S);
 		}
 		//</Script>
 
@@ -301,7 +301,7 @@ namespace TaxElementsEx
 		public static void TP766_3_4_4_TP76634_110_Script ( CurrentContextCS Context)
 		{
 			decimal F = Context.GetValue( "TP766_3_4_3" , "TP76634_54" );
-			Context.Assign("TP766_3_4_4","TP76634_90" , Context.CurrentMultiple() , F);
+			Context.Assign("TP766_3_4_4","TP76634_110" , Context.CurrentMultiple() , F);
 		}
 		//</Script>
 
@@ -312,7 +312,7 @@ namespace TaxElementsEx
 			// Rounded to cents after dividing by 0.14. For example, 70 / 0.14 = 500.00.
 			decimal G = Context.Divide( F , 0.14m );
 			decimal S = Context.Round( G , 2 );
-			Context.Assign("TP766_3_4_4","TP76634_93" , Context.CurrentMultiple() , S);
+			Context.Assign("TP766_3_4_4","TP76634_113" , Context.CurrentMultiple() , S);
 		}
 		//</Script>
 
