@@ -168,7 +168,7 @@ namespace TaxElementsEx
 				Value = Context.Maximum(0, Diff);
 			}
 			decimal Result = IsPositive ? Value : 0;
-			Context.Assign("TP776_1_ND_3", "timCalc18", Context.CurrentMultiple(), Result);
+			Context.Assign("TP776_1_ND_3", "TP776_1_ND_2_Ligne16", Context.CurrentMultiple(), Result);
 		}
 		
 		public static void TP776_1_ND_3_TP776_1_ND_2_Ligne17_Script(CurrentContextCS Context)
