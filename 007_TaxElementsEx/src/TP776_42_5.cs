@@ -92,8 +92,8 @@ namespace TaxElementsEx
 			decimal value6 = Context.GetValue("TP1_D3","TP1_D2_94");
 			decimal value7 = Context.GetValue("TP1_D3","Ligne207p8");
 			decimal value8 = Context.GetValue("TP1_D3","TP1_D2_102");
-			decimal value9 = Context.Sum("TP1_D3",value,value2,value3,value4,value5,value6,value7,value8);
-			Context.Assign("TP1_D3","Ligne207G",Context.CurrentMultiple(),value9);
+			decimal value9 = Context.Sum("TP776_42_5",value,value2,value3,value4,value5,value6,value7,value8);
+			Context.Assign("TP776_42_5","S157_2",Context.CurrentMultiple(),value9);
 		}
 		
 		public static void TP776_42_5_S157_3_Script(TaxElements.CurrentContextCS Context)
@@ -129,7 +129,7 @@ namespace TaxElementsEx
 		public static void TP776_42_5_S157_9_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal value = Context.GetValue("TP1_3","TP1_2_39");
-			Context.Assign("TP776_42_5","S157_4",Context.CurrentMultiple(),value);
+			Context.Assign("TP776_42_5","S157_9",Context.CurrentMultiple(),value);
 		}
 		
 		public static void TP776_42_5_S157_11_Script(TaxElements.CurrentContextCS Context)
