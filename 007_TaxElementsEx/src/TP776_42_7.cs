@@ -19,7 +19,7 @@ namespace TaxElementsEx
 		public static void TP776_42_7_TP776_42_8Line251_Script(CurrentContextCS Context)
 		{
 			decimal a = Context.GetValue("TP1_4", "Ligne395");
-			Context.Assign("TP776_42_7", "TP776_42_8Line250", Context.CurrentMultiple(), a);
+			Context.Assign("TP776_42_7", "TP776_42_8Line251", Context.CurrentMultiple(), a);
 		}
 
 		public static void TP776_42_7_TP776_42_8Line252_Script(CurrentContextCS Context)
@@ -37,7 +37,7 @@ namespace TaxElementsEx
 			// becomes 617.285 before rounding, and the result is stored as two decimals.
 			decimal b = a * 0.50m;
 			decimal c = Context.Round(b, 2);
-			Context.Assign("TP1_4", "Ligne399G", Context.CurrentMultiple(), c);
+			Context.Assign("TP776_42_7", "TP776_42_8Line254", Context.CurrentMultiple(), c);
 		}
 
 		public static void TP776_42_7_TP776_42_8Line255_Script(CurrentContextCS Context)
