@@ -329,9 +329,8 @@ namespace TaxElementsEx {
 			Boolean IsCarOtherExQC = CarOtherExQC > 0;
 			Decimal LeaseValue = 0;
 			if (IsCarOtherExQC) {
-				// Unlike the neighbouring lines, the lease value is read without the forestry
-				// index, through the related-form lookup.
-				LeaseValue = Context.GetRelatedValue("T777QC_2", "T777WS_Leasing_QC");
+				// Like the neighbouring lines, the lease value is read with the forestry index.
+				LeaseValue = Context.GetValue("T777QC_2", ForestryIndex, "T777WS_Leasing_QC");
 			}
 			Decimal Result = IsCarOtherExQC ? LeaseValue : 0;
 			Context.Assign("TP78_2", "TP78_2_12", Context.CurrentMultiple(), Result);
