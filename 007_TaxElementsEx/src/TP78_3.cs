@@ -563,7 +563,7 @@ namespace TaxElementsEx
             // The result is Col24 plus Col34 minus Col44, with no floor applied.
             decimal decCTotal = decC31 + decC311Cost - decC321Disposal;
 
-            Context.Assign("TP78_3", "TP78_2_49", Context.CurrentMultiple(), decCTotal);
+            Context.Assign("TP78_3", "TP78_2_Col54", Context.CurrentMultiple(), decCTotal);
         }
 
         public static void TP78_3_TP78_3_61_Script(CurrentContextCS Context)
@@ -702,13 +702,13 @@ namespace TaxElementsEx
         public static void TP78_3_TP78_2_Col62_Script(CurrentContextCS Context)
         {
             decimal decIncomeReceivesForForest = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_35"));
-            decimal decQuestion312A67B = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_Col311"));
+            decimal decQuestion312A67B = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_Col312"));
             decimal decAllowedForestryRoadsC311 = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_36"));
             decimal decDeductibleC311Cii = decIncomeReceivesForForest - decQuestion312A67B - decAllowedForestryRoadsC311;
 
             decimal decItemValue = Context.Round(Context.Maximum(0, decDeductibleC311Cii) * .5M, 2);
 
-            Context.Assign("TP78_3", "TP78_2_27", Context.CurrentMultiple(), decItemValue);
+            Context.Assign("TP78_3", "TP78_2_Col62", Context.CurrentMultiple(), decItemValue);
 
         }
 
@@ -821,13 +821,13 @@ namespace TaxElementsEx
         public static void TP78_3_TP78_2_Col63_Script(CurrentContextCS Context)
         {
             decimal decIncomeReceivesForForest = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_47"));
-            decimal decQuestion312A67B = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_Col311"));
+            decimal decQuestion312A67B = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_Col313"));
             decimal decAllowedForestryRoadsC311 = Convert.ToDecimal(Context.GetValue("TP78_3", "TP78_2_48"));
             decimal decDeductibleC311Cii = decIncomeReceivesForForest - decQuestion312A67B - decAllowedForestryRoadsC311;
 
             decimal decItemValue = Context.Round(Context.Maximum(0, decDeductibleC311Cii) * .5M, 2);
 
-            Context.Assign("TP78_3", "TP78_2_27", Context.CurrentMultiple(), decItemValue);
+            Context.Assign("TP78_3", "TP78_2_Col63", Context.CurrentMultiple(), decItemValue);
 
         }
 
@@ -858,7 +858,7 @@ namespace TaxElementsEx
             // The result is Col44 minus Col34 plus Col314, floored at 0.
             decimal decItemValue = decC321 - decC321AdditionalCost + decC321CCA;
 
-            Context.Assign("TP78_3", "TP78_2_50", Context.CurrentMultiple(), Context.Maximum(0, decItemValue));
+            Context.Assign("TP78_3", "TP78_2_Col514", Context.CurrentMultiple(), Context.Maximum(0, decItemValue));
 
         }
 
@@ -872,7 +872,7 @@ namespace TaxElementsEx
             decimal decClaim = Context.Maximum(0, decCost) * Context.Divide(7, 3);
 
             decimal decItemValue = Context.Round(decClaim, 2);
-            Context.Assign("TP78_3", "TP78_2_51", Context.CurrentMultiple(), decItemValue);
+            Context.Assign("TP78_3", "TP78_2_Col524", Context.CurrentMultiple(), decItemValue);
 
         }
 
@@ -885,7 +885,7 @@ namespace TaxElementsEx
 
             decimal decItemValue = Context.Round(Context.Maximum(0, decDeductibleC311Cii) * .5M, 2);
 
-            Context.Assign("TP78_3", "TP78_2_27", Context.CurrentMultiple(), decItemValue);
+            Context.Assign("TP78_3", "TP78_2_Col64", Context.CurrentMultiple(), decItemValue);
 
         }
 
@@ -898,7 +898,7 @@ namespace TaxElementsEx
             decimal decClaim = decC321 + decC321TotalClaim - decCol64Value;
 
             decimal decItemValue = Context.Round(Context.Maximum(0, decClaim), 2);
-            Context.Assign("TP78_3", "TP78_2_Col73", Context.CurrentMultiple(), decItemValue);
+            Context.Assign("TP78_3", "TP78_2_Col74", Context.CurrentMultiple(), decItemValue);
 
         }
 
@@ -915,7 +915,7 @@ namespace TaxElementsEx
                 decItemValue = Convert.ToDecimal(Context.GetValue("T777QC_4", decTP78_1_lookup, "cca54_QC"));
             }
 
-            Context.Assign("TP78_3", "TP78_2_52", Context.CurrentMultiple(), decItemValue);
+            Context.Assign("TP78_3", "TP78_2_Col94", Context.CurrentMultiple(), decItemValue);
 
         }
 
@@ -926,7 +926,7 @@ namespace TaxElementsEx
             // The result is Col54 minus Col94, with no floor applied.
             decimal decItemValue = decC321 - decLeaseAdjustmentOnDispose;
 
-            Context.Assign("TP78_3", "TP78_2_53", Context.CurrentMultiple(), decItemValue);
+            Context.Assign("TP78_3", "TP78_2_Col104", Context.CurrentMultiple(), decItemValue);
 
         }
 
