@@ -205,7 +205,7 @@ bool _toIf149155=( dT777QC_5_T777WS_ForestEx_QC == 0);
 decimal dcmIf_T777QC_2_T777WS_Leasing_QC=0;
 if (_toIf149155)
 {
-dcmIf_T777QC_2_T777WS_Leasing_QC=Context.GetRelatedValue("T777QC_2","T777WS_Leasing_QC");
+dcmIf_T777QC_2_T777WS_Leasing_QC=Context.GetRelatedValue("T777QC_2","T777WS_Leasing2_QC");
 }
 decimal dcmResIf_T777QC_2_T777WS_Leasing_QC=(_toIf149155)? dcmIf_T777QC_2_T777WS_Leasing_QC:0;
   Context.Assign("TP59_5","TP59_46_2",Context.CurrentMultiple(),dcmResIf_T777QC_2_T777WS_Leasing_QC);

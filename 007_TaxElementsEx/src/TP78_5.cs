@@ -236,17 +236,16 @@ namespace TaxElementsEx
             X = Context.GetValue("T777QC_5", X, "T777WS_ForestEx_QC");
             if ((X > 0))
             {
-                // Reads the leasing amount through GetRelatedValue without the T777Forestryinst
-                // index that the other lines use.
-                returnValue = Context.GetRelatedValue("T777QC_2", "T777WS_Leasing_QC");
+                // Reads the second vehicle's leasing amount from the T777 copy picked by
+                // T777Forestryinst, as the other lines do.
+                returnValue = Context.GetValue("T777QC_2", Context.GetRelatedValue("TP78", "T777Forestryinst"), "T777WS_Leasing2_QC");
             }
             else
             {
                 returnValue = 0;
             }
-            // Writes to field TP78_2_12 on TP78_2, while the total in TP78_2_15_2 reads
-            // TP78_2_12_2 on TP78_5.
-            Context.Assign("TP78_2", "TP78_2_12", Context.CurrentMultiple(), returnValue);
+            // Writes to field TP78_2_12_2 on TP78_5, which the total in TP78_2_15_2 reads.
+            Context.Assign("TP78_5", "TP78_2_12_2", Context.CurrentMultiple(), returnValue);
         }
         
         public static void TP78_5_TP78_2_13_2_Script(CurrentContextCS Context)
