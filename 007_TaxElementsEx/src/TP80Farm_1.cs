@@ -111,7 +111,7 @@ namespace TaxElementsEx
 		}
 		public static void TP80Farm_1_TP80Farm_58_Script(CurrentContextCS Context)
 		{
-			bool result = Context.GetRelatedValueBool("T2042", "FarmCash");
+			bool result = !Context.GetRelatedValueBool("T2042", "FarmCash");
 			Context.Assign("TP80Farm_1", "TP80Farm_58", Context.CurrentMultiple(), result);
 		}
 		public static void TP80Farm_1_TP80Farm_60_Script(CurrentContextCS Context)
