@@ -83,10 +83,10 @@ namespace TaxElementsEx
 		{
 			string _code = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
 			Context.Length(_code);
-			// A6 reads the slice at position 10, C6 at position 11, and A7 at position 12. These
-			// three positions are one apart, so the slices overlap. For example, if characters 10
-			// to 13 are "0506", A6 sees "05", C6 sees "50" and A7 sees "06".
-			string codeValue = Context.MidString(_code, 10, 2);
+			// A6 and C6 read the slice at position 11, and A7 at position 13. These positions are
+			// two apart, so the slices do not overlap. For example, if characters 11
+			// to 14 are "0506", A6 and C6 see "05" and A7 sees "06".
+			string codeValue = Context.MidString(_code, 11, 2);
 			// Codes 17 to 23 count as livestock here. This matches the if-chain in the amount
 			// scripts, where those codes read the 947x lines.
 			bool isSpecialty = codeValue == "17" || codeValue == "18" || codeValue == "19" ||codeValue == "20" || codeValue == "21" || codeValue == "22" || codeValue == "23";
@@ -107,7 +107,7 @@ namespace TaxElementsEx
 		{
 			string _code = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
 			Context.Length(_code);
-			// This starts one character after A6's slice, so C6's amount does not follow A6's crop
+			// This is the same slice as A6's, so C6's amount follows A6's crop
 			// or livestock flag.
 			string codeValue = Context.MidString(_code, 11, 2);
 			decimal wheatAmt = 0;
@@ -278,14 +278,14 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Flag for the slice at position 12, with the same rules as A6. There is no name or amount
+		/// Flag for the slice at position 13, with the same rules as A6. There is no name or amount
 		/// script here for that position.
 		/// </summary>
 		public static void TP80Farm_2_TP80Farm_110_A7_Script(CurrentContextCS Context)
 		{
 			string _code = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
 			Context.Length(_code);
-			string codeValue = Context.MidString(_code, 12, 2);
+			string codeValue = Context.MidString(_code, 13, 2);
 			bool isSpecialty = codeValue == "17" || codeValue == "18" || codeValue == "19" ||codeValue == "20" || codeValue == "21" || codeValue == "22" || codeValue == "23";
 			string flag1 = string.Empty;
 			if(!isSpecialty){flag1 = codeValue == "01" || codeValue == "02" || codeValue == "03" || codeValue == "04" || codeValue == "05" || codeValue == "06" || codeValue == "07" || codeValue == "08" || codeValue == "09" || codeValue == "10" || codeValue == "11" || codeValue == "12" || codeValue == "13" || codeValue == "14" || codeValue == "15" || codeValue == "16" ? "01" : "";}
