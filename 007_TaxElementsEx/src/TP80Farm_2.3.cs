@@ -16,7 +16,7 @@ namespace TaxElementsEx
 			
 			Context.Length(income);
 			// Takes the two characters at offset 13 of the income value. Each script in this class
-			// reads its code from its own fixed offset (5, 13, 14, 15 or 16), so changing the
+			// reads its code from its own fixed offset (5, 13, 15 or 17), so changing the
 			// layout of the income value means changing every offset.
 			string code = Context.MidString(income, 13, 2);
 			// Stays 0 when the code matches no branch, so an unknown code writes zero instead of
@@ -388,9 +388,9 @@ namespace TaxElementsEx
 			string income =  Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
 			
 			Context.Length(income);
-			// Offset 14, one past the column 7 amount script's offset. The rules are the same as
+			// Offset 15, the same as the column 8 amount script's offset. The rules are the same as
 			// the column 3 type: livestock gives "02", crop gives "01", anything else gives empty.
-			string code = Context.MidString(income, 14, 2);
+			string code = Context.MidString(income, 15, 2);
 			bool isCode17To20=code=="17"||code=="18"||code=="19"||code=="20";
 			bool isCode21To23=code=="21"||code=="22"||code=="23";
 			bool isLivestock=isCode17To20||isCode21To23;
@@ -542,9 +542,9 @@ namespace TaxElementsEx
 			string income =  Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
 			
 			Context.Length(income);
-			// Offset 16, with the same classification rules as the other type scripts. Result is
-			// "02", "01" or empty.
-			string code = Context.MidString(income, 16, 2);
+			// Offset 17, the same as the column 9 amount script's offset, with the same
+			// classification rules as the other type scripts. Result is "02", "01" or empty.
+			string code = Context.MidString(income, 17, 2);
 			bool isCode17To20=code=="17"||code=="18"||code=="19"||code=="20";
 			bool isCode21To23=code=="21"||code=="22"||code=="23";
 			bool isLivestock=isCode17To20||isCode21To23;
