@@ -248,16 +248,16 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Sets the category flag TP80Farm_110_A10 from the code at offset 10. Codes "17" to "23"
+        /// Sets the category flag TP80Farm_110_A10 from the code at offset 19. Codes "17" to "23"
         /// give "02", codes "01" to "16" give "01", and anything else gives an empty string.
         /// </summary>
         public static void TP80Farm_2_TP80Farm_110_A10_Script(TaxElements.CurrentContextCS Context)
         {
             string TP80Farm_Income = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
             int __CountVar0 = Context.Length(TP80Farm_Income);
-            // This line reads offset 10, while C9 reads offset 17 and C10 reads offset 19.
+            // This line reads offset 19, the same slice as C10, while C9 reads offset 17.
             // Changing the layout of TP80Farm_Income means changing all three offsets.
-            string TP80Farm_Income_Code = Context.MidString(TP80Farm_Income, 10, 2);
+            string TP80Farm_Income_Code = Context.MidString(TP80Farm_Income, 19, 2);
             bool UtfAnd0 = ((TP80Farm_Income_Code == "17") || (((TP80Farm_Income_Code == "18")) || (((TP80Farm_Income_Code == "19")) || ((TP80Farm_Income_Code == "20")))));
             bool UtfAnd1 = ((TP80Farm_Income_Code == "21") || (((TP80Farm_Income_Code == "22")) || ((TP80Farm_Income_Code == "23"))));
             bool UtfAnd2 = ((UtfAnd0) || ((UtfAnd1)));
