@@ -64,7 +64,8 @@ namespace TaxElementsEx
             CurrentContextCS contexts = Context;
             // The result is the present codes joined with no separator, two characters each,
             // lowest code first. Example: wheat 500, barley 200 and Line9471 300, with all else
-            // zero, give "010317". The Nth listed sale starts at character 2*(N-1).
+            // zero, give "010317". Counting from 1, as MidString does, the Nth listed sale starts
+            // at character 2N-1.
             string str24 = contexts.Concatenate(new object[]{
                 str,
                 str2,
@@ -96,7 +97,7 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Sets the activity category for income line 4 from the code that starts at character 6,
+        /// Sets the activity category for income line 4 from the code that starts at character 7,
         /// which is the fourth listed sale. Codes 17 to 23 give "02", codes 01 to 16 give "01", and
         /// anything else gives an empty string.
         /// </summary>
@@ -104,9 +105,9 @@ namespace TaxElementsEx
         {
             string valueStr = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
             Context.Length(valueStr);
-            // Offset 6 is the start of the fourth two-character code. When fewer than four sales
+            // Offset 7 is the start of the fourth two-character code. When fewer than four sales
             // are listed, the slice holds no known code, and the category ends up empty.
-            string str = Context.MidString(valueStr, 6, 2);
+            string str = Context.MidString(valueStr, 7, 2);
             // Codes 17 to 23 are the livestock and animal-product sales. They are tested first,
             // and the crop test runs only when this one fails.
             bool flag = (str == "17") || (str == "18") || (str == "19") || (str == "20") || (str == "21") || (str == "22") || (str == "23");
@@ -130,7 +131,7 @@ namespace TaxElementsEx
         {
             string valueStr = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
             Context.Length(valueStr);
-            // This slice starts at offset 7. The code for the fourth sale starts at offset 6, the
+            // This slice starts at offset 7, where the code for the fourth sale starts, the same
             // one used by the A4 script.
             string str = Context.MidString(valueStr, 7, 2);
             decimal num = new decimal(0x0);
@@ -396,7 +397,7 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Sets the activity category for income line 5 from the code that starts at character 8,
+        /// Sets the activity category for income line 5 from the code that starts at character 9,
         /// the fifth listed sale. The mapping is the same as for line 4: "02" for codes 17 to 23,
         /// "01" for codes 01 to 16, and empty otherwise.
         /// </summary>
@@ -404,9 +405,9 @@ namespace TaxElementsEx
         {
             string valueStr = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
             Context.Length(valueStr);
-            // Offset 8 is the start of the fifth two-character code. With four or fewer sales
+            // Offset 9 is the start of the fifth two-character code. With four or fewer sales
             // listed, no known code is found here, and the category stays empty.
-            string str = Context.MidString(valueStr, 8, 2);
+            string str = Context.MidString(valueStr, 9, 2);
             bool flag = (str == "17") || (str == "18") || (str == "19") || (str == "20") || (str == "21") || (str == "22") || (str == "23");
             string str2 = string.Empty;
             if (!flag)
@@ -425,7 +426,7 @@ namespace TaxElementsEx
         {
             string valueStr = Context.GetValueStr("TP80Farm_2", "TP80Farm_Income");
             Context.Length(valueStr);
-            // This slice starts at offset 9. The code for the fifth sale starts at offset 8, the
+            // This slice starts at offset 9, where the code for the fifth sale starts, the same
             // one used by the A5 script.
             string str = Context.MidString(valueStr, 9, 2);
             decimal num = new decimal(0x0);
