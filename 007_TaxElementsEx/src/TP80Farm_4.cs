@@ -60,7 +60,9 @@ namespace TaxElementsEx
 
         public static void TP80Farm_4_TP80Farm_269_Script(TaxElements.CurrentContextCS Context)
         {
-            decimal amount = Context.GetRelatedValue("T2042_4", "T2042_4_20");
+            // No T2042_4 amount is left for this line: line 20 goes to line 268, and line 23 is
+            // only the description of the other expenses, whose amount (24) goes to line 272.
+            decimal amount = 0;
             Context.Assign("TP80Farm_4", "TP80Farm_269", Context.CurrentMultiple(), amount);
             return;
         }
