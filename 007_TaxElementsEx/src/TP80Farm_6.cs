@@ -1006,8 +1006,8 @@ namespace TaxElementsEx
   {
    decimal Value;
 											
-   // Row 6 _8 also reads field 150, the same field as _7.
-   Value = Context.GetRelatedValue ("T2042_3", "T2042_3_150");
+   // Row 6 _8 reads field 151, the field after _7.
+   Value = Context.GetRelatedValue ("T2042_3", "T2042_3_151");
 											
    Context.Assign ("TP80Farm_6", "TP80Farm_451_8", Context.CurrentMultiple (), Value);
   }
