@@ -845,7 +845,7 @@ namespace TaxElementsEx
             }
             // The nested picks pass the one fetched value outward. Example: slice "03" with
             // Line9136 at 800 gives 800.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C1", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C1_Script function
 
@@ -1044,7 +1044,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // Example: slice "01" with Line9138 at 500 gives 500. An unmatched slice gives 0.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,0, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C2", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C2_Script function
 
@@ -1234,7 +1234,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // The matched line's statement value, or 0 when the slice holds no expense code.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,3, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C3", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C3_Script function
 
@@ -1423,7 +1423,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // Example: slice "04" with Line8523 at 250 gives 250; an unknown slice gives 0.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,5, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C4", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C4_Script function
 
@@ -1611,7 +1611,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // The matched line's value, or 0 when the slice holds no code.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,7, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C5", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C5_Script function
 
@@ -1799,7 +1799,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // The matched line's value or 0. Rows past the last code written stay at 0.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,9, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C6", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C6_Script function
 
@@ -1987,7 +1987,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // The matched line's value, or 0 when nothing matches.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,11, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C7", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C7_Script function
 
@@ -2175,7 +2175,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // The matched line's value, or 0 when nothing matches.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,13, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C8", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C8_Script function
 
@@ -2280,7 +2280,7 @@ namespace TaxElementsEx
         } // TP80Fish_2_TP80Fish_200_B8_Script function
 
         /// <summary>
-        /// Amount for expense row 9, from the code at offset 17. It is the last row included in
+        /// Amount for expense row 9, from the code at offset 17. It is included in
         /// TP80Fish_201.
         /// </summary>
         public static void TP80Fish_2_TP80Fish_200_C9_Script( CurrentContextCS Context)
@@ -2364,7 +2364,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // The matched line's value, or 0 when nothing matches.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,15, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C9", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C9_Script function
 
@@ -2411,7 +2411,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// Amount for expense row 10, from the code at offset 19 of the expense code string. It is
-        /// not part of TP80Fish_201.
+        /// the last row included in TP80Fish_201.
         /// </summary>
         public static void TP80Fish_2_TP80Fish_200_C10_Script( CurrentContextCS Context)
         {
@@ -2494,7 +2494,7 @@ namespace TaxElementsEx
             VSubsidiary_19 = ((VSum_7)?VSubsidiary_15:VSubsidiary_18);
             }
             // The matched line's value, or 0 when nothing matches.
-            decimal VSum_17 = ((VSum_6)?VSubsidiary_17:VSubsidiary_19);
+            decimal VSum_17 = ((VSum_5 == "05" && Context.MidString( VGlobalVariable1,17, 2) != "05" && Context.GetRelatedValue( "T2121_1","Line8760") > 0)?Context.GetRelatedValue( "T2121_1","Line8760"):((VSum_6)?VSubsidiary_17:VSubsidiary_19));
             Context.Assign( "TP80Fish_2","TP80Fish_200_C10", Context.CurrentMultiple(),VSum_17);
         } // TP80Fish_2_TP80Fish_200_C10_Script function
 
@@ -2599,8 +2599,8 @@ namespace TaxElementsEx
         } // TP80Fish_2_TP80Fish_200_B9_Script function
 
         /// <summary>
-        /// Sums the expense row amounts C1 to C9. It reads the stored row fields, so it must run
-        /// after all nine amount scripts.
+        /// Sums the expense row amounts C1 to C10. It reads the stored row fields, so it must run
+        /// after all ten amount scripts.
         /// </summary>
         public static void TP80Fish_2_TP80Fish_201_Script( CurrentContextCS Context)
         {
@@ -2613,8 +2613,9 @@ namespace TaxElementsEx
             decimal VSubsidiary_7 =Context.GetValue( "TP80Fish_2","TP80Fish_200_C7");
             decimal VSubsidiary_8 =Context.GetValue( "TP80Fish_2","TP80Fish_200_C8");
             decimal VSubsidiary_9 =Context.GetValue( "TP80Fish_2","TP80Fish_200_C9");
+            decimal VSubsidiary_10 =Context.GetValue( "TP80Fish_2","TP80Fish_200_C10");
             // Example: 500 + 800 + 250, with the other rows at 0, gives 1,550.
-            decimal VSum_16 = (VSubsidiary_1 + VSubsidiary_2 + VSubsidiary_3 + VSubsidiary_4 + VSubsidiary_5 + VSubsidiary_6 + VSubsidiary_7 + VSubsidiary_8 + VSubsidiary_9);
+            decimal VSum_16 = (VSubsidiary_1 + VSubsidiary_2 + VSubsidiary_3 + VSubsidiary_4 + VSubsidiary_5 + VSubsidiary_6 + VSubsidiary_7 + VSubsidiary_8 + VSubsidiary_9 + VSubsidiary_10);
             Context.Assign( "TP80Fish_2","TP80Fish_201", Context.CurrentMultiple(),VSum_16);
         } // TP80Fish_2_TP80Fish_201_Script function
 
