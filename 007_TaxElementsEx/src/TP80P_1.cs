@@ -32,9 +32,8 @@ namespace TaxElementsEx
         {
             // TP80P_E6 is set only when both E8 and E7 on TP80 equal the boolean form of zero, so
             // it acts as the "neither box ticked" entry beside the E7 and E8 copies. It reads TP80
-            // through GetValueBool rather than the related getter used for E7 and E8, so the two
-            // sides can see different records.
-            bool Check = (Context.GetValueBool("TP80", "E8") == Context.ToBool(0M)) && (Context.GetValueBool("TP80", "E7") == Context.ToBool(0M));
+            // through the related getter, like E7 and E8, so all three see the same record.
+            bool Check = (Context.GetRelatedValueBool("TP80", "E8") == Context.ToBool(0M)) && (Context.GetRelatedValueBool("TP80", "E7") == Context.ToBool(0M));
             Context.Assign("TP80P_1", "TP80P_E6", Context.CurrentMultiple(), Check);
         }
         public static void TP80P_1_TP80P_E7_Script(CurrentContextCS Context)
@@ -59,9 +58,9 @@ namespace TaxElementsEx
         }
         public static void TP80P_1_TP80P_E16c_Script(CurrentContextCS Context)
         {
-            // E16c is read with GetValueStr, while its neighbours E16 and E16b use
-            // GetRelatedValueStr, so its source record can differ from theirs.
-            string Val = Context.GetValueStr("TP80", "E16c");
+            // E16c is read with GetRelatedValueStr, like its neighbours E16 and E16b, so all
+            // three come from the same record.
+            string Val = Context.GetRelatedValueStr("TP80", "E16c");
             Context.Assign("TP80P_1", "TP80P_E16c", Context.CurrentMultiple(), Val);
         }
         public static void TP80P_1_TP80P_E16_Script(CurrentContextCS Context)

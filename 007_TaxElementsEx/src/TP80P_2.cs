@@ -238,9 +238,7 @@ public static void TP80P_2_TP80P_2_E144_Script(CurrentContextCS Context) // Assi
 // T1 >>> TP80_2 :: TP80_2_23 >>> TP80P_2 :: TP80P_2_TP80_2_23 (ByVal)
 public static void TP80P_2_TP80P_2_TP80_2_23_Script(CurrentContextCS Context) // Assign
 {
-   // This is the only copy here that uses GetValue rather than GetRelatedValue. The read therefore
-   // does not go through the related-page lookup that the other TP80_2 copies use.
-   decimal TaxElements_4713 = Context.GetValue("TP80_2", "TP80_2_23"); 
+   decimal TaxElements_4713 = Context.GetRelatedValue("TP80_2", "TP80_2_23"); 
    Context.Assign("TP80P_2", "TP80P_2_TP80_2_23", Context.CurrentMultiple(), TaxElements_4713); 
 }
 

@@ -342,19 +342,13 @@ namespace TaxElementsEx
 
         public static void TP80P_5_TP80P_4_TP80_3_62_Script(CurrentContextCS Context)
         {
-            // This rule and the next one read through GetValue, while every other numeric rule
-            // here uses GetRelatedValue. Switching between the two changes how the source value is
-            // looked up, so keep each call as it stands unless both lookups are known to return
-            // the same figure.
-            decimal tP80_3_62 = Context.GetValue("TP80_4", "TP80_3_62");
+            decimal tP80_3_62 = Context.GetRelatedValue("TP80_4", "TP80_3_62");
             Context.Assign("TP80P_5", "TP80P_4_TP80_3_62", Context.CurrentMultiple(), tP80_3_62);
         }
 
         public static void TP80P_5_TP80P_4_TP80_3_65_Script(CurrentContextCS Context)
         {
-            // This is the second rule that reads with GetValue instead of GetRelatedValue. Keep it
-            // in step with the rule for TP80_3_62 above.
-            decimal tP80_3_65 = Context.GetValue("TP80_4", "TP80_3_65");
+            decimal tP80_3_65 = Context.GetRelatedValue("TP80_4", "TP80_3_65");
             Context.Assign("TP80P_5", "TP80P_4_TP80_3_65", Context.CurrentMultiple(), tP80_3_65);
         }
 
