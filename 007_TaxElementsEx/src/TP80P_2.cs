@@ -133,13 +133,11 @@ public static void TP80P_2_TP80P_2_TP80_2_5_Script(CurrentContextCS Context) // 
    Context.Assign("TP80P_2", "TP80P_2_TP80_2_5", Context.CurrentMultiple(), TaxElements_4698); 
 }
 
-// T1 >>> TP80_2 :: TP80_2_5 >>> TP80P_2 :: TP80P_2_TP80_2_6 (ByVal)
+// T1 >>> TP80_2 :: TP80_2_6 >>> TP80P_2 :: TP80P_2_TP80_2_6 (ByVal)
 public static void TP80P_2_TP80P_2_TP80_2_6_Script(CurrentContextCS Context) // Assign
 {
-   // Both this script and the TP80_2_5 script read the same source, TP80_2_5. As written,
-   // TP80P_2_TP80_2_6 always holds the same value as TP80P_2_TP80_2_5, and the source field
-   // TP80_2_6 is never read.
-   decimal TaxElements_4699 = Context.GetRelatedValue("TP80_2", "TP80_2_5"); 
+   // This script reads its own source, TP80_2_6, separate from the TP80_2_5 script.
+   decimal TaxElements_4699 = Context.GetRelatedValue("TP80_2", "TP80_2_6"); 
    Context.Assign("TP80P_2", "TP80P_2_TP80_2_6", Context.CurrentMultiple(), TaxElements_4699); 
 }
 
