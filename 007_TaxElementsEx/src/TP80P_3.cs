@@ -178,7 +178,7 @@ namespace TaxElementsEx
 
         public static void TP80P_3_TP80P_2_TP80_2_55_Script(CurrentContextCS Context)
         {
-            decimal __i = Context.GetRelatedValue("TP80_2", "TP80_2_54");
+            decimal __i = Context.GetRelatedValue("TP80_2", "TP80_2_55");
             Context.Assign("TP80P_3", "TP80P_2_TP80_2_55", Context.CurrentMultiple(), __i);
         }
 
