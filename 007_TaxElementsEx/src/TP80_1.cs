@@ -36,9 +36,8 @@ namespace TaxElementsEx {
                 _1965_9386_343 = ((TP80_1_TP80_1_4_13020_1760 > 0) ? _3303_12887_2627 : _3304_12887_2634);
             }
             decimal _3302_12887_2617 = (TP80_E32_2011 ? 0 : _1965_9386_343);
-            // The result is written to TP_80_1_2 even though the line scripts below read TP80_1_29
-            // from TP80_1.
-            Context.Assign("TP_80_1_2", "TP80_1_29", Context.CurrentMultiple(), _3302_12887_2617);
+            // The result is written to TP80_1, where the line scripts below read TP80_1_29.
+            Context.Assign("TP80_1", "TP80_1_29", Context.CurrentMultiple(), _3302_12887_2617);
         }
         
         public static void TP80_1_TP80_1_18_Script(TaxElements.CurrentContextCS Context) {
@@ -154,7 +153,7 @@ namespace TaxElementsEx {
             // number of days in the year.
             decimal _3368_17057_1301 = (_6035_6214_1876 * Context.ToDouble(_630_17149_103));
             decimal _3369_17190_3478 = Context.Minimum(_3368_17057_1301, _DaysinYOR_5674_350);
-            Context.Assign("TP_80_1_2", "E607", Context.CurrentMultiple(), _3369_17190_3478);
+            Context.Assign("TP80_1", "E607", Context.CurrentMultiple(), _3369_17190_3478);
         }
         
         public static void TP80_1_TP80_1_11_Script(TaxElements.CurrentContextCS Context) {
