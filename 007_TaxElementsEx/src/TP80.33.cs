@@ -21,7 +21,7 @@ namespace TaxElementsEx
 			string text6 = string.Empty;
 			if (flag)
 			{
-				// Unlike the other U reads, this one passes the Uinst index into T2125UL_1.
+				// Like the other T2125UL_1 reads, this one passes the Uinst index.
 				text5 = Context.GetValueStr("T2125UL_1", @param, "sanCalc2981");
 			} 
 			else 

@@ -22,7 +22,7 @@ namespace TaxElementsEx
 			// Uinst is checked first, then Ainst, then Rinst, then the related T2125_1.
 			if (flag5)
 			{
-				flag6 = Context.GetValueBool("T2125UL_1", "LastYear_UL");
+				flag6 = Context.GetValueBool("T2125UL_1", @param, "LastYear_UL");
 			} 
 			else 
 			{

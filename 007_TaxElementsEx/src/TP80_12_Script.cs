@@ -24,7 +24,7 @@ namespace TaxElementsEx
 			string text6 = string.Empty;
 			if (flag)
 			{
-				text5 = Context.GetValueStr("T2125UL_1", "T2125U_BusCommodity");
+				text5 = Context.GetValueStr("T2125UL_1", @param, "T2125U_BusCommodity");
 			} 
 			else 
 			{
@@ -32,7 +32,7 @@ namespace TaxElementsEx
 				var flag2 = num >= 0M;
 				if (flag2)
 				{
-					// The A and R reads pass the computed index. The U read passes none.
+					// The A, R and U reads pass the computed index.
 					text3 = Context.GetValueStr("T2125A_1", num, "T2125A_BusCommodity");
 				} 
 				else 
