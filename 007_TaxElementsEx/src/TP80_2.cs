@@ -622,8 +622,9 @@ namespace TaxElementsEx
 				}
 				decimal sanIntuitive =  (sanTopsuppertotl ? ((decimal) 0.0125) : sanSuperior5200);
 				// Worked numbers: 60000 × 0.0125 = 750, and 30000 × 0.02 = 600. The percentage
-				// applies to annualised income, not prorated back.
-				sanMENDED =  (public_business_calc * sanIntuitive);
+				// applies to annualised income, then is prorated by the share of the year covered.
+				decimal sanOutvartoflotPct =  Context.Divide(sanNUMBEROFBUSINESSDAYS, saBav);
+				sanMENDED =  (public_business_calc * sanIntuitive * sanOutvartoflotPct);
 			}
 			decimal sanTrailerType =  (bbusSuppI3250 ? sanSuperior3250mended : sanMENDED);
 			// The result never exceeds the federal amount in Bus8217. If that amount is 0, line
