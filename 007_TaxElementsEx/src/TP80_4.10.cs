@@ -173,8 +173,8 @@ namespace TaxElementsEx
 			{
 				fResult = new decimal(0);
 			}
-			// The result is stored under TP80_3_110, not under this script's own name.
-			Context.Assign("TP80_4", "TP80_3_110", Context.CurrentMultiple(), fResult);
+			// The result is stored under this script's own name.
+			Context.Assign("TP80_4", "TP80_3_275", Context.CurrentMultiple(), fResult);
 			return;
 		}
 
