@@ -505,8 +505,8 @@ namespace TaxElementsEx
             decimal TP80VarRate = Context.GetFunctionValueDouble("TP80_4", "FuncTP80VarRate", new object[] { Q4911, noRelatedPerson, OneProSetUp });
             decimal Q49131 = Context.GetValue("TP80_4", "Q49131");
             decimal Q49151 = Context.GetValue("TP80_4", "Q49151");
-            decimal Q44152 = (TP80VarRate * Context.Maximum(new object[] { 0, (Q49131 - Q49151) }));
-            Context.Assign("TP80_4", "Q44152", Context.CurrentMultiple(), Q44152);
+            decimal Q49152 = (TP80VarRate * Context.Maximum(new object[] { 0, (Q49131 - Q49151) }));
+            Context.Assign("TP80_4", "Q49152", Context.CurrentMultiple(), Q49152);
         }
     }
 }
