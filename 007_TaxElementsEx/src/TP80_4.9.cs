@@ -137,7 +137,7 @@ namespace TaxElementsEx {
 		}
 
 		public static void TP80_4_Q41314_Script(CurrentContextCS Context) {
-			string iesStr = Context.GetRelatedValueStr("T2125_4", "QC_IEString"); string nonIesStr = Context.GetRelatedValueStr("T2125_4", "QC_NonIEString"); string acqIdstr = Context.MidString(Context.Concatenate(iesStr, nonIesStr), 27, 2); decimal acqId = Context.Value(acqIdstr); decimal m = ((decimal)Context.CurrentMultiple() ); decimal q413_14 = Context.GetFunctionValueDouble("TP130_AD_2", "FuncBusinessPOD", acqId, m); Context.Assign("TP80_4", "Q4314", Context.CurrentMultiple(), q413_14); 
+			string iesStr = Context.GetRelatedValueStr("T2125_4", "QC_IEString"); string nonIesStr = Context.GetRelatedValueStr("T2125_4", "QC_NonIEString"); string acqIdstr = Context.MidString(Context.Concatenate(iesStr, nonIesStr), 27, 2); decimal acqId = Context.Value(acqIdstr); decimal m = ((decimal)Context.CurrentMultiple() ); decimal q413_14 = Context.GetFunctionValueDouble("TP130_AD_2", "FuncBusinessPOD", acqId, m); Context.Assign("TP80_4", "Q41314", Context.CurrentMultiple(), q413_14); 
 		}
 
 		/// <summary>
