@@ -45,7 +45,7 @@ namespace TaxElementsEx {
 			decimal lngBusUCCLine_20_0Val = new decimal(0);
 			decimal lngAutoUCCColumn2Val = new decimal(0);
 			// Rows 1 to 6 prefer a figure entered on this form. Rows 7 to 17 come from T2125_4,
-			// and rows 19 and 20 come from T2125_5. Any row outside 1 to 20 leaves the result at
+			// and rows 18 to 20 come from T2125_5. Any row outside 1 to 20 leaves the result at
 			// 0.
 			bool L9 = lngRowCnt == Convert.ToDecimal(1);
 			if(L9)
@@ -224,11 +224,11 @@ namespace TaxElementsEx {
 																			else
 																			{
 																				bool L23 = lngRowCnt == Convert.ToDecimal(18);
-																				// No value is read for row 18, so this variable
-																				// still holds its initial 0 and the row always
-																				// yields 0.
+																				// Row 18 takes the first opening amount from
+																				// T2125_5.
 																				if(L23)
 																				{
+																					lngBusUCCLine_13_1Val = (decimal)Context.GetRelatedValue("T2125_5", "autouccopening1");
 																					lngAutoUCCColumn2Val = lngBusUCCLine_13_1Val;
 																				}
 																				else
