@@ -284,7 +284,8 @@ namespace TaxElementsEx {
 				"participant d’un village d’accueil et soit vous détenez une attestation de classification de la catégorie appropriée délivrée en vertu de "+
 				"la Loi sur les établissements d’hébergement touristique, soit vous êtes un participant ou une participante d’un village d’accueil visé "+
 				"par une telle attestation.\n\n"+
-				"17. S’il y a lieu, soustrayez de ce montant les frais qui se rapportent",TaxFonts.Font3,Brushes.Black,new RectangleF(424,417,340,550),sf);
+				"17. S’il y a lieu, soustrayez de ce montant les frais qui se rapportent à l’utilisation de cette partie du domicile "+
+				"à des fins personnelles.",TaxFonts.Font3,Brushes.Black,new RectangleF(424,417,340,550),sf);
 		}
 	}
 }
