@@ -82,7 +82,7 @@ namespace TaxElementsEx
       decimal PersonalAmount = Context.GetValue("TP931_1", "TP931_1_02");
       decimal SanCalc3643 = IncomeSpouse + PersonalAmount;
 
-      Context.Assign("TP931_1", "SanCalc3643", Context.CurrentMultiple(), SanCalc3643);
+      Context.Assign("TP931_1", "TP931_1_03", Context.CurrentMultiple(), SanCalc3643);
     }
 
     public static void TP931_1_TP931_1_15_Script(CurrentContextCS Context)
@@ -94,7 +94,7 @@ namespace TaxElementsEx
 
     public static void TP931_1_TP931_1_17_Script(CurrentContextCS Context)
     {
-      // This reads TP931_1_03, while the TP931_1_03 script writes its sum to SanCalc3643.
+      // This reads TP931_1_03, the sum that the TP931_1_03 script writes.
       decimal sanCalc3643 = Context.GetValue("TP931_1", "TP931_1_03");
       decimal TP9311L15 = Context.GetValue("TP931_1", "TP931_1_15");
       decimal TP9311L17Temp = sanCalc3643 - TP9311L15;
