@@ -214,7 +214,7 @@ namespace TaxElementsEx
 			decimal num = value - value2;
 			object[] arguments = new object[2] { 0, num };
 			decimal variable = Context.Maximum(arguments);
-			Context.Assign("TP965_39_4", "TP965_32_2_17", Context.CurrentMultiple(), (object)variable);
+			Context.Assign("TP965_39_4", "TP965_39_4_17", Context.CurrentMultiple(), (object)variable);
 		}
 
 		public static void TP965_39_4_TP965_39_4_15_Script(CurrentContextCS Context)
