@@ -145,9 +145,8 @@ namespace TaxElementsEx
 		public static void TP965_55_2_TP965Line40_Script(CurrentContextCS Context)
 		{
 			var line30 = Context.GetValue("TP965_55_2", "TP965_Line30");
-			// This method is named after TP965Line40 but assigns suzCalc6, copying line 30 into
-			// it.
-			Context.Assign("TP965_55_2", "suzCalc6", Context.CurrentMultiple(), line30);
+			// This method copies line 30 into TP965Line40.
+			Context.Assign("TP965_55_2", "TP965Line40", Context.CurrentMultiple(), line30);
 		}
 
 		public static void TP965_55_2_TP965_55_2_20_Script(CurrentContextCS Context)
@@ -161,7 +160,7 @@ namespace TaxElementsEx
 			var line19 = Context.GetValue("TP965_55_2", "TP965_55_2_19");
 			var line20 = Context.GetValue("TP965_55_2", "TP965_55_2_20");
 			var subtotal = line19 + line20;
-			// Line 22 reads TP965Line40 from this form, not suzCalc6.
+			// Line 22 reads TP965Line40 from this form.
 			var line40 = Context.GetValue("TP965_55_2", "TP965Line40");
 			var total = subtotal + line40;
 			Context.Assign("TP965_55_2", "TP965_55_2_22", Context.CurrentMultiple(), total);
