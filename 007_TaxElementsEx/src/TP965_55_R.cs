@@ -137,11 +137,10 @@ namespace TaxElementsEx
 		{
 			decimal v30_TP965551R_12 = Context.GetValue("TP965_55_R", "TP965551R_12");
 
-			decimal v31_TP965551R_14 = Context.GetValue("TP965_55_R", "TP965551R_14");
+			decimal v31_TP965551R_13 = Context.GetValue("TP965_55_R", "TP965551R_13");
 
-			// Line 14 subtracts its own stored value from line 12, so the result depends on what
-			// line 14 held before. For example, 500 and 200 give 300, and a second run gives 200.
-			decimal v32_TP965551R_14_f = v30_TP965551R_12 - v31_TP965551R_14;
+			// Line 14 subtracts line 13 from line 12. For example, 500 and 200 give 300.
+			decimal v32_TP965551R_14_f = v30_TP965551R_12 - v31_TP965551R_13;
 
 			// Negative results are set to zero here and on lines 27, 34a and 36. For example, 100
 			// − 250 gives 0.
