@@ -1754,7 +1754,7 @@ namespace TaxElementsEx
 		{
             decimal aTmp_Num9____ = Context.GetValue("TP1_2", "Ligne96");
 
-			Context.Assign( "TPF_1_W", "TPF_1_W_502", Context.CurrentMultiple(), aTmp_Num9____);		
+			Context.Assign( "TPF_1_W", "TPF_1_W_504", Context.CurrentMultiple(), aTmp_Num9____);		
 		}
 
 		public static void TPF_1_W_TPF_1_W_123_Script(CurrentContextCS Context)
