@@ -33,14 +33,13 @@ namespace TaxElementsEx
 }
 
        /// <summary>
-       /// This routine, ashCalc285 and TPF_1_W_148 all assign the same field TPF_1_W_148, so
-       /// whichever runs last decides its value.
+       /// This routine assigns its own field ashCalc284, separate from the TPF_1_W_148 field.
        /// </summary>
        public static void TPF_1_W2_ashCalc284_Script(CurrentContextCS Context)
        {
         string vValue6519; 
         vValue6519=Context.GetValueStr("TP1_3","Ligne2481"); 
-        Context.Assign("TPF_1_W2","TPF_1_W_148",Context.CurrentMultiple(),vValue6519); 
+        Context.Assign("TPF_1_W2","ashCalc284",Context.CurrentMultiple(),vValue6519); 
             
 
 }
@@ -49,7 +48,7 @@ namespace TaxElementsEx
        {
         string vValue6518; 
         vValue6518=Context.GetValueStr("TP1_3","Ligne2891"); 
-        Context.Assign("TPF_1_W2","TPF_1_W_148",Context.CurrentMultiple(),vValue6518); 
+        Context.Assign("TPF_1_W2","ashCalc285",Context.CurrentMultiple(),vValue6518); 
             
 
 }
@@ -127,8 +126,8 @@ namespace TaxElementsEx
 }
 
        /// <summary>
-       /// Writes TPF_1_W_156, the same field set by the TPF_1_W_156 routine from Ligne404, so the
-       /// two checks overwrite each other and the last one run wins.
+       /// Writes its own field timCalc36 from Ligne405, separate from the TPF_1_W_156 field set
+       /// by the TPF_1_W_156 routine from Ligne404.
        /// </summary>
        public static void TPF_1_W2_timCalc36_Script(CurrentContextCS Context)
        {
@@ -136,7 +135,7 @@ namespace TaxElementsEx
         bool vValue6603; 
         vValue6603=Context.GetValueBool("TP1_4","Ligne405"); 
         string vValue6604 = vValue6603? "X" : "";
-        Context.Assign("TPF_1_W2","TPF_1_W_156",Context.CurrentMultiple(),vValue6604); 
+        Context.Assign("TPF_1_W2","timCalc36",Context.CurrentMultiple(),vValue6604); 
             
 
 }
