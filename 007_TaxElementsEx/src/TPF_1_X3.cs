@@ -1149,7 +1149,7 @@ namespace TaxElementsEx
             }
 
             string V137ExpressionCut = bCheck ? expressionCut : "";
-            Context.Assign("TPF_1_X3", "X3_U01b", Context.CurrentMultiple(), V137ExpressionCut);
+            Context.Assign("TPF_1_X3", "X3_U01c", Context.CurrentMultiple(), V137ExpressionCut);
 
         }
 
@@ -1285,7 +1285,7 @@ namespace TaxElementsEx
             }
 
             string hl5LastYr_0 = bCheck ? "" : yyyyMMdd;
-            Context.Assign("TPF_1_X3", "X3_U11", Context.CurrentMultiple(), hl5LastYr_0);
+            Context.Assign("TPF_1_X3", "X3_U12", Context.CurrentMultiple(), hl5LastYr_0);
 
         }
 
@@ -1353,7 +1353,7 @@ namespace TaxElementsEx
             }
 
             string V156ExpressionCut = bCheck ? expressionCut : "";
-            Context.Assign("TPF_1_X3", "X3_U01a", Context.CurrentMultiple(), V156ExpressionCut);
+            Context.Assign("TPF_1_X3", "X3_U02a", Context.CurrentMultiple(), V156ExpressionCut);
 
         }
 
@@ -1406,7 +1406,7 @@ namespace TaxElementsEx
             }
 
             string V156ExpressionCut = bCheck ? expressionCut : "";
-            Context.Assign("TPF_1_X3", "X3_U01b", Context.CurrentMultiple(), V156ExpressionCut);
+            Context.Assign("TPF_1_X3", "X3_U02b", Context.CurrentMultiple(), V156ExpressionCut);
 
         }
 
@@ -1459,7 +1459,7 @@ namespace TaxElementsEx
             }
 
             string V156ExpressionCut = bCheck ? expressionCut : "";
-            Context.Assign("TPF_1_X3", "X3_U01b", Context.CurrentMultiple(), V156ExpressionCut);
+            Context.Assign("TPF_1_X3", "X3_U02c", Context.CurrentMultiple(), V156ExpressionCut);
 
         }
 
