@@ -159,7 +159,7 @@ namespace TaxElementsEx
 
         public static void TPF_1_X4_TPF_1_X3_V05_Script(TaxElements.CurrentContextCS Context)
         {
-            decimal lineValue = Context.GetValue("V_1", "VLigne4");
+            decimal lineValue = Context.GetValue("V_1", "VLigne5");
 
             decimal printFlag = Context.GetValue("V_1", "PrintV");
 
