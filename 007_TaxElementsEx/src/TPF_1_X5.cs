@@ -46,9 +46,9 @@ namespace TaxElementsEx {
         public static void TPF_1_X5_SanCalc551_Script(CurrentContextCS Context) {
             bool T = Context.GetRelatedValueBool("TP21_4_39_2", "TP21439_31");
             string R = T ? "X"  : "";
-            // The target cell SanCalc4070 is the same one written by TPF_1_X5_SanCalc4070_Script
-            // from a different source field, so the script that runs last decides the mark.
-            Context.Assign("TPF_1_X5", "SanCalc4070", Context.CurrentMultiple(), R);
+            // The target cell SanCalc551 is separate from the one written by
+            // TPF_1_X5_SanCalc4070_Script from a different source field.
+            Context.Assign("TPF_1_X5", "SanCalc551", Context.CurrentMultiple(), R);
         }
 
         /// <summary>
@@ -84,8 +84,9 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// Reads the second part of the address starting at offset 18. Offset 17 lies between the
-        /// two cuts and appears in neither cell, so both offsets must change together.
+        /// Reads the second part of the address from character 18, right after the 17 characters
+        /// of the first cut (MidString counts from 1, and its start 0 counts as 1), so both offsets
+        /// must change together.
         /// </summary>
         public static void TPF_1_X5_sanCalc2686_Script(CurrentContextCS Context) {
             string p1 = Context.GetValueStr("TP1029_61_MD_1", "J_Address");
@@ -115,12 +116,12 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// Writes the telephone number into sanCalc2692, the cell that TPF_1_X5_sanCalc2692_Script
-        /// fills with the postal code, so the script that runs last decides what the cell holds.
+        /// Writes the telephone number into sanCalc2691, apart from sanCalc2692, the cell that
+        /// TPF_1_X5_sanCalc2692_Script fills with the postal code.
         /// </summary>
         public static void TPF_1_X5_sanCalc2691_Script(CurrentContextCS Context) {
             string T = Context.GetValueStr("TP1029_61_MD_1", "J_Telephone");
-            Context.Assign("TPF_1_X5", "sanCalc2692", Context.CurrentMultiple(), T);
+            Context.Assign("TPF_1_X5", "sanCalc2691", Context.CurrentMultiple(), T);
         }
 
         public static void TPF_1_X5_SanCalc3388_Script(CurrentContextCS Context) {
@@ -289,11 +290,11 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// Reads J111a, the same source field that TPF_1_X5_sanCalc2700_Script reads, so
-        /// sanCalc2706 and sanCalc2700 always show the same amount.
+        /// Reads J211a, the line 211 amount, matching the JSp211a field that
+        /// TPF_1_X5_sanCalc2716_Script reads.
         /// </summary>
         public static void TPF_1_X5_sanCalc2706_Script(CurrentContextCS Context) {
-            decimal T = Context.GetValue("TP1029_61_MD_2", "J111a");
+            decimal T = Context.GetValue("TP1029_61_MD_2", "J211a");
             Context.Assign("TPF_1_X5", "sanCalc2706", Context.CurrentMultiple(), T);
         }
 
@@ -429,12 +430,12 @@ namespace TaxElementsEx {
         }
 
         /// <summary>
-        /// This script, TPF_1_X5_SanCalc4063_Script and TPF_1_X5_sanCalc2710_Script all write to
-        /// sanCalc2710, so the value left there depends on which of the three runs last.
+        /// This script, TPF_1_X5_SanCalc4063_Script and TPF_1_X5_sanCalc2710_Script each write to
+        /// their own cell, so none of the three overwrites another.
         /// </summary>
         public static void TPF_1_X5_SanCalc4067_Script(CurrentContextCS Context) {            
             decimal T = Context.GetValue("TP21_4_39_3", "TP21439_111");            
-            Context.Assign("TPF_1_X5", "sanCalc2710", Context.CurrentMultiple(), T);
+            Context.Assign("TPF_1_X5", "SanCalc4067", Context.CurrentMultiple(), T);
         }
 
         public static void TPF_1_X5_TPF_1_X5_50C4_Script(CurrentContextCS Context) {            
@@ -444,7 +445,7 @@ namespace TaxElementsEx {
 
         public static void TPF_1_X5_SanCalc4063_Script(CurrentContextCS Context) {            
             decimal T = Context.GetValue("TP21_4_39_3", "TP21439_112");            
-            Context.Assign("TPF_1_X5", "sanCalc2710", Context.CurrentMultiple(), T);
+            Context.Assign("TPF_1_X5", "SanCalc4063", Context.CurrentMultiple(), T);
         }
 
         /// <summary>
