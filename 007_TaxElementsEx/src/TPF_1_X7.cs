@@ -289,13 +289,12 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// Despite its name, this script reads TP1079_52D5 and writes TPF_1_X7_52D5. That is the
-        /// same pair used by the 52D5 script, so both set one field with one value.
+        /// This script reads TP1079_53D and writes TPF_1_X7_53D, like the rest of the 53 series.
         /// </summary>
         public static void TPF_1_X7_TPF_1_X7_53D_Script(CurrentContextCS Context)
         {
-            var decValue = Context.GetValue("TP1079_8_BE_V_3", "TP1079_52D5");
-            Context.Assign("TPF_1_X7", "TPF_1_X7_52D5", Context.CurrentMultiple(), decValue);
+            var decValue = Context.GetValue("TP1079_8_BE_V_3", "TP1079_53D");
+            Context.Assign("TPF_1_X7", "TPF_1_X7_53D", Context.CurrentMultiple(), decValue);
         }
 
         public static void TPF_1_X7_TPF_1_X7_53G_Script(CurrentContextCS Context)
