@@ -103,15 +103,14 @@ namespace TaxElementsEx {
         }
         
         /// <summary>
-        /// This method's name and its source point to 55D, but the target field is TPF_1_X7_54E1. A
+        /// This method's name, its source and its target field TPF_1_X7_55D all point to 55D. A
         /// rename on either side has to keep this pairing as it is.
         /// </summary>
         public static void TPF_1_X8_TPF_1_X7_55D_Script(CurrentContextCS Context) {
             // The source is 55D from schedule TP1079_8_BE_V_3, to match the rest of the X7 fields.
             decimal tP1079_55D = Context.GetValue("TP1079_8_BE_V_3", "TP1079_55D");
-            // The target here is 54E1, not 55D. Check every use of TPF_1_X7_54E1 before changing
-            // this line.
-            Context.Assign("TPF_1_X8", "TPF_1_X7_54E1", Context.CurrentMultiple(), tP1079_55D);
+            // The target here is 55D, the same as the source column.
+            Context.Assign("TPF_1_X8", "TPF_1_X7_55D", Context.CurrentMultiple(), tP1079_55D);
         }
         
         public static void TPF_1_X8_TPF_1_X8_58D2_Script(CurrentContextCS Context) {
