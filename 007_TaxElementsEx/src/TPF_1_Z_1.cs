@@ -110,8 +110,7 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Same rule as the 11A script, but the source is TP1029AE_11b. The result is written to
-		/// field TPF1Z1_11A, the same target as the 11A and 11C scripts, so whichever of the three
-		/// runs last sets that field.
+		/// field TPF1Z1_11B.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_11B_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -126,13 +125,13 @@ namespace TaxElementsEx
 			string TempStrValue = bIsSoftware ? StringValue : "";
 			string rtnStrValue = Context.UpperCase(TempStrValue);
 
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_11A", Context.CurrentMultiple(), rtnStrValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_11B", Context.CurrentMultiple(), rtnStrValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_11B_Script method
 
 		/// <summary>
-		/// Same rule as the 11A script, but the source is TP1029AE_11c. It also writes to
-		/// TPF1Z1_11A, so its result depends on the order in which the three scripts run.
+		/// Same rule as the 11A script, but the source is TP1029AE_11c. The result is written to
+		/// field TPF1Z1_11C.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_11C_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -147,18 +146,18 @@ namespace TaxElementsEx
 			string TempStrValue = bIsSoftware ? StringValue : "";
 			string rtnStrValue = Context.UpperCase(TempStrValue);
 
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_11A", Context.CurrentMultiple(), rtnStrValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_11C", Context.CurrentMultiple(), rtnStrValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_11C_Script method
 
 		/// <summary>
 		/// Second line of a split name. It takes up to 43 characters starting at position 22 of
-		/// TP1029AE_41c, in capitals. If the source is shorter than the start position, the line is
+		/// TP1029AE_41d, in capitals. If the source is shorter than the start position, the line is
 		/// expected to come out empty.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_41_4B_Script(TaxElements.CurrentContextCS Context)
 		{
-			string TempStrValue = Context.GetRelatedValueStr("TP1029_AE_3", "TP1029AE_41c");
+			string TempStrValue = Context.GetRelatedValueStr("TP1029_AE_3", "TP1029AE_41d");
 			// The start position 22 goes with the length 21 used for the A line. If either number
 			// changes, change the other too, or characters will be lost or repeated between the
 			// two lines.
@@ -279,15 +278,13 @@ namespace TaxElementsEx
 		}//end of TPF_1_Z_1_TPF1Z1_30_4B_Script method
 
 		/// <summary>
-		/// Puts TP1029AE_22a in capitals and writes it to TPF1Z1_21_1. The 22b, 23a, 23b, 24a and
-		/// 24b scripts write to the same field, so the order in which these scripts run decides the
-		/// value that is kept.
+		/// Puts TP1029AE_22a in capitals and writes it to TPF1Z1_22_1.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_22_1_Script(TaxElements.CurrentContextCS Context)
 		{
 			string TempStrValue = Context.GetRelatedValueStr("TP1029_AE_2", "TP1029AE_22a");
 			string StringValue = Context.UpperCase(TempStrValue);
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_21_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_22_1", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_22_1_Script method
 
@@ -311,7 +308,7 @@ namespace TaxElementsEx
 		{
 			string TempStrValue = Context.GetRelatedValueStr("TP1029_AE_2", "TP1029AE_23a");
 			string StringValue = Context.UpperCase(TempStrValue);
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_21_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_23_1", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_23_1_Script method
 
@@ -350,10 +347,9 @@ namespace TaxElementsEx
 			string LeftStr      = Context.LeftString(StringValue1, 3);
 			string MidleStrl    = Context.MidString(StringValue1, 4, 3);
 			string RightStr     = Context.MidString(StringValue1, 7, 3);
-			// The number is not changed to capitals, since it is expected to hold digits. It also
-			// writes to TPF1Z1_21_1, like the other scripts for lines 22 to 24.
+			// The number is not changed to capitals, since it is expected to hold digits.
 			string StringValue  = Context.Concatenate(LeftStr, " ", MidleStrl, " ", RightStr);
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_21_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_24_1", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_24_1_Script method
 
@@ -427,13 +423,12 @@ namespace TaxElementsEx
 		}//end of TPF_1_Z_1_TPF1Z1_34_4_Script method
 
 		/// <summary>
-		/// Reads TP1029AE_35d but writes to TPF1Z1_35_1. The 35_1 script writes the same field, so
-		/// the later of the two wins.
+		/// Reads TP1029AE_35d and writes it to TPF1Z1_35_4.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_35_4_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal StringValue = Context.GetRelatedValue("TP1029_AE_3", "TP1029AE_35d");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_35_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_35_4", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_35_4_Script method
 
@@ -448,7 +443,7 @@ namespace TaxElementsEx
 		{
 			string TempStrValue = Context.GetRelatedValueStr("TP1029_AE_2", "TP1029AE_22b");
 			string StringValue = Context.UpperCase(TempStrValue);
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_21_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_22_2", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_22_2_Script method
 
@@ -463,26 +458,21 @@ namespace TaxElementsEx
 		{
 			string TempStrValue = Context.GetRelatedValueStr("TP1029_AE_2", "TP1029AE_23b");
 			string StringValue = Context.UpperCase(TempStrValue);
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_21_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_23_2", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_23_2_Script method
 
-		/// <summary>
-		/// Several scripts write different source lines into TPF1Z1_116, and others into
-		/// TPF1Z1_101, TPF1Z1_105, TPF1Z1_110, TPF1Z1_111 and TPF1Z1_115. The value left in those
-		/// fields is the one from the last script run.
-		/// </summary>
 		public static void TPF_1_Z_1_TP1Z1_51_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_4", "TP1029AE_51");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TP1Z1_51", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TP1Z1_51_Script method
 
 		public static void TPF_1_Z_1_TPF1Z1_2041_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_2041");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_101", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_2041", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_2041_Script method
 
@@ -493,21 +483,21 @@ namespace TaxElementsEx
 			string MidleStrl    = Context.MidString(StringValue1, 4, 3);
 			string RightStr     = Context.MidString(StringValue1, 7, 3);
 			string StringValue  = Context.Concatenate(LeftStr, " ", MidleStrl, " ", RightStr);
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_21_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_24_2", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_24_2_Script method
 
 		public static void TPF_1_Z_1_TPF1Z1_52_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_4", "TP1029AE_52");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_108", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_52", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_52_Script method
 
 		public static void TPF_1_Z_1_TPF1Z1_2111_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_2111");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_101", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_2111", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_2111_Script method
 
@@ -530,7 +520,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_2112_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_2112");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_110", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_2112", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_2112_Script method
 
@@ -585,7 +575,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_103_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_4", "TP1029AE_103");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_105", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_103", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_103_Script method
 
@@ -662,7 +652,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_220_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_220");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_115", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_220", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_220_Script method
 
@@ -722,12 +712,12 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_221_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_221");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_221", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_221_Script method
 
 		/// <summary>
-		/// Same date formatting, for TP1029AE_34a. The 34_2 script also writes to TPF1Z1_34_1.
+		/// Same date formatting, for TP1029AE_34a.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_34_1_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -760,7 +750,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_301_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_6", "TP1029AE_301");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_301", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_301_Script method
 
@@ -802,7 +792,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_302_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_6", "TP1029AE_302");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_302", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_302_Script method
 
@@ -816,7 +806,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_303_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_6", "TP1029AE_303");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_303", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_303_Script method
 
@@ -949,7 +939,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_120_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_4", "TP1029AE_120");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_115", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_120", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_120_Script method
 
@@ -977,7 +967,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_121_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_4", "TP1029AE_121");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_121", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_121_Script method
 
@@ -989,19 +979,19 @@ namespace TaxElementsEx
 		}//end of TPF_1_Z_1_TPF1Z1_310_Script method
 
 		/// <summary>
-		/// Reads TP1029AE_33b but writes to TPF1Z1_33_1, the same field the 33_1 script fills.
+		/// Reads TP1029AE_33b and writes it to TPF1Z1_33_2.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_33_2_Script(TaxElements.CurrentContextCS Context)
 		{
 			string StringValue = Context.GetRelatedValueStr("TP1029_AE_2", "TP1029AE_33b");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_33_1", Context.CurrentMultiple(), StringValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_33_2", Context.CurrentMultiple(), StringValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_33_2_Script method
 
 		public static void TPF_1_Z_1_TPF1Z1_201_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_201");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_201", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_201_Script method
 
@@ -1013,8 +1003,7 @@ namespace TaxElementsEx
 		}//end of TPF_1_Z_1_TPF1Z1_3111_Script method
 
 		/// <summary>
-		/// Same date formatting, for TP1029AE_34b. The result goes to TPF1Z1_34_1, which the 34_1
-		/// script also writes.
+		/// Same date formatting, for TP1029AE_34b. The result goes to TPF1Z1_34_2.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_34_2_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -1040,7 +1029,7 @@ namespace TaxElementsEx
 			}
 
 			string rtnStrValue = DecimalValue1 > 0 ? StringValue3 : "";
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_34_1", Context.CurrentMultiple(), rtnStrValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_34_2", Context.CurrentMultiple(), rtnStrValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_34_2_Script method
 
@@ -1064,7 +1053,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_202_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_202");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_202", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_202_Script method
 
@@ -1101,7 +1090,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_203_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_203");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_203", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_203_Script method
 
@@ -1129,7 +1118,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_204_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_204");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_101", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_204", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_204_Script method
 
@@ -1196,7 +1185,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_210_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_210");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_101", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_210", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_210_Script method
 
@@ -1226,7 +1215,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_211_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_5", "TP1029AE_211");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_111", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_211", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_211_Script method
 
@@ -1312,13 +1301,12 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_320_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_6", "TP1029AE_320");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_320", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_320_Script method
 
 		/// <summary>
-		/// Same date formatting, for TP1029AE_34c. This script writes to field Y28 of page TPF_1_Y,
-		/// not to this page.
+		/// Same date formatting, for TP1029AE_34c. The result goes to TPF1Z1_34_3.
 		/// </summary>
 		public static void TPF_1_Z_1_TPF1Z1_34_3_Script(TaxElements.CurrentContextCS Context)
 		{
@@ -1344,7 +1332,7 @@ namespace TaxElementsEx
 			}
 
 			string rtnStrValue = DecimalValue1 > 0 ? StringValue3 : "";
-			Context.Assign("TPF_1_Y", "Y28", Context.CurrentMultiple(), rtnStrValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_34_3", Context.CurrentMultiple(), rtnStrValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_34_3_Script method
 
@@ -1372,7 +1360,7 @@ namespace TaxElementsEx
 		public static void TPF_1_Z_1_TPF1Z1_321_Script(TaxElements.CurrentContextCS Context)
 		{
 			decimal rtnDecValue = Context.GetRelatedValue("TP1029_AE_6", "TP1029AE_321");
-			Context.Assign("TPF_1_Z_1", "TPF1Z1_116", Context.CurrentMultiple(), rtnDecValue);
+			Context.Assign("TPF_1_Z_1", "TPF1Z1_321", Context.CurrentMultiple(), rtnDecValue);
 
 		}//end of TPF_1_Z_1_TPF1Z1_321_Script method
 
