@@ -136,9 +136,8 @@ namespace TaxElementsEx
             // The floored value only picks the branch: a positive result keeps value2, and
             // anything else gives 0.
             decimal t2 = (!(t > default(decimal))) ? default(decimal) : value2;
-            // Loss2, Loss3 and Loss4 write this same target, TP_232_1_53, so whichever script runs
-            // last leaves its value there.
-            Context.Assign("TP_232_1", "TP_232_1_53", Context.CurrentMultiple(), t2);
+            // Each row writes its own loss, which line 9 reads by name.
+            Context.Assign("TP_232_1", "TP23212_Loss1", Context.CurrentMultiple(), t2);
         }
 
         public static void TP_232_1_TP2321_41_Desc3_Script(CurrentContextCS Context)
@@ -180,7 +179,7 @@ namespace TaxElementsEx
             decimal value2 = value - tP2321_41_POD;
             decimal t = Context.Maximum(0m, value2);
             decimal t2 = (!(t > default(decimal))) ? default(decimal) : value2;
-            Context.Assign("TP_232_1", "TP_232_1_53", Context.CurrentMultiple(), t2);
+            Context.Assign("TP_232_1", "TP23212_Loss2", Context.CurrentMultiple(), t2);
         }
 
         public static void TP_232_1_TP23212_Loss3_Script(CurrentContextCS Context)
@@ -192,7 +191,7 @@ namespace TaxElementsEx
             decimal value2 = value - tP2321_41_POD;
             decimal t = Context.Maximum(0m, value2);
             decimal t2 = (!(t > default(decimal))) ? default(decimal) : value2;
-            Context.Assign("TP_232_1", "TP_232_1_53", Context.CurrentMultiple(), t2);
+            Context.Assign("TP_232_1", "TP23212_Loss3", Context.CurrentMultiple(), t2);
         }
 
         public static void TP_232_1_TP2321_41_Desc4_Script(CurrentContextCS Context)
@@ -270,7 +269,7 @@ namespace TaxElementsEx
             decimal value2 = value - tP2321_41_POD;
             decimal t = Context.Maximum(0m, value2);
             decimal t2 = (!(t > default(decimal))) ? default(decimal) : value2;
-            Context.Assign("TP_232_1", "TP_232_1_53", Context.CurrentMultiple(), t2);
+            Context.Assign("TP_232_1", "TP23212_Loss4", Context.CurrentMultiple(), t2);
         }
 
         /// <summary>
