@@ -7,11 +7,11 @@ namespace TaxElementsEx
     {
         public static void TP_517_5_5_TP51755_004_Script(CurrentContextCS Context)
         {
-            // Writes TP51755_004a, not TP51755_004; the line 14 calculation reads TP51755_004.
+            // Writes TP51755_004, which the line 14 calculation reads.
             decimal tP51755_001 = Context.GetValue("TP_517_5_5", "TP51755_001");
             decimal tP51755_002 = Context.GetValue("TP_517_5_5", "TP51755_002");
             decimal value = tP51755_001 + tP51755_002;
-            Context.Assign("TP_517_5_5", "TP51755_004a", Context.CurrentMultiple(), value);
+            Context.Assign("TP_517_5_5", "TP51755_004", Context.CurrentMultiple(), value);
         }
 
         public static void TP_517_5_5_TP51755_008_Script(CurrentContextCS Context)
