@@ -36,7 +36,7 @@ namespace TaxElementsEx
       decimal num1 = Context.GetValue("History", "TCE1988");
       decimal num2 = Context.GetValue("History", "TCE1989");
       decimal num3 = num1 + num2;
-      Context.Assign("TP_517_5_5_3", "TP51755_082a", Context.CurrentMultiple(), num3);
+      Context.Assign("TP_517_5_5_3", "TP51755_086a", Context.CurrentMultiple(), num3);
     }
 
     public static void TP_517_5_5_3_TP51755_082_Script(CurrentContextCS Context)
