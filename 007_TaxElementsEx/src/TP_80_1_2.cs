@@ -132,7 +132,7 @@ namespace TaxElementsEx
         public static void TP_80_1_2_Include8012_Script(CurrentContextCS Context)
         {
             decimal Include801 = Context.GetValue("TP80_1", "Include801");
-            Context.Assign("TP80_1_2", "Include8012", Context.CurrentMultiple(), Include801);
+            Context.Assign("TP_80_1_2", "Include8012", Context.CurrentMultiple(), Include801);
         }
 
         public static void TP_80_1_2_Paint(global::TaxElements.IPrint g, StringFormat sf)
