@@ -822,7 +822,7 @@ namespace TaxElementsEx
                 babCPPEQPPETA = Context.Minimum(WBRevoke400, babWBRevoke400, EligibilityMin40, ELIMinQPPE);
 
             }
-            decimal CPPEFinal = var18Con == true ? 0 : babCPPEQPPETA;
+            decimal CPPEFinal = var18Con == true ? 0 : Context.Minimum(minWS192or193, babCPPEQPPETA);
 
             Context.Assign("TT_WS", "CPPE", Context.CurrentMultiple(), CPPEFinal);//CPPE
 
