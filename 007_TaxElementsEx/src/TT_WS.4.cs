@@ -344,12 +344,14 @@ namespace TaxElementsEx
             // Despite the name, this is true when the rr50 revoke happened in YOR.
             bool bWasNotClaimed = RevYear == YOR;
 
-            // Unlike the CPP script, this takes the later of the two revoke dates and always
-            // computes it.
+            // Like the CPP script, this takes the earlier of the two revoke dates when both are
+            // set, and it always computes it.
             decimal minClaimed;
                     // With one date at 0, Maximum returns the other date. For example, revokes of
                     // 0 and a date in March give that March date.
-                    minClaimed = Context.Maximum(rr50Revoke_Prorate, QPPRevoke);
+                    minClaimed = (rr50Revoke_Prorate > 0 && QPPRevoke > 0) ?
+                        Context.Minimum(rr50Revoke_Prorate, QPPRevoke) :
+                        Context.Maximum(rr50Revoke_Prorate, QPPRevoke);
 
             // The last eligible date is the rr50 revoke when that falls in YOR, and otherwise the
             // combined value from above.
