@@ -704,7 +704,7 @@ namespace TaxElementsEx
             decimal Max777 = Context.GetValue("TT_WS", "maxT777");
             decimal Max777QC = Context.GetValue("TT_WS", "maxT777QC");
             decimal n9009 = Max776 + Max777 + Max777QC;
-            Context.Assign("TT_WS", "maxT1273", Context.CurrentMultiple(), n9009);
+            Context.Assign("TT_WS", "nNORRANIA_900", Context.CurrentMultiple(), n9009);
         }
 
         /// <summary>
