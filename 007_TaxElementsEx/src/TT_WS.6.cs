@@ -56,9 +56,8 @@ public static void TT_WS_seePageFunctionField30_Script(TaxElements.CurrentContex
 bool T2Deceasedinyear = Context.GetValueBool("E2", "TPDiedinYear");
 
 bool S2Deceasedinyear = Context.GetValueBool("E2", "SPDiedinYear");
-// Deceased pages need both taxpayer and spouse to have died in the year; a single death gives
-// false.
-bool CValDeceasedPages = T2Deceasedinyear ? S2Deceasedinyear : false;
+// Deceased pages are needed when either the taxpayer or the spouse died in the year.
+bool CValDeceasedPages = T2Deceasedinyear ? true : S2Deceasedinyear;
 
 		bool x6 = Context.IncludePage(CValDeceasedPages, "Deceased") ;
 
@@ -493,8 +492,8 @@ decimal t1aLineItems = Context.ToDouble(first135neg)+Context.ToDouble(second137n
 
 decimal CGain = Context.GetValue("S3_2","CGains");
 
-// Any capital gains total below 2, including zero and negatives, also includes T1A.
-bool foreignGain2 = CGain < Convert.ToDecimal(2);
+// A negative capital gains total (a net capital loss) also includes T1A.
+bool foreignGain2 = CGain < Convert.ToDecimal(0);
 
 bool lineItems = t1aLineItems > Convert.ToDecimal(0);
 bool pension = NigG > Convert.ToDecimal(0);
