@@ -620,11 +620,7 @@ namespace TaxElementsEx
             bool cla4 = (labIncome > 40000);
 //AMT
             decimal exTaxableIncomeG = Context.GetValue("T1_4G", "TaxableIncomeG");
-            decimal exTaxableIncomeQ = Context.GetValue("T1_3Q", "TaxableIncomeQ");
-            // Both the G and Q taxable incomes must be nonzero for this flag to be true.
-            bool exTaxableIncome = Context.ToBool(exTaxableIncomeG) && Context.ToBool(exTaxableIncomeQ);
-
-            decimal exTaxableIncomeC = Context.ToDouble(exTaxableIncome);
+            decimal exTaxableIncomeC = exTaxableIncomeG;
 
             bool ziAcc = exTaxableIncomeC < 173205;
             bool sBox040 = (cla4 && ziAcc);
