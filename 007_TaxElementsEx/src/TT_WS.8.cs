@@ -164,7 +164,7 @@ namespace TaxElementsEx
             decimal RL_8_RL8_BoxA = Context.GetValue( "RL_8", "RL8_BoxA" );
             bool RL_8_RL8_BoxA_Flag = RL_8_RL8_BoxA > 0;
 
-            var T_WS_107Sum = T4Sum_CDsT4 + T4ASum_1_T4ABox46s + T3Sum_1_TpSum_Box48
+            var T_WS_107Sum = T5003Sum_1_TS349 + T4Sum_CDsT4 + T4ASum_1_T4ABox46s + T3Sum_1_TpSum_Box48
               + T5013Summary_T5013SBox182 + T5013Summary_T5013SBox183 + T1170_T1170_32 + T1170_PledgedAmt + T1170_T1170_74
               + RL_8_RL8BoxC + Context.ToDouble( RL_8_RL8_BoxA_Flag );
 
@@ -505,9 +505,8 @@ namespace TaxElementsEx
 
             bool LE35 = Context.IncludePage( incLE35, "LE35" );
 
-            // This result is written to RL1T4A_SchL, the same field the schedule L script writes,
-            // so whichever script runs last sets that field.
-            Context.Assign( "TT_WS", "RL1T4A_SchL", Context.CurrentMultiple(), LE35 );
+            // This result is written to SanPageFunctionField26.
+            Context.Assign( "TT_WS", "SanPageFunctionField26", Context.CurrentMultiple(), LE35 );
         }
 
 
