@@ -102,9 +102,9 @@ namespace TaxElementsEx
             // Expression is: 0
         }
         /// <summary>
-        /// True when the taxpayer is treated as 70 or older. In the year of death, the age must
-        /// equal 70 and the birthday must fall on or before the date of death. In other years,
-        /// TPAge must be above 69.
+        /// True when the taxpayer is treated as 70 or older. In the year of death, an age above 70
+        /// qualifies, and an age of 70 needs the birthday on or before the date of death. In other
+        /// years, TPAge must be above 69.
         /// </summary>
         public static void T1_D_TP1029_TP70Cond_Script(TaxElements.CurrentContextCS Context) 
         {
@@ -160,9 +160,8 @@ namespace TaxElementsEx
 				} 
 				TP1029_TP70Cond_Above70 = CondSon_LT ? TP1029_TP70Cond_Y : TP1029_TP70Cond_Ns; 
 				
-				// Both tests are needed: being 70 and having passed the birthday. A TPAge of 71 in
-				// the year of death gives false here, because only exactly 70 is accepted.
-				TP1029_TP70Cond_Age70 = TP1029_TP70Cond_EqEq && TP1029_TP70Cond_Above70;
+				// An age above 70 qualifies; at 70 the birthday must also have passed.
+				TP1029_TP70Cond_Age70 = TPAge_SystemContext > 70 || (TP1029_TP70Cond_EqEq && TP1029_TP70Cond_Above70);
 				
 			} else {
 				

@@ -168,8 +168,8 @@ namespace TaxElementsEx
             bool Bool_Output_4;
             if (aa5)
             {
-                // In the year of death the age must be exactly 70. An age of 71 or more in that
-                // year gives false here, not the over-69 result.
+                // In the year of death an age of exactly 70 needs the birthday test below. An age
+                // of 71 or more in that year already qualifies.
                 bool aa6 = d1 == 70;
                 _mon = Context.GetValue("TT_WS", "MOD");         // &#35;&#35;MOD
                 _mon_2 = Context.GetSystemValue("MOB");          // &#35;&#35;MOB
@@ -201,7 +201,7 @@ namespace TaxElementsEx
                 bool aa8 = aa9 ? _calcVar2 : _calcVar2;
                 bool aa7 = aa8;
 
-                Bool_Output_4 = aa6 && aa7;
+                Bool_Output_4 = d1 > 70 || (aa6 && aa7);
             }
             else
             {
