@@ -298,7 +298,7 @@ namespace TaxElementsEx
 				abOrRest = ((province == 8.0m) ? cCFNABPS : skOrRest);
 			}
 			string text3 = (province == 9.0m) ? cCFNBCPS : abOrRest;
-			Context.Assign("TT_WS", "CondT1FormNumbersPS2", Context.CurrentMultiple(), text3);
+			Context.Assign("TT_WS", "CondT1FormNumbersPS11", Context.CurrentMultiple(), text3);
 		}
 
 		public static void TT_WS_RecordT1FormNumbers_Script(CurrentContextCS Context)
