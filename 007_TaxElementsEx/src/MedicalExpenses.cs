@@ -1334,7 +1334,7 @@ namespace TaxElementsEx
                 decimal n2 = Context.GetValue("RL1_T4ASum_1", "QBoxJR1T4A");
                 decimal n3 = Context.GetValue("RL1_T4ARCA_Sum_1", "QBoxJR1T4ARCA");
                 decimal n4 = Context.GetValue("RL1_T4Sum_1", "RL1T4Box235");
-                decimal n5 = Context.GetValue("RL1_T4A", "RL1T4ABox235");
+                decimal n5 = Context.GetValue("RL1_T4A", Context.GetFormInstanceCount("RL1_T4A") - 1, "RL1T4ABox235");
                 decimal n6 = n1 + n2 + n3 + n4 + n5;
                 bool b2 = Context.GetValueBool("ME", "MedXfer");
                 bool b3 = !b2;

@@ -38,9 +38,9 @@ namespace TaxElementsEx
             Decimal  QBoxJR1T4ARCA = Context.GetValue("RL1_T4ARCA_Sum_1", "QBoxJR1T4ARCA");
             Decimal  Part02 = (QBoxJR1T4 + QBoxJR1T4A + QBoxJR1T4ARCA);
             Decimal  BoxH1T4Q = Context.GetValue("RL1_T4Sum_1", "RL1T4Box235");
-            // This reads sheet "RL1_T4A" directly, not a summary sheet as the other RL reads do,
-            // so only that sheet's value is included.
-            Decimal  BoxH1T4A = Context.GetValue("RL1_T4A", "RL1T4ABox235");
+            // Box 235 of "RL1_T4A" adds each slip to the one before it, so the last slip holds
+            // the total of every slip.
+            Decimal  BoxH1T4A = Context.GetValue("RL1_T4A", Context.GetFormInstanceCount("RL1_T4A") - 1, "RL1T4ABox235");
             Decimal  Part03 = (Part01 + Part02 + BoxH1T4Q + BoxH1T4A);
             Decimal  T4Box85 = Context.GetValue("T4Sum", "T4Boxes85");
             Decimal  T4ABox135s = Context.GetValue("T4ASum_1", "T4ABox135s");
