@@ -96,9 +96,9 @@ namespace TaxElementsEx
 
 		public static void TP80P_4_TP80P_3_TP80_3_36_Script(CurrentContextCS Context)
 		{
-			// This field uses GetValue rather than GetRelatedValue to read E301, unlike the other
-			// copies in this class.
-			decimal value = Context.GetValue("TP80_MotorVehicle", "E301");
+			// This field shows the business-use share E301, read from the related vehicle record
+			// like the other copies in this class.
+			decimal value = Context.GetRelatedValue("TP80_MotorVehicle", "E301");
 			Context.Assign("TP80P_4", "TP80P_3_TP80_3_36", Context.CurrentMultiple(), (object)value);
 		}
 
@@ -123,10 +123,10 @@ namespace TaxElementsEx
 		public static void TP80P_4_TP80P_Print4_Script(CurrentContextCS Context)
 		{
 			// Stores true only when the related TP80P_Print1 value is positive; zero or negative
-			// gives false. The flag is written into form TP80P_1.
+			// gives false. The flag is written into form TP80P_4.
 			decimal relatedValue = Context.GetRelatedValue("TP80P_1", "TP80P_Print1");
 			bool variable = relatedValue > 0m;
-			Context.Assign("TP80P_1", "TP80P_Print4", Context.CurrentMultiple(), (object)variable);
+			Context.Assign("TP80P_4", "TP80P_Print4", Context.CurrentMultiple(), (object)variable);
 		}
 
 		public static void TP80P_4_Paint(IPrint g, StringFormat sf)
