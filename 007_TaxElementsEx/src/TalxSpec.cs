@@ -379,7 +379,7 @@ namespace TaxElementsEx
 		#region "TP25_LastName INFORMATION FROM Related TAX Information Form"
 		public static void TP25_TP25_LastName_Script(TaxElements.CurrentContextCS Context)
 		{
-			string LastName  = Context.GetSystemText("Firstnames");
+			string LastName  = Context.GetSystemText("Surname");
 			Context.Assign("TP25","TP25_LastName", Context.CurrentMultiple(), LastName);
 		}
 		#endregion
@@ -387,7 +387,7 @@ namespace TaxElementsEx
 		#region "TP25_FirstName INFORMATION FROM Related TAX Information Form"
 		public static void TP25_TP25_FirstName_Script(TaxElements.CurrentContextCS Context)
 		{
-			string FirstName  = Context.GetSystemText("Surname");
+			string FirstName  = Context.GetSystemText("Firstnames");
 			Context.Assign("TP25","TP25_FirstName", Context.CurrentMultiple(), FirstName);
 		}
 		#endregion
