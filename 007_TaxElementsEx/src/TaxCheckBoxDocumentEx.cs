@@ -40,10 +40,9 @@ namespace TaxElementsEx
             font = fnt;
             tabindex = tabIdx;
             tabStop = tabStp;
-            // Sizes outside the accepted range are replaced with 19 x 16. The condition is true
-            // for any positive height, so in practice only a zero or negative height within these
-            // bounds keeps the given size.
-            if (sz.Width > 16 || sz.Height > 16 || sz.Width < 0 || sz.Height > 0)
+            // Sizes outside the accepted range are replaced with 19 x 16. Only a size within 0 to
+            // 16 in both dimensions keeps the given size.
+            if (sz.Width > 16 || sz.Height > 16 || sz.Width < 0 || sz.Height < 0)
             {
                 size = new Size(19, 16);
             }
@@ -81,7 +80,7 @@ namespace TaxElementsEx
             font = fnt;
             tabindex = tabIdx;
             tabStop = tabStp;
-            if (sz.Width > 16 || sz.Height > 16 || sz.Width < 0 || sz.Height > 0)
+            if (sz.Width > 16 || sz.Height > 16 || sz.Width < 0 || sz.Height < 0)
             {
                 size = new Size(19, 16);
             }
@@ -116,7 +115,7 @@ namespace TaxElementsEx
             font = fnt;
             tabindex = tabIdx;
             tabStop = tabStp;
-            if (sz.Width > 16 || sz.Height > 16 || sz.Width < 0 || sz.Height > 0)
+            if (sz.Width > 16 || sz.Height > 16 || sz.Width < 0 || sz.Height < 0)
             {
                 size = new Size(19, 16);
             }
