@@ -517,10 +517,10 @@ namespace TaxElementsEx
          // This builds five partnership-name diagnostics for Schedule 77, one for each row.
          List<IDiagnosticInfo> diag = new List<IDiagnosticInfo>();
 
-         // The schedule and form arguments here are S74 and S74_5, while the script and the target
+         // The schedule and form arguments here are S77 and S77_5, as the script and the target
          // use S77_5. Keep all of these in step with how the framework resolves diagnostics before
          // changing any of them.
-         diag.Add(new DiagnosticInfoEx("S77_5_R1", "S74", "S74_5", "General", "Error",
+         diag.Add(new DiagnosticInfoEx("S77_5_R1", "S77", "S77_5", "General", "Error",
             "The partnership name is missing in row 1.",
             "The partnership name is missing in row 1.",
             "The partnership name is missing in row 1.",
@@ -531,7 +531,7 @@ namespace TaxElementsEx
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 1 contains a value of 0 or greater.",
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 1 contains a value of 0 or greater.")
          );
-         diag.Add(new DiagnosticInfoEx("S77_5_R2", "S74", "S74_5", "General", "Error",
+         diag.Add(new DiagnosticInfoEx("S77_5_R2", "S77", "S77_5", "General", "Error",
             "The partnership name is missing in row 2.",
             "The partnership name is missing in row 2.",
             "The partnership name is missing in row 2.",
@@ -542,7 +542,7 @@ namespace TaxElementsEx
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 2 contains a value of 0 or greater.",
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 2 contains a value of 0 or greater.")
          );
-         diag.Add(new DiagnosticInfoEx("S77_5_R3", "S74", "S74_5", "General", "Error",
+         diag.Add(new DiagnosticInfoEx("S77_5_R3", "S77", "S77_5", "General", "Error",
             "The partnership name is missing in row 3.",
             "The partnership name is missing in row 3.",
             "The partnership name is missing in row 3.",
@@ -553,7 +553,7 @@ namespace TaxElementsEx
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 3 contains a value of 0 or greater.",
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 3 contains a value of 0 or greater.")
          );
-         diag.Add(new DiagnosticInfoEx("S77_5_R4", "S74", "S74_5", "General", "Error",
+         diag.Add(new DiagnosticInfoEx("S77_5_R4", "S77", "S77_5", "General", "Error",
             "The partnership name is missing in row 4.",
             "The partnership name is missing in row 4.",
             "The partnership name is missing in row 4.",
@@ -564,7 +564,7 @@ namespace TaxElementsEx
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 4 contains a value of 0 or greater.",
             "Partnership name is required because one or more of lines 710, 715, 720, or 725 in Row 4 contains a value of 0 or greater.")
          );
-         diag.Add(new DiagnosticInfoEx("S77_5_R5", "S74", "S74_5", "General", "Error",
+         diag.Add(new DiagnosticInfoEx("S77_5_R5", "S77", "S77_5", "General", "Error",
             "The partnership name is missing in row 5.",
             "The partnership name is missing in row 5.",
             "The partnership name is missing in row 5.",
