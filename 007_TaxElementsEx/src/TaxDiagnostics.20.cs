@@ -230,9 +230,9 @@ namespace TaxElementsEx
     public static System.Collections.Generic.List<TaxElements.IDiagnosticInfo> Diags_SPIAssignee()
     {
       System.Collections.Generic.List<TaxElements.IDiagnosticInfo> diags = new System.Collections.Generic.List<TaxElements.IDiagnosticInfo>();
-      // These entries carry "SPIAssigner" as their form names, but their scripts write to
-      // SPIAssignee and their targets point at SPIAssignee fields.
-      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember1", "SPIAssigner", "SPIAssigner", "General", "Error"
+      // These entries carry "SPIAssignee" as their form names, the same form their scripts write
+      // to and their targets point at.
+      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember1", "SPIAssignee", "SPIAssignee", "General", "Error"
                                                  , "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete"
                                           , "", new ScriptExecuteDelegate(DiagAssigneeMember1_Script)));
       // The rule is all or nothing: either every field in the member section is filled or all are
@@ -240,19 +240,19 @@ namespace TaxElementsEx
       diags[diags.Count - 1].Targets.Add(new TargetInfoEx((string)("SPIAssignee"), (string)("AssignMemberName1"), "Membership information is incomplete. Either complete every field in this section or leave all the fields blank. "
                                                                      , "Membership information is incomplete. Either complete every field in this section or leave all the fields blank. "));
 
-      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember2", "SPIAssigner", "SPIAssigner", "General", "Error"
+      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember2", "SPIAssignee", "SPIAssignee", "General", "Error"
                                                  , "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete"
                                           , "", new ScriptExecuteDelegate(DiagAssigneeMember2_Script)));
       diags[diags.Count - 1].Targets.Add(new TargetInfoEx((string)("SPIAssignee"), (string)("AssignMemberName2"), "Membership information is incomplete. Either complete every field in this section or leave all the fields blank. "
                                                                        , "Membership information is incomplete. Either complete every field in this section or leave all the fields blank. "));
 
-      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember3", "SPIAssigner", "SPIAssigner", "General", "Error"
+      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember3", "SPIAssignee", "SPIAssignee", "General", "Error"
                                                  , "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete"
                                           , "", new ScriptExecuteDelegate(DiagAssigneeMember3_Script)));
       diags[diags.Count - 1].Targets.Add(new TargetInfoEx((string)("SPIAssignee"), (string)("AssignMemberName3"), "Membership information is incomplete. Either complete every field in this section or leave all the fields blank. "
                                                                       , "Membership information is incomplete. Either complete every field in this section or leave all the fields blank. "));
 
-      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember4", "SPIAssigner", "SPIAssigner", "General", "Error"
+      diags.Add(new DiagnosticInfoEx("DiagAssigneeMember4", "SPIAssignee", "SPIAssignee", "General", "Error"
                                                  , "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete", "Membership information is incomplete"
                                           , "", new ScriptExecuteDelegate(DiagAssigneeMember4_Script)));
       diags[diags.Count - 1].Targets.Add(new TargetInfoEx((string)("SPIAssignee"), (string)("AssignMemberName4"), "Membership information is incomplete. Either complete every field in this section or leave all the fields blank. "
