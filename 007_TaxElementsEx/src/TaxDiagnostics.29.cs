@@ -780,7 +780,7 @@ namespace TaxElementsEx
                 "T661_4",
                 "S32Line355",
                 "Traditional method has been chosen. Enter \"0\" on line 355.",
-                "Proxy method has been chosen. Enter \"0\" on line 360."));
+                "Traditional method has been chosen. Enter \"0\" on line 355."));
 
 
             // Returns three diagnostics.
