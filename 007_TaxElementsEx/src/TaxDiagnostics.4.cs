@@ -582,8 +582,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice1",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -603,8 +603,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice2",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -621,8 +621,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice3",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -639,8 +639,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice4",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -657,8 +657,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice5",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -675,8 +675,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice6",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -693,8 +693,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice7",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -711,8 +711,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice8",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -729,8 +729,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice9",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
@@ -747,8 +747,8 @@ namespace TaxElementsEx
             dtf_b.Add(
                 new DiagnosticInfoEx(
                     "Diag_CValidChoice10",
-                    "NonConnectedDividends",
-                    "NonConnectedDividends_1",
+                    "ConnectedDividends",
+                    "ConnectedDividends_1",
                     "General",
                     "Error",
                     "Only one option can be selected on form ConnectedDividends",
