@@ -11,8 +11,8 @@ namespace TaxElementsEx
             // into Error_10002.
             decimal t_the_Value = Context.GetValue("EVVAREL0", "Diag_10002");
 
-            // The value is written to form Diags4, not to EVVAREL0 where it was read.
-            Context.Assign("Diags4", "Error_10002", Context.CurrentMultiple(), t_the_Value);
+            // The value is written back to EVVAREL0, the same form where it was read.
+            Context.Assign("EVVAREL0", "Error_10002", Context.CurrentMultiple(), t_the_Value);
         }
 		
 		public static List<IDiagnosticInfo> Diags_EVVAREL0()
