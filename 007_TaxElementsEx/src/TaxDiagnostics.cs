@@ -181,7 +181,7 @@ namespace TaxElementsEx
         public static void AssociateWorkchart_S568Diag_Script(CurrentContextCS Context)
         {
             decimal d = Context.GetRelatedValue("AssociateWorkchart", "AssociateW_S568Diag");
-            Context.Assign("AssociateWorkchart", "", Context.CurrentMultiple(), d);
+            Context.Assign("AssociateWorkchart", "AssociateWorkchart_S568Diag", Context.CurrentMultiple(), d);
         }
 
         /// <summary>
