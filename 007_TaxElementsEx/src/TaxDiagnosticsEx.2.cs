@@ -27,7 +27,7 @@ namespace TaxElementsEx
             // Unlike the checks after it, this one uses "T661_6" as both form codes. Its target is
             // on T661_6, field T661_6_Project1, instead of on T661_4.
             diags.Add(new DiagnosticInfoEx("T661_6_0320040", "T661_6", "T661_6", "General", "Error", "Project costs", "There is an entry at one or more of lines 752,754 or 756 and no entry at line 750 or vice versa.", "Project costs", "There is an entry at one or more of lines 752,754 or 756 and no entry at line 750 or vice versa.", "", T661_6_0320040_Script));
-            diags[diags.Count - 1].Targets.Add(new TargetInfoEx("T661_6", "T661_6_Project1", "There is an entry at one or more of lines 752,754 or 756 and no entry at line 750 or vice versa.", "Number of projects on T661 Page 1 should be equal to number of rows in Project cost detail Part 7, page 6."));
+            diags[diags.Count - 1].Targets.Add(new TargetInfoEx("T661_6", "T661_6_Project1", "There is an entry at one or more of lines 752,754 or 756 and no entry at line 750 or vice versa.", "There is an entry at one or more of lines 752,754 or 756 and no entry at line 750 or vice versa."));
 
             // This check uses the same form pair, "T661_4" then "T661_6", as the rest of the list.
             // Its target is the overhead field T661_6_ProjectOverhead1.
