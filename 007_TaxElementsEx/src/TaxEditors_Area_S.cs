@@ -391,7 +391,7 @@ namespace TaxElementsEx {
 			g.DrawString("Veuillez confirmer le type d’activité d'emploi autonome que vous avez?", TaxFonts.Font91, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(71f, 78f, 630f, 18f), sf, false);
 			g.DrawString("État  de revenu d'entreprise", TaxFonts.Font91, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(93f, 113f, 502f, 18f), sf, false);
 			g.DrawString("État  de revenus professionnels", TaxFonts.Font89, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(93f, 139f, 491f, 18f), sf, false);
-			g.DrawString("Veuillez confirmer le type d’activité d'emploi autonome que vous avez?", TaxFonts.Font91, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(71f, 216f, 479f, 18f), sf, false);
+			g.DrawString("Êtes-vous un inscrit aux fins de la TPS/TVH?", TaxFonts.Font91, System.Drawing.Brushes.Navy, new System.Drawing.RectangleF(71f, 216f, 479f, 18f), sf, false);
 		}
 	}
 
