@@ -1489,6 +1489,16 @@ namespace Tests
             Assert.Equal(6m, Amount("TP1029_8_61_64", "TP1029_8_61_64", "HRelative4", "TP1029_8_61_64_3.TP102986164Page", 2m));
         }
 
+        /// <summary>
+        /// Line 41 of TP-1029.BF is the prior-year amount of line 31, not that of line 30: with
+        /// line 12 ticked, 500 of prior-year line 31 and 200 of prior-year line 30 give 500.
+        /// </summary>
+        [Fact]
+        public void TP1029BFLine41IsThePriorYearLine31()
+        {
+            Assert.Equal(500m, Amount("TP1029_BF_1", "TP1029_BF_1", "TP1029BF_41", "TP1_1.Ligne12", true, "TP1_D.BF_31_Prior", 500m, "TP1_D.P_3_Prior", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
