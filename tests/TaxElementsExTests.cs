@@ -1499,6 +1499,16 @@ namespace Tests
             Assert.Equal(500m, Amount("TP1029_BF_1", "TP1029_BF_1", "TP1029BF_41", "TP1_1.Ligne12", true, "TP1_D.BF_31_Prior", 500m, "TP1_D.P_3_Prior", 200m));
         }
 
+        /// <summary>
+        /// Line 140(b) of TP-1029.8.61.64 takes line 50 of the second dependant of the pair: with
+        /// slots "005000" and RelE 1, the dependant in slot 2 has 300, so 140(b) is 300.
+        /// </summary>
+        [Fact]
+        public void TP102986164Line140bIsTheSecondDependantsLine50()
+        {
+            Assert.Equal(300m, Amount("TP1029_8_61_64_4", "TP1029_8_61_64_4", "TP102986164_140b", "Quebec_Dep.H3DependantInstances", "005000", "TP1029_8_61_64_3.TP102986164_RelE", 1m, "Quebec_Dep.HLigne50", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
