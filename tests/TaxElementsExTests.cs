@@ -1509,6 +1509,16 @@ namespace Tests
             Assert.Equal(300m, Amount("TP1029_8_61_64_4", "TP1029_8_61_64_4", "TP102986164_140b", "Quebec_Dep.H3DependantInstances", "005000", "TP1029_8_61_64_3.TP102986164_RelE", 1m, "Quebec_Dep.HLigne50", 300m));
         }
 
+        /// <summary>
+        /// Someone widowed in the year who still has marital status 1 gets the line 431 transfer
+        /// once: own line 430 of 500 and the other 430 of -800 give 500, not 1000.
+        /// </summary>
+        [Fact]
+        public void Line431TransferCountsOnceForAWidowedSpouse()
+        {
+            Assert.Equal(500m, Amount("TP1_D5", "TP1_D5", "Q431", "TP1_D5.TP1_D5_13", 500m, "TP1_D5.Ligne430a", -800m, "MaritalStatus", 1m, "T1_D_2.widowedInYear", true));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
