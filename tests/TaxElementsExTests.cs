@@ -1519,6 +1519,15 @@ namespace Tests
             Assert.Equal(500m, Amount("TP1_D5", "TP1_D5", "Q431", "TP1_D5.TP1_D5_13", 500m, "TP1_D5.Ligne430a", -800m, "MaritalStatus", 1m, "T1_D_2.widowedInYear", true));
         }
 
+        /// <summary>
+        /// The line 297 subtotal counts the RDSP repayment once: 100 on line 25 gives 100.
+        /// </summary>
+        [Fact]
+        public void Line297SubtotalCountsTheRdspRepaymentOnce()
+        {
+            Assert.Equal(100m, Amount("TP1_D297", "TP1_D297", "Ligne297G2", "TP1_D297.Ligne297p25", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
