@@ -1528,6 +1528,16 @@ namespace Tests
             Assert.Equal(100m, Amount("TP1_D297", "TP1_D297", "Ligne297G2", "TP1_D297.Ligne297p25", 100m));
         }
 
+        /// <summary>
+        /// With mixed income (code 66) the line 154 code list ends with code 19: codes " 01" and
+        /// an amount of 50 on line 19 give " 01 19".
+        /// </summary>
+        [Fact]
+        public void Line154CodeListIncludesCode19()
+        {
+            Assert.Equal(" 01 19", Calculate("TP1_D154", "TP1_D154_TP1_D2_80_Script", "TP1_D154", "TP1_D2_80", "TP1_D154.TP1_D2_75", 66m, "TP1_D154.TP1_D2_78", " 01", "TP1_D154.Ligne154p19", 50m).GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
