@@ -1538,6 +1538,16 @@ namespace Tests
             Assert.Equal(" 01 19", Calculate("TP1_D154", "TP1_D154_TP1_D2_80_Script", "TP1_D154", "TP1_D2_80", "TP1_D154.TP1_D2_75", 66m, "TP1_D154.TP1_D2_78", " 01", "TP1_D154.Ligne154p19", 50m).GetStringValue());
         }
 
+        /// <summary>
+        /// With several deductions (code 77) the line 250 code list includes code 13: codes " 03"
+        /// and 100 on line 13 give " 03 13".
+        /// </summary>
+        [Fact]
+        public void Line250CodeListIncludesCode13()
+        {
+            Assert.Equal(" 03 13", Calculate("TP1_D250", "TP1_D250_TP1_D3_51_Script", "TP1_D250", "TP1_D3_51", "TP1_D250.TP1_D3_54", 77m, "TP1_D250.TP1_D3_50", " 03", "TP1_D250.Ligne250p13", 100m).GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
