@@ -1548,6 +1548,16 @@ namespace Tests
             Assert.Equal(" 03 13", Calculate("TP1_D250", "TP1_D250_TP1_D3_51_Script", "TP1_D250", "TP1_D3_51", "TP1_D250.TP1_D3_54", 77m, "TP1_D250.TP1_D3_50", " 03", "TP1_D250.Ligne250p13", 100m).GetStringValue());
         }
 
+        /// <summary>
+        /// TP-274 line 10 of 100 is at most line 7 of 200, so Cond1 is off and lines 14 to 17 are
+        /// worked out.
+        /// </summary>
+        [Fact]
+        public void TP274Cond1IsOffWhenLine10IsAtMostLine7()
+        {
+            Assert.False(Calculate("TP274S_1", "TP274S_1_TP274S_Cond1_Script", "TP274S_1", "TP274S_Cond1", "TP274S_1.TP274S_Line10", 100m, "TP274S_1.TP274S_Line7", 200m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
