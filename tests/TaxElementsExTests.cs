@@ -1558,6 +1558,15 @@ namespace Tests
             Assert.False(Calculate("TP274S_1", "TP274S_1_TP274S_Cond1_Script", "TP274S_1", "TP274S_Cond1", "TP274S_1.TP274S_Line10", 100m, "TP274S_1.TP274S_Line7", 200m).GetBoolValue());
         }
 
+        /// <summary>
+        /// Answering "Yes" to the TP-274 designation question clears the missing-answer error.
+        /// </summary>
+        [Fact]
+        public void TP274AnswerYesClearsTheIdenticalDesignationError()
+        {
+            Assert.False(Calculate("TP274_WS1", "TP274_WS1_IdenticalDesError_Script", "TP274_WS1", "IdenticalDesError", "TP274_WS1.TP274Yes", true, "TP274_WS1.TP274_RPIND1", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
