@@ -1567,6 +1567,16 @@ namespace Tests
             Assert.False(Calculate("TP274_WS1", "TP274_WS1_IdenticalDesError_Script", "TP274_WS1", "IdenticalDesError", "TP274_WS1.TP274Yes", true, "TP274_WS1.TP274_RPIND1", true).GetBoolValue());
         }
 
+        /// <summary>
+        /// TP-729 work chart 2 line 17 is line 10 less the line 16 total (not line 6 of work chart
+        /// 1): 5000 less 2000 gives 3000.
+        /// </summary>
+        [Fact]
+        public void TP729Line17SubtractsTheLine16Total()
+        {
+            Assert.Equal(3000m, Amount("TP729_2", "TP729_2", "TP729_30", "TP729_2.TP729_18", 5000m, "TP729_2.TP729_29", 2000m, "TP729_2.TP729_16", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
