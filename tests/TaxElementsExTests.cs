@@ -1577,6 +1577,16 @@ namespace Tests
             Assert.Equal(3000m, Amount("TP729_2", "TP729_2", "TP729_30", "TP729_2.TP729_18", 5000m, "TP729_2.TP729_29", 2000m, "TP729_2.TP729_16", 500m));
         }
 
+        /// <summary>
+        /// TP-726.7 row 13 column E is the smaller of its own room (column C of row 13) and column
+        /// D: room 1000, row 12 room 5000 and D 3000 give 1000.
+        /// </summary>
+        [Fact]
+        public void TP7267Row13ClaimIsCappedByItsOwnRoom()
+        {
+            Assert.Equal(1000m, Amount("TP726_7_4", "TP726_7_4", "TP7267_G2_ColE13", "TP726_7_4.TP7267_G2_ColC12", 5000m, "TP726_7_4.TP7267_G2_ColC13", 1000m, "TP726_7_4.TP7267_G2_ColD13", 3000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
