@@ -1587,6 +1587,16 @@ namespace Tests
             Assert.Equal(1000m, Amount("TP726_7_4", "TP726_7_4", "TP7267_G2_ColE13", "TP726_7_4.TP7267_G2_ColC12", 5000m, "TP726_7_4.TP7267_G2_ColC13", 1000m, "TP726_7_4.TP7267_G2_ColD13", 3000m));
         }
 
+        /// <summary>
+        /// TP-752.PC line 10 adds each positive business income line once: lines 22 = 100 and
+        /// 23 = 50 give 150.
+        /// </summary>
+        [Fact]
+        public void TP752PCLine10AddsEachBusinessLineOnce()
+        {
+            Assert.Equal(150m, Amount("TP752_PC", "TP752_PC", "TP752_PC_10", "TP752_PC.TP752_PC_cond", true, "L_M.Ligne22L", 100m, "L_M.Ligne23L", 50m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
