@@ -1597,6 +1597,15 @@ namespace Tests
             Assert.Equal(150m, Amount("TP752_PC", "TP752_PC", "TP752_PC_10", "TP752_PC.TP752_PC_cond", true, "L_M.Ligne22L", 100m, "L_M.Ligne23L", 50m));
         }
 
+        /// <summary>
+        /// Page 4 of TP-752.0.13.1 shows the physician's address entered on page 2.
+        /// </summary>
+        [Fact]
+        public void TP75201314ShowsThePhysicianAddress()
+        {
+            Assert.Equal("12 Rue Principale", Calculate("TP752_0_13_1_4", "TP752_0_13_1_4_TP75201314_draddress_Script", "TP752_0_13_1_4", "TP75201314_draddress", "TP752_0_13_1_2.TP752_PhysicianAddress", "12 Rue Principale").GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
