@@ -1606,6 +1606,16 @@ namespace Tests
             Assert.Equal("12 Rue Principale", Calculate("TP752_0_13_1_4", "TP752_0_13_1_4_TP75201314_draddress_Script", "TP752_0_13_1_4", "TP75201314_draddress", "TP752_0_13_1_2.TP752_PhysicianAddress", "12 Rue Principale").GetStringValue());
         }
 
+        /// <summary>
+        /// TP-726.6 line 36 adds line 31 (not line 29, which line 34 adds): 29 = 300 and
+        /// 31 = 700 give 700.
+        /// </summary>
+        [Fact]
+        public void TP7266Line36AddsLine31()
+        {
+            Assert.Equal(700m, Amount("TP726_6_2", "TP726_6_2", "TP726_6_2_36", "TP726_6_2.TP726_6_2_29", 300m, "TP726_6_2.TP726_6_2_31", 700m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
