@@ -1616,6 +1616,16 @@ namespace Tests
             Assert.Equal(700m, Amount("TP726_6_2", "TP726_6_2", "TP726_6_2_36", "TP726_6_2.TP726_6_2_29", 300m, "TP726_6_2.TP726_6_2_31", 700m));
         }
 
+        /// <summary>
+        /// TP-59 class 54/55 closing balance is the column total less its own claim (column 9):
+        /// 1000 less 300 gives 700.
+        /// </summary>
+        [Fact]
+        public void TP59Class54ClosingBalanceSubtractsItsOwnClaim()
+        {
+            Assert.Equal(700m, Amount("TP59_3", "TP59_3", "TP59_2_Col104", "TP59_3.TP59_2_Col54", 1000m, "TP59_3.TP59_2_Col94", 300m, "TP59_3.TP59_2_38", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
