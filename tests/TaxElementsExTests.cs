@@ -1626,6 +1626,16 @@ namespace Tests
             Assert.Equal(700m, Amount("TP59_3", "TP59_3", "TP59_2_Col104", "TP59_3.TP59_2_Col54", 1000m, "TP59_3.TP59_2_Col94", 300m, "TP59_3.TP59_2_38", 100m));
         }
 
+        /// <summary>
+        /// Line 62 of TP-78 column 2 takes its own column's line 312: income 1,000 less 200 on
+        /// line 312 and 300 on line 36 gives half of 500, 250.
+        /// </summary>
+        [Fact]
+        public void TP78Column2DeductionUsesItsOwnLine312()
+        {
+            Assert.Equal(250m, Amount("TP78_3", "TP78_3", "TP78_2_Col62", "TP78_3.TP78_2_35", 1000m, "TP78_3.TP78_2_Col312", 200m, "TP78_3.TP78_2_36", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
