@@ -1636,6 +1636,16 @@ namespace Tests
             Assert.Equal(250m, Amount("TP78_3", "TP78_3", "TP78_2_Col62", "TP78_3.TP78_2_35", 1000m, "TP78_3.TP78_2_Col312", 200m, "TP78_3.TP78_2_36", 300m));
         }
 
+        /// <summary>
+        /// Box 58 of the TP-80 farm form is the other accounting method: a farm on the cash method
+        /// leaves it unticked.
+        /// </summary>
+        [Fact]
+        public void TP80FarmBox58IsUntickedUnderTheCashMethod()
+        {
+            Assert.False(Calculate("TP80Farm_1", "TP80Farm_1_TP80Farm_58_Script", "TP80Farm_1", "TP80Farm_58", "T2042.FarmCash", true).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
