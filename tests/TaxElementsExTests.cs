@@ -1646,6 +1646,16 @@ namespace Tests
             Assert.False(Calculate("TP80Farm_1", "TP80Farm_1_TP80Farm_58_Script", "TP80Farm_1", "TP80Farm_58", "T2042.FarmCash", true).GetBoolValue());
         }
 
+        /// <summary>
+        /// Income line 4 of the TP-80 farm form takes the fourth listed sale: with wheat, oats,
+        /// barley and cattle ("01020317") its category is livestock, "02".
+        /// </summary>
+        [Fact]
+        public void TP80FarmIncomeLine4TakesTheFourthSalesCategory()
+        {
+            Assert.Equal("02", Calculate("TP80Farm_2", "TP80Farm_2_TP80Farm_110_A4_Script", "TP80Farm_2", "TP80Farm_110_A4", "TP80Farm_2.TP80Farm_Income", "01020317").GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
