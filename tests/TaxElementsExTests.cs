@@ -1656,6 +1656,16 @@ namespace Tests
             Assert.Equal("02", Calculate("TP80Farm_2", "TP80Farm_2_TP80Farm_110_A4_Script", "TP80Farm_2", "TP80Farm_110_A4", "TP80Farm_2.TP80Farm_Income", "01020317").GetStringValue());
         }
 
+        /// <summary>
+        /// A TP-80 fishing expense row with code 05 takes line 8760 when only that line holds an
+        /// amount: 300 on line 8760 gives 300.
+        /// </summary>
+        [Fact]
+        public void TP80FishExpenseRowWithCode05TakesLine8760()
+        {
+            Assert.Equal(300m, Amount("TP80Fish_2", "TP80Fish_2", "TP80Fish_200_C1", "TP80Fish_2.TP80Fish_Expenses", "05", "T2121_1.Line8760", 300m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
