@@ -1666,6 +1666,16 @@ namespace Tests
             Assert.Equal(300m, Amount("TP80Fish_2", "TP80Fish_2", "TP80Fish_200_C1", "TP80Fish_2.TP80Fish_Expenses", "05", "T2121_1.Line8760", 300m));
         }
 
+        /// <summary>
+        /// The second vehicle's leasing on TP-78 is its own: 400 for the second vehicle, 900 for
+        /// the first, gives 400.
+        /// </summary>
+        [Fact]
+        public void TP78SecondVehicleLeasingIsItsOwn()
+        {
+            Assert.Equal(400m, Amount("TP78_5", "TP78_5", "TP78_2_12_2", "TP78.T777Forestryinst", 0m, "T777QC_5.T777WS_ForestEx_QC", 1m, "T777QC_2.T777WS_Leasing_QC", 900m, "T777QC_2.T777WS_Leasing2_QC", 400m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
