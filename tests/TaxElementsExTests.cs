@@ -1676,6 +1676,16 @@ namespace Tests
             Assert.Equal(400m, Amount("TP78_5", "TP78_5", "TP78_2_12_2", "TP78.T777Forestryinst", 0m, "T777QC_5.T777WS_ForestEx_QC", 1m, "T777QC_2.T777WS_Leasing_QC", 900m, "T777QC_2.T777WS_Leasing2_QC", 400m));
         }
 
+        /// <summary>
+        /// Line 269 of the TP-80 farm home expenses does not repeat the maintenance of line 268:
+        /// 500 on the federal line 20 leaves line 269 at 0.
+        /// </summary>
+        [Fact]
+        public void TP80FarmHomeLine269DoesNotRepeatLine268()
+        {
+            Assert.Equal(0m, Amount("TP80Farm_4", "TP80Farm_4", "TP80Farm_269", "T2042_4.T2042_4_20", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
