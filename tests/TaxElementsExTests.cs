@@ -1686,6 +1686,16 @@ namespace Tests
             Assert.Equal(0m, Amount("TP80Farm_4", "TP80Farm_4", "TP80Farm_269", "T2042_4.T2042_4_20", 500m));
         }
 
+        /// <summary>
+        /// TP-80 line 218 for a 73-day fiscal period with 2,000 of gross income: annualised it is
+        /// 10,000, below 32,500, so 2 % applies and is prorated by 73/365: 40, not 200.
+        /// </summary>
+        [Fact]
+        public void TP80Line218PercentageIsProratedForAShortFiscalPeriod()
+        {
+            Assert.Equal(40m, Amount("TP80_2", "TP80_2", "E218", "TP80_2.E130", 2000m, "TP80.E28", 2025.001m, "TP80.E30", 2025.073m, "T2125_2.Bus8217", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
