@@ -1696,6 +1696,15 @@ namespace Tests
             Assert.Equal(40m, Amount("TP80_2", "TP80_2", "E218", "TP80_2.E130", 2000m, "TP80.E28", 2025.001m, "TP80.E30", 2025.073m, "T2125_2.Bus8217", 1000m));
         }
 
+        /// <summary>
+        /// TP-965.55 schedule R line 14 is line 12 less line 13: 500 and 200 give 300.
+        /// </summary>
+        [Fact]
+        public void TP96555RLine14SubtractsLine13FromLine12()
+        {
+            Assert.Equal(300m, Amount("TP965_55_R", "TP965_55_R", "TP965551R_14", "TP965_55_R.TP965551R_12", 500m, "TP965_55_R.TP965551R_13", 200m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
