@@ -1705,6 +1705,16 @@ namespace Tests
             Assert.Equal(300m, Amount("TP965_55_R", "TP965_55_R", "TP965551R_14", "TP965_55_R.TP965551R_12", 500m, "TP965_55_R.TP965551R_13", 200m));
         }
 
+        /// <summary>
+        /// The printed TP-80 page 2 shows item 6 from its own source: 700 on item 6 with 500 on
+        /// item 5 prints 700.
+        /// </summary>
+        [Fact]
+        public void PrintedTP80Item6ShowsItsOwnAmount()
+        {
+            Assert.Equal(700m, Amount("TP80P_2", "TP80P_2", "TP80P_2_TP80_2_6", "TP80_2.TP80_2_5", 500m, "TP80_2.TP80_2_6", 700m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
