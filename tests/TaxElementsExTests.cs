@@ -1715,6 +1715,16 @@ namespace Tests
             Assert.Equal(700m, Amount("TP80P_2", "TP80P_2", "TP80P_2_TP80_2_6", "TP80_2.TP80_2_5", 500m, "TP80_2.TP80_2_6", 700m));
         }
 
+        /// <summary>
+        /// The printed line 211 cell of the Quebec schedule J copy shows line 211, not line 111:
+        /// 500 on line 211 and 100 on line 111 give 500.
+        /// </summary>
+        [Fact]
+        public void TPF1X5Line211CellShowsLine211()
+        {
+            Assert.Equal(500m, Amount("TPF_1_X5", "TPF_1_X5", "sanCalc2706", "TP1029_61_MD_2.J211a", 500m, "TP1029_61_MD_2.J111a", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
