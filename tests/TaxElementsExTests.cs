@@ -1725,6 +1725,16 @@ namespace Tests
             Assert.Equal(500m, Amount("TPF_1_X5", "TPF_1_X5", "sanCalc2706", "TP1029_61_MD_2.J211a", 500m, "TP1029_61_MD_2.J111a", 100m));
         }
 
+        /// <summary>
+        /// The printed 53D cell of the TP-1079.8 copy shows line 53D, not line 52D5: 700 on 53D and
+        /// 100 on 52D5 give 700.
+        /// </summary>
+        [Fact]
+        public void TPF1X753DCellShowsLine53D()
+        {
+            Assert.Equal(700m, Amount("TPF_1_X7", "TPF_1_X7", "TPF_1_X7_53D", "TP1079_8_BE_V_3.TP1079_53D", 700m, "TP1079_8_BE_V_3.TP1079_52D5", 100m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
