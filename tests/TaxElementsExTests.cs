@@ -1735,6 +1735,17 @@ namespace Tests
             Assert.Equal(700m, Amount("TPF_1_X7", "TPF_1_X7", "TPF_1_X7_53D", "TP1079_8_BE_V_3.TP1079_53D", 700m, "TP1079_8_BE_V_3.TP1079_52D5", 100m));
         }
 
+        /// <summary>
+        /// The second line of a long name on the TP-1029.AE copy goes on with the name the first
+        /// line started (41d) from character 22: "Association des parents du quartier" gives
+        /// "TS DU QUARTIER", whatever line 41c holds.
+        /// </summary>
+        [Fact]
+        public void TPF1Z1SecondNameLineContinuesLine41d()
+        {
+            Assert.Equal("TS DU QUARTIER", Calculate("TPF_1_Z_1", "TPF_1_Z_1_TPF1Z1_41_4B_Script", "TPF_1_Z_1", "TPF1Z1_41_4B", "TP1029_AE_3.TP1029AE_41d", "Association des parents du quartier", "TP1029_AE_3.TP1029AE_41c", "Club de soccer du quartier").GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
