@@ -1746,6 +1746,16 @@ namespace Tests
             Assert.Equal("TS DU QUARTIER", Calculate("TPF_1_Z_1", "TPF_1_Z_1_TPF1Z1_41_4B_Script", "TPF_1_Z_1", "TPF1Z1_41_4B", "TP1029_AE_3.TP1029AE_41d", "Association des parents du quartier", "TP1029_AE_3.TP1029AE_41c", "Club de soccer du quartier").GetStringValue());
         }
 
+        /// <summary>
+        /// The printed schedule V line 5 cell shows line 5, not line 4: 250 on line 5 and 100 on
+        /// line 4, with the schedule printed, give 250.
+        /// </summary>
+        [Fact]
+        public void TPF1X4Line5CellShowsLine5()
+        {
+            Assert.Equal(250m, Amount("TPF_1_X4", "TPF_1_X4", "TPF_1_X3_V05", "V_1.VLigne5", 250m, "V_1.VLigne4", 100m, "V_1.PrintV", 1m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
