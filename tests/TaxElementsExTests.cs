@@ -1756,6 +1756,16 @@ namespace Tests
             Assert.Equal(250m, Amount("TPF_1_X4", "TPF_1_X4", "TPF_1_X3_V05", "V_1.VLigne5", 250m, "V_1.VLigne4", 100m, "V_1.PrintV", 1m));
         }
 
+        /// <summary>
+        /// The CPP months are capped by TT_WS_193, as the QPP ones are: 12 months from every other
+        /// source with TT_WS_193 at 6 give 6.
+        /// </summary>
+        [Fact]
+        public void CppeIsCappedByTTWS193()
+        {
+            Assert.Equal(6m, Amount("TT_WS", "TT_WS", "CPPE", "TT_WS.TT_WS_193", 6m, "TT_WS.WBElected", 12m, "TT_WS.TT_WS_192", 12m, "TT_WS.NoOfMonthsForSE", 12m, "CPPEligibility", 12m, "TPAge", 40m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
