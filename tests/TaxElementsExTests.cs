@@ -1766,6 +1766,16 @@ namespace Tests
             Assert.Equal(6m, Amount("TT_WS", "TT_WS", "CPPE", "TT_WS.TT_WS_193", 6m, "TT_WS.WBElected", 12m, "TT_WS.TT_WS_192", 12m, "TT_WS.NoOfMonthsForSE", 12m, "CPPEligibility", 12m, "TPAge", 40m));
         }
 
+        /// <summary>
+        /// TP-25 prints the surname as the last name and the given names as the first name:
+        /// Tremblay and Marie, not the other way round.
+        /// </summary>
+        [Fact]
+        public void TP25LastNameIsTheSurname()
+        {
+            Assert.Equal("Tremblay", Calculate("TP25", "TP25_TP25_LastName_Script", "TP25", "TP25_LastName", "Surname", "Tremblay", "Firstnames", "Marie").GetStringValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
