@@ -1776,6 +1776,16 @@ namespace Tests
             Assert.Equal("Tremblay", Calculate("TP25", "TP25_TP25_LastName_Script", "TP25", "TP25_LastName", "Surname", "Tremblay", "Firstnames", "Marie").GetStringValue());
         }
 
+        /// <summary>
+        /// In the year of death, a taxpayer aged 75 at the end of the year is 70 or older: the
+        /// TP-1029.SA condition is true, not only for an age of exactly 70.
+        /// </summary>
+        [Fact]
+        public void TaxpayerOver70WhoDiedInTheYearCountsAs70OrOlder()
+        {
+            Assert.True(Calculate("T1_D", "T1_D_TP1029_TP70Cond_Script", "T1_D", "TP1029_TP70Cond", "YOR", 2023m, "DeceasedDate", 2023.100m, "TPAge", 75m).GetBoolValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
