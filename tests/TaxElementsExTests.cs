@@ -1786,6 +1786,19 @@ namespace Tests
             Assert.True(Calculate("T1_D", "T1_D_TP1029_TP70Cond_Script", "T1_D", "TP1029_TP70Cond", "YOR", 2023m, "DeceasedDate", 2023.100m, "TPAge", 75m).GetBoolValue());
         }
 
+        /// <summary>
+        /// Each Schedule 130 Part 2C check sends the user to its own row: the row 4 check points at
+        /// S130Part2C_Col1_4, not at row 2's field.
+        /// </summary>
+        [Fact]
+        public void S130Part2CRow4CheckTargetsRow4()
+        {
+            string path = Path.Combine(Path.GetDirectoryName(typeof(Document).Assembly.Location), "TaxElementsEx.dll");
+            MethodInfo diags = Assembly.LoadFrom(path).GetType("TaxElementsEx.TaxDiagnostics").GetMethod("Diags_S130_5", BindingFlags.Public | BindingFlags.Static);
+            IDiagnosticInfo row4 = ((List<IDiagnosticInfo>)diags.Invoke(null, null)).Find(d => d.Name == "S130_Part2C_4Diag");
+            Assert.Equal("S130Part2C_Col1_4", row4.Targets[0].ElementLink);
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
