@@ -1489,6 +1489,316 @@ namespace Tests
             Assert.Equal(6m, Amount("TP1029_8_61_64", "TP1029_8_61_64", "HRelative4", "TP1029_8_61_64_3.TP102986164Page", 2m));
         }
 
+        /// <summary>
+        /// Line 41 of TP-1029.BF is the prior-year amount of line 31, not that of line 30: with
+        /// line 12 ticked, 500 of prior-year line 31 and 200 of prior-year line 30 give 500.
+        /// </summary>
+        [Fact]
+        public void TP1029BFLine41IsThePriorYearLine31()
+        {
+            Assert.Equal(500m, Amount("TP1029_BF_1", "TP1029_BF_1", "TP1029BF_41", "TP1_1.Ligne12", true, "TP1_D.BF_31_Prior", 500m, "TP1_D.P_3_Prior", 200m));
+        }
+
+        /// <summary>
+        /// Line 140(b) of TP-1029.8.61.64 takes line 50 of the second dependant of the pair: with
+        /// slots "005000" and RelE 1, the dependant in slot 2 has 300, so 140(b) is 300.
+        /// </summary>
+        [Fact]
+        public void TP102986164Line140bIsTheSecondDependantsLine50()
+        {
+            Assert.Equal(300m, Amount("TP1029_8_61_64_4", "TP1029_8_61_64_4", "TP102986164_140b", "Quebec_Dep.H3DependantInstances", "005000", "TP1029_8_61_64_3.TP102986164_RelE", 1m, "Quebec_Dep.HLigne50", 300m));
+        }
+
+        /// <summary>
+        /// Someone widowed in the year who still has marital status 1 gets the line 431 transfer
+        /// once: own line 430 of 500 and the other 430 of -800 give 500, not 1000.
+        /// </summary>
+        [Fact]
+        public void Line431TransferCountsOnceForAWidowedSpouse()
+        {
+            Assert.Equal(500m, Amount("TP1_D5", "TP1_D5", "Q431", "TP1_D5.TP1_D5_13", 500m, "TP1_D5.Ligne430a", -800m, "MaritalStatus", 1m, "T1_D_2.widowedInYear", true));
+        }
+
+        /// <summary>
+        /// The line 297 subtotal counts the RDSP repayment once: 100 on line 25 gives 100.
+        /// </summary>
+        [Fact]
+        public void Line297SubtotalCountsTheRdspRepaymentOnce()
+        {
+            Assert.Equal(100m, Amount("TP1_D297", "TP1_D297", "Ligne297G2", "TP1_D297.Ligne297p25", 100m));
+        }
+
+        /// <summary>
+        /// With mixed income (code 66) the line 154 code list ends with code 19: codes " 01" and
+        /// an amount of 50 on line 19 give " 01 19".
+        /// </summary>
+        [Fact]
+        public void Line154CodeListIncludesCode19()
+        {
+            Assert.Equal(" 01 19", Calculate("TP1_D154", "TP1_D154_TP1_D2_80_Script", "TP1_D154", "TP1_D2_80", "TP1_D154.TP1_D2_75", 66m, "TP1_D154.TP1_D2_78", " 01", "TP1_D154.Ligne154p19", 50m).GetStringValue());
+        }
+
+        /// <summary>
+        /// With several deductions (code 77) the line 250 code list includes code 13: codes " 03"
+        /// and 100 on line 13 give " 03 13".
+        /// </summary>
+        [Fact]
+        public void Line250CodeListIncludesCode13()
+        {
+            Assert.Equal(" 03 13", Calculate("TP1_D250", "TP1_D250_TP1_D3_51_Script", "TP1_D250", "TP1_D3_51", "TP1_D250.TP1_D3_54", 77m, "TP1_D250.TP1_D3_50", " 03", "TP1_D250.Ligne250p13", 100m).GetStringValue());
+        }
+
+        /// <summary>
+        /// TP-274 line 10 of 100 is at most line 7 of 200, so Cond1 is off and lines 14 to 17 are
+        /// worked out.
+        /// </summary>
+        [Fact]
+        public void TP274Cond1IsOffWhenLine10IsAtMostLine7()
+        {
+            Assert.False(Calculate("TP274S_1", "TP274S_1_TP274S_Cond1_Script", "TP274S_1", "TP274S_Cond1", "TP274S_1.TP274S_Line10", 100m, "TP274S_1.TP274S_Line7", 200m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// Answering "Yes" to the TP-274 designation question clears the missing-answer error.
+        /// </summary>
+        [Fact]
+        public void TP274AnswerYesClearsTheIdenticalDesignationError()
+        {
+            Assert.False(Calculate("TP274_WS1", "TP274_WS1_IdenticalDesError_Script", "TP274_WS1", "IdenticalDesError", "TP274_WS1.TP274Yes", true, "TP274_WS1.TP274_RPIND1", true).GetBoolValue());
+        }
+
+        /// <summary>
+        /// TP-729 work chart 2 line 17 is line 10 less the line 16 total (not line 6 of work chart
+        /// 1): 5000 less 2000 gives 3000.
+        /// </summary>
+        [Fact]
+        public void TP729Line17SubtractsTheLine16Total()
+        {
+            Assert.Equal(3000m, Amount("TP729_2", "TP729_2", "TP729_30", "TP729_2.TP729_18", 5000m, "TP729_2.TP729_29", 2000m, "TP729_2.TP729_16", 500m));
+        }
+
+        /// <summary>
+        /// TP-726.7 row 13 column E is the smaller of its own room (column C of row 13) and column
+        /// D: room 1000, row 12 room 5000 and D 3000 give 1000.
+        /// </summary>
+        [Fact]
+        public void TP7267Row13ClaimIsCappedByItsOwnRoom()
+        {
+            Assert.Equal(1000m, Amount("TP726_7_4", "TP726_7_4", "TP7267_G2_ColE13", "TP726_7_4.TP7267_G2_ColC12", 5000m, "TP726_7_4.TP7267_G2_ColC13", 1000m, "TP726_7_4.TP7267_G2_ColD13", 3000m));
+        }
+
+        /// <summary>
+        /// TP-752.PC line 10 adds each positive business income line once: lines 22 = 100 and
+        /// 23 = 50 give 150.
+        /// </summary>
+        [Fact]
+        public void TP752PCLine10AddsEachBusinessLineOnce()
+        {
+            Assert.Equal(150m, Amount("TP752_PC", "TP752_PC", "TP752_PC_10", "TP752_PC.TP752_PC_cond", true, "L_M.Ligne22L", 100m, "L_M.Ligne23L", 50m));
+        }
+
+        /// <summary>
+        /// Page 4 of TP-752.0.13.1 shows the physician's address entered on page 2.
+        /// </summary>
+        [Fact]
+        public void TP75201314ShowsThePhysicianAddress()
+        {
+            Assert.Equal("12 Rue Principale", Calculate("TP752_0_13_1_4", "TP752_0_13_1_4_TP75201314_draddress_Script", "TP752_0_13_1_4", "TP75201314_draddress", "TP752_0_13_1_2.TP752_PhysicianAddress", "12 Rue Principale").GetStringValue());
+        }
+
+        /// <summary>
+        /// TP-726.6 line 36 adds line 31 (not line 29, which line 34 adds): 29 = 300 and
+        /// 31 = 700 give 700.
+        /// </summary>
+        [Fact]
+        public void TP7266Line36AddsLine31()
+        {
+            Assert.Equal(700m, Amount("TP726_6_2", "TP726_6_2", "TP726_6_2_36", "TP726_6_2.TP726_6_2_29", 300m, "TP726_6_2.TP726_6_2_31", 700m));
+        }
+
+        /// <summary>
+        /// TP-59 class 54/55 closing balance is the column total less its own claim (column 9):
+        /// 1000 less 300 gives 700.
+        /// </summary>
+        [Fact]
+        public void TP59Class54ClosingBalanceSubtractsItsOwnClaim()
+        {
+            Assert.Equal(700m, Amount("TP59_3", "TP59_3", "TP59_2_Col104", "TP59_3.TP59_2_Col54", 1000m, "TP59_3.TP59_2_Col94", 300m, "TP59_3.TP59_2_38", 100m));
+        }
+
+        /// <summary>
+        /// Line 62 of TP-78 column 2 takes its own column's line 312: income 1,000 less 200 on
+        /// line 312 and 300 on line 36 gives half of 500, 250.
+        /// </summary>
+        [Fact]
+        public void TP78Column2DeductionUsesItsOwnLine312()
+        {
+            Assert.Equal(250m, Amount("TP78_3", "TP78_3", "TP78_2_Col62", "TP78_3.TP78_2_35", 1000m, "TP78_3.TP78_2_Col312", 200m, "TP78_3.TP78_2_36", 300m));
+        }
+
+        /// <summary>
+        /// Box 58 of the TP-80 farm form is the other accounting method: a farm on the cash method
+        /// leaves it unticked.
+        /// </summary>
+        [Fact]
+        public void TP80FarmBox58IsUntickedUnderTheCashMethod()
+        {
+            Assert.False(Calculate("TP80Farm_1", "TP80Farm_1_TP80Farm_58_Script", "TP80Farm_1", "TP80Farm_58", "T2042.FarmCash", true).GetBoolValue());
+        }
+
+        /// <summary>
+        /// Income line 4 of the TP-80 farm form takes the fourth listed sale: with wheat, oats,
+        /// barley and cattle ("01020317") its category is livestock, "02".
+        /// </summary>
+        [Fact]
+        public void TP80FarmIncomeLine4TakesTheFourthSalesCategory()
+        {
+            Assert.Equal("02", Calculate("TP80Farm_2", "TP80Farm_2_TP80Farm_110_A4_Script", "TP80Farm_2", "TP80Farm_110_A4", "TP80Farm_2.TP80Farm_Income", "01020317").GetStringValue());
+        }
+
+        /// <summary>
+        /// A TP-80 fishing expense row with code 05 takes line 8760 when only that line holds an
+        /// amount: 300 on line 8760 gives 300.
+        /// </summary>
+        [Fact]
+        public void TP80FishExpenseRowWithCode05TakesLine8760()
+        {
+            Assert.Equal(300m, Amount("TP80Fish_2", "TP80Fish_2", "TP80Fish_200_C1", "TP80Fish_2.TP80Fish_Expenses", "05", "T2121_1.Line8760", 300m));
+        }
+
+        /// <summary>
+        /// The second vehicle's leasing on TP-78 is its own: 400 for the second vehicle, 900 for
+        /// the first, gives 400.
+        /// </summary>
+        [Fact]
+        public void TP78SecondVehicleLeasingIsItsOwn()
+        {
+            Assert.Equal(400m, Amount("TP78_5", "TP78_5", "TP78_2_12_2", "TP78.T777Forestryinst", 0m, "T777QC_5.T777WS_ForestEx_QC", 1m, "T777QC_2.T777WS_Leasing_QC", 900m, "T777QC_2.T777WS_Leasing2_QC", 400m));
+        }
+
+        /// <summary>
+        /// Line 269 of the TP-80 farm home expenses does not repeat the maintenance of line 268:
+        /// 500 on the federal line 20 leaves line 269 at 0.
+        /// </summary>
+        [Fact]
+        public void TP80FarmHomeLine269DoesNotRepeatLine268()
+        {
+            Assert.Equal(0m, Amount("TP80Farm_4", "TP80Farm_4", "TP80Farm_269", "T2042_4.T2042_4_20", 500m));
+        }
+
+        /// <summary>
+        /// TP-80 line 218 for a 73-day fiscal period with 2,000 of gross income: annualised it is
+        /// 10,000, below 32,500, so 2 % applies and is prorated by 73/365: 40, not 200.
+        /// </summary>
+        [Fact]
+        public void TP80Line218PercentageIsProratedForAShortFiscalPeriod()
+        {
+            Assert.Equal(40m, Amount("TP80_2", "TP80_2", "E218", "TP80_2.E130", 2000m, "TP80.E28", 2025.001m, "TP80.E30", 2025.073m, "T2125_2.Bus8217", 1000m));
+        }
+
+        /// <summary>
+        /// TP-965.55 schedule R line 14 is line 12 less line 13: 500 and 200 give 300.
+        /// </summary>
+        [Fact]
+        public void TP96555RLine14SubtractsLine13FromLine12()
+        {
+            Assert.Equal(300m, Amount("TP965_55_R", "TP965_55_R", "TP965551R_14", "TP965_55_R.TP965551R_12", 500m, "TP965_55_R.TP965551R_13", 200m));
+        }
+
+        /// <summary>
+        /// The printed TP-80 page 2 shows item 6 from its own source: 700 on item 6 with 500 on
+        /// item 5 prints 700.
+        /// </summary>
+        [Fact]
+        public void PrintedTP80Item6ShowsItsOwnAmount()
+        {
+            Assert.Equal(700m, Amount("TP80P_2", "TP80P_2", "TP80P_2_TP80_2_6", "TP80_2.TP80_2_5", 500m, "TP80_2.TP80_2_6", 700m));
+        }
+
+        /// <summary>
+        /// The printed line 211 cell of the Quebec schedule J copy shows line 211, not line 111:
+        /// 500 on line 211 and 100 on line 111 give 500.
+        /// </summary>
+        [Fact]
+        public void TPF1X5Line211CellShowsLine211()
+        {
+            Assert.Equal(500m, Amount("TPF_1_X5", "TPF_1_X5", "sanCalc2706", "TP1029_61_MD_2.J211a", 500m, "TP1029_61_MD_2.J111a", 100m));
+        }
+
+        /// <summary>
+        /// The printed 53D cell of the TP-1079.8 copy shows line 53D, not line 52D5: 700 on 53D and
+        /// 100 on 52D5 give 700.
+        /// </summary>
+        [Fact]
+        public void TPF1X753DCellShowsLine53D()
+        {
+            Assert.Equal(700m, Amount("TPF_1_X7", "TPF_1_X7", "TPF_1_X7_53D", "TP1079_8_BE_V_3.TP1079_53D", 700m, "TP1079_8_BE_V_3.TP1079_52D5", 100m));
+        }
+
+        /// <summary>
+        /// The second line of a long name on the TP-1029.AE copy goes on with the name the first
+        /// line started (41d) from character 22: "Association des parents du quartier" gives
+        /// "TS DU QUARTIER", whatever line 41c holds.
+        /// </summary>
+        [Fact]
+        public void TPF1Z1SecondNameLineContinuesLine41d()
+        {
+            Assert.Equal("TS DU QUARTIER", Calculate("TPF_1_Z_1", "TPF_1_Z_1_TPF1Z1_41_4B_Script", "TPF_1_Z_1", "TPF1Z1_41_4B", "TP1029_AE_3.TP1029AE_41d", "Association des parents du quartier", "TP1029_AE_3.TP1029AE_41c", "Club de soccer du quartier").GetStringValue());
+        }
+
+        /// <summary>
+        /// The printed schedule V line 5 cell shows line 5, not line 4: 250 on line 5 and 100 on
+        /// line 4, with the schedule printed, give 250.
+        /// </summary>
+        [Fact]
+        public void TPF1X4Line5CellShowsLine5()
+        {
+            Assert.Equal(250m, Amount("TPF_1_X4", "TPF_1_X4", "TPF_1_X3_V05", "V_1.VLigne5", 250m, "V_1.VLigne4", 100m, "V_1.PrintV", 1m));
+        }
+
+        /// <summary>
+        /// The CPP months are capped by TT_WS_193, as the QPP ones are: 12 months from every other
+        /// source with TT_WS_193 at 6 give 6.
+        /// </summary>
+        [Fact]
+        public void CppeIsCappedByTTWS193()
+        {
+            Assert.Equal(6m, Amount("TT_WS", "TT_WS", "CPPE", "TT_WS.TT_WS_193", 6m, "TT_WS.WBElected", 12m, "TT_WS.TT_WS_192", 12m, "TT_WS.NoOfMonthsForSE", 12m, "CPPEligibility", 12m, "TPAge", 40m));
+        }
+
+        /// <summary>
+        /// TP-25 prints the surname as the last name and the given names as the first name:
+        /// Tremblay and Marie, not the other way round.
+        /// </summary>
+        [Fact]
+        public void TP25LastNameIsTheSurname()
+        {
+            Assert.Equal("Tremblay", Calculate("TP25", "TP25_TP25_LastName_Script", "TP25", "TP25_LastName", "Surname", "Tremblay", "Firstnames", "Marie").GetStringValue());
+        }
+
+        /// <summary>
+        /// In the year of death, a taxpayer aged 75 at the end of the year is 70 or older: the
+        /// TP-1029.SA condition is true, not only for an age of exactly 70.
+        /// </summary>
+        [Fact]
+        public void TaxpayerOver70WhoDiedInTheYearCountsAs70OrOlder()
+        {
+            Assert.True(Calculate("T1_D", "T1_D_TP1029_TP70Cond_Script", "T1_D", "TP1029_TP70Cond", "YOR", 2023m, "DeceasedDate", 2023.100m, "TPAge", 75m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// Each Schedule 130 Part 2C check sends the user to its own row: the row 4 check points at
+        /// S130Part2C_Col1_4, not at row 2's field.
+        /// </summary>
+        [Fact]
+        public void S130Part2CRow4CheckTargetsRow4()
+        {
+            string path = Path.Combine(Path.GetDirectoryName(typeof(Document).Assembly.Location), "TaxElementsEx.dll");
+            MethodInfo diags = Assembly.LoadFrom(path).GetType("TaxElementsEx.TaxDiagnostics").GetMethod("Diags_S130_5", BindingFlags.Public | BindingFlags.Static);
+            IDiagnosticInfo row4 = ((List<IDiagnosticInfo>)diags.Invoke(null, null)).Find(d => d.Name == "S130_Part2C_4Diag");
+            Assert.Equal("S130Part2C_Col1_4", row4.Targets[0].ElementLink);
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;

@@ -187,13 +187,14 @@ namespace TaxElementsEx
                 r06f12 = Context.GetValue(TP1_D250Page, Ligne250p9);
                 r06f13 = r06f12 > 0m ? " 09" : "";
 
-                // Code 10 is never tested, and code 13 is also left out of this list even though
-                // TP1_D3_54 counts line 13. A single 13 therefore shows only through TP1_D3_54.
+                // Code 10 is never tested.
                 r06f14 = Context.GetValue(TP1_D250Page, Ligne250p11);
                 r06f15 = r06f14 > 0m ? " 11" : "";
 
                 r06f16 = Context.GetValue(TP1_D250Page, Ligne250p12);
                 r06f17 = r06f16 > 0m ? " 12" : "";
+
+                string r06f24 = Context.GetValue(TP1_D250Page, Ligne250p13) > 0m ? " 13" : "";
 
                 r06f18 = Context.GetValue(TP1_D250Page, Ligne250p14);
                 r06f19 = r06f18 > 0m ? " 14" : "";
@@ -209,7 +210,7 @@ namespace TaxElementsEx
                 r06f25 = r06f01 ? " 17" : "";
 
                 r06f03 = Context.Concatenate(r06f07, r06f09, r06f11, r06f13, r06f15, r06f17,
-                r06f19, r06f21, r06f23, r06f25);
+                r06f24, r06f19, r06f21, r06f23, r06f25);
             }
             else // this must be the text version
             {
@@ -241,11 +242,11 @@ namespace TaxElementsEx
         static public void TP1_D250_TP1_D3_55_Script(CurrentContextCS Context)
         {
             // TP1_D3_54 holds a number from 0 up to 77. It is formatted with no decimals and a
-            // leading zero is added: a single code 3 gives "03", code 12 gives "012", and the
-            // marker 77 gives "077". An empty schedule gives "00".
+            // one-digit code gets a leading zero: a single code 3 gives "03", code 12 stays "12",
+            // and the marker 77 stays "77". An empty schedule gives "00".
             decimal r07f01 = Context.GetValue(TP1_D250Page, TP1_D3_54);
             string r07f02 = Context.DoubleToStr(r07f01, 0m);
-            string r07f03 = Context.Concatenate("0", r07f02);
+            string r07f03 = r07f01 < 10m ? Context.Concatenate("0", r07f02) : r07f02;
 
             Context.Assign(TP1_D250Page, TP1_D3_55, Context.CurrentMultiple(), r07f03);
         }
