@@ -246,7 +246,7 @@ namespace TaxElementsEx
             // and the marker 77 stays "77". An empty schedule gives "00".
             decimal r07f01 = Context.GetValue(TP1_D250Page, TP1_D3_54);
             string r07f02 = Context.DoubleToStr(r07f01, 0m);
-            string r07f03 = r07f01 < 10m ? Context.Concatenate("0", r07f02) : r07f02;
+            string r07f03 = Context.PadLeft(r07f02, 2, '0');
 
             Context.Assign(TP1_D250Page, TP1_D3_55, Context.CurrentMultiple(), r07f03);
         }

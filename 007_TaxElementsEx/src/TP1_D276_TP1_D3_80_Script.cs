@@ -17,8 +17,7 @@ decimal D3S79 = Context.GetValue("TP1_D276", "TP1_D3_79");
 string ret = Context.DoubleToStr(D3S79, 0);
 // A leading "0" makes single-digit codes two characters wide, like the printed boxes: 4 becomes
 // "04". A code of 28 stays "28".
-if (ret.Length < 2)
-    ret = Context.Concatenate(new object[] {"0",ret});
+ret = Context.PadLeft(ret, 2, '0');
 Context.Assign("TP1_D276", "TP1_D3_80", Context.CurrentMultiple(), ret);
         }
     }

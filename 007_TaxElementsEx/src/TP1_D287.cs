@@ -55,7 +55,7 @@ namespace TaxElementsEx
 			// The code is formatted with no decimals and a one-digit code is given a leading zero,
 			// so 3 becomes "03", 4 becomes "04" and 80 stays "80". A zero code becomes "00".
 			string D3_92 = Context.DoubleToStr(TP1_D3_91, 0);
-			string ss = TP1_D3_91 < 10m ? Context.Concatenate("0", D3_92) : D3_92;
+			string ss = Context.PadLeft(D3_92, 2, '0');
 			Context.Assign("TP1_D287", "TP1_D3_92", Context.CurrentMultiple(), ss);
 		}
 		public static void TP1_D287_Line295_TP1Line148_Script(TaxElements.CurrentContextCS Context)

@@ -61,7 +61,7 @@ namespace TaxElementsEx
 			// The code is formatted with no decimals and, when below 10, prefixed with "0". For
 			// example, code 6 gives "06".
 			string Line397 = Context.DoubleToStr(ValL397, 0);
-			var Value = Context.Concatenate(ValL397 < 10 ? "0" : "", Line397);
+			var Value = Context.PadLeft(Line397, 2, '0');
 			Context.Assign("TP1_D297", "TP1_D3_154", Context.CurrentMultiple(), Value);
 		}
 
