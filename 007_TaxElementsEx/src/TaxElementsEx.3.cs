@@ -88,7 +88,7 @@ namespace TaxElementsEx
 		public static void T2062A_2_T2062A_C2_Script(TaxCalc Context)
 		{
 			bool _val = Context.GetRelatedValueBool("T2062_2", "T2062_C2");
-			Context.Assign("T2062A_2", "T2062A_C1", Context.CurrentMultiple(), _val);
+			Context.Assign("T2062A_2", "T2062A_C2", Context.CurrentMultiple(), _val);
 		}
 		public static void T2062A_2_T2062A_CertificationName_Script(TaxCalc Context)
 		{
