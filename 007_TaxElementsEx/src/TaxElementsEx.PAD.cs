@@ -74,9 +74,10 @@ namespace TaxElementsEx
         public static void PAD_PADBranchNo_Error_Script(TaxElements.CurrentContextCS Context)
         {
             string T183PADBranch = Context.GetValueStr("PAD", "T183PADBranch");
+            bool PADPay = Context.GetValueBool("PAD", "PADPay");
 
             // Both lengths must be 5: the raw text rules out extra characters and the Numeric
-            // result rules out non-digits. A blank branch fails, and the check runs whether or not
+            // result rules out non-digits. A blank branch fails, and the check runs only when
             // PAD is requested.
             bool b1 = Context.Length(T183PADBranch) == 5;			
 
@@ -86,8 +87,8 @@ namespace TaxElementsEx
 
             bool b3 = b1 && b2;
         	
-            // The error is the negation of b3, so it is raised when either length check fails.
-            bool PADBranchNo_Error = (b3 == false) ? true : false;
+            // With PAD requested, the error is the negation of b3, so it is raised when either length check fails.
+            bool PADBranchNo_Error = (PADPay == true && b3 == false) ? true : false;
 
             Context.Assign("PAD", "PADBranchNo_Error", Context.CurrentMultiple(), PADBranchNo_Error);
         }
