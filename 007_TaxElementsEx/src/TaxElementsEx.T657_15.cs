@@ -260,7 +260,7 @@ namespace TaxElementsEx
         public static void T657_15_T657_24P2_lineJ_Script(CurrentContextCS Context)
         {
             decimal T657_24P2_lineE = Context.GetValue("T657_15", "T657_24P2_lineE");
-            decimal T657_15_LineK = Context.GetValue("T657_15", "ST657_15_LineK");
+            decimal T657_15_LineK = Context.GetValue("T657_4", "ST657_15_LineK");
 
             decimal RetVal = Context.Minimum(T657_24P2_lineE, T657_15_LineK);
 
