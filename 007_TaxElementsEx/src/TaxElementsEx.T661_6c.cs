@@ -1843,7 +1843,7 @@ namespace TaxElementsEx
         public static void T661_6c_T661_6cPrint_Script(TaxElements.CurrentContextCS Context)
         {
             decimal d = Context.GetValue("T661_4", "PrintSRED");
-            Context.Assign("T661_6", "T661_6cPrint", Context.CurrentMultiple(), d);
+            Context.Assign("T661_6c", "T661_6cPrint", Context.CurrentMultiple(), d);
         }
 
         /// <summary>
