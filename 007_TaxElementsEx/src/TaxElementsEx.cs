@@ -69,16 +69,14 @@ namespace TaxElementsEx
         }
 
         /// <summary>
-        /// This script is named for line 123 but assigns line 121. Line 123 is read elsewhere but
-        /// not assigned in these scripts. Line 121 is eight percent of S381 line 112, so 50000
-        /// gives 4000.
+        /// Line 123 is eight percent of S381 line 112, so 50000 gives 4000.
         /// </summary>
         public static void S381_2_S381Line123_Script(TaxElements.CurrentContextCS Context)
         {
             decimal x = Context.GetValue("S381_2", "seeCalc313");
             decimal y = 0.08m;
             decimal xResult = x * y;
-            Context.Assign("S381_2", "S381Line121", Context.CurrentMultiple(), xResult);
+            Context.Assign("S381_2", "S381Line123", Context.CurrentMultiple(), xResult);
         }
 
         /// <summary>
