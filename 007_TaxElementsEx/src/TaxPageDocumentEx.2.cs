@@ -252,8 +252,10 @@ namespace TaxElementsEx
             // returns from BackgroundColor.
             p.bgColor = this.BackColor;
             p.backgroundimageproxy = this.backgroundimageproxy;
-            // Copied after construction because the overload used here has no help ID parameter.
+            // Copied after construction because the overload used here has no help ID or header
+            // flag parameter.
             p.helpID = this.helpID;
+            p.bHeaderSuppressed = this.bHeaderSuppressed;
             p.InstanceID = inst;
             return p;
         }
