@@ -764,9 +764,8 @@ namespace TaxElementsEx
 
 		public static void TaxReturn_Condensed_Fields_Condensed_PS428_62410_Script(TaxElements.CurrentContextCS Context)
 		{
-			// This reads the same NS62400 source as the Condensed_PS428_62400 line above, so both
-			// lines always hold the same value.
-			decimal _t_ = Context.GetValue((string) "NS479_1", (string) "NS62400");
+			// This reads its own NS62410 source from NS479_1, kept only for province code 2.
+			decimal _t_ = Context.GetValue((string) "NS479_1", (string) "NS62410");
 			decimal SKProvince_17 = Context.GetSystemValue((string) "Province");
 			bool _t_237 = SKProvince_17 == 2;
 			decimal _t_238 = _t_ * Context.ToDouble((bool) _t_237);
