@@ -95,9 +95,9 @@ namespace TaxElementsEx
 			bool lz = !ly;
 			bool ma = lx && lz;
 			bool mb = !ma;
-			// Stored under TransferDep for the current multiple, so each dependant instance keeps
+			// Stored under TransferDepBC for the current multiple, so each dependant instance keeps
 			// its own result.
-			Context.Assign("TransferDep", "lynValidator17", Context.CurrentMultiple(), mb);
+			Context.Assign("TransferDepBC", "sanValidator6", Context.CurrentMultiple(), mb);
 			return;
 		}
 
