@@ -77,16 +77,16 @@ namespace TaxElementsEx
         // Used for Validator in Dependant information page
 		public static void TransferDepYT_seeValidator2_Script(CurrentContextCS Context)
 		{
-			// The check comes from TransferDepMB, not TransferDepYT, and the result is written to
-			// that form's seeValidator1. It fails only when seeCheck88 is set and DepLived1 is
+			// The check comes from TransferDepYT, and the result is written to that form's
+			// seeValidator2. It fails only when seeCheck88 is set and DepLived1 is
 			// not.
-			bool LOCAL_117 = Context.GetStepValueBool("TransferDepMB", "seeCheck88");
+			bool LOCAL_117 = Context.GetStepValueBool("TransferDepYT", "seeCheck88");
 			bool LOCAL_118 = Context.ToDouble(LOCAL_117) > 0;
 			bool LOCAL_119 = Context.GetValueBool("Dependant", "DepLived1");
 			bool LOCAL_120 = !LOCAL_119;
 			bool LOCAL_98 = !LOCAL_118 ? false : LOCAL_120;
 			bool LOCAL_99 = !LOCAL_98;
-			Context.Assign("TransferDepMB", "seeValidator1", Context.CurrentMultiple(), LOCAL_99);
+			Context.Assign("TransferDepYT", "seeValidator2", Context.CurrentMultiple(), LOCAL_99);
 		}
         #endregion
 		
