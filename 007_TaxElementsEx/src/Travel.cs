@@ -182,7 +182,7 @@ namespace TaxElementsEx
     {
       bool QTraveCanadaYes = Context.GetValueBool("Travel", "QCTravelYes");
       bool Value = QTraveCanadaYes == Context.ToBool(0);
-      Context.Assign("Travel", "18TravelNo", Context.CurrentMultiple(), Value);
+      Context.Assign("Travel", "QCTravelNo", Context.CurrentMultiple(), Value);
     }
 
     /// <summary>
