@@ -34,7 +34,7 @@ namespace TaxElementsEx
 
         /// <summary>
         /// When Box 605Yes is ticked, counts how many of the fourteen boxes 620 to 685 are
-        /// unticked, and raises the flag if that count is 0 or more than 1.
+        /// ticked, and raises the flag if that count is 0 or more than 1.
         /// </summary>
         public static void UHT2900_5_checkExemption605_Script(CurrentContextCS Context)
         {
@@ -70,8 +70,8 @@ namespace TaxElementsEx
                 bool bValue25 = Context.GetValueBool("UHT2900_5", "UHT_Box675");
                 // UHT_Box665
                 bool bValue26 = Context.GetValueBool("UHT2900_5", "UHT_Box665");
-                // Each of these is true for an unticked box; the sum therefore counts unticked
-                // boxes, not ticked ones.
+                // Each of these is true for an unticked box, so the sum counts unticked boxes;
+                // it is then taken from fourteen to give the ticked count.
                 bool bValue27 = bValue19 == Context.ToBool((decimal)0);
                 bool bValue28 = bValue18 == Context.ToBool((decimal)0);
                 bool bValue29 = bValue21 == Context.ToBool((decimal)0);
@@ -94,8 +94,9 @@ namespace TaxElementsEx
                 + Context.ToDouble(bValue36)) + Context.ToDouble(bValue37))
                 + Context.ToDouble(bValue38)) + Context.ToDouble(bValue39))
                 + Context.ToDouble(bValue40);
-                // With fourteen boxes, a count of 0 means all are ticked; any count above 1 means
-                // two or more are unticked; only exactly one unticked box clears the flag.
+                bValue13 = (decimal)14 - bValue13;
+                // With fourteen boxes, a count of 0 means none are ticked; any count above 1 means
+                // two or more are ticked; only exactly one ticked box clears the flag.
                 bool bValue41 = bValue13 == (decimal)0;
                 bool bValue42 = bValue13 > (decimal)1;
                 bValue10 = bValue41 || bValue42;
