@@ -14,9 +14,7 @@ namespace TaxElementsEx
 			// Valid is simply the negation of the invalid flag, so any rule that should block
 			// filing has to be added to UHT2900FileInvalid, not here.
 			bool LS48_UHT2900FileValid = ! LS48_UHT2900FileInvalid;
-			// The result is written to the T2054Validity table, not UHTValidity, so anything
-			// reading it looks under that table and field name.
-			Context.Assign("T2054Validity", "T2054FileValid", Context.CurrentMultiple(), LS48_UHT2900FileValid);
+			Context.Assign("UHTValidity", "UHTFileValid", Context.CurrentMultiple(), LS48_UHT2900FileValid);
 			#endregion
 
 			return;
