@@ -348,7 +348,7 @@ namespace TaxElementsEx
             }
 
             string IfVal = IfBlank ? iffalse1 : cat1;
-            Context.Assign("VD358", "sanCalc23", Context.CurrentMultiple(), IfVal);
+            Context.Assign("VD358", "VD358_15", Context.CurrentMultiple(), IfVal);
         }
 
         public static void VD358_sanCalc23_Script(CurrentContextCS Context)
