@@ -565,18 +565,22 @@ namespace TaxElementsEx
         
         /// <summary>
         /// Computes the line 29 amount stored for year 1, capped at 125% of the Part A line 29 year
-        /// 1 amount. The lines subtracted are the year 5 fields read below.
+        /// 1 amount. Years 5 to 2 and year 1's lines 21, 22, 23, 25 and 27 come off the claim.
         /// </summary>
         public static void V_WS1_VS2AppliedL29yr1_Script(TaxElements.CurrentContextCS Context /* TElementContextScriptFunction */)
         {
             //Computes the smaller of Result 5,4 ,3,2 & 1 plus any excess from line 27(YR 5,4,3 & 2 Column A(or B). 
             //Multiplied by 125 % of YR1 
             decimal VPartAS2Claim = 0;
-            decimal VS2AppliedL21yr5 = 0;
-            decimal VS2AppliedL22yr5 = 0;
-            decimal VS2AppliedL23yr5 = 0;
-            decimal VS2AppliedL25yr5 = 0;
-            decimal VS2AppliedL27yr5 = 0;
+            decimal VPartAS2Appliedyr5 = 0;
+            decimal VPartAS2Appliedyr4 = 0;
+            decimal VPartAS2Appliedyr3 = 0;
+            decimal VPartAS2Appliedyr2 = 0;
+            decimal VS2AppliedL21yr1 = 0;
+            decimal VS2AppliedL22yr1 = 0;
+            decimal VS2AppliedL23yr1 = 0;
+            decimal VS2AppliedL25yr1 = 0;
+            decimal VS2AppliedL27yr1 = 0;
             decimal VWorkSum2 = 0;
             decimal VExcessAmount = 0;
             decimal VMaximumL25L27W = 0;
@@ -584,14 +588,18 @@ namespace TaxElementsEx
             decimal VAlloL291yr = 0;
             decimal VMinimunL25L27W = 0;
             VPartAS2Claim = Context.GetValue("V_WS1", "VPartAS2Claim");
-            VS2AppliedL21yr5 = Context.GetValue("V_WS1", "VS2AppliedL21yr5");
-            VS2AppliedL22yr5 = Context.GetValue("V_WS1", "VS2AppliedL22yr5");
-            VS2AppliedL23yr5 = Context.GetValue("V_WS1", "VS2AppliedL23yr5");
-            VS2AppliedL25yr5 = Context.GetValue("V_WS1", "VS2AppliedL25yr5");
-            VS2AppliedL27yr5 = Context.GetValue("V_WS1", "VS2AppliedL27yr5");
-            // The claim is reduced only by the five year 5 line fields read above. No applied
-            // totals from other years are subtracted.
-            VWorkSum2 = VS2AppliedL21yr5 + VS2AppliedL22yr5 + VS2AppliedL23yr5 + VS2AppliedL25yr5 + VS2AppliedL27yr5;
+            VPartAS2Appliedyr5 = Context.GetValue("V_WS1", "VPartAS2Appliedyr5");
+            VPartAS2Appliedyr4 = Context.GetValue("V_WS1", "VPartAS2Appliedyr4");
+            VPartAS2Appliedyr3 = Context.GetValue("V_WS1", "VPartAS2Appliedyr3");
+            VPartAS2Appliedyr2 = Context.GetValue("V_WS1", "VPartAS2Appliedyr2");
+            VS2AppliedL21yr1 = Context.GetValue("V_WS1", "VS2AppliedL21yr1");
+            VS2AppliedL22yr1 = Context.GetValue("V_WS1", "VS2AppliedL22yr1");
+            VS2AppliedL23yr1 = Context.GetValue("V_WS1", "VS2AppliedL23yr1");
+            VS2AppliedL25yr1 = Context.GetValue("V_WS1", "VS2AppliedL25yr1");
+            VS2AppliedL27yr1 = Context.GetValue("V_WS1", "VS2AppliedL27yr1");
+            // The claim is reduced by the applied totals of years 5 to 2 and by year 1's own
+            // lines read above.
+            VWorkSum2 = VPartAS2Appliedyr5 + VPartAS2Appliedyr4 + VPartAS2Appliedyr3 + VPartAS2Appliedyr2 + VS2AppliedL21yr1 + VS2AppliedL22yr1 + VS2AppliedL23yr1 + VS2AppliedL25yr1 + VS2AppliedL27yr1;
             VExcessAmount = VPartAS2Claim - VWorkSum2;
             VMaximumL25L27W = Context.Maximum(new System.Object[] {0, VExcessAmount});
             VPartAL291yr = Context.GetValue("V_WS1", "VPartAL291yr");
@@ -603,7 +611,7 @@ namespace TaxElementsEx
         
         /// <summary>
         /// Computes the year 0 line 29 amount. The applied amounts for years 5 through 1 and the
-        /// year 5 line fields read below come off the claim, and the result is capped at 125% of a
+        /// year 0 line fields read below come off the claim, and the result is capped at 125% of a
         /// line 29 amount taken from V_WS2.
         /// </summary>
         public static void V_WS1_VAppliedL29yr0_Script(TaxElements.CurrentContextCS Context /* TElementContextScriptFunction */)
@@ -616,11 +624,11 @@ namespace TaxElementsEx
             decimal VPartAS2Appliedyr3 = 0;
             decimal VPartAS2Appliedyr2 = 0;
             decimal VPartAS2Appliedyr1 = 0;
-            decimal VS2AppliedL21yr5 = 0;
-            decimal VS2AppliedL22yr5 = 0;
-            decimal VS2AppliedL23yr5 = 0;
-            decimal VS2AppliedL25yr5 = 0;
-            decimal VS2AppliedL27yr5 = 0;
+            decimal VAppliedL21yr0 = 0;
+            decimal VAppliedL22yr0 = 0;
+            decimal VAppliedL23yr0 = 0;
+            decimal VAppliedL25yr0 = 0;
+            decimal VAppliedL27yr0 = 0;
             decimal VWorkSum2 = 0;
             decimal VExcessAmount = 0;
             decimal VMaximumL25L27W = 0;
@@ -633,12 +641,12 @@ namespace TaxElementsEx
             VPartAS2Appliedyr3 = Context.GetValue("V_WS1", "VPartAS2Appliedyr3");
             VPartAS2Appliedyr2 = Context.GetValue("V_WS1", "VPartAS2Appliedyr2");
             VPartAS2Appliedyr1 = Context.GetValue("V_WS1", "VPartAS2Appliedyr1");
-            VS2AppliedL21yr5 = Context.GetValue("V_WS1", "VS2AppliedL21yr5");
-            VS2AppliedL22yr5 = Context.GetValue("V_WS1", "VS2AppliedL22yr5");
-            VS2AppliedL23yr5 = Context.GetValue("V_WS1", "VS2AppliedL23yr5");
-            VS2AppliedL25yr5 = Context.GetValue("V_WS1", "VS2AppliedL25yr5");
-            VS2AppliedL27yr5 = Context.GetValue("V_WS1", "VS2AppliedL27yr5");
-            VWorkSum2 = VPartAS2Appliedyr5 + VPartAS2Appliedyr4 + VPartAS2Appliedyr3 + VPartAS2Appliedyr2 + VPartAS2Appliedyr1 + VS2AppliedL21yr5 + VS2AppliedL22yr5 + VS2AppliedL23yr5 + VS2AppliedL25yr5 + VS2AppliedL27yr5;
+            VAppliedL21yr0 = Context.GetValue("V_WS1", "VAppliedL21yr0");
+            VAppliedL22yr0 = Context.GetValue("V_WS1", "VAppliedL22yr0");
+            VAppliedL23yr0 = Context.GetValue("V_WS1", "VAppliedL23yr0");
+            VAppliedL25yr0 = Context.GetValue("V_WS1", "VAppliedL25yr0");
+            VAppliedL27yr0 = Context.GetValue("V_WS1", "VAppliedL27yr0");
+            VWorkSum2 = VPartAS2Appliedyr5 + VPartAS2Appliedyr4 + VPartAS2Appliedyr3 + VPartAS2Appliedyr2 + VPartAS2Appliedyr1 + VAppliedL21yr0 + VAppliedL22yr0 + VAppliedL23yr0 + VAppliedL25yr0 + VAppliedL27yr0;
             VExcessAmount = VPartAS2Claim - VWorkSum2;
             VMaximumL25L27W = Context.Maximum(new System.Object[] {0, VExcessAmount});
             // The cap comes from the V_WS2 line 29 amount. For example, 200 gives a cap of 250.
@@ -907,8 +915,8 @@ namespace TaxElementsEx
         }
         
         /// <summary>
-        /// Computes Part C for year 3. The grossed-up claim is reduced by the year 4 result and
-        /// capped at the same line 51 year 1 amount.
+        /// Computes Part C for year 3. The grossed-up claim is reduced by the year 5 and year 4
+        /// results and capped at the same line 51 year 1 amount.
         /// </summary>
         public static void V_WS1_VCAppliedL51yr3_Script(TaxElements.CurrentContextCS Context /* TElementContextScriptFunction */)
         {
@@ -921,12 +929,14 @@ namespace TaxElementsEx
             decimal VPartCL511yr = 0;
             decimal VMinimunL51W = 0;
             decimal VAppliedL51yr4 = 0;
+            decimal VAppliedL51yr5 = 0;
             VPartCClaim = Context.GetValue("V_WS1", "VPartCClaim");
             VPartCClmD2 = Context.Divide(VPartCClaim, (decimal) .3);
-            // Only the year 4 result is subtracted here, so the year 4 script must run before this
-            // one.
+            // The year 5 and year 4 results are subtracted here, so both scripts must run before
+            // this one.
+            VAppliedL51yr5 = Context.GetValue("V_WS1", "VCAppliedL51yr5");
             VAppliedL51yr4 = Context.GetValue("V_WS1", "VCAppliedL51yr4");
-            VExcessAmount = VPartCClmD2 - VAppliedL51yr4;
+            VExcessAmount = VPartCClmD2 - (VAppliedL51yr5 + VAppliedL51yr4);
             VMaximumL51W = Context.Maximum(new System.Object[] {0, VExcessAmount});
             VPartCL511yr = Context.GetValue("V_WS1", "VPartCL511yr");
             VMinimunL51W = Context.Minimum(new System.Object[] {VMaximumL51W, VPartCL511yr});

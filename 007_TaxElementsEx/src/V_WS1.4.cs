@@ -7,9 +7,9 @@ namespace TaxElementsEx
 	internal sealed partial class V_WS1
 	{
 		/// <summary>
-		/// This works out how much of the claim is applied to yr2, after yr4 and yr3 have taken
-		/// their share. It stores the result for the current multiple so the yr1 and yr0 scripts
-		/// can subtract it.
+		/// This works out how much of the claim is applied to yr2, after yr5, yr4 and yr3 have
+		/// taken their share. It stores the result for the current multiple so the yr1 and yr0
+		/// scripts can subtract it.
 		/// </summary>
 		public static void V_WS1_VCAppliedL51yr2_Script(CurrentContextCS Context)
         {
@@ -17,11 +17,12 @@ namespace TaxElementsEx
 			// claim of 300 gives a ceiling of 1000 here, not 300. The yr1 script does the same;
 			// only the yr0 script uses the claim undivided.
 			decimal yr2claimd = Context.Divide(Context.GetValue("V_WS1", "VPartCClaim"), (decimal).3);
+			decimal yr5APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr5");
 			decimal yr4APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr4");
 			decimal yr3Appl51 = Context.GetValue("V_WS1", "VCAppliedL51yr3");
-			// Only yr4 and yr3 are subtracted here. The yr2 amount being computed must not count
-			// against itself.
-			decimal totalMaxClaim = yr4APP51 + yr3Appl51;
+			// Only yr5, yr4 and yr3 are subtracted here. The yr2 amount being computed must not
+			// count against itself.
+			decimal totalMaxClaim = yr5APP51 + yr4APP51 + yr3Appl51;
 			decimal max51MAX = yr2claimd - totalMaxClaim;
 			// This clamps to zero when the earlier years have already used more than the ceiling.
 			// For example, 1000 - (600 + 700) = -300 becomes 0, so nothing is applied for yr2 and
@@ -38,20 +39,21 @@ namespace TaxElementsEx
         }
 		
 				/// <summary>
-				/// This works out how much of the claim is applied to yr1, after yr4, yr3 and yr2.
+				/// This works out how much of the claim is applied to yr1, after yr5, yr4, yr3 and yr2.
 				/// Its result is read back by the yr0 script, so it must be assigned before that
 				/// script runs.
 				/// </summary>
 				public static void V_WS1_VCAppliedL51yr1_Script(CurrentContextCS Context)
         {
 			decimal yr1claimd = Context.Divide(Context.GetValue("V_WS1", "VPartCClaim"), (decimal).3);
+			decimal yr5APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr5");
 			decimal yr4APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr4");
 			decimal yr3Appl51 = Context.GetValue("V_WS1", "VCAppliedL51yr3");
 			// This reads the value the yr2 script assigns. That script must run first, or this
 			// line subtracts a stale or empty yr2 amount and overstates what is left for yr1.
 			decimal yr2APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr2");
-			decimal totalMaxClaim = yr4APP51 + yr3Appl51 + yr2APP51;
-			// This uses the same .3 ceiling as yr2, less the yr4, yr3 and yr2 amounts together.
+			decimal totalMaxClaim = yr5APP51 + yr4APP51 + yr3Appl51 + yr2APP51;
+			// This uses the same .3 ceiling as yr2, less the yr5, yr4, yr3 and yr2 amounts together.
 			// For example, 1000 - (200 + 300 + 400) leaves 100 for yr1.
 			decimal max51MAX = yr1claimd - totalMaxClaim;
 			decimal _max51MAX = Context.Maximum(0,max51MAX);
@@ -63,23 +65,24 @@ namespace TaxElementsEx
         }	
 				/// <summary>
 				/// This works out how much of the claim is applied to the current year, yr0. It
-				/// uses whatever is left after all four earlier years and caps that at the year's
+				/// uses whatever is left after all five earlier years and caps that at the year's
 				/// donation.
 				/// </summary>
 				public static void V_WS1_VCAppliedL51yr0_Script(CurrentContextCS Context)
         {
 			// Unlike yr1 and yr2, this claim is used as stored, without the .3 division. For
-			// example, a claim of 300 with 250 already applied across yr4 to yr1 leaves 50 for
+			// example, a claim of 300 with 250 already applied across yr5 to yr1 leaves 50 for
 			// yr0.
 			decimal claimd = Context.GetValue("V_WS1", "VPartCClaim");
+			decimal yr5APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr5");
 			decimal yr4APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr4");
 			decimal yr3Appl51 = Context.GetValue("V_WS1", "VCAppliedL51yr3");
-			// This relies on the yr2 and yr1 results already being assigned. The chain is yr4 and
-			// yr3 first, then yr2, then yr1, then yr0. Each later year subtracts everything the
+			// This relies on the yr2 and yr1 results already being assigned. The chain is yr5, yr4
+			// and yr3 first, then yr2, then yr1, then yr0. Each later year subtracts everything the
 			// earlier years have already taken.
 			decimal yr2APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr2");
 			decimal yr1APP51 = Context.GetValue("V_WS1", "VCAppliedL51yr1");
-			decimal totalMaxClaim = yr4APP51 + yr3Appl51 + yr2APP51 + yr1APP51;
+			decimal totalMaxClaim = yr5APP51 + yr4APP51 + yr3Appl51 + yr2APP51 + yr1APP51;
 			decimal max51MAX = claimd - totalMaxClaim;
 			// A negative remainder means the earlier years used up the whole claim, so the current
 			// year is applied 0.
