@@ -858,7 +858,7 @@ namespace TaxElementsEx
         
         /// <summary>
         /// Computes Part C for year 5. The claim is grossed up by dividing by 0.3, and the result
-        /// is capped at the Part C line 51 year 1 amount.
+        /// is capped at the Part C line 51 year 5 amount.
         /// </summary>
         public static void V_WS1_VCAppliedL51yr5_Script(TaxElements.CurrentContextCS Context /* TElementContextScriptFunction */)
         {
@@ -869,7 +869,7 @@ namespace TaxElementsEx
             decimal VAppliedL41yr5 = 0;
             decimal VExcessAmount = 0;
             decimal VMaximumL51W = 0;
-            decimal VPartCL511yr = 0;
+            decimal VPartCL515yr = 0;
             decimal VMinimunL51W = 0;
             VPartCClaim = Context.GetValue("V_WS1", "VPartCClaim");
             // Dividing by 0.3 is done through Context.Divide. For example, a claim of 30 gives
@@ -880,15 +880,15 @@ namespace TaxElementsEx
             VAppliedL41yr5 = 0;
             VExcessAmount = VPartCClmD2 - VAppliedL41yr5;
             VMaximumL51W = Context.Maximum(new System.Object[] {0, VExcessAmount});
-            VPartCL511yr = Context.GetValue("V_WS1", "VPartCL511yr");
-            VMinimunL51W = Context.Minimum(new System.Object[] {VMaximumL51W, VPartCL511yr});
+            VPartCL515yr = Context.GetValue("V_WS1", "VPartCL515yr");
+            VMinimunL51W = Context.Minimum(new System.Object[] {VMaximumL51W, VPartCL515yr});
             Context.Assign("V_WS1", "VCAppliedL51yr5", Context.CurrentMultiple(), VMinimunL51W);
             
         }
         
         /// <summary>
         /// Computes Part C for year 4. The grossed-up claim is reduced by the year 5 result and
-        /// capped at the Part C line 51 year 1 amount.
+        /// capped at the Part C line 51 year 4 amount.
         /// </summary>
         public static void V_WS1_VCAppliedL51yr4_Script(TaxElements.CurrentContextCS Context /* TElementContextScriptFunction */)
         {
@@ -898,7 +898,7 @@ namespace TaxElementsEx
             decimal VPartCClmD2 = 0;
             decimal VExcessAmount = 0;
             decimal VMaximumL51W = 0;
-            decimal VPartCL511yr = 0;
+            decimal VPartCL514yr = 0;
             decimal VMinimunL51W = 0;
             decimal VAppliedL51yr5 = 0;
             VPartCClaim = Context.GetValue("V_WS1", "VPartCClaim");
@@ -908,15 +908,15 @@ namespace TaxElementsEx
             VAppliedL51yr5 = Context.GetValue("V_WS1", "VCAppliedL51yr5");
             VExcessAmount = VPartCClmD2 - VAppliedL51yr5;
             VMaximumL51W = Context.Maximum(new System.Object[] {0, VExcessAmount});
-            VPartCL511yr = Context.GetValue("V_WS1", "VPartCL511yr");
-            VMinimunL51W = Context.Minimum(new System.Object[] {VMaximumL51W, VPartCL511yr});
+            VPartCL514yr = Context.GetValue("V_WS1", "VPartCL514yr");
+            VMinimunL51W = Context.Minimum(new System.Object[] {VMaximumL51W, VPartCL514yr});
             Context.Assign("V_WS1", "VCAppliedL51yr4", Context.CurrentMultiple(), VMinimunL51W);
             
         }
         
         /// <summary>
         /// Computes Part C for year 3. The grossed-up claim is reduced by the year 5 and year 4
-        /// results and capped at the same line 51 year 1 amount.
+        /// results and capped at the line 51 year 3 amount.
         /// </summary>
         public static void V_WS1_VCAppliedL51yr3_Script(TaxElements.CurrentContextCS Context /* TElementContextScriptFunction */)
         {
@@ -926,7 +926,7 @@ namespace TaxElementsEx
             decimal VPartCClmD2 = 0;
             decimal VExcessAmount = 0;
             decimal VMaximumL51W = 0;
-            decimal VPartCL511yr = 0;
+            decimal VPartCL513yr = 0;
             decimal VMinimunL51W = 0;
             decimal VAppliedL51yr4 = 0;
             decimal VAppliedL51yr5 = 0;
@@ -938,8 +938,8 @@ namespace TaxElementsEx
             VAppliedL51yr4 = Context.GetValue("V_WS1", "VCAppliedL51yr4");
             VExcessAmount = VPartCClmD2 - (VAppliedL51yr5 + VAppliedL51yr4);
             VMaximumL51W = Context.Maximum(new System.Object[] {0, VExcessAmount});
-            VPartCL511yr = Context.GetValue("V_WS1", "VPartCL511yr");
-            VMinimunL51W = Context.Minimum(new System.Object[] {VMaximumL51W, VPartCL511yr});
+            VPartCL513yr = Context.GetValue("V_WS1", "VPartCL513yr");
+            VMinimunL51W = Context.Minimum(new System.Object[] {VMaximumL51W, VPartCL513yr});
             Context.Assign("V_WS1", "VCAppliedL51yr3", Context.CurrentMultiple(), VMinimunL51W);
             
         }

@@ -28,7 +28,7 @@ namespace TaxElementsEx
 			// For example, 1000 - (600 + 700) = -300 becomes 0, so nothing is applied for yr2 and
 			// no negative value reaches the Minimum below.
 			decimal _max51MAX = Context.Maximum(0,max51MAX);
-			decimal yr2max51yr = Context.GetValue("V_WS1", "VPartCL511yr");
+			decimal yr2max51yr = Context.GetValue("V_WS1", "VPartCL512yr");
 			// The applied amount is the smaller of what is left of the claim and the year's own
 			// amount. For example, 400 left against a year amount of 250 applies 250, while 100
 			// left against 250 applies 100.
@@ -58,8 +58,7 @@ namespace TaxElementsEx
 			decimal max51MAX = yr1claimd - totalMaxClaim;
 			decimal _max51MAX = Context.Maximum(0,max51MAX);
 			decimal yr1max51yr = Context.GetValue("V_WS1", "VPartCL511yr");
-			// The result cannot go above VPartCL511yr, which is the same cap field the yr2 script
-			// uses.
+			// The result cannot go above VPartCL511yr, which is the year's own amount.
 			decimal maxClaim51yr = Context.Minimum(_max51MAX,yr1max51yr);
 			Context.Assign("V_WS1","VCAppliedL51yr1",Context.CurrentMultiple(),maxClaim51yr);
         }	
