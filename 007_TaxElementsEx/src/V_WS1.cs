@@ -176,8 +176,9 @@ public static void V_WS1_VAppliedL1yr2_Script(TaxElements.CurrentContextCS Conte
 	decimal v4 = Context.GetValue("V_WS1","VPartAAppliedyr3");
 	decimal v5 = v2 + v3 + v4;
 	decimal v6 = v1 - v5;
+	decimal v7 = Context.Maximum(0, v6);
 	decimal v8 = Context.GetValue("V_WS1","VPartAL12yr");
-	decimal v10 = Context.Minimum(v6, v8);
+	decimal v10 = Context.Minimum(v7, v8);
 	Context.Assign("V_WS1", "VAppliedL1yr2", Context.CurrentMultiple(), v10);
 }
 //End Script for V_WS1.VAppliedL1yr2
@@ -294,13 +295,14 @@ public static void V_WS1_VAppliedL2yr2_Script(TaxElements.CurrentContextCS Conte
 	decimal v2 = Context.GetValue("V_WS1","VPartAAppliedyr5");
 	decimal v3 = Context.GetValue("V_WS1","VPartAAppliedyr4");
 	decimal v4 = Context.GetValue("V_WS1","VPartAAppliedyr3");
-	decimal v5 = Context.GetValue("V_WS1","VAppliedL1yr3");
-	// This adds the completed totals for years 5, 4 and 3 and subtracts them with line 1's year 3
+	decimal v5 = Context.GetValue("V_WS1","VAppliedL1yr2");
+	// This adds the completed totals for years 5, 4 and 3 and subtracts them with line 1's year 2
 	// value.
 	decimal v6 = v2 + v3 + v4 + v5;
 	decimal v7 = v1 - v6;
+	decimal v9 = Context.Maximum(0, v7);
 	decimal v8 = Context.GetValue("V_WS1","VPartAL22yr");
-	decimal v10 = Context.Minimum(v7, v8);
+	decimal v10 = Context.Minimum(v9, v8);
 	Context.Assign("V_WS1", "VAppliedL2yr2", Context.CurrentMultiple(), v10);
 }
 //End Script for V_WS1.VAppliedL2yr2
@@ -372,12 +374,12 @@ public static void V_WS1_VAppliedL3yr1_Script(TaxElements.CurrentContextCS Conte
 	decimal v3 = Context.GetValue("V_WS1","VPartAAppliedyr4");
 	decimal v4 = Context.GetValue("V_WS1","VPartAAppliedyr3");
 	decimal v5 = Context.GetValue("V_WS1","VPartAAppliedyr2");
-	decimal v6 = Context.GetValue("V_WS1","VPartAAppliedyr1");
+	decimal v6 = Context.GetValue("V_WS1","VAppliedL1yr1");
 	decimal v7 = Context.GetValue("V_WS1","VAppliedL2yr1");
 	decimal v8 = v2 + v3 + v4 + v5 + v6 + v7;
 	decimal v9 = v1 - v8;
 	decimal v11 = Context.Maximum(0, v9);
-	decimal v12 = Context.GetValue("V_WS1","VPartAL21yr");
+	decimal v12 = Context.GetValue("V_WS1","VPartAL31yr");
 	decimal v14 = Context.Minimum(v11, v12);
 	Context.Assign("V_WS1", "VAppliedL3yr1", Context.CurrentMultiple(), v14);
 }
