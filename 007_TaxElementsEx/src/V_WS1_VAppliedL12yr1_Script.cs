@@ -37,7 +37,7 @@ namespace TaxElementsEx
             // Example: a claim of 1000, with 900 used, leaves 100. Against a cap of 500, 100 is
             // applied.
             decimal V67 = Context.Minimum(V65, V66);
-            Context.Assign("V_WS1", "VAppliedL12yr2", Context.CurrentMultiple(), V67);
+            Context.Assign("V_WS1", "VAppliedL12yr1", Context.CurrentMultiple(), V67);
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace TaxElementsEx
             // Rounding to two decimals keeps cents. For example, 333.33 / 1.25 = 266.664, which is
             // stored as 266.66.
             decimal V75 = Context.Round(V74, 2);
-            Context.Assign("V_WS1", "VAppliedL12yr2", Context.CurrentMultiple(), V75);
+            Context.Assign("V_WS1", "VAppliedL12yr0", Context.CurrentMultiple(), V75);
 		}
 
 		/// <summary>
@@ -264,7 +264,7 @@ namespace TaxElementsEx
             decimal VL21Don = Context.GetValue("V_WS2", "VL21Don");
             // Example: a claim of 1000 with 850 used leaves 150. A donation of 200 gives 150.
             decimal V105 = Context.Minimum(V100, VL21Don);
-            Context.Assign("V_WS1", "VS2AppliedL21yr1", Context.CurrentMultiple(), V105);
+            Context.Assign("V_WS1", "VAppliedL21yr0", Context.CurrentMultiple(), V105);
 		}
 
 		/// <summary>
@@ -368,14 +368,14 @@ namespace TaxElementsEx
             decimal VPartAS2Appliedyr3 = Context.GetValue("V_WS1", "VPartAS2Appliedyr3");
             decimal VPartAS2Appliedyr2 = Context.GetValue("V_WS1", "VPartAS2Appliedyr2");
             decimal VPartAS2Appliedyr1 = Context.GetValue("V_WS1", "VPartAS2Appliedyr1");
-            decimal VS2AppliedL21yr1 = Context.GetValue("V_WS1", "VS2AppliedL21yr1");
+            decimal VAppliedL21yr0 = Context.GetValue("V_WS1", "VAppliedL21yr0");
             decimal V109 = ((((((VPartAS2Appliedyr5 + VPartAS2Appliedyr4) + VPartAS2Appliedyr3) + VPartAS2Appliedyr2) + VPartAS2Appliedyr1)
-                        + VS2AppliedL21yr1));
+                        + VAppliedL21yr0));
             decimal V110 = (VPartAS2Claim - V109);
             decimal V111 = Context.Maximum(0, V110);
             decimal VL22Don = Context.GetValue("V_WS2", "VL22Don");
             decimal V112 = Context.Minimum(V111, VL22Don);
-            Context.Assign("V_WS1", "VS2AppliedL22yr1", Context.CurrentMultiple(), V112);
+            Context.Assign("V_WS1", "VAppliedL22yr0", Context.CurrentMultiple(), V112);
 		}
 
 		/// <summary>
@@ -483,15 +483,15 @@ namespace TaxElementsEx
             decimal VPartAS2Appliedyr3 = Context.GetValue("V_WS1", "VPartAS2Appliedyr3");
             decimal VPartAS2Appliedyr2 = Context.GetValue("V_WS1", "VPartAS2Appliedyr2");
             decimal VPartAS2Appliedyr1 = Context.GetValue("V_WS1", "VPartAS2Appliedyr1");
-            decimal VS2AppliedL21yr1 = Context.GetValue("V_WS1", "VS2AppliedL21yr1");
-            decimal VS2AppliedL22yr1 = Context.GetValue("V_WS1", "VS2AppliedL22yr1");
+            decimal VAppliedL21yr0 = Context.GetValue("V_WS1", "VAppliedL21yr0");
+            decimal VAppliedL22yr0 = Context.GetValue("V_WS1", "VAppliedL22yr0");
             decimal V106 = (((((((((VPartAS2Appliedyr5 + VPartAS2Appliedyr4) + VPartAS2Appliedyr3) + VPartAS2Appliedyr2) + VPartAS2Appliedyr1)
-                        + VS2AppliedL21yr1) + VS2AppliedL22yr1))));
+                        + VAppliedL21yr0) + VAppliedL22yr0))));
             decimal V107 = (VPartAS2Claim - V106);
             decimal V108 = Context.Maximum(0, V107);
             decimal VL23Don = Context.GetValue("V_WS2", "VL23Don");
             decimal V109 = Context.Minimum(V108, VL23Don);
-            Context.Assign("V_WS1", "VS2AppliedL23yr1", Context.CurrentMultiple(), V109);
+            Context.Assign("V_WS1", "VAppliedL23yr0", Context.CurrentMultiple(), V109);
 		}
 
 		/// <summary>
