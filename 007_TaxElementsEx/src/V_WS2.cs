@@ -966,8 +966,7 @@ namespace TaxElementsEx
 		public static void V_WS2_PaintFr(IPrint g, StringFormat sf)
 		{
 			// This is the French version of the screen. Its field and number-box coordinates
-			// mirror the English layout, apart from the row 1 box, which sits at y 177 instead of
-			// y 172. Layout changes have to be made in both methods.
+			// mirror the English layout. Layout changes have to be made in both methods.
 			sf.Alignment = StringAlignment.Center;
 			sf.LineAlignment = StringAlignment.Center;
 			g.DrawString("Dons- Québec", TaxFonts.Font14, Brushes.Navy, new RectangleF(48, 24, 200, 16), sf, false);
@@ -982,11 +981,11 @@ namespace TaxElementsEx
 			g.DrawString("Montants admissibles des dons faits aux donataires suivants : ", TaxFonts.Font5, Brushes.Navy, new RectangleF(58, 148, 602, 16), sf, false);
 			g.DrawString("un organisme de bienfaisance enregistré, une association de sport amateur enregistrée ou un organisme d’éducation politique reconnu", TaxFonts.Font4, Brushes.Black, new RectangleF(58, 163, 602, 32), sf, false);
 			sf.Alignment = StringAlignment.Center;
-			// The line 1 box and field sit at y 177 here, against y 172 in English, because the
-			// label above uses a taller two-line rectangle.
-			g.FillRectangle(Brushes.Black, new RectangleF(661, 177, 25, 16));
-			g.DrawString("1", TaxFonts.Font4, Brushes.White, new RectangleF(661, 177, 25, 16), sf, false);
-			g.FillUserEntryField(687, 177, 101, 16, true);
+			// The line 1 box and field sit at y 172 here, as in English, even though the label
+			// above uses a taller two-line rectangle.
+			g.FillRectangle(Brushes.Black, new RectangleF(661, 172, 25, 16));
+			g.DrawString("1", TaxFonts.Font4, Brushes.White, new RectangleF(661, 172, 25, 16), sf, false);
+			g.FillUserEntryField(687, 172, 101, 16, true);
 			sf.Alignment = StringAlignment.Near;
 			g.DrawString("le gouvernement du Canada, du Québec ou celui d’une autre province, une municipalité canadienne\nou un organisme municipal ou public remplissant une fonction gouvernementale au Canada", TaxFonts.Font4, Brushes.Black, new RectangleF(58, 196, 586, 32), sf, false);
 			sf.Alignment = StringAlignment.Center;
