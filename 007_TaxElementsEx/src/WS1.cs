@@ -272,21 +272,21 @@ namespace TaxElementsEx
         {
             decimal g_TP1_D3_Ligne2251_OriginalCell = Context.GetValue("TP1_D3", "Ligne2251");
             // prt WS1_225_01 = g/WorkSheetInfo#TP1_D3/Ligne2251/ ;
-            Context.Assign("WS1", "TP1_D2_21", Context.CurrentMultiple(), g_TP1_D3_Ligne2251_OriginalCell);
+            Context.Assign("WS1", "WS1_225_01", Context.CurrentMultiple(), g_TP1_D3_Ligne2251_OriginalCell);
         }
 
         public static void WS1_WS1_225_02_Script(CurrentContextCS Context)
         {
             decimal g_TP1_D3_TP1_D3_18_OriginalCell = Context.GetValue("TP1_D3", "TP1_D3_18");
             // prt WS1_225_02 = g/WorkSheetInfo#TP1_D3/TP1_D3_18/ ;
-            Context.Assign("WS1", "TP1_D2_24", Context.CurrentMultiple(), g_TP1_D3_TP1_D3_18_OriginalCell);
+            Context.Assign("WS1", "WS1_225_02", Context.CurrentMultiple(), g_TP1_D3_TP1_D3_18_OriginalCell);
         }
 
         public static void WS1_WS1_225_03_Script(CurrentContextCS Context)
         {
             decimal g_TP1_D3_TP1_D3_19_OriginalCell = Context.GetValue("TP1_D3", "TP1_D3_19");
             // prt WS1_225_03 = g/WorkSheetInfo#TP1_D3/TP1_D3_19/ ;
-            Context.Assign("WS1", "TP1_D2_24", Context.CurrentMultiple(), g_TP1_D3_TP1_D3_19_OriginalCell);
+            Context.Assign("WS1", "WS1_225_03", Context.CurrentMultiple(), g_TP1_D3_TP1_D3_19_OriginalCell);
         }
 
         public static void WS1_WS1_225_04a_Script(CurrentContextCS Context)
@@ -295,13 +295,13 @@ namespace TaxElementsEx
             decimal g_WS1_WS1_225_03_Sum_AllCells = Context.GetValue("WS1", "WS1_225_03");
             decimal decimal_2 = decimal_1 + g_WS1_WS1_225_03_Sum_AllCells;
             // prt WS1_225_04 = g/WorkSheetInfo#WS1/WS1_225_02/  + g/WorkSheetInfo#WS1/WS1_225_03/ ;
-            Context.Assign("WS1", "TP1_D2_24", Context.CurrentMultiple(), decimal_2);
+            Context.Assign("WS1", "WS1_225_04a", Context.CurrentMultiple(), decimal_2);
         }
 
         public static void WS1_WS1_225_04_Script(CurrentContextCS Context)
         {
             decimal g_WS1_WS1_225_04a_Sum_AllCells = Context.GetValue("WS1", "WS1_225_04a");
-            Context.Assign("WS1", "TP1_D2_24", Context.CurrentMultiple(), g_WS1_WS1_225_04a_Sum_AllCells);
+            Context.Assign("WS1", "WS1_225_04", Context.CurrentMultiple(), g_WS1_WS1_225_04a_Sum_AllCells);
         }
 
         /// <summary>
