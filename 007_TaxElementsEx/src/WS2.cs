@@ -10,8 +10,8 @@ namespace TaxElementsEx
 	{
 		/// <summary>
 		/// The marginal rate is taken from the highest band that holds tax, checked from WS2_18
-		/// (0.16) up to WS2_20 (0.24). The checks are nested so that a lower band with a positive
-		/// amount wins. WS2_26D is never read here, so an income only in the top band gets 0. With
+		/// (0.16) up to WS2_26D (0.2575). The checks are nested so that a lower band with a positive
+		/// amount wins. WS2_26D is read only when no lower band holds tax. With
 		/// T2203 present the rate is scaled by PIAQue2203, for example 0.16 * 0.5 = 0.08. Without
 		/// T2203 the factor is 1.
 		/// </summary>
@@ -30,7 +30,7 @@ if (x20h>(Decimal)0)
 {
  x20 = (Decimal) 0.24;
 } else {
- x20 = (Decimal) 0;
+ x20 = ((Context.GetValue("WS2", "WS2_26D"))>(Decimal)0) ? (Decimal) 0.2575 : (Decimal) 0;
 }; }; if (x19h>(Decimal)0)
 {
  x19 = (Decimal) 0.2;
@@ -303,22 +303,22 @@ if (x20h>(Decimal)0)
 		}
 		/// <summary>
 		/// The bracket letter starts as "D" and stays "D" when the income read here exceeds
-		/// kQcTaxCalcBasIncTaxCatD. Otherwise each nested test checks the next lower range. Each
+		/// kQcTaxCalcMaxIncLimitCatD. Otherwise each nested test checks the next lower range. Each
 		/// range is open at the bottom and closed at the top, so an income equal to a limit takes
 		/// the lower letter. If no range matches, the letter is the empty string. Later lookups
 		/// treat that like "A" or give zero.
 		/// </summary>
 		public static void WS2_TP1_GetTaxBracket_Script(TaxElements.CurrentContextCS Context)
 		{
- Decimal kQcTaxCalcBasIncTaxCatD;  kQcTaxCalcBasIncTaxCatD  = Context.GetSystemValue("kQcTaxCalcBasIncTaxCatD");   Decimal Ligne399B_TP1_GetTaxBracket = (Context.GetValue("TP1_4", "Ligne399G"));  Decimal kLine_9_TP1_GetTaxBracket = (0);  Decimal kLine_15_TP1_GetTaxBracket = (0);  String WS2_TP1_GetTaxBracket_s_Line_1_TP1_GetTaxBracket = "D"; if (!((Ligne399B_TP1_GetTaxBracket > kQcTaxCalcBasIncTaxCatD)))
+ Decimal kQcTaxCalcBasIncTaxCatD;  kQcTaxCalcBasIncTaxCatD  = Context.GetSystemValue("kQcTaxCalcMaxIncLimitCatD");   Decimal Ligne399B_TP1_GetTaxBracket = (Context.GetValue("TP1_4", "Ligne399G"));  Decimal kLine_9_TP1_GetTaxBracket = (0);  Decimal kLine_15_TP1_GetTaxBracket = (0);  String WS2_TP1_GetTaxBracket_s_Line_1_TP1_GetTaxBracket = "D"; if (!((Ligne399B_TP1_GetTaxBracket > kQcTaxCalcBasIncTaxCatD)))
  {
- kLine_15_TP1_GetTaxBracket = Context.GetSystemValue("kQcTaxCalcBasIncTaxCatC");;
+ kLine_15_TP1_GetTaxBracket = Context.GetSystemValue("kQcTaxCalcMaxIncLimitCatC");;
 				
  // This runs only when the income is at most CatD, so the upper half of this test always holds and
  // only the lower bound decides "C".
  if (!(((Ligne399B_TP1_GetTaxBracket > kLine_15_TP1_GetTaxBracket) && (Ligne399B_TP1_GetTaxBracket <= kQcTaxCalcBasIncTaxCatD))))
  {
- kLine_9_TP1_GetTaxBracket = Context.GetSystemValue("kQcTaxCalcBasIncTaxCatB");;
+ kLine_9_TP1_GetTaxBracket = Context.GetSystemValue("kQcTaxCalcMaxIncLimitCatB");;
 				
  // This is reached only when the income is at most the CatC value just loaded, so only the lower
  // bound against CatB decides "B".
