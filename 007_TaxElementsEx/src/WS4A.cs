@@ -176,7 +176,7 @@ namespace TaxElementsEx
 				});
 			}
 			var vWS4A_01_3 = (vJNonDepReduction ? vWS4A_01_2 : 0);
-			Context.Assign("WS4", "WS4A_01", Context.CurrentMultiple(), vWS4A_01_3);
+			Context.Assign("WS4", "WS4A_10", Context.CurrentMultiple(), vWS4A_01_3);
 		}
 
 		/// <summary>
@@ -250,7 +250,7 @@ namespace TaxElementsEx
 				vWS4A_12_2 = vWS4A_12_4;
 			}
 			var vWS4A_12_5 = (vJNonDepReduction ? vWS4A_12_2 : 0);
-			Context.Assign("WS4", "WS4A_03", Context.CurrentMultiple(), vWS4A_12_5);
+			Context.Assign("WS4", "WS4A_12", Context.CurrentMultiple(), vWS4A_12_5);
 		}
 
 		/// <summary>
@@ -266,11 +266,11 @@ namespace TaxElementsEx
 				vWS4A_13_2 = vWS4A_13_4;
 			}
 			var vWS4A_13_5 = (vJNonDepReduction ? vWS4A_13_2 : 0);
-			Context.Assign("WS4", "WS4A_03", Context.CurrentMultiple(), vWS4A_13_5);
+			Context.Assign("WS4", "WS4A_13", Context.CurrentMultiple(), vWS4A_13_5);
 		}
 
 		/// <summary>
-		/// Line 14 is income above 111845, floored at 0. For example, 120,000 − 111,845 = 8,155,
+		/// Line 14 is income above 115035, floored at 0. For example, 120,000 − 115,035 = 4,965,
 		/// while 100,000 gives 0.
 		/// </summary>
 		public static void WS4A_WS4A_14_Script(CurrentContextCS Context)
@@ -279,7 +279,7 @@ namespace TaxElementsEx
 			decimal vWS4A_14_1 = 0;
 			if (vJNonDepReduction) {
 				var vWS4A_13 = Context.GetValue("WS4A", "WS4A_13");
-				var vDec_1V776931434 = vWS4A_13 - 111845;
+				var vDec_1V776931434 = vWS4A_13 - 115035;
 				vWS4A_14_1 = Context.Maximum(new object[] {
 					0,
 					vDec_1V776931434
@@ -336,7 +336,7 @@ namespace TaxElementsEx
 				vWS4A_16 = vWS4A_12 + vWS4A_15;
 			}
 			var vWS4A_16_2 = (vJNonDepReduction ? vWS4A_16 : 0);
-			Context.Assign("WS4", "WS4A_06", Context.CurrentMultiple(), vWS4A_16_2);
+			Context.Assign("WS4", "WS4A_16", Context.CurrentMultiple(), vWS4A_16_2);
 		}
 
 		#endregion
