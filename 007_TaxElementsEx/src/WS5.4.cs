@@ -33,8 +33,8 @@ if (lLine10 <= 0)
 }
 // If all three sources are zero or negative, the last one read is stored as it stands.
 decimal lCondition = lLine10 > 0 ? lLine10 : lLine31_01 > 0 ? lLine31_01 : lLine31_02;
-// The result is stored under "Line5", and line 6 reads "WS4_Line5".
-Context.Assign("WS5", "Line5", Context.CurrentMultiple(), lCondition);
+// The result is stored under "WS4_Line5", which line 6 reads.
+Context.Assign("WS5", "WS4_Line5", Context.CurrentMultiple(), lCondition);
 }
 }
 }
