@@ -300,7 +300,7 @@ decimal _YT428_YT428_2_23;
 decimal _YT428_YT428_2_24;
 decimal _YT428_YT428_2_25;
 decimal YT428_YTMarginal;
-// The marginal rate is found by checking the line-8 totals of columns 1 to 4 in order, lowest
+// The marginal rate is found by checking the line-8 totals of columns 1 to 5 in order, lowest
 // bracket first. The first positive one decides the rate. Each later field is read only when the
 // earlier ones are zero, so the nested ifs are what keeps unneeded GetValue calls from running.
 if (!(_YT428_YT428_2_22 > 0)) {
@@ -309,10 +309,10 @@ if (!(_YT428_YT428_2_22 > 0)) {
     _YT428_YT428_2_24 = Context.GetValue("YT428", "YT428_2_24");
     if (!(_YT428_YT428_2_24 > 0)) {
       _YT428_YT428_2_25 = Context.GetValue("YT428", "YT428_2_25");
-      // The rates are fixed literals. They do not follow the kPYTtaxrate system values, so a
-      // change to those values does not change the marginal rate. If none of the four columns is
-      // positive, the rate stays 0.
-      _AutoCalcs_MarginalRateMarginalRateJ = (_YT428_YT428_2_25 > 0 ? 0.1276m : 0);
+      // The rates for columns 1 to 4 are fixed literals. They do not follow the kPYTtaxrate system
+      // values, so a change to those values does not change them. Column 5 reads kPYTtaxrate5. If
+      // none of the five columns is positive, the rate stays 0.
+      _AutoCalcs_MarginalRateMarginalRateJ = (_YT428_YT428_2_25 > 0 ? 0.1276m : (Context.GetValue("YT428", "YT428_Col5Line42") > 0 ? Context.GetSystemValue("kPYTtaxrate5") : 0));
     }
     _AutoCalcs_MarginalRateMarginalRateK = (_YT428_YT428_2_24 > 0 ? 0.1144m : _AutoCalcs_MarginalRateMarginalRateJ);
   }
@@ -608,6 +608,7 @@ decimal _YT428_YT5804 = Context.GetValue("YT428", "YT5804");
 decimal _YT428_YT5808 = Context.GetValue("YT428", "YT5808");
 decimal _YT428_YT5812 = Context.GetValue("YT428", "YT5812");
 decimal _YT428_YT5816 = Context.GetValue("YT428", "YT5816");
+decimal _YT428_YT5814 = Context.GetValue("YT428", "YT5814");
 decimal _YT428_YN5825 = Context.GetValue("YT428", "YN5825");
 decimal _YT428_YT5824 = Context.GetValue("YT428", "YT5824");
 decimal _YT428_YT5828 = Context.GetValue("YT428", "YT5828");
@@ -621,10 +622,10 @@ decimal _YT428_YT5848 = Context.GetValue("YT428", "YT5848");
 decimal _RC269_2_RC269_Field5120 = Context.GetValue("RC269_2", "RC269_Field5120");
 decimal _YT428_YT5829 = Context.GetValue("YT428", "YT5829");
 decimal _YT428_YT5841 = Context.GetValue("YT428", "YT5841");
-// Context.Sum receives the form name plus seventeen amounts. The total covers every Part B amount,
+// Context.Sum receives the form name plus eighteen amounts. The total covers every Part B amount,
 // including RC269_2 Field5120, which has no line of its own among lines 9 to 28. The order of the
 // arguments does not change a plain sum.
-decimal YT428_YTTuitionCredits = Context.Sum("YT428", _YT428_YT5804, _YT428_YT5808, _YT428_YT5812, _YT428_YT5816, _YT428_YN5825, _YT428_YT5824, _YT428_YT5828, _YT428_YT5832, _YT428_YT5834, _YT428_YT5833, _YT428_YT5836, _YT428_YT5840, _YT428_YT5844, _YT428_YT5848, _RC269_2_RC269_Field5120, _YT428_YT5829, _YT428_YT5841);
+decimal YT428_YTTuitionCredits = Context.Sum("YT428", _YT428_YT5804, _YT428_YT5808, _YT428_YT5812, _YT428_YT5816, _YT428_YT5814, _YT428_YN5825, _YT428_YT5824, _YT428_YT5828, _YT428_YT5832, _YT428_YT5834, _YT428_YT5833, _YT428_YT5836, _YT428_YT5840, _YT428_YT5844, _YT428_YT5848, _RC269_2_RC269_Field5120, _YT428_YT5829, _YT428_YT5841);
 Context.Assign("YT428", "YTTuitionCredits", Context.CurrentMultiple(), YT428_YTTuitionCredits);
 }
 
