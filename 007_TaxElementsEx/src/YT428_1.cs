@@ -12,10 +12,10 @@ namespace TaxElementsEx {
 	sealed class YT428_1 {
 		public static void YT428_1_YT428_1_seeCalc955_Script(TaxElements.CurrentContextCS Context) 
 {
-// Line 29 carries line 28 from the previous page. It is read from the YT428 form but assigned to
-// YT428 under this name.
+// Line 29 carries line 28 from the previous page. It is read from the YT428 form and assigned to
+// YT428_1 under this name.
 decimal tmpDecimal0=Context.GetValue("YT428","YT428_28");
-Context.Assign("YT428","YT428_1_seeCalc955", Context.CurrentMultiple() ,tmpDecimal0);
+Context.Assign("YT428_1","YT428_1_seeCalc955", Context.CurrentMultiple() ,tmpDecimal0);
 }
 
 		public static void YT428_1_YT5852_Script(TaxElements.CurrentContextCS Context) 
