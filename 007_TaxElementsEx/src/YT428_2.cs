@@ -124,10 +124,9 @@ namespace TaxElementsEx {
 		//copied from MB
 		//calc
 		public static void YT428_2_ashCalc221_Script(CurrentContextCS Context){
-			// Reads line 67 (YT479_12) and stores it into YT479_8. If this runs before the line 67
-			// script runs again, that script then sees line 67 in place of line 62.
+			// Reads line 67 (YT479_12) and stores it into this script's own field, ashCalc221.
 			decimal YT479_12 = Context.GetValue(@"YT428_2", @"YT479_12");//Tab B
-			Context.Assign(@"YT428_2",@"YT479_8",Context.CurrentMultiple(),YT479_12);
+			Context.Assign(@"YT428_2",@"ashCalc221",Context.CurrentMultiple(),YT479_12);
 			return;
 		}
         //ashCalc222_Script - It is called 222 because the MB version was 222.  Copied from MB.
