@@ -149,7 +149,7 @@ namespace TaxElementsEx
 		public static void YT432_YT432_38_Script(CurrentContextCS Context)
 		{
 			decimal YT432_12392RA = Context.GetValue("YT432", "YT432_19");
-			decimal YT432_13740RA = Context.GetValue("YT432", "YT432_9");
+			decimal YT432_13740RA = Context.GetValue("YT432", "YT432_20");
 			bool YT432_ShowName = Context.ToBool(YT432_12392RA)&& Context.ToBool(YT432_13740RA);
 			string YT432_NationName = string.Empty;
 			if (YT432_ShowName)
@@ -202,7 +202,7 @@ namespace TaxElementsEx
 		public static void YT432_YT432_40_Script(CurrentContextCS Context)
 		{
 			decimal YT432_12392RA = Context.GetValue("YT432", "YT432_19");
-			decimal YT432_13746RA = Context.GetValue("YT432", "YT432_12");
+			decimal YT432_13746RA = Context.GetValue("YT432", "YT432_22");
 			bool YT432_ShowName = Context.ToBool(YT432_12392RA)&& Context.ToBool(YT432_13746RA);
 			string YT432_NationName = string.Empty;
 			if (YT432_ShowName)
@@ -335,7 +335,7 @@ namespace TaxElementsEx
 		public static void YT432_YT432_49_Script(CurrentContextCS Context)
 		{
 			decimal YT432_12392RA = Context.GetValue("YT432", "YT432_19");
-			decimal YT432_2212RA = Context.GetValue("YT432", "YT432_20");
+			decimal YT432_2212RA = Context.GetValue("YT432", "YT432_23");
 			bool YT432_ShowName = Context.ToBool(YT432_12392RA)&& Context.ToBool(YT432_2212RA);
 			string YT432_NationName = string.Empty;
 			if (YT432_ShowName)
@@ -436,7 +436,7 @@ namespace TaxElementsEx
 		public static void YT432_YT432_53_Script(CurrentContextCS Context)
 		{
 			decimal YT432_12392RA = Context.GetValue("YT432", "YT432_19");
-			decimal YT432_2114RA = Context.GetValue("YT432", "YT432_22");
+			decimal YT432_2114RA = Context.GetValue("YT432", "YT432_9");
 			bool YT432_ShowName = Context.ToBool(YT432_12392RA)&& Context.ToBool(YT432_2114RA);
 			string YT432_NationName = string.Empty;
 			if (YT432_ShowName)
@@ -463,7 +463,7 @@ namespace TaxElementsEx
 		public static void YT432_YT432_55_Script(CurrentContextCS Context)
 		{
 			decimal YT432_12392RA = Context.GetValue("YT432", "YT432_19");
-			decimal YT432_2121RA = Context.GetValue("YT432", "YT432_23");
+			decimal YT432_2121RA = Context.GetValue("YT432", "YT432_12");
 			bool YT432_ShowName = Context.ToBool(YT432_12392RA)&& Context.ToBool(YT432_2121RA);
 			string YT432_NationName = string.Empty;
 			if (YT432_ShowName)
