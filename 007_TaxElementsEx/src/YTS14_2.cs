@@ -450,7 +450,7 @@ namespace TaxElementsEx
             var YTS14Print = Context.GetValue("YTS14", "YTS14Print");
 
 
-            Context.Assign("YTS14", "YTS14Print2", Context.CurrentMultiple(), YTS14Print)
+            Context.Assign("YTS14_2", "YTS14Print2", Context.CurrentMultiple(), YTS14Print)
             ;
 
         }
