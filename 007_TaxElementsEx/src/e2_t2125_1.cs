@@ -22,7 +22,7 @@ namespace TaxElementsEx
             // The inclusion decision is made from the combined total, not from any single form's
             // count.
             bool include = Context.IncludeMultiples("E2_T2125_1", totalMultiples);
-            Context.Assign("E2_T2125_1", "SanPageFunctionField37", Context.CurrentMultiple(), include);
+            Context.Assign("E2_T2125_1", "SanPageFunctionField39", Context.CurrentMultiple(), include);
         }
 
         // initfields.Business Activity
@@ -35,7 +35,7 @@ namespace TaxElementsEx
             bool loCondition = bValue <= (decimal)0;
             // Both the print flag and the non-bankrupt test must hold for the value to be true.
             bool value = (Context.ToBool(lValue)) && loCondition;
-            Context.Assign("E2_T2125_1", "E2_T776Cond", Context.CurrentMultiple(), value);
+            Context.Assign("E2_T2125_1", "E2_T2125Cond", Context.CurrentMultiple(), value);
         }
         // 20. Type of Activity for the business target-T2125_Income-CheckBus
         public static void E2_T2125_1_E2_BusinessActivityData_Script(
