@@ -37,6 +37,7 @@ namespace TaxElementsEx
 			page.AddInnerElement(Com.Init(view, new PageFunctionDocumentEx(document, page, new Size(30, 16), new Point(15, 25), "S2_S_141", true, TaxFormats.NumericFormatter2), new TaxElements.ScriptExecuteDelegate(S2_S.S2_S_S2_S_141_Script), TaxElements.DocElementType.PageFunctionField), 0);
 
 			// Body
+			page.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, page, true, 10, true, new Size(417, 16), new Size(417, 16), TaxFonts.Font2, new Point(47, 135), new Point(47, 135), true, false, false, false, "Both", 0, "S2Name1", false, false, 0, null, null, StringAlignment.Near, StringAlignment.Center, "", -1, -1, false, false, true, TaxFormats.TextFormatter1), null, TaxElements.DocElementType.UserEntryField), 0);
 			page.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, page, true, 11, true, new Size(120, 16), new Size(120, 16), TaxFonts.Font2, new Point(508, 135), new Point(508, 135), true, false, false, false, "Both", 0, "S2RN1", false, false, 0, null, null, StringAlignment.Near, StringAlignment.Center, "", -1, -1, false, false, true, TaxFormats.TextFormatter1), null, TaxElements.DocElementType.UserEntryField), 0);
 			// Gift amount for row 1, the row at y = 135 whose number field S2RN1 is added just
 			// above. Every other gift field passes null for the script, but this one attaches
