@@ -176,9 +176,10 @@ namespace TaxElementsEx
 		public static void S31_7_S31_8_9_Script(CurrentContextCS Context)
 		{
 			decimal NumField23515 = Context.GetValue("S31_7", "S31_8_7");
-			// Both arguments are the same value, so the minimum returns S31_8_7 unchanged. No cap
-			// applies here, unlike S31_8_5. Lines S31_8_13 and S31_8_17 follow the same pattern.
-			decimal Field24893 = Context.Minimum(new object[] { NumField23515, NumField23515 });
+			decimal LimitField7502 = Context.GetValue("S31_7", "S31Line7502");
+			// The amount is capped at S31Line7502, as S31_8_5 is capped at S31Line7501.
+			// Lines S31_8_13 and S31_8_17 follow the same pattern.
+			decimal Field24893 = Context.Minimum(new object[] { NumField23515, LimitField7502 });
 			Context.Assign("S31_7", "S31_8_9", Context.CurrentMultiple(), Field24893);
 		}
 		public static void S31_7_S31_8_11_Script(CurrentContextCS Context)
@@ -194,7 +195,8 @@ namespace TaxElementsEx
 		public static void S31_7_S31_8_13_Script(CurrentContextCS Context)
 		{
 			decimal NumField23521 = Context.GetValue("S31_7", "S31_8_11");
-			decimal Field24895 = Context.Minimum(new object[] { NumField23521, NumField23521 });
+			decimal LimitField7503 = Context.GetValue("S31_7", "S31Line7503");
+			decimal Field24895 = Context.Minimum(new object[] { NumField23521, LimitField7503 });
 			Context.Assign("S31_7", "S31_8_13", Context.CurrentMultiple(), Field24895);
 		}
 		public static void S31_7_S31_8_15_Script(CurrentContextCS Context)
@@ -210,7 +212,8 @@ namespace TaxElementsEx
 		public static void S31_7_S31_8_17_Script(CurrentContextCS Context)
 		{
 			decimal NumField23527 = Context.GetValue("S31_7", "S31_8_15");
-			decimal Field24897 = Context.Minimum(new object[] { NumField23527, NumField23527 });
+			decimal LimitField7504 = Context.GetValue("S31_7", "S31Line7504");
+			decimal Field24897 = Context.Minimum(new object[] { NumField23527, LimitField7504 });
 			Context.Assign("S31_7", "S31_8_17", Context.CurrentMultiple(), Field24897);
 		}
 		public static void S31_7_S31_8_22_Script(CurrentContextCS Context)
