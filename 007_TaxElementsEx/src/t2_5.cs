@@ -35,12 +35,12 @@ Context.Assign("T2_5","T2_5_1", Context.CurrentMultiple() , T2_5_1 );
 public static void  T2_5_T2_5_35_Script(CurrentContextCS Context  ) {
 decimal T2_5_1 =  Context.GetValue("T2_5","T2_5_1") 
  ; 
-bool zzDecSpecialCheck1 = ( T2_5_1 > 0 )  ; 
+bool zzDecSpecialCheck1 = ( T2_5_1 == 0 )  ; 
 bool InvestCorpNo =  Context.GetValueBool("ID","InvestCorpNo") 
  ; 
 bool zzDecSpecialCheck2 = ( InvestCorpNo == Context.ToBool(1)  )  ; 
-// True only when both checks hold: the first gate is above zero and InvestCorpNo matches
-// ToBool(1). If the first gate is off, this gate is always false, whatever InvestCorpNo holds.
+// True only when both checks hold: the first gate is zero and InvestCorpNo matches
+// ToBool(1). If the first gate is on, this gate is always false, whatever InvestCorpNo holds.
 bool  T2_5_35 = ( zzDecSpecialCheck1 ? zzDecSpecialCheck2 : false  )  ; 
 Context.Assign("T2_5","T2_5_35", Context.CurrentMultiple() , T2_5_35 );
 } //end function
