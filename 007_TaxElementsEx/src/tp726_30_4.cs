@@ -125,7 +125,7 @@ namespace TaxElementsEx
 			decimal c = Context.GetValue("TP726_30_4", "TP72630_37");
 			decimal d =  Context.Maximum(new object[]{a, b});
 			_TP72630_40 = d > c ? c : d;
-			Context.Assign("TP726_30_4", "TP72630_36", Context.CurrentMultiple(), _TP72630_40);
+			Context.Assign("TP726_30_4", "TP72630_40", Context.CurrentMultiple(), _TP72630_40);
 		}
 
 		public static void TP726_30_4_TP72630_43a_Script(CurrentContextCS Context)
@@ -165,7 +165,7 @@ namespace TaxElementsEx
 			decimal c = Context.GetValue("TP726_30_4", "TP72630_41");
 			decimal d =  Context.Maximum(new object[]{a, b});
 			_TP72630_44 = d > c ? c : d;
-			Context.Assign("TP726_30_4", "TP72630_32", Context.CurrentMultiple(), _TP72630_44);
+			Context.Assign("TP726_30_4", "TP72630_44", Context.CurrentMultiple(), _TP72630_44);
 		}
 
 		public static void TP726_30_4_TP72630_47a_Script(CurrentContextCS Context)
@@ -206,7 +206,7 @@ namespace TaxElementsEx
 			decimal c = Context.GetValue("TP726_30_4", "TP72630_45");
 			decimal d = Context.Maximum(new object[]{a, b});
 			_TP72630_48 = d > c ? c : d;
-			Context.Assign("TP726_30_4", "TP72630_36", Context.CurrentMultiple(), _TP72630_48);
+			Context.Assign("TP726_30_4", "TP72630_48", Context.CurrentMultiple(), _TP72630_48);
 		}
 
 		public static void TP726_30_4_TP72630_51a_Script(CurrentContextCS Context)
@@ -216,7 +216,7 @@ namespace TaxElementsEx
 			Identifier: TP726_30_4.TP72630_51a*/
     
 			decimal a = Context.GetValue("TP726_30_3", "TP72630_27");
-			Context.Assign("TP726_30_4", "TP72630_30", Context.CurrentMultiple(), a);
+			Context.Assign("TP726_30_4", "TP72630_51a", Context.CurrentMultiple(), a);
 		}
 
 		public static void TP726_30_4_TP72630_51_Script(CurrentContextCS Context)
@@ -228,7 +228,7 @@ namespace TaxElementsEx
 			decimal a = Context.GetValue("TP726_30_4", "TP72630_51a");
 			decimal b = a * ((decimal)0.1);
 			decimal _TP72630_51 = Context.Round(b, 2);
-			Context.Assign("TP726_30_4", "TP72630_35", Context.CurrentMultiple(), _TP72630_51);
+			Context.Assign("TP726_30_4", "TP72630_51", Context.CurrentMultiple(), _TP72630_51);
 		}
 
 		public static void TP726_30_4_TP72630_52_Script(CurrentContextCS Context)
@@ -243,7 +243,7 @@ namespace TaxElementsEx
 			decimal c = Context.GetValue("TP726_30_4", "TP72630_49");
 			decimal d = Context.Maximum(new object[]{a, b});
 			_TP72630_52 = d > c ? c : d;
-			Context.Assign("TP726_30_4", "TP72630_36", Context.CurrentMultiple(), _TP72630_52);
+			Context.Assign("TP726_30_4", "TP72630_52", Context.CurrentMultiple(), _TP72630_52);
 		}
 
 		public static void TP726_30_4_TP72630_55a_Script(CurrentContextCS Context)
@@ -253,7 +253,7 @@ namespace TaxElementsEx
 			Identifier: TP726_30_4.TP72630_55a*/
    			
 			decimal a = Context.GetValue("TP726_30_3", "TP72630_28");
-			Context.Assign("TP726_30_4", "TP72630_30", Context.CurrentMultiple(), a);
+			Context.Assign("TP726_30_4", "TP72630_55a", Context.CurrentMultiple(), a);
 		}
 
 		public static void TP726_30_4_TP72630_55_Script(CurrentContextCS Context)
@@ -265,7 +265,7 @@ namespace TaxElementsEx
 			decimal a = Context.GetValue("TP726_30_4", "TP72630_55a");
 			decimal b = a * ((decimal)0.1);
 			decimal _TP72630_55 = Context.Round(b, 2);
-			Context.Assign("TP726_30_4", "TP72630_35", Context.CurrentMultiple(), _TP72630_55);
+			Context.Assign("TP726_30_4", "TP72630_55", Context.CurrentMultiple(), _TP72630_55);
 		}
 
 		public static void TP726_30_4_TP72630_56_Script(CurrentContextCS Context)
@@ -280,7 +280,7 @@ namespace TaxElementsEx
 			decimal c = Context.GetValue("TP726_30_4", "TP72630_53");
 			decimal d = Context.Maximum(new object[]{a, b});
 			_TP72630_56 = d > c ? c : d;
-			Context.Assign("TP726_30_4", "TP72630_36", Context.CurrentMultiple(), _TP72630_56);
+			Context.Assign("TP726_30_4", "TP72630_56", Context.CurrentMultiple(), _TP72630_56);
 		}
 
 		public static void TP726_30_4_TP72630_59a_Script(CurrentContextCS Context)
@@ -290,7 +290,7 @@ namespace TaxElementsEx
 			Identifier: TP726_30_4.TP72630_59a*/
     
 			decimal a = Context.GetValue("TP726_30_3", "TP72630_281");
-			Context.Assign("TP726_30_4", "TP72630_30", Context.CurrentMultiple(), a);
+			Context.Assign("TP726_30_4", "TP72630_59a", Context.CurrentMultiple(), a);
 		}
 
 		/// <summary>
@@ -320,7 +320,7 @@ namespace TaxElementsEx
 			decimal c = Context.GetValue("TP726_30_4", "TP72630_57");
 			decimal d = Context.Maximum(new object[]{a, b});
 			_TP72630_60 = d > c ? c : d;
-			Context.Assign("TP726_30_4", "TP72630_36", Context.CurrentMultiple(), _TP72630_60);
+			Context.Assign("TP726_30_4", "TP72630_60", Context.CurrentMultiple(), _TP72630_60);
 		}
 
 		/// <summary>
