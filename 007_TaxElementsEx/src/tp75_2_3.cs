@@ -139,7 +139,7 @@ namespace TaxElementsEx
 					if(r)
 					{
 						bool s = r || q;
-						_TS752_22_5 = !s;
+						_TS752_22_5 = s;
 					}
 				_TS752_22_6 = r ? _TS752_22_5 : false;
 				}
