@@ -23,7 +23,7 @@ namespace TaxElementsEx
         public static void V_WS1_VPartAS2Claim_Script(CurrentContextCS Context)
         {
 		decimal input_V_2_VLigne34 = Context.GetValue("V_2", "VLigne34");
-		Context.Assign("CDs", "Donations_54", Context.CurrentMultiple(), /*output*/ input_V_2_VLigne34);
+		Context.Assign("V_WS1", "VPartAS2Claim", Context.CurrentMultiple(), /*output*/ input_V_2_VLigne34);
         }
 
         public static void V_WS1_VPartBClaim_Script(CurrentContextCS Context)
@@ -276,7 +276,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL25yr + input_V_WS1_VPartAL24yr + input_V_WS1_VPartAL23yr + input_V_WS1_VPartAL22yr + input_V_WS1_VPartAL21yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL2", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL35yr + input_V_WS1_VPartAL34yr + input_V_WS1_VPartAL33yr + input_V_WS1_VPartAL32yr + input_V_WS1_VPartAL31yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL3", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL45yr + input_V_WS1_VPartAL44yr + input_V_WS1_VPartAL43yr + input_V_WS1_VPartAL42yr + input_V_WS1_VPartAL41yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL4", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -445,7 +445,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL65yr + input_V_WS1_VPartAL64yr + input_V_WS1_VPartAL63yr + input_V_WS1_VPartAL62yr + input_V_WS1_VPartAL61yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL6", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL85yr + input_V_WS1_VPartAL84yr + input_V_WS1_VPartAL83yr + input_V_WS1_VPartAL82yr + input_V_WS1_VPartAL81yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL8", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -507,7 +507,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL105yr + input_V_WS1_VPartAL104yr + input_V_WS1_VPartAL103yr + input_V_WS1_VPartAL102yr + input_V_WS1_VPartAL101yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL10", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL125yr + input_V_WS1_VPartAL124yr + input_V_WS1_VPartAL123yr + input_V_WS1_VPartAL122yr + input_V_WS1_VPartAL121yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL12", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -624,7 +624,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL215yr + input_V_WS1_VPartAL214yr + input_V_WS1_VPartAL213yr + input_V_WS1_VPartAL212yr + input_V_WS1_VPartAL211yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL21", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -656,7 +656,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL225yr + input_V_WS1_VPartAL224yr + input_V_WS1_VPartAL223yr + input_V_WS1_VPartAL222yr + input_V_WS1_VPartAL221yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL22", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -705,7 +705,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL235yr + input_V_WS1_VPartAL234yr + input_V_WS1_VPartAL233yr + input_V_WS1_VPartAL232yr + input_V_WS1_VPartAL231yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL23", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         public static void V_WS1_VPartATotalL25_Script(CurrentContextCS Context)
@@ -718,7 +718,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartCClaim;
 		output_V_WS1_VPartCClaim = input_V_WS1_VPartAL255yr + input_V_WS1_VPartAL254yr + input_V_WS1_VPartAL253yr + input_V_WS1_VPartAL252yr + input_V_WS1_VPartAL251yr;
 		
-		Context.Assign("V_WS1", "VPartCClaim", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
+		Context.Assign("V_WS1", "VPartATotalL25", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartCClaim);
         }
 
         /// <summary>
@@ -853,7 +853,7 @@ namespace TaxElementsEx
         /// </summary>
         public static void V_WS1_VPartBL421yr_Script(CurrentContextCS Context)
         {
-		decimal input_V_WS1_VPartAL421yrH = Context.GetValue("V_WS1", "VPartAL421yrH");
+		decimal input_V_WS1_VPartAL421yrH = Context.GetValue("V_WS1", "VPartBL421yrH");
 		decimal output_V_WS1_VPartAL421yr;
 		// Zero and negative entries take the V_WS2 value.
 		bool test = input_V_WS1_VPartAL421yrH > 0;
@@ -864,7 +864,7 @@ namespace TaxElementsEx
 		
 		output_V_WS1_VPartAL421yr = test ? input_V_WS1_VPartAL421yrH : input_V_WS2_VLigne44RF;
 		
-		Context.Assign("V_WS1", "VPartAL421yr", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartAL421yr);
+		Context.Assign("V_WS1", "VPartBL421yr", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartAL421yr);
         }
 
         /// <summary>
@@ -950,7 +950,7 @@ namespace TaxElementsEx
 		decimal output_V_WS1_VPartAAppliedyr5;
 		output_V_WS1_VPartAAppliedyr5 = input_V_WS1_VAppliedL1yr4 + input_V_WS1_VAppliedL2yr4 + input_V_WS1_VAppliedL3yr4 + input_V_WS1_VAppliedL4yr4 + input_V_WS1_VAppliedL6yr4 + input_V_WS1_VAppliedL8yr4 + input_V_WS1_VAppliedL10yr4 + input_V_WS1_VAppliedL12yr4;
 		
-		Context.Assign("V_WS1", "VPartAAppliedyr5", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartAAppliedyr5);
+		Context.Assign("V_WS1", "VPartAAppliedyr4", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartAAppliedyr5);
         }
 
         /// <summary>
