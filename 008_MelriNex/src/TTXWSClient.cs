@@ -1150,9 +1150,13 @@ namespace MelriNex
 
         private Stream GenerateStreamFromString(string str)
         {
-            // Always encodes as ISO-8859-1, even when the UTF-8 content type is declared for eDoc.
-            // Characters outside Latin-1 become '?'. The caller disposes the stream.
+            // Encodes as UTF-8 for eDoc, matching its declared content type, and as ISO-8859-1
+            // otherwise, where characters outside Latin-1 become '?'. The caller disposes the stream.
             Encoding encoding = System.Text.Encoding.GetEncoding("iso-8859-1");
+            if (wsType == WebserviceType.T2_CFR_eDoc)
+            {
+                encoding = System.Text.Encoding.UTF8;
+            }
             byte[] strBytes = encoding.GetBytes(str);
             MemoryStream stream = new MemoryStream(strBytes);
             return stream;
