@@ -31,8 +31,6 @@ namespace MelriNex
                 saveData = item.Value;
             }
 
-            saveData = true;
-
             // The file name changes only once per second, so two exchanges of the same type within
             // that second share one file.
             String nowStr = DateTime.Now.ToString("yyyy-MM-dd_hh-mm-ss");
