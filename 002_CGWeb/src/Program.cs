@@ -939,8 +939,8 @@ namespace CGWeb
                     }
 
                     // A four-field entry maps two codes (second and third fields) to the same text
-                    // (fourth field). The first code decides whether both lines are written live
-                    // or both commented out, and only that first code is recorded in usedValue.
+                    // (fourth field). Each code is written live the first time it is used and
+                    // commented out after that, and both are recorded in usedValue.
                     if (strvalues.Length == 4)
                     {
                         CodeStatement caseStatement;
@@ -949,13 +949,20 @@ namespace CGWeb
                         if (usedValue.Contains(strvalues[1].Replace('"', ' ').Trim()))
                         {
                             caseStatement = new CodeSnippetStatement(string.Format("//\t\t\t\t\t\t\t\tcase \"{0}\" : return \"{1}\";", strvalues[1].Replace('"', ' ').Trim(), strvalues[3].Replace('"', ' ').Trim()));
-                            caseStatement2 = new CodeSnippetStatement(string.Format("//\t\t\t\t\t\t\t\tcase \"{0}\" : return \"{1}\";", strvalues[2].Replace('"', ' ').Trim(), strvalues[3].Replace('"', ' ').Trim()));
                         }
                         else
                         {
                             caseStatement = new CodeSnippetStatement(string.Format("\t\t\t\t\t\t\t\tcase \"{0}\" : return \"{1}\";", strvalues[1].Replace('"', ' ').Trim(), strvalues[3].Replace('"', ' ').Trim()));
-                            caseStatement2 = new CodeSnippetStatement(string.Format("\t\t\t\t\t\t\t\tcase \"{0}\" : return \"{1}\";", strvalues[2].Replace('"', ' ').Trim(), strvalues[3].Replace('"', ' ').Trim()));
                             usedValue.Add(strvalues[1].Replace('"', ' ').Trim());
+                        }
+                        if (usedValue.Contains(strvalues[2].Replace('"', ' ').Trim()))
+                        {
+                            caseStatement2 = new CodeSnippetStatement(string.Format("//\t\t\t\t\t\t\t\tcase \"{0}\" : return \"{1}\";", strvalues[2].Replace('"', ' ').Trim(), strvalues[3].Replace('"', ' ').Trim()));
+                        }
+                        else
+                        {
+                            caseStatement2 = new CodeSnippetStatement(string.Format("\t\t\t\t\t\t\t\tcase \"{0}\" : return \"{1}\";", strvalues[2].Replace('"', ' ').Trim(), strvalues[3].Replace('"', ' ').Trim()));
+                            usedValue.Add(strvalues[2].Replace('"', ' ').Trim());
                         }
 
                         lstCmbItemtoCode.Add(caseStatement);

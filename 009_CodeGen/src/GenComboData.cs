@@ -427,7 +427,8 @@ namespace CodeGen
                 
                 //Load caisId2Text dictionary
                 caisId2Text.Clear();
-                LoadCAISText(FormNames.French);
+                if (tdm.RootTaxItem.Children.ContainsKey(FormNames.French))
+                    LoadCAISText(FormNames.French);
 
                 CodeStatement sHeader26 = new CodeSnippetStatement("			 switch(id)");
                 sts_62.Add(sHeader26);
@@ -781,13 +782,20 @@ namespace CodeGen
                         if (codes.Contains(items[1].Replace('\"', ' ').Trim()))
                         {
                             s3 = new CodeSnippetStatement(String.Format("//								case \"{0}\" : return \"{1}\";", items[1].Replace('\"', ' ').Trim(), items[3].Replace('\"', ' ').Trim()));
-                            s4 = new CodeSnippetStatement(String.Format("//								case \"{0}\" : return \"{1}\";", items[2].Replace('\"', ' ').Trim(), items[3].Replace('\"', ' ').Trim()));
                         }
                         else
                         {
                             s3 = new CodeSnippetStatement(String.Format("								case \"{0}\" : return \"{1}\";", items[1].Replace('\"', ' ').Trim(), items[3].Replace('\"', ' ').Trim()));
-                            s4 = new CodeSnippetStatement(String.Format("								case \"{0}\" : return \"{1}\";", items[2].Replace('\"', ' ').Trim(), items[3].Replace('\"', ' ').Trim()));
                             codes.Add(items[1].Replace('\"', ' ').Trim());
+                        }
+                        if (codes.Contains(items[2].Replace('\"', ' ').Trim()))
+                        {
+                            s4 = new CodeSnippetStatement(String.Format("//								case \"{0}\" : return \"{1}\";", items[2].Replace('\"', ' ').Trim(), items[3].Replace('\"', ' ').Trim()));
+                        }
+                        else
+                        {
+                            s4 = new CodeSnippetStatement(String.Format("								case \"{0}\" : return \"{1}\";", items[2].Replace('\"', ' ').Trim(), items[3].Replace('\"', ' ').Trim()));
+                            codes.Add(items[2].Replace('\"', ' ').Trim());
                         }
 
 
