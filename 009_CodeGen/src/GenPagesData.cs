@@ -250,14 +250,15 @@ namespace CodeGen
                 }
             }
 
-            // The English error text is read under whatever language is current on entry. Only the
-            // French lookup switches the language explicitly.
+            // The English error text is read with the language set to English, and the French
+            // lookup switches the language to French.
+            string savelang = MlgSupport.CurrentLanguage;
+            MlgSupport.CurrentLanguage = "English";
             string nF = MlgSupport.GetTextDef(pageitem.Name, ci.Name, "ErrorMessageText", "Error");
             MlgSupport.CurrentLanguage = "French";
             string frF = MlgSupport.GetTextDef(pageitem.Name, ci.Name, "ErrorMessageText", "Error");
-            // The language is set back to English, not to the value it had on entry, so after this
-            // call it is always English.
-            MlgSupport.CurrentLanguage = "English";
+            // The language is set back to the value it had on entry.
+            MlgSupport.CurrentLanguage = savelang;
 
             string func = "new {0}(document, page, {1}, {2}, {3})";
             string factoryfunc = string.Format(func, baseType, QuotedStr(ci.Name), QuotedStr(nF), QuotedStr(frF));
@@ -655,10 +656,9 @@ namespace CodeGen
                             engDescStat.Add(css);
                             pagedesDicinizlized_eng = true;
                         }
-                        // The description text goes into the generated string literal unescaped,
-                        // so quotes or backslashes in the jump text would end up in the generated
-                        // source.
-                        CodeSnippetStatement css2 = new CodeSnippetStatement(string.Format("\t\t\t\tpageToEleDesc[\"{0}\"][\"{1}\"]=\"{2}\";", pageItem.Name, ci.Name, desc_eng));
+                        // QuotedStr escapes the description text for the generated string
+                        // literal.
+                        CodeSnippetStatement css2 = new CodeSnippetStatement(string.Format("\t\t\t\tpageToEleDesc[\"{0}\"][\"{1}\"]={2};", pageItem.Name, ci.Name, QuotedStr(desc_eng)));
                         engDescStat.Add(css2);
                     }
 
@@ -672,7 +672,7 @@ namespace CodeGen
                             frDescStat.Add(css);
                             pagedesDicinizlized_fr = true;
                         }
-                        CodeSnippetStatement css2 = new CodeSnippetStatement(string.Format("\t\t\t\tpageToEleDesc[\"{0}\"][\"{1}\"]=\"{2}\";", pageItem.Name, ci.Name, desc_fr));
+                        CodeSnippetStatement css2 = new CodeSnippetStatement(string.Format("\t\t\t\tpageToEleDesc[\"{0}\"][\"{1}\"]={2};", pageItem.Name, ci.Name, QuotedStr(desc_fr)));
                         frDescStat.Add(css2);
                     }
                 }
