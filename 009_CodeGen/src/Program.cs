@@ -625,12 +625,12 @@ namespace CodeGen
 
             TranslateFormula transformula = new TranslateFormula();
             List<ITaxXmlItem> functionFields = new List<ITaxXmlItem>();
-            // One exception ends this whole pass: the remaining files are skipped, and only the
-            // message is printed. Function fields collected before the failure are still processed
-            // below.
-            try
+            // An exception ends only the file it comes from: the message is printed and logged,
+            // and the remaining files are still processed. Function fields collected before the
+            // failure are still processed below.
+            foreach (string strFile in files)
             {
-                foreach (string strFile in files)
+                try
                 {
                     Console.WriteLine(string.Format("Processing file for function fields {0}", strFile));
                     TaxXmlDocumentManager documentManager = new TaxXmlDocumentManager();
@@ -767,10 +767,11 @@ namespace CodeGen
                         }
                     }
                 }
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine(ex.Message);
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                    errors.Add(string.Format("ERROR: File {0} could not be processed. {1}", strFile, ex.Message));
+                }
             }
             // Function fields are parsed only after every file has been through the loop above, so
             // the references to all other elements are already recorded. Their page name comes
