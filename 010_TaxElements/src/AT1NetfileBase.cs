@@ -355,8 +355,8 @@ namespace TaxElements
                 return;
             }
 
-            // If the reply has no "return" elements, returnMessages is null and this loop throws.
-            foreach (ReturnX rMsg in result.returnMessages)
+            // If the reply has no "return" elements, returnMessages is null and no message is read.
+            foreach (ReturnX rMsg in result.returnMessages ?? new ReturnX[0])
             {
                 // Codes above 30000 carry result fields. 30001 is the confirmation, 30004 the
                 // account number, 30005 the year end, and 30006 the receipt date. Everything else
@@ -483,19 +483,25 @@ namespace TaxElements
 
             EMessage eMessage;
 
-            foreach (ReturnX respMsg in resp.returnMessages)
+            foreach (ReturnX respMsg in resp.returnMessages ?? new ReturnX[0])
             {
-                subMessages = new List<SubMessage>();
-
                 subMessage = new SubMessage();
                 subMessage.msgText = respMsg.type;
+
+                // Each code is used as a dictionary key; a message that repeats a code is added to
+                // the entry of that code.
+                if (errorMessageMap.TryGetValue(respMsg.code.ToString(), out eMessage))
+                {
+                    eMessage.Message.Add(subMessage);
+                    continue;
+                }
+
+                subMessages = new List<SubMessage>();
                 subMessages.Add(subMessage);
 
                 eMessage = new EMessage();
                 eMessage.Message = subMessages;
 
-                // Each code is used as a dictionary key, so a reply that repeats a code throws
-                // here.
                 errorMessageMap.Add(respMsg.code.ToString(), eMessage);
             }
 
