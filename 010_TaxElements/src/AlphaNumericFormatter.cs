@@ -136,12 +136,12 @@ namespace TaxElements
                 return false;
             }
 
-            // Once the text reaches maxChars-1 characters (11 for the default 12), it is truncated
-            // to that length and the key is rejected, so at most maxChars-1 characters can be
+            // Once the text reaches maxChars characters (12 by default), it is truncated
+            // to that length and the key is rejected, so at most maxChars characters can be
             // typed.
-            if (txtStr.Length >= maxChars-1)
+            if (txtStr.Length >= maxChars)
             {
-                txt.Text = txtStr.Substring(0, maxChars-1);
+                txt.Text = txtStr.Substring(0, maxChars);
                 return true;
             }
 
