@@ -56,9 +56,9 @@ namespace TaxElements
             // While MaxValue is 0 the height is left unchanged, which avoids a divide by zero.
             if (MaxValue != 0)
             {
-                // Ten pixels of the control's height are reserved. For example, a control 120 high
-                // with MaxValue 1000 and CurrentValue 500 gives a bar 110 * 500 / 1000 = 55 high.
-                int totalBarHeight = this.Size.Height - 10;
+                // Forty pixels of the control's height are reserved. For example, a control 120 high
+                // with MaxValue 1000 and CurrentValue 500 gives a bar 80 * 500 / 1000 = 40 high.
+                int totalBarHeight = this.Size.Height - 40;
                 height = CurrentValue * totalBarHeight / MaxValue;
                 // A zero result is raised to 2 so that a small or zero value still shows as a
                 // sliver.
