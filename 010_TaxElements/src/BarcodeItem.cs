@@ -472,11 +472,10 @@ namespace TaxElements {
             {                
                 currentReturn.SetSystemValue("ProductCode", "016H");
                 BarcodeData bcDataObj = new BarcodeData(currentReturn, OptionsMgr.MapFilesName.BarcodeT1013, MappingType.T1013);
-                // If mapping fails, barcodeDataStrT1013 keeps its value from the previous run, and
-                // that value is encoded again.
+                // If mapping fails, barcodeDataStrT1013 is cleared, so nothing is encoded.
                 barcodeDataStrT1013 = bcDataObj.GetBarcodeData()[0];
             }
-            catch { }
+            catch { barcodeDataStrT1013 = string.Empty; }
             currentReturn.SetSystemValue("ProductCode", prodCode);
             if (barcodeDataStrT1013.Length > 0)
             {
@@ -743,9 +742,10 @@ namespace TaxElements {
                 currentReturn.SetSystemValue("LicenseNumber", "LANBENOR_CERTIFICATION__SERIAL");
             }
             try {               
+                barcodeDataStrRTU = string.Empty;
                 BarcodeData bcDataObj = new BarcodeData(currentReturn, OptionsMgr.MapFilesName.BarcodeRTU, MappingType.T1_Barcode);
                 // GetBarcodeData is called twice, so the mapping runs twice. On failure,
-                // barcodeDataStrRTU keeps its previous value.
+                // barcodeDataStrRTU stays empty.
                 if (bcDataObj.GetBarcodeData().Count > 0) {
                     barcodeDataStrRTU = bcDataObj.GetBarcodeData()[0];
                 }
