@@ -47,8 +47,8 @@ namespace TaxElements
                 lFormat = "Percent";
             }
 
-            // Text is escaped before it is truncated, so the cut can split an entity: "a&b" with
-            // length 3 gives "a&a".
+            // Text is escaped before it is truncated, so a cut that would split an entity drops
+            // the whole entity: "a&b" with length 3 gives "a".
             if (lFormat == "Text" && !isCIF)
             {
                 retVal = HandleXmlEntities(retVal);
@@ -64,6 +64,11 @@ namespace TaxElements
                         if (retVal.Length > strLength)
                         {
                             retVal = retVal.Substring(0, strLength);
+                            int amp = retVal.LastIndexOf('&');
+                            if (!isCIF && amp >= 0 && retVal.IndexOf(';', amp) < 0)
+                            {
+                                retVal = retVal.Substring(0, amp);
+                            }
                         }
                         break;
                     }
@@ -430,17 +435,18 @@ namespace TaxElements
                 decVal *= 100;
                 decimal intDec = Math.Truncate(decVal); 
                 decimal decimals = decVal - intDec;
-                string leftOverAfterTruncate = Math.Truncate(decimals * 1000).ToString();
+                string leftOverAfterTruncate = Math.Truncate(Math.Abs(decimals) * 1000).ToString().PadLeft(3, '0');
+                string intPart = (decVal < 0 && intDec == 0) ? "-0" : intDec.ToString();
 
                 if (strLength > 0)
                 {
                     leftOverAfterTruncate = (leftOverAfterTruncate.PadRight(3, '0'));
-                    retVal = intDec.ToString() + ((leftOverAfterTruncate.Length > 0) ? ('.' + leftOverAfterTruncate) : "");
+                    retVal = intPart + ((leftOverAfterTruncate.Length > 0) ? ('.' + leftOverAfterTruncate) : "");
                 }
                 else
                 {
                     leftOverAfterTruncate = leftOverAfterTruncate.TrimEnd('0');
-                    retVal = intDec.ToString() + ((leftOverAfterTruncate.Length > 0) ? ('.' + leftOverAfterTruncate) : "");
+                    retVal = intPart + ((leftOverAfterTruncate.Length > 0) ? ('.' + leftOverAfterTruncate) : "");
                 }
             }
             catch (Exception) { }
