@@ -174,14 +174,13 @@ namespace TaxElements
 			byte[] bytes;
 
 			// Get the information to send
-			bytes = encoding.GetBytes(soapXmlRequestString);
+			bytes = System.Text.Encoding.UTF8.GetBytes(soapXmlRequestString);
 
 			HttpWebRequest req = (HttpWebRequest)WebRequest.Create(wsURL);
 			req.Headers.Add("SOAPAction", "");
 			req.Method = "POST";
 			req.KeepAlive = false;
-			// The header says UTF-8 but the bytes are ISO-8859-1, so any character outside ASCII
-			// is sent under the wrong charset.
+			// The header says UTF-8, matching the encoding of the bytes written below.
 			req.ContentType = "text/xml; charset=\"UTF-8\"";
 
 
