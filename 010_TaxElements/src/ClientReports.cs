@@ -85,11 +85,11 @@ namespace TaxElements {
             tInfo.Text = "T1013 Online Eligible";
             tInfo.Name = ClientReportName.T1013Eligible.ToString();
             tInfo.ReportSchema = T1013EligibleReturnsSchema();
-            // Same OR form as Not Eligible, but over the T1013 columns; a return matching either
-            // condition is listed.
+            // Over the T1013 columns; a return is listed only when it matches both
+            // conditions.
             filter1 = string.Format("{0}='{1}'", TaxHeaderData.T1013Valid, T1013ValidityStatus.Valid.ToString());
             filter2 = string.Format("{0}='{1}'", TaxHeaderData.T1013Status, T1013Status.Eligible.ToString());
-            tInfo.filterExpression = string.Format("{0} OR {1}", filter1, filter2);
+            tInfo.filterExpression = string.Format("{0} AND {1}", filter1, filter2);
             reports.Add(ClientReportName.T1013Eligible, tInfo);
 
             tInfo = new ClientReportsTabInfo();
