@@ -23,8 +23,10 @@ namespace TaxElements
                 // The entry is masked as three digits, two digits, then four digits. The masked
                 // text is returned as the new value.
                 maskedText.Mask = "###.##.####";
+                if (value != null)
+                    maskedText.Text = value.ToString();
                 // The edit style says Modal, yet the control is shown as a drop-down. Only the
-                // text typed there is returned.
+                // text it holds when closed is returned.
                 edSvc.DropDownControl(maskedText);
                 return maskedText.Text;
             }
