@@ -357,6 +357,9 @@ namespace TaxElements
 				DrawFooter(printable);
 				(printable as Printable).PrintableLocationFounder.DisableLocationFinding = false;
 			}
+			// Limits are reset to zero so later printing on the same IPrint is not clipped to this
+			// sheet.
+			printable.SetPrintingLimits(0, 0, 0);
 
 		}
 
