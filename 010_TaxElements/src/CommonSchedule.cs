@@ -52,6 +52,14 @@ namespace TaxElements
             int nDepth = reader.Depth;
             // Loading replaces any earlier entries instead of adding to them.
             this.lstScheduleEntries = new List<EntryDesc>();
+            if (reader.NodeType == XmlNodeType.Element && reader.Name.CompareTo("CS") == 0)
+            {
+                this.summary = reader.GetAttribute("S");
+                if (reader.IsEmptyElement)
+                {
+                    return;
+                }
+            }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.Element)
