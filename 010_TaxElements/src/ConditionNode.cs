@@ -297,10 +297,16 @@ namespace TaxElements
             }
             else
             {
-                // The key removed here is the mapped instance. That matches the map's key only
-                // when src is not the change-source document.
+                // The key removed here is inst for the change-source document and the mapped
+                // instance otherwise. The result records of both sides are dropped with it.
                 int otherinst = GetMappedInstance(src, inst);
-                instanceMap.Remove(otherinst); 
+                int key = (src == changeSourceDocument) ? inst : otherinst;
+                if (key != -1 && instanceMap.ContainsKey(key))
+                {
+                    ConditionScriptPrevResult1.Remove(key);
+                    ConditionScriptPrevResult2.Remove(instanceMap[key]);
+                    instanceMap.Remove(key);
+                }
             }
         }
 
