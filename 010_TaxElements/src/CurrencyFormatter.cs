@@ -29,7 +29,7 @@ namespace TaxElements
         private int maxNoofChars = 8;
 
         /// <summary>
-        /// This constructor always sets decPlaces to 0, whatever value is passed in.
+        /// This constructor sets decPlaces to the value passed in.
         /// </summary>
         public CurrencyFormatter(bool allowNegative, bool allowNegativeOnly, bool isDataEntryCell, int decPlaces, string strForDisplay, double lbound, double ubound, HorizontalAlignment ha, string separator, int maxChar)
             : base(ha)
@@ -37,7 +37,7 @@ namespace TaxElements
             this.allowNegative = allowNegative;
             this.allowNegativeOnly = allowNegativeOnly;
             this.isDataEntryCell = isDataEntryCell;
-            this.decPlaces = 0;
+            this.decPlaces = decPlaces;
             this.strForDisplay = strForDisplay;
             this.lbound = lbound;
             this.ubound = ubound;
