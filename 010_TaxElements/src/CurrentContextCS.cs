@@ -1544,7 +1544,7 @@ namespace TaxElements
 					}
 				}
 
-				string sResult = String.Format(sformat,sb);
+				string sResult = decimal.Parse(sb.ToString()).ToString(sformat);
 
 				return sResult;
 			}
