@@ -201,7 +201,7 @@ namespace TaxElements
                 // '.' blanks the character under the cursor instead of the one before it.
                 if (pos == 0 || pos == 1)
                     mon.Replace(mon[pos], ' ', pos, 1);
-                if (pos == 3 || pos == 4 || pos == 5)
+                if ((pos == 3 || pos == 4 || pos == 5) && pos - 3 < date.Length)
                     date.Replace(date[pos - 3], ' ', pos - 3, 1);
             }
             else
