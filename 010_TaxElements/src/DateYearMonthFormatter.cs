@@ -76,7 +76,7 @@ namespace TaxElements
                 return String.Empty;
             }
             else
-                return DateConversions.YearNoOfDaysToYYYYMMDD(formattedValue.GetDoubleValue());
+                return DateConversions.YearNoOfDaysToYYYYMM(formattedValue.GetDoubleValue());
         }
 
         TaxValue IFormatter.FormatValue(String value)
