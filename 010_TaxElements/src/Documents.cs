@@ -122,9 +122,8 @@ namespace TaxElements
         {
             try
             {
-                // If anything below throws, the catch swallows the exception and this flag stays
-                // true. Every later AddInstanceToLinkedReturn call then returns without doing
-                // anything.
+                // While this flag is true, AddInstanceToLinkedReturn returns without doing
+                // anything. The catch clears it again if anything below throws.
                 bLinking = true;
                 RelatedDocuments rd = new RelatedDocuments(docMain);
                 // When no link manager is passed, the pair is treated as linking against an
@@ -141,13 +140,16 @@ namespace TaxElements
                 rd.UpdateSpouseData(docSpouse, contSp);
                 rd.FileName = fileName;
                 // The entry is appended only when every step above has succeeded. After a failure
-                // the caller has still removed the separate entries it took out.
+                // the two returns are put back as separate entries.
                 this.lstDocContainer.Add(rd);
                 bLinking = false;
             }
             catch (Exception)
             {
-                ;
+                bLinking = false;
+                AddNewReturn(docMain, contTP);
+                AddNewReturn(docSpouse, contSp);
+                throw;
             }
         }
 
@@ -240,8 +242,7 @@ namespace TaxElements
                 AddNewReturns(rd.TaxpayerDocument, rdSp.TaxpayerDocument, rd.TaxPayerContainer, rdSp.TaxPayerContainer, lm, rd.FileName);
 
 
-                // The entry is looked up again because AddNewReturns can fail silently and add
-                // nothing. In that case lm.Initialize is skipped.
+                // The entry is looked up again. If it is missing, lm.Initialize is skipped.
                 rd = FindRelatedDocumentByID(rd.TaxpayerDocument.DocumentID);
                 if (rd != null)
                     lm.Initialize(rd.TaxpayerDocument, rdSp.TaxpayerDocument);
