@@ -129,16 +129,13 @@ namespace TaxElements
 					else if (edisegmentType == "TFSSegment")
 					{
 						segmentStr = "TFS" + ediState.DESep + lineNo;
-						if (segProps.ContainsKey("EDISequenceNo"))
+						if (segProps.ContainsKey("EDISequenceNo") && segProps["EDISequenceNo"] == "Yes")
 						{
-							if (segProps["EDISequenceNo"] == "Yes")
-							{
-								// Sequenced TFS segments number themselves from the state counter;
-								// an unsequenced TFS writes its own value and resets the counter
-								// to 1 for the next group.
-								segmentStr += ediState.DESep + ediState.TFSSequenceNo.ToString() + ediState.CESep;
-								ediState.TFSSequenceNo++;
-							}
+							// Sequenced TFS segments number themselves from the state counter;
+							// an unsequenced TFS writes its own value and resets the counter
+							// to 1 for the next group.
+							segmentStr += ediState.DESep + ediState.TFSSequenceNo.ToString() + ediState.CESep;
+							ediState.TFSSequenceNo++;
 						}
 						else
 						{
@@ -173,9 +170,9 @@ namespace TaxElements
 			}
 			else if (pos > lastIndex)
 			{
-				// Fills the gap with empty elements: if the segment has 3 parts and pos is 5, two
+				// Fills the gap with empty elements: if the segment has 3 parts and pos is 5, three
 				// separators are added before the value.
-				lastSegment = lastSegment.Insert(lastSegment.Length, new String(ediState.DESep[0], pos - lastIndex));
+				lastSegment = lastSegment.Insert(lastSegment.Length, new String(ediState.DESep[0], pos - lastIndex + 1));
 				lastSegment += segValF + ediState.CESep;
 			}
 			else
@@ -183,13 +180,13 @@ namespace TaxElements
 				string back = "";
 				// Inserting before an existing element shifts it and those after it one place
 				// right; pos must be at least 1.
-				for (int i = pos - 1; i < lastIndex; i++)
+				for (int i = pos; i < lastIndex; i++)
 				{
 					back += (ediState.DESep + segStr[i]);
 				}
 				back += ediState.CESep;
 				string front = "";
-				for (int i = 0; i < pos - 1; i++)
+				for (int i = 0; i < pos; i++)
 				{
 					front += (segStr[i] + ediState.DESep);
 				}
