@@ -663,6 +663,7 @@ namespace TaxElements
                 }
             }
 
+            resMsgDict = new Dictionary<string, EMessage>();
             if (retVal.Length > 0)
             {
                 // This drops the trailing separator, so "250,SUCCESS," becomes "250,SUCCESS".
@@ -1067,7 +1068,14 @@ namespace TaxElements
                 }
             }
 
-            // If no Response element is found _response stays null and this line throws.
+            // If no Response element is found, the reply is reported as an error.
+            if (_response == null)
+            {
+                structEOLPlusRes.errCode = "ERROR";
+                resMsgDict = new Dictionary<string, EMessage>();
+                return;
+            }
+
             if (_response.StartsWith("ERROR:"))
             {
                 // errCode keeps any space after "ERROR:", while MapEOLPErrorCodes trims it; a
@@ -1202,11 +1210,12 @@ namespace TaxElements
             structEOLRes.errorClues = new List<string>();
             Dictionary<string, EMessage> ecDict = new Dictionary<string, EMessage>();
             structEOLRes.cvIndicator = "";
+            resMsgDict = new Dictionary<string, EMessage>();
 
             GetEOLResValues(ref structEOLRes, efileTransact.soapResponse);
             // resCode is only set by a ResultCode element; a response without one leaves it null,
-            // which passes this check and fails when added as a dictionary key below.
-            if (structEOLRes.resCode != string.Empty) {
+            // which this check skips.
+            if (!string.IsNullOrEmpty(structEOLRes.resCode)) {
 
                 if (structEOLRes.errorClues.Count > 0) {
                     for (int i = 0; i < structEOLRes.errorClues.Count; i++) {
@@ -1245,7 +1254,6 @@ namespace TaxElements
                     hu.UpdateEOL(structEOLRes, efileTransact.absFileName);
                 }
 
-                resMsgDict = new Dictionary<string, EMessage>();
                 resMsgDict.Add(structEOLRes.resCode, TransmissionMessages.GetMessage(structEOLRes.resCode, EMessageType.EOLWebservice));
 
                 if (structEOLRes.efileStatus == EFileStatus.Accepted || structEOLRes.efileStatus == EFileStatus.Rejected)
