@@ -216,13 +216,13 @@ namespace TaxElements
                     // themselves; 10 mapped segments give 12.
                     st813Builder.Append("SE" + ediState.DESep + (ediState.SegmentCount + 2).ToString() +
                        ediState.DESep + stControlNo + ediState.CESep);
+                    // The DCN is read at a fixed position of the mapped text; shorter text throws
+                    // here and the return is logged as an error.
+                    dcn = st813.ST813Str.Substring(32, 13);
                     dotTedStr.Append(st813Builder);
                     // Segment counts are per transaction, so the state is replaced once a return
                     // is written; any separators it holds must match every segment.
                     ediState = new EDIState();
-                    // The DCN is read at a fixed position of the mapped text; shorter text throws
-                    // here and the return is logged as an error.
-                    dcn = st813.ST813Str.Substring(32, 13);
                 }
                 catch (Exception e)
                 {
@@ -230,6 +230,7 @@ namespace TaxElements
                     // On failure the counter steps back, so the next return reuses this ST number
                     // and the GE count stays equal to the ST/SE pairs written.
                     iDocs--;
+                    ediState = new EDIState();
                 }
                 // Still runs after a failed return, recording its path and the error text in place
                 // of a DCN.
@@ -269,9 +270,9 @@ namespace TaxElements
                 st813Builder.Append(st813.ST813Str);
                 st813Builder.Append("SE" + ediState.DESep + (ediState.SegmentCount + 2).ToString() +
                    ediState.DESep + stControlNo + ediState.CESep);
+                dcn = st813.ST813Str.Substring(32, 13);
                 dotTedStr.Append(st813Builder);
                 ediState = new EDIState();
-                dcn = st813.ST813Str.Substring(32, 13);
             }
             catch (Exception e)
             {
