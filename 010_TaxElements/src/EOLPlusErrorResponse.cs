@@ -74,7 +74,7 @@ namespace TaxElements
             lstMessages.Add(origMsg.Message[0]);
 
             //Split by ";"
-            string[] messageDetails = eolpErrorString.Split(';');
+            string[] messageDetails = eolpErrorString.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string msg in messageDetails)
             {
                 // Each part has the form "346-0n:retNo,retNo"; a part without ':' throws when
