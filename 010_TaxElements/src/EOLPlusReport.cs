@@ -505,10 +505,12 @@ namespace TaxElements
                                 // the same message.
                                 oneErrClueMes = aClue.TrimStart(new char[] { ' ', '0' });
                                 EMessage message = TransmissionMessages.GetMessage(oneErrClueMes, EMessageType.ErrorClue);
-                                // Dictionary.Add throws ArgumentException on a key that is already
-                                // present. Two clues in one row that trim to the same code would
-                                // stop the report here.
-                                selectedMessages.Add(oneErrClueMes, message);
+                                // Two clues in one row that trim to the same code are listed
+                                // once.
+                                if (!selectedMessages.ContainsKey(oneErrClueMes))
+                                {
+                                    selectedMessages.Add(oneErrClueMes, message);
+                                }
                             }
                             reportForm.WriteMessagesToReport(selectedMessages, Color.Black);
                         }
