@@ -62,9 +62,9 @@ namespace TaxElements
 
             foreach (XmlNode node in soapRes)
             {
-                // Node names are matched without regard to case, but an element name with a prefix
-                // such as "soapenv:Fault" does not match.
-                switch (node.Name.ToUpper())
+                // Node names are matched without regard to case, ignoring any prefix such as
+                // "soapenv:".
+                switch (node.LocalName.ToUpper())
                 {
                     case "FAULT":
                         isworksheetSOAPFault = true;
