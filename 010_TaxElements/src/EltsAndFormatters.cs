@@ -123,12 +123,15 @@ namespace TaxElements
             // An empty NDecimals property falls back to 2 decimal places; any other text that is
             // not an integer makes Int32.Parse throw here.
             decPlaces = (formatProps[FormatStrings.NDecimals] != "" ? Int32.Parse(formatProps[FormatStrings.NDecimals]) : 2);
-            // Builds the format item for String.Format: "0" with no decimals, "0:0." when
-            // decPlaces is above zero.
+            // Builds the format item for String.Format: "0" with no decimals, "0:0." followed by
+            // one '0' per decimal place when decPlaces is above zero.
             StringBuilder s = new StringBuilder();
             s.Append('0');
             if (decPlaces > 0)
+            {
                 s.Append(":0.");
+                s.Append('0', decPlaces);
+            }
             strForDisplay = s.ToString();
 		}
 
@@ -805,12 +808,13 @@ namespace TaxElements
                 "&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&";
             try
             {
-                // An empty property gives 256; a missing or unparsable one is swallowed and leaves
-                // noOfChars at 0, giving an empty mask.
+                // An empty property gives 256; a missing or unparsable one is swallowed and also
+                // gives 256.
                 noOfChars = (formatProps[FormatStrings.MaximumCharactersText] != "" ? Int32.Parse(formatProps[FormatStrings.MaximumCharactersText]) : 256);
             }
             catch (Exception)
             {
+                noOfChars = 256;
             }
             // noOfChars must not be longer than maskStr, or Substring throws.
             maskString = maskStr.Substring(0, noOfChars);
