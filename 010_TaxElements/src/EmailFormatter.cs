@@ -69,9 +69,9 @@ namespace TaxElements
             if (String.IsNullOrEmpty(value))
                 return TaxValue.NullValue;
 
-            // Invalid addresses become null rather than being stored as typed.
+            // Invalid addresses are stored as typed so that validation can report them.
             if (!EmailValidation.ValidateEmail(value.Trim()))
-                return TaxValue.NullValue;
+                return new TaxValue(value);
 
             TaxValue taxValue = new TaxValue(value);
             return taxValue;
