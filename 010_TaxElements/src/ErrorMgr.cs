@@ -482,9 +482,9 @@ namespace TaxElements
         public DataTable GetErrorTable()
         {
             DataRow dr;
-            // Rows are appended to the same table on every call and never cleared, so calling this
-            // twice lists each failure twice. One row is added per target, so a diagnostic with no
-            // targets adds no row.
+            dtErrors.Rows.Clear();
+            // The table is cleared and refilled on every call from the current failed list. One
+            // row is added per target, so a diagnostic with no targets adds no row.
             foreach (IDiagnosticInfo di in lstFailedDiagnostic)
             {
                 foreach (ITargetInfo target in di.Targets)
