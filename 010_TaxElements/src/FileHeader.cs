@@ -129,7 +129,7 @@ namespace TaxElements
                     PutAppCollectionToHeaderDict(ref currentHeader, doc);
 
                     // Note that we don't add returns which have no SIN header
-                    if (currentHeader != null)
+                    if (currentHeader.ContainsKey(TaxHeaderData.SIN))
                     {
                         // Add throws if two documents yield the same SIN. This call is outside the
                         // try, so the exception reaches the caller.
@@ -563,6 +563,8 @@ namespace TaxElements
                     // SetLength trims the file when the new content is shorter than the old file.
                     fStrm.SetLength(totalFileBytes.Length);
                     fStrm.Write(totalFileBytes, 0, totalFileBytes.Length);
+                    Hasher.HashIt(ref totalFileBytes);
+                    prevHdrSize = hdrSize;
                     fStrm.Flush();
                     fStrm.Close();
                 }
@@ -664,7 +666,8 @@ namespace TaxElements
                     else
                     { 
                         string cellName = GetKeyForValuesToAlwaysGetFromReturn(item);
-                        val = docList[CurrentHeaderKey].GetSystemText(cellName);
+                        val = docList.ContainsKey(CurrentHeaderKey) ?
+                        docList[CurrentHeaderKey].GetSystemText(cellName) : null;
                     }
                 }
                 else
