@@ -1609,7 +1609,7 @@ namespace TaxElements
 
         /// <summary>
         /// Dependants use a different layout per return year. For 2009, dependants are read only
-        /// when rolling forward, and otherwise their bytes are not consumed.
+        /// when rolling forward, and otherwise their bytes are consumed without being stored.
         /// </summary>
         internal void PopulateDependants(ISaveable tp, byte[] reper, ref int counter)
         {
@@ -1627,6 +1627,12 @@ namespace TaxElements
                 case 2009:
                     if (bRollFwd)
                         this.PopulateDependants08(tp, reper, ref counter);
+                    else
+                    {
+                        ISaveable skipTp = new FileStructure();
+                        skipTp.StartNewReturn();
+                        this.PopulateDependants08(skipTp, reper, ref counter);
+                    }
                     break;
                 default:break;
             }
