@@ -382,9 +382,10 @@ namespace TaxElements
                 // note lstReturns is of the dormat [ sp, tp ]
                 // so if curLoadingReturn = 0, data for prev is in index = 1
                 int idx = 0;
-                // StartNextReturn has already advanced the counter. A counter of 0 is unusual
-                // here, so the other return is taken from index 1, and otherwise from index 0.
-                if (curLoadingReturn == 0)
+                // StartNextReturn has already advanced the counter. A counter of 0 or 1 means the
+                // first return is current, so the other return is taken from index 1, and
+                // otherwise from index 0.
+                if (curLoadingReturn <= 1)
                     idx = 1;
 
                 ReturnData tmpR = lstReturns[idx];
