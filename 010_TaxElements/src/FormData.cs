@@ -98,8 +98,7 @@ namespace TaxElements
         {
             foreach (int id in formInstance2FormInstanceData.Keys)
             {
-                // Any instance that fails to serialize is skipped silently, which can leave a
-                // partly written element.
+                // Any instance that fails to serialize passes its exception on to the caller.
                 try
                 {
                     writer.WriteStartElement("I");
@@ -115,6 +114,7 @@ namespace TaxElements
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
 
             }
