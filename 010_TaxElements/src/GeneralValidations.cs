@@ -196,6 +196,7 @@ namespace TaxElements
                 case ' ':
                 case '/':
                 case '-':
+                case '.':
                 case '&':
                 case '\'':
                     // all these are explicitly allowed
