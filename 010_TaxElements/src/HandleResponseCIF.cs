@@ -162,7 +162,7 @@ namespace TaxElements
             }
         }
         /// <summary>
-        /// Keys errors by code and skips code 0; a repeated nonzero code makes Add throw.
+        /// Keys errors by code and skips code 0; a repeated nonzero code gathers its messages under one key.
         /// </summary>
         private Dictionary<string, EMessage> PrepareEMessageDict(TaxElements.Mapping.WS.T2.FileReturnResponse resp)
         {
@@ -172,6 +172,14 @@ namespace TaxElements
                 if (xErrorObj.ErrorCode != 0)
                 {
                     List<SubMessage> arrayOfMessages = new List<SubMessage>();
+                    EMessage prior;
+                    if (resultDict.TryGetValue(xErrorObj.ErrorCode.ToString(), out prior))
+                    {
+                        foreach (SubMessage sm in prior.Message)
+                        {
+                            arrayOfMessages.Add(sm);
+                        }
+                    }
                     SubMessage msg = new SubMessage();
                     // Text follows the user's language setting, so stored errors appear in one
                     // language only.
@@ -181,7 +189,7 @@ namespace TaxElements
                     EMessage msgObj = new EMessage();
                     msgObj.Message = arrayOfMessages;
 
-                    resultDict.Add(xErrorObj.ErrorCode.ToString(), msgObj);
+                    resultDict[xErrorObj.ErrorCode.ToString()] = msgObj;
                 }
             }
 
