@@ -176,10 +176,11 @@ namespace TaxElements
                 return;
             }
 
-            // Both values must be set before ProcessInformation, which places them at the top of
+            // These values must be set before ProcessInformation, which places them at the top of
             // the message text.
             this.transmissionNumber = nETFileReturnResponse.TransmissionNumber;
             this.resultCode = nETFileReturnResponse.ResultCode;                        
+            this.UpdateDocumentControlValues(nETFileReturnResponse.DocumentControlNumber);
 
             // ProcessInformation sets status, and the accepted check below reads it, so this call
             // must come first.
@@ -191,8 +192,6 @@ namespace TaxElements
                 Mapping.ReFILE.T1.ReFILET1 reF = new Mapping.ReFILE.T1.ReFILET1(taxDoc);
                 reF.UpdateValues();
             }
-
-            this.UpdateDocumentControlValues(nETFileReturnResponse.DocumentControlNumber);
 
             // The report is modal, so the info page and header are written only after the dialog
             // closes.
@@ -349,7 +348,7 @@ namespace TaxElements
             }
             else
             {                
-                bool accSent = statStr == "ACCEPTED" || statStr == "accepted";
+                bool accSent = this.status.ToUpper() == "ACCEPTED";
                 if (this.isT1135)
                 {
                     UpdateInfoPageCell("EFILE_T1135_Status", statStr, isQC);
