@@ -119,7 +119,7 @@ namespace TaxElements
             }
 
             // Any parse or date error leaves "0.0", so bad input returns 0 rather than throwing.
-            return Double.Parse(formatedString);
+            return Double.Parse(formatedString, System.Globalization.CultureInfo.InvariantCulture);
         }
 
 
@@ -845,7 +845,7 @@ namespace TaxElements
                 return 0;
 
             // Matching is exact and case-sensitive, and the English and French labels share codes
-            // 1 to 6. "Religious Order" has no entry here, so it and any other text give 0.
+            // 1 to 7. Any other text gives 0.
             switch (maritalStatus)
             {
                 case "Married":
@@ -872,6 +872,10 @@ namespace TaxElements
                     return 6;
                 case "célibataire":
                     return 6;
+                case "Religious Order":
+                    return 7;
+                case "religieux(se)":
+                    return 7;
                 default:
                     return 0;
             };
