@@ -6,14 +6,14 @@ using System.Windows.Forms;
 namespace TaxElements
 {
 	/// <summary>
-	/// Panel of three Quebec checkboxes whose states are copied into plain flags only when focus
-	/// leaves the control.
+	/// Panel of three Quebec checkboxes whose states are read and written through the properties;
+	/// they are also copied into plain flags when focus leaves the control.
 	/// </summary>
 	public class IDQuebecCtrl : System.Windows.Forms.UserControl
 	{
 		/// <summary>
-		/// These flags start false and do not follow the checkboxes live; they change only on
-		/// Leave, or when a caller sets a property.
+		/// These flags start false; they change on Leave, or when a caller sets a property.
+		/// The property getters read the checkboxes directly.
 		/// </summary>
 		bool firstReturn;
 		bool livingAlone;
@@ -39,15 +39,15 @@ namespace TaxElements
         /// </summary>
         public bool FirstReturn
         {
-            // Setting this does not tick the checkbox, and the next Leave overwrites it with the
-            // checkbox state.
+            // Setting this also ticks or clears the checkbox.
             set
             {
                 firstReturn = value;
+                chkQFirstReturn.Checked = value;
             }
             get
             {
-                return firstReturn;
+                return chkQFirstReturn.Checked;
             }
         }
 
@@ -59,10 +59,11 @@ namespace TaxElements
             set
             {
                 livingAlone = value;
+                chkQLivingAlone.Checked = value;
             }
             get
             {
-                return livingAlone;
+                return chkQLivingAlone.Checked;
             }
         }
 
@@ -74,16 +75,16 @@ namespace TaxElements
             set
             {
                 singleParent = value;
+                chkQSingleParent.Checked = value;
             }
             get
             {
-                return singleParent;
+                return chkQSingleParent.Checked;
             }
         }
 
         /// <summary>
-        /// Until focus has entered and then left this control once, the properties keep their old
-        /// or default values, not what is on screen.
+        /// Copies what is on screen into the flags when focus leaves this control.
         /// </summary>
         private void IDQuebecCtrl_Leave(object sender, EventArgs e)
         {
