@@ -267,12 +267,11 @@ namespace TaxElements
             // Trim down to the maximum history size
             if (jumpHistory.Count > MaxJumpHistory)
             {
-                // ToArray lists newest first, so walking it from the end pushes oldest first.
-                // Because the count is capped at the limit, the 51st entry is kept and the newest
-                // is dropped. Example: after 51 pushes, entries 1 to 50 stay and entry 51 is lost.
+                // ToArray lists newest first, so walking back from the limit pushes the kept
+                // entries oldest first. Example: after 51 pushes, entries 2 to 51 stay and entry 1 is lost.
                 Stack<JumpLocation> newHistory = new Stack<JumpLocation>();
                 JumpLocation[] docs = jumpHistory.ToArray();
-                for (int i = docs.Length - 1; i >= 0 && newHistory.Count < MaxJumpHistory; i--)
+                for (int i = MaxJumpHistory - 1; i >= 0 && newHistory.Count < MaxJumpHistory; i--)
                 {
                     newHistory.Push(docs[i]);
                 }
