@@ -587,8 +587,8 @@ namespace TaxElements
                 double invalid = (double)(double)retDoc.Get("Dependant", instance, string.Format("DepInvalid{0}", kidNo));
                 double age1 = taxYear - (double)(double)retDoc.Get("Dependant", instance, string.Format("DepDOB{0}", kidNo));
 
-				// A value that is not a double, such as an empty field, counts as zero income.
-				double taxable = taxableIncome is double ? (double)taxableIncome : 0;
+				// A value that is neither a tax value nor a double counts as zero income.
+				double taxable = taxableIncome is TaxValue ? (double)(TaxValue)taxableIncome : (taxableIncome is double ? (double)taxableIncome : 0);
 				
 				bool taxableIncomeOverMaximum = taxable >= (double)retDoc.GetSystemValue(ReturnElements.Line300);
 				bool over17 = age1 >= 17;
