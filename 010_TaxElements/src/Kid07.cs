@@ -454,7 +454,7 @@ namespace TaxElements
 									nRow = 0;
 							}
 							return DepValue(nRow, element);
-							case " Dependant": // only for child care
+							case "ChildCareDependant": // only for child care
 							{
 								TaxValue depNetIncome = retDoc.Get("Dependant", lineIndex, "DepNetIncome" + depIndex);
 								double depDisability = retDoc.Get("Dependant", lineIndex, "DepDisabled" + depIndex);
@@ -991,15 +991,15 @@ namespace TaxElements
 			switch (condition)
 			{
 				case "DependantUnder19":
-					for (int age = 0; age < phs; age++)
+					for (int age = 1; age <= phs; age++)
 						elementNames.Add("DepDOB" + age);
 					break;
 				case "DependantUnder6":
-					for (int age = 0; age < phs; age++)
+					for (int age = 1; age <= phs; age++)
 						elementNames.Add("DepDOB" + age);
 					break;
 				case "ChildCareDependant":
-					for (int age = 0; age < phs; age++)
+					for (int age = 1; age <= phs; age++)
 					{
 						elementNames.Add("DepNetIncome" + age);
 						elementNames.Add("DepDisabled" + age);
