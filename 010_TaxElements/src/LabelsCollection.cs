@@ -26,7 +26,7 @@ namespace TaxElements
 
                 // Climbs three levels above the startup folder, so the file must sit in
                 // TaxElements\Preferences relative to that root.
-                string assemblyDir = System.IO.Path.GetFullPath(System.Windows.Forms.Application.StartupPath + @"..\..\..\");
+                string assemblyDir = System.IO.Path.GetFullPath(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, @"..\..\..\"));
                 string projectRoot = System.IO.Path.GetFullPath(System.IO.Path.Combine(assemblyDir, string.Format(@"TaxElements\Preferences\{0}", collectionFileName)));
 
                 // Any failure here or below, such as a missing file or a line without '*' or '#',
@@ -70,10 +70,14 @@ namespace TaxElements
                     vDictionary2["English"] = array2[0];
                     vDictionary2["French"] = array2[1];
                     // A fresh inner dictionary starts only for a file not yet in the map; lines
-                    // for a known file keep adding to the current one.
+                    // for a known file keep adding to that file's one.
                     if (!this.fileToEleToLabels.ContainsKey(array[0]))
                     {
                         vDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+                    }
+                    else
+                    {
+                        vDictionary = this.fileToEleToLabels[array[0]];
                     }
                     vDictionary[array[1]] = vDictionary2;
                     if (!flag)
