@@ -85,8 +85,11 @@ namespace TaxElements
         private void UIT()
         {
             XmlDocument doc = new XmlDocument();
-            // Throws on empty or malformed XML, so the parameterless constructor cannot build the
-            // control.
+            // Empty XML leaves the control without a tree; malformed XML throws.
+            if (string.IsNullOrEmpty(comboXML))
+            {
+                return;
+            }
             doc.LoadXml(comboXML);
 
             topXmlNode = doc.DocumentElement;
@@ -196,9 +199,9 @@ namespace TaxElements
             {
                 if (txtSearch.Text.Trim().Length > 0)
                 {
-                    // Filtering prunes the tree already on screen, so a longer query narrows what
-                    // is left, and a shorter one cannot bring nodes back until the text is cleared
-                    // and the tree is rebuilt.
+                    // The tree is rebuilt before filtering, so a shorter query brings back nodes
+                    // that a longer one pruned.
+                    LoadReloadTreeView();
                     UpdateTreeViewWithSearch((TreeNodeEx)treeViewNAICS.Nodes[0]);
                     treeViewNAICS.Update();
                     treeViewNAICS.ExpandAll();
@@ -246,12 +249,14 @@ namespace TaxElements
 
         private void txtSearch_KeyUp(object sender, KeyEventArgs e)
         {
-            // Throws if no tree node is selected, for example when the filter pruned every
+            // Does nothing if no tree node is selected, for example when the filter pruned every
             // category.
             TreeNodeEx myNode = (TreeNodeEx)treeViewNAICS.SelectedNode;
-            foundList = new List<TreeNodeEx>();
-            foundList = SearchTree(myNode.Nodes, txtSearch.Text);
-            UpdateListPane(foundList);
+            if (myNode == null)
+            {
+                return;
+            }
+            DisplaySelectedTreeNodeInListView(myNode);
         }
 
         private void btnOk_MouseClick(object sender, MouseEventArgs e)
