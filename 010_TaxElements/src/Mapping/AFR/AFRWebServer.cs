@@ -128,6 +128,7 @@ namespace TaxElements.Mapping.AFR
               // AcceptSocket blocks, so the accept loop runs on its own thread and does not hold
               // up the UI.
               Thread t = new Thread(new ThreadStart(StartListen));
+              t.IsBackground = true;
               t.Start();
 
           }
