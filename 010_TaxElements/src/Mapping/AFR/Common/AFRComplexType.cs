@@ -26,6 +26,7 @@ namespace TaxElements.Mapping.AFR.Common
         private bool multiInst;
         private Dictionary<int, IAFRDataType> multiItemDict;
         private int currentInst;
+        private Dictionary<string, int> multiItemPositions = new Dictionary<string, int>();
         string boxNumber = "";
         string instanceKeyName = "";
         string instanceKeyType = "";
@@ -148,6 +149,7 @@ namespace TaxElements.Mapping.AFR.Common
                         // Combo state is reset per data node so one node's choices do not carry
                         // into the next.
                         DComboInfo.Reset();
+                        multiItemPositions.Clear();
                         foreach (XmlNode xn in dataNode)
                         {
                             // Kept in a field because GetMultiItemWithInstKeyAndType reads the
@@ -225,13 +227,17 @@ namespace TaxElements.Mapping.AFR.Common
                     else
                     {
                         //CurrentInst is here defined by the item either 'Child' or the corresponding xn-element of the afr-xml
-                        CurrentInst = CurrentInst + 1;
+                        int pos;
+                        multiItemPositions.TryGetValue(xName, out pos);
+                        pos = pos + 1;
 
-                        if (CurrentInst > afrType.MultiItemDict.Count)
+                        if (pos > afrType.MultiItemDict.Count)
                         {
-                            CurrentInst = 1;
+                            pos = 1;
                         }
-                        afrType = afrType.GetMultiItem(CurrentInst);
+                        multiItemPositions[xName] = pos;
+                        CurrentInst = pos;
+                        afrType = afrType.GetMultiItem(pos);
                     }
 
                 }
