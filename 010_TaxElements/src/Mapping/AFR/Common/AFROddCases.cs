@@ -212,15 +212,14 @@ namespace TaxElements.Mapping.AFR.Common
                 foreach (XmlNode xc in x)
                 {
                     string s = xc.InnerText;
-                    // A value made only of zeros, or empty, adds 40 spaces instead of a 20-wide
-                    // value.
+                    // A value made only of zeros, or empty, adds 20 spaces in place of the value.
                     if (s.Trim('0').Length > 0)
                     {
                         line += s.PadLeft(20);
                     }
                     else
                     {
-                        line += string.Empty.PadLeft(40);
+                        line += string.Empty.PadLeft(20);
                     }
                 }
                 sb.Append(line + separator);
