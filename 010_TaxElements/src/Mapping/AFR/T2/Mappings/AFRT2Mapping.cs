@@ -110,6 +110,16 @@ namespace TaxElements.Mapping.AFR.T2.Mappings
         {
             IAFRDataType afrDataType;
 
+            currentInst = 0;
+            foreach (IAFRDataType child in children.Values)
+            {
+                AFRComplexType multi = child as AFRComplexType;
+                if (multi != null && multi.multiInst)
+                {
+                    multi.currentInst = 0;
+                }
+            }
+
             // XML children with no mapped counterpart are skipped.
             foreach (XmlNode node in dataNode.ChildNodes)
             {
@@ -128,13 +138,15 @@ namespace TaxElements.Mapping.AFR.T2.Mappings
 
             if (children.TryGetValue(xName, out result))
             {
-                // The counter lives on this node and is advanced on every multi-instance match.
-                // Because it starts at 0, the first match asks for instance 1. A number beyond the
-                // registered instances returns null, and that XML node is skipped.
+                // The counter lives on the multi-instance container and is advanced on each of its
+                // matches. It is reset to 0 at the start of Fill, so the first match asks for
+                // instance 1. A number beyond the registered instances returns null, and that XML
+                // node is skipped.
                 if (result.MultiInst)
                 {
-                    currentInst++;
-                    result = result.GetInstance(currentInst);
+                    AFRComplexType multi = (result as AFRComplexType) ?? this;
+                    multi.currentInst++;
+                    result = result.GetInstance(multi.currentInst);
                 }
             }
 
