@@ -136,7 +136,7 @@ namespace TaxElements.Mapping.AFR.T2.Mappings.CIF
                         key = string.Format("{0:000}_{1}_SD", sch.number, line.number);
                         if (corMap.corMap.TryGetValue(key, out propDictTest))
                         {
-                            MapValue(taxDoc, line.sequenceNumber - 1, line.value, propDictTest);
+                            MapValue(taxDoc, seqNumber - 1, line.value, propDictTest);
                         }
                     }
                 }
