@@ -18,7 +18,11 @@ namespace TaxElements.Mapping.AFR.T2.Mappings.CIF
             // Drops line-break characters left over from splitting the file text.
             if (!string.IsNullOrEmpty(value))
             {
-                if (value.EndsWith("\r"))
+                if (value.EndsWith("\r\n"))
+                {
+                    value = value.Remove(value.Length - 2);
+                }
+                else if (value.EndsWith("\r"))
                 {
                     value = value.Remove(value.Length - 1);
                 }
