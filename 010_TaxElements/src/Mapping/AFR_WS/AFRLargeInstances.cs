@@ -93,10 +93,10 @@ namespace TaxElements.Mapping.AFR_WS
                         Tuple2 t = new Tuple2();
                         t.Item1 = pair.Key;
                         t.Item2 = pair.Value.ToString();
-                        verboseInfoList.Add(t);
 
                         //Converts Verbose instances data to CSV
                         string csvData = ProcessCSV(pair.Key, slipsElement);
+                        verboseInfoList.Add(t);
 
                         //Stores the CSV Data in a Tple list
                         Tuple2 tCSV = new Tuple2();
@@ -169,13 +169,13 @@ namespace TaxElements.Mapping.AFR_WS
                         }
                     }
                 }
-                // An exception before this point leaves sbAll empty, so partial CSV is discarded
-                // and an empty string is returned.
+                // An exception before this point is passed on to the caller, so partial CSV is
+                // never returned.
                 sbAll = sb;
             }
             catch
             {
-
+                throw;
             }
             return sbAll.ToString();
         }
