@@ -83,7 +83,9 @@ namespace TaxElements.Mapping.AFR_WS
                 listener.ExclusiveAddressUse = true;
                 listener.Start();
 
+                keepListening = true;
                 Thread thread = new Thread(new ThreadStart(this.StartListen));
+                thread.IsBackground = true;
                 thread.Start();
             }
             catch (Exception ex)
@@ -101,7 +103,16 @@ namespace TaxElements.Mapping.AFR_WS
             serverUP = true;
             while (keepListening)
             {
-                System.Net.Sockets.Socket client = listener.AcceptSocket();
+                System.Net.Sockets.Socket client;
+                try
+                {
+                    client = listener.AcceptSocket();
+                }
+                catch (Exception)
+                {
+                    if (keepListening) throw;
+                    break;
+                }
                 Console.WriteLine("Socket Type " + client.SocketType);
                 EndPoint clientEP = client.RemoteEndPoint;
 
@@ -180,10 +191,11 @@ namespace TaxElements.Mapping.AFR_WS
 
         public void Stop()
         {
-            // Only sets flags; the socket stays open until the accept loop wakes and calls
-            // listener.Stop.
+            // Clears the flags and stops the listener, which wakes a blocked accept loop.
             keepListening = false;
             serverUP = false; // server is started asyn 
+            if (listener != null)
+                listener.Stop();
         }
 
         public void SendHeader(string sHttpVersion, int iTotBytes, string sStatusCode, ref Socket socket)
