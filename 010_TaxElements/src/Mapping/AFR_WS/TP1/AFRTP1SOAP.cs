@@ -55,7 +55,7 @@ namespace TaxElements.Mapping.AFR_WS.TP1
 
             String sEnv = "soapenv";
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            sb.AppendFormat("<{0}:Envelope xmlns:obt=\"{1}\" xmlns:soap=\"{2}\">", sEnv, this.obtNS, this.soapNS);
+            sb.AppendFormat("<{0}:Envelope xmlns:obt=\"{1}\" xmlns:{0}=\"{2}\">", sEnv, this.obtNS, this.soapNS);
             sb.AppendFormat("<{0}:Header xmlns:wsa=\"{1}\">", sEnv, this.wsaNS);
                 sb.AppendFormat("<wsse:Security {0}:mustUnderstand=\"true\" xmlns:wsse=\"{1}\" xmlns:wsu=\"{2}\">", sEnv, this.wsseNS, this.wsuNS);
                 sb.Append("<wsse:UsernameToken>");
@@ -82,7 +82,7 @@ namespace TaxElements.Mapping.AFR_WS.TP1
                     {
                         // The test case number is included only in test mode; it stays null if the
                         // document has no such value.
-                        sb.AppendFormat("<h:NoCasEssai i:nil=\"true\">{0}</h:NoCasEssai>", this.noCasEssai);
+                        sb.AppendFormat("<h:NoCasEssai{0}>{1}</h:NoCasEssai>", this.noCasEssai == null ? " i:nil=\"true\"" : "", this.noCasEssai);
                     }
                     else
                     {
