@@ -16,7 +16,7 @@ namespace TaxElements.Mapping.CFReDoc
 {
     /// <summary>
     /// Builds the document-submission request through the TTXWSClient path. The SOAP body is built
-    /// by GenerateMessage, which also reads every listed file into fileContentsBytesDict, so
+    /// by GenerateMessage, which also reads every valid listed file into fileContentsBytesDict, so
     /// SendRequest must run InitMe before the multipart list is prepared.
     /// </summary>
     public class CFReDocSOAP
@@ -134,8 +134,8 @@ namespace TaxElements.Mapping.CFReDoc
 
         #region Prepare Multiparts (XOP) (containing T1/ T1Corr/ Supps ) and the DA files.
         /// <summary>
-        /// Files whose Valid() is false are skipped as parts, yet the body still describes and
-        /// references them. Only valid rows get a multipart part.
+        /// Files whose Valid() is false are skipped as parts, and the body skips them as well.
+        /// Only valid rows get a multipart part.
         /// </summary>
         private SBHTTPSCommon.TElHTTPMultipartList PreparerMultiPartList()
         {
@@ -243,7 +243,7 @@ namespace TaxElements.Mapping.CFReDoc
             sb.Append("</wsse:Security>");
             sb.Append("</S:Header>");
 
-            // Must run before soapBodyString is appended. It also reads every file from disk, so a
+            // Must run before soapBodyString is appended. It also reads every valid file from disk, so a
             // missing file throws here.
             GenerateBody();
             sb.Append(soapBodyString);
@@ -269,7 +269,7 @@ namespace TaxElements.Mapping.CFReDoc
 
             sb.AppendFormat("<{0}:UserCredential>", ns0);
             sb.AppendFormat("<{0}:Username>{1}</{0}:Username>", ns0, efileID);
-            sb.AppendFormat("<{0}:Password>{1}</{0}:Password>", ns0, efilePass);
+            sb.AppendFormat("<{0}:Password>{1}</{0}:Password>", ns0, System.Security.SecurityElement.Escape(efilePass));
             sb.AppendFormat("</{0}:UserCredential>", ns0);
 
             sb.AppendFormat("<{0}:Submission>", ns0);
@@ -328,6 +328,7 @@ namespace TaxElements.Mapping.CFReDoc
             int id = 0;
             foreach (EDocFile edocFile in edocFileList)
             {
+                if (!edocFile.Valid()) continue;
                 id++;
 
                 string fileName = edocFile.FileName;
@@ -367,7 +368,7 @@ namespace TaxElements.Mapping.CFReDoc
         }
 
         /// <summary>
-        /// Emits every file in the list, including invalid ones, so the ids here must stay aligned
+        /// Emits every valid file in the list, skipping invalid ones, so the ids here must stay aligned
         /// with DocDescXMLForFiles.
         /// </summary>
         private string DocFileXMLForFiles()
@@ -378,6 +379,7 @@ namespace TaxElements.Mapping.CFReDoc
             int id = 0;
             foreach (EDocFile edocFile in edocFileList)
             {
+                if (!edocFile.Valid()) continue;
                 id++;
                 string contentId = edocFile.ContentID;
                 sb.AppendFormat("<{0}:DocumentFile id=\"{1}\">", ns0, id);
