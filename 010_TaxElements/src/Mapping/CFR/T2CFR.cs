@@ -24,11 +24,12 @@ namespace TaxElements.Mapping.CFR
 		}
 
 		/// <summary>
-		/// Each call runs the mapping again and appends to the same builder, so a second call
-		/// returns the XML twice.
+		/// Each call clears the builder and runs the mapping again, so it returns a single copy
+		/// of the XML.
 		/// </summary>
 		public string DotXmlString()
 		{
+			dotXmlStr.Length = 0;
 			ProcessReturnXml();
 
 			return dotXmlStr.ToString();

@@ -26,11 +26,11 @@ namespace TaxElements.Mapping.ERC59
         }
 
         /// <summary>
-        /// Each call maps again and appends to the same builder, so repeated calls produce
-        /// duplicated XML.
+        /// Each call clears the builder and maps again, so it returns a single copy of the XML.
         /// </summary>
         public string DotXmlString()
         {
+            dotXmlStr.Length = 0;
             ProcessReturnXml();
 
             return dotXmlStr.ToString();

@@ -31,8 +31,9 @@ namespace TaxElements.Mapping.ERC59
         /// <returns>.XML string of T2ERC59 DocWrapper object</returns>
         public string DotXmlString()
         {
-            // dotXmlStr is never cleared, so each call maps again and appends another copy of the
-            // XML to the string returned.
+            // dotXmlStr is cleared first, so each call maps again and returns a single copy of the
+            // XML.
+            dotXmlStr.Length = 0;
             ProcessReturnXml();
             return dotXmlStr.ToString();
         }
