@@ -216,7 +216,7 @@ namespace TaxElements.Mapping
                     }
                     else if (valuescript.Length < length)
                     {
-                        if (justify.ToLower() == "left")
+                        if (justify != null && justify.ToLower() == "left")
                         {
                             literalvalue = valuescript.PadRight(length, (char)padchar[0]);
                         }
