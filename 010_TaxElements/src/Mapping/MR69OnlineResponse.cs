@@ -67,12 +67,13 @@ namespace TaxElements.Mapping
         }
 
         /// <summary>
-        /// Returns the description in the report language. That language's description must have
-        /// been present in the response.
+        /// Returns the description in the report language, or an empty string when that language's
+        /// description was not present in the response.
         /// </summary>
         public string FormattedText()
         {
-            string respTxt = isFRA ? frMessageDescType.Description : enMessageDescType.Description;
+            MR69OnlineResponseMessageDescriptionType descType = isFRA ? frMessageDescType : enMessageDescType;
+            string respTxt = descType != null ? descType.Description : "";
             return respTxt;
         }
     }
@@ -138,6 +139,15 @@ namespace TaxElements.Mapping
         {
             // local-name() matches the SOAP envelope, body and reply without depending on
             // namespace prefixes.
+            XmlNode faultNode = xd.SelectSingleNode("/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='Fault']");
+            if (faultNode != null)
+            {
+                XmlNode faultText = faultNode.SelectSingleNode(".//*[local-name()='faultstring' or local-name()='Text']");
+                faultMessage = faultText != null ? faultText.InnerText : faultNode.InnerText;
+                if (String.IsNullOrEmpty(faultMessage))
+                    faultMessage = faultNode.OuterXml;
+                return null;
+            }
             string xpath = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='EnvRepMandat']";
             XmlNode sessionInfoNode = xd.SelectSingleNode(xpath);
             MR69OnlineResponseType retObj = new MR69OnlineResponseType(sessionInfoNode, isFRA);
