@@ -41,8 +41,8 @@ namespace TaxElements.Mapping {
             string soapEnv = "http://www.w3.org/2003/05/soap-envelope";
             string tranNS = "http://wsrepresentants.revenuquebec.ca/v001/TransmettreMandatRep";
             string wsaNS = "http://schemas.xmlsoap.org/ws/2004/08/addressing";
-            string wsseNS = "http://docs.oasisopen.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
-            string wsuNS = "http://docs.oasisopen.org/wss/2004/01/oasis-200401-wss-wssecurity-utility1.0.xsd";
+            string wsseNS = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
+            string wsuNS = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility1.0.xsd";
             string autoProdNS = "http://services.revenuquebec.ca/I199/012.005.018";
             string iNS = "http://www.w3.org/2001/XMLSchema-instance";
 
