@@ -1,5 +1,7 @@
 using System;
 using System.Text;
+using System.Globalization;
+using System.Security;
 using ScriptInterface;
 using MelriNex;
 
@@ -80,8 +82,8 @@ namespace TaxElements.Mapping.PAD
             InitFields();
 
             StringBuilder sb = new StringBuilder();
-            // The declared encoding is iso-8859-1, but field values are inserted as-is with no XML
-            // escaping, so characters like & or < in them change the markup.
+            // The declared encoding is iso-8859-1; text field values are XML-escaped before they are
+            // inserted.
             sb.Append("<?xml version =\"1.0\" encoding=\"iso-8859-1\"?>");
             sb.AppendFormat("<soap-env:Envelope xmlns:soap-env=\"http://schemas.xmlsoap.org/soap/envelope/\">");
             sb.Append("<soap-env:Body>");
@@ -91,21 +93,21 @@ namespace TaxElements.Mapping.PAD
                 "xmlns:padrq=\"http://www.cra-arc.gc.ca/xmlns/padrq/request/1-0-0\"",
                 "xmlns:pad=\"http://www.cra-arc.gc.ca/xmlns/pad/1-0-0\"");
 
-            sb.AppendFormat("<padrq:TransmitterEfilerNumber>{0}</padrq:TransmitterEfilerNumber>", efn);
-            sb.AppendFormat("<padrq:PasswordIdentifier>{0}</padrq:PasswordIdentifier>", efPass);
-            sb.AppendFormat("<padrq:SoftwareIdentifier>{0}</padrq:SoftwareIdentifier>", softwareID);
+            sb.AppendFormat("<padrq:TransmitterEfilerNumber>{0}</padrq:TransmitterEfilerNumber>", SecurityElement.Escape(efn));
+            sb.AppendFormat("<padrq:PasswordIdentifier>{0}</padrq:PasswordIdentifier>", SecurityElement.Escape(efPass));
+            sb.AppendFormat("<padrq:SoftwareIdentifier>{0}</padrq:SoftwareIdentifier>", SecurityElement.Escape(softwareID));
             sb.AppendFormat("<padrq:SoftwareRevisionDate>{0}</padrq:SoftwareRevisionDate>", softwareRevDate);
-            sb.AppendFormat("<padrq:TaxpayerSocialInsuranceNumber>{0}</padrq:TaxpayerSocialInsuranceNumber>", this.sin);
+            sb.AppendFormat("<padrq:TaxpayerSocialInsuranceNumber>{0}</padrq:TaxpayerSocialInsuranceNumber>", SecurityElement.Escape(this.sin));
             sb.Append("<padrq:PadCreateDetail>");
             sb.Append("<pad:T1PaymentOnFiling>");
             sb.AppendFormat("<pad:PaymentDate>{0}</pad:PaymentDate>", this.paymentDate);
-            // A double formatted with the current culture; a culture using a comma decimal
-            // separator would write e.g. "1413,09".
-            sb.AppendFormat("<pad:PaymentAmount>{0}</pad:PaymentAmount>", this.paymentAmount);
+            // A double formatted with the invariant culture, so the decimal separator is always a
+            // period, e.g. "1413.09".
+            sb.AppendFormat(CultureInfo.InvariantCulture, "<pad:PaymentAmount>{0}</pad:PaymentAmount>", this.paymentAmount);
             sb.Append("<pad:BankingInformation>");
-            sb.AppendFormat("<pad:FinancialInstitutionNumber>{0}</pad:FinancialInstitutionNumber>", this.fiNumber);
-            sb.AppendFormat("<pad:FinancialInstitutionBranchNumber>{0}</pad:FinancialInstitutionBranchNumber>", this.fiBranchNumber);
-            sb.AppendFormat("<pad:FinancialInstitutionAccountNumber>{0}</pad:FinancialInstitutionAccountNumber>", this.fiAccountNumber);
+            sb.AppendFormat("<pad:FinancialInstitutionNumber>{0}</pad:FinancialInstitutionNumber>", SecurityElement.Escape(this.fiNumber));
+            sb.AppendFormat("<pad:FinancialInstitutionBranchNumber>{0}</pad:FinancialInstitutionBranchNumber>", SecurityElement.Escape(this.fiBranchNumber));
+            sb.AppendFormat("<pad:FinancialInstitutionAccountNumber>{0}</pad:FinancialInstitutionAccountNumber>", SecurityElement.Escape(this.fiAccountNumber));
             sb.Append("</pad:BankingInformation>");
             sb.Append("</pad:T1PaymentOnFiling>");
             sb.Append("</padrq:PadCreateDetail>");
