@@ -94,9 +94,9 @@ namespace TaxElements.Mapping.WS.T1
             }
             else
             {
-                // Only the two exact casings are accepted here; any other casing counts as not
-                // accepted for the watermark.
-                bool isAccepted = status == "ACCEPTED" || status == "accepted";
+                // Only the two exact English casings and the translated French word are accepted
+                // here; any other text counts as not accepted for the watermark.
+                bool isAccepted = status == "ACCEPTED" || status == "accepted" || status == "Accepté";
 
                 if (isT1135)
                 {
@@ -146,8 +146,7 @@ namespace TaxElements.Mapping.WS.T1
                 }
 
                 // The status is translated before the report and the page update, so both show and
-                // store the French word; the watermark check in UpdateEfileInfoPage then sees it
-                // as not accepted.
+                // store the French word; the watermark check in UpdateEfileInfoPage accepts it too.
                 if (!OptionsMgr.IsEnglish)
                 {
                     if (this.status.ToLower() == "accepted")
