@@ -71,7 +71,7 @@ namespace TaxElements.Mapping.WS.T2.WAC
                
                 using (WebResponse response = request.GetResponse())
                 {
-                    using (StreamReader sr = new StreamReader(response.GetResponseStream()))
+                    using (StreamReader sr = new StreamReader(response.GetResponseStream(), encoding))
                     {
                         soapResponseString = sr.ReadToEnd();
                     }
