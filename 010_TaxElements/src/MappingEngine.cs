@@ -4,7 +4,7 @@ namespace TaxElements
 {
     /// <summary>
     /// Subclasses fill the XDocument in LoadXML. Processing then walks each top-level element
-    /// starting at instance 0.
+    /// starting at the given instance, 0 by default.
     /// </summary>
     public abstract class MappingEngine
     {
@@ -28,6 +28,7 @@ namespace TaxElements
         /// </summary>
         public void MapDocuments()
         {
+            givenInstance = 0;
             loadedXmlObj = new XDocument();
             bool loaded = false;
             try
@@ -42,12 +43,12 @@ namespace TaxElements
 
         }
         /// <summary>
-        /// Reuses the XDocument from an earlier MapDocuments() call, so loadedXmlObj is null if
-        /// that call was never made.
+        /// Loads a fresh XDocument and maps the given instance.
         /// </summary>
         public void MapDocuments(int instance)
         {
             givenInstance = instance;
+            loadedXmlObj = new XDocument();
             LoadXML(loadedXmlObj);
             ProcessMapping();
         }
@@ -56,7 +57,7 @@ namespace TaxElements
             IScrHost scrHost = ServiceContainer.ObjectFactory.GetScriptHost(lhsDocument);
             foreach (IXmlElement xML in loadedXmlObj.docList)
             {
-                xML.Process(0, 0, null, lhsDocument, rhsDocument, scrHost);
+                xML.Process(givenInstance, 0, null, lhsDocument, rhsDocument, scrHost);
             }
         }
 
