@@ -116,11 +116,11 @@ namespace TaxElements
                 return false;
             }
 
-            // With maxChars 8, input stops at 7 characters, and the text is cut back to 7 if it is
+            // With maxChars 8, input stops at 8 characters, and the text is cut back to 8 if it is
             // already longer.
-            if (txtStr.Length >= maxChars-1)
+            if (txtStr.Length >= maxChars && e.KeyChar != '\b')
             {
-                txt.Text = txtStr.Substring(0, maxChars-1);
+                txt.Text = txtStr.Substring(0, maxChars);
                 return true;
             }
 
