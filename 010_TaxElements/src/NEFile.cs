@@ -35,12 +35,13 @@ namespace TaxElements
 
 
         /// <summary>
-        /// Each call re-reads the SIN and current time and appends a full interchange to the same
-        /// builder, so reading DotTaxString twice yields the transmission twice, and the second
-        /// copy also carries a larger segment count.
+        /// Each call re-reads the SIN and current time and builds a fresh interchange with its own
+        /// segment count.
         /// </summary>
         private string GetdotTaxString()
         {
+            dotTaxStr.Length = 0;
+            ediState = new EDIState();
             sin = lhsDoc.GetSystemText("SIN").ToString();
             dateYYYYMMDD = DateTime.Now.ToString("yyyyMMdd");
             timeHHMM = DateTime.Now.ToString("HHmm");
