@@ -43,8 +43,8 @@ namespace TaxElements
             // The character filter runs before the end check for names, so the last character is
             // judged on the filtered text and a trailing invalid character cannot survive.
             nameStr = RemoveAllInvalidCharacters(nameStr);
-            // The end check is the last step, so the name never ends with a character that
-            // IsValidForNameField rejects.
+            // The end check is the last step, so the name never ends with a dash or a character
+            // that IsValidForNameField rejects.
             nameStr = RemoveLastInvalidCharacters(nameStr);
 
             return nameStr;
@@ -152,9 +152,8 @@ namespace TaxElements
             if (!string.IsNullOrEmpty(value) && value.Length >= 1)
             {
                 char lastChar = value[value.Length - 1];
-                // The end rule uses the general name check, so any character valid inside a name
-                // may also end it.
-                if (!GeneralValidations.IsValidForNameField(lastChar))
+                // A dash is rejected at the end even when IsValidForNameField accepts it.
+                if (!GeneralValidations.IsValidForNameField(lastChar) || lastChar == '-')
                 {
                     //LastChar is invalid, so remove this character and recursively check next.
                     return RemoveLastInvalidCharacters(value.Remove(value.Length - 1, 1));
