@@ -5,12 +5,12 @@ using System.Windows.Forms;
 namespace TaxElements
 {
     /// <summary>
-    /// Name field: free text, left aligned. The character limit is read from the settings, but
-    /// MaxNoOfCharacters returns 14.
+    /// Name field: free text, left aligned. The character limit is read from the settings and
+    /// returned by MaxNoOfCharacters.
     /// </summary>
     internal class NameFormatter : DefaultFormatter, IFormatter
     {
-        private int maxNoofChars;
+        private int maxNoofChars = 14;
 
         public NameFormatter(Dictionary<string, string> formatProps)
             : base(formatProps)
@@ -111,7 +111,7 @@ namespace TaxElements
 
         int IFormatter.MaxNoOfCharacters()
         {
-            return 14;
+            return this.maxNoofChars;
         }
         /// <summary>
         /// An overridden value is never null. Otherwise blank text or "0" counts as empty.
