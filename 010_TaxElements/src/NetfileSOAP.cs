@@ -189,8 +189,7 @@ namespace TaxElements
             }
             catch (Exception e)
             {
-                // This is also reached when the reply parses but has no FileReturnResponse
-                // element, since XmlNodeListFrom then dereferences a null node.
+                // Reached when the request fails or the reply cannot be parsed as XML.
                 soapResponse = null;
                 netfileResponse = e.Message;
             }
@@ -345,6 +344,10 @@ namespace TaxElements
 			nsmgr.AddNamespace("t1rsp", "http://www.cra-arc.gc.ca/xmlns/t1rsp/response/1-0-0");
 
 			XmlNode fileReturnResponseNode = xmlDoc.SelectSingleNode("/soapenv:Envelope/soapenv:Body/t1rsp:FileReturnResponse", nsmgr);
+			if (fileReturnResponseNode == null)
+			{
+				return null;
+			}
 			XmlNodeList xmlNodeListL = fileReturnResponseNode.ChildNodes;
 			foreach (XmlNode xn in xmlNodeListL)
 			{
