@@ -247,6 +247,7 @@ namespace TaxElements
                     decimal spCarryForwardUsedUsingTp = Math.Max(tpUsedPrevStep - tpAvl, 0.0m);
 
                     decimal tpEffectiveSpCarryForwardUsed = Math.Max(tpUsedPrevStep - spCarryForwardUsedUsingTp, 0.0m);
+                    tpUsedPrevStep = tpUsedPrevStep - tpEffectiveSpCarryForwardUsed;
                     spUsedPrevStep = spUsedPrevStep + tpEffectiveSpCarryForwardUsed;
 
                     spSuggested = spAvl;
@@ -375,7 +376,7 @@ namespace TaxElements
 
                 if (spUsedPrevStep > 0)
                 {
-                    decimal spavailToUse = spOthrCreditsAvl + spUsedPrevStep - spReqCreditsToMake0;
+                    decimal spavailToUse = Math.Min(spUsedPrevStep, spOthrCreditsAvl + spUsedPrevStep - spReqCreditsToMake0);
                     spUsedPrevStep = spUsedPrevStep - spavailToUse;
                     tpUsedPrevStep = tpUsedPrevStep + spavailToUse;
 
@@ -444,7 +445,7 @@ namespace TaxElements
             {
                 if (tpUsedPrevStep > 0)
                 {
-                    decimal tpAvailTouse = tpReqCreditsToMake0 - tpOthrCreditsAvl;
+                    decimal tpAvailTouse = tpUsedPrevStep - Math.Min(tpUsedPrevStep, Math.Max(tpReqCreditsToMake0 - tpOthrCreditsAvl, 0.0m));
                     tpUsedPrevStep = tpUsedPrevStep - tpAvailTouse;
                     spUsedPrevStep = spUsedPrevStep + tpAvailTouse;
 
