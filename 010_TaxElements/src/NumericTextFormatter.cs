@@ -114,8 +114,10 @@ namespace TaxElements
             MaskedTextBox tb = obj as MaskedTextBox;
             //Process only numerals
             String str = tb.Text;
+            int caret = Math.Min(tb.SelectionStart, str.Length);
             // The box text is stripped of prompt spaces before each key is judged.
             tb.Text = tb.Text.Replace(" ", "");
+            tb.SelectionStart = str.Substring(0, caret).Replace(" ", "").Length;
 
             if (e.KeyChar == 3 || e.KeyChar == 22 || e.KeyChar == 24 || e.KeyChar == 26)
             { 
