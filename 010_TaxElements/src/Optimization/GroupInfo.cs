@@ -44,7 +44,7 @@ namespace TaxElements.Optimization
 
         /// <summary>
         /// Expects "opt#label§line£line£§§". The header ends at the first '§', and the lines end at
-        /// the first "§§".
+        /// the first "§§" after it.
         /// </summary>
         private void LoadGroup(string grpInfo)
 		{
@@ -97,7 +97,7 @@ namespace TaxElements.Optimization
         {
             string FinalString;
             int Pos1 = STR.IndexOf(FirstString) + FirstString.Length;
-            int Pos2 = STR.IndexOf(LastString);
+            int Pos2 = STR.IndexOf(LastString, Pos1);
             FinalString = STR.Substring(Pos1, Pos2 - Pos1);
             return FinalString;
         }
