@@ -822,7 +822,7 @@ namespace TaxElements.Optimization
             } else
             if (this.bottomLineBefore > 0)
             {
-                changed = bottomLine + ((-1) * this.bottomLineBefore);
+                changed = this.bottomLineBefore - bottomLine;
             }
             lblSavings.Text = this.curFormatter.DisplayableValue(new TaxValue(changed), false);
         }
@@ -1009,7 +1009,7 @@ namespace TaxElements.Optimization
                                 decimal thatManSuggested = this.GetOptSuggestedValueLocal(opt, inst, col2);
                                 sug = Math.Min(sug, thatManSuggested);
                                 thatFromPass1 = Math.Max(0, Math.Min(avail, sug));
-                                thisFromPass1 = Math.Max(0, Math.Min(avail - thatFromPass1, thatRequired));
+                                thisFromPass1 = Math.Max(0, Math.Min(avail - thatFromPass1, thisRequired));
                             }
                             else
                             {
@@ -1042,7 +1042,7 @@ namespace TaxElements.Optimization
                         decimal tpAvail = this.GetAvailableValue(opt, inst, this.tpDoc);
                         if (tpAvail > 0)
                         {
-                            decimal tpRequiredOrg = this.requiredDeductionsTpOuter - thisTot;
+                            decimal tpRequiredOrg = this.requiredDeductionsTpOuter - (bTpPref ? thisTot : thatTot);
                             if (bTpPref)
                             {
                                 tpRequiredOrg = this.GetRequired(opt, tpRequiredOrg, tpAvail);
@@ -1058,13 +1058,20 @@ namespace TaxElements.Optimization
                             this.SetOptSuggestedValueLocal(opt, inst, 3, tpFromPass1);
                             this.SetAcceptedValue(this.tpDoc, opt, inst, new TaxValue(tpFromPass1));
                             this.SetUIValue(opt, inst, 3, new TaxValue(tpFromPass1));
-                            thisTot = thisTot + tpFromPass1;
+                            if (bTpPref)
+                            {
+                                thisTot = thisTot + tpFromPass1;
+                            }
+                            else
+                            {
+                                thatTot = thatTot + tpFromPass1;
+                            }
                         }
 
                         decimal spAvail = this.GetAvailableValue(opt, inst, this.spDoc);
                         if (spAvail > 0)
                         {
-                            decimal spRequiredOrg = Math.Max(0, this.requiredDeductionsSpOuter - thatTot);
+                            decimal spRequiredOrg = Math.Max(0, this.requiredDeductionsSpOuter - (bTpPref ? thatTot : thisTot));
                             if (!bTpPref)
                             {
                                 spRequiredOrg = this.GetRequired(opt, spRequiredOrg, spAvail);
@@ -1083,7 +1090,14 @@ namespace TaxElements.Optimization
                             this.SetOptSuggestedValueLocal(opt, inst, 6, spFromPass1);
                             this.SetAcceptedValue(this.spDoc, opt, inst, new TaxValue(spFromPass1));
                             this.SetUIValue(opt, inst, 6, new TaxValue(spFromPass1));
-                            thatTot = thatTot + spFromPass1;
+                            if (bTpPref)
+                            {
+                                thatTot = thatTot + spFromPass1;
+                            }
+                            else
+                            {
+                                thisTot = thisTot + spFromPass1;
+                            }
                         }
                     }
                     // No split but transfer allowed: the whole amount goes to one partner. A typed
