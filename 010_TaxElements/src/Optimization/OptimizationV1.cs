@@ -55,6 +55,11 @@ namespace TaxElements.Optimization
         private decimal[] optSuggestedValues = new decimal[4];
 
         /// <summary>
+        /// Suggested box text per option when it got focus, so Leave can tell an untouched box.
+        /// </summary>
+        private string[] optSuggestedTexts = new string[4];
+
+        /// <summary>
         /// In undo mode nothing is recalculated or written. The dialog only shows the saved state,
         /// and Accept becomes Undo.
         /// </summary>
@@ -426,7 +431,7 @@ namespace TaxElements.Optimization
             opt1Current.Text = curFormatter.DisplayableValue(document.Get("T1G", "Opt1CurrentValue"), false);
             opt2Current.Text = curFormatter.DisplayableValue(document.Get("T1G", "Opt2CurrentValue"), false);
             opt3Current.Text = curFormatter.DisplayableValue(document.Get("T1G", "Opt3CurrentValue"), false);
-            opt4Current.Text = curFormatter.DisplayableValue(document.Get("T1G", "Opt3CurrentValue"), false);
+            opt4Current.Text = curFormatter.DisplayableValue(document.Get("T1G", "Opt4CurrentValue"), false);
         }
 
         private void AdjustUI()
@@ -605,19 +610,20 @@ namespace TaxElements.Optimization
 
         /// <summary>
         /// Remembers the box's value on focus so Leave can skip recalculation when nothing changed.
-        /// Text that does not parse counts as 0.
+        /// Text that does not parse, such as currency-formatted text, keeps the last known value.
         /// </summary>
         private void Suggested_Enter(string text, int opt)
         {
             decimal val_tmp;
-            if (!Decimal.TryParse(text, out val_tmp))
-                val_tmp = 0;
-            optSuggestedValues[opt] = val_tmp;
+            optSuggestedTexts[opt] = text;
+            if (Decimal.TryParse(text, out val_tmp))
+                optSuggestedValues[opt] = val_tmp;
         }
 
         /// <summary>
         /// An empty box falls back to the document's OptNSuggsted value. If that value equals the
-        /// remembered one, the formatted value is just restored. Non-numeric text is treated as 0.
+        /// remembered one, the formatted value is just restored. Text left as it was on focus is
+        /// skipped. Other non-numeric text is treated as 0.
         /// Only a changed value is written to the return and triggers a recalculation.
         /// </summary>
         private void Suggested_Leave(TextBox textBox, int opt)
@@ -638,6 +644,8 @@ namespace TaxElements.Optimization
             }
             else
             {
+                if (text == optSuggestedTexts[opt])
+                    return;
                 if (!Decimal.TryParse(text, out val))
                     val = 0;
 
