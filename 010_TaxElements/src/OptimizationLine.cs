@@ -228,6 +228,10 @@ namespace TaxElements
             {
                 retAmt = lineAmt * fedRRSPEffectiveRate;
             }
+            else if (lineName == TaxLineN.TutionEducationAmountFromChild_Line324_PROV)
+            {
+                retAmt = lineAmt * provLowerRate;
+            }
             retAmt = Math.Round(retAmt, 2);
             return retAmt;
         }
@@ -304,7 +308,7 @@ namespace TaxElements
             {
                 retAmt = taxEffect / provLowerRate;
             }
-            else if (lineName == TaxLineN.RRSPDeduction_Line208)
+            else if (lineName == TaxLineN.RRSPDeduction_Line208_PROV)
             {
                 retAmt = taxEffect / fedRRSPEffectiveRate;
             }
@@ -341,11 +345,11 @@ namespace TaxElements
                 else
                 {
                     decimal thisAmt = Available;
-                    // Stepping by 15 can overshoot below zero. For example, with Available 20, the
-                    // steps go 20, 5, then -10, and that negative amount is returned.
+                    // Stepping by 15 stops at zero. For example, with Available 20, the
+                    // steps go 20, 5, then 0.
                     while (amtTaxEffect > targetAmount && thisAmt > 0)
                     {
-                        thisAmt = thisAmt - 15m;
+                        thisAmt = Math.Max(thisAmt - 15m, 0m);
                         amtTaxEffect = TaxEffectForAmount(thisAmt);
                     }
                     optimalAmt = thisAmt;
@@ -374,7 +378,7 @@ namespace TaxElements
                     decimal thisAmt = Available;
                     while (amtTaxEffect > targetAmount && thisAmt > 0)
                     {
-                        thisAmt = thisAmt - 15;
+                        thisAmt = Math.Max(thisAmt - 15m, 0m);
                         amtTaxEffect = TaxEffectForAmountPROV(thisAmt);
                     }
                     optimalAmt = thisAmt;
