@@ -176,7 +176,7 @@ namespace TaxElements
 				this.lblSuggested.Location = this.loclblCfd;
 				this.txtTPSug.Location = this.locTxtTPCfd;
 				this.txtSPSug.Location = this.locTxtSPCfd;
-				int newX = this.lblAvailable.Location.X + this.lblAvailable.Width;
+				int newX = this.loclblAvl.X + this.lblAvailable.Width;
 				this.lblAvailable.Location = new Point(newX, this.lblAvailable.Location.Y);
 				this.txtTPAvl.Location = new Point(newX, this.txtTPAvl.Location.Y);
 				this.txtSPAvl.Location = new Point(newX, this.txtSPAvl.Location.Y);
