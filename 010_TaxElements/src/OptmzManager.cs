@@ -69,6 +69,11 @@ namespace TaxElements
             // for both.
             bool islinked = ServiceContainer.Documents.IsLinkedWithSpouse(document.DocumentID);
 
+            // Empty snapshots mean the return is not optimized, so there is nothing to compare.
+            if (string.IsNullOrEmpty(document.GetSystemText("Watch_TaxableIncome")) &&
+                string.IsNullOrEmpty(document.GetSystemText("Watch_Credits")))
+                return false;
+
             if (islinked)
             {
                 Document spdoc = ServiceContainer.Documents.GetSpouseDocument(document);
