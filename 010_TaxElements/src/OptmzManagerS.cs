@@ -170,7 +170,7 @@ namespace TaxElements
                         lineOptmzSequence.OptimizeLinesFromIndex(0);
 
                         OptimizationLine rrspLine = lineOptmzSequence.LineWithID(TaxLineN.RRSPDeduction_Line208);
-                        decimal rrspValue = rrspLine.Suggested;
+                        decimal rrspValue = (rrspLine != null) ? rrspLine.Suggested : 0;
 
                         // A second pass runs only when the first pass suggests more than 5 for
                         // RRSP: the document is undone and zeroed again, RRSP is fixed at its
