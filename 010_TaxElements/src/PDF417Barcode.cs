@@ -261,7 +261,7 @@ namespace TaxElements
             SizeF imgSize = new SizeF(SymbolWidth, SymbolHeight);
             for (int i = 0; i < symMatrixList.Count; i++)
             {
-                lstFinalImage.Add(GetMemImage(symMatrixList[i], imgSize));
+                lstFinalImage.Add(symMatrixList[i] == null ? null : GetMemImage(symMatrixList[i], imgSize));
             }
             return lstFinalImage;
         }
@@ -385,6 +385,10 @@ namespace TaxElements
                     while (str.Length > 0)
                     {
                         l = GetInCapacityChars(str, ac);
+                        if (l == 0)
+                        {
+                            throw new Exception("Data Codeword capacity of Symbol less than no of mandatory Codewords, plz check Symbol parameters");
+                        }
                         // j stays 0 because str is cut down after each chunk, so every chunk
                         // starts at the front.
                         ComputeDataCodeWords cdcw1 = new ComputeDataCodeWords(str.Substring(j, l));
@@ -612,7 +616,7 @@ namespace TaxElements
                 }
                 else if (reqCapacity > avlCapacity)
                 {
-                    while (reqCapacity > avlCapacity)
+                    while (reqCapacity > avlCapacity && subStr.Length > 0)
                     {
                         subStr = subStr.Substring(0, subStr.Length - 1);
                         cdcw = new ComputeDataCodeWords(subStr);
