@@ -244,7 +244,7 @@ namespace TaxElements
 			string element = "";
 			int curPos = 0;
 			// Leading commas are removed, so empty elements between commas are skipped.
-			for (; rangeStr[curPos] == ','; curPos++)
+			for (; rangeStr.Length > curPos && rangeStr[curPos] == ',';)
 				rangeStr.Remove (curPos, 1);
 
 			if (rangeStr.Length == 0)
