@@ -35,7 +35,7 @@ namespace TaxElements
             strDis.Append('0');
             if (decPlaces > 0)
             {
-                strDis.Append(":0.");
+                strDis.Append(":0.").Append('0', decPlaces);
             }
             // This text is later wrapped in braces and used as a composite format item, so it must
             // always start with argument index 0.
