@@ -36,7 +36,7 @@ namespace TaxElements
 			//(?..) shows a subexpression, the | character shows alternation (OR);
 
 			Match match = Regex.Match(postalcode,
-			@"(^\d{5}(-\d{4})?$)"
+			@"(^\d{5}(\d{4})?$)"
 			+ "|"
 			+ @"(^[ABCEGHJKLMNPRSTVXY]{1}\d{1}[A-Z]{1} *\d{1}[A-Z]{1}\d{1}$)");
 
