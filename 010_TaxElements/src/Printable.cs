@@ -393,8 +393,8 @@ namespace TaxElements
             {
                 using (Pen p = new Pen(OptionsMgr.DataEntryCellBackColor))
                 {
-                    ((IPrint)this).PrintRectangle(location,
-                        new SizeF(chkBoxSize.Width - 1, chkBoxSize.Height - 1), p, 1);
+                    this.graphics.DrawRectangle(p, location.X, location.Y,
+                        chkBoxSize.Width - 1, chkBoxSize.Height - 1);
 
                 }
             }
