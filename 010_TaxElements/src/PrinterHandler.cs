@@ -67,7 +67,11 @@ namespace TaxElements
             try
             {
                 printerSettings = new PrinterSettings();
-                printerSettings.PrinterName = printerName;
+                if (string.Compare(printerName, "Default") != 0)
+                    printerSettings.PrinterName = printerName;
+                else if (!string.IsNullOrEmpty(OptionsMgr.DefaultPrinterNameChosen)
+                    && PrintingInfo.GetPrinterList().Contains(OptionsMgr.DefaultPrinterNameChosen))
+                    printerSettings.PrinterName = OptionsMgr.DefaultPrinterNameChosen;
                 printerPaperSrc = new PaperSource();
                 printerPaperSrc.SourceName = sourceName;
                 foreach (PaperSource ps in printerSettings.PaperSources)
