@@ -55,8 +55,8 @@ namespace TaxElements
 						// maps to 300 and 120 maps to 340, so 110 maps to 320.
 						if ((possibleKey - key) < 5)
 						{
-							this.AddLocation(key, this.locMap[possibleKey] + (possibleKey - key));
-							return this.locMap[possibleKey] + (possibleKey - key);
+							this.AddLocation(key, this.locMap[possibleKey] - (possibleKey - key));
+							return this.locMap[possibleKey] - (possibleKey - key);
 						}
 						else if ((key - prevKey) < 5)
 						{
