@@ -61,8 +61,8 @@ namespace TaxElements
 		{
 			get 
 			{
-				// The cache is rebuilt only when the count differs; a remove followed by an add
-				// keeps the count and returns the stale cache.
+				// The cache is rebuilt when the count differs; a remove clears the cache so a
+				// following add cannot leave it stale.
 				if (dicProps == null || dicProps.Count != props.Count)
 				{//dicProps is current?
 					dicProps = new Dictionary<string, string>();
@@ -118,6 +118,7 @@ namespace TaxElements
 		{
 			if (props.ContainsKey(propName))
 				props.Remove(propName);
+			dicProps = null;
 		}
 
 		void IPropertyHolder.SetPropertyAttrib(string propName, string propAttrName, string propAttrValue)
@@ -128,8 +129,8 @@ namespace TaxElements
 
 		Dictionary<string, string> IPropertyHolder.GetExtraAttribsForProperty(KeyValuePair<string, string> kvp)
 		{
-			// Compares the PropertyData's ToString, not its Value, against kvp.Value.
-			if (props.ContainsKey(kvp.Key) && props[kvp.Key].ToString() == kvp.Value)
+			// Compares the PropertyData's Value against kvp.Value.
+			if (props.ContainsKey(kvp.Key) && props[kvp.Key].Value == kvp.Value)
 				return props[kvp.Key].Attribs;
 			return null;
 		}

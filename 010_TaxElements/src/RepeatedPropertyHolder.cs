@@ -149,7 +149,7 @@ namespace TaxElements
 
 			foreach (var val in props.Values)
 			{
-				if (val.ToString() == kvp.Value)
+				if (val.Value == kvp.Value)
 					return val.Attribs;
 			}
 			return null;

@@ -276,7 +276,7 @@ namespace TaxElements
 			if (isd != null)
 			{
 				// Passes an empty value, so in the plain holder this finds attributes only when
-				// the property's ToString is empty.
+				// the property's value is empty.
 				Dictionary<string, string> dc = isd.GetExtraAttribsForProperty(new KeyValuePair<string, string>(propName, ""));
 				if (dc != null && dc.ContainsKey(name))
 					return dc[name];
