@@ -76,9 +76,8 @@ namespace TaxElements
                     QuebecPartnershipNumberValidation.FormatStringToQPartnerBussNumber(val, pdfBack)
                         );
             }
-            // A null value falls back to the federal business number's empty layout, not the
-            // Quebec one.
-            return FedBusinessNumberValidation.FormatNullFedBusinessNumber(pdfBack);
+            // A null value shows the empty Quebec number layout.
+            return QuebecPartnershipNumberValidation.FormatNullQuenecParshipBusinessNumber(pdfBack);
         }
 
 
