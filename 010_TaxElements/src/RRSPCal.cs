@@ -673,8 +673,8 @@ namespace TaxElements
                 if (rateFe.basicAmount > income)
                     savingsFe = 0;
                 else
-                    savingsFe = CalculateTax("FE", incomeWithoutRRSP)
-                              - CalculateTax("FE", incomeWithoutRRSP - rrspCont);
+                    savingsFe = CalculateTax("FE", income - rateFe.basicAmount)
+                              - CalculateTax("FE", income - rateFe.basicAmount - rrspCont);
             }
             catch (Exception)
             {
