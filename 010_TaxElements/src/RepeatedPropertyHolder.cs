@@ -45,11 +45,10 @@ namespace TaxElements
 			else
 			{
 				int i = 1;
-				// Outside loading, all entries are renumbered Text1..TextN in sorted key order,
-				// then the new one is put last. String order puts Text10 before Text2, so
-				// renumbering after nine entries reorders them.
+				// Outside loading, all entries are renumbered Text1..TextN in numeric key order,
+				// then the new one is put last.
 				SortedDictionary<string, PropertyData> temp = new SortedDictionary<string, PropertyData>();
-				foreach (string key in props.Keys)
+				foreach (string key in OrderedKeys())
 				{
 					string newKey = string.Format("Text{0}", i);
 					temp[newKey] = props[key];
@@ -61,6 +60,22 @@ namespace TaxElements
 				foreach (KeyValuePair<string, PropertyData> kvp in temp)
 					props.Add(kvp.Key, kvp.Value);
 			}
+		}
+
+		private List<string> OrderedKeys()
+		{
+			List<string> keys = new List<string>(props.Keys);
+			keys.Sort(CompareKeys);
+			return keys;
+		}
+
+		private static int CompareKeys(string a, string b)
+		{
+			int na, nb;
+			if (a.StartsWith("Text", StringComparison.Ordinal) && b.StartsWith("Text", StringComparison.Ordinal)
+				&& int.TryParse(a.Substring(4), out na) && int.TryParse(b.Substring(4), out nb))
+				return na.CompareTo(nb);
+			return Comparer<string>.Default.Compare(a, b);
 		}
 
 		string IPropertyHolder.this[string key] //indexer
@@ -110,7 +125,7 @@ namespace TaxElements
 			props.Remove(propName);
 			int i = 1;
 			SortedDictionary<string, PropertyData> temp = new SortedDictionary<string, PropertyData>();
-			foreach (string key in props.Keys)
+			foreach (string key in OrderedKeys())
 			{
 				string newKey = string.Format("Text{0}", i);
 				temp[newKey] = props[key];
