@@ -74,9 +74,8 @@ namespace TaxElements
 				string str, labelSpaces;
 				bool first = true;
 				
-				// Width of the caption column. The caption is padded to this many characters, so a
-				// caption longer than lMargin makes the pad count negative and the string
-				// constructor throws.
+				// Width of the caption column. The caption is padded to this many characters; a
+				// caption longer than lMargin gets no padding.
 				labelSpaces = new string(' ', lMargin);//margin to the left of the side panel labels
 				
 				string spaces;
@@ -93,7 +92,7 @@ namespace TaxElements
 						AppendTextToRTB(caption, font, color);
 						// Pads the caption out to the label column so the first sub-message starts
 						// at the same column as the indented following ones.
-						AppendTextToRTB(new string(' ', labelSpaces.Length - caption.Length), font, color);
+						AppendTextToRTB(new string(' ', Math.Max(0, labelSpaces.Length - caption.Length)), font, color);
 						first = false;
 					}
 					else
@@ -210,12 +209,17 @@ namespace TaxElements
 				// chars per full line.
 				int incLen = (int)(((double)text.Length / strLen) * rtbLen);
 				int reqStrLen = (int)(((double)text.Length / strLen) * reqLen);
+				int prefixLen = 0;
 
 				while (true)
 				{
 					// Pulls the break back to a space, period or comma so words are not split. If
-					// no break char is found it yields 0, and an empty piece is written.
+					// no break char is found it yields 0; after the first piece the break then
+					// falls back to the full count so each piece holds some text.
+					int fullLen = reqStrLen;
 					AdjustReqLength(text, ref reqStrLen);
+					if (!first && reqStrLen <= prefixLen)
+						reqStrLen = Math.Min(text.Length, Math.Max(fullLen, prefixLen + 1));
 
 					int numChars = rtbTransmissionReport.Text.Length;
 					rtbTransmissionReport.AppendText(text.Substring(0, reqStrLen));
@@ -250,10 +254,12 @@ namespace TaxElements
 					if (bulletString.Length > 0)
 					{
 						text = string.Format("{0}{1}{2}", leftSpaces, new string(' ', bulletString.Length), text);
+						prefixLen = leftSpaces.Length + bulletString.Length;
 					}
 					else
 					{
 						text = string.Format("{0}{1}", leftMargin, text);
+						prefixLen = leftMargin.Length;
 					}
 
 					// Keeps the final Substring in range once the remainder is shorter than a full
