@@ -282,9 +282,9 @@ namespace TaxElements
                 reportType = ReportType.ConfirmationNumber;
 
                 int dcnValue;
-                // Same rule as the DCN check: 13 characters with a non-digit first character. This
-                // holds even though lblConfMsg asks for 13 digits.
-                if (txtSinDcn.Text.Length != 13 || int.TryParse(txtSinDcn.Text.Substring(0, 1), out dcnValue) == true)
+                // Unlike the DCN check: 13 characters with a digit first character, matching the
+                // 13 digits that lblConfMsg asks for.
+                if (txtSinDcn.Text.Length != 13 || int.TryParse(txtSinDcn.Text.Substring(0, 1), out dcnValue) == false)
                 {
                     string sMsgDef = OptionsMgr.IsEnglish ? "Invalid Confirmation number entered, Please retry again" : "Numéro de confirmation entré est invalide, S'il vous plaît réessayez"; 
                     string sLanbeNorErrHdr = String.Format("LanbeNor {0}", OptionsMgr.TaxYear);
