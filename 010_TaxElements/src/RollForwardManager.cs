@@ -105,6 +105,9 @@ namespace TaxElements
                 this.oldForms2NewForms = new Dictionary<string, List<string>>();
                 this.targetPageEle2SourcePageEle = new Dictionary<string, PageElement>();
                 this.targetFormsToPageEles = new Dictionary<string, List<string>>();
+                this.doneonce = false;
+                this.fileSystemVariables = null;
+                this.province = null;
                 this.version = GetFileVersion(loadable);
 
                 //lets get something like x2008_1 from 2008.1.  Thats what we stick in the rollover file name.
@@ -224,6 +227,11 @@ namespace TaxElements
 
                 doneonce = true;
             }
+            bool fillingCache = fileSystemVariables == null;
+            if (fillingCache)
+            {
+                fileSystemVariables = eles;
+            }
             foreach (string name in environmentValues.Keys)
             {
                 if (eles.ContainsKey(name))
@@ -244,6 +252,10 @@ namespace TaxElements
             retval["YOR"] = OptionsMgr.YOR.ToString();
             retval["YBR"] = (OptionsMgr.YOR - 1).ToString();
             retval["DisableCancel"] = "1"; //Cannot cancel the forms when rollover function is used.
+            if (fillingCache)
+            {
+                fileSystemVariables = retval;
+            }
 
             return retval;
         }
