@@ -50,7 +50,7 @@ namespace TaxElements
         /// </summary>
         public List<XmlNode> MakeRequest()
         {
-            string xmlStr = "";
+            string xmlStr = PrepareXmlSOAPStringX();
 
             string soapResponse = "";
             this.soapResponse = new List<XmlNode>();

@@ -60,7 +60,7 @@ namespace TaxElements
         /// <returns>Web response received from SERS web service</returns>
         public List<XmlNode> MakeRequest()
         {            
-            String inStr = "";
+            String inStr = PrepareXmlSOAPStringX();
             String resStr = "";
             soapResponse = new List<XmlNode>();
             SecurityProtocolType spt;
