@@ -83,7 +83,8 @@ namespace TaxElements
                             {
                                 // The element's Length sets the chunk size for note lines; missing
                                 // or non-numeric falls back to 78.
-                                string gnLength = segProps["Length"];
+                                string gnLength = "";
+                                segProps.TryGetValue("Length", out gnLength);
                                 formattedStr = ProcessGIFINotes(lineNumber, segValF, gnLength, corState);
                             }
                         }

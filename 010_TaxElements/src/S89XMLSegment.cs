@@ -75,7 +75,8 @@ namespace TaxElements
                             }
                             else
                             {
-                                string gLength = segProps["Length"];
+                                string gLength;
+                                segProps.TryGetValue("Length", out gLength);
                                 segStrValue = ProcessGIFINotes(lineNumber, segValF, gLength, corState);
                             }
                         }

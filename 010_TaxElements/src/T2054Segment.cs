@@ -90,7 +90,8 @@ namespace TaxElements
                             //Special case for GIFI Notes                            
                             if(lineType.Equals("GIFINotes"))
                             {
-                                string length = segProps["Length"];                                
+                                string length;
+                                segProps.TryGetValue("Length", out length);
                                 segmentValue = ProcessGIFINotes(lineNumber, segmentValueF, length, corState);
                             }
                             else

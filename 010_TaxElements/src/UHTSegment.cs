@@ -73,7 +73,8 @@ namespace TaxElements
                                 xmlStr = GetFormattedSegment(lineNumber, segValueF, isSequenced, corState);
                             else
                             {
-                                string length = segProps["Length"];
+                                string length;
+                                segProps.TryGetValue("Length", out length);
                                 xmlStr = ProcessGIFINotes(lineNumber, segValueF, length, corState);
                             }
                         }

@@ -85,10 +85,10 @@ namespace TaxElements
                             }
                             else
                             {
-                                // Length must be present for notes lines, or the indexer throws.
-                                // An empty or non-numeric value falls back to 78 in
+                                // A missing, empty or non-numeric Length falls back to 78 in
                                 // ProcessGIFINotes.
-                                string length = segProps["Length"];
+                                string length;
+                                segProps.TryGetValue("Length", out length);
                                 segStr = ProcessGIFINotes(lineNumber, segValF, length, corState);
                             }
                         }

@@ -84,7 +84,8 @@ namespace TaxElements
                             }
                             else
                             {
-                                string length = segProps["Length"];
+                                string length;
+                                segProps.TryGetValue("Length", out length);
                                 lineTxt = ProcessGIFINotes(lineNumber, segValF, length, corState);
                             }
                         }
