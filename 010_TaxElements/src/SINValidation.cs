@@ -216,9 +216,8 @@ namespace TaxElements
                     iSum += v;
                     multiFlag = (multiFlag == 2) ? 1 : 2;
                 }
-                // There is no final % 10 here, so a sum divisible by 10 needs a check digit of 10,
-                // which a single digit can never match.
-                var iCheckdigit = 10 - (iSum % 10);
+                // The final % 10 maps a sum divisible by 10 to check digit 0, not 10.
+                var iCheckdigit = (10 - (iSum % 10)) % 10;
                 var iLastOne = int.Parse(strSIN[9].ToString());
                 return iCheckdigit == iLastOne;
             }
