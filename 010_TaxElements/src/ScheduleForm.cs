@@ -74,11 +74,10 @@ namespace TaxElements
             DataColumn dcDesc = OptionsMgr.IsEnglish ? new DataColumn("Desc", typeof(string)) :
                     new DataColumn("Desc", typeof(string));
 
-            // The amount column name and type depend on OptionsMgr.IsEnglish, but LoadData,
-            // UpdateRows and the totals reach the column by index 1, so they work under either
-            // name.
+            // The amount column keeps the name the grid maps to under either language. LoadData,
+            // UpdateRows and the totals reach the column by index 1.
             DataColumn dcAmt = OptionsMgr.IsEnglish ? new DataColumn("Amount", typeof(double)) :
-                    new DataColumn("Montant", typeof(Int32));
+                    new DataColumn("Amount", typeof(double));
 
             // Currency editing shows no decimal places.
             Amount.StyleInfo.CurrencyEdit.CurrencyDecimalDigits = 0;
