@@ -262,6 +262,7 @@ namespace TaxElements
                             {
                                 break;
                             }
+                            txForm.Controls.Remove(ele);
                             continue;
                         }
                         stepPanel.Controls.Add(ele);
@@ -504,6 +505,7 @@ namespace TaxElements
                                 {
                                     break;
                                 }
+                                txForm.Controls.Remove(ele);
                                 continue;
                             }
                             stepPanel.Controls.Add(ele);
@@ -905,6 +907,7 @@ namespace TaxElements
                             {
                                 break;
                             }
+                            txForm.Controls.Remove(ele);
                             continue;
                         }
                         stepPanel.Controls.Add(ele);
