@@ -618,6 +618,7 @@ namespace TaxElements
             if (steps != null)
             {
                 IntializeSections(steps);
+                this.currentStepCont = null;
                 IntializeSplitRetAndStep();
             }
         }
