@@ -39,11 +39,12 @@ namespace TaxElements
         #region Methods
 
         /// <summary>
-        /// Each read of T1013String maps the return again and appends to the same builder, so a
-        /// second read returns the output twice.
+        /// Each read of T1013String empties the builder and maps the return again, so every
+        /// read returns the output once.
         /// </summary>
         private string GetT1013String()
         {
+            t1013Str.Length = 0;
             ProcessT1013();
             return t1013Str.ToString();
         }
