@@ -225,6 +225,7 @@ namespace TaxElements
             foreach (KeyValuePair<string, string> iter in lhsDocList)
             {
                 ProgressHandler.SetMessage("Processing --> " + iter.Value);
+                lhsDoc = null;
                 try
                 {
                     // Only a change from the previous entry's path reopens the file, so entries
@@ -250,11 +251,9 @@ namespace TaxElements
                         processedBatchDocs.Add(lhsDoc.GetSystemText("SIN"),tempDoc);
                     }                    
 
-                    // A SIN not found in the file decrements the count, so the count can go below
-                    // the number of successful forms.
+                    // A SIN not found in the file is skipped and not counted.
                     if (lhsDoc == null)
                     {
-                        count--;
                         continue;
                     }
 
@@ -270,17 +269,17 @@ namespace TaxElements
                     xmlStr.Append(t1013Xml.T1013XmlString);
                     dotXmlStr.Append(xmlStr);
                     count++;
+                    dcn = lhsDoc.GetSystemText("DCN");
                     udn = GetUDN(t1013Xml.T1013XmlString);
                 }
                 catch (Exception ex)
                 {
-                    // After an error, dcn keeps the "Error:" text for every later entry, and udn
-                    // keeps its last value.
+                    // After an error, dcn holds the "Error:" text and udn is cleared.
                     dcn = "Error:" + ex.Message;
-                    count--;
+                    udn = "";
                 }
-                // Called with a null lhsDoc when the SIN is missing or opening the file fails, and
-                // then throws.
+                // Called with a null lhsDoc when opening the file fails; the record then has no
+                // taxpayer details.
                 AddRecordToT1013XmlInfo(dcn, udn, iter.Value, lhsDoc);
                 ProgressHandler.Increment(this, EventArgs.Empty);
             }
@@ -383,9 +382,9 @@ namespace TaxElements
             EDBRow eRow = new EDBRow();
 
             eRow.SetColumnValue(EDBElementName.T1013UDN, udn);
-            eRow.SetColumnValue(EDBElementName.SIN, lhsDoc.GetSystemText( "SIN"));
-            eRow.SetColumnValue(EDBElementName.FirstName, lhsDoc.GetSystemText( "Firstnames"));
-            eRow.SetColumnValue(EDBElementName.SurName, lhsDoc.GetSystemText( "Surname"));
+            eRow.SetColumnValue(EDBElementName.SIN, lhsDoc != null ? lhsDoc.GetSystemText( "SIN") : "");
+            eRow.SetColumnValue(EDBElementName.FirstName, lhsDoc != null ? lhsDoc.GetSystemText( "Firstnames") : "");
+            eRow.SetColumnValue(EDBElementName.SurName, lhsDoc != null ? lhsDoc.GetSystemText( "Surname") : "");
             eRow.SetColumnValue(EDBElementName.DCN, dcn);
             eRow.SetColumnValue(EDBElementName.FullFilePath, lhsDocFile);
 
