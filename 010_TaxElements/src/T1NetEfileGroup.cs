@@ -39,6 +39,7 @@ namespace TaxElements
             timeHH_MM_SS = DateTime.Now.ToString("HH:mm:ss");
            
 
+            dotXmlStr.Clear();
             ProcessT1Xml();
             return dotXmlStr.ToString();
         }
