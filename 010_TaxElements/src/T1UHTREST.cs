@@ -37,7 +37,7 @@ namespace TaxElements
         }
         public List<XmlNode> MakeRequest()
         {
-            string reqStr = "";
+            string reqStr = XPrepareXmlSOAPString();
             string rslt = "";
             soapResponse = new List<XmlNode>();
 
@@ -50,7 +50,7 @@ namespace TaxElements
             CRAWebService ws = new CRAWebService(WebServiceType.UHT);
             try
             {
-                // reqStr is always empty here, so this overload sends an empty request body.
+                // reqStr holds the SOAP envelope that wraps the UHT payload.
                 rslt = ws.MakeRequest(reqStr);
                 soapResponse = XmlNodeListFrom(rslt);
             }
