@@ -75,6 +75,7 @@ namespace TaxElements
         /// </summary>
         private string GetDotXmlString()
         {
+            if (dotXmlStr.Length > 0) return dotXmlStr.ToString();
             if ((_lhsDocList != null) || (_lhsIscrDoc != null))
             {
                 EFileDB.MountDatabase();
@@ -148,6 +149,7 @@ namespace TaxElements
             {
                 ProgressHandler.SetMessage("Processing --> " + t1doc.Value);
                 count++;
+                currentT1Doc = null;
                 try
                 {
                     if (!t1doc.Value.Equals(previousXMLFile))
@@ -155,7 +157,6 @@ namespace TaxElements
                         tempT1Scripts = fileOpen.OpenFileInBackground(t1doc.Value).GetSin2ScriptDocumentMap();
                         previousXMLFile = t1doc.Value;
                     }
-                    currentT1Doc = null;
                     // A key shorter than nine characters throws here; the catch then logs the
                     // entry as an error.
                     string sin = t1doc.Key.Substring(0, 9);
@@ -231,9 +232,12 @@ namespace TaxElements
         private void AddRecordToEOLPlusInfo(string dcn, string transmissionID, string stControlNo, string lhsDocFile, IScriptDocument lhsDoc)
         {
             EDBRow dataRow = new EDBRow();
-            dataRow.SetColumnValue(EDBElementName.SIN, lhsDoc.GetSystemText("SIN"));
-            dataRow.SetColumnValue(EDBElementName.FirstName, lhsDoc.GetSystemText("Firstnames"));
-            dataRow.SetColumnValue(EDBElementName.SurName, lhsDoc.GetSystemText("Surname"));
+            if (lhsDoc != null)
+            {
+                dataRow.SetColumnValue(EDBElementName.SIN, lhsDoc.GetSystemText("SIN"));
+                dataRow.SetColumnValue(EDBElementName.FirstName, lhsDoc.GetSystemText("Firstnames"));
+                dataRow.SetColumnValue(EDBElementName.SurName, lhsDoc.GetSystemText("Surname"));
+            }
             dataRow.SetColumnValue(EDBElementName.DCN, dcn);
             dataRow.SetColumnValue(EDBElementName.FullFilePath, lhsDocFile);
             if (dcn.StartsWith("Error:"))
