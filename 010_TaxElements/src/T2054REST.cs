@@ -69,7 +69,7 @@ namespace TaxElements
             spt = System.Net.ServicePointManager.SecurityProtocol;
 
             //Use TLS
-            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls;
+            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
             // Create a crawebservice object specifying 2054 request
             CRAWebService cw = new CRAWebService(WebServiceType.T2054);          
