@@ -51,6 +51,7 @@ namespace TaxElements
             //update the double-click with clickTimer to handle single and double-click
             clickTimer.Interval = (double)(SystemInformation.DoubleClickTime + 5);
             clickTimer.Elapsed += new ElapsedEventHandler(ClickEventHandler);
+            clickTimer.SynchronizingObject = this;
 
             // In a PREREL build, e-file, print, preview and T1013 stay disabled, and the Disable
             // setters below leave them that way.
@@ -272,7 +273,7 @@ namespace TaxElements
            // Stop the timer first so the handler runs once per click or double-click.
            clickTimer.Enabled = false;
 
-           // Runs on a System.Timers thread, not the UI thread; the list and the parent are read
+           // Runs on the UI thread through the timer's SynchronizingObject; the list and the parent are read
            // from here. The list must have a column keyed "FileName", and the click must have hit
            // an item, or this line throws.
            string filename = lvHitTestInfo.Item.SubItems[listView.Columns["FileName"].Index].Text;
