@@ -123,7 +123,6 @@ namespace TaxElements
 					
 					bool colHdrsAdded = false;
 					int selectedIndex = 0;
-					bool resizeColumns = false;
 					int sortColumn = dispIndex;
 					// This list is always sorted on its first field, whatever display index is
 					// used.
@@ -151,10 +150,9 @@ namespace TaxElements
 							lvItems[i] = lvItems[i].Replace("\"","").Trim();
 						}
 						
-						// resizeColumns only turns true after the first row, so headers are added
-						// when the second row is read. On later rows the widths only grow, at 8 px
-						// per character plus 100.
-						if (colHdrsAdded == false && resizeColumns != false)
+						// Headers are added when the first row is read. On later rows the widths
+						// only grow, at 8 px per character plus 100.
+						if (colHdrsAdded == false)
 						{
 							for (int j = ((isWithColumnHeaders) ? 0 : 1); j < lvItems.Length; j++ )
 							{
@@ -181,7 +179,6 @@ namespace TaxElements
 								}
 							}
 						}
-						resizeColumns = true;
 						
 						List<string> colTxts = new List<string>();
 						colTxts.AddRange(lvItems);
@@ -709,6 +706,11 @@ namespace TaxElements
 		{
 			disIdx = displayIndex;			
 		}
+		private static bool IsPlaceholder(string option)
+		{
+			string lower = option.ToLower();
+			return lower == " \"none\"" || lower == " \"sans objet\"" || lower == " \"select\"";
+		}
 		public int Compare(KeyValuePair<string, string> x, KeyValuePair<string, string> y)
 		{
 			try {
@@ -738,11 +740,14 @@ namespace TaxElements
 								}
 							}
 						}
-						// Placeholder entries are put before others. This is checked for x only.
-						if(optionsx[this.disIdx].ToLower() == " \"none\"" ||
-						   optionsx[this.disIdx].ToLower() == " \"sans objet\"" ||
-						   optionsx[this.disIdx].ToLower() == " \"select\"") {
+						// Placeholder entries are put before others.
+						bool placeholderx = IsPlaceholder(optionsx[this.disIdx]);
+						bool placeholdery = IsPlaceholder(optionsy[this.disIdx]);
+						if(placeholderx && !placeholdery) {
 							return -1;
+						}
+						if(placeholdery && !placeholderx) {
+							return 1;
 						}
 						
 						return string.Compare(optionsx[this.disIdx], optionsy[this.disIdx]);
