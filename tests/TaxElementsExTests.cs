@@ -1799,6 +1799,59 @@ namespace Tests
             Assert.Equal("S130Part2C_Col1_4", row4.Targets[0].ElementLink);
         }
 
+        /// <summary>
+        /// Without pre-authorized debit the T183 branch copy is blank, and no branch number error
+        /// is raised.
+        /// </summary>
+        [Fact]
+        public void NoBranchNumberErrorWithoutPad()
+        {
+            Assert.False(Calculate("PAD", "PAD_PADBranchNo_Error_Script", "PAD", "PADBranchNo_Error", "PAD.PADPay", false).GetBoolValue());
+        }
+
+        /// <summary>
+        /// UHT2900 box 605 answered yes with exactly one exemption box (620) ticked is valid: no
+        /// exemption error.
+        /// </summary>
+        [Fact]
+        public void UHT2900OneExemptionBoxTickedIsValid()
+        {
+            Assert.False(Calculate("UHT2900_5", "UHT2900_5_checkExemption605_Script", "UHT2900_5", "checkExemption605", "UHT2900_5.UHT_Box605Yes", true, "UHT2900_5.UHT_Box620", true).GetBoolValue());
+        }
+
+        /// <summary>
+        /// Donations worksheet year 1 line 29 takes what years 5 to 2 left of the claim: 1000 with
+        /// 600 applied in year 4 leaves 400.
+        /// </summary>
+        [Fact]
+        public void DonationYear1Line29TakesWhatLaterYearsLeft()
+        {
+            Assert.Equal(400m, Amount("V_WS1", "V_WS1", "VS2AppliedL29yr1", "V_WS1.VPartAS2Claim", 1000m, "V_WS1.VPartAS2Appliedyr4", 600m, "V_WS1.VPartAL291yr", 1000m));
+        }
+
+        /// <summary>
+        /// Donations worksheet year 0 line 29 subtracts each earlier year's applied total once:
+        /// 1000 with 100 in year 5 (line 21), 100 in year 1 (line 21) and 50 on year 0 line 21
+        /// leaves 750.
+        /// </summary>
+        [Fact]
+        public void DonationYear0Line29SubtractsEachYearOnce()
+        {
+            Assert.Equal(750m, Amount("V_WS1", "V_WS1", "VAppliedL29yr0", "V_WS1.VPartAS2Claim", 1000m,
+                "V_WS1.VPartAS2Appliedyr5", 100m, "V_WS1.VS2AppliedL21yr5", 100m, "V_WS1.VPartAS2Appliedyr1", 100m, "V_WS1.VS2AppliedL21yr1", 100m,
+                "V_WS1.VAppliedL21yr0", 50m, "V_WS2.VL29Don", 1000m));
+        }
+
+        /// <summary>
+        /// Part C year 3 takes what years 5 and 4 left of the grossed-up claim: 30 grossed up to
+        /// 100, with 60 used in year 5 and 30 in year 4, leaves 10.
+        /// </summary>
+        [Fact]
+        public void DonationPartCYear3TakesWhatYears5And4Left()
+        {
+            Assert.Equal(10m, Amount("V_WS1", "V_WS1", "VCAppliedL51yr3", "V_WS1.VPartCClaim", 30m, "V_WS1.VCAppliedL51yr5", 60m, "V_WS1.VCAppliedL51yr4", 30m, "V_WS1.VPartCL511yr", 1000m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;
