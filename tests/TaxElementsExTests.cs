@@ -1849,7 +1849,57 @@ namespace Tests
         [Fact]
         public void DonationPartCYear3TakesWhatYears5And4Left()
         {
-            Assert.Equal(10m, Amount("V_WS1", "V_WS1", "VCAppliedL51yr3", "V_WS1.VPartCClaim", 30m, "V_WS1.VCAppliedL51yr5", 60m, "V_WS1.VCAppliedL51yr4", 30m, "V_WS1.VPartCL511yr", 1000m));
+            Assert.Equal(10m, Amount("V_WS1", "V_WS1", "VCAppliedL51yr3", "V_WS1.VPartCClaim", 30m, "V_WS1.VCAppliedL51yr5", 60m, "V_WS1.VCAppliedL51yr4", 30m, "V_WS1.VPartCL513yr", 1000m));
+        }
+
+        /// <summary>
+        /// The general tax reduction gate of T2 page 5 opens for a corporation that is not a
+        /// private corporation (T2_5_1 off) and not an investment corporation.
+        /// </summary>
+        [Fact]
+        public void GeneralReductionGateOpensForANonPrivateCorporation()
+        {
+            Assert.True(Calculate("T2_5", "T2_5_T2_5_35_Script", "T2_5", "T2_5_35", "T2_5.T2_5_1", 0m, "ID.InvestCorpNo", true).GetBoolValue());
+        }
+
+        /// <summary>
+        /// Line 14 of the home-support worksheet is the income above the form's 115,035: 120,000
+        /// gives 4,965.
+        /// </summary>
+        [Fact]
+        public void HomeSupportLine14IsTheIncomeAbove115035()
+        {
+            Assert.Equal(4965m, Amount("WS4A", "WS4A", "WS4A_14", "WS4A.JNonDepReduction", true, "WS4A.WS4A_13", 120000m));
+        }
+
+        /// <summary>
+        /// Schedule 31 row 2 is capped at its limit on S31Line7502: 500 against a limit of 300
+        /// gives 300.
+        /// </summary>
+        [Fact]
+        public void Schedule31Row2IsCappedAtItsLimit()
+        {
+            Assert.Equal(300m, Amount("S31_7", "S31_7", "S31_8_9", "S31_7.S31_8_7", 500m, "S31_7.S31Line7502", 300m));
+        }
+
+        /// <summary>
+        /// The Yukon Part B total takes the S5 amount of line 16 (YT5814) with the others: 500
+        /// gives 500.
+        /// </summary>
+        [Fact]
+        public void YukonPartBTotalTakesTheS5Amount()
+        {
+            Assert.Equal(500m, Amount("YT428", "YT428", "YTTuitionCredits", "YT428.YT5814", 500m));
+        }
+
+        /// <summary>
+        /// The Part C amount applied to year 2 is capped by year 2's own amount: a claim of 300
+        /// (1000 once divided by .3) against 400 for year 2 and 100 for year 1 applies 400.
+        /// </summary>
+        [Fact]
+        public void PartCYear2IsCappedByItsOwnYear()
+        {
+            Assert.Equal(400m, Amount("V_WS1", "V_WS1", "VCAppliedL51yr2", "V_WS1.VPartCClaim", 300m, "V_WS1.VPartCL512yr", 400m, "V_WS1.VPartCL511yr", 100m));
         }
 
         private class OnePage : IPageCatalogue
