@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using CodeGen;
 using TaxElements;
+using TaxElementsXml;
 using TaxElementsXml.CodeGen;
 using Xunit;
 
@@ -91,6 +92,26 @@ namespace Tests
 
             Assert.Throws<InvalidDataException>(() => GenPackageData.GenerateEDI813MappingInfo(null, trgFolder, map, "T2CIF.cs", "T2CIF", null));
             Assert.False(File.Exists(Path.Combine(trgFolder, "MapInfo", "T2CIF.cs")));
+        }
+
+        [Fact]
+        public void JumpTextWithQuotesAndBackslashesIsAValidStringLiteralInTheDescriptionLoader()
+        {
+            string page = Path.Combine(trgFolder, "Pkg", "Jump.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(page));
+            File.WriteAllText(page,
+                "<Object type=\"TaxElements.TaxPage\" name=\"Jump\"><Property name=\"Size\">816, 1056</Property>" +
+                "<Object type=\"TaxElements.FlexCheckbox\" name=\"Chk\"><Property name=\"Location\">10, 10</Property><Property name=\"Size\">16, 16</Property></Object></Object>");
+            MlgSupport.SetText("Jump", "Chk", "JumpText", "Line \"A\" of C:\\T2", "English");
+            GenPagesData.logfilepath = Path.Combine(trgFolder, "GenErrors.txt");
+            GenPagesData.diagfilePath = Path.Combine(trgFolder, "DiagnosticsList.txt");
+            GenPagesData.t2PagesWithDateFieldsFilePath = Path.Combine(trgFolder, "PagesWithDateFields.txt");
+            Directory.CreateDirectory(Path.Combine(trgFolder, "Pages"));
+
+            GenPagesData.GeneratePageData(new List<string> { "Jump" }, Path.Combine(trgFolder, "Pkg", "Package.xml"), trgFolder, Path.Combine(trgFolder, "Pages"), new ElementTypeImpl(null, new Set<string>()), null);
+
+            string desc = File.ReadAllText(Path.Combine(trgFolder, "EleDescriptionLoader.cs"));
+            Assert.Contains("pageToEleDesc[\"Jump\"][\"Chk\"]=\"Line \\\"A\\\" of C:\\\\T2\";", desc);
         }
     }
 }
