@@ -112,6 +112,36 @@ namespace Tests
             Assert.Null(doc.FindFormName("NoSuchPage"));
         }
 
+        /// <summary>
+        /// The header of a saved return is rewritten twice through one FileHeader, as a
+        /// transmission update does, growing each time: the return still opens with its entries.
+        /// </summary>
+        [Fact]
+        public void HeaderWrittenTwiceKeepsTheSavedReturn()
+        {
+            Document doc = NewReturn();
+            doc.Set("ID", 0, "PreparerName", new TaxValue("J. Tremblay"));
+            string file = Path.Combine(OptionsMgr.ClientFileFolder, ServiceContainer.Documents.GetSuggestedFileName(doc));
+            if (File.Exists(file))
+            {
+                File.Delete(file);
+            }
+            FindMenuItem(main.MainMenuStrip.Items, "saveToolStripMenuItem").PerformClick();
+            FindMenuItem(main.MainMenuStrip.Items, "closeToolStripMenuItem").PerformClick();
+
+            FileHeader fh = new FileHeader(file);
+            fh.CurrentReturn = 0;
+            fh.SetHeaderItemVal(TaxHeaderData.EFileConfNumber, "A1");
+            Assert.True(fh.WriteHeaderToFile());
+            fh.SetHeaderItemVal(TaxHeaderData.EFileConfNumber, "A1B2C3");
+            Assert.True(fh.WriteHeaderToFile());
+
+            typeof(LanbeNor.frmMain).GetMethod("OpenFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { file, false });
+
+            Assert.Empty(shown);
+            Assert.Equal("J. Tremblay", CurrentDocument().Get("ID", "PreparerName").GetStringValue());
+        }
+
         private Document NewReturn()
         {
             fillID = true;
