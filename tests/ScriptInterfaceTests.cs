@@ -26,5 +26,12 @@ namespace Tests
             Assert.Equal("SXM", CountryCodesMap.CountryCode3("SX"));
             Assert.Equal("SXM", CountryCodesMap.CountryCode3("256"));
         }
+
+        [Fact]
+        public void ValidateModule10NeqAcceptsANumberWhoseCheckDigitIs0()
+        {
+            // Weighted digits 1234569 sum to 30, so the check digit is 0.
+            Assert.True(TaxElements.SINValidation.ValidateModule10Neq("1112345690"));
+        }
     }
 }
