@@ -130,5 +130,13 @@ namespace Tests
             Assert.Null(steps.GetDocElement(DocElementType.StepForm, doc, null));
             doc.Dispose();
         }
+
+        [Fact]
+        public void PropertyAttributesAreWrittenBackWithTheXml()
+        {
+            TaxXmlDocumentManager xml = new TaxXmlDocumentManager();
+            Assert.True(xml.LoadXml("<Object type=\"Item\" name=\"A\"><Property name=\"Title\" language=\"French\">Titre</Property></Object>"));
+            Assert.Contains("language=\"French\"", xml.GetXml(false));
+        }
     }
 }
