@@ -947,10 +947,10 @@ namespace TaxElementsEx
 		decimal input_V_WS1_VAppliedL8yr4 = Context.GetValue("V_WS1", "VAppliedL8yr4");
 		decimal input_V_WS1_VAppliedL10yr4 = Context.GetValue("V_WS1", "VAppliedL10yr4");
 		decimal input_V_WS1_VAppliedL12yr4 = Context.GetValue("V_WS1", "VAppliedL12yr4");
-		decimal output_V_WS1_VPartAAppliedyr5;
-		output_V_WS1_VPartAAppliedyr5 = input_V_WS1_VAppliedL1yr4 + input_V_WS1_VAppliedL2yr4 + input_V_WS1_VAppliedL3yr4 + input_V_WS1_VAppliedL4yr4 + input_V_WS1_VAppliedL6yr4 + input_V_WS1_VAppliedL8yr4 + input_V_WS1_VAppliedL10yr4 + input_V_WS1_VAppliedL12yr4;
+		decimal output_V_WS1_VPartAAppliedyr4;
+		output_V_WS1_VPartAAppliedyr4 = input_V_WS1_VAppliedL1yr4 + input_V_WS1_VAppliedL2yr4 + input_V_WS1_VAppliedL3yr4 + input_V_WS1_VAppliedL4yr4 + input_V_WS1_VAppliedL6yr4 + input_V_WS1_VAppliedL8yr4 + input_V_WS1_VAppliedL10yr4 + input_V_WS1_VAppliedL12yr4;
 		
-		Context.Assign("V_WS1", "VPartAAppliedyr4", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartAAppliedyr5);
+		Context.Assign("V_WS1", "VPartAAppliedyr4", Context.CurrentMultiple(), /*output*/ output_V_WS1_VPartAAppliedyr4);
         }
 
         /// <summary>
