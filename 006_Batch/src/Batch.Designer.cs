@@ -29,12 +29,12 @@ namespace Batch
         private void InitializeComponent()
         {
             this.dirPath = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnBrowseSource = new System.Windows.Forms.Button();
             this.GenerateEDI = new System.Windows.Forms.Button();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btnBrowseTarget = new System.Windows.Forms.Button();
             this.output = new System.Windows.Forms.TextBox();
             this.PrintAll = new System.Windows.Forms.Button();
             this.radioButton1 = new System.Windows.Forms.RadioButton();
@@ -43,21 +43,21 @@ namespace Batch
             this.label3 = new System.Windows.Forms.Label();
             this.Send = new System.Windows.Forms.Button();
             this.QuebecPrint999 = new System.Windows.Forms.Button();
-            this.RF10to11 = new System.Windows.Forms.Button();
+            this.btnRF23To24 = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.txtQuebec999File = new System.Windows.Forms.TextBox();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnBrowseQuebec999File = new System.Windows.Forms.Button();
             this.expand = new System.Windows.Forms.Button();
             this.result = new System.Windows.Forms.TextBox();
             this.GenerateMRQ = new System.Windows.Forms.Button();
             this.radFrench = new System.Windows.Forms.RadioButton();
             this.radEnglish = new System.Windows.Forms.RadioButton();
-            this.button4 = new System.Windows.Forms.Button();
+            this.btnFixFileOpenIssue = new System.Windows.Forms.Button();
             this.btnResetLicense = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
-            this.button8 = new System.Windows.Forms.Button();
-            this.btn = new System.Windows.Forms.Button();
-            this.button9 = new System.Windows.Forms.Button();
+            this.btnT2RF18To19_1 = new System.Windows.Forms.Button();
+            this.btnRF24To25 = new System.Windows.Forms.Button();
+            this.btnRF22To23 = new System.Windows.Forms.Button();
+            this.btnRF17To18 = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // dirPath
@@ -69,16 +69,16 @@ namespace Batch
             this.dirPath.Size = new System.Drawing.Size(1301, 38);
             this.dirPath.TabIndex = 0;
             // 
-            // button1
+            // btnBrowseSource
             // 
-            this.button1.Location = new System.Drawing.Point(1398, 53);
-            this.button1.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(64, 54);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "...";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnBrowseSource.Location = new System.Drawing.Point(1398, 53);
+            this.btnBrowseSource.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnBrowseSource.Name = "btnBrowseSource";
+            this.btnBrowseSource.Size = new System.Drawing.Size(64, 54);
+            this.btnBrowseSource.TabIndex = 1;
+            this.btnBrowseSource.Text = "...";
+            this.btnBrowseSource.UseVisualStyleBackColor = true;
+            this.btnBrowseSource.Click += new System.EventHandler(this.btnBrowseSource_Click);
             // 
             // GenerateEDI
             // 
@@ -111,16 +111,16 @@ namespace Batch
             this.label2.TabIndex = 6;
             this.label2.Text = "Target Directory";
             // 
-            // button3
+            // btnBrowseTarget
             // 
-            this.button3.Location = new System.Drawing.Point(1398, 158);
-            this.button3.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(64, 54);
-            this.button3.TabIndex = 5;
-            this.button3.Text = "...";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnBrowseTarget.Location = new System.Drawing.Point(1398, 158);
+            this.btnBrowseTarget.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnBrowseTarget.Name = "btnBrowseTarget";
+            this.btnBrowseTarget.Size = new System.Drawing.Size(64, 54);
+            this.btnBrowseTarget.TabIndex = 5;
+            this.btnBrowseTarget.Text = "...";
+            this.btnBrowseTarget.UseVisualStyleBackColor = true;
+            this.btnBrowseTarget.Click += new System.EventHandler(this.btnBrowseTarget_Click);
             // 
             // output
             // 
@@ -215,17 +215,17 @@ namespace Batch
             this.QuebecPrint999.Visible = false;
             this.QuebecPrint999.Click += new System.EventHandler(this.QuebecPrint999_Click);
             // 
-            // RF10to11
+            // btnRF23To24
             // 
-            this.RF10to11.Location = new System.Drawing.Point(820, 580);
-            this.RF10to11.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.RF10to11.Name = "RF10to11";
-            this.RF10to11.Size = new System.Drawing.Size(202, 54);
-            this.RF10to11.TabIndex = 14;
-            this.RF10to11.Text = "RF 23 to 24";
-            this.RF10to11.UseVisualStyleBackColor = true;
-            this.RF10to11.Visible = false;
-            this.RF10to11.Click += new System.EventHandler(this.btnRF13To14_Click);
+            this.btnRF23To24.Location = new System.Drawing.Point(820, 580);
+            this.btnRF23To24.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnRF23To24.Name = "btnRF23To24";
+            this.btnRF23To24.Size = new System.Drawing.Size(202, 54);
+            this.btnRF23To24.TabIndex = 14;
+            this.btnRF23To24.Text = "RF 23 to 24";
+            this.btnRF23To24.UseVisualStyleBackColor = true;
+            this.btnRF23To24.Visible = false;
+            this.btnRF23To24.Click += new System.EventHandler(this.btnRF23To24_Click);
             // 
             // label4
             // 
@@ -247,16 +247,16 @@ namespace Batch
             this.txtQuebec999File.TabIndex = 15;
             this.txtQuebec999File.TextChanged += new System.EventHandler(this.txtQuebec999File_TextChanged);
             // 
-            // button2
+            // btnBrowseQuebec999File
             // 
-            this.button2.Location = new System.Drawing.Point(1398, 282);
-            this.button2.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(64, 54);
-            this.button2.TabIndex = 17;
-            this.button2.Text = "...";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnBrowseQuebec999File.Location = new System.Drawing.Point(1398, 282);
+            this.btnBrowseQuebec999File.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnBrowseQuebec999File.Name = "btnBrowseQuebec999File";
+            this.btnBrowseQuebec999File.Size = new System.Drawing.Size(64, 54);
+            this.btnBrowseQuebec999File.TabIndex = 17;
+            this.btnBrowseQuebec999File.Text = "...";
+            this.btnBrowseQuebec999File.UseVisualStyleBackColor = true;
+            this.btnBrowseQuebec999File.Click += new System.EventHandler(this.btnBrowseQuebec999File_Click);
             // 
             // expand
             // 
@@ -315,17 +315,17 @@ namespace Batch
             this.radEnglish.Text = "English";
             this.radEnglish.UseVisualStyleBackColor = true;
             // 
-            // button4
+            // btnFixFileOpenIssue
             // 
-            this.button4.Location = new System.Drawing.Point(918, 727);
-            this.button4.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(336, 54);
-            this.button4.TabIndex = 21;
-            this.button4.Text = "Fix File Open Issue";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Visible = false;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btnFixFileOpenIssue.Location = new System.Drawing.Point(918, 727);
+            this.btnFixFileOpenIssue.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnFixFileOpenIssue.Name = "btnFixFileOpenIssue";
+            this.btnFixFileOpenIssue.Size = new System.Drawing.Size(336, 54);
+            this.btnFixFileOpenIssue.TabIndex = 21;
+            this.btnFixFileOpenIssue.Text = "Fix File Open Issue";
+            this.btnFixFileOpenIssue.UseVisualStyleBackColor = true;
+            this.btnFixFileOpenIssue.Visible = false;
+            this.btnFixFileOpenIssue.Click += new System.EventHandler(this.btnFixFileOpenIssue_Click);
             // 
             // btnResetLicense
             // 
@@ -339,72 +339,72 @@ namespace Batch
             this.btnResetLicense.Visible = false;
             this.btnResetLicense.Click += new System.EventHandler(this.btnResetLicense_Click);
             // 
-            // button5
+            // btnT2RF18To19_1
             // 
-            this.button5.Location = new System.Drawing.Point(918, 664);
-            this.button5.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(263, 54);
-            this.button5.TabIndex = 24;
-            this.button5.Text = "T2-RF 18 to 19-1";
-            this.button5.UseVisualStyleBackColor = true;
-            this.button5.Visible = false;
-            this.button5.Click += new System.EventHandler(this.btnT2RF10To11_1_Click);
+            this.btnT2RF18To19_1.Location = new System.Drawing.Point(918, 664);
+            this.btnT2RF18To19_1.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnT2RF18To19_1.Name = "btnT2RF18To19_1";
+            this.btnT2RF18To19_1.Size = new System.Drawing.Size(263, 54);
+            this.btnT2RF18To19_1.TabIndex = 24;
+            this.btnT2RF18To19_1.Text = "T2-RF 18 to 19-1";
+            this.btnT2RF18To19_1.UseVisualStyleBackColor = true;
+            this.btnT2RF18To19_1.Visible = false;
+            this.btnT2RF18To19_1.Click += new System.EventHandler(this.btnT2RF18To19_1_Click);
             // 
-            // button8
+            // btnRF24To25
             // 
-            this.button8.Location = new System.Drawing.Point(1055, 580);
-            this.button8.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(199, 54);
-            this.button8.TabIndex = 27;
-            this.button8.Text = "RF 24 to 25";
-            this.button8.UseVisualStyleBackColor = true;
-            this.button8.Visible = false;
-            this.button8.Click += new System.EventHandler(this.btnRF24To25_Click);
+            this.btnRF24To25.Location = new System.Drawing.Point(1055, 580);
+            this.btnRF24To25.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnRF24To25.Name = "btnRF24To25";
+            this.btnRF24To25.Size = new System.Drawing.Size(199, 54);
+            this.btnRF24To25.TabIndex = 27;
+            this.btnRF24To25.Text = "RF 24 to 25";
+            this.btnRF24To25.UseVisualStyleBackColor = true;
+            this.btnRF24To25.Visible = false;
+            this.btnRF24To25.Click += new System.EventHandler(this.btnRF24To25_Click);
             // 
-            // btn
+            // btnRF22To23
             // 
-            this.btn.Location = new System.Drawing.Point(759, 310);
-            this.btn.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.btn.Name = "btn";
-            this.btn.Size = new System.Drawing.Size(198, 54);
-            this.btn.TabIndex = 29;
-            this.btn.Text = "RF 22 to 23";
-            this.btn.UseVisualStyleBackColor = true;
-            this.btn.Visible = false;
-            this.btn.Click += new System.EventHandler(this.btnRF16To17_Click);
+            this.btnRF22To23.Location = new System.Drawing.Point(759, 310);
+            this.btnRF22To23.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnRF22To23.Name = "btnRF22To23";
+            this.btnRF22To23.Size = new System.Drawing.Size(198, 54);
+            this.btnRF22To23.TabIndex = 29;
+            this.btnRF22To23.Text = "RF 22 to 23";
+            this.btnRF22To23.UseVisualStyleBackColor = true;
+            this.btnRF22To23.Visible = false;
+            this.btnRF22To23.Click += new System.EventHandler(this.btnRF22To23_Click);
             // 
-            // button9
+            // btnRF17To18
             // 
-            this.button9.Location = new System.Drawing.Point(957, 865);
-            this.button9.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
-            this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(198, 54);
-            this.button9.TabIndex = 30;
-            this.button9.Text = "RF 17 to 18";
-            this.button9.UseVisualStyleBackColor = true;
-            this.button9.Visible = false;
-            this.button9.Click += new System.EventHandler(this.btnRF17To18_Click);
+            this.btnRF17To18.Location = new System.Drawing.Point(957, 865);
+            this.btnRF17To18.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
+            this.btnRF17To18.Name = "btnRF17To18";
+            this.btnRF17To18.Size = new System.Drawing.Size(198, 54);
+            this.btnRF17To18.TabIndex = 30;
+            this.btnRF17To18.Text = "RF 17 to 18";
+            this.btnRF17To18.UseVisualStyleBackColor = true;
+            this.btnRF17To18.Visible = false;
+            this.btnRF17To18.Click += new System.EventHandler(this.btnRF17To18_Click);
             // 
             // Batch
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(16F, 31F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1460, 1243);
-            this.Controls.Add(this.button9);
-            this.Controls.Add(this.btn);
-            this.Controls.Add(this.button8);
-            this.Controls.Add(this.button5);
+            this.Controls.Add(this.btnRF17To18);
+            this.Controls.Add(this.btnRF22To23);
+            this.Controls.Add(this.btnRF24To25);
+            this.Controls.Add(this.btnT2RF18To19_1);
             this.Controls.Add(this.btnResetLicense);
-            this.Controls.Add(this.button4);
+            this.Controls.Add(this.btnFixFileOpenIssue);
             this.Controls.Add(this.radFrench);
             this.Controls.Add(this.radEnglish);
             this.Controls.Add(this.GenerateMRQ);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnBrowseQuebec999File);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.txtQuebec999File);
-            this.Controls.Add(this.RF10to11);
+            this.Controls.Add(this.btnRF23To24);
             this.Controls.Add(this.QuebecPrint999);
             this.Controls.Add(this.Send);
             this.Controls.Add(this.label3);
@@ -413,11 +413,11 @@ namespace Batch
             this.Controls.Add(this.radioButton1);
             this.Controls.Add(this.PrintAll);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.button3);
+            this.Controls.Add(this.btnBrowseTarget);
             this.Controls.Add(this.output);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.GenerateEDI);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnBrowseSource);
             this.Controls.Add(this.dirPath);
             this.Controls.Add(this.result);
             this.Controls.Add(this.expand);
@@ -437,12 +437,12 @@ namespace Batch
         #endregion
 
         private System.Windows.Forms.TextBox dirPath;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnBrowseSource;
         private System.Windows.Forms.Button GenerateEDI;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btnBrowseTarget;
         private System.Windows.Forms.TextBox output;
         private System.Windows.Forms.Button PrintAll;
         private System.Windows.Forms.RadioButton radioButton1;
@@ -451,20 +451,20 @@ namespace Batch
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button Send;
         private System.Windows.Forms.Button QuebecPrint999;
-        private System.Windows.Forms.Button RF10to11;
+        private System.Windows.Forms.Button btnRF23To24;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox txtQuebec999File;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnBrowseQuebec999File;
         private System.Windows.Forms.Button expand;
         private System.Windows.Forms.TextBox result;
         private System.Windows.Forms.Button GenerateMRQ;
         private System.Windows.Forms.RadioButton radFrench;
         private System.Windows.Forms.RadioButton radEnglish;
-        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button btnFixFileOpenIssue;
         private System.Windows.Forms.Button btnResetLicense;
-        private System.Windows.Forms.Button button5;
-        private System.Windows.Forms.Button button8;
-        private System.Windows.Forms.Button btn;
-        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Button btnT2RF18To19_1;
+        private System.Windows.Forms.Button btnRF24To25;
+        private System.Windows.Forms.Button btnRF22To23;
+        private System.Windows.Forms.Button btnRF17To18;
     }
 }

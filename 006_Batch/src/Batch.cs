@@ -19,7 +19,7 @@ namespace Batch
             QuebecPrint999.Enabled = false;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnBrowseSource_Click(object sender, EventArgs e)
         {
             // ShowDialog's result is not checked. Cancelling still copies SelectedPath, which is
             // the preset DotTaxFilesFolder, into the source box.
@@ -60,7 +60,7 @@ namespace Batch
             return big;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnBrowseTarget_Click(object sender, EventArgs e)
         {
             // Same as the source picker: cancelling fills the target box with DotTaxFilesFolder.
             folderBrowserDialog1.SelectedPath = OptionsMgr.DotTaxFilesFolder;
@@ -310,7 +310,7 @@ namespace Batch
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnBrowseQuebec999File_Click(object sender, EventArgs e)
         {
             var frm = new OpenFileDialog();
             frm.InitialDirectory = OptionsMgr.DotTaxFilesFolder;
@@ -371,7 +371,7 @@ namespace Batch
         /// Runs FixOpenIsse over the folder in groups of five, writing results to the target
         /// directory. Messages are collected in sbResult and logged to FileOpenFixIssueErrors.txt.
         /// </summary>
-        private void button4_Click(object sender, EventArgs e)
+        private void btnFixFileOpenIssue_Click(object sender, EventArgs e)
         {
             string dir = dirPath.Text;
             if (Directory.Exists(dir))
@@ -563,7 +563,7 @@ namespace Batch
         /// <summary>
         /// This handler is bound to the button labelled "RF 23 to 24" and calls RF23to24.
         /// </summary>
-        private void btnRF13To14_Click(object sender, EventArgs e)
+        private void btnRF23To24_Click(object sender, EventArgs e)
         {
             string dir = dirPath.Text;
             if (Directory.Exists(dir))
@@ -756,7 +756,7 @@ namespace Batch
         /// <summary>
         /// This handler is bound to the button labelled "RF 22 to 23" and calls RF22to23.
         /// </summary>
-        private void btnRF16To17_Click(object sender, EventArgs e)
+        private void btnRF22To23_Click(object sender, EventArgs e)
         {
             string dir = dirPath.Text;
             if (Directory.Exists(dir))
@@ -875,7 +875,7 @@ namespace Batch
         /// <summary>
         /// This handler is bound to the button labelled "T2-RF 18 to 19-1" and calls T2_RF18to19_1.
         /// </summary>
-        private void btnT2RF10To11_1_Click(object sender, EventArgs e)
+        private void btnT2RF18To19_1_Click(object sender, EventArgs e)
         {
             string dir = dirPath.Text;
             if (Directory.Exists(dir))
