@@ -321,56 +321,56 @@ namespace TaxElementsXml
 		/// </summary>
 		object ScriptInterface.IFlexTax.GetTPRaw(string page, string ele)
 		{
-			object obj = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
-			if (obj is TaxElements.TaxValue)
-				return ((TaxElements.TaxValue)obj).GetValueObject();
+			object value = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
+			if (value is TaxElements.TaxValue)
+				return ((TaxElements.TaxValue)value).GetValueObject();
 			else
-				return obj;
+				return value;
 		}
 
 		object ScriptInterface.IFlexTax.GetSPRaw(string page, string ele)
 		{
-			object obj = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
-			if (obj is TaxElements.TaxValue)
-				return ((TaxElements.TaxValue)obj).GetValueObject();
+			object value = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
+			if (value is TaxElements.TaxValue)
+				return ((TaxElements.TaxValue)value).GetValueObject();
 			else
-				return obj;
+				return value;
 		}
 
 		object ScriptInterface.IFlexTax.GetTP(string page, string ele)
 		{
-			object obj = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
-			if (obj is TaxElements.TaxValue)
-				return ((TaxElements.TaxValue)obj).GetValueObject();
+			object value = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
+			if (value is TaxElements.TaxValue)
+				return ((TaxElements.TaxValue)value).GetValueObject();
 			else
-				return obj;
+				return value;
 		}
 
 		object ScriptInterface.IFlexTax.GetSP(string page, string ele)
 		{
-			object obj = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
-			if (obj is TaxElements.TaxValue)
-				return ((TaxElements.TaxValue)obj).GetValueObject();
+			object value = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
+			if (value is TaxElements.TaxValue)
+				return ((TaxElements.TaxValue)value).GetValueObject();
 			else
-				return obj;
+				return value;
 		}
 
 		object ScriptInterface.IFlexTax.GetRelatedTP(string page, string ele)
 		{
-			object obj = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
-			if (obj is TaxElements.TaxValue)
-				return ((TaxElements.TaxValue)obj).GetValueObject();
+			object value = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
+			if (value is TaxElements.TaxValue)
+				return ((TaxElements.TaxValue)value).GetValueObject();
 			else
-				return obj;
+				return value;
 		}
 
 		object ScriptInterface.IFlexTax.GetRelatedSP(string page, string ele)
 		{
-			object obj = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
-			if (obj is TaxElements.TaxValue)
-				return ((TaxElements.TaxValue)obj).GetValueObject();
+			object value = ((ScriptInterface.IFlexTax)this).GetValue(page, ele);
+			if (value is TaxElements.TaxValue)
+				return ((TaxElements.TaxValue)value).GetValueObject();
 			else
-				return obj;
+				return value;
 		}
 
 		bool ScriptInterface.IFlexTax.IsTP()

@@ -90,13 +90,13 @@ namespace CodeGen
         private static string GetFormatString(Dictionary<string, string> formatProps, int max)
         {
             string str = "&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&&";
-            int num = 0;
+            int maxchars = 0;
             try
             {
                 // The FormatStrings constant is tried first, then the literal key
                 // "MaximumCharactersText", then the caller's default. For example,
                 // {"MaximumCharactersText":"9"} with max 20 gives nine ampersands.
-                num = formatProps.ContainsKey(FormatStrings.MaximumCharactersText) ? int.Parse(formatProps[FormatStrings.MaximumCharactersText]) :
+                maxchars = formatProps.ContainsKey(FormatStrings.MaximumCharactersText) ? int.Parse(formatProps[FormatStrings.MaximumCharactersText]) :
                         (formatProps.ContainsKey("MaximumCharactersText") ? int.Parse(formatProps["MaximumCharactersText"]) : max);
 
             }
@@ -107,10 +107,10 @@ namespace CodeGen
 
             // Returns a run of `max` ampersands, or of the count given by the
             // MaximumCharactersText property when present. If that value does not parse, the
-            // exception is swallowed and num stays 0, so the result is an empty string, not `max`
+            // exception is swallowed and maxchars stays 0, so the result is an empty string, not `max`
             // characters. A count above the literal's length, or a negative one, makes Substring
             // throw.
-            return str.Substring(0, num);
+            return str.Substring(0, maxchars);
         }
 
         /// <summary>

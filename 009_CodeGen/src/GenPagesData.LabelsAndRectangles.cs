@@ -599,12 +599,12 @@ namespace CodeGen
             {
                 usedfonts.Add(f);
             }
-            int num = usedfonts.IndexOf(f) + 1;
+            int index = usedfonts.IndexOf(f) + 1;
             if (!usedfontsXml.ContainsKey(fontxml))
             {
-                usedfontsXml[fontxml] = num;
+                usedfontsXml[fontxml] = index;
             }
-            return string.Format("TaxFonts.Font{0}", num);
+            return string.Format("TaxFonts.Font{0}", index);
         }
 
         private static string GetLabelText(string ele, string page)
@@ -893,12 +893,12 @@ namespace CodeGen
             {
                 usedcolors.Add(c);
             }
-            int num = usedcolors.IndexOf(c) + 1;
+            int index = usedcolors.IndexOf(c) + 1;
             if (!usedcolorsXml.ContainsKey(colorxml))
             {
-                usedcolorsXml[colorxml] = num;
+                usedcolorsXml[colorxml] = index;
             }
-            return string.Format("TaxColors.Color{0}", num);
+            return string.Format("TaxColors.Color{0}", index);
         }
 
         private static string GetCaptionFontForRect(Dictionary<string, string> props)
