@@ -465,8 +465,7 @@ namespace CGWeb
 			// The emitted call aggregates the referenced page using RefOpr ("def" when it is
 			// absent) and the generated <name>RefEle_<prop> method, then assigns the result to
 			// this element for the current multiple.
-			string code = string.Format("\t\t\tcontext.Assign({0}, {1}, context.CurrentMultiple(), context.Aggregate{2}({3}, {4}, {5}));", scriptpage, scriptele, sType, refpage, refop, localscript);
-			return code;
+			return string.Format("\t\t\tcontext.Assign({0}, {1}, context.CurrentMultiple(), context.Aggregate{2}({3}, {4}, {5}));", scriptpage, scriptele, sType, refpage, refop, localscript);
 		}
 		/// <summary>
 		/// For an aggregator, the translated script goes into a separate &lt;name&gt;RefEle method,

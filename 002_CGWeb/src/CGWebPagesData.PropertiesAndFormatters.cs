@@ -107,8 +107,7 @@ namespace CGWeb
             // at 1 in the order first seen, and identical parameters reuse it. For example, the
             // first Currency parameters give TaxFormats.Currency1, a second distinct set gives
             // Currency2, and a repeat of the first gives Currency1 again.
-            string formatvar = string.Format("{0}.{1}{2}", CGWeb.Form1.MakeClassName("TaxFormats"), formatname, formatid);
-            return formatvar;
+            return string.Format("{0}.{1}{2}", CGWeb.Form1.MakeClassName("TaxFormats"), formatname, formatid);
         }
 
         /// <summary>
@@ -959,8 +958,7 @@ namespace CGWeb
         {
             // The FormatStrings key wins over the plain "MaximumCharactersText" key, and p is used
             // only when both are absent. A non-numeric value throws.
-            int maxc = props.ContainsKey(FormatStrings.MaximumCharactersText) ? int.Parse(props[FormatStrings.MaximumCharactersText]) : props.ContainsKey("MaximumCharactersText") ? int.Parse(props["MaximumCharactersText"]) : p;
-            return maxc;
+            return props.ContainsKey(FormatStrings.MaximumCharactersText) ? int.Parse(props[FormatStrings.MaximumCharactersText]) : props.ContainsKey("MaximumCharactersText") ? int.Parse(props["MaximumCharactersText"]) : p;
         }
 
 

@@ -70,8 +70,7 @@ namespace TaxElementsXml
         }
         protected override TaxElements.TaxValue GetDefaultValue(Document doc, string province, string formName, string pageName, string elementName)
         {
-            TaxElements.TaxValue litems = ServiceContainer.FormManagerControl.GetDefaultValue(province, formName, pageName, elementName, NonResiProvince);
-            return litems;
+            return ServiceContainer.FormManagerControl.GetDefaultValue(province, formName, pageName, elementName, NonResiProvince);
         }
         /// <summary>
         /// Returns a new list of the constant names, so callers can change it without touching the

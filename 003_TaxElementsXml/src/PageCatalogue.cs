@@ -17,8 +17,7 @@ namespace TaxElementsXml
         {
             get 
             {
-                string path = GetProperty(BaseProperties.PageXMLfilePath);
-                return path;
+                return GetProperty(BaseProperties.PageXMLfilePath);
             }
         }
         

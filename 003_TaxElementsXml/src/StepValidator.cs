@@ -32,8 +32,7 @@ namespace TaxElementsXml
             {
                 try
                 {
-                    string result = MlgSupport.GetTextDef(((parentDoc as IScriptDocElement).Name), this.Name, BaseProperties.ErrorMessageText, string.Empty);
-                    return result;
+                    return MlgSupport.GetTextDef(((parentDoc as IScriptDocElement).Name), this.Name, BaseProperties.ErrorMessageText, string.Empty);
                 }
                 catch
                 {

@@ -127,8 +127,7 @@ namespace TaxElements
         {
             get
             {
-                IApplicationState appState = GetService(typeof(IApplicationState)) as IApplicationState;
-                return appState;
+                return GetService(typeof(IApplicationState)) as IApplicationState;
             }
         }
         void ApplicationState_LanguageChanged(object sender, EventArgs e)

@@ -342,8 +342,7 @@ namespace TaxElements
         {
             get
             {
-                string xmlPath = System.IO.Path.Combine(System.IO.Path.Combine(PackageRootPath, "Dialogs"), (this.Name + ".xml"));
-                return xmlPath;
+                return System.IO.Path.Combine(System.IO.Path.Combine(PackageRootPath, "Dialogs"), (this.Name + ".xml"));
             }
         }
 

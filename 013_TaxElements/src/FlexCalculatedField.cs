@@ -103,9 +103,7 @@ namespace TaxElements
 		{
 			get
 			{
-				IApplicationState appState = GetService(typeof(IApplicationState)) as IApplicationState;
-				
-				return appState;
+				return GetService(typeof(IApplicationState)) as IApplicationState;
 			}
 		}
 

@@ -86,8 +86,7 @@ namespace TaxElements {
         #region Zip two location
         IApplicationState ApplicationState {
             get {
-                IApplicationState state = GetService(typeof(IApplicationState)) as IApplicationState;
-                return state;
+                return GetService(typeof(IApplicationState)) as IApplicationState;
             }
         }
 

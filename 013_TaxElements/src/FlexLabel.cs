@@ -105,8 +105,7 @@ namespace TaxElements
             get
             {
 
-                IApplicationState appstate = this.GetService(typeof(IApplicationState)) as IApplicationState;
-                return appstate;
+                return this.GetService(typeof(IApplicationState)) as IApplicationState;
             }
         }
 

@@ -82,8 +82,7 @@ namespace TaxElements
             {
                 // Only the exact string "English" selects the English position. Any other value,
                 // including null, selects the French one.
-                bool bShowEn = Options.CurrentLanguage == "English";
-                return bShowEn;
+                return Options.CurrentLanguage == "English";
             }
         }
 

@@ -76,8 +76,7 @@ namespace TaxElements
         {
             get
             {
-                IApplicationState appS = GetService(typeof(IApplicationState)) as IApplicationState;
-                return appS;
+                return GetService(typeof(IApplicationState)) as IApplicationState;
             }
         }
 
@@ -98,8 +97,7 @@ namespace TaxElements
             {
                 // Only the exact string "English" selects English values. Any other value,
                 // including null, selects the French ones.
-                bool bEnglish = Options.CurrentLanguage == "English";
-                return bEnglish;
+                return Options.CurrentLanguage == "English";
             }
         }
 
@@ -249,8 +247,7 @@ namespace TaxElements
         {
             get
             {
-                string strType = "FlexRectangle";
-                return strType;
+                return "FlexRectangle";
             }
         }
 

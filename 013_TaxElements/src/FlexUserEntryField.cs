@@ -102,8 +102,7 @@ namespace TaxElements
         {
             get
             {
-                IApplicationState applicationState = GetService(typeof(IApplicationState)) as IApplicationState;
-                return applicationState;
+                return GetService(typeof(IApplicationState)) as IApplicationState;
             }
         }
 

@@ -81,8 +81,7 @@ namespace TaxElements
 
         public virtual NodeInfo GetGroupNode()
         {
-            NodeInfo ni = new NodeInfo(currentNode, constants);
-            return ni;
+            return new NodeInfo(currentNode, constants);
         }
 
         public virtual NodeInfo GetLeafNode()
@@ -147,8 +146,7 @@ namespace TaxElements
         /// </summary>
         public virtual List<NodeInfo> DoSearch(string text, SearchType st)
         {
-            List<NodeInfo> lst = new List<NodeInfo>();
-            return lst;
+            return new List<NodeInfo>();
         }
 
         public virtual NodeInfo SearchByName(string name)

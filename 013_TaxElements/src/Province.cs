@@ -70,16 +70,14 @@ namespace TaxElements
         {
             get
             {
-                string[] territories = new string[] { "Northwest Territories", "Nunavut", "Yukon" };
-                return territories;
+                return new string[] { "Northwest Territories", "Nunavut", "Yukon" };
             }
         }
 
         public static string[] Others
         {
             get {
-                string[] others = new string[] { "Non-Resident"};
-                return others;
+                return new string[] { "Non-Resident"};
             }
         }
 

@@ -154,8 +154,7 @@ namespace TaxElements
         {
             get
             {
-                GlobalValues vals = new GlobalValues(GetProperty("Constants"));
-                return vals;
+                return new GlobalValues(GetProperty("Constants"));
             }
             set { SetProperty("Constants", value.ToString()); }
         }

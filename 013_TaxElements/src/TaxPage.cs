@@ -289,8 +289,7 @@ namespace TaxElements
         {
             get
             {
-                FormManagerCtrlDesigner fmd = this.GetService(typeof(FormManagerCtrlDesigner)) as FormManagerCtrlDesigner;
-                return fmd;
+                return this.GetService(typeof(FormManagerCtrlDesigner)) as FormManagerCtrlDesigner;
             }
         }
         [DoNotSave]
@@ -563,8 +562,7 @@ namespace TaxElements
         {
             get
             {
-                IApplicationState appstate = this.GetService(typeof(IApplicationState)) as IApplicationState;
-                return appstate;
+                return this.GetService(typeof(IApplicationState)) as IApplicationState;
             }
         }
 

@@ -428,8 +428,7 @@ namespace TaxElements
 							// the step's help.
 							if (val != null)
 							{
-								FlexText ft = val as FlexText;
-								return ft;
+								return val as FlexText;
 							}
 						}
 					}

@@ -133,8 +133,7 @@ namespace FlexEdit
                 get
                 {
                     IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
-                    FlexTaxPage page = host.RootComponent as FlexTaxPage;
-                    return page;
+                    return host.RootComponent as FlexTaxPage;
                 }
             }
             private FlexDialog CurrentDialog
@@ -143,8 +142,7 @@ namespace FlexEdit
                 {
                     IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
 
-                    FlexDialog page = host.RootComponent as FlexDialog;
-                    return page;
+                    return host.RootComponent as FlexDialog;
                 }
             }
             private FlexTaxStep CurrentStep
@@ -153,16 +151,14 @@ namespace FlexEdit
                 {
                     IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
 
-                    FlexTaxStep page = host.RootComponent as FlexTaxStep;
-                    return page;
+                    return host.RootComponent as FlexTaxStep;
                 }
             }
             private GlobalValues Constants
             {
                 get
                 {
-                    GlobalValues values = (GlobalValues)GetService(typeof(GlobalValues));
-                    return values;
+                    return (GlobalValues)GetService(typeof(GlobalValues));
                 }
             }
             public override void ComponentAdding(ComponentEventArgs e)
@@ -458,24 +454,21 @@ namespace FlexEdit
         {
             get
             {
-                FlexTaxPage page = DesignerHost.RootComponent as FlexTaxPage;
-                return page;
+                return DesignerHost.RootComponent as FlexTaxPage;
             }
         }
         private FlexTaxStep CurrentStep
         {
             get
             {
-                FlexTaxStep page = DesignerHost.RootComponent as FlexTaxStep;
-                return page;
+                return DesignerHost.RootComponent as FlexTaxStep;
             }
         }
         private FlexDialog CurrentDialog
         {
             get
             {
-                FlexDialog page = DesignerHost.RootComponent as FlexDialog;
-                return page;
+                return DesignerHost.RootComponent as FlexDialog;
             }
         }
 
