@@ -154,7 +154,7 @@ namespace CodeGen
                         // The whole PDF is read into memory so the file handle closes before
                         // rendering starts.
                         byte[] buffer = new byte[reader.Length];
-                        reader.Read(buffer, 0, (int)buffer.Length);
+                        reader.Read(buffer, 0, buffer.Length);
                         pdfDoc = new Document(new BinaryReader(new MemoryStream(buffer)));
 
                     }
