@@ -873,7 +873,7 @@ namespace LanbeNor
 
         #endregion
 
-        #region Pension Optimization & Other Credit Optimization (Ref Mantis#11751)
+        #region Pension Optimization & Other Credit Optimization
         public bool CanOptimizePension()
         {
             if (this.CurrentActiveDocument != null)
