@@ -277,8 +277,7 @@ namespace MelriNex
 		{
 			string encodingHeader = "encoding=\"UTF-16\"?";
 			string newEncodingHeader = "encoding=\"UTF-8\"?";
-			string newData = responseData.Replace(encodingHeader, newEncodingHeader);
-			return newData;
+			return responseData.Replace(encodingHeader, newEncodingHeader);
 		}
 
 		/// <summary>
