@@ -47,8 +47,7 @@ namespace LanbeNor {
         /// </summary>
         private string GenBatchFileName() {
             string clTime = System.DateTime.Now.ToString("hhmmss");
-            string filePathName = System.IO.Path.Combine(OptionsMgr.DotTaxFilesFolder, string.Format("EFileBatch_{0}.ted", clTime)); 
-            return filePathName;
+            return System.IO.Path.Combine(OptionsMgr.DotTaxFilesFolder, string.Format("EFileBatch_{0}.ted", clTime));
         }
 
         /// <summary>

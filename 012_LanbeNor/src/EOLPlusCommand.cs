@@ -56,8 +56,7 @@ namespace LanbeNor
         private string GenBatchFileName()
         {
             string minStr = DateTime.Now.ToString("hhmmss");
-            string retPath = Path.Combine(OptionsMgr.DotTaxFilesFolder, String.Format("EOLPBatch_{0}.ted", minStr));
-            return retPath;
+            return Path.Combine(OptionsMgr.DotTaxFilesFolder, String.Format("EOLPBatch_{0}.ted", minStr));
         }
         /// <summary>
         /// Flow for a list of return files. The order of checks is: service opening date, batch

@@ -53,8 +53,7 @@ namespace LanbeNor
         private string GenBatchFileName()
         {
             string minStr = DateTime.Now.ToString("hhmmss");
-            string retPath = Path.Combine(OptionsMgr.DotTaxFilesFolder, String.Format("EOLPBatch_{0}.ted", minStr));
-            return retPath;
+            return Path.Combine(OptionsMgr.DotTaxFilesFolder, String.Format("EOLPBatch_{0}.ted", minStr));
         }
         private void HandleEOLPlusRequest(Dictionary<string, string> batchFiles)
         {

@@ -75,8 +75,7 @@ namespace LanbeNor
         private bool IsItForCancellation()
         {
             Document doc = main.CurrentActiveDocument;
-            bool request = doc.Get("AuthPaperData", "RC59XNoAns").GetBoolValue();
-            return request;
+            return doc.Get("AuthPaperData", "RC59XNoAns").GetBoolValue();
         }
         /// <summary>
         /// Order matters: both requests are prepared and saved before either is sent, and only one

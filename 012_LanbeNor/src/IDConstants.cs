@@ -381,8 +381,7 @@ namespace LanbeNor
             {
                 // The French text here names the spouse ("conjoint"), as the English
                 // text does.
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible." : "La province et le code postal inscrit dans l'adresse du conjoint ne sont pas compatibles.";
-                return errMsg;
+                return TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible." : "La province et le code postal inscrit dans l'adresse du conjoint ne sont pas compatibles.";
             }
         }
 
@@ -392,8 +391,7 @@ namespace LanbeNor
             {
                 // The French branch, like the English branch, points to the
                 // Spouse's tab.
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible. Go to Spouse's tab to correct the entry" : "La province et le code postal inscrit dans l'adresse du conjoint ne sont pas compatibles. Veuillez se rendre à la fenêtre ID sous l'onglet Conjoint pour corriger les entrées.";
-                return errMsg;
+                return TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Spouse's address are not compatible. Go to Spouse's tab to correct the entry" : "La province et le code postal inscrit dans l'adresse du conjoint ne sont pas compatibles. Veuillez se rendre à la fenêtre ID sous l'onglet Conjoint pour corriger les entrées.";
             }
         }
 
@@ -482,8 +480,7 @@ namespace LanbeNor
             get
             {
                 // Only the English text ends with the tab hint; the French text has none.
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "The zip code field is required if the selected country is the USA. For other countries,include the zip code \nin the street address field-Go to Taxpayer tab" : "Le champ du code postal est obligatoire si le pays sélectionné est les États-Unis. Pour les autres pays, indiquez le code postal dans le \n champ de l'adresse postale.";
-                return errMsg;
+                return TaxElements.OptionsMgr.IsEnglish ? "The zip code field is required if the selected country is the USA. For other countries,include the zip code \nin the street address field-Go to Taxpayer tab" : "Le champ du code postal est obligatoire si le pays sélectionné est les États-Unis. Pour les autres pays, indiquez le code postal dans le \n champ de l'adresse postale.";
             }
         }
 
@@ -491,8 +488,7 @@ namespace LanbeNor
         {
             get
             {
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "The zip code field is required if the selected country is the USA. For other countries,\n include the zip code \nin the street address field-Go to Spouse tab" : "Le champ du code postal est obligatoire si le pays sélectionné est les États-Unis. Pour les autres pays, indiquez le code postal dans le \nchamp de l'adresse postale.";
-                return errMsg;
+                return TaxElements.OptionsMgr.IsEnglish ? "The zip code field is required if the selected country is the USA. For other countries,\n include the zip code \nin the street address field-Go to Spouse tab" : "Le champ du code postal est obligatoire si le pays sélectionné est les États-Unis. Pour les autres pays, indiquez le code postal dans le \nchamp de l'adresse postale.";
             }
         }
 
@@ -500,8 +496,7 @@ namespace LanbeNor
         {
             get
             {
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Taxpayer's address are not compatible." : "La province et le code postal inscrit dans l'adresse du contribuable ne sont pas compatibles.";
-                return errMsg;
+                return TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Taxpayer's address are not compatible." : "La province et le code postal inscrit dans l'adresse du contribuable ne sont pas compatibles.";
             }
         }
 
@@ -509,8 +504,7 @@ namespace LanbeNor
         {
             get
             {
-                string errMsg = TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Taxpayer's address are not compatible. Go to Taxpayer's tab to correct the entry" : "La province et le code postal inscrit dans l'adresse du contribuable ne sont pas compatibles. Veuillez se rendre à la fenêtre ID sous l'onglet Contribuable pour corriger les entrées";
-                return errMsg;
+                return TaxElements.OptionsMgr.IsEnglish ? "Province and postal code entered in the Taxpayer's address are not compatible. Go to Taxpayer's tab to correct the entry" : "La province et le code postal inscrit dans l'adresse du contribuable ne sont pas compatibles. Veuillez se rendre à la fenêtre ID sous l'onglet Contribuable pour corriger les entrées";
             }
         }
  

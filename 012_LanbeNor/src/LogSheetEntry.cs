@@ -307,8 +307,7 @@ namespace LanbeNor
             // Zero means "no date" and is sent as empty text, matching what the reader returns for
             // a missing date.
             if (doubleDt == 0) return "";
-            string dateString = DateConversions.YearNoOfDaysToYYYYMMDD(doubleDt);
-            return dateString;
+            return DateConversions.YearNoOfDaysToYYYYMMDD(doubleDt);
         }
 
     }

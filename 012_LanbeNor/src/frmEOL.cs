@@ -524,8 +524,7 @@ namespace LanbeNor
             // "hhmmss" is a 12-hour clock with no date, so runs at 2:05:09 AM and PM both give
             // EOLPBatch_020509.ted, and File.CreateText overwrites the earlier file.
             string ms = String.Format("{0}", DateTime.Now.ToString("hhmmss"));
-            string retstr = Path.Combine(OptionsMgr.DotTaxFilesFolder, string.Format("EOLPBatch_{0}.ted", ms));
-            return retstr;
+            return Path.Combine(OptionsMgr.DotTaxFilesFolder, string.Format("EOLPBatch_{0}.ted", ms));
         }
 
         /// <summary>

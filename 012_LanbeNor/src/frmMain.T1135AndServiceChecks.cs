@@ -669,8 +669,7 @@ namespace LanbeNor
 
             // Province code "13" is the one these Quebec menus test for; every other code hides
             // them.
-            bool qcResident = CurrentActiveDocument.ProvinceCode == "13";
-            return qcResident;
+            return CurrentActiveDocument.ProvinceCode == "13";
         }
         private bool IsMRQReFileVisible(bool isEfile)
         {
@@ -692,8 +691,7 @@ namespace LanbeNor
             if (CurrentActiveDocument == null)
                 return false;
 
-            bool qcResident = CurrentActiveDocument.ProvinceCode == "13";
-            return qcResident;
+            return CurrentActiveDocument.ProvinceCode == "13";
         }
         
         private bool IsMRQEnabled()
@@ -701,8 +699,7 @@ namespace LanbeNor
             if (CurrentActiveDocument == null)
                 return false;
 
-            bool qcResident = CurrentActiveDocument.ProvinceCode == "13";
-            return qcResident;
+            return CurrentActiveDocument.ProvinceCode == "13";
         }
         private bool IsMRQReFileEnabled(bool isEfile)
         {

@@ -503,8 +503,7 @@ namespace LanbeNor
                 bool ABEDIStatusReceieved = tAlbERTAStatusReceived.GetStringValue().Length > 0;
                 if (ABEDIStatusReceieved)
                 {
-                    bool PrintAmendAB = currentDoc.Get("Amendment", "PrintAmendAB").GetBoolValue();
-                    return PrintAmendAB;
+                    return currentDoc.Get("Amendment", "PrintAmendAB").GetBoolValue();
                 }
                 else
                 {

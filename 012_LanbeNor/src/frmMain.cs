@@ -435,8 +435,7 @@ namespace LanbeNor
                 // that is not a TaxForm also gives null through the "as" cast.
                 if (formsTabCtrl != null && formsTabCtrl.SelectedIndex >= 0)
                 {
-                    TaxForm tf = formsTabCtrl.SelectedTab as TaxForm;
-                    return tf;
+                    return formsTabCtrl.SelectedTab as TaxForm;
                 }
                 else
                     return null;

@@ -580,8 +580,7 @@ namespace LanbeNor {
         private bool BooleanResult(TaxValue res, bool bDefault) {
             try {
 
-                bool bResult = res.GetBoolValue();
-                return bResult;
+                return res.GetBoolValue();
             }
             catch(Exception) {
             }

@@ -164,8 +164,7 @@ namespace LanbeNor.TDD
                 // Keep the XML escapes escaped, so the decoded text still parses as XML.
                 str = str.Replace("&amp;", "&amp;amp;").Replace("&lt;", "&amp;lt;").Replace("&gt;", "&amp;gt;");
             }
-            string ret = HttpUtility.HtmlDecode(str);
-            return ret;
+            return HttpUtility.HtmlDecode(str);
         }
 
         /// <summary>
@@ -260,8 +259,7 @@ namespace LanbeNor.TDD
             int idxEnd = source.IndexOf(endKey, idxStart);
             string vOrig = source.Substring(idxStart, idxEnd - idxStart);
             string newV = String.Format("{0}{1}", startKey, val);
-            string retVal = source.Replace(vOrig, newV);
-            return retVal;
+            return source.Replace(vOrig, newV);
 
         }
 

@@ -295,8 +295,7 @@ namespace LanbeNor.TDD
 
             string select = string.Format("//{0}", tddNodeType.ToString());
 
-            XmlNode xn = xmlNode.SelectSingleNode(select);            
-            return xn;
+            return xmlNode.SelectSingleNode(select);
         }
 
         private void AddItem(XmlNode xn)
@@ -335,8 +334,7 @@ namespace LanbeNor.TDD
             var xmlNode = xml.DocumentElement;
             string select = string.Format("//{0}TaxData/{0}IndividualIncomeTaxDataItem/{1}", efileToken, tddNodeType.ToString());
             
-            XmlNode xn = xmlNode.SelectSingleNode(select);
-            return xn;
+            return xmlNode.SelectSingleNode(select);
         }
 
         private void btnExit_Click(object sender, EventArgs e)

@@ -10,8 +10,7 @@ namespace LanbeNor.Updates
     {
         public static UpdateInfo GetUpdateInfo()
         {
-            UpdateInfo updInfo = new UpdateInfo();
-            return updInfo;
+            return new UpdateInfo();
         }
 
 
