@@ -400,12 +400,12 @@ namespace LanbeNor
             if (lstPrintFormat.SelectedItems.Count > 0)
             {
                 // selected object
-                TaxElements.PrintFormatData obj =
+                TaxElements.PrintFormatData selectedFormat =
                     GetPrintFormatObj(lstPrintFormat.SelectedItems[0].Text);
 
                 // The clone is taken before anything is removed, so a cut keeps the data after the
                 // original leaves the collection.
-                tempObj = obj.Clone();
+                tempObj = selectedFormat.Clone();
 
                 if (string.Compare(menuItemName, "copyMenuItem") == 0)
                     return;

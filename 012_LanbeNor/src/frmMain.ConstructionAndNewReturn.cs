@@ -82,8 +82,8 @@ namespace LanbeNor
                     System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom(assemblyPath);
 
                     Type t = assembly.GetType("TaxElementsXml.ObjectFactoryXml");
-                    var obj = Activator.CreateInstance(t) as IObjectFactory;
-                    ServiceContainer.AddService(typeof(IObjectFactory), obj);
+                    var objectFactory = Activator.CreateInstance(t) as IObjectFactory;
+                    ServiceContainer.AddService(typeof(IObjectFactory), objectFactory);
                 }
                 catch (System.Exception Ex)
                 {

@@ -678,7 +678,7 @@ namespace LanbeNor {
                 {
                     // This fetch throws if the selected tab has no controls. The empty catch then
                     // makes the click do nothing.
-                    object obj = tabCtrlReturns.SelectedTab.Controls[0];
+                    object firstControl = tabCtrlReturns.SelectedTab.Controls[0];
                     FormSelectedEventArgs args = new FormSelectedEventArgs();
                     args.FormIDs = new List<string>();
                     var jumpPage = CurrentActiveForm.FormJump;

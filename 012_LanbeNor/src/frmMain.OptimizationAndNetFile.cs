@@ -809,9 +809,9 @@ namespace LanbeNor
                                         netfileAttempts = netfileAttempts + 1;
                                         if (netfileAttempts > 1)
                                         {
-                                            string s = OptionsMgr.IsEnglish ? "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance." : "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance.";
-                                            string s1 = String.Format(s, netfileAttempts);
-                                            MessageBox.Show(s1, "LanbeNor", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                            string attemptMsgFormat = OptionsMgr.IsEnglish ? "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance." : "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance.";
+                                            string attemptMsg = String.Format(attemptMsgFormat, netfileAttempts);
+                                            MessageBox.Show(attemptMsg, "LanbeNor", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         }
                                         CurrentActiveDocument.SetAppSystemValue(OptionStrings.PreNetFileAttempts, netfileAttempts.ToString());
                                     }

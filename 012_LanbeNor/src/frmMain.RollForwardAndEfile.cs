@@ -572,23 +572,23 @@ namespace LanbeNor
                 bool isSelected;
                 // The refile checkbox confirms the refile form steps were done. Without it nothing
                 // is sent.
-                TaxValue T = CurrentActiveDocument.Get("ReFile", "ReFileChk");
-                isSelected = T.GetBoolValue();
+                TaxValue refileChk = CurrentActiveDocument.Get("ReFile", "ReFileChk");
+                isSelected = refileChk.GetBoolValue();
                 if (!isSelected)
                 {
-                    string str2 = (OptionsMgr.IsEnglish) ? "Please go to ReFILE form and complete Steps 1, 2 and 3." : "Veuillez vous rendre au formulaire ReTRANSMETTRE et compléter les étapes 1, 2 et 3.";
-                    TaxMessageBox.Show("", str2);
+                    string completeStepsMsg = (OptionsMgr.IsEnglish) ? "Please go to ReFILE form and complete Steps 1, 2 and 3." : "Veuillez vous rendre au formulaire ReTRANSMETTRE et compléter les étapes 1, 2 et 3.";
+                    TaxMessageBox.Show("", completeStepsMsg);
                     return;
                 }
                 // A line count of zero or less means no adjustment lines differ from the original
                 // filing, so there is nothing to send.
-                double d2 = CurrentActiveDocument.Get("QT1_ADJ3", "QLineCount").GetDoubleValue();
-                if (d2 <= 0)
+                double adjLineCount = CurrentActiveDocument.Get("QT1_ADJ3", "QLineCount").GetDoubleValue();
+                if (adjLineCount <= 0)
                 {
-                    string str1 = (OptionsMgr.IsEnglish) ? "There is nothing to ReFILE. All data same as original submission."
+                    string nothingToRefileMsg = (OptionsMgr.IsEnglish) ? "There is nothing to ReFILE. All data same as original submission."
                                    : "Il n'y a rien à reDÉPOSER. Toutes les données sont identiques à celles de la soumission originale.";
 
-                    TaxMessageBox.Show("", str1);
+                    TaxMessageBox.Show("", nothingToRefileMsg);
                     return;
                 }
                 // The provincial refile goes through the provincial transmit path. The federal
@@ -629,23 +629,23 @@ namespace LanbeNor
             {
 
                 bool isSelected;
-                TaxValue T = CurrentActiveDocument.Get("ReFile", "ReFileChk");
-                isSelected = T.GetBoolValue();
+                TaxValue refileChk = CurrentActiveDocument.Get("ReFile", "ReFileChk");
+                isSelected = refileChk.GetBoolValue();
                 if (!isSelected)
                 {
-                    string str2 = (OptionsMgr.IsEnglish) ? "Please go to ReFILE form and complete Steps 1, 2 and 3." : "Veuillez vous rendre au formulaire ReTRANSMETTRE et compléter les étapes 1, 2 et 3.";
-                    TaxMessageBox.Show("", str2);
+                    string completeStepsMsg = (OptionsMgr.IsEnglish) ? "Please go to ReFILE form and complete Steps 1, 2 and 3." : "Veuillez vous rendre au formulaire ReTRANSMETTRE et compléter les étapes 1, 2 et 3.";
+                    TaxMessageBox.Show("", completeStepsMsg);
                     return;
                 }
                 // These are the same checks as the provincial refile, but against the federal
                 // adjustment form's line count.
-                double d2 = CurrentActiveDocument.Get("T1_Adj3", "LineCount").GetDoubleValue();
-                if (d2 <= 0)
+                double adjLineCount = CurrentActiveDocument.Get("T1_Adj3", "LineCount").GetDoubleValue();
+                if (adjLineCount <= 0)
                 {
-                    string str1 = (OptionsMgr.IsEnglish) ? "There is nothing to ReFILE. All data same as original submission."
+                    string nothingToRefileMsg = (OptionsMgr.IsEnglish) ? "There is nothing to ReFILE. All data same as original submission."
                                    : "Il n'y a rien à reDÉPOSER. Toutes les données sont identiques à celles de la soumission originale.";
 
-                    TaxMessageBox.Show("", str1);
+                    TaxMessageBox.Show("", nothingToRefileMsg);
                     return;
                 }
                 eFileXMLToolStripMenuItem_Click(sender, e, true);

@@ -463,9 +463,9 @@ namespace LanbeNor {
                 // Any diagnostic at all stops the process, and no file is written.
                 if (diagCount > 0)
                 {
-                    string temp = "Generated Netfile XML file is not valid for transmission. Following errors occured" + Environment.NewLine + Environment.NewLine;
-                    temp += validator.Result;
-                    MessageBox.Show(temp, "LanbeNor", MessageBoxButtons.OK);
+                    string errorMsg = "Generated Netfile XML file is not valid for transmission. Following errors occured" + Environment.NewLine + Environment.NewLine;
+                    errorMsg += validator.Result;
+                    MessageBox.Show(errorMsg, "LanbeNor", MessageBoxButtons.OK);
                     return;
                 }
 
@@ -602,10 +602,10 @@ namespace LanbeNor {
             // This check runs before the Documents service is swapped, so returning here leaves
             // the service untouched.
             if(!File.Exists(fileName)) {
-                string s1 = Resources.GetLabelFromCode("frmMain.2620_1.Msg", "File ");
-                string s2 = Resources.GetLabelFromCode("frmMain.2620_2.Msg", " is missing.");
-                string se = Resources.GetLabelFromCode("frmMain.2620_3.Msg", "Error");
-                MessageBox.Show(s1 + fileName + s2, se, MessageBoxButtons.OK);
+                string msgStart = Resources.GetLabelFromCode("frmMain.2620_1.Msg", "File ");
+                string msgEnd = Resources.GetLabelFromCode("frmMain.2620_2.Msg", " is missing.");
+                string caption = Resources.GetLabelFromCode("frmMain.2620_3.Msg", "Error");
+                MessageBox.Show(msgStart + fileName + msgEnd, caption, MessageBoxButtons.OK);
                 return null;
             }
             ExecutionState.CreatingNewHostFromFile();
@@ -711,9 +711,9 @@ namespace LanbeNor {
                     fs.Dispose();
                 }
                 else {
-                    string s1 = Resources.GetLabelFromCode("frmMain.2631_1.Msg", " is not a valid file.");
-                    string se = Resources.GetLabelFromCode("Error", "Error");
-                    MessageBox.Show("File " + fileName + s1, se, MessageBoxButtons.OK);
+                    string msgEnd = Resources.GetLabelFromCode("frmMain.2631_1.Msg", " is not a valid file.");
+                    string caption = Resources.GetLabelFromCode("Error", "Error");
+                    MessageBox.Show("File " + fileName + msgEnd, caption, MessageBoxButtons.OK);
                 }
             }
             catch(Exception) {

@@ -82,52 +82,52 @@ namespace LanbeNor.Dialogs
 		private void InitLabelsForNetfile()
 		{
 			string formText		= "Netfile submission";
-			string text1		= "I have read the privacy notice related to the submission of " +
+			string checkBoxText		= "I have read the privacy notice related to the submission of " +
 									"my tax information to CRA, and I have read and agree with" +
 									" Netfile Terms and Conditions Obligations set out on the Netfile website:";
-			string button1		= "Continue";
-			string button2		= "Exit";
+			string continueText		= "Continue";
+			string exitText		= "Exit";
 
 
 			if (isFra)
 			{
 				formText		= "Transmission par  Impôtnet";
-				text1			= "J'ai lu l'avis de confidentialité relatif à la soumission de " +
+				checkBoxText			= "J'ai lu l'avis de confidentialité relatif à la soumission de " +
 									"mes renseignements fiscaux à l'ARC, et j'ai lu et j'accepte les " +
 									"obligations relatives aux modalités et conditions d’impôtnet " +
 									"énoncées sur le site Web d’impôtnet:";
-				button1			= "Continuer";
-				button2			= "Quitter";
+				continueText			= "Continuer";
+				exitText			= "Quitter";
 			}
 
 			this.Text				= formText;
-			chkBoxMain.Text			= text1;
-			btnContinue.Text		= button1;
-			btnExit.Text			= button2;
+			chkBoxMain.Text			= checkBoxText;
+			btnContinue.Text		= continueText;
+			btnExit.Text			= exitText;
 		}
 
 		private void InitLabelsForReFILE()
 		{
 			string formText		= "ReFILE submission";
-			string text1		= "I have read the Privacy Notice related to the submission of my tax information to" +
+			string checkBoxText		= "I have read the Privacy Notice related to the submission of my tax information to" +
 									" the CRA, and have read and agree with the ReFILE Terms and Conditions and legal obligations:";
-			string button1		= "Continue";
-			string button2		= "Exit";
+			string continueText		= "Continue";
+			string exitText		= "Exit";
 
 
 			if (isFra)
 			{
 				formText		= "Transmission par  ReFILE";
-				text1			= "J'ai lu la déclaration de confidentialité lié à la soumission de mes " +
+				checkBoxText			= "J'ai lu la déclaration de confidentialité lié à la soumission de mes " +
 									"renseignements fiscaux à l'Agence du revenu du Canada, et j'ai lu et j'accepte les conditions ReTRANSMETTRE et les obligations légales:";
-				button1			= "Continuer";
-				button2			= "Quitter";
+				continueText			= "Continuer";
+				exitText			= "Quitter";
 			}
 
 			this.Text				= formText;
-			chkBoxMain.Text			= text1;
-			btnContinue.Text		= button1;
-			btnExit.Text			= button2;
+			chkBoxMain.Text			= checkBoxText;
+			btnContinue.Text		= continueText;
+			btnExit.Text			= exitText;
 		}
 
 		private void InitMainLink()
