@@ -279,7 +279,7 @@ namespace LanbeNor
                     string tag = OptionsMgr.Language == "English" ? "Ouvrir une déclaration" : "Open Returns";
 
                     TreeNodeAdv nodeRetDocMgr = new TreeNodeAdv(txt);
-                    nodeRetDocMgr.Tag = (object)tag;
+                    nodeRetDocMgr.Tag = tag;
                     treeViewAdv1.Nodes.Add(nodeRetDocMgr);
                 }
                 // Every return node hangs under this single root.

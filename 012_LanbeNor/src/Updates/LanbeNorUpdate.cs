@@ -25,7 +25,7 @@ namespace LanbeNor.Updates
         private static void CallbackMethod(IAsyncResult ar)
         {
             // Retrieve the delegate.
-            System.Runtime.Remoting.Messaging.AsyncResult result = (System.Runtime.Remoting.Messaging.AsyncResult)(object)ar;
+            System.Runtime.Remoting.Messaging.AsyncResult result = (System.Runtime.Remoting.Messaging.AsyncResult)ar;
             AsyncMethodCaller caller = (AsyncMethodCaller)result.AsyncDelegate;
 
             // Retrieve the format string that was passed as state 
