@@ -168,7 +168,7 @@ namespace LanbeNor
             {
                 // True for user-defined formats. Predefined formats get a "View" label instead of
                 // "Edit" and cannot be deleted.
-                bool val1 = lstPrintFormat.SelectedItems[0].Group != lstPrintFormat.Groups[0];
+                bool isUserFormat = lstPrintFormat.SelectedItems[0].Group != lstPrintFormat.Groups[0];
 
                 string editFormatText =
                     TaxElements.Resources.GetLabelFromCode(
@@ -179,9 +179,9 @@ namespace LanbeNor
                                 "PrintFormatManager.designer.cs",
                                 "viewFormat", "View Format");
                 // Edit/View format
-                PrintFormatTaskBar.Items[1].Text = val1 ? editFormatText : viewFormatText;
+                PrintFormatTaskBar.Items[1].Text = isUserFormat ? editFormatText : viewFormatText;
                 // Delete Format
-                PrintFormatTaskBar.Items[2].Enabled = val1;
+                PrintFormatTaskBar.Items[2].Enabled = isUserFormat;
 
                 TaxElements.PrintFormatData pFormat =
                 GetPrintFormatObj(lstPrintFormat.SelectedItems[0].Text);

@@ -480,10 +480,10 @@ namespace LanbeNor
                             if (txRxTrans.soapResponse == null)
                                 return;
 
-                            bool ret1 = false;
-                            ret1 = EOLValidations.CheckIfSOAPFault(txRxTrans.soapResponse);
+                            bool isSoapFault = false;
+                            isSoapFault = EOLValidations.CheckIfSOAPFault(txRxTrans.soapResponse);
 
-                            if (ret1)
+                            if (isSoapFault)
                             {
                                 TaxMessageBox.Show("frmMain.2943_1.Msg", "Serious error detected in SOAP message, contact software developer", "LanbeNor", "LanbeNor");
                                 return;

@@ -406,11 +406,11 @@ namespace LanbeNor
 					}
 
 					string sin = idValues[ReturnElementsT2.BN];
-					string name2 = idValues[ReturnElementsT2.CompanyName];
+					string companyName = idValues[ReturnElementsT2.CompanyName];
 					// Tab text keeps at most the first 12 characters of the number; the full
 					// identity goes into the tooltip.
 					tabCtrlReturns.SelectedTab.Text = sin.Length > 12 ? sin.Substring(0, 12) : sin;
-					tabCtrlReturns.SelectedTab.ToolTipText = string.Format("{0} [{1}]", name2, doc.Sin);
+					tabCtrlReturns.SelectedTab.ToolTipText = string.Format("{0} [{1}]", companyName, doc.Sin);
 
 					string newProv = dialog.IDValues[ReturnElementsT2.Province];
 					TabControlAdv tab = CurrentFormsTabControl;

@@ -335,8 +335,8 @@ namespace LanbeNor
                     else
                     {
 
-                        TaxValue tv1 = doc.Get("TP1_D", "QFirst");
-                        bool isFirstReturn = tv1.GetBoolValue();
+                        TaxValue qFirstValue = doc.Get("TP1_D", "QFirst");
+                        bool isFirstReturn = qFirstValue.GetBoolValue();
                         string accessCode = "";
                         bool isChangeOfAddress = false;
 
@@ -612,10 +612,10 @@ namespace LanbeNor
                             return;
                         }
                         priorYearsAnswer = nDlg.priorYearsAnswer;
-                        TaxValue tv2 = doc.Get("FederalNetfile", "FirsttimeFiler_Yes");
+                        TaxValue firstTimeFilerValue = doc.Get("FederalNetfile", "FirsttimeFiler_Yes");
                         // The first-time filer answer comes from the stored field, not from the
                         // dialog, and is truncated to a short (1 means yes).
-                        isFirstReturnAnswer = (short)tv2.GetDoubleValue();
+                        isFirstReturnAnswer = (short)firstTimeFilerValue.GetDoubleValue();
                         balancePayAnswer = nDlg.balancePayAnswer;
                     }
 

@@ -179,8 +179,8 @@ namespace LanbeNor.Dialogs
 			string LabelBase2	= PriorYearLabelText();
 			string LabelBase3	= "I am filing an income tax return with CRA for the first time.";
 			string LabelBase6	= "You have balance due. Will you pay your balance due within the next five days?";
-			string button1		= "Continue";
-			string button2		= "Exit";
+			string continueText		= "Continue";
+			string exitText		= "Exit";
 			
 
 			if (isPro)
@@ -194,8 +194,8 @@ namespace LanbeNor.Dialogs
 				LabelBase1		= "Veuillez consulter les informations suivantes avant de soumettre votre déclaration de revenus.";
 				LabelBase3		= "Je dépose une déclaration de revenus avec l'ARC pour la première fois.";
 				LabelBase6		= "Vous avez un solde dû.  Payerez-vous votre solde dû dans les cinq prochains jours?";
-				button1			= "Continuer";
-				button2			= "Quitter";
+				continueText			= "Continuer";
+				exitText			= "Quitter";
 
 				if (isPro)
 				{
@@ -208,8 +208,8 @@ namespace LanbeNor.Dialogs
 			lblPriorYear.Text		= LabelBase2;
 			lblFirstTimeFiler.Text	= LabelBase3;
 			lblBalancePay.Text		= LabelBase6;
-			btnContinue.Text		= button1;
-			btnExit.Text			= button2;
+			btnContinue.Text		= continueText;
+			btnExit.Text			= exitText;
 
 		}
 

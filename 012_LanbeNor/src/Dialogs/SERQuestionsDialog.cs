@@ -60,8 +60,8 @@ namespace LanbeNor.Dialogs
             string labelMain = "Please review following information before you submit your return.";
             string labelCertify = string.Format("I certify that the information given on {0} is correct and complete, and that the appropriate third party electronic filing authorization form T2183, has been completed authorizing it’s submission.", formName);
             string labelBalance = "You have balance due. Will you pay your balance due within the next five days?";
-            string button1 = "Continue";
-            string button2 = "Exit";
+            string continueText = "Continue";
+            string exitText = "Exit";
 
             if (isFra)
             {
@@ -69,16 +69,16 @@ namespace LanbeNor.Dialogs
                 labelMain = "Veuillez consulter les informations suivantes avant de soumettre votre déclaration.";
                 labelCertify = "Je certifie que les informations fournies dans ce formulaire sont correctes et complètes, et que le formulaire d'autorisation de dépôt électronique par un tiers approprié T2183 a été rempli pour autoriser sa soumission.";
                 labelBalance = "Vous avez un solde dû.  Payerez-vous votre solde dû dans les cinq prochains jours?";
-                button1 = "Continuer";
-                button2 = "Quitter";
+                continueText = "Continuer";
+                exitText = "Quitter";
             }
 
             this.Text = Resources.GetLabelFromCode(file, "Text", formText);
             lblMain.Text = Resources.GetLabelFromCode(file, "lblMain", labelMain);
             lblCertify.Text = Resources.GetLabelFromCode(file, "lblCertify", labelCertify);
             lblBalancePay.Text = Resources.GetLabelFromCode(file, "lblBalancePay", labelBalance);
-            btnContinue.Text = Resources.GetLabelFromCode(file, "btnContinue", button1);
-            btnExit.Text = Resources.GetLabelFromCode(file, "btnExit", button2);
+            btnContinue.Text = Resources.GetLabelFromCode(file, "btnContinue", continueText);
+            btnExit.Text = Resources.GetLabelFromCode(file, "btnExit", exitText);
         }
 
         private void InitAnswerCombo()
