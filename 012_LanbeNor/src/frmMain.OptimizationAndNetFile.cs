@@ -335,8 +335,8 @@ namespace LanbeNor
                     else
                     {
 
-                        TaxValue tv1 = doc.Get("TP1_D", "QFirst");
-                        bool isFirstReturn = tv1.GetBoolValue();
+                        TaxValue qFirstValue = doc.Get("TP1_D", "QFirst");
+                        bool isFirstReturn = qFirstValue.GetBoolValue();
                         string accessCode = "";
                         bool isChangeOfAddress = false;
 
@@ -612,10 +612,10 @@ namespace LanbeNor
                             return;
                         }
                         priorYearsAnswer = nDlg.priorYearsAnswer;
-                        TaxValue tv2 = doc.Get("FederalNetfile", "FirsttimeFiler_Yes");
+                        TaxValue firstTimeFilerValue = doc.Get("FederalNetfile", "FirsttimeFiler_Yes");
                         // The first-time filer answer comes from the stored field, not from the
                         // dialog, and is truncated to a short (1 means yes).
-                        isFirstReturnAnswer = (short)tv2.GetDoubleValue();
+                        isFirstReturnAnswer = (short)firstTimeFilerValue.GetDoubleValue();
                         balancePayAnswer = nDlg.balancePayAnswer;
                     }
 
@@ -809,9 +809,9 @@ namespace LanbeNor
                                         netfileAttempts = netfileAttempts + 1;
                                         if (netfileAttempts > 1)
                                         {
-                                            string s = OptionsMgr.IsEnglish ? "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance." : "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance.";
-                                            string s1 = String.Format(s, netfileAttempts);
-                                            MessageBox.Show(s1, "LanbeNor", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                            string attemptMsgFormat = OptionsMgr.IsEnglish ? "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance." : "This is attempt no {0} to file this tax return. Your account will be locked after five unsuccessful attempts. After five failed attempts, you cannot electronically file your return with the CRA. If you encounter this error after your second attempt, call the CRA's tax and trust enquiries line at 1-800-959-8281 for assistance.";
+                                            string attemptMsg = String.Format(attemptMsgFormat, netfileAttempts);
+                                            MessageBox.Show(attemptMsg, "LanbeNor", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         }
                                         CurrentActiveDocument.SetAppSystemValue(OptionStrings.PreNetFileAttempts, netfileAttempts.ToString());
                                     }
