@@ -42,7 +42,7 @@ namespace TaxElements
         private string CheckIfPEproblem(string consName)
         {
             string val = string.Empty;
-            string PE = consName.Substring(2, 2); //bug 126821 PE goes into 2005 but PEI should go in 2006
+            string PE = consName.Substring(2, 2); //PE goes into 2005 but PEI should go in 2006
             if (PE == "PE")
             {
                 StringBuilder constantName = new StringBuilder(consName);
@@ -87,7 +87,6 @@ namespace TaxElements
                 }
             }
 
-            // bug14326
             try
             {
                 // An empty option or one that fails to parse gives 0 rather than an exception.
@@ -139,7 +138,7 @@ namespace TaxElements
         {
             // Tries the other casing of the linked-return key when the given one is absent,
             // because dictionary keys are case-sensitive.
-            if (constantName.ToLower() == "islinkedreturn" && !appConstantColl.ContainsKey(constantName))        // bug133803
+            if (constantName.ToLower() == "islinkedreturn" && !appConstantColl.ContainsKey(constantName))
             {
                 if (constantName == "IsLinkedReturn")
                     constantName = "islinkedreturn";

@@ -63,7 +63,6 @@ namespace TaxElements
             scriptexecutedelegate = sed;
         }
  
-        //bug 152227
         public virtual string GetTextValue(Document document)
         {
             switch (this.Type)
@@ -134,7 +133,7 @@ namespace TaxElements
                     }
                 // A missing or unparsable option falls through to break and returns 0.
                 case "UserOption":
-                    // bug14326 - String.Empty is not returned if Option Mgr has 0 value. return double.parse value
+                    // String.Empty is not returned if Option Mgr has 0 value. return double.parse value
                     try
                     {
                         return double.Parse(OptionsMgr.GetAppConstantValFromOptions(name));

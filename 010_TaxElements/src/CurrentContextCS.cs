@@ -1357,7 +1357,6 @@ namespace TaxElements
 
 			try
 			{
-				// BUG FIX NO. 4702
 				if (start > 0)
 				{
 					start--;
@@ -1736,7 +1735,7 @@ namespace TaxElements
 
 				}				
 			}
-			// Deal with decimal format - Bug 6188
+			// Deal with decimal format
 			if ( sum < 0.0000001M && sum > -0.0000001M )
 				sum = 0.00M;
 			// Results within 0.0000001 of zero become 0, and those just under 1 (above 0.999999)

@@ -1108,7 +1108,7 @@ namespace TaxElements
         {
             // Section A
             // LanbeNorsUser sould determine the pension sharing when using optiomization.
-            // LanbeNorsUser should figure out who is declaring this part. Bug 813726
+            // LanbeNorsUser should figure out who is declaring this part.
             // [24/03/2014]
             if (false == SpouseDocument.TpSharingPension && false == TaxpayerDocument.TpSharingPension)
             {

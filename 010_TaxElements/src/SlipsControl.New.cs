@@ -303,7 +303,7 @@ namespace TaxElements
                 }
             }
 
-            //#190062 -- removed existing controls
+            // removed existing controls
             xpTaskBar1.Controls.Clear();
             // A group box is added only when it has items, so a return with no Quebec slips shows
             // only the general box.
@@ -329,7 +329,7 @@ namespace TaxElements
             // a time.
             quebecTaskBar.CollapseContent();
 
-            //#190062 - Open the first control of the dictionary by default if it not null.
+            // Open the first control of the dictionary by default if it not null.
             foreach (string s in nameToSlip.Keys)
             {
                 if (nameToSlip[s] != null)
