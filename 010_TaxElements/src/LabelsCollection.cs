@@ -21,8 +21,8 @@ namespace TaxElements
         {
             try
             {
-                string[] array;
-                string[] array2;
+                string[] fields;
+                string[] labelParts;
 
                 // Climbs three levels above the startup folder, so the file must sit in
                 // TaxElements\Preferences relative to that root.
@@ -32,57 +32,57 @@ namespace TaxElements
                 // Any failure here or below, such as a missing file or a line without '*' or '#',
                 // is swallowed by the empty catch, leaving whatever was loaded up to that point.
                 System.IO.StreamReader streamReader = new System.IO.StreamReader(projectRoot);
-                System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> vDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
-                bool flag = true;
-                string text = string.Empty;
+                System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> eleToLabels = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+                bool sameFile = true;
+                string prevFileName = string.Empty;
                 while (streamReader.Peek() != -1)
                 {
-                    string text2 = streamReader.ReadLine();
-                    string text3 = text2;
-                    char[] array3 = new char[]
+                    string readLine = streamReader.ReadLine();
+                    string line = readLine;
+                    char[] fieldSeparators = new char[]
 					{
 						'*'
 					};
                     // Each line reads "file*element*English#French": field 0 is the file, field 1
                     // the element, and the last field holds the two labels split on '#'.
-                    array = (text3.Split(array3));
+                    fields = (line.Split(fieldSeparators));
 
-                    string text5 = array[array.Length - 1];
-                    char[] array5 = new char[]
+                    string labelField = fields[fields.Length - 1];
+                    char[] labelSeparators = new char[]
 					{
 						'#'
 					};
-                    array2 = (text5.Split(array5));
-                    // flag is false only on the first line of a new file name, so the inner
+                    labelParts = (labelField.Split(labelSeparators));
+                    // sameFile is false only on the first line of a new file name, so the inner
                     // dictionary is stored into the map once per run of consecutive lines for that
                     // file.
-                    if (array[0] != text)
+                    if (fields[0] != prevFileName)
                     {
-                        flag = false;
-                        text = array[0];
+                        sameFile = false;
+                        prevFileName = fields[0];
                     }
                     else
                     {
-                        flag = true;
+                        sameFile = true;
                     }
 
-                    System.Collections.Generic.Dictionary<string, string> vDictionary2 = new System.Collections.Generic.Dictionary<string, string>();
-                    vDictionary2["English"] = array2[0];
-                    vDictionary2["French"] = array2[1];
+                    System.Collections.Generic.Dictionary<string, string> labels = new System.Collections.Generic.Dictionary<string, string>();
+                    labels["English"] = labelParts[0];
+                    labels["French"] = labelParts[1];
                     // A fresh inner dictionary starts only for a file not yet in the map; lines
                     // for a known file keep adding to that file's one.
-                    if (!this.fileToEleToLabels.ContainsKey(array[0]))
+                    if (!this.fileToEleToLabels.ContainsKey(fields[0]))
                     {
-                        vDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+                        eleToLabels = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
                     }
                     else
                     {
-                        vDictionary = this.fileToEleToLabels[array[0]];
+                        eleToLabels = this.fileToEleToLabels[fields[0]];
                     }
-                    vDictionary[array[1]] = vDictionary2;
-                    if (!flag)
+                    eleToLabels[fields[1]] = labels;
+                    if (!sameFile)
                     {
-                        this.fileToEleToLabels[array[0]] = vDictionary;
+                        this.fileToEleToLabels[fields[0]] = eleToLabels;
                     }
                 }
                 streamReader.Close();

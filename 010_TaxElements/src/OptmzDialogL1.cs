@@ -197,14 +197,14 @@ namespace TaxElements
 			OptimizationLineL optimizationLineL = this.currOpmzLine;
 			if (optimizationLineL != null)
 			{
-				decimal num = 0m;
-				decimal num2 = 0m;
+				decimal tpSuggested = 0m;
+				decimal spSuggested = 0m;
 				// Unparseable text counts as 0. The values are stored unchecked, because
 				// Validating has already vetted them.
-				decimal.TryParse(this.txtTPSug.Text, out num);
-				decimal.TryParse(this.txtSPSug.Text, out num2);
-				optimizationLineL.OptmzLineTP.Suggested = num;
-				optimizationLineL.OptmzLineSP.Suggested = num2;
+				decimal.TryParse(this.txtTPSug.Text, out tpSuggested);
+				decimal.TryParse(this.txtSPSug.Text, out spSuggested);
+				optimizationLineL.OptmzLineTP.Suggested = tpSuggested;
+				optimizationLineL.OptmzLineSP.Suggested = spSuggested;
 				// Skip never reaches this call, so a skipped line keeps its original values.
 				optimizationLineL.FinalizeLineWithOptimizationFlag(true);
 			}
@@ -272,16 +272,16 @@ namespace TaxElements
 				txtSPSug = this.txtTPSug;
 				txtSPCfd = this.txtTPCfd;
 			}
-			decimal num = 0m;
-			decimal num2 = 0m;
-			decimal num3 = 0m;
+			decimal tpAvailable = 0m;
+			decimal spAvailable = 0m;
+			decimal tpSuggested = 0m;
 			this.tpCfd = 0m;
 			this.spCfd = 0m;
-			decimal num4 = 0m;
-			decimal.TryParse(txtTPAvl.Text, out num);
-			decimal.TryParse(txtTPSug.Text, out num3);
-			decimal.TryParse(txtSPSug.Text, out num4);
-			decimal.TryParse(txtSPAvl.Text, out num2);
+			decimal spSuggested = 0m;
+			decimal.TryParse(txtTPAvl.Text, out tpAvailable);
+			decimal.TryParse(txtTPSug.Text, out tpSuggested);
+			decimal.TryParse(txtSPSug.Text, out spSuggested);
+			decimal.TryParse(txtSPAvl.Text, out spAvailable);
 			decimal.TryParse(txtTPCfd.Text, out this.prevTPCfd);
 			decimal.TryParse(txtSPCfd.Text, out this.prevSPCfd);
 			if (this.isSplittable)
@@ -290,9 +290,9 @@ namespace TaxElements
 				// pair may not exceed the combined available amount. For example, with 100 and 50
 				// available, claims of 120 and 20 pass (140 is not above 150), but 120 and 40
 				// fail.
-				if (num3 + num4 > num + num2 || num3 < 0m)
+				if (tpSuggested + spSuggested > tpAvailable + spAvailable || tpSuggested < 0m)
 				{
-					if (num3 < 0m)
+					if (tpSuggested < 0m)
 					{
 						this.FlashErrorAndUndo(txtTPSug, true);
 					}
@@ -303,29 +303,29 @@ namespace TaxElements
 					// Cancelling keeps focus in the claim box after the text has been reverted.
 					e.Cancel = true;
 				}
-				else if (num3 > num)
+				else if (tpSuggested > tpAvailable)
 				{
 					this.tpCfd = 0m;
-					decimal num5 = num3 - num;
-					this.spCfd = num2 - num4 - num5;
+					decimal tpExcess = tpSuggested - tpAvailable;
+					this.spCfd = spAvailable - spSuggested - tpExcess;
 				}
 				else
 				{
-					decimal d = 0m;
-					if (num4 > num2)
+					decimal spExcess = 0m;
+					if (spSuggested > spAvailable)
 					{
-						d = num4 - num2;
+						spExcess = spSuggested - spAvailable;
 					}
 					else
 					{
-						this.spCfd = num2 - num4;
+						this.spCfd = spAvailable - spSuggested;
 					}
-					this.tpCfd = num - num3 - d;
+					this.tpCfd = tpAvailable - tpSuggested - spExcess;
 				}
 			}
-			else if (num3 > num || num3 < 0m)
+			else if (tpSuggested > tpAvailable || tpSuggested < 0m)
 			{
-				if (num3 < 0m)
+				if (tpSuggested < 0m)
 				{
 					this.FlashErrorAndUndo(txtTPSug, true);
 				}
@@ -337,7 +337,7 @@ namespace TaxElements
 			}
 			else
 			{
-				this.tpCfd = num - num3;
+				this.tpCfd = tpAvailable - tpSuggested;
 				this.spCfd = this.prevSPCfd;
 			}
 			txtTPCfd.Text = this.tpCfd.ToString(this.nFormat);
@@ -348,8 +348,8 @@ namespace TaxElements
 		{
 			// Only digits and control keys are accepted, so a claim cannot be typed with a sign or
 			// a decimal point. A negative value can only come from the loaded suggestion.
-			bool flag = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
-			e.Handled = flag;
+			bool rejectKey = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+			e.Handled = rejectKey;
 			// Enter runs form validation, so the carry-forward figures refresh without moving
 			// focus away.
 			if (e.KeyChar == '\r')
@@ -360,8 +360,8 @@ namespace TaxElements
 
 		private void txtSPSug_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool flag = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
-			e.Handled = flag;
+			bool rejectKey = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+			e.Handled = rejectKey;
 			if (e.KeyChar == '\r')
 			{
 				base.Validate();

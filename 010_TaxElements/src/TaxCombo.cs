@@ -171,10 +171,10 @@ namespace TaxElements
 								{
 									// With dispIndex not 0, q is 1, so field k goes to column k-1,
 									// matching the dropped value field.
-									int num = 8 * lvItems[k-q].Length + 100;
-									if (num > listView1.Columns[k-q].Width)
+									int columnWidth = 8 * lvItems[k-q].Length + 100;
+									if (columnWidth > listView1.Columns[k-q].Width)
 									{
-										listView1.Columns[k-q].Width = num;
+										listView1.Columns[k-q].Width = columnWidth;
 									}
 								}
 							}
@@ -317,16 +317,16 @@ namespace TaxElements
 			{
 				return string.Empty;
 			}
-			string text1 = text;
+			string itemText = text;
 			
-			string[] array = text1.Split(new string[]{"#"}, StringSplitOptions.None);
-			string text2 = array[array.Length - 1];
+			string[] hashParts = itemText.Split(new string[]{"#"}, StringSplitOptions.None);
+			string fieldList = hashParts[hashParts.Length - 1];
 			
-			string[] array2 = text2.Split(new string[]{"\", \""}, StringSplitOptions.None);
-		 	if (array2.Length > this.DisplayIndex)
+			string[] fields = fieldList.Split(new string[]{"\", \""}, StringSplitOptions.None);
+		 	if (fields.Length > this.DisplayIndex)
 		 	{
-		 		array2[this.DisplayIndex] = array2[this.DisplayIndex].Replace("\"","").Trim();
-		 		return array2[this.DisplayIndex];
+		 		fields[this.DisplayIndex] = fields[this.DisplayIndex].Replace("\"","").Trim();
+		 		return fields[this.DisplayIndex];
 		 	}
 		 	return text;
 		}
@@ -340,16 +340,16 @@ namespace TaxElements
 			{
 				return string.Empty;
 			}
-			string text1 = text;
+			string itemText = text;
 			
-			string[] array = text1.Split(new string[]{"#"}, StringSplitOptions.None);
-			string text2 = array[array.Length - 1];
+			string[] hashParts = itemText.Split(new string[]{"#"}, StringSplitOptions.None);
+			string fieldList = hashParts[hashParts.Length - 1];
 			
-			string[] array2 = text2.Split(new string[]{"\", \""}, StringSplitOptions.None);
-		 	if (array2.Length > this.DisplayIndex - 1)
+			string[] fields = fieldList.Split(new string[]{"\", \""}, StringSplitOptions.None);
+		 	if (fields.Length > this.DisplayIndex - 1)
 		 	{
-		 		array2[this.DisplayIndex] = array2[this.DisplayIndex -1].Replace("\"","").Trim();
-		 		return array2[this.DisplayIndex];
+		 		fields[this.DisplayIndex] = fields[this.DisplayIndex -1].Replace("\"","").Trim();
+		 		return fields[this.DisplayIndex];
 		 	}
 		 	return text;
 		}		
