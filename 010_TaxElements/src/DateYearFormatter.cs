@@ -36,17 +36,17 @@ namespace TaxElements
             // fails.
             int firstyr = 1800;
             int lastyr = OptionsMgr.YOR;
-            int num = 0;
+            int year = 0;
             try
             {
-                num = int.Parse(value.GetStringValue());
+                year = int.Parse(value.GetStringValue());
             }
             catch (System.Exception)
             {
                 this.errors.Add("Not a valid year");
                 return false;
             }
-            if (num < firstyr || num > lastyr)
+            if (year < firstyr || year > lastyr)
             {
                 this.errors.Add(string.Format("Out of Range {0}-{1}", firstyr, lastyr));
                 return false;
@@ -87,18 +87,18 @@ namespace TaxElements
                 decimal retVal = decimal.Parse(value);
                 int firstyr = 1800;
                 int lastyr = OptionsMgr.YOR;
-                int num = 0;
+                int year = 0;
                 try
                 {
                     // A decimal-to-int cast drops the fraction, so 2019.7 is checked as 2019 but
                     // stored as 2019.7.
-                    num = (int)retVal;
+                    year = (int)retVal;
                 }
                 catch (System.Exception)
                 {
                     return TaxValue.NullValue;
                 }
-                if (num < firstyr || num > lastyr)
+                if (year < firstyr || year > lastyr)
                 {
                     return TaxValue.NullValue;
                 }
@@ -139,12 +139,12 @@ namespace TaxElements
         string IFormatter.DisplayableValue(TaxValue taxValue, bool pdfBack)
         {
             // Fractions are dropped for display, and zero or null shows as blank.
-            int num = (int)taxValue.GetDecimalValue();
-            if (num == 0)
+            int year = (int)taxValue.GetDecimalValue();
+            if (year == 0)
             {
                 return "";
             }
-            return num.ToString();
+            return year.ToString();
         }
     }
 }

@@ -184,7 +184,7 @@ namespace TaxElements
 
 		internal bool IsPageValid(ref int dec)
 		{
-			bool flag = false;
+			bool valueEntered = false;
 			foreach (IDocElement d in innerElements.Values)
 			{
 				BaseDocElement bd = d as BaseDocElement;
@@ -193,14 +193,14 @@ namespace TaxElements
 					// dec counts the data-entry fields examined before the first one that has a
 					// value. Scanning stops at that first entered field.
 					dec++;
-					flag = d.IsValueEntered(Name, this.InstanceID, d.Name, true);
-					if (flag)
+					valueEntered = d.IsValueEntered(Name, this.InstanceID, d.Name, true);
+					if (valueEntered)
 					{
 						break;
 					}
 			}
 			}
-			return flag;
+			return valueEntered;
 		}
 
 		public virtual string ValidityCell
@@ -378,7 +378,7 @@ namespace TaxElements
 			}
 			printtable.PageMargins = new PageMargins(0);
 			bool printHeader = !this.IsQuebecReturn;
-			bool flag = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || OptionsMgr.PrintFooterOption);
+			bool printFooter = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || OptionsMgr.PrintFooterOption);
 			Color white = Color.White;
 			Size empty = new Size();
 			bool ppflag = false;
@@ -386,7 +386,7 @@ namespace TaxElements
 			if (this.BackGroundImage == null)
 			{
 				printtable.IsTherePDFBackGroud = false;
-				printtable.PageStart(white, printHeader, flag, OptionsMgr.IsApproved);
+				printtable.PageStart(white, printHeader, printFooter, OptionsMgr.IsApproved);
 			}
 			else
 			{
@@ -395,7 +395,7 @@ namespace TaxElements
 					if (this.BackGroundImage.Image != null)
 					{
 						this.BackGroundImage.DrawImage(printtable.Graphics);
-						printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, flag, OptionsMgr.IsApproved, BackGroundImage.Image.Size);
+						printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, printFooter, OptionsMgr.IsApproved, BackGroundImage.Image.Size);
 						empty = this.BackGroundImage.Image.Size;
 					}
 				}
@@ -496,14 +496,14 @@ namespace TaxElements
 				printtable.PageMargins = new PageMargins(0);
 				 
 				bool printHeader = !this.IsQuebecReturn;
-				bool flag = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || OptionsMgr.PrintFooterOption);
+				bool printFooter = !(this.Name == "QCRemittance") && (this.IsQuebecReturn || OptionsMgr.PrintFooterOption);
 				Color white = Color.White;
 				Size empty = new Size();
 				bool ppflag = false;
 				if (BackGroundImage == null)
 				{
 					printtable.IsTherePDFBackGroud = false;
-					printtable.PageStart(white, printHeader, flag, OptionsMgr.IsApproved);
+					printtable.PageStart(white, printHeader, printFooter, OptionsMgr.IsApproved);
 				}
 				else
 				{
@@ -518,7 +518,7 @@ namespace TaxElements
 							GraphicsState currentstate = printtable.Graphics.Save();
 							BackGroundImage.DrawImage(printtable.Graphics);
 							printtable.Graphics.Restore(currentstate);
-							printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, flag, OptionsMgr.IsApproved, BackGroundImage.Image.Size);
+							printtable.PageStart(null, ImageDrawSize.ActualSize, printHeader, printFooter, OptionsMgr.IsApproved, BackGroundImage.Image.Size);
 							empty = this.BackGroundImage.Image.Size;
 						}
 					}
@@ -527,7 +527,7 @@ namespace TaxElements
 						// With no Graphics (such as a PDF target), the background comes from a
 						// page of the source PDF. PageStart returns that page's size, which is
 						// then passed to PaintMe the same way the bitmap size is.
-						empty = printtable.PageStart(this.BackGroundImage.GetPdfFileName(), this.BackGroundImage.ImgaeIndex(), printHeader, flag, OptionsMgr.IsApproved);
+						empty = printtable.PageStart(this.BackGroundImage.GetPdfFileName(), this.BackGroundImage.ImgaeIndex(), printHeader, printFooter, OptionsMgr.IsApproved);
 					}
 					ppflag = true;
 				}

@@ -27,67 +27,67 @@ namespace TaxElements.Mapping.AFR_WS.TP1.Response
 				// fetched.
 				xmlDocument.XmlResolver = null;
 				xmlDocument.LoadXml(responseData);
-				string xPath = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='Fault']/*[local-name()='Role']";
-				string xPath2 = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='Fault']/*[local-name()='Reason']/*[local-name()='Text']";
-				string xPath3 = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='Fault']/*[local-name()='Detail']/*[local-name()='policyResult']";
-				XmlNode xmlNode = xmlDocument.SelectSingleNode(xPath);
-				XmlNode xmlNode2 = xmlDocument.SelectSingleNode(xPath2);
-				XmlNode xmlNode3 = xmlDocument.SelectSingleNode(xPath3);
+				string rolePath = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='Fault']/*[local-name()='Role']";
+				string reasonPath = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='Fault']/*[local-name()='Reason']/*[local-name()='Text']";
+				string policyResultPath = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='Fault']/*[local-name()='Detail']/*[local-name()='policyResult']";
+				XmlNode roleNode = xmlDocument.SelectSingleNode(rolePath);
+				XmlNode reasonNode = xmlDocument.SelectSingleNode(reasonPath);
+				XmlNode policyResultNode = xmlDocument.SelectSingleNode(policyResultPath);
 				// Fault parts that are missing become empty text, so a fault with no Role, Reason
 				// or policyResult still gives a message.
-				XmlNode xmlNode4 = ((xmlNode3 != null) ? xmlNode3.Attributes.GetNamedItem("status") : null);
-				string text = "";
-				if (xmlNode != null)
+				XmlNode statusNode = ((policyResultNode != null) ? policyResultNode.Attributes.GetNamedItem("status") : null);
+				string roleText = "";
+				if (roleNode != null)
 				{
-					text = string.Format("Role: {0}", xmlNode.InnerText);
+					roleText = string.Format("Role: {0}", roleNode.InnerText);
 				}
-				string text2 = ((xmlNode2 == null) ? "" : xmlNode2.InnerText);
-				string text3 = ((xmlNode4 == null) ? "" : xmlNode4.InnerText);
-				wSResponse.ExceptionMessage = string.Format("Fault Message received :{0}{0}{1}{0}{0}{2} {3}", Environment.NewLine, text, text2, text3);
+				string reasonText = ((reasonNode == null) ? "" : reasonNode.InnerText);
+				string statusText = ((statusNode == null) ? "" : statusNode.InnerText);
+				wSResponse.ExceptionMessage = string.Format("Fault Message received :{0}{0}{1}{0}{0}{2} {3}", Environment.NewLine, roleText, reasonText, statusText);
 				return wSResponse;
 			}
-			string text4 = TaxElements.Mapping.AFR_WS.Response.ResponseUtils.XMLNodeForName(txpNamespaceNodeName, responseData);
-			if (!string.IsNullOrEmpty(text4))
+			string resultXml = TaxElements.Mapping.AFR_WS.Response.ResponseUtils.XMLNodeForName(txpNamespaceNodeName, responseData);
+			if (!string.IsNullOrEmpty(resultXml))
 			{
-				text4 = RemoveNameSpacePrefixes(text4);
+				resultXml = RemoveNameSpacePrefixes(resultXml);
 				// Renaming the default-namespace attribute leaves the elements in no namespace, so
 				// the plain XPaths below can match them.
-				text4 = text4.Replace(" xmlns=\"", " whocares=\"");
-				XmlDocument xmlDocument2 = new XmlDocument();
-				xmlDocument2.XmlResolver = null;
-				xmlDocument2.LoadXml(text4);
-				System.Xml.XmlElement documentElement = xmlDocument2.DocumentElement;
+				resultXml = resultXml.Replace(" xmlns=\"", " whocares=\"");
+				XmlDocument resultDocument = new XmlDocument();
+				resultDocument.XmlResolver = null;
+				resultDocument.LoadXml(resultXml);
+				System.Xml.XmlElement documentElement = resultDocument.DocumentElement;
 				if (documentElement != null)
 				{
-					XmlNode xmlNode5 = documentElement.SelectSingleNode(string.Format("/{0}/ListeMessages/Message/CodeMessage", txpNamespaceNodeName));
-					if (xmlNode5 != null)
+					XmlNode codeNode = documentElement.SelectSingleNode(string.Format("/{0}/ListeMessages/Message/CodeMessage", txpNamespaceNodeName));
+					if (codeNode != null)
 					{
-						string text5 = (OptionsMgr.IsEnglish ? "En" : "Fr");
-						wSResponse.Code = xmlNode5.InnerText;
+						string language = (OptionsMgr.IsEnglish ? "En" : "Fr");
+						wSResponse.Code = codeNode.InnerText;
 						// The message text is sought in the user's language first and, if none is
 						// found, in French.
-						string xpath = $"./ListeMessages/Message/Description/MessageDescription[./CodeLangue/text()='{text5}']/Description";
-						XmlNode xmlNode6 = documentElement.SelectSingleNode(xpath);
-						if (xmlNode6 == null)
+						string xpath = $"./ListeMessages/Message/Description/MessageDescription[./CodeLangue/text()='{language}']/Description";
+						XmlNode descriptionNode = documentElement.SelectSingleNode(xpath);
+						if (descriptionNode == null)
 						{
-							text5 = "Fr";
-							xpath = $"./ListeMessages/Message/Description/MessageDescription[./CodeLangue/text()='{text5}']/Description";
-							xmlNode6 = documentElement.SelectSingleNode(xpath);
+							language = "Fr";
+							xpath = $"./ListeMessages/Message/Description/MessageDescription[./CodeLangue/text()='{language}']/Description";
+							descriptionNode = documentElement.SelectSingleNode(xpath);
 						}
-						if (xmlNode6 != null)
+						if (descriptionNode != null)
 						{
-							wSResponse.ExceptionMessage = xmlNode6.InnerText;
+							wSResponse.ExceptionMessage = descriptionNode.InnerText;
 						}
 					}
-					XmlNode xmlNode7 = documentElement.SelectSingleNode("./" + nodeName);
-					if (xmlNode7 != null)
+					XmlNode dataNode = documentElement.SelectSingleNode("./" + nodeName);
+					if (dataNode != null)
 					{
-						string innerXml = xmlNode7.InnerXml;
+						string innerXml = dataNode.InnerXml;
 						// An element that is present but empty gives an empty ResponseData; if the
 						// element is absent, ResponseData stays unset.
 						if (!string.IsNullOrEmpty(innerXml))
 						{
-							wSResponse.ResponseData = xmlNode7.OuterXml;
+							wSResponse.ResponseData = dataNode.OuterXml;
 						}
 						else
 						{
