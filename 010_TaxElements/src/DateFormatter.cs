@@ -53,15 +53,15 @@ namespace TaxElements
             {
                 // Dates are stored as a double that is passed to YearNoOfDaysToYYYYMMDD. 1800.001
                 // and 0 are treated as the null date.
-                double num = taxValue.GetDoubleValue();
+                double storedDate = taxValue.GetDoubleValue();
 
-                if (num == 1800.001 || num == 0)
+                if (storedDate == 1800.001 || storedDate == 0)
                 {
                     strVal = DateValidation.FormatNullDateValue;
                 }
                 else
                 {
-                    strVal = DateConversions.YearNoOfDaysToYYYYMMDD(num);
+                    strVal = DateConversions.YearNoOfDaysToYYYYMMDD(storedDate);
                 }
             }
             // For the PDF output, '/' is swapped for the configured separator. With the first

@@ -28,13 +28,13 @@ namespace TaxElements
                 {
                     if (value is decimal)
                     {
-                        decimal num = (decimal) value;
+                        decimal amount = (decimal) value;
                         // C2 gives culture-specific currency with two decimals, and PadLeft(20)
                         // pads on the left to 20 characters to push the text right in the grid
                         // cell. Example: 1234.5 under en-CA becomes "$1,234.50", 9 characters, so
                         // 11 spaces are prepended. Text longer than 20 characters is not cut. A
                         // null culture makes ToString use the current culture.
-                        return num.ToString("C2", culture).PadLeft(20);
+                        return amount.ToString("C2", culture).PadLeft(20);
                     }
                 }
                 // Values that are not decimals, and destination types other than string, go to the
@@ -46,8 +46,8 @@ namespace TaxElements
                 // Any exception during conversion, including one from the base converter for a
                 // non-decimal value, is shown as a padded zero amount instead of being passed to
                 // the grid. A bad value therefore displays as 0.00 rather than raising an error.
-                decimal num = 0;
-                return num.ToString("C2", culture).PadLeft(20);
+                decimal zero = 0;
+                return zero.ToString("C2", culture).PadLeft(20);
             }
         }
     }

@@ -273,14 +273,14 @@ namespace TaxElements.Mapping.AFR.Common
 
 		private static void IncludeRequiredNumberOfFormInstances(Document doc, string formName, int nInstances)
 		{
-			int num = nInstances;
+			int requiredCount = nInstances;
 			int formInstanceCount = doc.GetFormInstanceCount(formName);
 			// Forms are only added, never removed; a document that already has enough instances is
 			// left alone.
-			if (num > formInstanceCount)
+			if (requiredCount > formInstanceCount)
 			{
 				doc.IncludeForm(formName);
-				doc.IncludeMultiples(formName, num);
+				doc.IncludeMultiples(formName, requiredCount);
 			}
 		}
 	}

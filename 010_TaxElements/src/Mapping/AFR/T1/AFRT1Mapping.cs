@@ -406,40 +406,40 @@ namespace TaxElements.Mapping.AFR.T1
 		private void FillT5008ConsolidatedForms(string t5008Csv)
 		{
 			Document doc = this.taxDoc as Document;
-			Dictionary<string, Dictionary<string, T5008Consolidated>> dictionary = ProcessCSV.ConsolidateT5008("T5008Slip", t5008Csv);
+			Dictionary<string, Dictionary<string, T5008Consolidated>> slipsByIssuer = ProcessCSV.ConsolidateT5008("T5008Slip", t5008Csv);
 			// All existing T5008 instances are removed first, so instance numbering restarts at 0
 			// and earlier entries do not survive.
 			this.taxDoc.RemoveForm("T5008", FormOrStepMode.Forms, true);
-			Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-			dictionary2["SecurityBookValueAmount"] = "cost";
-			dictionary2["SecuritySettlementAmount"] = "pod";
-			dictionary2["SecurityFaceValueAmount"] = "T5008_22";
-			dictionary2["ReportedSlipRecipientTypeCode"] = "T5008_10";
-			dictionary2["CurrencyTypeCode"] = "T5008_11";
-			dictionary2["IssuerName"] = "T5008_4";
-			dictionary2["CurrencyTypeCode"] = "T5008_37";
-			// num runs across all issuers, giving one form instance for each issuer and currency
+			Dictionary<string, string> fieldMap = new Dictionary<string, string>();
+			fieldMap["SecurityBookValueAmount"] = "cost";
+			fieldMap["SecuritySettlementAmount"] = "pod";
+			fieldMap["SecurityFaceValueAmount"] = "T5008_22";
+			fieldMap["ReportedSlipRecipientTypeCode"] = "T5008_10";
+			fieldMap["CurrencyTypeCode"] = "T5008_11";
+			fieldMap["IssuerName"] = "T5008_4";
+			fieldMap["CurrencyTypeCode"] = "T5008_37";
+			// instance runs across all issuers, giving one form instance for each issuer and currency
 			// pair, in dictionary enumeration order.
-			int num = 0;
-			if (dictionary != null)
+			int instance = 0;
+			if (slipsByIssuer != null)
 			{
-				foreach (string key in dictionary.Keys)
+				foreach (string issuer in slipsByIssuer.Keys)
 				{
-					Dictionary<string, T5008Consolidated> dictionary3 = dictionary[key];
-					if (dictionary3 != null && dictionary3.Count > 0)
+					Dictionary<string, T5008Consolidated> slipsByCurrency = slipsByIssuer[issuer];
+					if (slipsByCurrency != null && slipsByCurrency.Count > 0)
 					{
-						foreach (string key2 in dictionary3.Keys)
+						foreach (string currency in slipsByCurrency.Keys)
 						{
-							T5008Consolidated t5008Consolidated = dictionary3[key2];
-							this.taxDoc.IncludeFormInstance("T5008", num);
-							doc.SetElementValue("T5008", num, "T5008_37", new TaxValue(key2), true);
-							doc.SetElementValue("T5008", num, "T5008_4", new TaxValue(key), true);
-							doc.SetElementValue("T5008", num, "cost", new TaxValue(t5008Consolidated.SecurityBookValueAmount), true);
-							doc.SetElementValue("T5008", num, "pod", new TaxValue(t5008Consolidated.SecuritySettlementAmount), true);
-							doc.SetElementValue("T5008", num, "T5008_22", new TaxValue(t5008Consolidated.SecurityFaceValueAmount), true);
-							doc.SetElementValue("T5008", num, "T5008_11", new TaxValue(t5008Consolidated.CurrencyTypeCode), true);
-							doc.SetElementValue("T5008", num, "T5008_10", new TaxValue(t5008Consolidated.ReportedSlipRecipientTypeCode), true);
-							num++;
+							T5008Consolidated t5008Consolidated = slipsByCurrency[currency];
+							this.taxDoc.IncludeFormInstance("T5008", instance);
+							doc.SetElementValue("T5008", instance, "T5008_37", new TaxValue(currency), true);
+							doc.SetElementValue("T5008", instance, "T5008_4", new TaxValue(issuer), true);
+							doc.SetElementValue("T5008", instance, "cost", new TaxValue(t5008Consolidated.SecurityBookValueAmount), true);
+							doc.SetElementValue("T5008", instance, "pod", new TaxValue(t5008Consolidated.SecuritySettlementAmount), true);
+							doc.SetElementValue("T5008", instance, "T5008_22", new TaxValue(t5008Consolidated.SecurityFaceValueAmount), true);
+							doc.SetElementValue("T5008", instance, "T5008_11", new TaxValue(t5008Consolidated.CurrencyTypeCode), true);
+							doc.SetElementValue("T5008", instance, "T5008_10", new TaxValue(t5008Consolidated.ReportedSlipRecipientTypeCode), true);
+							instance++;
 						}
 					}
 				}
