@@ -77,8 +77,8 @@ namespace TaxElements
                     }
                     else
                     {
-                        string s1 = OptionsMgr.IsEnglish ? "Invalid SIN or DOB" : "Invalable NAS ou date de naissance";
-                        MessageBox.Show(s1, "LanbeNor", MessageBoxButtons.OK);
+                        string message = OptionsMgr.IsEnglish ? "Invalid SIN or DOB" : "Invalable NAS ou date de naissance";
+                        MessageBox.Show(message, "LanbeNor", MessageBoxButtons.OK);
                     }
                     break;
                 case EolSOAPRequestType.File:
@@ -88,8 +88,8 @@ namespace TaxElements
                     }
                     catch (Exception)
                     {
-                        string s2 = OptionsMgr.IsEnglish ? "Unable to Access .ted file" : "Impossible d'accéder fichier .ted";
-                        MessageBox.Show(s2, "LanbeNor", MessageBoxButtons.OK);
+                        string message = OptionsMgr.IsEnglish ? "Unable to Access .ted file" : "Impossible d'accéder fichier .ted";
+                        MessageBox.Show(message, "LanbeNor", MessageBoxButtons.OK);
                     }
                     break;
                 case EolSOAPRequestType.SpecificACK:
@@ -109,8 +109,8 @@ namespace TaxElements
                     }
                     else
                     {
-                        string s1 = OptionsMgr.IsEnglish ? "Invalid ackowledgement number specified" : "Numéro de reconnaissance invalable";
-                        MessageBox.Show(s1, "LanbeNor", MessageBoxButtons.OK);
+                        string message = OptionsMgr.IsEnglish ? "Invalid ackowledgement number specified" : "Numéro de reconnaissance invalable";
+                        MessageBox.Show(message, "LanbeNor", MessageBoxButtons.OK);
                     }
                     break;
                 case EolSOAPRequestType.OutstandingACKs:
@@ -161,8 +161,8 @@ namespace TaxElements
                     }
                     else
                     {
-                        string s1 = OptionsMgr.IsEnglish ? "Invalid SIN or DOB" : "Invalable NAS ou date de naissance";
-                        MessageBox.Show(s1, "LanbeNor", MessageBoxButtons.OK);
+                        string message = OptionsMgr.IsEnglish ? "Invalid SIN or DOB" : "Invalable NAS ou date de naissance";
+                        MessageBox.Show(message, "LanbeNor", MessageBoxButtons.OK);
                     }
                     break;
             }

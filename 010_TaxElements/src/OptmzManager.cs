@@ -49,18 +49,18 @@ namespace TaxElements
 
         private static bool HasWatchValuesChanged(Document doc)
         {
-            string s1 = doc.GetSystemText("Watch_TaxableIncome");
-            string s3 = doc.GetSystemText("Watch_Credits");
+            string savedTaxableIncome = doc.GetSystemText("Watch_TaxableIncome");
+            string savedCredits = doc.GetSystemText("Watch_Credits");
 
-            String s1new, s3new;
+            String taxableIncome, credits;
             TaxValue tv1 = doc.Get("T1G", "Watch_TaxableIncome");
-            s1new = tv1.GetStringValue();
+            taxableIncome = tv1.GetStringValue();
             TaxValue tv3 = doc.Get("T1G", "Watch_Credits");
-            s3new = tv3.GetStringValue();
+            credits = tv3.GetStringValue();
 
             // This is an exact string comparison, so any change in the formatted taxable income or
             // credits text counts as a change.
-            return (s1 != s1new) || (s3 != s3new);
+            return (savedTaxableIncome != taxableIncome) || (savedCredits != credits);
         }
 
         private static bool OptimizationLinesChangedV1(Document document)

@@ -357,18 +357,18 @@ namespace TaxElements
                     }
                     string s = this.Value.GetStringValue();
                     string[] marker = s.Split(new string[] { "#" }, StringSplitOptions.None);
-                    string str2 = marker[marker.Length - 1];
-                    string[] marker2 = str2.Split(new string[] { "\", \"" }, StringSplitOptions.None);
-                    int num2 = 0;
-                    while (num2 < marker2.Length)
+                    string fieldList = marker[marker.Length - 1];
+                    string[] fields = fieldList.Split(new string[] { "\", \"" }, StringSplitOptions.None);
+                    int i = 0;
+                    while (i < fields.Length)
                     {
-                        marker2[num2] = marker2[num2].Replace("\"", "").Trim();
-                        num2++;
+                        fields[i] = fields[i].Replace("\"", "").Trim();
+                        i++;
                     }
 
                     // An index past the last field throws, and the catch then returns the previous
                     // result held in valueForScript.
-                    valueForScript = new TaxValue(marker2[ValueIndex]);
+                    valueForScript = new TaxValue(fields[ValueIndex]);
                     return this.valueForScript;
                     
                 }
@@ -394,15 +394,15 @@ namespace TaxElements
                     }
                     string s = this.Value.GetStringValue();
                     string[] marker = s.Split(new string[] { "#" }, StringSplitOptions.None);
-                    string str2 = marker[marker.Length - 1];
-                    string[] marker2 = str2.Split(new string[] { "\", \"" }, StringSplitOptions.None);
-                    int num2 = 0;
-                    while (num2 < marker2.Length)
+                    string fieldList = marker[marker.Length - 1];
+                    string[] fields = fieldList.Split(new string[] { "\", \"" }, StringSplitOptions.None);
+                    int i = 0;
+                    while (i < fields.Length)
                     {
-                        marker2[num2] = marker2[num2].Replace("\"", "").Trim();
-                        num2++;
+                        fields[i] = fields[i].Replace("\"", "").Trim();
+                        i++;
                     }
-                    valueForScript = new TaxValue(marker2[DisplayIndex]);
+                    valueForScript = new TaxValue(fields[DisplayIndex]);
                     return this.valueForScript;
                 }
                 catch (Exception)
@@ -582,17 +582,17 @@ namespace TaxElements
 
                 string s = previousValue;
                 string[] marker = s.Split(new string[] { "#" }, StringSplitOptions.None);
-                string str2 = marker[marker.Length - 1];
-                string[] marker2 = str2.Split(new string[] { "\", \"" }, StringSplitOptions.None);
-                int num2 = 0;
-                while (num2 < marker2.Length)
+                string fieldList = marker[marker.Length - 1];
+                string[] fields = fieldList.Split(new string[] { "\", \"" }, StringSplitOptions.None);
+                int i = 0;
+                while (i < fields.Length)
                 {
-                    marker2[num2] = marker2[num2].Replace("\"", "").Trim();
-                    num2++;
+                    fields[i] = fields[i].Replace("\"", "").Trim();
+                    i++;
                 }
                 // Prior-year values are returned as display text; null stays null, and any parse
                 // failure gives an empty string.
-                return marker2[DisplayIndex];
+                return fields[DisplayIndex];
             }
             catch
             {
