@@ -265,7 +265,7 @@ namespace TaxElements
 
         private static string MapT1013ConfNumber(List<XmlNode> resCodeList)
         {
-            string num = "";
+            string confNumber = "";
             XmlNode resNode = null;
             foreach (XmlNode res in resCodeList)
             {
@@ -290,10 +290,10 @@ namespace TaxElements
             }
             if (confNode != null)
             {
-                num = confNode.InnerText;
+                confNumber = confNode.InnerText;
             }
 
-            return num;
+            return confNumber;
         }
 
         private static Dictionary<string, EMessage> MapT1013BatchLevelErrorMessages(List<XmlNode> resCodeList)

@@ -72,12 +72,12 @@ namespace TaxElements
             {
                 eleName = "this";
             }
-            string[] array = fileName.Split(new char[]
+            string[] nameParts = fileName.Split(new char[]
 			{
 				'.'
 			});
-            string arg = array[0];
-            string id = string.Format("{0}.{1}.{2}", arg, eleName, "Text");
+            string baseName = nameParts[0];
+            string id = string.Format("{0}.{1}.{2}", baseName, eleName, "Text");
             string result = string.Empty;
             if (OptionsMgr.IsEnglish)
             {
@@ -99,12 +99,12 @@ namespace TaxElements
         /// </summary>
         public static string GetLabelFromCode(string fileName, string eleName, string defaultLabel, string specialProp)
         {
-            string[] array = fileName.Split(new char[]
+            string[] nameParts = fileName.Split(new char[]
 			{
 				'.'
 			});
-            string arg = array[0];
-            string id = string.Format("{0}.{1}.{2}", arg, eleName, specialProp);
+            string baseName = nameParts[0];
+            string id = string.Format("{0}.{1}.{2}", baseName, eleName, specialProp);
             string result = string.Empty;
             if (OptionsMgr.IsEnglish)
             {
