@@ -1331,11 +1331,11 @@ namespace TaxElements
         /// </summary>
         internal void ThrowPage(byte[] reper, ref int counter)
         {
-            int num = 0;
+            int moreFollow = 0;
             do
             {
 
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
                 counter += 16;
 
                 counter += 64;
@@ -1347,7 +1347,7 @@ namespace TaxElements
                     this.ThrowValue(reper, ref counter);
                 }
 
-            } while (num > 0);
+            } while (moreFollow > 0);
         }
 
         /// <summary>
@@ -1356,15 +1356,15 @@ namespace TaxElements
         /// </summary>
         internal void ReadItems(byte[] reper, ref int counter, ISaveable tp, string name)
         {
-            int num = 0;
+            int moreFollow = 0;
             do
             {
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
 
                 this.AssignDVString(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
-            } while (num > 0);
+            } while (moreFollow > 0);
 
         }
 
@@ -1374,30 +1374,30 @@ namespace TaxElements
         /// </summary>
         internal void ReadCapItems(byte[] reper, ref int counter, ISaveable tp)
         {
-            int num = 0;
+            int moreFollow = 0;
             do
             {
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
                 this.AssignDVString(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
-            } while (num > 0);
+            } while (moreFollow > 0);
 
         }
 
         internal void ReadDeprItems(byte[] reper, ref int counter, ISaveable tp)
         {
-            int num = 0;
+            int moreFollow = 0;
             do
             {
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
                 this.AssignDVString(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
-            } while (num > 0);
+            } while (moreFollow > 0);
         }
 
         /// <summary>
@@ -1434,31 +1434,31 @@ namespace TaxElements
 
         internal void ReadRRSPItems(byte[] reper, ref int counter, ISaveable tp)
         {
-            int num = 0;
+            int moreFollow = 0;
             do
             {
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
 
                 this.AssignDVString(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
-            } while (num > 0);
+            } while (moreFollow > 0);
 
         }
 
         internal void ReadSupItems(byte[] reper, ref int counter, ISaveable tp, string name)
         {
-            int num = 0;
+            int moreFollow = 0;
             do
             {
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
 
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVString(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
-            } while (num > 0);
+            } while (moreFollow > 0);
 
         }
 
@@ -1492,7 +1492,7 @@ namespace TaxElements
             if (xMac)
                 return;
 
-            int num = 0, instCount = 0;
+            int moreFollow = 0, instCount = 0;
 
             tp.StartFormData("S3D", false, null);
 
@@ -1501,7 +1501,7 @@ namespace TaxElements
                 tp.StartFormInstanceData(instCount);
                 tp.StartPageData("S3D");
 
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
 
                 // The property type text is turned into a radio element name, which is then set to
                 // "1". Unrecognised text gives an empty element name.
@@ -1529,7 +1529,7 @@ namespace TaxElements
                 tp.EndFormInstanceData();
                 instCount++;
 
-            } while (num > 0);
+            } while (moreFollow > 0);
 
             tp.EndFormData();
         }
@@ -1539,7 +1539,7 @@ namespace TaxElements
             if (xMac)
                 return;
 
-            int num = 0, instCount = 0;
+            int moreFollow = 0, instCount = 0;
 
             tp.StartFormData("S3D", false, null);
 
@@ -1547,7 +1547,7 @@ namespace TaxElements
             {
                 tp.StartFormInstanceData(instCount);
                 tp.StartPageData("S3D");
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
 
                 string s3dvalue = this.GetRadioValueForS3DString(this.AssignDVString(reper, ref counter));
                 SetElementData(tp, s3dvalue, "1");
@@ -1572,7 +1572,7 @@ namespace TaxElements
                 tp.EndPageData();
                 tp.EndFormInstanceData();
                 instCount++;
-            } while (num > 0);
+            } while (moreFollow > 0);
 
             tp.EndFormData();
         }
@@ -1639,71 +1639,71 @@ namespace TaxElements
         }
 
         /// <summary>
-        /// The 2006 layout packs three dependants per instance: num3 runs 1 to 3 and resets at 4.
+        /// The 2006 layout packs three dependants per instance: depNo runs 1 to 3 and resets at 4.
         /// Medical items go to a separate structure that is merged in at the end.
         /// </summary>
         internal void PopulateDependants06(ISaveable tp, byte[] reper, ref int counter)
         {
-            int num = 0;
-            int num2 = 0;
-            int num3 = 1;
+            int moreFollow = 0;
+            int instance = 0;
+            int depNo = 1;
 
             tp.StartFormData("Dependant", false, null);
-            tp.StartFormInstanceData(num2);
+            tp.StartFormInstanceData(instance);
 
             tp.StartPageData("Dependant");
-            int num4 = 0;
+            int medInstanceCount = 0;
             ISaveable mdTp = new FileStructure();
             mdTp.StartNewReturn();
             do
             {
-                if (num3 == 4)
+                if (depNo == 4)
                 {
                     tp.EndPageData();
                     tp.EndFormInstanceData();
-                    num2++;
+                    instance++;
 
-                    tp.StartFormInstanceData(num2);
+                    tp.StartFormInstanceData(instance);
 
                     tp.StartPageData("Dependant");
-                    num3 = 1;
+                    depNo = 1;
                 }
 
-                SetElementData(tp, string.Format("DepNo{0}", num3), num3.ToString());
+                SetElementData(tp, string.Format("DepNo{0}", depNo), depNo.ToString());
 
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
 
-                SetElementData(tp, string.Format("DepFName{0}", num3), this.AssignDVString(reper, ref counter));
-                SetElementData(tp, string.Format("DepSurname{0}", num3), this.AssignDVString(reper, ref counter));
-                SetElementData(tp, string.Format("DepLived{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("DepSIN{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepFName{0}", depNo), this.AssignDVString(reper, ref counter));
+                SetElementData(tp, string.Format("DepSurname{0}", depNo), this.AssignDVString(reper, ref counter));
+                SetElementData(tp, string.Format("DepLived{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepSIN{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 this.AssignDVDouble(reper, ref counter);
 
                 double netIncome = this.AssignDVDouble(reper, ref counter);
-                if (num3 == 1)
+                if (depNo == 1)
                 {
                     SetElementData(tp, "DepIncome", string.Format("{0}", netIncome));
                 }
                 else
                 {
                     // The first slot's net income goes to DepIncome. Slots 2 and 3 go to
-                    // Dependant_124 and Dependant_125 (num3 + 122).
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 122), string.Format("{0}", netIncome));
+                    // Dependant_124 and Dependant_125 (depNo + 122).
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 122), string.Format("{0}", netIncome));
                 }
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 136), string.Format("{0}", netIncome));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 136), string.Format("{0}", netIncome));
 
                 double net_INIL = this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 129), string.Format("{0}", net_INIL));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 143), string.Format("{0}", net_INIL));
-                SetElementData(tp, string.Format("DepDOB{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 129), string.Format("{0}", net_INIL));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 143), string.Format("{0}", net_INIL));
+                SetElementData(tp, string.Format("DepDOB{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("DepLien{0}", num3), this.AssignDVString(reper, ref counter));
-                SetElementData(tp, string.Format("DepEligible{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("DepShare{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepLien{0}", depNo), this.AssignDVString(reper, ref counter));
+                SetElementData(tp, string.Format("DepEligible{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepShare{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
@@ -1719,11 +1719,11 @@ namespace TaxElements
                 // value sets neither.
                 if (invalid_or_disabled_flag == 1)
                 {
-                    SetElementData(tp, string.Format("DepInvalid{0}", num3), string.Format("{0}", 1));
+                    SetElementData(tp, string.Format("DepInvalid{0}", depNo), string.Format("{0}", 1));
                 }
                 if (invalid_or_disabled_flag == 0)
                 {
-                    SetElementData(tp, string.Format("DepDisabled{0}", num3), string.Format("{0}", 1));
+                    SetElementData(tp, string.Format("DepDisabled{0}", depNo), string.Format("{0}", 1));
                 }
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
@@ -1732,11 +1732,11 @@ namespace TaxElements
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 108), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 108), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 115), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 115), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
                 var cgi = this.AssignDVDouble(reper, ref counter);
@@ -1748,13 +1748,13 @@ namespace TaxElements
                 this.AssignDVDouble(reper, ref counter);
                 var tct3 = this.AssignDVDouble(reper, ref counter);
                 // The stored value is cgi minus tct3. For example, 800 - 300 gives 500.
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 150), string.Format("{0}", cgi - tct3));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 150), string.Format("{0}", cgi - tct3));
 
-                SetElementData(tp, string.Format("NSSports{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 163), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 160), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 88), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 91), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("NSSports{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 163), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 160), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 88), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 91), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
@@ -1768,16 +1768,16 @@ namespace TaxElements
                 if (m_Program >= 24)
                 {
                     this.AssignDVDouble(reper, ref counter);
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 191), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 191), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 23)
                 {
 
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 197), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 197), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 170), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 177), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 170), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 177), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                     this.AssignDVDouble(reper, ref counter);
                     this.AssignDVDouble(reper, ref counter);
@@ -1787,74 +1787,74 @@ namespace TaxElements
                 if (numMedExp > 0)
                 {
                     ReadMedItemsDependants(mdTp, reper,
-                                                 ref counter, ref num4, num3);
-                    num4++;
+                                                 ref counter, ref medInstanceCount, depNo);
+                    medInstanceCount++;
                 }
 
-                num3++;
-            } while (num > 0);
+                depNo++;
+            } while (moreFollow > 0);
 
             tp.EndPageData();
             tp.EndFormInstanceData();
-            num2++;
+            instance++;
             tp.EndFormData();
             tp.Merge(mdTp);
         }
 
         /// <summary>
-        /// The 2007 layout holds one dependant per instance: num3 resets to 1 when it reaches 2.
+        /// The 2007 layout holds one dependant per instance: depNo resets to 1 when it reaches 2.
         /// Slot-numbered names therefore always use 1.
         /// </summary>
         internal void PopulateDependants07(ISaveable tp, byte[] reper, ref int counter)
         {
-            int num = 0, num2 = 0, num3 = 1;
+            int moreFollow = 0, instance = 0, depNo = 1;
             tp.StartFormData("Dependant", false, null);
-            tp.StartFormInstanceData(num2);
+            tp.StartFormInstanceData(instance);
 
             tp.StartPageData("Dependant");
-            int num4 = 0;
+            int medInstanceCount = 0;
             ISaveable mdTp = new FileStructure();
             mdTp.StartNewReturn();
             do
             {
-                if (num3 == 2)
+                if (depNo == 2)
                 {
                     tp.EndPageData();
                     tp.EndFormInstanceData();
-                    num2++;
-                    tp.StartFormInstanceData(num2);
+                    instance++;
+                    tp.StartFormInstanceData(instance);
 
                     tp.StartPageData("Dependant");
-                    num3 = 1;
+                    depNo = 1;
                 }
 
-                SetElementData(tp, string.Format("DepNo{0}", num3), num3.ToString());
+                SetElementData(tp, string.Format("DepNo{0}", depNo), depNo.ToString());
 
-                num = this.AssignInt(reper, ref counter);
-                SetElementData(tp, string.Format("DepFName{0}", num3), this.AssignDVString(reper, ref counter));
-                SetElementData(tp, string.Format("DepSurname{0}", num3), this.AssignDVString(reper, ref counter));
-                SetElementData(tp, string.Format("DepLived{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("DepSIN{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                moreFollow = this.AssignInt(reper, ref counter);
+                SetElementData(tp, string.Format("DepFName{0}", depNo), this.AssignDVString(reper, ref counter));
+                SetElementData(tp, string.Format("DepSurname{0}", depNo), this.AssignDVString(reper, ref counter));
+                SetElementData(tp, string.Format("DepLived{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepSIN{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 this.AssignDVDouble(reper, ref counter);
 
                 double netIncome = this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("DepNetIncome{0}", num3), string.Format("{0}", netIncome));
+                SetElementData(tp, string.Format("DepNetIncome{0}", depNo), string.Format("{0}", netIncome));
 
                 double net_INIL = this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("DepTInil{0}", num3), string.Format("{0}", net_INIL));
+                SetElementData(tp, string.Format("DepTInil{0}", depNo), string.Format("{0}", net_INIL));
 
                 if (m_Program >= 36 && !xMac)
                 {
-                    SetElementData(tp, string.Format("DepNInil{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("DepNInil{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
-                SetElementData(tp, string.Format("DepDOB{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepDOB{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("DepLien{0}", num3), this.AssignDVString(reper, ref counter));
-                SetElementData(tp, string.Format("DepEligible{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepLien{0}", depNo), this.AssignDVString(reper, ref counter));
+                SetElementData(tp, string.Format("DepEligible{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
@@ -1869,11 +1869,11 @@ namespace TaxElements
 
                 if (invalid_or_disabled_flag == 1)
                 {
-                    SetElementData(tp, string.Format("DepInvalid{0}", num3), string.Format("{0}", 1));
+                    SetElementData(tp, string.Format("DepInvalid{0}", depNo), string.Format("{0}", 1));
                 }
                 if (invalid_or_disabled_flag == 0)
                 {
-                    SetElementData(tp, string.Format("DepDisabled{0}", num3), string.Format("{0}", 1));
+                    SetElementData(tp, string.Format("DepDisabled{0}", depNo), string.Format("{0}", 1));
                 }
 
                 this.AssignDVDouble(reper, ref counter);
@@ -1883,18 +1883,18 @@ namespace TaxElements
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 118), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 118), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 125), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 125), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
                 // taxableIncome is kept only to compute the share. DepTaxIncome is set from the
                 // double that follows it.
                 double taxableIncome = this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("DepTaxIncome{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepTaxIncome{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
@@ -1914,7 +1914,7 @@ namespace TaxElements
                 }
                 if (shareFac > 0)
                 {
-                    SetElementData(tp, string.Format("DepShare{0}", num3), string.Format("{0}", shareFac));
+                    SetElementData(tp, string.Format("DepShare{0}", depNo), string.Format("{0}", shareFac));
                 }
 
                 if (m_Program >= 40)
@@ -1924,14 +1924,14 @@ namespace TaxElements
                     this.AssignDVDouble(reper, ref counter);
                 }
 
-                SetElementData(tp, string.Format("NSSports{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 211), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 208), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("NSSports{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 211), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 208), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 98), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 102), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 98), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 102), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
@@ -1947,16 +1947,16 @@ namespace TaxElements
                 if (m_Program >= 24)
                 {
 
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 237), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 240), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 237), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 240), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 23)
                 {
 
                     this.AssignDVDouble(reper, ref counter);
-                    SetElementData(tp, string.Format("NoSpecialAllowance{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("NotClaimedEligible{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("NoSpecialAllowance{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("NotClaimedEligible{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
 
                     this.AssignDVDouble(reper, ref counter);
@@ -1965,14 +1965,14 @@ namespace TaxElements
 
                 if (m_Program >= 31 && !xMac)
                 {
-                    SetElementData(tp, string.Format("Childfitness{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 170), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("PChildfitness{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Childfitness{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 170), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("PChildfitness{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 33 && !xMac)
                 {
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 190), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 190), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 37 && !xMac)
@@ -1990,16 +1990,16 @@ namespace TaxElements
                 if (numMedExp > 0)
                 {
                     ReadMedItemsDependants(mdTp, reper,
-                                                 ref counter, ref num4, num3);
-                    num4++;
+                                                 ref counter, ref medInstanceCount, depNo);
+                    medInstanceCount++;
                 }
 
-                num3++;
-            } while (num > 0);
+                depNo++;
+            } while (moreFollow > 0);
 
             tp.EndPageData();
             tp.EndFormInstanceData();
-            num2++;
+            instance++;
 
             tp.EndFormData();
             tp.Merge(mdTp);
@@ -2013,11 +2013,11 @@ namespace TaxElements
         /// </summary>
         internal void PopulateDependants08(ISaveable tp, byte[] reper, ref int counter)
         {
-            int num = 0, num2 = 0, num3 = 1;
+            int moreFollow = 0, instance = 0, depNo = 1;
             if (this.xMac)
             {
                 tp.StartFormData("TempDependant", false, null);
-                tp.StartFormInstanceData(num2);
+                tp.StartFormInstanceData(instance);
 
                 tp.StartPageData("TempDependant");
 
@@ -2025,38 +2025,38 @@ namespace TaxElements
             else
             {
                 tp.StartFormData("Dependant", false, null);
-                tp.StartFormInstanceData(num2);
+                tp.StartFormInstanceData(instance);
 
                 tp.StartPageData("Dependant");
             }
 
-            int num4 = 0;
+            int medInstanceCount = 0;
             ISaveable mdTp = new FileStructure();
             mdTp.StartNewReturn();
             do
             {
-                // num3 is always 2 at this point, so the Quebec_Dep indexes are fixed: 38, 46, 25,
+                // depNo is always 2 at this point, so the Quebec_Dep indexes are fixed: 38, 46, 25,
                 // 53, 60, 32 and 25. rl_8 and post_sec_QC both go to Quebec_Dep_25, so the
                 // post_sec_QC value is the one that remains.
-                if (num3 == 2)
+                if (depNo == 2)
                 {
                     tp.EndPageData();
                     tp.StartPageData("Quebec_Dep");
 
-                    SetElementData(tp, "Quebec_Dep_" + (num3 + 36), QC_net_income);
+                    SetElementData(tp, "Quebec_Dep_" + (depNo + 36), QC_net_income);
 
-                    SetElementData(tp, "Quebec_Dep_" + (num3 + 44), QC_remote);
-                    SetElementData(tp, "Quebec_Dep_" + (num3 + 23), rl_8);
-                    SetElementData(tp, "Quebec_Dep_" + (num3 + 51), sch_s);
-                    SetElementData(tp, "Quebec_Dep_" + (num3 + 58), sch_t);
-                    SetElementData(tp, "Quebec_Dep_" + (num3 + 30), line154);
-                    SetElementData(tp, "Quebec_Dep_" + (num3 + 23), post_sec_QC);
+                    SetElementData(tp, "Quebec_Dep_" + (depNo + 44), QC_remote);
+                    SetElementData(tp, "Quebec_Dep_" + (depNo + 23), rl_8);
+                    SetElementData(tp, "Quebec_Dep_" + (depNo + 51), sch_s);
+                    SetElementData(tp, "Quebec_Dep_" + (depNo + 58), sch_t);
+                    SetElementData(tp, "Quebec_Dep_" + (depNo + 30), line154);
+                    SetElementData(tp, "Quebec_Dep_" + (depNo + 23), post_sec_QC);
 
                     tp.EndPageData();
                     tp.EndFormInstanceData();
-                    num2++;
+                    instance++;
 
-                    tp.StartFormInstanceData(num2);
+                    tp.StartFormInstanceData(instance);
                     if (this.xMac)
                     {
                         tp.StartPageData("TempDependant");
@@ -2065,35 +2065,35 @@ namespace TaxElements
                     {
                         tp.StartPageData("Dependant");
                     }
-                    num3 = 1;
+                    depNo = 1;
 
                 }
 
-                SetElementData(tp, "DepNo" + num3, num3.ToString());
+                SetElementData(tp, "DepNo" + depNo, depNo.ToString());
 
-                num = this.AssignInt(reper, ref counter);
+                moreFollow = this.AssignInt(reper, ref counter);
 
 
-                SetElementData(tp, "DepFName" + num3, this.AssignDVString(reper, ref counter));
-                SetElementData(tp, "DepSurname" + num3, this.AssignDVString(reper, ref counter));
-                SetElementData(tp, "DepLived" + num3, string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, "DepSIN" + num3, string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, "DepFName" + depNo, this.AssignDVString(reper, ref counter));
+                SetElementData(tp, "DepSurname" + depNo, this.AssignDVString(reper, ref counter));
+                SetElementData(tp, "DepLived" + depNo, string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, "DepSIN" + depNo, string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 this.AssignDVDouble(reper, ref counter);
 
                 double netIncome = this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("DepNetIncome{0}", num3), string.Format("{0}", netIncome));
+                SetElementData(tp, string.Format("DepNetIncome{0}", depNo), string.Format("{0}", netIncome));
 
 
                 double net_INIL = this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("DepTInil{0}", num3), string.Format("{0}", net_INIL));
+                SetElementData(tp, string.Format("DepTInil{0}", depNo), string.Format("{0}", net_INIL));
 
                 if (m_Program >= 36 && !xMac)
                 {
-                    SetElementData(tp, string.Format("DepNInil{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("DepNInil{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
-                SetElementData(tp, string.Format("DepDOB{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepDOB{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 QC_net_income = (string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
@@ -2102,8 +2102,8 @@ namespace TaxElements
                 QC_remote = (string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
 
-                SetElementData(tp, string.Format("DepLien{0}", num3), this.AssignDVString(reper, ref counter));
-                SetElementData(tp, string.Format("DepEligible{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepLien{0}", depNo), this.AssignDVString(reper, ref counter));
+                SetElementData(tp, string.Format("DepEligible{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
@@ -2132,11 +2132,11 @@ namespace TaxElements
 
                 if (invalid_or_disabled_flag == 1)
                 {
-                    SetElementData(tp, string.Format("DepInvalid{0}", num3), string.Format("{0}", 1));
+                    SetElementData(tp, string.Format("DepInvalid{0}", depNo), string.Format("{0}", 1));
                 }
                 if (invalid_or_disabled_flag == 0)
                 {
-                    SetElementData(tp, string.Format("DepDisabled{0}", num3), string.Format("{0}", 1));
+                    SetElementData(tp, string.Format("DepDisabled{0}", depNo), string.Format("{0}", 1));
                 }
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
@@ -2145,16 +2145,16 @@ namespace TaxElements
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 118), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 118), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 125), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 125), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
                 double taxableIncome = this.AssignDVDouble(reper, ref counter);
-                SetElementData(tp, string.Format("DepTaxIncome{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("DepTaxIncome{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
                 this.AssignDVDouble(reper, ref counter);
@@ -2171,7 +2171,7 @@ namespace TaxElements
                 }
                 if (shareFac > 0)
                 {
-                    SetElementData(tp, string.Format("DepShare{0}", num3), string.Format("{0}", shareFac));
+                    SetElementData(tp, string.Format("DepShare{0}", depNo), string.Format("{0}", shareFac));
                 }
 
                 if (m_Program >= 40)
@@ -2181,16 +2181,16 @@ namespace TaxElements
                     this.AssignDVDouble(reper, ref counter);
                 }
 
-                SetElementData(tp, string.Format("NSSports{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("NSSports{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 215), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 215), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
 
                 this.AssignDVDouble(reper, ref counter);
 
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 98), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                SetElementData(tp, string.Format("Dependant_{0}", num3 + 101), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 98), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                SetElementData(tp, string.Format("Dependant_{0}", depNo + 101), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                 this.AssignDVDouble(reper, ref counter);
 
@@ -2210,28 +2210,28 @@ namespace TaxElements
                 {
                     this.AssignDVDouble(reper, ref counter);
 
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 246), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 246), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 23)
                 {
                     this.AssignDVDouble(reper, ref counter);
-                    SetElementData(tp, string.Format("NoSpecialAllowance{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("NotClaimedEligible{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("NoSpecialAllowance{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("NotClaimedEligible{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                     vocational_QC = (string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                     post_sec_QC = (string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 31 && !xMac)
                 {
-                    SetElementData(tp, string.Format("Childfitness{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 177), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
-                    SetElementData(tp, string.Format("PChildfitness{0}", num3), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Childfitness{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 177), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("PChildfitness{0}", depNo), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 33 && !xMac)
                 {
-                    SetElementData(tp, string.Format("Dependant_{0}", num3 + 196), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
+                    SetElementData(tp, string.Format("Dependant_{0}", depNo + 196), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                 }
 
                 if (m_Program >= 37 && !xMac)
@@ -2250,30 +2250,30 @@ namespace TaxElements
                 if (numMedExp > 0)
                 {
                     ReadMedItemsDependants(mdTp, reper,
-                                                 ref counter, ref num4, num3);
-                    num4++;
+                                                 ref counter, ref medInstanceCount, depNo);
+                    medInstanceCount++;
                 }
 
-                num3++;
-            } while (num > 0);
+                depNo++;
+            } while (moreFollow > 0);
 
-            // The last dependant's Quebec values are written after the loop, also with num3 equal
+            // The last dependant's Quebec values are written after the loop, also with depNo equal
             // to 2. The same index collision happens here.
             tp.EndPageData();
             tp.StartPageData("Quebec_Dep");
 
-            SetElementData(tp, "Quebec_Dep_" + (num3 + 36), QC_net_income);
+            SetElementData(tp, "Quebec_Dep_" + (depNo + 36), QC_net_income);
 
-            SetElementData(tp, "Quebec_Dep_" + (num3 + 44), QC_remote);
-            SetElementData(tp, "Quebec_Dep_" + (num3 + 23), rl_8);
-            SetElementData(tp, "Quebec_Dep_" + (num3 + 51), sch_s);
-            SetElementData(tp, "Quebec_Dep_" + (num3 + 58), sch_t);
-            SetElementData(tp, "Quebec_Dep_" + (num3 + 30), line154);
-            SetElementData(tp, "Quebec_Dep_" + (num3 + 23), post_sec_QC);
+            SetElementData(tp, "Quebec_Dep_" + (depNo + 44), QC_remote);
+            SetElementData(tp, "Quebec_Dep_" + (depNo + 23), rl_8);
+            SetElementData(tp, "Quebec_Dep_" + (depNo + 51), sch_s);
+            SetElementData(tp, "Quebec_Dep_" + (depNo + 58), sch_t);
+            SetElementData(tp, "Quebec_Dep_" + (depNo + 30), line154);
+            SetElementData(tp, "Quebec_Dep_" + (depNo + 23), post_sec_QC);
 
             tp.EndPageData();
             tp.EndFormInstanceData();
-            num2++;
+            instance++;
             tp.EndFormData();
             tp.Merge(mdTp);
         }
@@ -2296,8 +2296,8 @@ namespace TaxElements
         /// </summary>
         internal void ReadMedItems(byte[] reper, ref int counter, ISaveable tp)
         {
-            int num = 0;
-            int num2 = 0;
+            int moreFollow = 0;
+            int instance = 0;
             int num3 = 0;
 
             const String srcPage = "ME";
@@ -2305,13 +2305,13 @@ namespace TaxElements
             tp.StartFormData(srcPage, false, null);
             do
             {
-                tp.StartFormInstanceData(num2);
+                tp.StartFormInstanceData(instance);
                 tp.StartPageData(srcPage);
 
                 int n = 1;
                 do
                 {
-                    num = this.AssignInt(reper, ref counter);
+                    moreFollow = this.AssignInt(reper, ref counter);
 
                     this.AssignDVDouble(reper, ref counter);
                     this.AssignDVString(reper, ref counter);
@@ -2322,12 +2322,12 @@ namespace TaxElements
 
 
                     n++;
-                } while (n <= 17 && num > 0);
+                } while (n <= 17 && moreFollow > 0);
 
                 tp.EndPageData();
                 tp.EndFormInstanceData();
-                num2++;
-            } while (num > 0);
+                instance++;
+            } while (moreFollow > 0);
 
             tp.EndFormData();
         }
@@ -2340,7 +2340,7 @@ namespace TaxElements
         internal void ReadMedItemsDependants(ISaveable tp, byte[] reper,
                                                 ref int counter, ref int instanceCount, int depNo)
         {
-            int num = 0;
+            int moreFollow = 0;
             const String srcPage = "DMed";
 
             tp.StartFormData(srcPage, false, null);
@@ -2354,7 +2354,7 @@ namespace TaxElements
                 int n = 1;
                 do
                 {
-                    num = this.AssignInt(reper, ref counter);
+                    moreFollow = this.AssignInt(reper, ref counter);
 
                     SetElementData(tp, string.Format("DepMedDate{0}", n), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
                     SetElementData(tp, string.Format("MedPatient{0}", n), this.AssignDVString(reper, ref counter));
@@ -2364,12 +2364,12 @@ namespace TaxElements
                     SetElementData(tp, string.Format("MedType{0}", n), string.Format("{0}", this.AssignDVDouble(reper, ref counter)));
 
                     n++;
-                } while (n <= 17 && num > 0);
+                } while (n <= 17 && moreFollow > 0);
 
                 tp.EndPageData();
                 tp.EndFormInstanceData();
                 instanceCount++;
-            } while (num > 0);
+            } while (moreFollow > 0);
 
             tp.EndFormData();
         }
