@@ -603,90 +603,90 @@ namespace TaxElements
                 // Each list below is announced by an int count and read only when that count is
                 // above 0. The lists must be read in this order. Several readers only skip their
                 // items.
-                int num = this.AssignInt(reper, ref counter);
+                int listCount = this.AssignInt(reper, ref counter);
 
-                if (num > 0)
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadCGItems(reper, ref counter, tp);
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadSupItems(reper, ref counter, tp, "sup_rec_items");
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadRRSPItems(reper, ref counter, tp);
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadItems(reper, ref counter, tp, "other_dues");
 
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadDonations(reper, ref counter, tp);
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadDeprItems(reper, ref counter, tp);
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadCapItems(reper, ref counter, tp);
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadItems(reper, ref counter, tp, "fed_poli_items");
 
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadItems(reper, ref counter, tp, "prov_poli_items");
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadItems(reper, ref counter, tp, "prov_sena_items");
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadMedItems(reper, ref counter, tp);
                 }
 
-                num = this.AssignInt(reper, ref counter);
-                if (num > 0)
+                listCount = this.AssignInt(reper, ref counter);
+                if (listCount > 0)
                 {
-                    num = 0;
+                    listCount = 0;
                     this.ReadSupItems(reper, ref counter, tp, "sup_made_items");
                 }
 
@@ -771,18 +771,18 @@ namespace TaxElements
         /// </summary>
         internal void ReadPages(byte[] reper, ref int counter, ISaveable tp)
         {
-            int num = 0;
+            int pageNumber = 0;
             Dictionary<string, string> childBenefit = null;
             Dictionary<string, string> childBenefit2 = null;
-            num = this.AssignInt(reper, ref counter);
-            if (num == -1)
+            pageNumber = this.AssignInt(reper, ref counter);
+            if (pageNumber == -1)
                 return;
             // The lookup uses the page name of the old format. pageMap is applied only after the
             // validity check.
-            string pgName = GTSWrapper.GetPageName(num, false, bRollFwd);
+            string pgName = GTSWrapper.GetPageName(pageNumber, false, bRollFwd);
             // S3D pages in Windows files are skipped here. Capital gains for those files come from
             // the S3D list that ReadCGItems reads instead.
-            if (GTSWrapper.IsPageInvalid(num, bRollFwd) || (xWin && pgName == "S3D") || (pgName == null))
+            if (GTSWrapper.IsPageInvalid(pageNumber, bRollFwd) || (xWin && pgName == "S3D") || (pgName == null))
             {
                 this.ThrowPage(reper, ref counter);
                 return;
@@ -864,7 +864,7 @@ namespace TaxElements
                         int index = this.AssignInt(reper, ref counter); /* index 2 */
 
                         /*vintage year of field*/
-                        int vintage = GTSWrapper.Getvintage(num, m_Vintage, index, bRollFwd);
+                        int vintage = GTSWrapper.Getvintage(pageNumber, m_Vintage, index, bRollFwd);
 
                         string value = "";
                         double vDouble = 0;
@@ -2380,14 +2380,14 @@ namespace TaxElements
         /// </summary>
         internal void ThrowValue(byte[] reper, ref int counter)
         {
-            int num = this.AssignInt(reper, ref counter);
-            if (num == 0 || num == 43)
+            int valueType = this.AssignInt(reper, ref counter);
+            if (valueType == 0 || valueType == 43)
             {
                 counter += 16;
                 return;
             }
             counter -= 4;
-            switch (num)
+            switch (valueType)
             {
                 case 14:
                 case 21:
@@ -2403,7 +2403,7 @@ namespace TaxElements
                     break;
             }
 
-            if (num == 27 || num == 28 || num == 29 || num == 30 || num == 31 || num == 16 || num == 17 || num == 18 || num == 19 || num == 39 || num == 40 || num == 20)
+            if (valueType == 27 || valueType == 28 || valueType == 29 || valueType == 30 || valueType == 31 || valueType == 16 || valueType == 17 || valueType == 18 || valueType == 19 || valueType == 39 || valueType == 40 || valueType == 20)
             {
                 this.AssignDVDouble(reper, ref counter);
             }
@@ -2416,10 +2416,10 @@ namespace TaxElements
         internal string AssignDVString(byte[] reper, ref int counter)
         {
             counter += 16;
-            int num = this.AssignInt(reper, ref counter);
-            if (num > 0)
+            int length = this.AssignInt(reper, ref counter);
+            if (length > 0)
             {
-                return this.AssignString(reper, ref counter, num);
+                return this.AssignString(reper, ref counter, length);
             }
             return "";
 
