@@ -68,9 +68,9 @@ namespace TaxElements
             {
                 // A zero result is treated as unset, so a genuine 0 can be replaced by an option
                 // value.
-                double obj = appConstantColl[constantName].GetValue(this.ReturnDocument);
-                if (obj != 0.0)
-                    return obj;
+                double value = appConstantColl[constantName].GetValue(this.ReturnDocument);
+                if (value != 0.0)
+                    return value;
             }
             else
             {

@@ -1249,10 +1249,10 @@ namespace TaxElements
         {
             get
             {
-                object obj = GetProperty("Displayability");
-                if (obj != null)
+                object displayability = GetProperty("Displayability");
+                if (displayability != null)
                 {
-                    return obj.ToString();
+                    return displayability.ToString();
                 }
                 return "DisplayAndPrint";
             }
@@ -1520,10 +1520,10 @@ namespace TaxElements
             {
                 try
                 {
-                    object obj = GetProperty(BaseProperties.Language);
-                    if (obj != null)
+                    object language = GetProperty(BaseProperties.Language);
+                    if (language != null)
                     {
-                        return obj.ToString();
+                        return language.ToString();
                     }
                 }
                 catch (Exception){ }

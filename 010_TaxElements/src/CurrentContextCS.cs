@@ -1702,29 +1702,29 @@ namespace TaxElements
 			{
 				try
 				{
-					object obj = elements[i];
-					if (obj != null)
+					object element = elements[i];
+					if (element != null)
 					{
-						if (obj is double)
+						if (element is double)
 						{
-							sum = sum + (decimal)(double)obj;
+							sum = sum + (decimal)(double)element;
 						}
-						else if (obj is decimal)
+						else if (element is decimal)
 						{
-							sum = sum + (decimal)obj;
+							sum = sum + (decimal)element;
 						}
-						else if (obj is int)
+						else if (element is int)
 						{
-							sum = sum + (decimal)(int)obj;
+							sum = sum + (decimal)(int)element;
 						}
-						else if (obj is bool)
+						else if (element is bool)
 						{
-							sum = sum + (decimal)(((bool)obj)?1:0);
+							sum = sum + (decimal)(((bool)element)?1:0);
 						}
 						else
 						{
 							decimal dTemp = 0;
-							Decimal.TryParse(obj.ToString(), out dTemp);
+							Decimal.TryParse(element.ToString(), out dTemp);
 							sum = sum + dTemp;							
 						}
 					}

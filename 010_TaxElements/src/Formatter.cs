@@ -28,33 +28,33 @@ namespace TaxElements {
         /// missing-key exception; an absent property becomes an empty string.
         /// </summary>
         private void GetFormatProperties() {
-            object obj;
-            obj = docElement.GetProperty(FormatStrings.Format);
+            object property;
+            property = docElement.GetProperty(FormatStrings.Format);
             // A missing Format falls back to "Default", which no case matches, so it reaches
             // GetDefault.
-            formatProps[FormatStrings.Format] = (obj == null) ? "Default" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.LowerValue);
-            formatProps[FormatStrings.LowerValue] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.UpperValue);
-            formatProps[FormatStrings.UpperValue] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.MaximumCharactersText);
-            formatProps[FormatStrings.MaximumCharactersText] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.AllowNegative);
-            formatProps[FormatStrings.AllowNegative] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.AllowNegativeOnly);
-            formatProps[FormatStrings.AllowNegativeOnly] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.ValidationScript);
-            formatProps[FormatStrings.ValidationScript] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.NDecimals);
-            formatProps[FormatStrings.NDecimals] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.DataEntry);
-            formatProps[FormatStrings.DataEntry] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.TextAlign);
-            formatProps[FormatStrings.TextAlign] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.Separator);
-            formatProps[FormatStrings.Separator] = (obj == null) ? "" : obj.ToString();
-            obj = docElement.GetProperty(FormatStrings.Year);
-            formatProps[FormatStrings.Year] = (obj == null) ? "" : obj.ToString();
+            formatProps[FormatStrings.Format] = (property == null) ? "Default" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.LowerValue);
+            formatProps[FormatStrings.LowerValue] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.UpperValue);
+            formatProps[FormatStrings.UpperValue] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.MaximumCharactersText);
+            formatProps[FormatStrings.MaximumCharactersText] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.AllowNegative);
+            formatProps[FormatStrings.AllowNegative] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.AllowNegativeOnly);
+            formatProps[FormatStrings.AllowNegativeOnly] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.ValidationScript);
+            formatProps[FormatStrings.ValidationScript] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.NDecimals);
+            formatProps[FormatStrings.NDecimals] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.DataEntry);
+            formatProps[FormatStrings.DataEntry] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.TextAlign);
+            formatProps[FormatStrings.TextAlign] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.Separator);
+            formatProps[FormatStrings.Separator] = (property == null) ? "" : property.ToString();
+            property = docElement.GetProperty(FormatStrings.Year);
+            formatProps[FormatStrings.Year] = (property == null) ? "" : property.ToString();
         }
 
         private IFormatter CreateInnerFormatter(string format) {

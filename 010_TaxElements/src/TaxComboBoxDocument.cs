@@ -497,9 +497,9 @@ namespace TaxElements
 
                 try
                 {
-                    object obj = GetProperty(ComboBoxProperties.ValueIndex);
-                    if (obj != null)
-                        return Convert.ToInt16(obj);
+                    object valueIndex = GetProperty(ComboBoxProperties.ValueIndex);
+                    if (valueIndex != null)
+                        return Convert.ToInt16(valueIndex);
                 }
                 catch (Exception e)
                 {
@@ -517,9 +517,9 @@ namespace TaxElements
             {
                 try
                 {
-                    object obj = GetProperty(ComboBoxProperties.DisplayIndex);
-                    if (obj != null)
-                        return Convert.ToInt16(obj);
+                    object displayIndex = GetProperty(ComboBoxProperties.DisplayIndex);
+                    if (displayIndex != null)
+                        return Convert.ToInt16(displayIndex);
                 }
                 catch (Exception e)
                 {

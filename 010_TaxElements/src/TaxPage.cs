@@ -424,13 +424,13 @@ namespace TaxElements
         /// </summary>
         private string GetJumpPageName(IViewElement ele)
         {
-            object obj = ele.Document.GetProperty(BaseProperties.JumpPageName);
-            if (obj == null)
+            object jumpPageName = ele.Document.GetProperty(BaseProperties.JumpPageName);
+            if (jumpPageName == null)
             {
                 return string.Empty;
             }
 
-            return obj.ToString();
+            return jumpPageName.ToString();
         }
 
         /// <summary>
