@@ -81,9 +81,9 @@ namespace TaxElements
 				// The "EOD" default is overwritten straight away. The end text comes from the
 				// element's own value properties, and an absent value gives whatever TaxValue("")
 				// yields.
-				string value1 = "EOD";
-				value1 = this.GetTaxValue(elementProperties).ToString();
-				this.freeDataString.Append(value1);
+				string endText = "EOD";
+				endText = this.GetTaxValue(elementProperties).ToString();
+				this.freeDataString.Append(endText);
 				// The record length counts the whole fixed part plus the free data, including the
 				// end marker just appended. For example, a fixed part of 120 and free data of 37
 				// gives "0157".

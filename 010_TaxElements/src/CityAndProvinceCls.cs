@@ -36,8 +36,8 @@ namespace TaxElements
             {
                 // A nonzero mapped code, or an empty value, is accepted. Any other text is
                 // silently ignored, so the old province stays.
-                double value1 = ProvinceCodeMapping.GetProvinceToOurCode(value);
-                if (value1 != 0 || string.IsNullOrEmpty(value))
+                double provinceCode = ProvinceCodeMapping.GetProvinceToOurCode(value);
+                if (provinceCode != 0 || string.IsNullOrEmpty(value))
                 {
                     obj.Province = value;
                 }

@@ -265,8 +265,8 @@ namespace TaxElements.Mapping.AFR.T1
 			{
 				// The "!!!" separator joins the enum name and description, so two slips of one
 				// type from the same payer and year share an ID.
-				string arg = string.IsNullOrEmpty(this.DescriptionFieldValue) ? "" : "!!!";
-				return string.Format("{0}{1}{2}", this.afrItemName, arg, this.DescriptionFieldValue);
+				string separator = string.IsNullOrEmpty(this.DescriptionFieldValue) ? "" : "!!!";
+				return string.Format("{0}{1}{2}", this.afrItemName, separator, this.DescriptionFieldValue);
 			}
 		}
 
@@ -275,25 +275,25 @@ namespace TaxElements.Mapping.AFR.T1
 			string text = "";
 			if (xn != null)
 			{
-				XmlNode xmlNode = xn.SelectSingleNode("./TaxYear");
-				if (xmlNode != null)
+				XmlNode taxYearNode = xn.SelectSingleNode("./TaxYear");
+				if (taxYearNode != null)
 				{
-					string innerText = xmlNode.InnerText;
-					if (!string.IsNullOrEmpty(innerText))
+					string taxYear = taxYearNode.InnerText;
+					if (!string.IsNullOrEmpty(taxYear))
 					{
 						// The year comes first in parentheses, and the named field's text follows
 						// after a space. With no year, the result starts with a space.
-						text = string.Format("({0})", innerText);
+						text = string.Format("({0})", taxYear);
 					}
 				}
 				if (!string.IsNullOrEmpty(descName))
 				{
 					string xpath = string.Format("./{0}", descName);
-					XmlNode xmlNode2 = xn.SelectSingleNode(xpath);
-					if (xmlNode2 != null)
+					XmlNode descNode = xn.SelectSingleNode(xpath);
+					if (descNode != null)
 					{
-						string innerText2 = xmlNode2.InnerText;
-						text = string.Format("{0} {1}", text, innerText2);
+						string description = descNode.InnerText;
+						text = string.Format("{0} {1}", text, description);
 					}
 				}
 			}
@@ -468,11 +468,11 @@ namespace TaxElements.Mapping.AFR.T1
 			{
 				if (item.itemChecked)
 				{
-					Tuple3 item2 = default(Tuple3);
-					item2.Item1 = item.afrItemName.ToString();
-					item2.Item2 = item.DescriptionFieldName;
-					item2.Item3 = item.SelectionFieldValue;
-					this.toBeFilledItemsList.Add(item2);
+					Tuple3 toBeFilled = default(Tuple3);
+					toBeFilled.Item1 = item.afrItemName.ToString();
+					toBeFilled.Item2 = item.DescriptionFieldName;
+					toBeFilled.Item3 = item.SelectionFieldValue;
+					this.toBeFilledItemsList.Add(toBeFilled);
 				}
 			}
 		}
@@ -548,30 +548,30 @@ namespace TaxElements.Mapping.AFR.T1
             string tddData = afrData.Replace("ns1:", "");
             tddData = tddData.Replace("ns0:", "");
 
-			XmlNode xmlNode = this.TDDNodeOfType(AFRItemName.Slips, tddData);
-			if (xmlNode != null)
+			XmlNode slipsNode = this.TDDNodeOfType(AFRItemName.Slips, tddData);
+			if (slipsNode != null)
 			{
 				// Each child of the slips node becomes its own item, so several slips of one type
 				// each appear separately.
-				foreach (XmlNode xn in xmlNode)
+				foreach (XmlNode xn in slipsNode)
 				{
 					this.AddItem(xn);
 				}
 			}
-			XmlNode xmlNode2 = this.TDDNodeOfType(AFRItemName.Client, tddData);
-			if (xmlNode2 != null)
+			XmlNode clientNode = this.TDDNodeOfType(AFRItemName.Client, tddData);
+			if (clientNode != null)
 			{
-				this.ProcessClientData(xmlNode2, tddData);
+				this.ProcessClientData(clientNode, tddData);
 			}
-			XmlNode xmlNode3 = this.TDDNodeOfType(AFRItemName.CarryOver, tddData);
-			if (xmlNode3 != null)
+			XmlNode carryOverNode = this.TDDNodeOfType(AFRItemName.CarryOver, tddData);
+			if (carryOverNode != null)
 			{
-				this.ProcessCarryOverData(xmlNode3, tddData);
+				this.ProcessCarryOverData(carryOverNode, tddData);
 			}
-			XmlNode xmlNode4 = this.TDDNodeOfType(AFRItemName.Summary, tddData);
-			if (xmlNode4 != null)
+			XmlNode summaryNode = this.TDDNodeOfType(AFRItemName.Summary, tddData);
+			if (summaryNode != null)
 			{
-				this.ProcessSummaryData(xmlNode4, tddData);
+				this.ProcessSummaryData(summaryNode, tddData);
 			}
 		}
 
