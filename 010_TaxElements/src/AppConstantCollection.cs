@@ -81,8 +81,7 @@ namespace TaxElements
                     string val = CheckIfPEproblem(constantName);
                     if (appConstantColl.ContainsKey(val))
                     {
-                        double yo = appConstantColl[val].GetValue(this.ReturnDocument);
-                        return yo;
+                        return appConstantColl[val].GetValue(this.ReturnDocument);
                     }
                 }
             }

@@ -22,7 +22,7 @@ namespace TaxElements
 
         public List<Image> GetPDF417Barcode(String dataStr) 
         {
-            List<Image>返回值 = new List<Image>();
+            List<Image> barcodes = new List<Image>();
             PDF417Barcode pdf = new PDF417Barcode();
 
             pdf.MacroDCBFileID = DCBFileID();
@@ -31,8 +31,8 @@ namespace TaxElements
             pdf.QuiteZone = 0.12f;
             pdf.SymbolHeight = .906f;
             pdf.SymbolWidth = 1.812f;
-            返回值 = pdf.GetPDF417Barcode(dataStr);
-            return 返回值;
+            barcodes = pdf.GetPDF417Barcode(dataStr);
+            return barcodes;
         }
 
         private string DCBFileID()
