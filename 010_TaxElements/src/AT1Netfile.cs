@@ -50,8 +50,7 @@ namespace TaxElements
 			map.MapDocuments();
 			// Reading AT1XmlString closes the last open schedule, so it must be read only once,
 			// after MapDocuments.
-			string calibratedString = at1Doc.AT1XmlString;
-			return calibratedString;
+			return at1Doc.AT1XmlString;
 		}
 	}
 

@@ -35,8 +35,7 @@ namespace TaxElements
                 lineVal = lineVal.Replace("&", "&amp;");
             }
 
-            string lineXML = String.Format("<Value LineItemID=\"{0}\">{1}</Value>",lineID,lineVal);
-            return lineXML;
+            return String.Format("<Value LineItemID=\"{0}\">{1}</Value>",lineID,lineVal);
         }
 
         #region IComparable<AT1NetfileLine> Members

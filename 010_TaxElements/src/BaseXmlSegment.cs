@@ -93,8 +93,7 @@ namespace TaxElements
 		{
 			string xPrefix = (schemaPrefix.Length > 0) ? schemaPrefix + ":" : "";
 			string template = "<{0}{1}>{2}</{3}{4}>{5}";
-			string str = string.Format(template, xPrefix, xmlTagName, segVal, xPrefix, xmlTagName, nL);
-			return str;
+			return string.Format(template, xPrefix, xmlTagName, segVal, xPrefix, xmlTagName, nL);
 		}
 
 		internal string splitChar = ":";

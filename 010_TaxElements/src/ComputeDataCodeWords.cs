@@ -90,16 +90,14 @@ namespace TaxElements
 					Encoding PC437 = Encoding.GetEncoding (437);
 					Encoding uniCode = Encoding.Unicode;
 					byte[] uStr = uniCode.GetBytes (srcStr); 
-					byte[] srcDataCPPC437 =  Encoding.Convert (uniCode,PC437,uStr);
-					return srcDataCPPC437;
+					return Encoding.Convert (uniCode,PC437,uStr);
 				}
 
 				public byte[] UnicodeToISO8859(string srcStr)
 				{
 					// Unicode to Latin1 (iso-8859-1)... Latin1 == ISO-8859-1
 					Encoding Latin1=Encoding.GetEncoding("iso-8859-1");
-					byte[] us = Latin1.GetBytes(srcStr); 
-					return us;
+					return Latin1.GetBytes(srcStr); 
 				}
 
 

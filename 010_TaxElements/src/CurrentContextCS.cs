@@ -883,8 +883,7 @@ namespace TaxElements
 					// convert to integer (avoid imprecision in binary)
 					int dayPart = (int)(decimalPart * 1000);
 					DateTime dtYr = new DateTime(year, 1, 1);
-					DateTime dtnew = dtYr.AddDays(((double)(dayPart))-1);
-					return dtnew;
+					return dtYr.AddDays(((double)(dayPart))-1);
 					
 				}
 			}
@@ -1252,8 +1251,7 @@ namespace TaxElements
 		{
 			try
 			{
-				string strReturn = new string(fromChar, totalWidth);
-				return strReturn;
+				return new string(fromChar, totalWidth);
 
 			}
 			catch (Exception)
@@ -1268,8 +1266,7 @@ namespace TaxElements
 			try
 			{
 				string sinText = GetSystemText("SIN");
-				string dcn = DCNGen.GetDCN(OptionsMgr.PreparerEfileNumber, sinText);
-				return dcn;
+				return DCNGen.GetDCN(OptionsMgr.PreparerEfileNumber, sinText);
 			}
 			catch (Exception)
 			{
@@ -1460,8 +1457,7 @@ namespace TaxElements
 				DateTime dtFirst = new DateTime(dtNew.Year, 1, 1);
 				TimeSpan ts = dtNew.Subtract(dtFirst);
 				decimal dDays = (decimal)ts.Days + 1;
-				decimal d = Math.Round((decimal)dtNew.Year + dDays / 1000, 3);
-				return d;
+				return Math.Round((decimal)dtNew.Year + dDays / 1000, 3);
 			}
 			catch (Exception)
 			{

@@ -97,8 +97,7 @@ namespace TaxElements {
         /// null key sorts first and two nulls compare equal.
         /// </summary>
         private int XCompAsc(string s1, string s2) {
-            int cResult = string.Compare(s1, s2);
-            return cResult;
+            return string.Compare(s1, s2);
         }
 
     }

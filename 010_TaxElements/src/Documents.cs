@@ -928,8 +928,7 @@ namespace TaxElements
         {
             FileHeader fh = new FileHeader(docColl);            
             
-            byte[] data = fh.HeaderBytes;
-            return data;
+            return fh.HeaderBytes;
         }
         
 

@@ -28,8 +28,7 @@ namespace TaxElements
             // Keeps the raw interchanges so callers can match each XmlDocument to its source text,
             // though interchanges that yield no document are not removed.
             ediStrList = ediStringList;
-            List<XmlDocument> xmlDocList = X12ToXML(ediStringList);
-            return xmlDocList;
+            return X12ToXML(ediStringList);
         }
         #endregion
 

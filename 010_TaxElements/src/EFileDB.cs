@@ -126,8 +126,7 @@ namespace TaxElements
             DateTime now = DateTime.Today;
             if (efileDataBase.Count == 0)
             {
-                string next = String.Format("{0}0001", now.ToString("yyMMdd"));
-                return next;
+                return String.Format("{0}0001", now.ToString("yyMMdd"));
             }
             try
             {
@@ -153,8 +152,7 @@ namespace TaxElements
             DateTime now = DateTime.Today;
             if (efileDataBase.Count == 0)
             {
-                string next = String.Format("{0}001", now.ToString("yyMMdd"));
-                return next;
+                return String.Format("{0}001", now.ToString("yyMMdd"));
             }
             try
             {
@@ -175,8 +173,7 @@ namespace TaxElements
             DateTime now = DateTime.Today;
             if (efileDataBase.Count == 0)
             {
-                string next = String.Format("{0}001", now.ToString("yyMMdd"));
-                return next;
+                return String.Format("{0}001", now.ToString("yyMMdd"));
             }
             try
             {
@@ -207,8 +204,7 @@ namespace TaxElements
         {
             if (efileDataBase.Count == 0)
             {
-                string next = "000001";
-                return next;
+                return "000001";
             }
             try
             {

@@ -1049,8 +1049,7 @@ namespace TaxElements
 
                 string delim = ediStr.Substring(ediStr.IndexOf("ISA") + 3, 1);
                 int gsIndex = ediStr.IndexOf(string.Format("GS{0}", delim));
-                string gsname = ediStr.Substring(gsIndex + 3, 2);
-                return gsname;
+                return ediStr.Substring(gsIndex + 3, 2);
             }
             return "TF";
         }

@@ -449,8 +449,7 @@ namespace TaxElements
             {
                 try 
                 {
-                    bool bRet = res.GetBoolValue();
-                    return bRet;
+                    return res.GetBoolValue();
                 }
                 catch (Exception )
                 {
@@ -584,8 +583,7 @@ namespace TaxElements
         {
             byte[] hdrSizeByteArr = new byte[4];
             Array.Copy(tfb, 0, hdrSizeByteArr, 0, 4);
-            int nRet = BitConverter.ToInt32(hdrSizeByteArr, 0);
-            return nRet;
+            return BitConverter.ToInt32(hdrSizeByteArr, 0);
         }
         private void WriteHeaderSize(ref byte[] hdrArr, int hdrSize)
         {

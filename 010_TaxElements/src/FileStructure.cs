@@ -538,8 +538,7 @@ namespace TaxElements
         }
         private static bool IsFileReadOnly(string fileName)
         {
-            bool isReadOnly = (File.GetAttributes(fileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly;
-            return isReadOnly;
+            return (File.GetAttributes(fileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly;
         }
         #endregion
 

@@ -184,8 +184,7 @@ namespace TaxElements
         {
             get
             {
-                decimal val = document.Get("T1G", "PavailableExcept5860").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "PavailableExcept5860").GetDecimalValue();
             }
         }
 
@@ -196,23 +195,20 @@ namespace TaxElements
         public decimal TotalAvailableCarryForwardableCredits
         {
             get {
-                decimal val = Line319Available + Line324Available + Line349Available;
-                return val;
+                return Line319Available + Line324Available + Line349Available;
             }
         }
         public decimal CreditsRequiredToMakeTaxpaybleZero 
         {
             get {
-                decimal val = document.Get("T1G","Opt3").GetDecimalValue();
-                return val;
+                return document.Get("T1G","Opt3").GetDecimalValue();
             }
         }
 
         public decimal CreditsRequiredToMakeTaxpaybleZeroProv 
         {
             get {
-                decimal val = document.Get("T1G", "POpt3").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "POpt3").GetDecimalValue();
             }
         }
 
@@ -224,16 +220,14 @@ namespace TaxElements
         public decimal Line319Available
         {
             get {
-                decimal val = document.Get("OFC_WS", "seeCalc224").GetDecimalValue();
-                return val;
+                return document.Get("OFC_WS", "seeCalc224").GetDecimalValue();
             }
         }
         public decimal Line319Used
         {
             get
             {
-                decimal val = document.Get("OFC_WS", "mdLine319").GetDecimalValue();
-                return val;
+                return document.Get("OFC_WS", "mdLine319").GetDecimalValue();
             }
             set
             {
@@ -247,15 +241,13 @@ namespace TaxElements
         {
             get
             {
-                decimal val = document.Get("DependantSummary", "OptDepSummaryTutAvailable").GetDecimalValue();
-                return val;
+                return document.Get("DependantSummary", "OptDepSummaryTutAvailable").GetDecimalValue();
             }
         }
         public decimal Line324Used
         {
             get {
-                decimal val = document.Get("DependantSummary", "OptDepSummaryTutClaimed").GetDecimalValue();
-                return val;
+                return document.Get("DependantSummary", "OptDepSummaryTutClaimed").GetDecimalValue();
             }
             set {
                 document.Set("DependantSummary", 0, "OptDepSummaryTutClaimed", new TaxValue(value));
@@ -265,16 +257,14 @@ namespace TaxElements
         {
             get
             {
-                decimal val = document.Get("CDs", "CDs_23").GetDecimalValue();
-                return val;
+                return document.Get("CDs", "CDs_23").GetDecimalValue();
             }
         }
         public decimal Line349Used 
         {
             get
             {
-                decimal val = document.Get("CDs", "Charities_17").GetDecimalValue();
-                return val;
+                return document.Get("CDs", "Charities_17").GetDecimalValue();
             }
             set
             {
@@ -286,16 +276,14 @@ namespace TaxElements
         {
             get
             {
-                decimal val = document.Get("RRSP", "RRSP_64").GetDecimalValue();
-                return val;
+                return document.Get("RRSP", "RRSP_64").GetDecimalValue();
             }
         }
         public decimal Line208RRSPUsed
         {
             get
             {
-                decimal val = document.Get("RRSP", "RRSPOpt").GetDecimalValue();
-                return val;
+                return document.Get("RRSP", "RRSPOpt").GetDecimalValue();
             }
             set
             {
@@ -306,22 +294,19 @@ namespace TaxElements
         public decimal RRSPEffectiveRate 
         {
             get {
-                decimal val = document.Get("T1G","OptEffectiveRate").GetDecimalValue();
-                return val;
+                return document.Get("T1G","OptEffectiveRate").GetDecimalValue();
             }
         }
 
         public decimal FedEffectiveRate {
             get {
-                decimal val = document.Get("T1G", "fedEffectiveRate").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "fedEffectiveRate").GetDecimalValue();
             }
         }
 
         public decimal FedHigherEffectiveRate {
             get {
-                decimal val = document.Get("T1G", "FedHigherRate").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "FedHigherRate").GetDecimalValue();
             }
         }
 
@@ -329,22 +314,19 @@ namespace TaxElements
         {
             get
             {
-                decimal val = document.Get("T1G", "DonationLowerLimit").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "DonationLowerLimit").GetDecimalValue();
             }
         }
 
         public decimal ProvEffectiveRate {
             get {
-                decimal val = document.Get("T1G", "effectiveProvRate").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "effectiveProvRate").GetDecimalValue();
             }
         }
 
         public decimal ProvHighEffectiveRate {
             get {
-                decimal val = document.Get("T1G", "effectiveProvHigherRate").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "effectiveProvHigherRate").GetDecimalValue();
             }
         }
 
@@ -356,8 +338,7 @@ namespace TaxElements
         {
             get
             {
-                decimal val = document.Get("T1G", "effectiveProvRate").GetDecimalValue();
-                return val;
+                return document.Get("T1G", "effectiveProvRate").GetDecimalValue();
             }
         }
 

@@ -59,8 +59,7 @@ namespace TaxElements
                 return FormatNullQuenecParshipBusinessNumber(pdfBackG);
             // Shorter numbers are padded with trailing spaces to 16 characters; longer ones are
             // returned unchanged.
-            string returnString = fedBussNo.PadRight(16);
-            return returnString;
+            return fedBussNo.PadRight(16);
         }
         public static string FormatNullQuenecParshipBusinessNumber(bool pdfBk)
         {
@@ -152,8 +151,7 @@ namespace TaxElements
                     int days = (int)(newVal * 1000);
 
                     DateTime strDt = new DateTime((int)year, 1, 1);
-                    DateTime retVal = strDt.AddDays(days - 1);
-                    return retVal;
+                    return strDt.AddDays(days - 1);
                 }
             }
             catch { }
@@ -181,8 +179,7 @@ namespace TaxElements
                 // Example: March 5, 2020 is 64 days after January 1, so it is day 65 and the
                 // result is 2020.065.
                 double days = ts.Days + 1;//Day of the year, so January 1st is treated as 1.
-                double days2 = Math.Round((dtNew.Year + ((days) / 1000)), 3);
-                return days2;
+                return Math.Round((dtNew.Year + ((days) / 1000)), 3);
             }
             catch (Exception) { }
             return 1800;
@@ -209,8 +206,7 @@ namespace TaxElements
         /// <returns></returns>
         public static DateTime YearNoOfDaysToDate(double YearNoOfDays)
         {
-            DateTime newDT = GetDTFromDouble(YearNoOfDays);
-            return newDT;
+            return GetDTFromDouble(YearNoOfDays);
         }
 
         /// <summary>

@@ -312,8 +312,7 @@ namespace TaxElements
 				case "KidRelationship":
 					// Dependant relationship
 					TaxValue kidRelation = retDoc.Get("Dependant", instance, string.Format("DepLien{0}", kidNo));
-					String relationResult = kidRelation.GetStringValue();
-					return relationResult;
+					return kidRelation.GetStringValue();
 				case "KidName":
 					// Dependant name
 					TaxValue kidFName = retDoc.Get("Dependant", instance, string.Format("DepFName{0}", kidNo));

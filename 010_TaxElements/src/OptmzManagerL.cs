@@ -148,8 +148,7 @@ namespace TaxElements
         private decimal BetterValue(decimal v1, decimal v2)
         {
             // When the two values are equal, v1 is returned.
-            decimal better = (v1 < v2) ? v2 : v1;
-            return better;
+            return (v1 < v2) ? v2 : v1;
         }
 
         private void InitLines()
@@ -459,8 +458,7 @@ namespace TaxElements
         {
             decimal prefTPRef = prefTPGSDoc.TotalBalanceOrRefund();
             decimal othrTPRef = othrTPGSDoc.TotalBalanceOrRefund();
-            decimal total = prefTPRef + othrTPRef;
-            return total;
+            return prefTPRef + othrTPRef;
         }
 
         private decimal TotalCFDAmount()

@@ -246,8 +246,7 @@ namespace TaxElements
         private static Stream GetFileFromResource(string resourceName)
         {
             Assembly execInfo = Assembly.GetExecutingAssembly();
-            Stream sm = execInfo.GetManifestResourceStream(resourceName);
-            return sm;
+            return execInfo.GetManifestResourceStream(resourceName);
         }
 
         /// <summary>

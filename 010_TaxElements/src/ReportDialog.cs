@@ -88,8 +88,7 @@ namespace TaxElements
         /// </summary>
         private DateTime MaximumDate()
         {
-            DateTime maxDate = DateTime.Today;
-            return maxDate;
+            return DateTime.Today;
         }
 
         /// <summary>

@@ -58,8 +58,7 @@ namespace TaxElements
                 if(bAdded)
                 { 
                     script.Execute(currentContext);
-                    DocElementWrap dew = currentContext.RemoveContext();
-                    return dew;
+                    return currentContext.RemoveContext();
                 }
                 dewCyc.Cyclic = false;
                 dewCyc.Result = currentContext.GetCurrentValue(pageName, docEle, currentInst);

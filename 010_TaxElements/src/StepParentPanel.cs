@@ -57,8 +57,7 @@ namespace TaxElements
                 && ((ITaxPageContainerTab)this).FlagAdjustScroll
                 && ((ITaxPageContainerTab)this).ScrollTo.Parent != null)
             {
-                Point pt = base.ScrollToControl(((ITaxPageContainerTab)this).ScrollTo);
-                return pt;
+                return base.ScrollToControl(((ITaxPageContainerTab)this).ScrollTo);
             }
             else
             {

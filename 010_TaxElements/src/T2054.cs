@@ -119,8 +119,7 @@ namespace TaxElements
                 // return a stale value.
                 xmElement.currentExecutingScript = Name;
                 scrHost.InvalidateScript(pageName, xmElement.DocElement);
-                TaxValue tv = scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
-                return tv;
+                return scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
             } catch(Exception) {
                 return new TaxValue();
             }
@@ -148,8 +147,7 @@ namespace TaxElements
         {
             xmElement.currentExecutingScript = Name;
             scrHost.InvalidateScript(pageName, xmElement.DocElement);
-            TaxValue tv = scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
-            return tv;
+            return scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
         }
     }
 

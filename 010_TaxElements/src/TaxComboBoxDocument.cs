@@ -438,8 +438,7 @@ namespace TaxElements
                     string strCmbName = this.CollectionName;
                     // Non-script combos read their item XML by collection name in the current
                     // language.
-                    string comboItem = CombItemLoader.GetComboXml(strCmbName, OptionsMgr.Language);
-                    return comboItem;
+                    return CombItemLoader.GetComboXml(strCmbName, OptionsMgr.Language);
                 }
             }
             catch(Exception e)

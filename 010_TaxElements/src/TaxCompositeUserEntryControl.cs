@@ -420,8 +420,7 @@ namespace TaxElements {
 					double fraction = Math.Round(date - Math.Floor(date), 3);
 					int days = (int)(fraction * (double)1000.0);
 					DateTime cheqDate = new DateTime(year, 1, 1);
-					DateTime cheqDownDate = cheqDate.AddDays(days - 1);
-					return cheqDownDate;
+					return cheqDate.AddDays(days - 1);
 				}
 			} catch {
 			}

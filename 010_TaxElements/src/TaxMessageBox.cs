@@ -17,31 +17,27 @@ namespace TaxElements
             // the caption.
             string text = string.IsNullOrEmpty(Resources.GetLabelFromCode(textID)) ? defaultText : Resources.GetLabelFromCode(textID);
             string caption = string.IsNullOrEmpty(Resources.GetLabelFromCode(capID)) ? defaultCap : Resources.GetLabelFromCode(capID);            
-            DialogResult msgBox = MessageBox.Show(text, caption, buttons, icon);
-            return msgBox;
+            return MessageBox.Show(text, caption, buttons, icon);
         }
 
         public static DialogResult Show(string textID, string defaultText, string capID, string defaultCap)
         {
             string text = string.IsNullOrEmpty(Resources.GetLabelFromCode(textID)) ? defaultText : Resources.GetLabelFromCode(textID);
             string caption = string.IsNullOrEmpty(Resources.GetLabelFromCode(capID)) ? defaultCap : Resources.GetLabelFromCode(capID);
-            DialogResult msgBox = MessageBox.Show(text, caption);
-            return msgBox;
+            return MessageBox.Show(text, caption);
         }
 
         public static DialogResult Show(string textID, string defaultText)
         {
             string text = string.IsNullOrEmpty(Resources.GetLabelFromCode(textID)) ? defaultText : Resources.GetLabelFromCode(textID);
-            DialogResult msgBox = MessageBox.Show(text);
-            return msgBox;
+            return MessageBox.Show(text);
         }
 
         public static DialogResult Show(string textID, string defaultText, string capID, string defaultCap, MessageBoxButtons buttons)
         {
             string text = string.IsNullOrEmpty(Resources.GetLabelFromCode(textID)) ? defaultText : Resources.GetLabelFromCode(textID);
             string caption = string.IsNullOrEmpty(Resources.GetLabelFromCode(capID)) ? defaultCap : Resources.GetLabelFromCode(capID);
-            DialogResult msgBox = MessageBox.Show(text, caption, buttons);
-            return msgBox;
+            return MessageBox.Show(text, caption, buttons);
         }
 
         /// <summary>
@@ -91,8 +87,7 @@ namespace TaxElements
 
         private static DialogResult ShowCustomMessageBox(string textID, string defaultText, string capID, string defaultCap, MessageBoxIcon icon, MessageBoxButtons mbButtons)
         {
-            DialogResult ret = TaxMessageBox.Show(textID, defaultText, capID, defaultCap, mbButtons, icon);
-            return ret;
+            return TaxMessageBox.Show(textID, defaultText, capID, defaultCap, mbButtons, icon);
         }
     }
 }

@@ -1196,8 +1196,7 @@ namespace TaxElements
         {
             get
             {
-                ITaxPageContainerTab tabCtrl = this.Parent as ITaxPageContainerTab;
-                return tabCtrl;
+                return this.Parent as ITaxPageContainerTab;
             }
         }
 

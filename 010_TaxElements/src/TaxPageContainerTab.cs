@@ -42,8 +42,7 @@ namespace TaxElements
 		{
 			if (((ITaxPageContainerTab)this).ScrollTo!=null && ((ITaxPageContainerTab)this).FlagAdjustScroll && ((ITaxPageContainerTab)this).ScrollTo.Parent!=null)
 			{
-				Point p = base.ScrollToControl(((ITaxPageContainerTab)this).ScrollTo);
-				return p;
+				return base.ScrollToControl(((ITaxPageContainerTab)this).ScrollTo);
 			}
 			else
 				return base.DisplayRectangle.Location;

@@ -617,8 +617,7 @@ namespace TaxElements
 			{
 				try
 				{
-					Size size = this.SizeXml;
-					return size;
+					return this.SizeXml;
 				}
 				catch (Exception)
 				{

@@ -646,8 +646,7 @@ namespace TaxElements
         {
             get
             {
-                ITaxPageContainerTab containerTab = Parent as ITaxPageContainerTab;
-                return containerTab;
+                return Parent as ITaxPageContainerTab;
             }
         }
 

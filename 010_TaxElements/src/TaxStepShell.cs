@@ -73,8 +73,7 @@ namespace TaxElements
 
         private TaxStepShell GetStepShell(IDocElement step)
         {
-            TaxStepShell step1 = new TaxStepShell(stepContainer, (IParent)this, step);
-            return step1;
+            return new TaxStepShell(stepContainer, (IParent)this, step);
         }
 
         /// <summary>

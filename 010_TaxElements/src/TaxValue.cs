@@ -273,8 +273,7 @@ namespace TaxElements
                         decimal value = 0;
                         if (decimal.TryParse(sVal, out value))
                         {
-                            string sVal2 = string.Format(OptionsMgr.FormatProviderNoCurrencySymbol(2, false), "{0:#,##0.00}", value);
-                            return sVal2;
+                            return string.Format(OptionsMgr.FormatProviderNoCurrencySymbol(2, false), "{0:#,##0.00}", value);
                         }
                     }
                     return sVal;

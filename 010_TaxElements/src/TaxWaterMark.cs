@@ -436,8 +436,7 @@ namespace TaxElements
        {
            try
            {
-               bool val = document.Get("EFileInformation", "EfileInfo_T1135CheckAmend").GetBoolValue();
-               return val;
+               return document.Get("EFileInformation", "EfileInfo_T1135CheckAmend").GetBoolValue();
            }
            catch
            {
@@ -450,8 +449,7 @@ namespace TaxElements
        {
            try
            {
-               bool val = document.Get("EFileInfo_UHT_1", "EfileInfo_AmendUHTCheck").GetBoolValue();
-               return val;
+               return document.Get("EFileInfo_UHT_1", "EfileInfo_AmendUHTCheck").GetBoolValue();
            }
            catch
            {

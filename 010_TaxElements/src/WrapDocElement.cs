@@ -70,8 +70,7 @@ namespace TaxElements
                 object value = this.GetProperty(BaseProperties.PageName);
                 if (value != null)
                 {
-                    string retVal = value.ToString();
-                    return retVal;
+                    return value.ToString();
                 }
                 return null;
             }
@@ -84,8 +83,7 @@ namespace TaxElements
                 object value = this.GetProperty(BaseProperties.ElementName);
                 if (value != null)
                 {
-                    string retVal = value.ToString();
-                    return retVal;
+                    return value.ToString();
                 }
                 return null;
             }

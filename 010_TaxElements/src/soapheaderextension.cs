@@ -75,8 +75,7 @@ namespace TaxElements
         {
             // Rewinds first, since the stream has already been read to its end.
             newStream.Position = 0;
-            string str = ExtractFromStream(newStream);
-            return str;
+            return ExtractFromStream(newStream);
 
         }//end getXMLFromCache
 

@@ -73,8 +73,7 @@ namespace TaxElements.Mapping
         public string FormattedText()
         {
             MR69OnlineResponseMessageDescriptionType descType = isFRA ? frMessageDescType : enMessageDescType;
-            string respTxt = descType != null ? descType.Description : "";
-            return respTxt;
+            return descType != null ? descType.Description : "";
         }
     }
 
@@ -150,8 +149,7 @@ namespace TaxElements.Mapping
             }
             string xpath = "/*[local-name()='Envelope']/*[local-name()='Body']/*[local-name()='EnvRepMandat']";
             XmlNode sessionInfoNode = xd.SelectSingleNode(xpath);
-            MR69OnlineResponseType retObj = new MR69OnlineResponseType(sessionInfoNode, isFRA);
-            return retObj;
+            return new MR69OnlineResponseType(sessionInfoNode, isFRA);
         }
 
         private void ShowTransmissionReport(MR69OnlineResponseType resp)

@@ -65,8 +65,7 @@ namespace TaxElements.Mapping {
         /// message.
         /// </summary>
         public string FormattedText() {
-            string retStr = (isFRA) ? FrenchText() : EnglishText();
-            return retStr;
+            return (isFRA) ? FrenchText() : EnglishText();
         } // FormattedText
         private string EnglishText() {
             StringBuilder detail = new StringBuilder();

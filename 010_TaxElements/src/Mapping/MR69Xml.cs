@@ -26,8 +26,7 @@ namespace TaxElements.Mapping {
             string tp1MapFile = OptionsMgr.MapFilesPath + OptionsMgr.MapFilesName.MR69Xml;
             var _mappingEngine = ServiceContainer.ObjectFactory.GetMappingEngine(lhsDoc, myQCDoc, tp1MapFile, MappingType.MR69Online);
             _mappingEngine.MapDocuments();
-            string retXmlStr = myQCDoc.MR69XmlString;
-            return retXmlStr;
+            return myQCDoc.MR69XmlString;
         }
 
     }

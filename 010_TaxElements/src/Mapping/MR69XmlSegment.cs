@@ -52,8 +52,7 @@ namespace TaxElements.Mapping {
             }
         } // process
         private string GetBasicVal(string elementName, TaxValue taxVal, Dictionary<string, string> props, string valFormat) {
-            string szRetVal = XSchemas.Basic.GetFormattedXE(elementName, taxVal, props);
-            return szRetVal;
+            return XSchemas.Basic.GetFormattedXE(elementName, taxVal, props);
         }
         private string GetComplexVal(string elementName, TaxValue taxVal, Dictionary<string, string> props, string typeDef) {
             string szRetVal = "";

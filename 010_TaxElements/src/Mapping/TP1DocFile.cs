@@ -32,18 +32,15 @@ namespace TaxElements.Mapping {
         }
         private string ContentIDFromPath(string fileNameWithPath) {
             string fileName = Path.GetFileName(fileNameWithPath);
-            string cID = ContentIDforFileName(fileName);
-            return cID;
+            return ContentIDforFileName(fileName);
         }
         private string ContentIDforFileName(string fileName) {
             // Spaces become underscores. For example, "my form.pdf" gives "contentID_my_form.pdf".
             string fileNameNoSpaces = fileName.Replace(" ", "_");
-            string cID = String.Format("contentID_{0}", fileNameNoSpaces);
-            return cID;
+            return String.Format("contentID_{0}", fileNameNoSpaces);
         }
         private Byte[] ContentsBytesForFileName(string name) {
-            Byte[] fileBytes = File.ReadAllBytes(name);
-            return fileBytes;
+            return File.ReadAllBytes(name);
         }
         /// <summary>
         /// If the file cannot be read, the exception is absorbed and the content is an empty

@@ -698,8 +698,7 @@ namespace TaxElements.Optimization
 
         private string GetTagKey(int opt, int inst, int col)
         {
-            string tagKey = string.Format("{0}-{1}-{2}", opt, inst, col);
-            return tagKey;
+            return string.Format("{0}-{1}-{2}", opt, inst, col);
         }
 
         public void AddRow(int opt, int rownumber, string text, int inst)

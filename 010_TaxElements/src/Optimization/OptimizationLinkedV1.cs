@@ -363,8 +363,7 @@ namespace TaxElements.Optimization
         private bool SumAvailable(int opt)
         {
             string id = string.Format("LOpt{0}SumAvailable", opt + 1);
-            bool bSum = this.tpDoc.Get("T1G", id).GetBoolValue();
-            return bSum;
+            return this.tpDoc.Get("T1G", id).GetBoolValue();
         }
 
         /// <summary>
@@ -456,8 +455,7 @@ namespace TaxElements.Optimization
 
             string pageid = string.Format("LOpt{0}OverPage", opt + 1);
             string page = this.tpDoc.Get("T1G", pageid).GetStringValue();
-            string val = tpDoc.Get(page, inst, coid).GetStringValue();
-            return val;
+            return tpDoc.Get(page, inst, coid).GetStringValue();
         }
 
         private string GetHeaderValue(int opt)
@@ -716,8 +714,7 @@ namespace TaxElements.Optimization
             string page = doc.Get("T1G", pageid).GetStringValue();
             string cell = doc.Get("T1G", cellid).GetStringValue();
 
-            bool bVal = doc.IsValueEnteredOnPage(page, cell, inst, false);
-            return bVal;
+            return doc.IsValueEnteredOnPage(page, cell, inst, false);
         }
 
         /// <summary>
@@ -765,8 +762,7 @@ namespace TaxElements.Optimization
         {
             decimal tpVal = this.tpDoc.Get("T1G", "RefundBalance").GetDecimalValue();
             decimal spVal = this.spDoc.Get("T1G", "RefundBalance").GetDecimalValue();
-            decimal combinedVal = tpVal + spVal;
-            return combinedVal;
+            return tpVal + spVal;
         }
 
         private void SetBottomLineLabelBefore()

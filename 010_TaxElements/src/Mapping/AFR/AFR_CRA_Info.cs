@@ -208,16 +208,14 @@ namespace TaxElements.Mapping.AFR
         {
             get
             {
-                string ns1 = "http://www.cra-arc.gc.ca/xmlns/tdd/2-2-0";
-                return ns1;
+                return "http://www.cra-arc.gc.ca/xmlns/tdd/2-2-0";
             }
         }
         public static string tddNS_T2
         {
             get
             {
-                string ns1 = "http://www.cra-arc.gc.ca/xmlns/tdd/2-1-0";
-                return ns1;
+                return "http://www.cra-arc.gc.ca/xmlns/tdd/2-1-0";
             }
         }
 
@@ -225,8 +223,7 @@ namespace TaxElements.Mapping.AFR
         {
             get
             {
-                string ns1 = "http://www.cra-arc.gc.ca/xmlns/tdd/noa/1-0-0";
-                return ns1;
+                return "http://www.cra-arc.gc.ca/xmlns/tdd/noa/1-0-0";
             }
         }
 
@@ -237,8 +234,7 @@ namespace TaxElements.Mapping.AFR
         {
             get
             {
-                string ns1 = "http://www.cra-arc.gc.ca/xmlns/ccms/1-0-0";
-                return ns1;
+                return "http://www.cra-arc.gc.ca/xmlns/ccms/1-0-0";
             }
         }
 
@@ -246,8 +242,7 @@ namespace TaxElements.Mapping.AFR
         {
             get
             {
-                string ns1 = "http://www.cra-arc.gc.ca/xmlns/tdd/bn/1-0-0";
-                return ns1;
+                return "http://www.cra-arc.gc.ca/xmlns/tdd/bn/1-0-0";
             }
         }
 

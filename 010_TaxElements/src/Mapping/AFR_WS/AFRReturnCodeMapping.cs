@@ -27,8 +27,7 @@ namespace TaxElements.Mapping.AFR_WS
         {
             // An unknown code still yields text, with an empty description, for example "Error
             // 999: ".
-            string msg = string.Format("Error {0}: {1}", wsCode, CodeDescription(wsCode));
-            return msg;
+            return string.Format("Error {0}: {1}", wsCode, CodeDescription(wsCode));
         }
 
         private static string CodeDescription(string msgCode)

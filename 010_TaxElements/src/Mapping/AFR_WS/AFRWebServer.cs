@@ -282,8 +282,7 @@ namespace TaxElements.Mapping.AFR_WS
             string c1 = string.Format("<p>{0}</p>", msgText2);
             string from1 = string.Format("<p><input type=\"button\" value=\"{0}\" onclick=\"window.close();\"></p>", msgText3);
             string sendf2Tag = "</body></html>";
-            string totFromStr = sendItemsFormTag + pick + c1 + fromTag1 + from1 + fromTag2 + sendf2Tag;
-            return totFromStr;
+            return sendItemsFormTag + pick + c1 + fromTag1 + from1 + fromTag2 + sendf2Tag;
         }
     }
 }

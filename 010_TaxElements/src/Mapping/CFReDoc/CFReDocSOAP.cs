@@ -393,8 +393,7 @@ namespace TaxElements.Mapping.CFReDoc
         #region streams
         private byte[] ContentsBytesForURL(string path)
         {
-            byte[] file = File.ReadAllBytes(path);
-            return file;
+            return File.ReadAllBytes(path);
         }
 
         private string ContentsForURL(string fileURL)

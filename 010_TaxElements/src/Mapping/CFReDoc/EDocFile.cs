@@ -41,8 +41,7 @@ namespace TaxElements.Mapping.CFReDoc
 		private string ContentIDFromPath(string fileNameWithPath)
 		{
 			string fileNameOnly = Path.GetFileName(fileNameWithPath);
-			string contID = ContentIDforFileName(fileNameOnly);
-			return contID;
+			return ContentIDforFileName(fileNameOnly);
 		}
 		private string ContentIDforFileName(string fileName)
 		{
@@ -52,8 +51,7 @@ namespace TaxElements.Mapping.CFReDoc
 		}
 		private byte[] ContentsBytesForFileName(string name)
 		{
-			byte[] contents = File.ReadAllBytes(name);
-			return contents;
+			return File.ReadAllBytes(name);
 		}
 
 		private string ComputeSha256Hash(byte[] byteData)

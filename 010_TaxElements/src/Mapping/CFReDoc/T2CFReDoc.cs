@@ -268,8 +268,7 @@ namespace TaxElements.Mapping.CFReDoc
                 sb.AppendFormat("</{0}:Property>", soapNsPrefix);
                 sb.AppendFormat("</{0}:DocumentDescription>", soapNsPrefix);
             }
-            string docDescStr = sb.ToString();
-            return docDescStr;
+            return sb.ToString();
         }
 
         /// <summary>
@@ -329,8 +328,7 @@ namespace TaxElements.Mapping.CFReDoc
                 sb.AppendFormat("<xop:Include href =\"cid: contentID_{0}\"/>", fileName);
                 sb.AppendFormat("</{0}:DocumentFile>", soapNsPrefix);
             }
-            string docFileStr = sb.ToString();
-            return docFileStr;
+            return sb.ToString();
         }
         private String ContentsForURL(String fileURL)
         {

@@ -56,8 +56,7 @@ namespace TaxElements.Mapping.AFR_WS.T1
             // at the moment the request is built.
             String fmtStr = "<GetTDDEFile xmlns=\"{0}\" xmlns:ccms=\"{1}\">{2}<TaxYear>{3}</TaxYear></GetTDDEFile>";
 
-            string tddMsgOp = String.Format(fmtStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, tokenIDOp, OptionsMgr.YOR);
-            return tddMsgOp;
+            return String.Format(fmtStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, tokenIDOp, OptionsMgr.YOR);
         }
     }
 }

@@ -55,8 +55,7 @@ namespace TaxElements.Mapping.AFR_WS.T1
             string tokenIDOp = String.Format("<TokenIdentifier>{0}</TokenIdentifier>", tokenID);
             String fmtStr = "<GetTDDNetfile xmlns=\"{0}\" xmlns:ccms=\"{1}\">{2}<TaxYear>{3}</TaxYear></GetTDDNetfile>";
 
-            string tddMsgOp = String.Format(fmtStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, tokenIDOp, OptionsMgr.YOR);
-            return tddMsgOp;
+            return String.Format(fmtStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, tokenIDOp, OptionsMgr.YOR);
         }
     }
 }

@@ -63,8 +63,7 @@ namespace TaxElements.Mapping.AFR_WS.T1
         {
             // The tax year and SIN are placed into the XML with no escaping.
             String soapOpStr = "<StageNOA xmlns=\"{0}\" xmlns:ns2=\"{1}\"><TaxYear>{2}</TaxYear><Sin>{3}</Sin></StageNOA>";
-            String thisOpStr = String.Format(soapOpStr, AFR_CRA_Info.noaNS, AFR_CRA_Info.ccmsNS, OptionsMgr.YOR, this.curDoc.Sin);
-            return thisOpStr;
+            return String.Format(soapOpStr, AFR_CRA_Info.noaNS, AFR_CRA_Info.ccmsNS, OptionsMgr.YOR, this.curDoc.Sin);
         }
     }
 }

@@ -55,8 +55,7 @@ namespace TaxElements.Mapping.AFR_WS.T1
             String soapOpStr = "<StageTDDEFile xmlns=\"{0}\" xmlns:ccms=\"{1}\"><TaxYear>{2}</TaxYear><Sin>{3}</Sin></StageTDDEFile>";
             // The year comes from the options, not the document, so the request follows the
             // current options setting.
-            String thisOpStr = String.Format(soapOpStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, OptionsMgr.YOR, this.curDoc.Sin);
-            return thisOpStr;
+            return String.Format(soapOpStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, OptionsMgr.YOR, this.curDoc.Sin);
         }
     }
 }

@@ -53,8 +53,7 @@ namespace TaxElements.Mapping.AFR_WS.T1
             String soapOpStr = "<StageTDDNetfile xmlns=\"{0}\" xmlns:ccms=\"{1}\"><TaxYear>{2}</TaxYear><Sin>{3}</Sin></StageTDDNetfile>";
             // Shares the tax data namespace with the e-file request; only the operation element
             // name is different.
-            String thisOpStr = String.Format(soapOpStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, OptionsMgr.YOR, this.curDoc.Sin);
-            return thisOpStr;
+            return String.Format(soapOpStr, AFR_CRA_Info.tddNS, AFR_CRA_Info.ccmsNS, OptionsMgr.YOR, this.curDoc.Sin);
         }
     }
 }

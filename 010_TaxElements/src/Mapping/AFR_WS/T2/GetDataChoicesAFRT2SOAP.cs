@@ -45,8 +45,7 @@ namespace TaxElements.Mapping.AFR_WS.T2
         {
             // The token is inserted as it is; a null token gives an empty element.
             String tokenNode = String.Format("<TokenIdentifier>{0}</TokenIdentifier>", this.tokenID);
-            String theOperationString = String.Format("<GetDataChoices xmlns=\"{0}\" xmlns:ccms=\"{1}\">{2}</GetDataChoices>", AFR_CRA_Info.bnNS, AFR_CRA_Info.ccmsNS_T2, tokenNode);
-            return theOperationString;
+            return String.Format("<GetDataChoices xmlns=\"{0}\" xmlns:ccms=\"{1}\">{2}</GetDataChoices>", AFR_CRA_Info.bnNS, AFR_CRA_Info.ccmsNS_T2, tokenNode);
         }  
     }
 }

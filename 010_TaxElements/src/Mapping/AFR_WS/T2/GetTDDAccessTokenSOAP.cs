@@ -48,8 +48,7 @@ namespace TaxElements.Mapping.AFR_WS.T2
         {
             String innerNodes = "";
             innerNodes += String.Format("<TokenIdentifier>{0}</TokenIdentifier>", this.tokenID);
-            String theOperationString = String.Format("<GetTDDAccessToken xmlns=\"{0}\" xmlns:ccms=\"{1}\">{2}</GetTDDAccessToken>", (AFR_CRA_Info.tddNS_T2), (AFR_CRA_Info.ccmsNS_T2), innerNodes);
-            return theOperationString;
+            return String.Format("<GetTDDAccessToken xmlns=\"{0}\" xmlns:ccms=\"{1}\">{2}</GetTDDAccessToken>", (AFR_CRA_Info.tddNS_T2), (AFR_CRA_Info.ccmsNS_T2), innerNodes);
         }
     }
 }

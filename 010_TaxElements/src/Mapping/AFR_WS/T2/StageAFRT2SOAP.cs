@@ -46,8 +46,7 @@ namespace TaxElements.Mapping.AFR_WS.T2
 
             String rcAccount = curDoc.GetSystemText("RCAccountNumber");
             bn = String.Format("{0}RC{1}", bn, rcAccount);
-            String theOperationString = String.Format("<StageTDDT2 xmlns=\"{0}\" xmlns:ccms=\"{1}\"><BusinessNumber>{2}</BusinessNumber></StageTDDT2>", AFR_CRA_Info.bnNS, AFR_CRA_Info.ccmsNS_T2, bn);
-            return theOperationString;
+            return String.Format("<StageTDDT2 xmlns=\"{0}\" xmlns:ccms=\"{1}\"><BusinessNumber>{2}</BusinessNumber></StageTDDT2>", AFR_CRA_Info.bnNS, AFR_CRA_Info.ccmsNS_T2, bn);
         }
     }
 }

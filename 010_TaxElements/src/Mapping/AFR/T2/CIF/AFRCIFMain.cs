@@ -52,8 +52,7 @@ namespace TaxElements.Mapping.AFR.T2.CIF {
         static string Base64Decode(string base64EncodedData) {
             byte[] base64EncodedBytes = System.Convert.FromBase64String(base64EncodedData);
 
-            string decodedStr = System.Text.Encoding.UTF8.GetString(base64EncodedBytes);
-            return decodedStr;
+            return System.Text.Encoding.UTF8.GetString(base64EncodedBytes);
         }
 
 

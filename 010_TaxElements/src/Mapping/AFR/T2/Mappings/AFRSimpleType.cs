@@ -91,8 +91,7 @@ namespace TaxElements.Mapping.AFR.T2.Mappings
 
         private TaxValue GetFormattedValue(string cellVal)
         {
-            TaxValue tVal = CommonMethods.GetFormattedValue(cellVal, valFormat);
-            return tVal;
+            return CommonMethods.GetFormattedValue(cellVal, valFormat);
         }
 
         #region Property window exposed
