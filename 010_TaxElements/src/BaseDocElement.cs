@@ -622,7 +622,7 @@ namespace TaxElements
                     int tmp = 0;
                     if (int.TryParse(overVal, out tmp))
                     {
-                        int overInt = (int)tmp;
+                        int overInt = tmp;
                         switch (overInt)
                         {
                             case 0:

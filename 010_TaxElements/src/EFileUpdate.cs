@@ -749,7 +749,7 @@ namespace TaxElements
         private static void UpdateEfileInfoPageSEND(Dictionary<string, Document> docList, string activeDocSIN, TxRxTransaction sendTransact)
         {
             // activeDocSIN must be a key of docList, or the indexer throws.
-            Document doc = (Document)docList[activeDocSIN];
+            Document doc = docList[activeDocSIN];
             bool isQC = (doc.ProvinceCode == "13") ? true : false;
 
             string infoValue = sendTransact.transmitDate;

@@ -271,7 +271,7 @@ namespace TaxElements
             GIFIDoc gifiDoc = new GIFIDoc();
             string path = OptionsMgr.MapFilesPath + OptionsMgr.MapFilesName.T2GIFI;
 
-            MappingEngine mapEngine = (MappingEngine)ServiceContainer.ObjectFactory.GetMappingEngine(currentReturn, gifiDoc, path, MappingType.T2GIFI);
+            MappingEngine mapEngine = ServiceContainer.ObjectFactory.GetMappingEngine(currentReturn, gifiDoc, path, MappingType.T2GIFI);
             mapEngine.MapDocuments();
 
             gfiMapD = gifiDoc.gifiMapDict;

@@ -150,7 +150,7 @@ namespace TaxElements
                     double newVal = Math.Round((date - Math.Floor(date)), 3);
                     int days = (int)(newVal * 1000);
 
-                    DateTime strDt = new DateTime((int)year, 1, 1);
+                    DateTime strDt = new DateTime(year, 1, 1);
                     return strDt.AddDays(days - 1);
                 }
             }

@@ -381,7 +381,7 @@ namespace TaxElements
 			// 1. The found row is converted back to 1-based before calling DepText.
 			for (int nRow = 0; nRow < nKids; ++nRow)
 			{
-				int instance = (int)nRow / KidsPerInstance;
+				int instance = nRow / KidsPerInstance;
 				int kidNo = nRow % KidsPerInstance + 1;
 
 				double result = (double)(double)retDoc.Get("Dependant", instance, string.Format("DepEligible{0}", kidNo));
@@ -409,7 +409,7 @@ namespace TaxElements
 			int eligibleKid = 0;
 			for (int nRow = 0; nRow < nKids; ++nRow)
 			{
-				int instance = (int)nRow / kidsPerInstance;
+				int instance = nRow / kidsPerInstance;
 				int kidNo = nRow % kidsPerInstance + 1;
 
 				double result = (double)(double)retDoc.Get("Dependant", instance, string.Format("DepEligible{0}", kidNo));

@@ -631,7 +631,7 @@ namespace TaxElements
 					return retDoc.Get("Dependant", lineIndex, "DepInvalid" + depIndex);
 				case "KidRelationshipCode":
 					{
-						string val = ((TaxValue)retDoc.Get("Dependant", lineIndex, "DepLien" + depIndex)).ToString();
+						string val = retDoc.Get("Dependant", lineIndex, "DepLien" + depIndex).ToString();
 						switch (val)
 						{
 							case "1":

@@ -511,12 +511,12 @@ namespace TaxElements
             // adds 30 to the value.
             int rs = ((rowNo - 1) % 3) * 3;
             int lri = 0;
-            int rg = (int)((rowNo - 1) / 3);
+            int rg = (rowNo - 1) / 3;
             int frg = 30 * rg;
             switch (rs)
             {
                 case 0:
-                    lri = frg + (int)((this.NRows - 1) / 3);
+                    lri = frg + (this.NRows - 1) / 3;
                     break;
                 case 3:
                     lri = frg + this.ErrCorrectionLevel * 3 + (this.NRows - 1) % 3;
@@ -531,7 +531,7 @@ namespace TaxElements
         {
             rowNo++;
             int rs = ((rowNo - 1) % 3) * 3;
-            int rg = (int)((rowNo - 1) / 3);
+            int rg = (rowNo - 1) / 3;
             int frg = 30 * rg;
             int rri = 0;
             switch (rs)
@@ -540,7 +540,7 @@ namespace TaxElements
                     rri = frg + (this.NCols - 1);
                     break;
                 case 3:
-                    rri = frg + (int)((this.NRows - 1) / 3);
+                    rri = frg + (this.NRows - 1) / 3;
                     break;
                 case 6:
                     rri = frg + this.ErrCorrectionLevel * 3 + (this.NRows - 1) % 3;
@@ -574,7 +574,7 @@ namespace TaxElements
                     t2 = (t1 * PDF417Constants.ERROR_COR_COEFF[ErrCorLevel][j]) % 929;
                     t3 = (929 - t2);
                     deno = (j - 1 < 0) ? 0 : ecwList[j - 1];
-                    ecwList[j] = (Int32)((deno + t3) % 929);
+                    ecwList[j] = (deno + t3) % 929;
                 }
             }
             for (int j = 0; j < n; j++)

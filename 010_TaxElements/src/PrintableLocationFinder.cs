@@ -232,7 +232,7 @@ namespace TaxElements
                     }
                     else
                     {
-                        System.Drawing.Point loc = (System.Drawing.Point)donotPrintLocs[i + 1];
+                        System.Drawing.Point loc = donotPrintLocs[i + 1];
                         height = loc.Y - donotPrintLocs[i].Y;
                     }
                     // Bands span a fixed width from x = 0, so only the vertical position decides

@@ -275,7 +275,7 @@ namespace TaxElements
 						if (currentLocation.Y + height - stopPrinting < 17)
 						{
 							this.findPrintLoc.AddLocation(location.Y, currentLocation.Y);
-							loc.Y = (int)(currentLocation.Y - startPrinting + 20);
+							loc.Y = currentLocation.Y - startPrinting + 20;
 							previousCurrentLoc.Y = currentLocation.Y;
 							currentLocation.Y = (int)CalculateNextCurrentLocation(currentLocation.Y, height);
 							currentDrawnRec.Height = location.Y + height + 2;
@@ -293,7 +293,7 @@ namespace TaxElements
 					else
 					{
 						this.findPrintLoc.AddLocation(location.Y, currentLocation.Y);
-						loc.Y = (int)(currentLocation.Y - startPrinting + 20);
+						loc.Y = currentLocation.Y - startPrinting + 20;
 						previousCurrentLoc.Y = currentLocation.Y;
 						currentLocation.Y = (int)CalculateNextCurrentLocation(currentLocation.Y, height);
 						currentDrawnRec.Height = location.Y + height + 2;

@@ -701,7 +701,7 @@ namespace TaxElements
 
             double tax = 0;
             // count is a local copy, so the loop can consume it without changing the rate table.
-            int count = (int)objRates.count;
+            int count = objRates.count;
 
             int slabNo = 0;
             // Finds the first bracket whose upper limit is at least the income, stepping at most

@@ -52,7 +52,7 @@ namespace TaxElements
 
             // The cast assumes the factory returns a MappingEngine. Any other type throws
             // InvalidCastException.
-            MappingEngine mapEngine = (MappingEngine)ServiceContainer.ObjectFactory.GetMappingEngine(lhsDoc, t2054, path, MappingType.T2054);
+            MappingEngine mapEngine = ServiceContainer.ObjectFactory.GetMappingEngine(lhsDoc, t2054, path, MappingType.T2054);
             mapEngine.MapDocuments();
 
             dotCorStr.Append(t2054.T2054Str);

@@ -1327,9 +1327,9 @@ namespace TaxElements
 		/// <param name="taxForm"></param>
 		internal void RemoveViewClone(TaxForm taxForm)
 		{
-			if (allViewList.Contains((TaxForm)taxForm))
+			if (allViewList.Contains(taxForm))
 			{
-				allViewList.Remove((TaxForm)taxForm);
+				allViewList.Remove(taxForm);
 			}
 		}
 		/// <summary>

@@ -886,7 +886,7 @@ namespace TaxElements
 			{
 				if (innerElements.ContainsKey(eName))
 				{
-					IDocElement dEle = (IDocElement)innerElements[eName];
+					IDocElement dEle = innerElements[eName];
 					dEle.Value = TaxValue.NullValue;
 					dEle.View.UpdateView();
 				}

@@ -591,7 +591,7 @@ namespace TaxElements
                 idx = startElementKey;
                 currentFocusedIndex = 0;
             }
-            return tabOrderSequence[idx] as IViewElement;
+            return tabOrderSequence[idx];
 
         }
 
@@ -605,7 +605,7 @@ namespace TaxElements
             if (tabOrderSequence.Count == 0)
                 return null;
             if (iViewEle == null)
-                return tabOrderSequence[startElementKey] as IViewElement;
+                return tabOrderSequence[startElementKey];
             int tabIdx = iViewEle.GetTabIndex();
             // An index that is not a key gives -1, and the increment then selects the first
             // element.
@@ -621,7 +621,7 @@ namespace TaxElements
                 idx = startElementKey;
                 currentFocusedIndex = 0;
             }
-            return tabOrderSequence[idx] as IViewElement;
+            return tabOrderSequence[idx];
 
         }
 

@@ -1018,7 +1018,7 @@ namespace TaxElements
         {
             get
             {
-                return font as Font;
+                return font;
             }
             set
             {

@@ -134,7 +134,7 @@ namespace TaxElements
             // Missing header fields read as empty, so the status checks see "" rather than
             // throwing.
             if (hdrDict.ContainsKey(itmName))
-                return (string)hdrDict[itmName];
+                return hdrDict[itmName];
             else
                 return "";
         }

@@ -52,7 +52,7 @@ namespace TaxElements.Mapping.ERC59
                 path = OptionsMgr.MapFilesPath  + OptionsMgr.MapFilesName.T1RC59;
             }
 
-            MappingEngine mapEngine = (MappingEngine)ServiceContainer.ObjectFactory.GetMappingEngine(lhsDoc, erc59, path,mapType);
+            MappingEngine mapEngine = ServiceContainer.ObjectFactory.GetMappingEngine(lhsDoc, erc59, path,mapType);
             mapEngine.MapDocuments();
 
             dotXmlStr.Append(erc59.ERC59String);

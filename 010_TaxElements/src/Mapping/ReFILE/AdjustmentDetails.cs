@@ -43,7 +43,7 @@ namespace TaxElements.Mapping.ReFILE
             if (this.adjustmentDetailLineList.ContainsKey(rLine.lineNumber))
             {
                 AdjustmentDetailLine aLine =
-                    this.adjustmentDetailLineList[rLine.lineNumber] as AdjustmentDetailLine;
+                    this.adjustmentDetailLineList[rLine.lineNumber];
                 aLine.currValue = rLine.value;
             }
             else
