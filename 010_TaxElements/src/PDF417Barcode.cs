@@ -252,8 +252,7 @@ namespace TaxElements
         public List<System.Drawing.Image> GetPDF417Barcode(string srcData)
         {
             List<long[,]> lstMatrix = GetSymbolMatrixList(srcData);
-            List<Image> lstImg = GetImageListFromMatrixList(lstMatrix);
-            return lstImg;        
+            return GetImageListFromMatrixList(lstMatrix);
         }
         private List<Image> GetImageListFromMatrixList(List<long[,]> symMatrixList)
         {

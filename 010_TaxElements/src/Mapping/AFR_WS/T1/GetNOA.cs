@@ -61,8 +61,7 @@ namespace TaxElements.Mapping.AFR_WS.T1
             // characters.
             string tokenIDOp = String.Format("<TokenIdentifier>{0}</TokenIdentifier>", tokenID);
             String fmtStr = "<GetNOA xmlns=\"{0}\" xmlns:ns2=\"http://www.cra-arc.gc.ca/xmlns/ccms/1-0-0\">{1}<TaxYear>{2}</TaxYear></GetNOA>";
-            String tddMsgOp = String.Format(fmtStr, AFR_CRA_Info.noaNS, tokenIDOp, OptionsMgr.YOR);
-            return tddMsgOp;
+            return String.Format(fmtStr, AFR_CRA_Info.noaNS, tokenIDOp, OptionsMgr.YOR);
         }
     }
 }
