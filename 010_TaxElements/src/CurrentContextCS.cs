@@ -883,8 +883,7 @@ namespace TaxElements
 					// convert to integer (avoid imprecision in binary)
 					int dayPart = (int)(decimalPart * 1000);
 					DateTime dtYr = new DateTime(year, 1, 1);
-					DateTime dtnew = dtYr.AddDays(((double)(dayPart))-1);
-					return dtnew;
+					return dtYr.AddDays(((double)(dayPart))-1);
 					
 				}
 			}
@@ -1252,8 +1251,7 @@ namespace TaxElements
 		{
 			try
 			{
-				string strReturn = new string(fromChar, totalWidth);
-				return strReturn;
+				return new string(fromChar, totalWidth);
 
 			}
 			catch (Exception)
@@ -1268,8 +1266,7 @@ namespace TaxElements
 			try
 			{
 				string sinText = GetSystemText("SIN");
-				string dcn = DCNGen.GetDCN(OptionsMgr.PreparerEfileNumber, sinText);
-				return dcn;
+				return DCNGen.GetDCN(OptionsMgr.PreparerEfileNumber, sinText);
 			}
 			catch (Exception)
 			{
@@ -1357,7 +1354,6 @@ namespace TaxElements
 
 			try
 			{
-				// BUG FIX NO. 4702
 				if (start > 0)
 				{
 					start--;
@@ -1461,8 +1457,7 @@ namespace TaxElements
 				DateTime dtFirst = new DateTime(dtNew.Year, 1, 1);
 				TimeSpan ts = dtNew.Subtract(dtFirst);
 				decimal dDays = (decimal)ts.Days + 1;
-				decimal d = Math.Round((decimal)dtNew.Year + dDays / 1000, 3);
-				return d;
+				return Math.Round((decimal)dtNew.Year + dDays / 1000, 3);
 			}
 			catch (Exception)
 			{
@@ -1703,29 +1698,29 @@ namespace TaxElements
 			{
 				try
 				{
-					object obj = elements[i];
-					if (obj != null)
+					object element = elements[i];
+					if (element != null)
 					{
-						if (obj is double)
+						if (element is double)
 						{
-							sum = sum + (decimal)(double)obj;
+							sum = sum + (decimal)(double)element;
 						}
-						else if (obj is decimal)
+						else if (element is decimal)
 						{
-							sum = sum + (decimal)obj;
+							sum = sum + (decimal)element;
 						}
-						else if (obj is int)
+						else if (element is int)
 						{
-							sum = sum + (decimal)(int)obj;
+							sum = sum + (decimal)(int)element;
 						}
-						else if (obj is bool)
+						else if (element is bool)
 						{
-							sum = sum + (decimal)(((bool)obj)?1:0);
+							sum = sum + (decimal)(((bool)element)?1:0);
 						}
 						else
 						{
 							decimal dTemp = 0;
-							Decimal.TryParse(obj.ToString(), out dTemp);
+							Decimal.TryParse(element.ToString(), out dTemp);
 							sum = sum + dTemp;							
 						}
 					}
@@ -1736,7 +1731,7 @@ namespace TaxElements
 
 				}				
 			}
-			// Deal with decimal format - Bug 6188
+			// Deal with decimal format
 			if ( sum < 0.0000001M && sum > -0.0000001M )
 				sum = 0.00M;
 			// Results within 0.0000001 of zero become 0, and those just under 1 (above 0.999999)

@@ -265,7 +265,7 @@ namespace TaxElements
 
         private static string MapT1013ConfNumber(List<XmlNode> resCodeList)
         {
-            string num = "";
+            string confNumber = "";
             XmlNode resNode = null;
             foreach (XmlNode res in resCodeList)
             {
@@ -290,10 +290,10 @@ namespace TaxElements
             }
             if (confNode != null)
             {
-                num = confNode.InnerText;
+                confNumber = confNode.InnerText;
             }
 
-            return num;
+            return confNumber;
         }
 
         private static Dictionary<string, EMessage> MapT1013BatchLevelErrorMessages(List<XmlNode> resCodeList)
@@ -749,7 +749,7 @@ namespace TaxElements
         private static void UpdateEfileInfoPageSEND(Dictionary<string, Document> docList, string activeDocSIN, TxRxTransaction sendTransact)
         {
             // activeDocSIN must be a key of docList, or the indexer throws.
-            Document doc = (Document)docList[activeDocSIN];
+            Document doc = docList[activeDocSIN];
             bool isQC = (doc.ProvinceCode == "13") ? true : false;
 
             string infoValue = sendTransact.transmitDate;
@@ -1049,8 +1049,7 @@ namespace TaxElements
 
                 string delim = ediStr.Substring(ediStr.IndexOf("ISA") + 3, 1);
                 int gsIndex = ediStr.IndexOf(string.Format("GS{0}", delim));
-                string gsname = ediStr.Substring(gsIndex + 3, 2);
-                return gsname;
+                return ediStr.Substring(gsIndex + 3, 2);
             }
             return "TF";
         }

@@ -52,7 +52,7 @@ namespace TaxElements
 
             // The cast assumes the factory returns a MappingEngine. Any other type throws
             // InvalidCastException.
-            MappingEngine mapEngine = (MappingEngine)ServiceContainer.ObjectFactory.GetMappingEngine(lhsDoc, t2054, path, MappingType.T2054);
+            MappingEngine mapEngine = ServiceContainer.ObjectFactory.GetMappingEngine(lhsDoc, t2054, path, MappingType.T2054);
             mapEngine.MapDocuments();
 
             dotCorStr.Append(t2054.T2054Str);
@@ -119,8 +119,7 @@ namespace TaxElements
                 // return a stale value.
                 xmElement.currentExecutingScript = Name;
                 scrHost.InvalidateScript(pageName, xmElement.DocElement);
-                TaxValue tv = scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
-                return tv;
+                return scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
             } catch(Exception) {
                 return new TaxValue();
             }
@@ -148,8 +147,7 @@ namespace TaxElements
         {
             xmElement.currentExecutingScript = Name;
             scrHost.InvalidateScript(pageName, xmElement.DocElement);
-            TaxValue tv = scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
-            return tv;
+            return scrHost.Execute(pageName, xmElement.DocElement, xmElement, currrInstance);
         }
     }
 

@@ -424,13 +424,13 @@ namespace TaxElements
         /// </summary>
         private string GetJumpPageName(IViewElement ele)
         {
-            object obj = ele.Document.GetProperty(BaseProperties.JumpPageName);
-            if (obj == null)
+            object jumpPageName = ele.Document.GetProperty(BaseProperties.JumpPageName);
+            if (jumpPageName == null)
             {
                 return string.Empty;
             }
 
-            return obj.ToString();
+            return jumpPageName.ToString();
         }
 
         /// <summary>
@@ -1196,8 +1196,7 @@ namespace TaxElements
         {
             get
             {
-                ITaxPageContainerTab tabCtrl = this.Parent as ITaxPageContainerTab;
-                return tabCtrl;
+                return this.Parent as ITaxPageContainerTab;
             }
         }
 

@@ -265,8 +265,8 @@ namespace TaxElements.Mapping.AFR.T1
 			{
 				// The "!!!" separator joins the enum name and description, so two slips of one
 				// type from the same payer and year share an ID.
-				string arg = string.IsNullOrEmpty(this.DescriptionFieldValue) ? "" : "!!!";
-				return string.Format("{0}{1}{2}", this.afrItemName, arg, this.DescriptionFieldValue);
+				string separator = string.IsNullOrEmpty(this.DescriptionFieldValue) ? "" : "!!!";
+				return string.Format("{0}{1}{2}", this.afrItemName, separator, this.DescriptionFieldValue);
 			}
 		}
 
@@ -275,25 +275,25 @@ namespace TaxElements.Mapping.AFR.T1
 			string text = "";
 			if (xn != null)
 			{
-				XmlNode xmlNode = xn.SelectSingleNode("./TaxYear");
-				if (xmlNode != null)
+				XmlNode taxYearNode = xn.SelectSingleNode("./TaxYear");
+				if (taxYearNode != null)
 				{
-					string innerText = xmlNode.InnerText;
-					if (!string.IsNullOrEmpty(innerText))
+					string taxYear = taxYearNode.InnerText;
+					if (!string.IsNullOrEmpty(taxYear))
 					{
 						// The year comes first in parentheses, and the named field's text follows
 						// after a space. With no year, the result starts with a space.
-						text = string.Format("({0})", innerText);
+						text = string.Format("({0})", taxYear);
 					}
 				}
 				if (!string.IsNullOrEmpty(descName))
 				{
 					string xpath = string.Format("./{0}", descName);
-					XmlNode xmlNode2 = xn.SelectSingleNode(xpath);
-					if (xmlNode2 != null)
+					XmlNode descNode = xn.SelectSingleNode(xpath);
+					if (descNode != null)
 					{
-						string innerText2 = xmlNode2.InnerText;
-						text = string.Format("{0} {1}", text, innerText2);
+						string description = descNode.InnerText;
+						text = string.Format("{0} {1}", text, description);
 					}
 				}
 			}
@@ -406,40 +406,40 @@ namespace TaxElements.Mapping.AFR.T1
 		private void FillT5008ConsolidatedForms(string t5008Csv)
 		{
 			Document doc = this.taxDoc as Document;
-			Dictionary<string, Dictionary<string, T5008Consolidated>> dictionary = ProcessCSV.ConsolidateT5008("T5008Slip", t5008Csv);
+			Dictionary<string, Dictionary<string, T5008Consolidated>> slipsByIssuer = ProcessCSV.ConsolidateT5008("T5008Slip", t5008Csv);
 			// All existing T5008 instances are removed first, so instance numbering restarts at 0
 			// and earlier entries do not survive.
 			this.taxDoc.RemoveForm("T5008", FormOrStepMode.Forms, true);
-			Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-			dictionary2["SecurityBookValueAmount"] = "cost";
-			dictionary2["SecuritySettlementAmount"] = "pod";
-			dictionary2["SecurityFaceValueAmount"] = "T5008_22";
-			dictionary2["ReportedSlipRecipientTypeCode"] = "T5008_10";
-			dictionary2["CurrencyTypeCode"] = "T5008_11";
-			dictionary2["IssuerName"] = "T5008_4";
-			dictionary2["CurrencyTypeCode"] = "T5008_37";
-			// num runs across all issuers, giving one form instance for each issuer and currency
+			Dictionary<string, string> fieldMap = new Dictionary<string, string>();
+			fieldMap["SecurityBookValueAmount"] = "cost";
+			fieldMap["SecuritySettlementAmount"] = "pod";
+			fieldMap["SecurityFaceValueAmount"] = "T5008_22";
+			fieldMap["ReportedSlipRecipientTypeCode"] = "T5008_10";
+			fieldMap["CurrencyTypeCode"] = "T5008_11";
+			fieldMap["IssuerName"] = "T5008_4";
+			fieldMap["CurrencyTypeCode"] = "T5008_37";
+			// instance runs across all issuers, giving one form instance for each issuer and currency
 			// pair, in dictionary enumeration order.
-			int num = 0;
-			if (dictionary != null)
+			int instance = 0;
+			if (slipsByIssuer != null)
 			{
-				foreach (string key in dictionary.Keys)
+				foreach (string issuer in slipsByIssuer.Keys)
 				{
-					Dictionary<string, T5008Consolidated> dictionary3 = dictionary[key];
-					if (dictionary3 != null && dictionary3.Count > 0)
+					Dictionary<string, T5008Consolidated> slipsByCurrency = slipsByIssuer[issuer];
+					if (slipsByCurrency != null && slipsByCurrency.Count > 0)
 					{
-						foreach (string key2 in dictionary3.Keys)
+						foreach (string currency in slipsByCurrency.Keys)
 						{
-							T5008Consolidated t5008Consolidated = dictionary3[key2];
-							this.taxDoc.IncludeFormInstance("T5008", num);
-							doc.SetElementValue("T5008", num, "T5008_37", new TaxValue(key2), true);
-							doc.SetElementValue("T5008", num, "T5008_4", new TaxValue(key), true);
-							doc.SetElementValue("T5008", num, "cost", new TaxValue(t5008Consolidated.SecurityBookValueAmount), true);
-							doc.SetElementValue("T5008", num, "pod", new TaxValue(t5008Consolidated.SecuritySettlementAmount), true);
-							doc.SetElementValue("T5008", num, "T5008_22", new TaxValue(t5008Consolidated.SecurityFaceValueAmount), true);
-							doc.SetElementValue("T5008", num, "T5008_11", new TaxValue(t5008Consolidated.CurrencyTypeCode), true);
-							doc.SetElementValue("T5008", num, "T5008_10", new TaxValue(t5008Consolidated.ReportedSlipRecipientTypeCode), true);
-							num++;
+							T5008Consolidated t5008Consolidated = slipsByCurrency[currency];
+							this.taxDoc.IncludeFormInstance("T5008", instance);
+							doc.SetElementValue("T5008", instance, "T5008_37", new TaxValue(currency), true);
+							doc.SetElementValue("T5008", instance, "T5008_4", new TaxValue(issuer), true);
+							doc.SetElementValue("T5008", instance, "cost", new TaxValue(t5008Consolidated.SecurityBookValueAmount), true);
+							doc.SetElementValue("T5008", instance, "pod", new TaxValue(t5008Consolidated.SecuritySettlementAmount), true);
+							doc.SetElementValue("T5008", instance, "T5008_22", new TaxValue(t5008Consolidated.SecurityFaceValueAmount), true);
+							doc.SetElementValue("T5008", instance, "T5008_11", new TaxValue(t5008Consolidated.CurrencyTypeCode), true);
+							doc.SetElementValue("T5008", instance, "T5008_10", new TaxValue(t5008Consolidated.ReportedSlipRecipientTypeCode), true);
+							instance++;
 						}
 					}
 				}
@@ -468,11 +468,11 @@ namespace TaxElements.Mapping.AFR.T1
 			{
 				if (item.itemChecked)
 				{
-					Tuple3 item2 = default(Tuple3);
-					item2.Item1 = item.afrItemName.ToString();
-					item2.Item2 = item.DescriptionFieldName;
-					item2.Item3 = item.SelectionFieldValue;
-					this.toBeFilledItemsList.Add(item2);
+					Tuple3 toBeFilled = default(Tuple3);
+					toBeFilled.Item1 = item.afrItemName.ToString();
+					toBeFilled.Item2 = item.DescriptionFieldName;
+					toBeFilled.Item3 = item.SelectionFieldValue;
+					this.toBeFilledItemsList.Add(toBeFilled);
 				}
 			}
 		}
@@ -548,30 +548,30 @@ namespace TaxElements.Mapping.AFR.T1
             string tddData = afrData.Replace("ns1:", "");
             tddData = tddData.Replace("ns0:", "");
 
-			XmlNode xmlNode = this.TDDNodeOfType(AFRItemName.Slips, tddData);
-			if (xmlNode != null)
+			XmlNode slipsNode = this.TDDNodeOfType(AFRItemName.Slips, tddData);
+			if (slipsNode != null)
 			{
 				// Each child of the slips node becomes its own item, so several slips of one type
 				// each appear separately.
-				foreach (XmlNode xn in xmlNode)
+				foreach (XmlNode xn in slipsNode)
 				{
 					this.AddItem(xn);
 				}
 			}
-			XmlNode xmlNode2 = this.TDDNodeOfType(AFRItemName.Client, tddData);
-			if (xmlNode2 != null)
+			XmlNode clientNode = this.TDDNodeOfType(AFRItemName.Client, tddData);
+			if (clientNode != null)
 			{
-				this.ProcessClientData(xmlNode2, tddData);
+				this.ProcessClientData(clientNode, tddData);
 			}
-			XmlNode xmlNode3 = this.TDDNodeOfType(AFRItemName.CarryOver, tddData);
-			if (xmlNode3 != null)
+			XmlNode carryOverNode = this.TDDNodeOfType(AFRItemName.CarryOver, tddData);
+			if (carryOverNode != null)
 			{
-				this.ProcessCarryOverData(xmlNode3, tddData);
+				this.ProcessCarryOverData(carryOverNode, tddData);
 			}
-			XmlNode xmlNode4 = this.TDDNodeOfType(AFRItemName.Summary, tddData);
-			if (xmlNode4 != null)
+			XmlNode summaryNode = this.TDDNodeOfType(AFRItemName.Summary, tddData);
+			if (summaryNode != null)
 			{
-				this.ProcessSummaryData(xmlNode4, tddData);
+				this.ProcessSummaryData(summaryNode, tddData);
 			}
 		}
 
