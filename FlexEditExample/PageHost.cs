@@ -1,5 +1,5 @@
 // FlexEditExample: a stand-in for the program that hosts the FlexEdit form designer of
-// TaxElementsXml.dll (013_TaxElements), whose main form and IMenuService class are not in the tree.
+// TaxElementsXml.dll, whose main form and IMenuService class are not in the tree.
 // PageHost is the host's part only: the services the designer's surfaces ask their host for
 // (IMenuService, IApplicationState, INameCreationService) and the loader that puts a page file
 // on a design surface and writes it back.

@@ -1,5 +1,5 @@
 // FlexEditExample: a stand-in for the program that hosts the FlexEdit form designer of
-// TaxElementsXml.dll (013_TaxElements). Its window shows a page of a suite on the design surface
+// TaxElementsXml.dll. Its window shows a page of a suite on the design surface
 // with the property grid, and has the commands Open page, Add element, Save page, Open map and
 // Save map; a map opens in the designer's MapperMgrCtrl with the node manager of its kind. The
 // commands act on the page or map whose tab is shown. Start:
