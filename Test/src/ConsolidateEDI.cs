@@ -460,7 +460,7 @@ namespace Test
 						//Statement result
 						foreach (double prov in exclusions.Keys)
 						{
-							double provId = (double)prov;
+							double provId = prov;
 							StringBuilder sb = new StringBuilder();
 							List<string> exc = exclusions[provId];
 							foreach (string exprov in exc)
