@@ -805,25 +805,25 @@ namespace Test
 		private Dictionary<double, List<string>> LoadExclusions(string lang)
 		{
 			Dictionary<double, List<string>> exclusions = new Dictionary<double, List<string>>();
-			string nelclusionCode = "NLExclusions";
-			string neseclusionCode = "NSExclusions";
-			string nebeclusionCode = "NBExclusions";
-			string meebeclusionCode = "MBExclusions";
-			string ssaseaceclusionCode = "SKExclusions";
-			string bbccceclusionCode = "BCExclusions";
-			string yytttececlusionCode = "YTExclusions";
+			string nlExclusionsCode = "NLExclusions";
+			string nsExclusionsCode = "NSExclusions";
+			string nbExclusionsCode = "NBExclusions";
+			string mbExclusionsCode = "MBExclusions";
+			string skExclusionsCode = "SKExclusions";
+			string bcExclusionsCode = "BCExclusions";
+			string ytExclusionsCode = "YTExclusions";
 			string perishablesCode = "Perishables";
 			string productiveCode = "Productive_Capacity";
 			string expensesCode = "Expense_Codes";
 
 			ITaxXmlItem rootItem = tdm.RootTaxItem.Children[lang];
-			ITaxXmlItem nelclusion = rootItem.Children[nelclusionCode];
-			ITaxXmlItem neseclusion = rootItem.Children[neseclusionCode];
-			ITaxXmlItem nebeclusion = rootItem.Children[nebeclusionCode];
-			ITaxXmlItem meebeclusion = rootItem.Children[meebeclusionCode];
-			ITaxXmlItem ssaseaclusion = rootItem.Children[ssaseaceclusionCode];
-			ITaxXmlItem bbccclusion = rootItem.Children[bbccceclusionCode];
-			ITaxXmlItem yyttteclusion = rootItem.Children[yytttececlusionCode];
+			ITaxXmlItem nlExclusions = rootItem.Children[nlExclusionsCode];
+			ITaxXmlItem nsExclusions = rootItem.Children[nsExclusionsCode];
+			ITaxXmlItem nbExclusions = rootItem.Children[nbExclusionsCode];
+			ITaxXmlItem mbExclusions = rootItem.Children[mbExclusionsCode];
+			ITaxXmlItem skExclusions = rootItem.Children[skExclusionsCode];
+			ITaxXmlItem bcExclusions = rootItem.Children[bcExclusionsCode];
+			ITaxXmlItem ytExclusions = rootItem.Children[ytExclusionsCode];
 			ITaxXmlItem perishables = rootItem.Children[perishablesCode];
 			ITaxXmlItem productive = rootItem.Children[productiveCode];
 			ITaxXmlItem expenses = rootItem.Children[expensesCode];
@@ -831,13 +831,13 @@ namespace Test
 			// These keys are tied to the generated ValidateCAIS: 1 to 10 are looked up by
 			// provCode, and 20, 30 and 40 are hard-coded for tables 3, 4 and 5. Each named child
 			// must exist, or the indexer throws.
-			exclusions[1] = LoadCodes(nelclusion);
-			exclusions[2] = LoadCodes(neseclusion);
-			exclusions[3] = LoadCodes(nebeclusion);
-			exclusions[6] = LoadCodes(meebeclusion);
-			exclusions[7] = LoadCodes(ssaseaclusion);
-			exclusions[9] = LoadCodes(bbccclusion);
-			exclusions[10] = LoadCodes(yyttteclusion);
+			exclusions[1] = LoadCodes(nlExclusions);
+			exclusions[2] = LoadCodes(nsExclusions);
+			exclusions[3] = LoadCodes(nbExclusions);
+			exclusions[6] = LoadCodes(mbExclusions);
+			exclusions[7] = LoadCodes(skExclusions);
+			exclusions[9] = LoadCodes(bcExclusions);
+			exclusions[10] = LoadCodes(ytExclusions);
 			exclusions[20] = LoadCodes(perishables);
 			exclusions[30] = LoadCodes(productive);
 			exclusions[40] = LoadCodes(expenses);
