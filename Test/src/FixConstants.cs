@@ -54,12 +54,12 @@ namespace Test
             TaxXmlDocumentManager tdm2 = new TaxXmlDocumentManager();
             tdm2.LoadXml(xmlconsts, el);
             Dictionary<string, string> valuetoname = new Dictionary<string, string>();
-            foreach (ITaxXmlItem ttt in tdm2.RootTaxItem.ChildItems)
+            foreach (ITaxXmlItem child in tdm2.RootTaxItem.ChildItems)
             {
-                string type = ttt.GetProperty("Type");
+                string type = child.GetProperty("Type");
                 if (type == "Numeric")
                 {
-                    string cval = ttt.GetProperty("Value");
+                    string cval = child.GetProperty("Value");
                     // Values 1 and 0 are skipped because many constants share them and would flood
                     // the log with duplicate reports.
                     if (cval == null || cval == "1" || cval == "0") continue;
@@ -67,11 +67,11 @@ namespace Test
                     // logged against it.
                     if (valuetoname.ContainsKey(cval))
                     {
-                        el.Add(string.Format("ERROR {0} and {1} have same value-{2}", ttt.Name, valuetoname[cval], cval));
+                        el.Add(string.Format("ERROR {0} and {1} have same value-{2}", child.Name, valuetoname[cval], cval));
                     }
                     else
                     {
-                        valuetoname[cval] = ttt.Name;
+                        valuetoname[cval] = child.Name;
                     }
                 }
             }
@@ -82,8 +82,8 @@ namespace Test
         {
             //get file names
 
-            string[] ttt = Directory.GetFiles(dir);
-            foreach (string s in ttt)
+            string[] fileNames = Directory.GetFiles(dir);
+            foreach (string s in fileNames)
             {
                 FileInfo fileinfo = new FileInfo(s);
                 // The check is case-sensitive, so a file ending in ".XML" is skipped.
@@ -97,8 +97,8 @@ namespace Test
                    "combosall.xml" == fileinfo.Name.ToLower()) continue;
                 files.Add(Path.GetFullPath(s));
             }
-            string[] rr = Directory.GetDirectories(dir);
-            foreach (string s in rr)
+            string[] subdirs = Directory.GetDirectories(dir);
+            foreach (string s in subdirs)
             {
                 // Subfolders are dropped by substring, so any path containing "mlg", "references"
                 // or "steps" anywhere is skipped along with everything under it.
@@ -123,9 +123,9 @@ namespace Test
                 bool changed = false;
                 TaxXmlDocumentManager tdm = new TaxXmlDocumentManager();
                 tdm.LoadXmlFile(s, el);
-                foreach (ITaxXmlItem ttt in tdm.RootTaxItem.ChildItems)
+                foreach (ITaxXmlItem child in tdm.RootTaxItem.ChildItems)
                 {
-                    string script = ttt.GetProperty("Script");
+                    string script = child.GetProperty("Script");
                     if (script != null)
                     {
                         // Masks every "!=" first so the "!" rewrites below can't change it, and
@@ -148,8 +148,8 @@ namespace Test
                             // script with no negation keeps its original spacing. For example
                             // "a*b" becomes "a * b" in those scripts only.
                             newscript = newscript.Replace("*", " * ");
-                            ttt.SetProperty("Script", newscript);
-                            el.Add(string.Format("INFORMATION: {0} : {1}", s, ttt.Name));
+                            child.SetProperty("Script", newscript);
+                            el.Add(string.Format("INFORMATION: {0} : {1}", s, child.Name));
                             changed = true;
                         }
 
@@ -176,16 +176,16 @@ namespace Test
                 bool changed = false;
                 TaxXmlDocumentManager tdm = new TaxXmlDocumentManager();
                 tdm.LoadXmlFile(s, el);
-                string nm = tdm.RootTaxItem.Name;
+                string pageName = tdm.RootTaxItem.Name;
                 // This flags a page that holds a child with the same name as the page itself.
-                bool ss = tdm.RootTaxItem.Children.ContainsKey(nm);
-                if (ss) sb.AppendLine(string.Format("SAME ELEMENT in {0}", s));
+                bool hasSameNameChild = tdm.RootTaxItem.Children.ContainsKey(pageName);
+                if (hasSameNameChild) sb.AppendLine(string.Format("SAME ELEMENT in {0}", s));
                 bool labelexits = false;
-                foreach (ITaxXmlItem ttt in tdm.RootTaxItem.ChildItems)
+                foreach (ITaxXmlItem child in tdm.RootTaxItem.ChildItems)
                 {
                     // A page counts as labelled if any child type contains "Label". One match is
                     // enough, so the loop stops there.
-                    if (ttt.Type != null && ttt.Type.Contains("Label"))
+                    if (child.Type != null && child.Type.Contains("Label"))
                     {
                         labelexits = true;
                         break;
@@ -216,8 +216,8 @@ namespace Test
             TaxXmlDocumentManager tdm3 = new TaxXmlDocumentManager();
             tdm3.LoadXml(xmlconsts, el);
             List<string> missing = new List<string>();
-            foreach (ITaxXmlItem ttt in tdm3.RootTaxItem.ChildItems)
-                missing.Add(ttt.Name);
+            foreach (ITaxXmlItem child in tdm3.RootTaxItem.ChildItems)
+                missing.Add(child.Name);
             List<string> missingitems = new List<string>();
             foreach (string it in refconstants)
             {
@@ -297,20 +297,20 @@ namespace Test
                 // found in just one tree is ignored.
                 if (!tgt.ContainsKey(s)) continue;
                 bool changed = false;
-                foreach (ITaxXmlItem ttt in src[s].RootTaxItem.ChildItems)
+                foreach (ITaxXmlItem child in src[s].RootTaxItem.ChildItems)
                 {
                     // DataEntry is copied from the source year onto the matching target element
                     // only when the values differ. Target elements that the source lacks are left
                     // alone.
-                    if (ttt.Properties.ContainsKey("DataEntry"))
+                    if (child.Properties.ContainsKey("DataEntry"))
                     {
-                        if (tgt[s].RootTaxItem.Children.ContainsKey(ttt.Name))
+                        if (tgt[s].RootTaxItem.Children.ContainsKey(child.Name))
                         {
-                            string val = ttt.GetProperty("DataEntry", "");
-                            string val2 = tgt[s].RootTaxItem.Children[ttt.Name].GetProperty("DataEntry", "");
+                            string val = child.GetProperty("DataEntry", "");
+                            string val2 = tgt[s].RootTaxItem.Children[child.Name].GetProperty("DataEntry", "");
                             if (val != val2)
                             {
-                                tgt[s].RootTaxItem.Children[ttt.Name].SetProperty("DataEntry", val);
+                                tgt[s].RootTaxItem.Children[child.Name].SetProperty("DataEntry", val);
                                 changed = true;
                             }
                         }
@@ -355,7 +355,7 @@ namespace Test
             string package = @"D:\TaxPilot2009\BuildShelf\Forms\T1-14\Package.xml";
             List<string> pageTypes = new List<string>() { "TaxElements.TaxPage" };
             TaxElementsXml.IElementType elType = new CodeGenObectiveC.ElementTypeImpl(Path.GetDirectoryName(package), CodeGen.CodeGen.GetValidPageFiles(Path.GetDirectoryName(package), pageTypes));
-            string tt = TaxElementsXml.TranslateFormula.PythontoObjectiveC(script, elType);
+            string translated = TaxElementsXml.TranslateFormula.PythontoObjectiveC(script, elType);
            pageTypes.Add("TaxElements.TaxPage");
         }
 
@@ -376,14 +376,14 @@ namespace Test
 
                 TaxXmlDocumentManager tdm = new TaxXmlDocumentManager();
                 tdm.LoadXmlFile(s, el);
-                foreach (ITaxXmlItem ttt in tdm.RootTaxItem.ChildItems)
+                foreach (ITaxXmlItem child in tdm.RootTaxItem.ChildItems)
                 {
-                    string script = ttt.GetProperty("DataGroupName");
+                    string script = child.GetProperty("DataGroupName");
                     if (script != null)
                     {
                         // This collects the distinct element types that carry a DataGroupName
                         // property.
-                        if (!types.Contains(ttt.Type)) types.Add(ttt.Type);
+                        if (!types.Contains(child.Type)) types.Add(child.Type);
 
                     }
 

@@ -51,15 +51,15 @@ namespace Test
                 TaxXmlDocumentManager pagedoc = new TaxXmlDocumentManager();
                 pagedoc.LoadXmlFile(fullpath, el);
                 bool changed = false;
-                foreach (ITaxXmlItem ttt in pagedoc.RootTaxItem.ChildItems)
+                foreach (ITaxXmlItem child in pagedoc.RootTaxItem.ChildItems)
                 {
-                    if (!ttt.Properties.ContainsKey("Script")) continue;
-                    string script = ttt.Properties["Script"];
+                    if (!child.Properties.ContainsKey("Script")) continue;
+                    string script = child.Properties["Script"];
                     string newscript = Replace(script);
                     if (newscript != script)
                     {
                         changed = true;
-                        ttt.SetProperty("Script", newscript);
+                        child.SetProperty("Script", newscript);
                     }
                 }
                 if (changed)

@@ -28,11 +28,11 @@ namespace Test
             req.ContentLength = sentData.Length;
             Stream sendStream = req.GetRequestStream();
             sendStream.Write(sentData, 0, sentData.Length);
-            System.Net.HttpWebResponse res0 = (System.Net.HttpWebResponse)req.GetResponse();
-            if (res0.StatusCode == System.Net.HttpStatusCode.OK)
+            System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)req.GetResponse();
+            if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
-               long recevedLen = res0.ContentLength;
-               Stream ReceiveStream = res0.GetResponseStream();
+               long recevedLen = response.ContentLength;
+               Stream ReceiveStream = response.GetResponseStream();
                System.Text.Encoding encode = System.Text.Encoding.GetEncoding("utf-8");
                StreamReader readerReceive = new StreamReader(ReceiveStream, encode);
                char[] readBuffer = new char[256];
@@ -45,7 +45,7 @@ namespace Test
                   token += str;
                   count = readerReceive.Read(readBuffer, 0, 256);
                }
-               res0.Close();
+               response.Close();
                ReceiveStream.Close();
                readerReceive.Close();
             }

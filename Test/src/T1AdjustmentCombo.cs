@@ -33,11 +33,11 @@ namespace Test
             while (reader.Peek() > 0)
             {
                 string line = reader.ReadLine();
-                string[] s1 = line.Split(new char[] { ',' });
-                if (s1.Length == 2)
+                string[] parts = line.Split(new char[] { ',' });
+                if (parts.Length == 2)
                 {
-                    string s2 = string.Format("     <Property name=\"Text\">\"{0}\", \"{1}\"</Property>", s1[0].Trim(), s1[1].Trim());
-                    writer.WriteLine(s2);
+                    string propertyLine = string.Format("     <Property name=\"Text\">\"{0}\", \"{1}\"</Property>", parts[0].Trim(), parts[1].Trim());
+                    writer.WriteLine(propertyLine);
                 }
             }
             writer.WriteLine("</Object>");
