@@ -23,7 +23,7 @@ namespace TaxElementsEx {
                 decimal line305G = Context.GetValue("T1_4G", "Line305G");
                 // Two lines are summed for this figure. For example, Line303G of 120 and Line305G
                 // of 80 give 200.
-                Comp303_PE = line303G + line305G; //Issue 10083
+                Comp303_PE = line303G + line305G;
             }
             else {
                 //SK
@@ -32,7 +32,7 @@ namespace TaxElementsEx {
                     decimal line303S = Context.GetValue("T1_3N", "Line303N");
                     decimal line305S = Context.GetValue("T1_3N", "Line305N");
                     // The code-2 figure is the sum of the same two lines on the T1_3N worksheet.
-                    feePaidS = line303S + line305S; //Issue 10083
+                    feePaidS = line303S + line305S;
                 }
                 else {
                     bool Q = provinceCode == 1;
@@ -40,7 +40,7 @@ namespace TaxElementsEx {
                         decimal line303Q = Context.GetValue("T1_3Q", "Line303Q");
                         decimal line305Q = Context.GetValue("T1_3Q", "Line305Q");
                         // The code-1 figure is the sum of the same two lines on T1_3Q.
-                        feePaidQ = line303Q + line305Q; //Issue 10083
+                        feePaidQ = line303Q + line305Q;
                     }
                     // This is 0 unless the code is 1, so codes outside 1 to 3 end here with 0.
                     Comp303_V = Q ? feePaidQ : 0;
@@ -69,20 +69,20 @@ namespace TaxElementsEx {
             decimal Comp304_V = 0;
             if (PE) {
                 decimal line304G = Context.GetValue("T1_4G", "Line304G");
-                Comp304_PE = line304G; //Issue 10083
+                Comp304_PE = line304G;
             }
             else {
                 //SK
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line304S = Context.GetValue("T1_3N", "Line304N");
-                    feePaidS = line304S; //Issue 10083
+                    feePaidS = line304S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line304Q = Context.GetValue("T1_3Q", "Line304Q");
-                        feePaidQ = line304Q; //Issue 10083
+                        feePaidQ = line304Q;
                     }
                     Comp304_V = Q ? feePaidQ : 0;
                 }
@@ -108,20 +108,20 @@ namespace TaxElementsEx {
                 // This reads a numbered line on T1_4G rather than a LineNNN name, so the lookup
                 // key has no matching line number in its name.
                 decimal line30450G = Context.GetValue("T1_4G", "S1_1_34");
-                Comp30450_PE = line30450G; //Issue 10083
+                Comp30450_PE = line30450G;
             }
             else {
                 //SK
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line30450S = Context.GetValue("T1_3N", "Line307N");
-                    feePaidS = line30450S; //Issue 10083
+                    feePaidS = line30450S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line30450Q = Context.GetValue("T1_3Q", "S1_1Q_38");
-                        feePaidQ = line30450Q; //Issue 10083
+                        feePaidQ = line30450Q;
                     }
                     Comp30450_V = Q ? feePaidQ : 0;
                 }
@@ -141,7 +141,7 @@ namespace TaxElementsEx {
             // No Famous persons in AB
             bool PE = provinceCode == 3;
             decimal Comp367_PE = 0;
-            decimal Comp367_V = 0; // Issue 10083
+            decimal Comp367_V = 0;
             if (PE) {
                 decimal line367G = Context.GetValue("T1_4G", "Line367G");
                 Comp367_PE = line367G;
@@ -151,13 +151,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) { 
                     decimal line367S = Context.GetValue("T1_3N", "Line367N");
-                    feePaidS = line367S; //Issue 10083
+                    feePaidS = line367S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line367Q = Context.GetValue("T1_3Q", "Line367Q");
-                        feePaidQ = line367Q; //Issue 10083
+                        feePaidQ = line367Q;
                     }
                     Comp367_V = Q ? feePaidQ : 0;
                 }
@@ -181,7 +181,7 @@ namespace TaxElementsEx {
                 decimal line308G = Context.GetValue("S1_1", "CPPDeductionsG");
                 decimal line322G = Context.GetValue("S1_1", "S1_1_22");
                 // For example, CPPDeductionsG of 3,000 and S1_1_22 of 500 give 3,500.
-                Comp308_PE = line308G + line322G ; //Issue 26703
+                Comp308_PE = line308G + line322G ;
             }
             else {
                 //SK
@@ -191,14 +191,14 @@ namespace TaxElementsEx {
                     decimal line320S = Context.GetValue("S1_1N", "S1_1N_20");
                     // Code 2 adds line 20 of S1_1N, while codes 1 and 3 add line 22 of their own
                     // worksheet.
-                    feePaidS = line306S + line320S; //Issue 26703
+                    feePaidS = line306S + line320S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line308Q = Context.GetValue("S1_1Q", "CPPDeductionsQ");
                         decimal line322Q = Context.GetValue("S1_1Q", "S1_1Q_22");
-                        feePaidQ = line308Q + line322Q; //Issue 26703
+                        feePaidQ = line308Q + line322Q;
                     }
                     Comp308_V = Q ? feePaidQ : 0; 
                 }
@@ -222,7 +222,7 @@ namespace TaxElementsEx {
                 decimal line312G = Context.GetValue("S1_1", "Line312G");
                 decimal line317G = Context.GetValue("S1_1", "S1Line317G");
                 // For example, Line312G of 1,000 and S1Line317G of 250 give 1,250.
-                Comp312_PE = line312G + line317G; //Issue 26703
+                Comp312_PE = line312G + line317G;
             }
             else {
                 //SK
@@ -231,18 +231,18 @@ namespace TaxElementsEx {
                     decimal line312S = Context.GetValue("S1_1N", "Line312N");
                     // Only one line is read here, so a value entered on any second line of S1_1N
                     // does not reach Comp312.
-                    feePaidS = line312S; //Issue 26703
+                    feePaidS = line312S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line312Q = Context.GetValue("S1_1Q", "Line312Q");
                         decimal line317Q = Context.GetValue("S1_1Q", "Line317Q");
-                        feePaidQ = line312Q + line317Q; //Issue 26703
+                        feePaidQ = line312Q + line317Q;
                     }
-                    Comp312_V = Q ? feePaidQ : 0; //Issue 26703
+                    Comp312_V = Q ? feePaidQ : 0;
                 }
-                Comp312_PE = S ? feePaidS : Comp312_V; //Issue 26703
+                Comp312_PE = S ? feePaidS : Comp312_V;
             }
             decimal feeamount = PE ? Comp312_PE : Comp312_PE;  
             Context.Assign("Comp5", "Comp312", Context.CurrentMultiple(), feeamount);
@@ -262,7 +262,7 @@ namespace TaxElementsEx {
                 decimal line312G = Context.GetValue("S1_1", "Line362G");
                 decimal line317G = Context.GetValue("S1_1", "Line395G");
                 // For example, 400 on Line362G and 100 on Line395G give 500.
-                Comp312_PE = line312G + line317G; //Issue 26703
+                Comp312_PE = line312G + line317G;
             }
             else {
                 //SK
@@ -270,18 +270,18 @@ namespace TaxElementsEx {
                 if (S) {
                     decimal line312S = Context.GetValue("S1_1N", "Line362N");
                     decimal line317S = Context.GetValue("S1_1N", "Line395N");
-                    feePaidS = line312S + line317S; //Issue 26703
+                    feePaidS = line312S + line317S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line312Q = Context.GetValue("S1_1Q", "Line362Q");
                         decimal line317Q = Context.GetValue("S1_1Q", "Line395Q");
-                        feePaidQ = line312Q + line317Q; //Issue 26703
+                        feePaidQ = line312Q + line317Q;
                     }
-                    Comp312_V = Q ? feePaidQ : 0; //Issue 26703
+                    Comp312_V = Q ? feePaidQ : 0;
                 }
-                Comp312_PE = S ? feePaidS : Comp312_V; //Issue 26703
+                Comp312_PE = S ? feePaidS : Comp312_V;
             }
             decimal feeamount = PE ? Comp312_PE : Comp312_PE;  
             Context.Assign("Comp5", "Comp31220", Context.CurrentMultiple(), feeamount);
@@ -339,13 +339,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line373S = Context.GetValue("S1_1N", "Line363N");
-                    feePaidS = line373S; //Issue 10083
+                    feePaidS = line373S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line373Q = Context.GetValue("S1_1Q", "Line363Q");
-                        feePaidQ = line373Q; //Issue 10083
+                        feePaidQ = line373Q;
                     }
                     Comp373_V = Q ? feePaidQ : 0;
                 }
@@ -374,13 +374,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line401S = Context.GetValue("S1_1N", "Line398N");
-                    feePaidS = line401S; //Issue 10083
+                    feePaidS = line401S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line401Q = Context.GetValue("S1_1Q", "Line398Q");
-                        feePaidQ = line401Q; //Issue 10083
+                        feePaidQ = line401Q;
                     }
                     Comp401_V = Q ? feePaidQ : 0;
                 }
@@ -409,13 +409,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line369S = Context.GetValue("S1_1N", "Line369N");
-                    feePaidS = line369S; //Issue 10083
+                    feePaidS = line369S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line369Q = Context.GetValue("S1_1Q", "Line369Q");
-                        feePaidQ = line369Q; //Issue 10083
+                        feePaidQ = line369Q;
                     }
                     Comp369_V = Q ? feePaidQ : 0;
                 }
@@ -444,13 +444,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line32S = Context.GetValue("S1_1N", "S1_1N_32");
-                    feePaidS = line32S; //Issue 10083
+                    feePaidS = line32S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line32Q = Context.GetValue("S1_1Q", "S1_1Q_36");
-                        feePaidQ = line32Q; //Issue 10083
+                        feePaidQ = line32Q;
                     }
                     Comp32_V = Q ? feePaidQ : 0;
                 }
@@ -478,13 +478,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line33S = Context.GetValue("S1_1N", "S1_1N_33");
-                    feePaidS = line33S; //Issue 10083
+                    feePaidS = line33S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line33Q = Context.GetValue("S1_1Q", "S1_1Q_37");
-                        feePaidQ = line33Q; //Issue 10083
+                        feePaidQ = line33Q;
                     }
                     Comp33_V = Q ? feePaidQ : 0;
                 }
@@ -512,13 +512,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line316S = Context.GetValue("S1_1N", "DisDednN");
-                    feePaidS = line316S; //Issue 10083
+                    feePaidS = line316S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line316Q = Context.GetValue("S1_1Q", "DisDednQ");
-                        feePaidQ = line316Q; //Issue 10083
+                        feePaidQ = line316Q;
                     }
                     Comp316_V = Q ? feePaidQ : 0;
                 }
@@ -546,13 +546,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line318S = Context.GetValue("S1_1N", "S1_1N_36");
-                    feePaidS = line318S; //Issue 10083
+                    feePaidS = line318S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line318Q = Context.GetValue("S1_1Q", "S1_1Q_40");
-                        feePaidQ = line318Q; //Issue 10083
+                        feePaidQ = line318Q;
                     }
                     Comp318_V = Q ? feePaidQ : 0;
                 }
@@ -580,13 +580,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line319S = Context.GetValue("S1_1N", "S1_1N_37");
-                    feePaidS = line319S; //Issue 10083
+                    feePaidS = line319S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line319Q = Context.GetValue("S1_1Q", "S1_1Q_41");
-                        feePaidQ = line319Q; //Issue 10083
+                        feePaidQ = line319Q;
                     }
                     Comp319_V = Q ? feePaidQ : 0;
                 }
@@ -614,13 +614,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line323S = Context.GetValue("S1_1N", "S1_1N_38");
-                    feePaidS = line323S; //Issue 10083
+                    feePaidS = line323S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line323Q = Context.GetValue("S1_1Q", "S1_1Q_42");
-                        feePaidQ = line323Q; //Issue 10083
+                        feePaidQ = line323Q;
                     }
                     Comp323_V = Q ? feePaidQ : 0;
                 }
@@ -650,13 +650,13 @@ namespace TaxElementsEx {
                 if (S) {
                     // This is line 39 of S1_1N, matching the line read from S1_1 for code 3.
                     decimal line324S = Context.GetValue("S1_1N", "S1_1N_39");
-                    feePaidS = line324S; //Issue 10083
+                    feePaidS = line324S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line324Q = Context.GetValue("S1_1Q", "S1_1Q_43");
-                        feePaidQ = line324Q; //Issue 10083
+                        feePaidQ = line324Q;
                     }
                     Comp324_V = Q ? feePaidQ : 0;
                 }
@@ -684,13 +684,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line326S = Context.GetValue("S1_1N", "Line326N");
-                    feePaidS = line326S; //Issue 10083
+                    feePaidS = line326S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line326Q = Context.GetValue("S1_1Q", "Line326Q");
-                        feePaidQ = line326Q; //Issue 10083
+                        feePaidQ = line326Q;
                     }
                     Comp326_V = Q ? feePaidQ : 0;
                 }
@@ -727,13 +727,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line332S = Context.GetValue("S1_1N", "Line332N");
-                    feePaidS = line332S; //Issue 10083
+                    feePaidS = line332S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line332Q = Context.GetValue("S1_1Q", "Line332Q");
-                        feePaidQ = line332Q; //Issue 10083
+                        feePaidQ = line332Q;
                     }
                     Comp332_V = Q ? feePaidQ : 0;
                 }
@@ -761,13 +761,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line335S = Context.GetValue("S1_1N", "Line335N");
-                    feePaidS = line335S; //Issue 10083
+                    feePaidS = line335S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line335Q = Context.GetValue("S1_1Q", "Line335Q");
-                        feePaidQ = line335Q; //Issue 10083
+                        feePaidQ = line335Q;
                     }
                     Comp335_V = Q ? feePaidQ : 0;
                 }
@@ -795,13 +795,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line338S = Context.GetValue("S1_1N", "Line338N");
-                    feePaidS = line338S; //Issue 10083
+                    feePaidS = line338S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line338Q = Context.GetValue("S1_1Q", "Line338Q");
-                        feePaidQ = line338Q; //Issue 10083
+                        feePaidQ = line338Q;
                     }
                     Comp338_V = Q ? feePaidQ : 0;
                 }
@@ -829,13 +829,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line349S = Context.GetValue("S1_1N", "S1_1N_49");
-                    feePaidS = line349S; //Issue 10083
+                    feePaidS = line349S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line349Q = Context.GetValue("S1_1Q", "S1_1Q_53");
-                        feePaidQ = line349Q; //Issue 10083
+                        feePaidQ = line349Q;
                     }
                     Comp349_V = Q ? feePaidQ : 0;
                 }
@@ -863,13 +863,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line350S = Context.GetValue("S1_1N", "TheCreditsN");
-                    feePaidS = line350S; //Issue 10083
+                    feePaidS = line350S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line350Q = Context.GetValue("S1_1Q", "TheCreditsQ");
-                        feePaidQ = line350Q; //Issue 10083
+                        feePaidQ = line350Q;
                     }
                     Comp350_V = Q ? feePaidQ : 0;
                 }
@@ -916,20 +916,20 @@ namespace TaxElementsEx {
                 // The tax payable figures come from the S1_2 family of worksheets.
                 if (PE) {
                     decimal line420G = Context.GetValue("S1_2", "Line420G");
-                    Comp420_PE = line420G; //Issue 10083
+                    Comp420_PE = line420G;
                 }
                 else {
                     //SK
                     bool S = provinceCodeG == 2;
                     if (S) {
                         decimal line420S = Context.GetValue("S1_2N", "Line420N");
-                        feePaidS = line420S; //Issue 10083
+                        feePaidS = line420S;
                     }
                     else {
                         bool Q = provinceCodeG == 1;
                         if (Q) {
                             decimal line420Q = Context.GetValue("S1_2Q", "Line420Q");
-                            feePaidQ = line420Q; //Issue 10083
+                            feePaidQ = line420Q;
                         }
                         Comp420_V = Q ? feePaidQ : 0;
                     }
@@ -998,7 +998,7 @@ namespace TaxElementsEx {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line422Q = Context.GetValue("S1_2Q", "Line422Q");
-                        feePaidQ = line422Q; //Issue 10083
+                        feePaidQ = line422Q;
                     }
                     Comp422_V = Q ? feePaidQ : 0;
                 }
@@ -1016,7 +1016,7 @@ namespace TaxElementsEx {
             // No Famous persons in AB
             bool PE = provinceCode == 3;
             decimal Comp428_PE = 0;
-            decimal Comp428_V = 0; // Issue 10083
+            decimal Comp428_V = 0;
             if (PE) {
                 decimal line428G = Context.GetValue("S1_2", "Line428G");
                 Comp428_PE = line428G;
@@ -1026,13 +1026,13 @@ namespace TaxElementsEx {
                 bool S = provinceCode == 2;
                 if (S) {
                     decimal line428S = Context.GetValue("S1_2N", "Line428N");
-                    feePaidS = line428S; //Issue 10083
+                    feePaidS = line428S;
                 }
                 else {
                     bool Q = provinceCode == 1;
                     if (Q) {
                         decimal line428Q = Context.GetValue("S1_2Q", "Line428Q");
-                        feePaidQ = line428Q; //Issue 10083
+                        feePaidQ = line428Q;
                     }
                     Comp428_V = Q ? feePaidQ : 0;
                 }
@@ -1065,20 +1065,20 @@ namespace TaxElementsEx {
                 
                 if (PE) {
                     decimal line435G = Context.GetValue("S1_2", "TotalPayableG");
-                    Comp435_PE = line435G; //Issue 10083
+                    Comp435_PE = line435G;
                 }
                 else {
                     //SK
                     bool S = provinceCodeG == 2;
                     if (S) {
                         decimal line435S = Context.GetValue("S1_2N", "TotalPayableN");
-                        feePaidS = line435S; //Issue 10083
+                        feePaidS = line435S;
                     }
                     else {
                         bool Q = provinceCodeG == 1;
                         if (Q) {
                             decimal line435Q = Context.GetValue("S1_2Q", "TotalPayableQ");
-                            feePaidQ = line435Q; //Issue 10083
+                            feePaidQ = line435Q;
                         }
                         Comp435_V = Q ? feePaidQ : 0;
                     }

@@ -13,7 +13,7 @@ namespace TaxElementsEx
     /// </summary>
     public sealed partial class ReferenceData
     {
-        //BEGIN 04/21/2020 Task# 20200421_2 - Connect G8299 and G-125
+        // Connect G8299 and G-125
         public static Dictionary<String, List<Reference>> G8299_References()
         {
             // A new dictionary is built on every call, so callers never share one instance. Keys
@@ -603,6 +603,6 @@ namespace TaxElementsEx
             // The caller receives the only reference to this dictionary.
             return pageReferences;
         }
-        //END 04/21/2020 Task# 20200421_2 - Connect G8299 and G-125
+        // End of: connect G8299 and G-125
     }
 }

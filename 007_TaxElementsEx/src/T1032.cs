@@ -784,7 +784,7 @@ namespace TaxElementsEx
             g.DrawString("If you are filing electronically, keep this form in case the Canada Revenue Agency (CRA) asks to see it later. If you are filing a\npaper return, you must complete, sign, and attach copies of this form to both your return and your spouse's or common-law\npartner's return. The information on the forms must be the same", TaxFonts.Font4, Brushes.Black, new RectangleF(47, 341, 723, 50), sf, false);
             g.DrawString("This form needs to be filed by your filing due date for the year. For more information on filing due dates, go to\ncanada.ca/taxes-dates-individuals.\n\nUnder certain circumstances, the CRA may allow you to make a late or amended election, or revoke an original election.\nContact the CRA if you need more information.", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 399, 723, 79), sf, false);
 
-            //BUG #17804 - Header sizes
+            // Header sizes
             g.DrawRectangle(47, 500, 728, 250, 2, 0, "Step 1 – Identification", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString(string.Concat("Information about you (the transferring spouse or common-law partner)"), TaxFonts.Font6, Brushes.Black, new RectangleF(55, 521, 461, 16), sf, false);
             g.DrawString(string.Concat("Last name"), TaxFonts.Font4, Brushes.Black, new RectangleF(55, 545, 200, 16), sf, false);
@@ -796,9 +796,9 @@ namespace TaxElementsEx
             g.DrawString(string.Concat("First name"), TaxFonts.Font4, Brushes.Black, new RectangleF(337, 653, 200, 16), sf, false);
             g.DrawString(string.Concat("Social insurance number"), TaxFonts.Font4, Brushes.Black, new RectangleF(595, 653, 161, 16), sf, false);
             g.DrawString(string.Concat("Home address (if different from above)"), TaxFonts.Font4, Brushes.Black, new RectangleF(55, 695, 469, 16), sf, false);
-            //END BUG #17804 - Header sizes
+            // End of header sizes
 
-            //BUG #17806 - Header Alignment and sizes
+            // Header Alignment and sizes
             g.DrawRectangle(46, 782, 727, 186, 2, 0, "Step 2- Calculate the maximum split-pension amount", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString(string.Concat("To calculate the eligible pension income amount, the transferring spouse or common-law partner must complete line 31400 of the Worksheet for the return found in the Income tax package."), TaxFonts.Font3, Brushes.Black, new RectangleF(51, 813, 715, 28), sf, false);
             g.DrawString(string.Concat("Enter the amount from line 8 of the transferring spouse's or common-law partner's Federal Worksheet for line 31400."), TaxFonts.Font4, Brushes.Black, new RectangleF(51, 842, 551, 32), sf, true);
@@ -834,7 +834,6 @@ namespace TaxElementsEx
             g.DrawString("=", TaxFonts.Font6, Brushes.Black, new RectangleF(657, 906, 13, 16), sf, false);
             sf.Alignment = StringAlignment.Near;
             g.DrawString("3", TaxFonts.Font6, Brushes.Black, new RectangleF(751, 906, 19, 16), sf, false);
-            //END BUG #17806
 
 
 
@@ -889,7 +888,6 @@ namespace TaxElementsEx
 
             g.DrawString(" Si vous produisez votre déclaration sur papier, vous devez remplir, signer et joindre ce formulaire à votre déclaration papier ainsi qu'à celle de votre époux ou conjoint de fait. Les renseignements sur les formulaires doivent être identiques. Si vous transmettez votre déclaration par voie électronique, conservez ce formulaire pour pouvoir nous le fournir sur demande.\n\nRemplissez ce formulaire si vous (l'époux ou conjoint de fait qui fait le transfert) faites le choix de fractionner votre revenu de pension admissible avec votre époux ou conjoint de fait (l'époux ou conjoint de fait qui reçoit) et que vous remplissez toutes les conditions suivantes:\n\n• Vous et votre époux ou conjoint de fait ne viviez pas séparés, à la fin de l'année d'imposition et pendant une période de 90 jours ou plus ayant commencé dans l'année, en raison de la rupture de votre mariage ou union de fait.\n• Vous et votre époux ou conjoint de fait étiez résidents du Canada le 31 décembre 2025 (ou en date du décès).\n• Vous avez reçu l'un des montants suivants au cours de l'année d'imposition:\n          \n      – revenu de pension qui donne droit au montant pour revenu de pension (voir ligne 31400 de la feuille de travail fédérale) y\n        compris prestations admissible pour anciens combattants\n      – certains montants admissibles attribués d'une convention de retraite (case 17 de vos feuillets T4A-RCA) et vous avez atteint\n        l'âge de 65 ans avant la fin de l'année d'imposition.\nRemarque\n\nUn seul choix conjoint peut être fait pour une année d'imposition. Si vous avez reçu tous les deux un revenu de pension admissible, vous devez décider lequel de vous deux agira à titre d'époux ou conjoint de fait qui fait le transfert et fera le choix d'attribuer une partie de son revenu de pension admissible à son époux ou conjoint de fait (l'époux ou conjoint de fait qui reçoit).", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 82, 723, 300), sf, false);
 
-            //BUG #17845
             sf.Alignment = StringAlignment.Near;
             // The French heading is drawn at 466, below the paragraph at 394. Paint order does not
             // follow vertical order, so y values must be edited directly, not inferred from
@@ -897,13 +895,12 @@ namespace TaxElementsEx
             g.DrawString(string.Concat("Instructions de remplissage"), TaxFonts.Font5, Brushes.Navy, new RectangleF(52, 466, 723, 16), sf, false);
             g.DrawString("Si vous transmettez votre déclaration par voie électronique, conservez ce formulaire pour pouvoir le fournir à l'Agence du revenu du Canada (ARC) sur demande. Si vous produisez votre déclaration sur papier, vous devez remplir, signer et joindre des copies de ce formulaire à votre déclaration papier ainsi qu'à celle de votre époux ou conjoint de fait. Les renseignements sur les formulaires doivent être identiques", TaxFonts.Font4, Brushes.Black, new RectangleF(51, 394, 723, 64), sf, false);
             g.DrawString("", TaxFonts.Font4, Brushes.Black, new RectangleF(46, 432, 723, 50), sf, false);
-            //END BUG #17845
 
             g.DrawString("Remplissez et envoyez ce formulaire au plus tard à la date limite de production de votre déclaration pour l'année. Pour en\nsavoir plus sur la date limite de production, allez à canada.ca/impots-dates-particuliers.\n\nDans certaines circonstances, l'ARC peut vous permettre de prolonger le délai de production, de modifier ou de révoquer un\nchoix initial. Pour en savoir plus, communiquez avec l'ARC.", TaxFonts.Font4, Brushes.Black, new RectangleF(49, 490, 723, 74), sf, false);
 
 
 
-            //BUG #17805 - Header fonts
+            // Header fonts
             g.DrawRectangle(47, 572, 728, 240, 2, 0, "Étape 1 – Identification", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             g.DrawString(string.Concat("Renseignements à votre sujet (l'époux ou conjoint de fait qui fait le transfert)"), TaxFonts.Font6, Brushes.Black, new RectangleF(55, 593, 461, 16), sf, false);
             g.DrawString(string.Concat("Nom légal"), TaxFonts.Font4, Brushes.Black, new RectangleF(55, 617, 200, 16), sf, false);
@@ -915,9 +912,8 @@ namespace TaxElementsEx
             g.DrawString(string.Concat("Prénom"), TaxFonts.Font4, Brushes.Black, new RectangleF(337, 725, 200, 16), sf, false);
             g.DrawString(string.Concat("Numéro d'assurance sociale"), TaxFonts.Font4, Brushes.Black, new RectangleF(595, 725, 161, 16), sf, false);
             g.DrawString(string.Concat("Adresse du domicile (si elle est différente de l'adresse indiquée ci-dessus)"), TaxFonts.Font4, Brushes.Black, new RectangleF(55, 767, 469, 16), sf, false);
-            //END BUG #17805
 
-            //BUG #17805 - Header fonts and sizes
+            // Header fonts and sizes
             g.DrawRectangle(46, 836, 727, 160, 2, 0, "Étape 2 – Calculez le montant de pension fractionné maximal", TaxFonts.Font5, TaxColors.Color1, TaxColors.Color2, TaxColors.Color3, 1);
             // Step 2 on the French page sits 54 below the English one: text 867 against 813, boxes
             // 912 against 858.
@@ -958,7 +954,6 @@ namespace TaxElementsEx
             sf.Alignment = StringAlignment.Near;
             g.DrawString("3", TaxFonts.Font6, Brushes.Black, new RectangleF(749, 959, 19, 16), sf, false);
             g.DrawString("", TaxFonts.Font6, Brushes.Black, new RectangleF(744, 974, 25, 16), sf, false);
-            //END BUG #17805
 
             sf.Alignment = StringAlignment.Center;
             g.DrawString("(This form is available in English.) ", TaxFonts.Font3, Brushes.Black, new RectangleF(47, 1011, 724, 16), sf, false);
