@@ -18,7 +18,7 @@ namespace TaxElementsEx
             // "IncludeT2S52" yields three groups: S31_4b with four fields, S52_1 with S52Print,
             // and T2_3 with Line279. A field name placed directly after a null is read as a form,
             // so keep that order when adding groups.
-            Dictionary<string, List<Reference>> dic = new Dictionary<string, List<Reference>>
+            return new Dictionary<string, List<Reference>>
             {
                 { "S52Lmt", Reference.MakeList("S52_1"          ,"S52Part1400_5","S52Part1400_4","S52Part1400_3"    ,"S52Part1400_2","S52Part1400_1"
                 )},
@@ -84,7 +84,6 @@ namespace TaxElementsEx
                 )},
             };
             // The caller receives a new instance with no other reference to it.
-            return dic;
         }
 
 

@@ -51,8 +51,7 @@ namespace TaxElementsEx
         {
             // Keys use the default case-sensitive comparer, so "T2_LetterBalance" and
             // "T2Letter_Balance" are separate entries, each with its own target line.
-            Dictionary<string, List<Reference>> letterClientFormReference
-                = new Dictionary<string, List<Reference>>
+            return new Dictionary<string, List<Reference>>
                 {
                     {
                         "T2_LetterBalance",
@@ -81,7 +80,6 @@ namespace TaxElementsEx
                         "T2Letter_Balance", Reference.MakeList("Letter_Client", "seeFlexDoNotPrintLine14")
                     }
                 };
-            return letterClientFormReference;
         }
 
         /// <summary>
@@ -91,8 +89,7 @@ namespace TaxElementsEx
         {
             // Keys carry an N suffix and every target names "Letter_ClientN_1", so this table
             // stays separate from the Letter_Client one.
-            Dictionary<string, List<Reference>> letterClientNFormReference
-                = new Dictionary<string, List<Reference>>
+            return new Dictionary<string, List<Reference>>
                 {
                     {
                         "T2_LetterBalanceN",
@@ -122,7 +119,6 @@ namespace TaxElementsEx
                         Reference.MakeList("Letter_ClientN_1", "seeFlexDoNotPrintLine180")
                     }
                 };
-            return letterClientNFormReference;
         }
     }
 }

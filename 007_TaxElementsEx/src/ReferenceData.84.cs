@@ -20,7 +20,7 @@ namespace TaxElementsEx
             // A key repeated in this initializer throws ArgumentException when the method runs,
             // not at compile time. Merge the dependents into one entry instead of adding a second
             // entry for the same key.
-            var Result = new Dictionary<string, List<Reference>>
+            return new Dictionary<string, List<Reference>>
             {
                 { "S130_ElectionExempt", Reference.MakeList("S130Workchart_1", "S130ValidReporting") },
                 { "S130_GeneralPartnerExempt", Reference.MakeList("S130Workchart_1", "S130ValidReporting") },
@@ -30,7 +30,6 @@ namespace TaxElementsEx
                 { "S130_CCPCExempt", Reference.MakeList("S130Workchart_1", "S130ValidReporting") },
                 { "S130_Section149Exempt", Reference.MakeList("S130Workchart_1", "S130ValidReporting") },
             };
-            return Result;
         }
 
         /// <summary>

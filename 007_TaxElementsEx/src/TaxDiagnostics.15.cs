@@ -452,8 +452,7 @@ namespace TaxElementsEx
         /// </summary>
         public static List<IDiagnosticInfo> Diags_S564()
         {
-            List<IDiagnosticInfo> diagnostics = new List<IDiagnosticInfo>();
-            return diagnostics;
+            return new List<IDiagnosticInfo>();
         }
         #endregion
 

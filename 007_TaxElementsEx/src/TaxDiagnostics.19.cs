@@ -205,16 +205,14 @@ namespace TaxElementsEx
         /// </summary>
         public static List<IDiagnosticInfo> Diags_S89_2()
         {
-            List<IDiagnosticInfo> listDiags = new List<IDiagnosticInfo>();
-            return listDiags;
+            return new List<IDiagnosticInfo>();
         }
         /// <summary>
         /// No checks are defined for S89_3a either, so this also returns an empty list.
         /// </summary>
         public static List<IDiagnosticInfo> Diags_S89_3a()
         {
-            List<IDiagnosticInfo> listDiags = new List<IDiagnosticInfo>();
-            return listDiags;
+            return new List<IDiagnosticInfo>();
         }
         /// <summary>
         /// This passes the precomputed S8SupValidPerc flag through unchanged. The percentage totals
