@@ -18,14 +18,14 @@ namespace TaxElementsEx
         {
             var lCode = Context.GetValue("YTS14", "S14MiningCol1_1");
             // The adjustment codes are tested first, so no code can end up with both values.
-            var bAdjustment = (lCode == (decimal)43.1m) || (lCode == (decimal)43.2m) || (lCode == 54) || (lCode == 55) || (lCode == 56);
+            var bAdjustment = (lCode == 43.1m) || (lCode == 43.2m) || (lCode == 54) || (lCode == 55) || (lCode == 56);
             decimal lRate = 0m;
 
             if (!bAdjustment)
             {
                 // The codes are decimals, so 10.1 and 41.2 are exact matches and never match 10 or
                 // 41.
-                lRate = (lCode == (decimal)41.2m || lCode == 41 || lCode == 1 || lCode == 3 || lCode == 10 || lCode == (decimal)10.1m || lCode == 13 || lCode == 16 || lCode == 22 || lCode == 28 || lCode == 29 || lCode == 38 || lCode == 39 || lCode == 40 || lCode == 43 || lCode == 53) ? 1 : 0;
+                lRate = (lCode == 41.2m || lCode == 41 || lCode == 1 || lCode == 3 || lCode == 10 || lCode == 10.1m || lCode == 13 || lCode == 16 || lCode == 22 || lCode == 28 || lCode == 29 || lCode == 38 || lCode == 39 || lCode == 40 || lCode == 43 || lCode == 53) ? 1 : 0;
             }
 
             var lResult = bAdjustment ? 5m : lRate;
@@ -61,12 +61,12 @@ namespace TaxElementsEx
         public static void YTS14_S14MiningCol2_2_Script(CurrentContextCS Context)
         {
             var lCode = Context.GetValue("YTS14", "S14MiningCol1_2");
-            var bAdjustment = (lCode == (decimal)43.1m) || (lCode == (decimal)43.2m) || (lCode == 54) || (lCode == 55) || (lCode == 56);
+            var bAdjustment = (lCode == 43.1m) || (lCode == 43.2m) || (lCode == 54) || (lCode == 55) || (lCode == 56);
             decimal lRate = 0m;
 
             if (!bAdjustment)
             {
-                lRate = (lCode == (decimal)41.2m || lCode == 41 || lCode == 1 || lCode == 3 || lCode == 10 || lCode == (decimal)10.1m || lCode == 13 || lCode == 16 || lCode == 22 || lCode == 28 || lCode == 29 || lCode == 38 || lCode == 39 || lCode == 40 || lCode == 43 || lCode == 53) ? 1 : 0;
+                lRate = (lCode == 41.2m || lCode == 41 || lCode == 1 || lCode == 3 || lCode == 10 || lCode == 10.1m || lCode == 13 || lCode == 16 || lCode == 22 || lCode == 28 || lCode == 29 || lCode == 38 || lCode == 39 || lCode == 40 || lCode == 43 || lCode == 53) ? 1 : 0;
             }
 
             var lResult = bAdjustment ? 5m : lRate;
@@ -97,12 +97,12 @@ namespace TaxElementsEx
         public static void YTS14_S14MiningCol2_3_Script(CurrentContextCS Context)
         {
             var lCode = Context.GetValue("YTS14", "S14MiningCol1_3");
-            var bAdjustment = (lCode == (decimal)43.1m) || (lCode == (decimal)43.2m) || (lCode == 54) || (lCode == 55) || (lCode == 56);
+            var bAdjustment = (lCode == 43.1m) || (lCode == 43.2m) || (lCode == 54) || (lCode == 55) || (lCode == 56);
             decimal lRate = 0m;
 
             if (!bAdjustment)
             {
-                lRate = (lCode == (decimal)41.2m || lCode == 41 || lCode == 1 || lCode == 3 || lCode == 10 || lCode == (decimal)10.1m || lCode == 13 || lCode == 16 || lCode == 22 || lCode == 28 || lCode == 29 || lCode == 38 || lCode == 39 || lCode == 40 || lCode == 43 || lCode == 53) ? 1 : 0;
+                lRate = (lCode == 41.2m || lCode == 41 || lCode == 1 || lCode == 3 || lCode == 10 || lCode == 10.1m || lCode == 13 || lCode == 16 || lCode == 22 || lCode == 28 || lCode == 29 || lCode == 38 || lCode == 39 || lCode == 40 || lCode == 43 || lCode == 53) ? 1 : 0;
             }
 
             var lResult = bAdjustment ? 5m : lRate;
