@@ -67,7 +67,7 @@ namespace TaxElements
 			UpdateTaxYear();
 
 			//calculate the dependant instance and number of dependant dependants
-			int instance = ((int)nRow - 1) / 3;
+			int instance = ((int)nRow - 1) / KidsPerInstance;
 			int nInstances = retDoc.GetFormInstanceCount("Dependant");
 
 			// A row past the last existing instance has no data, so it returns empty text instead
@@ -78,10 +78,10 @@ namespace TaxElements
             }
 
 			//calculate dependant kid number
-			int kidNo = (int)nRow % 3;
+			int kidNo = (int)nRow % KidsPerInstance;
 			// A remainder of 0 means the third slot of the instance, since slots are numbered 1 to
 			// 3.
-			if (kidNo == 0) kidNo = 3;
+			if (kidNo == 0) kidNo = KidsPerInstance;
 
             //Fetch age of Kid to determine Textcount of Kids under 19/6
             double taxableIncome;
@@ -156,7 +156,7 @@ namespace TaxElements
                     return ETSString(element);
                 //Adding combo list
                 case "DependantComboList18AndOlder":
-                    int nKids = nInstances * 3;
+                    int nKids = nInstances * KidsPerInstance;
 
                     IList IDependantComboList = new ArrayList();
                     // The first entry is a blank choice keyed "00", so the list is never empty.
@@ -223,7 +223,7 @@ namespace TaxElements
                 // below the Line300 amount. The same name, surname, birth year and relationship
                 // checks apply.
                 case "DependantComboList":
-                    int kids = nInstances * 3;
+                    int kids = nInstances * KidsPerInstance;
 
                     IList IDependantComboList0 = new ArrayList();
                     string dataComboList0 = string.Format("\"00\", \"{0} {1}\"", "  ", "     ");
@@ -293,7 +293,7 @@ namespace TaxElements
 			}
 
             //instance calculation
-            int instance = ((int)nRow - 1) / 3;
+            int instance = ((int)nRow - 1) / KidsPerInstance;
             int nInstances = retDoc.GetFormInstanceCount("Dependant");
 			if (instance >= nInstances)
 			{
@@ -301,10 +301,10 @@ namespace TaxElements
 			}
 
             //cal kid number
-			int kidNo = (int)nRow % 3;
+			int kidNo = (int)nRow % KidsPerInstance;
 			if (kidNo == 0)
 			{
-				kidNo = 3;
+				kidNo = KidsPerInstance;
 			}
 
 			switch (element)
@@ -371,8 +371,6 @@ namespace TaxElements
 		/// </summary>
 		private String ETSString(string element)
 		{
-			const int KidsPerInstance = 3;
-
 			int nInstances = retDoc.GetFormInstanceCount("Dependant");
 			int nKids = nInstances * KidsPerInstance;
 
@@ -402,15 +400,14 @@ namespace TaxElements
 		/// </summary>
 		private double ETSDouble(string element)
 		{
-			const int kidsPerInstance = 3;
 			int nInstances = retDoc.GetFormInstanceCount("Dependant");
-			int nKids = nInstances * kidsPerInstance;
+			int nKids = nInstances * KidsPerInstance;
 
 			int eligibleKid = 0;
 			for (int nRow = 0; nRow < nKids; ++nRow)
 			{
-				int instance = nRow / kidsPerInstance;
-				int kidNo = nRow % kidsPerInstance + 1;
+				int instance = nRow / KidsPerInstance;
+				int kidNo = nRow % KidsPerInstance + 1;
 
 				double result = (double)(double)retDoc.Get("Dependant", instance, string.Format("DepEligible{0}", kidNo));
 				if (result == 1)
@@ -431,7 +428,7 @@ namespace TaxElements
 		{
 			UpdateTaxYear();
 
-			int instance = ((int)nRow - 1) / 3;
+			int instance = ((int)nRow - 1) / KidsPerInstance;
 			int nInstances = retDoc.GetFormInstanceCount("Dependant");
 			int i;
 			Object result;
@@ -519,7 +516,7 @@ namespace TaxElements
 			}
 
 			//calculate dependant instance and number of dependants
-			instance = ((int)nRow - 1) / 3;
+			instance = ((int)nRow - 1) / KidsPerInstance;
 			// Outside EligibleDependant, a row beyond the last instance yields 0.
 			if (instance >= nInstances && condition != "EligibleDependant")
 			{
@@ -527,10 +524,10 @@ namespace TaxElements
 			}
 
 			//calculate dependant kid number
-			kidNo = (int)nRow % 3;
+			kidNo = (int)nRow % KidsPerInstance;
 			if (kidNo == 0)
 			{
-				kidNo = 3;
+				kidNo = KidsPerInstance;
 			}
 
             switch (condition)
@@ -744,17 +741,17 @@ namespace TaxElements
 			}
 
             //calculate Instance number
-			instance = ((int)nRow - 1) / 3;
+			instance = ((int)nRow - 1) / KidsPerInstance;
 			nInstances = retDoc.GetFormInstanceCount("Dependant");
 			if (instance >= nInstances)
 			{
 				return 0;
 			}
             //calculate kid number
-			kidNo = (int)nRow % 3;
+			kidNo = (int)nRow % KidsPerInstance;
 			if (kidNo == 0)
 			{
-				kidNo = 3;
+				kidNo = KidsPerInstance;
 			}
 
             switch (element)
