@@ -622,8 +622,7 @@ namespace TaxElements
                     int tmp = 0;
                     if (int.TryParse(overVal, out tmp))
                     {
-                        int overInt = tmp;
-                        switch (overInt)
+                        switch (tmp)
                         {
                             case 0:
                                 {

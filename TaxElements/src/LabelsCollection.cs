@@ -37,8 +37,7 @@ namespace TaxElements
                 string prevFileName = string.Empty;
                 while (streamReader.Peek() != -1)
                 {
-                    string readLine = streamReader.ReadLine();
-                    string line = readLine;
+                    string line = streamReader.ReadLine();
                     char[] fieldSeparators = new char[]
 					{
 						'*'

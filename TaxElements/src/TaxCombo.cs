@@ -317,9 +317,8 @@ namespace TaxElements
 			{
 				return string.Empty;
 			}
-			string itemText = text;
 			
-			string[] hashParts = itemText.Split(new string[]{"#"}, StringSplitOptions.None);
+			string[] hashParts = text.Split(new string[]{"#"}, StringSplitOptions.None);
 			string fieldList = hashParts[hashParts.Length - 1];
 			
 			string[] fields = fieldList.Split(new string[]{"\", \""}, StringSplitOptions.None);
@@ -340,9 +339,8 @@ namespace TaxElements
 			{
 				return string.Empty;
 			}
-			string itemText = text;
 			
-			string[] hashParts = itemText.Split(new string[]{"#"}, StringSplitOptions.None);
+			string[] hashParts = text.Split(new string[]{"#"}, StringSplitOptions.None);
 			string fieldList = hashParts[hashParts.Length - 1];
 			
 			string[] fields = fieldList.Split(new string[]{"\", \""}, StringSplitOptions.None);

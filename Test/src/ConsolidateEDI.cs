@@ -460,9 +460,8 @@ namespace Test
 						//Statement result
 						foreach (double prov in exclusions.Keys)
 						{
-							double provId = prov;
 							StringBuilder sb = new StringBuilder();
-							List<string> exc = exclusions[provId];
+							List<string> exc = exclusions[prov];
 							foreach (string exprov in exc)
 								sb.Append(String.Format("\"{0}\",", exprov));
 							// Removes the trailing comma after the last quoted code. Every
@@ -472,12 +471,12 @@ namespace Test
 							// The numeric key becomes part of the variable name. For example, key
 							// 20 gives "List<string> t20=new List<string>(new string[]{"A","B"});"
 							// and then "Prov2ExclusionCode[20]=t20;".
-							String excl = string.Format("List<string> t{0}=new List<string>(new string[]", provId);
+							String excl = string.Format("List<string> t{0}=new List<string>(new string[]", prov);
 							excl = excl.Insert(excl.Length, "{");
 							CodeSnippetStatement statement = new CodeSnippetStatement(String.Format("\t\t\t\t{0}{1}{2};", excl, sb.ToString(), "});"));
 							languageStatements.Add(statement);
 
-							statement = new CodeSnippetStatement(string.Format("\t\t\t\tProv2ExclusionCode[{0}]=t{1};", provId, provId));
+							statement = new CodeSnippetStatement(string.Format("\t\t\t\tProv2ExclusionCode[{0}]=t{1};", prov, prov));
 							languageStatements.Add(statement);
 						}
 						// In the generated code, tables 1 and 2 pass when the code is not in the

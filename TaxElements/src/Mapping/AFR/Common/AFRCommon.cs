@@ -273,14 +273,13 @@ namespace TaxElements.Mapping.AFR.Common
 
 		private static void IncludeRequiredNumberOfFormInstances(Document doc, string formName, int nInstances)
 		{
-			int requiredCount = nInstances;
 			int formInstanceCount = doc.GetFormInstanceCount(formName);
 			// Forms are only added, never removed; a document that already has enough instances is
 			// left alone.
-			if (requiredCount > formInstanceCount)
+			if (nInstances > formInstanceCount)
 			{
 				doc.IncludeForm(formName);
-				doc.IncludeMultiples(formName, requiredCount);
+				doc.IncludeMultiples(formName, nInstances);
 			}
 		}
 	}
