@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Threading;
@@ -104,6 +105,29 @@ namespace Tests
             Assert.True(code.LastIndexOf("dic = [links objectForKey:@\"P1\"];", e2) > code.LastIndexOf("dic = [links objectForKey:@\"P2\"];", e2), code);
             Assert.DoesNotContain("\t[links setObject:", code);
             Assert.Contains("trgPage:@\"P1\" trgEle:@\"E1\"", code);
+        }
+
+        /// <summary>
+        /// Page generation writes the shared Pages class into its .m and .h files, after their
+        /// import lines.
+        /// </summary>
+        [Fact]
+        public void PageGenerationWritesTheSharedPagesClass()
+        {
+            string page = Path.Combine(trgFolder, "Pkg", "P1.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(page));
+            File.WriteAllText(page, "<Object type=\"TaxElements.TaxPage\" name=\"P1\"><Property name=\"Size\">816, 1056</Property></Object>");
+            GenPagesData.logfilepath = Path.Combine(trgFolder, "GenErrors.txt");
+            Directory.CreateDirectory(Path.Combine(trgFolder, "Pages"));
+
+            using (FormManagerCtrl forms = new FormManagerCtrl())
+            {
+                GenPagesData.GeneratePageData(new List<string> { "P1" }, Path.Combine(trgFolder, "Pkg", "Package.xml"), trgFolder, Path.Combine(trgFolder, "Pages"), new ElementTypeImpl(null, new Set<string>()), forms);
+            }
+
+            string pages = Form1.MakeClassName("Pages");
+            Assert.Contains("@implementation " + pages, File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("Pages", "m"))));
+            Assert.Contains("@interface " + pages, File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("Pages", "h"))));
         }
     }
 }

@@ -207,8 +207,8 @@ namespace CodeGenObectiveC
                                                                                     theClass.Members.Add(getFormats);
 
                                                                                     // Only the per-page namespace is generated here. The
-                                                                                    // Pages namespace (pagesHeaderns) is never passed to
-                                                                                    // a generator in this method.
+                                                                                    // Pages namespace (pagesHeaderns) is generated once
+                                                                                    // every page has been through.
                                                                                     codeGen.GenerateCodeFromNamespace(pageH, textWriterPage, cgo);
                                                                                     textWriterPage.Flush();
                                                                                     textWriterPageH.Flush();
@@ -241,9 +241,10 @@ namespace CodeGenObectiveC
                                                             loadDesc.Statements.Add(cond);
 
                                                             ctdDesc.Members.Add(loadDesc);
-                                                            // The description and diagnostics classes are
-                                                            // generated only after every page has added its
-                                                            // members.
+                                                            // The Pages, description and diagnostics classes
+                                                            // are generated only after every page has added
+                                                            // its members.
+                                                            headerCodeGen.GenerateCodeFromNamespace(pagesHeaderns, textWriterPagesM, cgo);
                                                             headerCodeGenDesc.GenerateCodeFromNamespace(descHeaderns, textWriterDesc, cgo);
                                                             headerCodeGenDiags.GenerateCodeFromNamespace(diagsHeaderns, textWriterDiagsM, cgo);
 
