@@ -129,5 +129,29 @@ namespace Tests
             Assert.Contains("@implementation " + pages, File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("Pages", "m"))));
             Assert.Contains("@interface " + pages, File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("Pages", "h"))));
         }
+
+        /// <summary>
+        /// A step page draws the rules of its flex mesh before its page function returns the page.
+        /// </summary>
+        [Fact]
+        public void StepPageDrawsItsMeshLinesBeforeReturningThePage()
+        {
+            string step = Path.Combine(trgFolder, "Steps", "St1.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(step));
+            File.WriteAllText(step,
+                "<Object type=\"TaxElements.TaxStep\" name=\"St1\"><Property name=\"Size\">814, 448</Property>" +
+                "<Object type=\"TaxElements.FlexMesh\" name=\"M1\"><Property name=\"Location\">10, 10</Property><Property name=\"Size\">200, 120</Property></Object>" +
+                "<Object type=\"TaxElements.FlexRectangle\" name=\"R1\"><Property name=\"Location\">10, 100</Property><Property name=\"Size\">200, 20</Property>" +
+                "<Property name=\"MeshName\">M1</Property></Object></Object>");
+            GenPagesData.logfilepath = Path.Combine(trgFolder, "GenErrors.txt");
+            Directory.CreateDirectory(Path.Combine(trgFolder, "StepFiles"));
+
+            GenPagesData.GenerateStepsData(new List<string> { "St1" }, Path.Combine(trgFolder, "Steps", "step.xml"), trgFolder, Path.Combine(trgFolder, "StepFiles"), new ElementTypeImpl(null, new Set<string>()));
+
+            string code = File.ReadAllText(Path.Combine(trgFolder, "StepFiles", Form1.MakeFileName("St1", "m")));
+            int line = code.IndexOf("[GenHelper initLine:page Document:doc Linetype:1 X:10 Y:119 X1:210 Y1:119");
+            Assert.True(line > 0, code);
+            Assert.True(line < code.IndexOf("return page;"), code);
+        }
     }
 }

@@ -539,13 +539,12 @@ namespace CodeGenObectiveC
                 }
             }
 
-            result.Add(new CodeSnippetStatement("return page;"));
-
             // Flex mesh code is generated only when at least one mesh or mesh member was found on
             // the step.
             if(flexItems.Count > 0)
                 GenerateFlexMeshCode(flexMeshItems, flexItems, result);
 
+            result.Add(new CodeSnippetStatement("return page;"));
 
             return result.ToArray();
         }
