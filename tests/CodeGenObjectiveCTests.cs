@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Threading;
@@ -104,6 +105,53 @@ namespace Tests
             Assert.True(code.LastIndexOf("dic = [links objectForKey:@\"P1\"];", e2) > code.LastIndexOf("dic = [links objectForKey:@\"P2\"];", e2), code);
             Assert.DoesNotContain("\t[links setObject:", code);
             Assert.Contains("trgPage:@\"P1\" trgEle:@\"E1\"", code);
+        }
+
+        /// <summary>
+        /// Page generation writes the shared Pages class into its .m and .h files, after their
+        /// import lines.
+        /// </summary>
+        [Fact]
+        public void PageGenerationWritesTheSharedPagesClass()
+        {
+            string page = Path.Combine(trgFolder, "Pkg", "P1.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(page));
+            File.WriteAllText(page, "<Object type=\"TaxElements.TaxPage\" name=\"P1\"><Property name=\"Size\">816, 1056</Property></Object>");
+            GenPagesData.logfilepath = Path.Combine(trgFolder, "GenErrors.txt");
+            Directory.CreateDirectory(Path.Combine(trgFolder, "Pages"));
+
+            using (FormManagerCtrl forms = new FormManagerCtrl())
+            {
+                GenPagesData.GeneratePageData(new List<string> { "P1" }, Path.Combine(trgFolder, "Pkg", "Package.xml"), trgFolder, Path.Combine(trgFolder, "Pages"), new ElementTypeImpl(null, new Set<string>()), forms);
+            }
+
+            string pages = Form1.MakeClassName("Pages");
+            Assert.Contains("@implementation " + pages, File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("Pages", "m"))));
+            Assert.Contains("@interface " + pages, File.ReadAllText(Path.Combine(trgFolder, Form1.MakeFileName("Pages", "h"))));
+        }
+
+        /// <summary>
+        /// A step page draws the rules of its flex mesh before its page function returns the page.
+        /// </summary>
+        [Fact]
+        public void StepPageDrawsItsMeshLinesBeforeReturningThePage()
+        {
+            string step = Path.Combine(trgFolder, "Steps", "St1.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(step));
+            File.WriteAllText(step,
+                "<Object type=\"TaxElements.TaxStep\" name=\"St1\"><Property name=\"Size\">814, 448</Property>" +
+                "<Object type=\"TaxElements.FlexMesh\" name=\"M1\"><Property name=\"Location\">10, 10</Property><Property name=\"Size\">200, 120</Property></Object>" +
+                "<Object type=\"TaxElements.FlexRectangle\" name=\"R1\"><Property name=\"Location\">10, 100</Property><Property name=\"Size\">200, 20</Property>" +
+                "<Property name=\"MeshName\">M1</Property></Object></Object>");
+            GenPagesData.logfilepath = Path.Combine(trgFolder, "GenErrors.txt");
+            Directory.CreateDirectory(Path.Combine(trgFolder, "StepFiles"));
+
+            GenPagesData.GenerateStepsData(new List<string> { "St1" }, Path.Combine(trgFolder, "Steps", "step.xml"), trgFolder, Path.Combine(trgFolder, "StepFiles"), new ElementTypeImpl(null, new Set<string>()));
+
+            string code = File.ReadAllText(Path.Combine(trgFolder, "StepFiles", Form1.MakeFileName("St1", "m")));
+            int line = code.IndexOf("[GenHelper initLine:page Document:doc Linetype:1 X:10 Y:119 X1:210 Y1:119");
+            Assert.True(line > 0, code);
+            Assert.True(line < code.IndexOf("return page;"), code);
         }
     }
 }
