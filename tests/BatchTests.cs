@@ -134,5 +134,23 @@ namespace Tests
             Assert.Equal("ERROR: " + notes + ": the file cannot be read" + Environment.NewLine, result);
             Assert.Empty(Directory.GetFiles(output));
         }
+
+        /// <summary>
+        /// The roll-forward of 21-1 returns to 22-1 writes each return of the source folder to the
+        /// target folder and lists it in the window's result box.
+        /// </summary>
+        [Fact]
+        public void RollForward21_1To22_1WritesEachReturnToTheTarget()
+        {
+            using (global::Batch.Batch batch = new global::Batch.Batch())
+            {
+                Field<TextBox>(batch, "dirPath").Text = source;
+                Field<TextBox>(batch, "output").Text = output;
+                typeof(global::Batch.Batch).GetMethod("btnT2RF12To12_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(batch, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal("OK: " + returnFile + Environment.NewLine, Field<TextBox>(batch, "result").Text);
+                Assert.True(File.Exists(Path.Combine(output, "corp." + OptionsMgr.FileExtension)));
+            }
+        }
     }
 }

@@ -935,6 +935,7 @@ namespace Batch
                                                         newDomain.CreateInstanceAndUnwrap(
                                                             "TaxElementsXml",
                                                             "TaxElementsXml.BatchProcessing");
+                    bp.RF21to22(thisList, output.Text, ref sbResult);
                     batchCount++;
                     ProgressHandler.Increment(null, null);
                     AppDomain.Unload(newDomain);
