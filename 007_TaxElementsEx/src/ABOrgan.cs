@@ -198,15 +198,13 @@ namespace TaxElementsEx
                 }
                 else
                 {
-                    // The BC text here repeats the authorization wording of the first label rather
-                    // than a separate notice, unlike the other three provinces.
                     if (BC)
                     {
-                        strBC_E = "I authorize the CRA to provide my full name, email address and postal "+
-                                  "code to BC Transplant so that it may contact or send information to me by "+
-                                  "email about organ and tissue donation. For more information about organ "+
-                                  "and tissue donation in British Columbia and Canada, go to "+
-                                  "canada.ca/organ - tissue - donation.";
+                        strBC_E = "You are not consenting to organ and tissue donation when you authorize the "+
+                                  "CRA to share your contact information with BC Transplant. Your "+
+                                  "authorization is only valid in the tax year during which you are filing "+
+                                  "this tax return. Your information will be collected and used in accordance "+
+                                  "with the Freedom of Information and Protection of Privacy Act(British Columbia).";
                     }
                     else
                     {
