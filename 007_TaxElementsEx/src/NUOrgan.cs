@@ -98,9 +98,7 @@ namespace TaxElementsEx
                 {
                     if (isBritishColumbia)
                     {
-                        // The English wording here differs from the note branch's British Columbia
-                        // text only in "go tocanada.ca /"; the French side reads "BCOrgan1" and
-                        // "BCOrgan2" separately.
+                        // The French side reads "BCOrgan1" and "BCOrgan2" separately.
                         bcEnglish = "I authorize the CRA to provide my full name, email address and postal code to BC Transplant so that it may contact or send information to me by email about organ and tissue donation. For more information about organ and tissue donation in British Columbia and Canada, go tocanada.ca /organ - tissue - donation.";
                     }
                     else
@@ -189,9 +187,7 @@ namespace TaxElementsEx
                 {
                     if (isBritishColumbia)
                     {
-                        // British Columbia's note repeats its consent sentence word for word
-                        // instead of giving a separate disclaimer.
-                        bcEnglish = "I authorize the CRA to provide my full name, email address and postal code to BC Transplant so that it may contact or send information to me by email about organ and tissue donation. For more information about organ and tissue donation in British Columbia and Canada, go to canada.ca/organ - tissue - donation.";
+                        bcEnglish = "You are not consenting to organ and tissue donation when you authorize the CRA to share your contact information with BC Transplant. Your authorization is only valid in the tax year during which you are filing this tax return. Your information will be collected and used in accordance with the Freedom of Information and Protection of Privacy Act(British Columbia).";
                     }
                     else
                     {

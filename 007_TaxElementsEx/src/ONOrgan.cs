@@ -182,9 +182,7 @@ namespace TaxElementsEx
 				{
 					if (IsONT)
 					{
-                        // For code 9, this English text is the same sentence used in the first
-                        // paragraph, not a separate note.
-                        New5 = "I authorize the CRA to provide my full name, email address and postal code to BC Transplant so that it may contact or send information to me by email about organ and tissue donation. For more information about organ and tissue donation in British Columbia and Canada, go to canada.ca/organ - tissue - donation.";
+                        New5 = "You are not consenting to organ and tissue donation when you authorize the CRA to share your contact information with BC Transplant. Your authorization is only valid in the tax year during which you are filing this tax return. Your information will be collected and used in accordance with the Freedom of Information and Protection of Privacy Act(British Columbia).";
                     }
 					else
 					{
