@@ -181,14 +181,14 @@ namespace TaxElementsEx
                 if (blnAB)
                 {
                     // The inline text is the statement that the authorization is not consent to
-                    // donation. For BC, it holds the same sentence as the first label's BC text.
+                    // donation.
                     strEnAB2 = "By providing this authorization, you are not consenting to organ and tissue donation. You are only authorizing the CRA to share your email address with the GOA and the Ministry of HSHS for the sole purpose of sending you information about organ and tissue donation. The process of organ and tissue donation is governed by the Human Tissue and Organ Donation Act. Your authorization is valid until you file your next tax return. Health and personal information are collected in accordance with the Health Information Act and the Protection of Privacy Act, respectively.";
                 }
                 else
                 {
                     if (blnBC)
                     {
-                        strEnBC2 = "I authorize the CRA to provide my full name, email address and postal code to BC Transplant so that it may contact or send information to me by email about organ and tissue donation. For more information about organ and tissue donation in British Columbia and Canada, go to canada.ca/organ - tissue - donation.";
+                        strEnBC2 = "You are not consenting to organ and tissue donation when you authorize the CRA to share your contact information with BC Transplant. Your authorization is only valid in the tax year during which you are filing this tax return. Your information will be collected and used in accordance with the Freedom of Information and Protection of Privacy Act(British Columbia).";
                     }
                     else
                     {
