@@ -86,25 +86,25 @@ namespace TaxElementsEx
 			// same positions, so any shift must be made in each paint method.
 			g.FillUserEntryField(524, 342, 81, 16 );
 
-			g.DrawString( "Dispositions in 2023",
+			g.DrawString( "Dispositions in 2022",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF( 25F, 366F, 493F, 16F ),
 				sf );
 			g.FillUserEntryField( 524, 366, 81, 16 );
 
-			g.DrawString( "Dispositions in 2024",
+			g.DrawString( "Dispositions in 2023",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF( 25F, 390F, 493F, 16F ),
 				sf );
 			g.FillUserEntryField(524, 390, 81, 16 );
 
-			g.DrawString( "Dispositions in 2025 before June 25, 2024",
+			g.DrawString( "Dispositions in 2024 before June 25, 2024",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF( 25F, 414F, 493F, 16F ),
 				sf );
 			g.FillUserEntryField(524, 414, 81, 16 );
 
-			g.DrawString( "Dispositions in 2025 after June 24, 2024",
+			g.DrawString( "Dispositions in 2024 after June 24, 2024",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF( 25F, 438F, 493F, 16F ),
 				sf);
@@ -173,25 +173,25 @@ namespace TaxElementsEx
 				sf );
 			g.FillUserEntryField( 524, 342, 81, 16 );
 
-			g.DrawString("Dispositions en 2023",
+			g.DrawString("Dispositions en 2022",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF(25F, 366F, 493F, 16F),
 				sf);
 			g.FillUserEntryField(524, 366, 81, 16);
 
-			g.DrawString( "Dispositions en 2024",
+			g.DrawString( "Dispositions en 2023",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF( 25F, 390F, 493F, 16F ),
 				sf );
 			g.FillUserEntryField( 524, 390, 81, 16 );
 
-			g.DrawString("Dispositions en 2025 avant le 25 juin 2024",
+			g.DrawString("Dispositions en 2024 avant le 25 juin 2024",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF(25F, 414F, 493F, 16F),
 				sf);
 			g.FillUserEntryField(524, 414, 81, 16);
 
-			g.DrawString("Dispositions en 2025 après le 24 juin 2024",
+			g.DrawString("Dispositions en 2024 après le 24 juin 2024",
 				TaxFonts.Font92, Brushes.Black,
 				new RectangleF(25F, 438F, 493F, 16F),
 				sf);
