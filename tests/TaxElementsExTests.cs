@@ -1500,6 +1500,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// The capital gains deduction history's 2002 to 2006 total holds those five years only: 100
+        /// for 2002 and 20 for 2006 give 120, and 50 deducted in 1995 stays out of it.
+        /// </summary>
+        [Fact]
+        public void History2002To2006TotalHoldsOnlyThoseYears()
+        {
+            Assert.Equal(120m, Amount("History", "History", "TCE02to06", "History.TCE2002", 100m, "History.TCE2006", 20m, "History.TCE1995", 50m));
+        }
+
+        /// <summary>
         /// Line 140(b) of TP-1029.8.61.64 takes line 50 of the second dependant of the pair: with
         /// slots "005000" and RelE 1, the dependant in slot 2 has 300, so 140(b) is 300.
         /// </summary>

@@ -582,9 +582,8 @@ namespace TaxElementsEx {
 		}
 
 		/// <summary>
-		/// Adds the 2002 to 2006 rows into Sum117, then adds the ten rows for 1992 through 2001
-		/// read below. The assigned TCE02to06 value is therefore the total of fifteen years, 1992
-		/// through 2006.
+		/// Adds the five deduction rows for 2002 through 2006 into TCE02to06. Earlier years stay
+		/// out; 1990 through 1999 are totalled in TCE90to99.
 		/// </summary>
 		public static void History_TCE02to06_Script(CurrentContextCS Context) 
 		{ 
@@ -594,22 +593,8 @@ namespace TaxElementsEx {
 			decimal History12 = Context.GetValue("History","TCE2004");
 			decimal History13 = Context.GetValue("History","TCE2005");
 			decimal History14 = Context.GetValue("History","TCE2006");
-			// This partial total is kept separate so the second group can be added to it
-			// afterward. Because the sum is decimal, the order of addition does not change the
-			// result.
 			decimal Sum117 = History10 + History11 + History12 + History13 + History14;
-			decimal History = Context.GetValue("History","TCE1992");
-			decimal History1 = Context.GetValue("History","TCE1993");
-			decimal History2 = Context.GetValue("History","TCE1994");
-			decimal History3 = Context.GetValue("History","TCE1995");
-			decimal History4 = Context.GetValue("History","TCE1996");
-			decimal History5 = Context.GetValue("History","TCE1997");
-			decimal History6 = Context.GetValue("History","TCE1998");
-			decimal History7 = Context.GetValue("History","TCE1999");
-			decimal History8 = Context.GetValue("History","TCE2000");
-			decimal History9 = Context.GetValue("History","TCE2001");
-			decimal Sum118 = Sum117 + History + History1 + History2 + History3 + History4 + History5 + History6 + History7 + History8 + History9;
-			Context.Assign("History","TCE02to06",Context.CurrentMultiple(),Sum118);
+			Context.Assign("History","TCE02to06",Context.CurrentMultiple(),Sum117);
 		}
 
 		public static void History_TCG2016_Script(CurrentContextCS Context) 
