@@ -582,9 +582,8 @@ namespace TaxElementsEx {
 		}
 
 		/// <summary>
-		/// Adds the 2002 to 2006 rows into Sum117, then adds the ten rows for 1992 through 2001
-		/// read below. The assigned TCE02to06 value is therefore the total of fifteen years, 1992
-		/// through 2006.
+		/// Adds the 2002 to 2006 rows into Sum117, which is the TCE02to06 value. The ten rows for
+		/// 1992 through 2001 read below go into Sum118 and stay out of it.
 		/// </summary>
 		public static void History_TCE02to06_Script(CurrentContextCS Context) 
 		{ 
@@ -609,7 +608,7 @@ namespace TaxElementsEx {
 			decimal History8 = Context.GetValue("History","TCE2000");
 			decimal History9 = Context.GetValue("History","TCE2001");
 			decimal Sum118 = Sum117 + History + History1 + History2 + History3 + History4 + History5 + History6 + History7 + History8 + History9;
-			Context.Assign("History","TCE02to06",Context.CurrentMultiple(),Sum118);
+			Context.Assign("History","TCE02to06",Context.CurrentMultiple(),Sum117);
 		}
 
 		public static void History_TCG2016_Script(CurrentContextCS Context) 
