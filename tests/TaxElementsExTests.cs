@@ -1098,6 +1098,63 @@ namespace Tests
         }
 
         /// <summary>
+        /// Each box of the foreign property checklist adds its own T1135 part: the seventh box
+        /// (property held with a Canadian securities dealer or trust company) adds Part 7, and the
+        /// sixth box (other property outside Canada) adds Part 6 alone.
+        /// </summary>
+        [Fact]
+        public void EachForeignPropertyBoxAddsItsOwnPart()
+        {
+            Assert.Equal("T1135_Part7", ForeignPropertyParts("lynCheck355"));
+            Assert.Equal("T1135_Part6", ForeignPropertyParts("lynCheck354"));
+        }
+
+        /// <summary>
+        /// Runs the checklist's step script with one box checked; returns the parts it adds.
+        /// </summary>
+        private string ForeignPropertyParts(string box)
+        {
+            Checklist steps = new Checklist(box);
+            doc.StepDocument = steps;
+            CurrentContextCS context = new CurrentContextCS(doc);
+            context.AddContext("Review_T1135e", steps, TaxValue.NullValue, 0, 0);
+            string path = Path.Combine(Path.GetDirectoryName(typeof(Document).Assembly.Location), "TaxElementsEx.dll");
+            Assembly.LoadFrom(path).GetType("TaxElementsEx.Review_T1135e").GetMethod("Review_T1135e_Script").Invoke(null, new object[] { context });
+            return string.Join(",", steps.Added);
+        }
+
+        /// <summary>
+        /// A step container where only the named box is checked; it notes the forms added.
+        /// </summary>
+        private class Checklist : IStepDocument, IScriptDocElement
+        {
+            private readonly string box;
+            public readonly List<string> Added = new List<string>();
+
+            public Checklist(string box)
+            {
+                this.box = box;
+            }
+
+            public string Name { get { return "Review_T1135e"; } set { } }
+            public string ScriptType { get { return "Step"; } }
+            public bool KeepCycling(TaxValue currentResult, TaxValue prevValue) { return false; }
+            public TaxValue GetValueFromStep(string stepName, string element) { return new TaxValue(element == box); }
+            public bool IsValueEntered(string stepName, string elementName) { return elementName == box; }
+            public void SetGroups(bool bCond, List<string> groups) { }
+            public void SetNextStep(bool bCond, string stepName, int callerInst) { }
+            public void SetMultiSequence(bool bCond, string form, string summarystep, List<string> steps, int callerInst) { }
+
+            public void SetSequence(bool bCond, string formName, List<string> steps, int callerInst)
+            {
+                if (bCond)
+                {
+                    Added.Add(formName);
+                }
+            }
+        }
+
+        /// <summary>
         /// The terminal loss (T2124_102) is part of the line 9270 subtotal and counts once in the
         /// business expenses and in the income before CCA: 1000 + a 9270 subtotal of 500 that holds
         /// a 300 loss gives 1500 of expenses, and 2000 of gross profit less 1500 gives 500.

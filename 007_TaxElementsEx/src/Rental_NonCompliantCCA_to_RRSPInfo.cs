@@ -187,10 +187,9 @@ namespace TaxElementsEx
             bool lynCheck353 = Context.GetStepValueBool("Review_T1135e", "lynCheck353");
             Context.SetSequenceIf(lynCheck353, "T1135_Part5", "Review_T1135N");
             bool lynCheck354 = Context.GetStepValueBool("Review_T1135e", "lynCheck354");
-            // Parts 6 and 7 are both keyed on lynCheck354, so they always follow the same box and
-            // appear or drop out together.
             Context.SetSequenceIf(lynCheck354, "T1135_Part6", "Review_T1135P");
-            Context.SetSequenceIf(lynCheck354, "T1135_Part7", "Review_T1135R");
+            bool lynCheck355 = Context.GetStepValueBool("Review_T1135e", "lynCheck355");
+            Context.SetSequenceIf(lynCheck355, "T1135_Part7", "Review_T1135R");
         }
         #endregion
         #region Paint
