@@ -1969,6 +1969,27 @@ namespace Tests
             Assert.Equal(400m, Amount("V_WS1", "V_WS1", "VCAppliedL51yr2", "V_WS1.VPartCClaim", 300m, "V_WS1.VPartCL512yr", 400m, "V_WS1.VPartCL511yr", 100m));
         }
 
+        /// <summary>
+        /// Northwest Territories caregiver line 3 is capped at the prorated maximum, as line 1 is
+        /// prorated already: 5,000 on line 1 against 8,000 at a proportion of 0.5 gives 4,000.
+        /// </summary>
+        [Fact]
+        public void NorthwestTerritoriesCaregiverLine3IsProratedOnce()
+        {
+            Assert.Equal(4000m, Amount("NTWorksheet", "NTWorksheet", "NTWS_CaregiverLine3", "NTWorksheet.NTWS_CaregiverLine1", 5000m, "TT_WS.PAProportion", 0.5m, "kPNTmaxcaregiver", 8000m));
+        }
+
+        /// <summary>
+        /// In professional mode the T5013 period end handed to the linked return is a year after
+        /// the start, less a day: a start on 2025.032 (February 1) ends on 2026.031.
+        /// </summary>
+        [Fact]
+        public void LinkedT5013PeriodEndsAYearAfterItsStart()
+        {
+            ServiceContainer.AddService(typeof(Documents), new Documents());
+            Assert.Equal(2026.031m, Calculate("LinkManagerLoader", "T5013_3_T5013EndDate_ProcessScript", "T5013_3", "T5013EndDate", "T5013_3.T5013StartDate", 2025.032m, "bProfessional", 1m).GetDecimalValue());
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;

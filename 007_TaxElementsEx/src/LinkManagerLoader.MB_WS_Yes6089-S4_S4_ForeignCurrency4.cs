@@ -289,7 +289,7 @@ namespace TaxElementsEx
 			
 		
 		/// <summary>
-		/// Proposes a fiscal period end of one year after the T5013EndDate value on this return,
+		/// Proposes a fiscal period end of one year after the T5013StartDate value on this return,
 		/// less one day. For example, a period starting on the first of a month ends on the last
 		/// day of the previous month a year later.
 		/// </summary>
@@ -302,7 +302,7 @@ namespace TaxElementsEx
 			decimal fSPRaw = Context.GetSPRaw("T5013_3","T5013EndDate");
 			decimal fbProfessional = Context.GetSystemValue("bProfessional");
 			bool fbProfessionalBool = fbProfessional > 0;
-			decimal fDate1 = Context.GetValue("T5013_3","T5013EndDate");
+			decimal fDate1 = Context.GetValue("T5013_3","T5013StartDate");
 			decimal fdate1PlusYears = Context.YearMath(fDate1, 1);
 			decimal fminusDay = -1;
 			decimal fdate1PlusYearsMinusDay = Context.DayMath(fdate1PlusYears, fminusDay);

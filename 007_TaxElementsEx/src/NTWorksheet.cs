@@ -322,9 +322,9 @@ Context.FormatLabel(maxCaregiver);
 		}
 
 		/// <summary>
-		/// Line 3 floors line 1 minus line 2 at zero and caps it at the full maximum. Only after
-		/// that does it prorate. For example, with 6,000.00, a cap of 5,000.00 and a proportion of
-		/// 0.5, the result is 2,500.00.
+		/// Line 3 floors line 1 minus line 2 at zero and caps it at the maximum prorated by the
+		/// proportion, as line 1 is already prorated. For example, with 6,000.00, a cap of 5,000.00
+		/// and a proportion of 0.5, the result is 2,500.00.
 		/// </summary>
 		public static void NTWorksheet_NTWS_CaregiverLine3_Script(CurrentContextCS Context)
 		{
@@ -335,7 +335,7 @@ decimal positive = Context.Maximum(0, difference);
 decimal maxCaregiver = Context.GetSystemValue("kPNTmaxcaregiver");
 decimal limited = Context.Minimum(positive, maxCaregiver);
 decimal proportion = Context.GetValue("TT_WS", "PAProportion");
-decimal prorated = limited * proportion;
+decimal prorated = Context.Minimum(limited, maxCaregiver * proportion);
 decimal rounded = Context.Round(prorated, 2);
 Context.Assign("NTWorksheet", "NTWS_CaregiverLine3", Context.CurrentMultiple(), rounded);
 

@@ -386,8 +386,8 @@ namespace TaxElementsEx
 
 			#region 
 
-			// The PSB line links to "T2_7.Line602".
-			taxPageEx.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, taxPageEx, true, 120, false, new Size(81, 16), new Size(81, 16), BaseDocElement.DefaultFontCalcField, new Point(662, 530), new Point(662, 530), false, false, false, true, "Both", (short) 0, "FedInst_PSB", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "T2_7.Line602", 3, -1, false, false, true, TaxFormats.CurrencyFormatter2), FedInstallments.FedInstallments_FedInst_PSB_Script, DocElementType.CalculatedField), 0);
+			// The PSB line links to "T2_7.T2Line560", the line its script reads.
+			taxPageEx.AddInnerElement(Com.Init(view, new UserEntryFieldDocumentEx(document, taxPageEx, true, 120, false, new Size(81, 16), new Size(81, 16), BaseDocElement.DefaultFontCalcField, new Point(662, 530), new Point(662, 530), false, false, false, true, "Both", (short) 0, "FedInst_PSB", true, true, 0, null, null, StringAlignment.Far, StringAlignment.Center, "T2_7.T2Line560", 3, -1, false, false, true, TaxFormats.CurrencyFormatter2), FedInstallments.FedInstallments_FedInst_PSB_Script, DocElementType.CalculatedField), 0);
 
 			#endregion
 
