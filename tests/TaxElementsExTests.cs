@@ -75,7 +75,8 @@ namespace Tests
         /// <summary>
         /// Runs the script of TaxElementsEx.dll as the calculated field of the page, in a return whose
         /// one-page forms (each named for its page) hold the entries: "Page.Element", value (decimal,
-        /// bool or string) entered in order; a name without a page is a system value.
+        /// bool or string) entered in order; a name without a page is a system value, and
+        /// "Page.Element.N" enters the field of an earlier entry on the page's instance N.
         /// </summary>
         private TaxValue Calculate(string className, string scriptName, string page, string element, params object[] entries)
         {
@@ -114,7 +115,14 @@ namespace Tests
                         continue;
                     }
                     TaxValue entered = value is bool ? new TaxValue((bool)value) : value is string ? new TaxValue((string)value) : new TaxValue(Convert.ToDecimal(value));
-                    other.SetElementValue(name[0], 0, name[1], entered, false);
+                    int instance = name.Length == 3 ? int.Parse(name[2]) : 0;
+                    TaxFormDocument form = (TaxFormDocument)other.FindForm(name[0]);
+                    if (instance >= form.GetFormInstanceCount())
+                    {
+                        // A return without a view adds an instance as a clone of the first, as loading does.
+                        form.AddInnerElement(form.FindPageDoc(name[0], 0).Clone(other, form, instance), instance);
+                    }
+                    other.SetElementValue(name[0], instance, name[1], entered, false);
                 }
                 return other.Get(page, 0, element);
             }
@@ -1988,6 +1996,69 @@ namespace Tests
         {
             ServiceContainer.AddService(typeof(Documents), new Documents());
             Assert.Equal(2026.031m, Calculate("LinkManagerLoader", "T5013_3_T5013EndDate_ProcessScript", "T5013_3", "T5013EndDate", "T5013_3.T5013StartDate", 2025.032m, "bProfessional", 1m).GetDecimalValue());
+        }
+
+        /// <summary>
+        /// RPP Area D line 21 takes the Area A deduction claimed (an override of 1,000), not the
+        /// Area A maximum of 2,800.
+        /// </summary>
+        [Fact]
+        public void RppAreaDLine21TakesTheAreaADeduction()
+        {
+            Assert.Equal(1000m, Amount("RPP", "RPP", "RPP_22", "RPP.RPPMaxA", 2800m, "RPP.RPP_30", 1000m));
+        }
+
+        /// <summary>
+        /// Schedule 3 Part 1 item 4453's yes box refreshes its own no box, and 4452's does not.
+        /// </summary>
+        [Fact]
+        public void S3BItem4453YesBoxRefreshesItsOwnNoBox()
+        {
+            ReferenceManagerCS references = new ReferenceManagerCS();
+            references.LoadReferencePage("S3B");
+            Assert.Contains(references.GetReferences("S3B", "S3Part1_4453Y"), r => r.ele == "S3Part1_4453N");
+            Assert.DoesNotContain(references.GetReferences("S3B", "S3Part1_4452Y"), r => r.ele == "S3Part1_4453N");
+        }
+
+        /// <summary>
+        /// Schedule 20 Part K line 12 is the larger of Part C and Part J line 12: 50 against 500
+        /// gives 500.
+        /// </summary>
+        [Fact]
+        public void S20PartKLine12IsTheLargerOfPartsCAndJ()
+        {
+            Assert.Equal(500m, Calculate("S20_4", "S20_4_S20_PartK_Line12_Script", "S20_5", "S20_PartK_Line12", "S20_5.S20_PartC_Line12", 50m, "S20_5.S20_PartJ_Line12", 500m, "S20_5.S20_PartB_Line1", 1000m).GetDecimalValue());
+        }
+
+        /// <summary>
+        /// The BC venture capital credit on line 656 adds the credit transferred on an
+        /// amalgamation (883) to lines 880 and 881.
+        /// </summary>
+        [Fact]
+        public void BcVentureCapitalCreditAddsTheAmalgamationCredit()
+        {
+            Assert.Equal(175m, Amount("S5_6", "S5_6", "S5Line656", "S5_6.S5Line880", 100m, "S5_6.S5Line883", 50m, "S5_6.S5Line881", 25m));
+        }
+
+        /// <summary>
+        /// Schedule 52's workchart sum is kept on the last page only: the first of two pages gets 0,
+        /// and a single page keeps it.
+        /// </summary>
+        [Fact]
+        public void S52WorkchartSumIsKeptOnTheLastPageOnly()
+        {
+            Assert.Equal(0m, Amount("S52_1", "S52_1", "S52Line496", "S31ExpLimitWorkchart_1.S52Corp_First", 1000m, "S52_1.S52PageNo", 1m, "S52_1.S52PageNo.1", 2m));
+            Assert.Equal(1000m, Amount("S52_1", "S52_1", "S52Line496", "S31ExpLimitWorkchart_1.S52Corp_First", 1000m, "S52_1.S52PageNo", 1m));
+        }
+
+        /// <summary>
+        /// Schedule 568's page tests compare with the last page's number: 2 on the first of two
+        /// pages.
+        /// </summary>
+        [Fact]
+        public void S568PageTestsUseTheLastPageNumber()
+        {
+            Assert.Equal(2m, Amount("S568_2", "S568_2", "S568_2_4", "S568_2.S568Page", 1m, "S568_2.S568Page.1", 2m));
         }
 
         private class OnePage : IPageCatalogue

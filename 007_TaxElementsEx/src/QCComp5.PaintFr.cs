@@ -622,11 +622,10 @@ namespace TaxElementsEx
 			g.FillUserEntryField(619, 1644, 74, 16, false);
 			g.FillUserEntryField(695, 1644, 74, 16, false);
 
-			// 431	Crédits transférés d'un conjoint à l'autre
-			g.DrawString("431 Crédits transférés d’un conjoint à l’autre", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 1663, 309, 16), sf, true );
+			// 432	Impôt de base à payer
+			g.DrawString("432 Impôt de base à payer", TaxFonts.Font4, Brushes.Black, new RectangleF(48, 1663, 309, 16), sf, true );
 			// Years
 			g.FillUserEntryField(467, 1663, 74, 16, false);
-			// This row draws the same label and fields one row below the previous one, at 1663.
 			// Its grid lines are at 1678.
 			g.FillUserEntryField(543, 1663, 74, 16, false);
 			g.FillUserEntryField(619, 1663, 74, 16, false);

@@ -4,8 +4,7 @@ namespace TaxElementsEx {
 		public static void RPP_RPP_24_Script(TaxElements.CurrentContextCS Context) {
 			var L29 = Context.GetValue("RPP", "RPP_22");
 			var L33 = Context.GetValue("RPP", "RPP_23");
-			// Adds the Area A result and the Area B deduction, which together reduce the Area C
-			// limit.
+			// Adds the Area A and Area B deductions, which together reduce the Area C limit.
 			var L37 = L29 + L33;
 			Context.Assign("RPP", "RPP_24", Context.CurrentMultiple(), L37);
 }

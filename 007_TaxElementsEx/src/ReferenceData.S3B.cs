@@ -27,9 +27,9 @@ public sealed partial class ReferenceData
         dictRef["S3Part1_4454Y"] = Reference.MakeList(
             "S3B", ["S3Line457", "S3Part1_4454N", "S3Line456"]);
         dictRef["S3Part1_4453Y"] = Reference.MakeList(
-            "S3B", ["S3Line457", "S3Line456"]);
+            "S3B", ["S3Line457", "S3Part1_4453N", "S3Line456"]);
         dictRef["S3Part1_4452Y"] = Reference.MakeList(
-            "S3B", ["S3Line457", "S3Part1_4453N",
+            "S3B", ["S3Line457",
                     "S3Part1_4452N", "S3Line456"]);
         dictRef["S3Part1_4451Y"] = Reference.MakeList(
             "S3B", ["S3Line457", "S3Part1_4451N", "S3Line456"]);

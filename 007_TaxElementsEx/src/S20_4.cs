@@ -519,12 +519,11 @@ namespace TaxElementsEx {
 		}
 
 		public static void S20_4_S20_PartK_Line12_Script(TaxElements.CurrentContextCS Context) {
-			 decimal value = Context.GetValue("S20_5", "S20_PartB_Line1");
-			 decimal p = 0.05m;
+			 decimal value = Context.GetValue("S20_5", "S20_PartC_Line12");
+			 decimal value2 = Context.GetValue("S20_5", "S20_PartJ_Line12");
 
-			 decimal value2 = value * p;
-			 decimal value3 = Context.Round(value2, 0);
-			 Context.Assign("S20_5", "S20_PartC_Line1", Context.CurrentMultiple(), value3);
+			 decimal value3 = Context.Maximum(value,value2);
+			 Context.Assign("S20_5", "S20_PartK_Line12", Context.CurrentMultiple(), value3);
 		}
 
 		/// <summary>

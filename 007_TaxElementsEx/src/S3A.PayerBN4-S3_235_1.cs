@@ -458,9 +458,8 @@ namespace TaxElementsEx
             bool flag5 = num5 == new decimal(1);
             // Each valid number adds 1, so the sum ranges from 0 to 5.
             decimal num6 = ((Context.ToDouble(flag) + Context.ToDouble(flag2)) + Context.ToDouble(flag3)) + Context.ToDouble(flag4) + Context.ToDouble(flag5);
-            // The sum is compared with 9, which five flags can never reach. As written,
-            // ValidateAllBN is therefore always 1.
-            bool flag6 = num6 == new decimal(9);
+            // ValidateAllBN is 0 only when all five numbers are valid, and 1 otherwise.
+            bool flag6 = num6 == new decimal(5);
             decimal num7 = (decimal)(flag6 ? 0 : 1);
             Context.Assign("S3A", "ValidateAllBN", Context.CurrentMultiple(), num7);
         }

@@ -678,9 +678,9 @@ namespace TaxElementsEx
             decimal S52Line495new_ 						= _496_497_498_BlueBook_ - _15_M_ValidExchangeRate_;
             decimal _0_ValidLine495new_ 						= Context.Maximum(0, S52Line495new_);
             decimal _495new_Take_Minimum_ 						= Context.Minimum(_10_6M_, _0_ValidLine495new_);
-            // Only the last page (CurrentMultiple equal to S52PageNo − 1) keeps the value; every
-            // other page gets 0.
-            bool _495new_WIND_ 						= Context.CurrentMultiple() == Context.GetValue("S52_1", "S52PageNo") - 1;
+            // Only the last page (CurrentMultiple equal to the number of pages − 1) keeps the
+            // value; every other page gets 0.
+            bool _495new_WIND_ 						= Context.CurrentMultiple() == Context.GetFormInstanceCount("S52_1") - 1;
             decimal S52Line495_ 						= _495new_Take_Minimum_ * Context.ToDouble(_495new_WIND_);
             
             Context.Assign("S52_1", "S52Line495", Context.CurrentMultiple(), S52Line495_);
@@ -716,7 +716,7 @@ namespace TaxElementsEx
         {
             decimal S52Corp_First_SUM_ 			= Context.SumAllCondionally("S31ExpLimitWorkchart_1", "S52Corp_First", "", "=", 0);
             decimal MULTIPLE_ 			= Context.CurrentMultiple();
-            decimal _S52PageNo_MINUS_ 			= Context.GetValue("S52_1", "S52PageNo") - 1;
+            decimal _S52PageNo_MINUS_ 			= Context.GetFormInstanceCount("S52_1") - 1;
             decimal S52Part1RowValid_1_S52Corp_First_SUM_0__ 			= S52Corp_First_SUM_ * Context.ToDouble(MULTIPLE_ == _S52PageNo_MINUS_);
             Context.Assign("S52_1", "S52Line496", Context.CurrentMultiple(), S52Part1RowValid_1_S52Corp_First_SUM_0__);
         }
@@ -728,7 +728,7 @@ namespace TaxElementsEx
         {
             decimal S52Corp_Second_SUM_ 			= Context.SumAllCondionally("S31ExpLimitWorkchart_1", "S52Corp_Second", "", "=", 0);
             decimal MULTIPLE_ 			= Context.CurrentMultiple();
-            decimal _S52PageNo_MINUS_ 			= Context.GetValue("S52_1", "S52PageNo") - 1;
+            decimal _S52PageNo_MINUS_ 			= Context.GetFormInstanceCount("S52_1") - 1;
             decimal S52Part1RowValid_1_S52Corp_Second_SUM_0__ 			= S52Corp_Second_SUM_ * Context.ToDouble(MULTIPLE_ == _S52PageNo_MINUS_);
             Context.Assign("S52_1", "S52Line497", Context.CurrentMultiple(), S52Part1RowValid_1_S52Corp_Second_SUM_0__);
         }
@@ -740,7 +740,7 @@ namespace TaxElementsEx
         {
             decimal S52Corp_Third_SUM_ 			= Context.SumAllCondionally("S31ExpLimitWorkchart_1", "S52Corp_Third", "", "=", 0);
             decimal MULTIPLE_ 			= Context.CurrentMultiple();
-            decimal _S52PageNo_MINUS_ 			= Context.GetValue("S52_1", "S52PageNo") - 1;
+            decimal _S52PageNo_MINUS_ 			= Context.GetFormInstanceCount("S52_1") - 1;
             decimal S52Part1RowValid_1_S52Corp_Third_SUM_0__ 			= S52Corp_Third_SUM_ * Context.ToDouble(MULTIPLE_ == _S52PageNo_MINUS_);
             Context.Assign("S52_1", "S52Line498", Context.CurrentMultiple(), S52Part1RowValid_1_S52Corp_Third_SUM_0__);
         }

@@ -8,8 +8,8 @@ namespace TaxElementsEx
 	{
 		public static void S568_2_S568_2_4_Script(TaxElements.CurrentContextCS Context)
 		{
-			// Copies this page's number into the printed page field.
-			decimal Source = Context.GetValue("S568_2","S568Page") ;
+			// The number of the last page: the page tests below keep their amounts on that page only.
+			decimal Source = Context.GetFormInstanceCount("S568_2") ;
 			 Context.Assign ("S568_2", "S568_2_4", Context.CurrentMultiple () ,  Source );
 		}
 		public static void S568_2_S568_2_2_Script(TaxElements.CurrentContextCS Context)

@@ -137,15 +137,17 @@ namespace TaxElementsEx
 
 		/// <summary>
 		/// Line 656, the small business venture capital credit, is the prior-year balance (line
-		/// 880) plus the current-year credit (line 881).
+		/// 880) plus the credit transferred on an amalgamation (line 883) plus the current-year
+		/// credit (line 881).
 		/// </summary>
 		public static void S5_6_S5Line656_Script(CurrentContextCS Context)
 		{
 			decimal LocalVariableMain1 = Context.GetValue("S5_6", "S5Line880");
 			decimal LocalVariableMain2 = Context.GetValue("S5_6", "S5Line881");
-			// There is no cap against tax here. The full 880 + 881 goes into the non-refundable
-			// total and into the room test above.
-			decimal LocalVariableMain3 = LocalVariableMain1+LocalVariableMain2;
+			decimal LocalVariableMain4 = Context.GetValue("S5_6", "S5Line883");
+			// There is no cap against tax here. The full 880 + 883 + 881 goes into the
+			// non-refundable total and into the room test above.
+			decimal LocalVariableMain3 = LocalVariableMain1+LocalVariableMain4+LocalVariableMain2;
 			Context.Assign("S5_6", "S5Line656", Context.CurrentMultiple(), LocalVariableMain3);
 		}
 
