@@ -2061,6 +2061,28 @@ namespace Tests
             Assert.Equal(2m, Amount("S568_2", "S568_2", "S568_2_4", "S568_2.S568Page", 1m, "S568_2.S568Page.1", 2m));
         }
 
+        /// <summary>
+        /// Schedule 65 is not eligible for a year that starts after 2022, nor for a corporation
+        /// that the answers of lines 100 and 110 leave out.
+        /// </summary>
+        [Fact]
+        public void S65IsNotEligibleOutsideItsYearsOrWhenTheAnswersLeaveItOut()
+        {
+            Assert.False(Calculate("S65_1", "S65_1_S65Eligible_Script", "S65_1", "S65Eligible", "FYStart", 2023.001m, "FYEnd", 2023.365m).GetBoolValue());
+            Assert.False(Calculate("S65_1", "S65_1_S65Eligible_Script", "S65_1", "S65Eligible", "FYStart", 2022.001m, "FYEnd", 2022.365m, "S65_1.S65L100_No", true, "S65_1.S65Line110_No", true).GetBoolValue());
+            Assert.True(Calculate("S65_1", "S65_1_S65Eligible_Script", "S65_1", "S65Eligible", "FYStart", 2022.001m, "FYEnd", 2022.365m).GetBoolValue());
+        }
+
+        /// <summary>
+        /// On the Newfoundland and Labrador part of T2203, line 14 is the T1297 resort property
+        /// credit, not the T1272 amount that line 12 already takes off.
+        /// </summary>
+        [Fact]
+        public void T2203NewfoundlandLine14IsTheResortCredit()
+        {
+            Assert.Equal(300m, Amount("T2203_8", "T2203_8", "T2203_8_14", "T1297.NLresortamount", 300m, "T1272.NLT1272", 500m));
+        }
+
         private class OnePage : IPageCatalogue
         {
             private readonly string name;

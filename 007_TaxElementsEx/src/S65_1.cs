@@ -67,9 +67,8 @@ namespace TaxElementsEx
 		}	
 		
 		/// <summary>
-		/// The flag is false only when all three are true: the answer test passes, FYStart is above
-		/// the first bound and FYEnd is below the second. Any other combination leaves the schedule
-		/// eligible.
+		/// The flag is false when any of three is true: the answer test passes, FYStart is above
+		/// the first bound or FYEnd is below the second. Otherwise the schedule is eligible.
 		/// </summary>
 		public static void S65_1_S65Eligible_Script(CurrentContextCS Context)
 		{
@@ -84,7 +83,7 @@ namespace TaxElementsEx
 		    var taxYear = FYStart > (decimal)2022.365;
 		    var FYEnd = Context.GetSystemValue("FYEnd");
 		    var fyBefore = FYEnd < (decimal)2021.244;
-		    var and = zLogic && taxYear && fyBefore;
+		    var and = zLogic || taxYear || fyBefore;
 		    var S65Eligible = !and;
 			Context.Assign("S65_1", "S65Eligible", Context.CurrentMultiple(), S65Eligible);
 		}

@@ -236,8 +236,8 @@ namespace TaxElementsEx
 		}
 
 		/// <summary>
-		/// Computes G1, which is subtotal (1) minus subtotal (2), as shown on line 961. It is zero
-		/// when the year does not straddle.
+		/// Computes G1, the period-1 total of A1 to F1 minus subtotal (2), as shown on line 961. It
+		/// is zero when the year does not straddle.
 		/// </summary>
 		public static void S6_3_2_S6_CapitalGain50_Script(CurrentContextCS Context)
 		{

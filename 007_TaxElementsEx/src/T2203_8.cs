@@ -86,9 +86,8 @@ namespace TaxElementsEx
         {
             var t2203_8_9 = Context.GetValue("T2203_8", "T2203_8_9");
             var t2203_8_120 = Context.GetValue("T2203_8", "T2203_8_12");
-            // Each step from here on takes the remaining credit and floors it at 0. Line 15 uses
-            // NLT1272 the same way, so the same T1272 amount is taken off twice, once here and
-            // once in line 15.
+            // Each step from here on takes the remaining credit and floors it at 0. Line 15 does the
+            // same with the T1297 resort credit of line 14.
             var t2203_8_13 = t2203_8_9 - t2203_8_120;
             var FrmvalueT2203_8_13 = Context.Maximum(0, t2203_8_13);
             Context.Assign("T2203_8", "T2203_8_13", Context.CurrentMultiple(), FrmvalueT2203_8_13);
@@ -97,8 +96,8 @@ namespace TaxElementsEx
         public static void T2203_8_T2203_8_14_Script(TaxElements.CurrentContextCS Context)
         //'UPGRADE_WARNING: Event T2203_8_14_Script may need to be updated.
         {
-            var t1272 = Context.GetValue("T1272", "NLT1272");
-            Context.Assign("T2203_8", "T2203_8_14", Context.CurrentMultiple(), t1272);
+            var resort = Context.GetValue("T1297", "NLresortamount");
+            Context.Assign("T2203_8", "T2203_8_14", Context.CurrentMultiple(), resort);
         }
 
         public static void T2203_8_T2203_8_15_Script(TaxElements.CurrentContextCS Context)
